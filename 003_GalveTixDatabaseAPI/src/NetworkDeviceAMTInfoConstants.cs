@@ -1,0 +1,14 @@
+using GalveTix.Core;
+using GalveTix.Schema;
+using GalveTix.Schema.API;
+
+namespace GalveTix.Database.API
+{
+   public class NetworkDeviceAMTInfoConstants
+   {
+      /// <summary>
+      /// Default description given to an AMT device.
+      /// </summary>
+      public const string DefaultAMTDeviceDescription = "Intel(R) Active Management Technology" ;
+   }
+}

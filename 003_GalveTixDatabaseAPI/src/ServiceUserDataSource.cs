@@ -1,0 +1,38 @@
+using System;
+using System.Xml.Serialization;
+using GalveTix.Tools;
+using GalveTix.Tools.DatabaseObjects;
+using GalveTix.Tools.DataSource;
+
+namespace GalveTix.Database.API
+{
+    // Generated source
+    /// <summary>
+    /// Generic version.
+    /// </summary>
+    [System.Serializable(), System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+    public class ServiceUserDataSource
+        : GenericDataSource<ServiceUserCollection>
+    {
+        #region Constructors
+
+        /// <summary>
+        /// This binds ServiceUserCollection to the generic data source. All behaviour comes from
+        /// GenericDataSource.
+        /// </summary>
+        public ServiceUserDataSource()
+            : base()
+		{
+        }
+
+        /// <summary>
+        /// The given collection is handed to the base unchanged.
+        /// </summary>
+        public ServiceUserDataSource(ServiceUserCollection p_Items)
+            : base(p_Items)
+		{
+        }
+
+        #endregion // Constructors
+    }
+}

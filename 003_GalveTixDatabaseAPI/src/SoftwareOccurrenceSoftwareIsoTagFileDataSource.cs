@@ -1,0 +1,19 @@
+namespace GalveTix.Database.API
+{
+	using System;
+	using GalveTix.Tools.Data;
+	
+	[Serializable()]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+    public class SoftwareOccurrenceSoftwareIsoTagFileDataSource : GalveTix.Tools.Data.GenericDataSource<SoftwareOccurrenceSoftwareIsoTagFileCollection>
+	{
+		public SoftwareOccurrenceSoftwareIsoTagFileDataSource()
+		{
+		}
+		
+		public SoftwareOccurrenceSoftwareIsoTagFileDataSource(SoftwareOccurrenceSoftwareIsoTagFileCollection p_Items) : 
+				base(p_Items)
+		{
+		}
+	}
+}

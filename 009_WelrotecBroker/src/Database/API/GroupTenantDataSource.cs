@@ -1,0 +1,17 @@
+using System;
+using GalveTix.Database.API;
+
+namespace Welrotec.Broker.Database.API
+{
+	[Serializable()]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+	public class GroupTenantDataSource : GenericDataSource<GroupTenantCollection>
+	{
+		public GroupTenantDataSource()
+		{
+		}
+		public GroupTenantDataSource(GroupTenantCollection p_Items) : base(p_Items)
+		{
+		}
+	}
+}

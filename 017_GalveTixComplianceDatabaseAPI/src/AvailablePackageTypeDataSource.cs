@@ -1,0 +1,21 @@
+using System;
+using System.CodeDom.Compiler;
+using GalveTix.Database.API;
+
+namespace GalveTix.Compliance.Database.API
+{
+    /// <summary>
+    /// Provides a datasource for use in data binding.
+    /// </summary>
+    [GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0"), Serializable]
+    public class AvailablePackageTypeDataSource : GenericDataSource<AvailablePackageTypeCollection>
+    {
+        public AvailablePackageTypeDataSource()
+        {
+        }
+        public AvailablePackageTypeDataSource(AvailablePackageTypeCollection p_Items)
+            : base(p_Items)
+        {
+        }
+    }
+}

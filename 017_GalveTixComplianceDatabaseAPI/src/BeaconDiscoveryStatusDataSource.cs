@@ -1,0 +1,20 @@
+using System;
+using System.CodeDom.Compiler;
+using GalveTix.Database.API;
+
+namespace GalveTix.Compliance.Database.API
+{
+    [Serializable]
+    [GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+    public class BeaconDiscoveryStatusDataSource : GenericDataSource<BeaconDiscoveryStatusCollection>
+    {
+        public BeaconDiscoveryStatusDataSource()
+        {
+        }
+
+        public BeaconDiscoveryStatusDataSource(BeaconDiscoveryStatusCollection p_Items)
+            : base(p_Items)
+        {
+        }
+    }
+}

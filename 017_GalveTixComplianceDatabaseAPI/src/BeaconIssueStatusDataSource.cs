@@ -1,0 +1,19 @@
+using GalveTix.Database.API;
+using System;
+
+namespace GalveTix.Compliance.Database.API
+{
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+    [Serializable()]
+    public class BeaconIssueStatusDataSource : GenericDataSource<BeaconIssueStatusCollection>
+    {
+        public BeaconIssueStatusDataSource()
+        {
+        }
+
+        public BeaconIssueStatusDataSource(BeaconIssueStatusCollection p_Items)
+            : base(p_Items)
+        {
+        }
+    }
+}

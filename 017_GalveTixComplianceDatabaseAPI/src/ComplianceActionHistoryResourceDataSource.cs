@@ -1,0 +1,21 @@
+using System;
+using GalveTix.Database.API;
+
+namespace GalveTix.Compliance.Database.API
+{
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+    public class ComplianceActionHistoryResourceDataSource : GenericDataSource<ComplianceActionHistoryResourceCollection>
+    {
+        /// <summary>
+        /// Construct.
+        /// </summary>
+        public ComplianceActionHistoryResourceDataSource() : base()
+        {
+        }
+
+        public ComplianceActionHistoryResourceDataSource(ComplianceActionHistoryResourceCollection p_Items) : base(p_Items)
+        {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.CodeDom.Compiler;
+
+using GalveTix.Database.API;
+
+namespace GalveTix.Compliance.Database.API {
+  [Serializable]
+  [GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+  public class CurrentCultureTypeDataSource : GenericDataSource<CurrentCultureTypeCollection> {
+    public CurrentCultureTypeDataSource() : base() {
+    }
+    
+    public CurrentCultureTypeDataSource(CurrentCultureTypeCollection p_Items) : base(p_Items) {
+    }
+  }
+}

@@ -1,0 +1,25 @@
+namespace GalveTix.Compliance.Database.API
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Xml.Schema;
+    using System.Xml.Serialization;
+    using GalveTix.Database.API;
+    using GalveTix.Database.Core;
+    
+    using GalveTix.Compliance.Database.Common;
+    using GalveTix.Compliance.Common.API;
+    
+    [Serializable]
+    [GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+    public class DocumentDataSource : GenericDataSource<DocumentCollection>
+    {
+        public DocumentDataSource()
+        {
+        }
+
+        public DocumentDataSource(DocumentCollection p_Items) : base(p_Items)
+        {
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+
+using GalveTix.Database.API;
+
+namespace GalveTix.Compliance.Database.API
+{
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+    public class ExistingLicenseComplianceLinkDataSource : GenericDataSource<ExistingLicenseComplianceLinkCollection>
+	{
+		#region Constructors
+		public ExistingLicenseComplianceLinkDataSource()
+		{}
+
+		public ExistingLicenseComplianceLinkDataSource(ExistingLicenseComplianceLinkCollection p_Items) : base(p_Items)
+		{}
+		#endregion
+	}
+}

@@ -1,0 +1,48 @@
+using System;
+using GalveTix.Database.API;
+namespace GalveTix.Compliance.Database.API
+{
+	///<summary>
+	/// A generic DatabaseTable that supports typed CRUD.
+	///</summary>
+	public interface IBeaconAdministrationAccountTable
+		: IDatabaseTable<BeaconAdministrationAccountCollection, BeaconAdministrationAccount>,
+		  IDatabaseCollectionFactory<BeaconAdministrationAccountCollection, BeaconAdministrationAccount>,
+		  IDatabaseTableCRUD<BeaconAdministrationAccount>
+	{
+		
+		
+		/// <summary>
+		/// Gets the specified database object referenced by the value of the "ServerUID" column exactly matching the expression "p_ServerUID" and the value of the "AccountID" column exactly matching the expression "p_AccountID".
+		/// </summary>
+		BeaconAdministrationAccount GetByServerUIDAccountID(Guid p_ServerUID, int p_AccountID);
+		
+		
+		/// <summary>
+		/// Gets a collection of all database objects. Note that objects from other parts of
+		/// the same model space are not loaded; see <see cref="GetAll()"/> for that.
+		/// </summary>
+		BeaconAdministrationAccountCollection GetAll();
+		
+		
+		/// <summary>
+		/// Removes the specified database object referenced by the value of the "ServerUID" column exactly matching the expression "p_ServerUID" and the value of the "AccountID" column exactly matching the expression "p_AccountID".
+		/// </summary>
+		void RemoveByServerUIDAccountID(Guid p_ServerUID, int p_AccountID);
+
+		/// <summary>
+		/// Removes all database objects in the underlying table. Note that objects from other 
+		/// parts of the same model space are not removed; see <see cref="RemoveAll()"/>
+		/// for that.
+		/// </summary>
+		void RemoveAll();
+		
+		/// <summary>
+		/// Makes the same changes to the database as necessary to reflect the state of the
+		/// specified objects. There is no obvious way to delete an object from the
+		/// database using the object itself, because there is no general way to predict if an
+		/// object has been removed or has simply been guaranteed not to exist.
+		/// </summary>
+		void SaveAll(BeaconAdministrationAccountCollection p_Objects);
+	}
+}

@@ -1,0 +1,26 @@
+using Welrotec.LicenseManagement.Database.Enums.API;
+using GalveTix.MSLicense.Database.API;
+using GalveTix.Database.API;
+using System.Data.SqlClient;
+using GalveTix.MSLicense.Database.API.Internal;
+using Welrotec.LicenseManagement.Database.Enums.API.Internal;
+using GalveTix.MSLicense.Database.API.Internal;
+using GalveTix.Database;
+
+				namespace GalveTix.Compliance.Database.API
+				{
+					/// <summary>
+					/// Table access for computer search results, with at most one row per
+					/// compliance computer. Lookups are by computer ID only.
+					/// </summary>
+					public interface IComplianceComputerSearchResultTable : IDatabaseTable<ComplianceComputerSearchResultCollection, ComplianceComputerSearchResult>, IDatabaseCollectionFactory<ComplianceComputerSearchResultCollection, ComplianceComputerSearchResult>, IDatabaseTableCRUD<ComplianceComputerSearchResult>, IDatabaseObjectFactory<ComplianceComputerSearchResult>, IDatabaseObjectFactory
+					{
+
+					ComplianceComputerSearchResult GetByComplianceComputerID(int p_ComplianceComputerID);
+/// <summary>
+/// Same rows as GetAll, but returned in computer ID order.
+/// </summary>
+ComplianceComputerSearchResultCollection GetAllOrderedByComplianceComputerID();
+ComplianceComputerSearchResultCollection GetAll();
+}
+}

@@ -1,0 +1,17 @@
+using GalveTix.Database.API;
+
+namespace GalveTix.Compliance.Database.API
+{
+    /// <summary>
+    /// Interface IIncomingDiscoveredDevicesResultTable
+    /// </summary>
+    public interface IIncomingDiscoveredDevicesResultTable : IDatabaseTable<IncomingDiscoveredDevicesResultCollection, IncomingDiscoveredDevicesResult>
+    {
+		#region GetAll methods
+		/// <summary>
+		/// Read-only contract: only listing is offered.
+		/// </summary>
+		IncomingDiscoveredDevicesResultCollection GetAll();
+		#endregion
+    }
+}

@@ -1,0 +1,17 @@
+using GalveTix.Database.API;
+
+namespace GalveTix.Compliance.Database.API
+{
+    /// <summary>
+    /// Interface IIncomingDiscoveredDevicesTable
+    /// </summary>
+    public interface IIncomingDiscoveredDevicesTable : IDatabaseTable<IncomingDiscoveredDevicesCollection, IncomingDiscoveredDevices>
+    {
+		#region GetAll methods
+		/// <summary>
+		/// Read-only contract: only listing is offered.
+		/// </summary>
+		IncomingDiscoveredDevicesCollection GetAll();
+		#endregion
+    }
+}

@@ -1,0 +1,16 @@
+using GalveTix.Compliance.Common;
+using GalveTix.Compliance.Collections;
+
+using GalveTix.Database;
+using GalveTix.Database.API;
+
+namespace GalveTix.Compliance.Database.API
+{
+    /// <summary>
+    /// Read-only contract for localised allocation user type rows; it offers only a full read.
+    /// </summary>
+    public interface ISoftwareLicenseAllocationUserTypeI18NTable : IDatabaseTable<SoftwareLicenseAllocationUserTypeI18NCollection, SoftwareLicenseAllocationUserTypeI18N>
+    {
+        SoftwareLicenseAllocationUserTypeI18NCollection GetAll();
+    }
+}

@@ -1,0 +1,17 @@
+using GalveTix.Compliance.Common;
+using GalveTix.Compliance.Collections;
+
+using GalveTix.Database;
+using GalveTix.Database.API;
+
+namespace GalveTix.Compliance.Database.API
+{
+    /// <summary>
+    /// Read-only contract with at most one row per licence ID.
+    /// </summary>
+    public interface ISoftwareLicenseByApplicationTable : IDatabaseTable<SoftwareLicenseByApplicationCollection, SoftwareLicenseByApplication>
+    {
+        SoftwareLicenseByApplication GetBySoftwareLicenseID(int p_SoftwareLicenseID);
+        SoftwareLicenseByApplicationCollection GetAll();
+    }
+}

@@ -1,0 +1,18 @@
+using GalveTix.Compliance.Common;
+using GalveTix.Compliance.Collections;
+
+using GalveTix.Database;
+using GalveTix.Database.API;
+
+namespace GalveTix.Compliance.Database.API
+{
+    /// <summary>
+    /// Read-only contract for compliance statuses, addressed by resource name or ID.
+    /// </summary>
+    public interface ISoftwareLicenseComplianceStatusTable : IDatabaseTable<SoftwareLicenseComplianceStatusCollection, SoftwareLicenseComplianceStatus>
+    {
+        SoftwareLicenseComplianceStatus GetByStatusResourceName(string p_StatusResourceName);
+        SoftwareLicenseComplianceStatus GetByID(int p_SoftwareLicenseComplianceStatusID);
+        SoftwareLicenseComplianceStatusCollection GetAll();
+    }
+}

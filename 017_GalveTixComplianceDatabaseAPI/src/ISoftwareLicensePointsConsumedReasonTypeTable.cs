@@ -1,0 +1,22 @@
+using GalveTix.Database;
+using GalveTix.Database.API;
+using GalveTix.Database.SQLServer;
+using DevExpress.Xpo;
+using DevExpress.Xpo.Metadata;
+using GalveTix.Compliance.Subsystem.API;
+
+namespace GalveTix.Compliance.Database.API
+{
+    // Interface for ISoftwareLicensePointsConsumedReasonTypeTable table
+    public interface ISoftwareLicensePointsConsumedReasonTypeTable : IDatabaseTable<SoftwareLicensePointsConsumedReasonTypeCollection, SoftwareLicensePointsConsumedReasonType>, IDatabaseCollectionFactory<SoftwareLicensePointsConsumedReasonTypeCollection, SoftwareLicensePointsConsumedReasonType>, IDatabaseTableCRUD<SoftwareLicensePointsConsumedReasonType>
+    {
+        // Returns object from table using primary key
+        SoftwareLicensePointsConsumedReasonType GetByReasonTypeID(int p_ReasonTypeID);
+
+        // Returns object from table using primary key
+        SoftwareLicensePointsConsumedReasonType GetByReasonResourceName(string p_ReasonResourceName);
+
+        // Populate SoftwareLicensePointsConsumedReasonTypeCollection object with all rows from the table
+        SoftwareLicensePointsConsumedReasonTypeCollection GetAll();    
+    }
+}

@@ -1,0 +1,227 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.Runtime.Serialization.Formatters.Binary;
+using GalveTix.Database.API;
+
+namespace GalveTix.Compliance.Database.API
+{
+	/// <summary>
+	/// LicenseSimulationHWDetails collection.
+	/// </summary>
+	[Serializable]	
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+public class LicenseSimulationHWDetailsCollection : ComplianceDatabaseObjectCollection<LicenseSimulationHWDetails>, System.Collections.Generic.IEnumerable<LicenseSimulationHWDetails>	{
+		/// <summary>
+		/// A hashtable used for quick lookup by database ID.
+		/// </summary>
+		private Hashtable m_IDTable = null;
+
+		#region Create
+		/// <summary>
+		/// Default constructor.
+		/// </summary>
+		public LicenseSimulationHWDetailsCollection()
+		{
+		}
+
+		/// <summary>
+		/// Creates a new instance of this class.
+		/// </summary>
+		/// <param name="p_Objects">A collection of LicenseSimulationHWDetails objects.</param>
+		public LicenseSimulationHWDetailsCollection(ICollection p_Objects)
+		{
+		    // Each element is cast to LicenseSimulationHWDetails as it is added, so a collection
+		    // holding any other type throws an InvalidCastException partway through and leaves the
+		    // earlier items added.
+		    this.AddRange(p_Objects);
+		}
+		#endregion
+
+		#region Accessors
+		/// <summary>
+		/// Gets/sets a LicenseSimulationHWDetails object in the collection.
+		/// </summary>
+		/// <param name="p_Index">The index of the collection object.</param>
+		/// <value>A LicenseSimulationHWDetails object.</value>
+		public virtual LicenseSimulationHWDetails this[int p_Index]
+		{
+			get { return (LicenseSimulationHWDetails) base[p_Index]; }
+			set { base[p_Index] = value; }
+		}
+		#endregion
+
+		#region Methods
+
+		/// <summary>
+		/// Adds the collection of items to this collection
+		/// </summary>
+		/// <param name="p_Objects">collection of objects to be added.</param>
+		public override void AddRange(ICollection p_Objects)
+		{
+			// The foreach casts every element, so a foreign type stops the loop with the items
+			// before it already added; a null p_Objects throws at the foreach.
+			foreach(LicenseSimulationHWDetails p_LicenseSimulationHWDetails in p_Objects)
+			{
+				this.Add(p_LicenseSimulationHWDetails);
+			}
+		}
+
+		/// <summary>
+		/// Inserts the collection of items into this collection
+		/// </summary>
+		/// <param name="p_Index">The index where the collection will be added.</param>
+		/// <param name="p_Objects">collection of objects to be added.</param>
+		public override void InsertRange(int p_Index, ICollection p_Objects)
+		{
+			foreach(LicenseSimulationHWDetails p_LicenseSimulationHWDetails in p_Objects)
+			{
+				// The index moves on after each insert so the items keep their source order;
+				// inserting at 2 puts the first item at 2, the second at 3, and so on.
+				this.Insert(p_Index++, p_LicenseSimulationHWDetails);
+			}
+		}
+			
+		/// <summary>
+		/// Gets an (unordered) DataReader containing the fields that have been requested.
+		/// <param name="p_Fields">The fields required in the returned DataReader</param>
+		/// </summary>
+		/// <returns>A data reader containing the requested fields.</returns>
+		public override IDataReader GetDataReader(params string[] p_Fields)
+		{
+			return GetDataReader( new DatabaseObjectFactory<LicenseSimulationHWDetails, LicenseSimulationHWDetailsCollection>(), p_Fields );
+		}
+		
+		/// <summary>
+		/// Gets a collection of objects that have a certain modification state.
+		/// </summary>
+		/// <param name="p_ModifyState">The modification status of the objects to find.</param>
+		/// <returns>A collection of LicenseSimulationHWDetails objects.</returns>
+		public virtual LicenseSimulationHWDetailsCollection GetObjects(DatabaseObject.ModifyStates p_ModifyState)
+		{
+			// The cast only succeeds if the base builds the result through this collection's own
+			// type.
+			return ((LicenseSimulationHWDetailsCollection)(base.GetObjects(p_ModifyState)));
+		}
+
+		/// <summary>
+		/// Makes a shallow copy of this collection containing LicenseSimulationHWDetails objects that
+		/// have been modified and so need to be written to the database.
+		/// </summary>
+		/// <returns>A LicenseSimulationHWDetailsCollection containing the objects to write to the database.</returns>
+		public virtual LicenseSimulationHWDetailsCollection GetModified()
+		{
+			return ((LicenseSimulationHWDetailsCollection)(base.GetModified()));
+		}
+
+		/// <summary>
+		/// Creates an array of all IDs for this collection.
+		/// </summary>
+		/// <returns>An array of IDs.</returns>
+		public virtual int[] CollateIDs()
+		{
+		    // The IDs are copied into an ArrayList so they can be turned into an int array; the
+		    // cast fails if a collated value is not an int.
+		    ArrayList p_Ids = new ArrayList(this.CollateField("LicenseSimulationHWDetailsID"));
+			return (int[]) p_Ids.ToArray(typeof(int));
+		}
+
+		/// <summary>
+		/// Removes the objects from "p_Objects" from this collection.
+		/// </summary>
+		/// <param name="p_Objects">A collection of LicenseSimulationHWDetails objects to remove.</param>
+		public virtual void RemoveRange(LicenseSimulationHWDetailsCollection p_Objects)
+		{
+			if (p_Objects == null)
+			{
+				throw new ArgumentNullException("p_Objects");
+			}
+			// The loop runs backwards so that RemoveAt does not shift the items that are still to
+			// be checked.
+			for (int i=this.Count-1; i >= 0; i--)
+			{
+				// Items match by ID only, so a different instance with the same ID is removed as
+				// well, and every unsaved item whose ID is 0 matches an unsaved item in p_Objects.
+				if (p_Objects.LookupByID(this.CreateIDKey(this[i])) != null)
+				{
+					this.RemoveAt(i);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Gets the LicenseSimulationHWDetails object with the specified ID.
+		/// </summary>
+		/// <param name="p_LicenseSimulationHWDetailsID">The LicenseSimulationHWDetailsID to find.</param>
+		/// <returns>A LicenseSimulationHWDetails object.</returns>
+		public virtual LicenseSimulationHWDetails LookupByID(int p_LicenseSimulationHWDetailsID)
+		{
+			// The table is built lazily and is kept until ResetIDTable is called, so it can go
+			// stale after an ID changes unless it is reset.
+			this.EnsureIDTable();
+			// A missing ID returns null rather than throwing, because Hashtable gives null for an
+			// absent key.
+			return (LicenseSimulationHWDetails) m_IDTable[p_LicenseSimulationHWDetailsID];
+		}
+
+		/// <summary>
+		/// Gets the contents of the Hashtable used to store indexes to the collection.
+		/// </summary>
+		protected override Hashtable IDTable
+		{
+			get { return m_IDTable; }
+		}
+		
+		/// <summary>
+		/// Clears our the ID table.  Next access will automatically rebuild it.
+		/// </summary>
+		public override void ResetIDTable()
+		{
+			m_IDTable = null;
+		}
+
+		/// <summary>
+		/// Ensures that the ID table is created.
+		/// </summary>
+		protected override void EnsureIDTable()
+		{
+			if (m_IDTable == null)
+			{
+				// With duplicate IDs, which object the key keeps depends on BuildIDTable.
+				this.m_IDTable = this.BuildIDTable();
+			}
+		}
+
+		/// <summary>
+		/// Our underlying key is LicenseSimulationHWDetailsID.
+		/// </summary>
+		/// <param name="p_Object">We assume that the LicenseSimulationHWDetailsID is the object ID.</param>
+		/// <returns>The object's ID.</returns>
+		protected override int CreateIDKey(DatabaseObject p_Object)
+		{
+			LicenseSimulationHWDetails p_LicenseSimulationHWDetails = (LicenseSimulationHWDetails) p_Object;
+			// The ID is the key for both lookup and RemoveRange, so changing it on an item already
+			// in the table leaves the old key in place until the next reset.
+			return (p_LicenseSimulationHWDetails.LicenseSimulationHWDetailsID);
+		}
+		#endregion
+		
+		#region IEnumerable<LicenseSimulationHWDetails> Members
+
+		/// <summary>
+		/// Allows this collection to be enumerated strongly-typed.
+		/// </summary>
+		/// <returns>Enumeration  of LicenseSimulationHWDetails objects</returns>
+		/// <seealso cref="System.Collections.Generic.IEnumerable<LicenseSimulationHWDetails>" />
+		/// <seealso cref="System.Collections.IEnumerable" />
+		System.Collections.Generic.IEnumerator<LicenseSimulationHWDetails> System.Collections.Generic.IEnumerable<LicenseSimulationHWDetails>.GetEnumerator()
+		{
+			// Each element is cast, so a foreign object in the list throws only when the
+			// enumeration reaches it.
+			foreach( DatabaseObject o in this )
+			   yield return (LicenseSimulationHWDetails)o;
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,29 @@
+using System;
+using System.CodeDom.Compiler;
+
+namespace  GalveTix.Compliance.Database.API
+{
+	/// <summary>
+	/// Data source capable of being bound to Windows Forms DataControls such as DataGridView.
+	/// </summary>
+	[GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+	[Serializable()]
+	public class LicenseSimulationInfoDataSource : GalveTix.Database.API.GenericDataSource<LicenseSimulationInfoCollection>
+	{
+		/// <summary>
+		/// Initializes a new instance of the <see cref="LicenseSimulationInfoDataSource" /> class.
+		/// </summary>
+		public LicenseSimulationInfoDataSource()
+		{
+		}
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="LicenseSimulationInfoDataSource" /> class with the specified items.
+		/// </summary>
+		/// <param name="p_Items">Collection of items that this data source will store.</param>
+		public LicenseSimulationInfoDataSource(LicenseSimulationInfoCollection p_Items)
+			: base(p_Items)
+		{
+		}
+	}
+}

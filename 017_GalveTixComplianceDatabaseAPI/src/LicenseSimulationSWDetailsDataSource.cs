@@ -1,0 +1,43 @@
+namespace GalveTix.Compliance.Database.API
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Data.SqlClient;
+	using GalveTix.Database.API;
+    using GalveTix.Compliance.Security.Cryptography;
+
+    #region LicenseSimulationSWDetailsDataSource
+
+    /// <summary>
+    /// This class is an <see cref="ObjectDataSource"/>-bindable collection of <see cref="LicenseSimulationSWDetails"/>
+    /// objects. However, the classes in the Compliance Framework generally are not suitable for binding
+    /// to UI controls as they lack a default, parameterless constructor. Instead, use the
+    /// <see cref="LicenseSimulationSWDetailsDataSource"/> class.
+    /// </summary>
+    [Serializable]
+    [GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+    public class LicenseSimulationSWDetailsDataSource : GenericDataSource<LicenseSimulationSWDetailsCollection>
+    {
+        /// <summary>
+		/// Constructs a new <see cref="LicenseSimulationSWDetailsDataSource"/> instance by calling the
+		/// base constructor. After initialization, the <see cref="GenericDataSource{TCollection}.CollectionObject"/> property
+		/// wil be a never-<c>null</c> reference to an empty <see cref="LicenseSimulationSWDetailsCollection"/>
+		/// object accessible through the public <see cref="GenericDataSource{TCollection}.Items"/> property.
+		/// </summary>
+        public LicenseSimulationSWDetailsDataSource()
+        {
+        }
+
+        /// <summary>
+        /// Constructs a new <see cref="LicenseSimulationSWDetailsDataSource"/> instance as a clone of the
+        /// specified <see cref="LicenseSimulationSWDetailsCollection"/> instance.
+        /// </summary>
+        /// <param name="p_Items">The instance of <see cref="LicenseSimulationSWDetailsCollection"/> to be
+        /// cloned by the <see cref="LicenseSimulationSWDetailsDataSource"/>.</param>
+        public LicenseSimulationSWDetailsDataSource(LicenseSimulationSWDetailsCollection p_Items): base(p_Items)
+        {
+        }
+	}
+
+    #endregion
+}

@@ -1,0 +1,14 @@
+using System;
+
+using GalveTix.Database.API;
+
+namespace GalveTix.Compliance.Database.API
+{
+	[Serializable]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+	public class PODetailLicenseTransactionInfoDataSource : GenericDataSource<PODetailLicenseTransactionInfoCollection>
+	{
+		public PODetailLicenseTransactionInfoDataSource() : base() {}
+		public PODetailLicenseTransactionInfoDataSource(PODetailLicenseTransactionInfoCollection p_Items) : base(p_Items) {}
+	}
+}

@@ -1,0 +1,20 @@
+namespace GalveTix.Compliance.Database.API
+{
+    using System;
+
+	using GalveTix.Database.API;
+
+	[Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+	public class ReconcileVirtualMachineLayerDataSource : GenericDataSource<ReconcileVirtualMachineLayerCollection>
+	{
+		public ReconcileVirtualMachineLayerDataSource()
+		{
+		}
+
+		public ReconcileVirtualMachineLayerDataSource(ReconcileVirtualMachineLayerCollection p_Items)
+			: base(p_Items)
+		{
+		}
+	}
+}

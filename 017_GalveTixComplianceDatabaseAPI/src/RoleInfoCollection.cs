@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace GalveTix.Compliance.Database.API
+{
+    /// <summary>
+    /// Collection class for use in getting roles
+    /// </summary>
+    public class RoleInfoCollection : List<RoleInfo>
+    {
+    }
+}

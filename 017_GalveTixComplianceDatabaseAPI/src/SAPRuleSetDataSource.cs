@@ -1,0 +1,31 @@
+using System;
+using GalveTix.Database.API;
+using System.Resources;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+using DevExpress.Xpo;
+namespace GalveTix.Compliance.Database.API
+{
+	#region Generated SAPRuleSetDataSource
+	/// <summary>
+	/// Compliance Database Datasource.
+	/// </summary>
+	[GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0"), Serializable()]
+	public class SAPRuleSetDataSource : GenericDataSource<SAPRuleSetCollection>
+	{
+		/// <summary>
+		/// Initializes an empty datasource.
+		/// </summary>
+		public SAPRuleSetDataSource() : base()
+		{
+		}
+		
+		/// <summary>
+		/// Initializes a new datasource with the given items.
+		/// </summary>
+		public SAPRuleSetDataSource(SAPRuleSetCollection p_Items) : base(p_Items)
+		{
+		}
+	}
+	#endregion
+}

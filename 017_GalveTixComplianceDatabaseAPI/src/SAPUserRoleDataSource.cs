@@ -1,0 +1,21 @@
+using System;
+using System.CodeDom.Compiler;
+
+using GalveTix.Database.API;
+
+namespace GalveTix.Compliance.Database.API
+{
+[Serializable]
+[GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+public class SAPUserRoleDataSource : GenericDataSource<SAPUserRoleCollection>
+{
+	
+	public SAPUserRoleDataSource() : base()
+	{
+	}
+	
+	public SAPUserRoleDataSource( SAPUserRoleCollection p_Items ) : base( p_Items )
+	{
+	}
+}
+}

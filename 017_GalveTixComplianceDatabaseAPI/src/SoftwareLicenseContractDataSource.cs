@@ -1,0 +1,13 @@
+namespace GalveTix.Compliance.Database.API
+{
+	using System;
+	using GalveTix.Database.API;
+
+	[Serializable()]
+	[System.CodeDom.Compiler.GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+	public class SoftwareLicenseContractDataSource : GenericDataSource<SoftwareLicenseContractCollection>
+	{
+		public SoftwareLicenseContractDataSource() : base() {}
+		public SoftwareLicenseContractDataSource(SoftwareLicenseContractCollection p_Items) : base(p_Items) {}
+	}
+}

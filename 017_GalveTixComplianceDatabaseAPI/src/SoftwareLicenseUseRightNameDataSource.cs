@@ -1,0 +1,26 @@
+namespace GalveTix.Compliance.Database.API
+{
+	using System;
+	using System.Diagnostics.CodeAnalysis;
+	using DevExpress.Xpo;
+	using GalveTix.Database.API;
+
+	/// <summary>
+	/// Summary description for SoftwareLicenseUseRightNameDataSource.
+	/// </summary>
+	[Serializable()]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+	public class SoftwareLicenseUseRightNameDataSource : GenericDataSource<SoftwareLicenseUseRightNameCollection>
+	{
+		
+		public SoftwareLicenseUseRightNameDataSource() : 
+				base()
+		{
+		}
+		
+		public SoftwareLicenseUseRightNameDataSource(SoftwareLicenseUseRightNameCollection p_Items) : 
+				base(p_Items)
+		{
+		}
+	}
+}

@@ -1,0 +1,29 @@
+namespace GalveTix.Compliance.Database.API {                        using System;
+    using GalveTix.Database.API;
+    /// <summary>
+    /// Specialized <see cref="GenericDataSource{SoftwareTitleExCollection}"/> subclass which is a data 
+    /// source for a <see cref="SoftwareTitleExCollection"/> collection.
+    /// </summary>
+    [Serializable()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+    public class SoftwareTitleExDataSource : GenericDataSource<SoftwareTitleExCollection>
+    {
+        /// <summary>
+        /// Creates a data source with no items bound yet.
+        /// </summary>
+        public SoftwareTitleExDataSource() : base()
+        {
+
+        }
+
+        /// <summary>
+        /// Binds the given collection as the items shown by this data source.
+        /// </summary>
+        public SoftwareTitleExDataSource(SoftwareTitleExCollection p_Items)
+            : base(p_Items)
+        {
+
+        }
+
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using System.Resources;
+using GalveTix.Database.API;
+using DevExpress.Xpo;
+using GalveTix.Database.SqlClient;
+
+using Resources=GalveTix.Compliance.Database.API.Resources;
+namespace GalveTix.Compliance.Database.API
+{
+	#region SoftwareTitleMembershipInfoDataSource
+	/// <summary>
+	/// Summary description for SoftwareTitleMembershipInfoDataSource.
+	/// </summary>
+	[Serializable]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]	
+	public class SoftwareTitleMembershipInfoDataSource : GenericDataSource<SoftwareTitleMembershipInfoCollection>
+	{
+		#region Default Ctor
+		public SoftwareTitleMembershipInfoDataSource()
+		{
+		}
+		#endregion
+		#region Ctor
+		public SoftwareTitleMembershipInfoDataSource(SoftwareTitleMembershipInfoCollection p_Items) : base(p_Items)
+		{
+		}
+		#endregion
+	}
+	#endregion
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace GalveTix.Compliance.Database.API
+{
+	/// <summary>
+	/// Exception type with no extra state; the parameterless form carries an empty message.
+	/// </summary>
+	public class SoftwareTitleSuiteAppEvidenceIsSuiteException : Exception
+	{
+		public SoftwareTitleSuiteAppEvidenceIsSuiteException() : base(String.Empty) { }
+		public SoftwareTitleSuiteAppEvidenceIsSuiteException(string p_Message) : base(p_Message) { }
+		public SoftwareTitleSuiteAppEvidenceIsSuiteException(string p_Message, Exception p_Exception) : base(p_Message, p_Exception) { }
+	}
+}

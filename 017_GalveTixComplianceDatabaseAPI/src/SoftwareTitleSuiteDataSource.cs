@@ -1,0 +1,20 @@
+using System;
+using GalveTix.Database.API;
+
+namespace GalveTix.Compliance.Database.API
+{
+	[Serializable()]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+	public class SoftwareTitleSuiteDataSource
+		: GenericDataSource<SoftwareTitleSuiteCollection>
+	{
+		public SoftwareTitleSuiteDataSource()
+		{
+		}
+
+		public SoftwareTitleSuiteDataSource(SoftwareTitleSuiteCollection p_Items)
+			: base(p_Items)
+		{
+		}
+	}
+}

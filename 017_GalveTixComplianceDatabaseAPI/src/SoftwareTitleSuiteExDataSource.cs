@@ -1,0 +1,20 @@
+using System;
+using GalveTix.Database.API;
+
+namespace GalveTix.Compliance.Database.API
+{
+	[Serializable()]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+	public class SoftwareTitleSuiteExDataSource
+		: GenericDataSource<SoftwareTitleSuiteExCollection>
+	{
+		public SoftwareTitleSuiteExDataSource()
+		{
+		}
+
+		public SoftwareTitleSuiteExDataSource(SoftwareTitleSuiteExCollection p_Items)
+			: base(p_Items)
+		{
+		}
+	}
+}

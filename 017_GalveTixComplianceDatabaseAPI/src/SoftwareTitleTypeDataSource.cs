@@ -1,0 +1,24 @@
+namespace GalveTix.Compliance.Database.API
+{
+	using System;
+	using System.CodeDom.Compiler;
+	using GalveTix.Database.API;
+
+
+	///<summary>
+	///Represents a data source of <c>SoftwareTitleType</c> objects. A strongly typed <c>IEnumerable</c>.
+	///</summary>
+	[Serializable()]
+	[GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+	public class SoftwareTitleTypeDataSource : GenericDataSource<SoftwareTitleTypeCollection>
+	{
+		public SoftwareTitleTypeDataSource()
+		{
+		}
+		
+		public SoftwareTitleTypeDataSource(SoftwareTitleTypeCollection p_Items)
+			: base(p_Items)
+		{
+		}
+	}
+}

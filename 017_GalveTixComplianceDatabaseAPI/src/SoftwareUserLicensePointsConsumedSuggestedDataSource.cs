@@ -1,0 +1,18 @@
+using System;
+using GalveTix.Database.API;
+
+namespace GalveTix.Compliance.Database.API
+{
+	[Serializable]	
+	[System.CodeDom.Compiler.GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+	public class SoftwareUserLicensePointsConsumedSuggestedDataSource : GenericDataSource<SoftwareUserLicensePointsConsumedSuggestedCollection>
+	{
+		public SoftwareUserLicensePointsConsumedSuggestedDataSource()
+		{		
+		}
+		public SoftwareUserLicensePointsConsumedSuggestedDataSource(SoftwareUserLicensePointsConsumedSuggestedCollection p_Items) : base(p_Items)
+		{		
+		}
+		
+	}
+}

@@ -1,0 +1,21 @@
+#pragma warning disable 1591
+
+namespace GalveTix.Compliance.Database.API {
+    /// <summary>
+    /// Encapsulates a TaskStep collection as a datasource.
+    /// </summary>
+    [global::System.Serializable()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+    public class TaskStepDataSource : GalveTix.Database.API.GenericDataSource<TaskStepCollection> {
+        
+        public TaskStepDataSource() {
+
+        }
+
+        public TaskStepDataSource(TaskStepCollection p_Items)
+                : base(p_Items)
+        {
+        }
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,20 @@
+using System;
+using GalveTix.Database.API;
+using DevExpress.Xpo;
+using GalveTix.Database.API;
+
+namespace GalveTix.Compliance.Database.API
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    public class UserInfoDataSource : GalveTix.Database.API.GenericDataSource<UserInfoCollection>
+    {
+        public UserInfoDataSource(): base()
+        {
+        }
+
+        public UserInfoDataSource(UserInfoCollection p_Items): base(p_Items)
+        {
+        }
+    }
+}

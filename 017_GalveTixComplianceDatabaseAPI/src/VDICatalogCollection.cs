@@ -1,0 +1,70 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using GalveTix.Database.API;
+
+namespace GalveTix.Compliance.Database.API {
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+    public class VDICatalogCollection : ComplianceDatabaseObjectCollection<VDICatalog>, IEnumerable<VDICatalog> {
+        public VDICatalogCollection() {
+        }
+
+        public VDICatalogCollection(ICollection p_Objects) {
+            AddRange(p_Objects);
+        }
+
+        public virtual VDICatalog this[int p_Index] {
+            get {
+                return (VDICatalog)base[p_Index];
+            }
+            set {
+                base[p_Index] = value;
+            }
+        }
+
+        public override void AddRange(ICollection p_Objects) {
+            foreach (VDICatalog _Item in p_Objects) {
+                Add(_Item);
+            }
+        }
+
+        public override void InsertRange(int p_Index, ICollection p_Objects) {
+            foreach (VDICatalog _Item in p_Objects) {
+                Insert(p_Index++, _Item);
+            }
+        }
+
+        public override IDataReader GetDataReader(params string[] p_Fields) {
+            return GetDataReader(new DatabaseObjectFactory<VDICatalog, VDICatalogCollection>(), p_Fields);
+        }
+
+        /// <summary>
+        /// Gets the objects in this collection with the given modify state
+        /// </summary>
+        public virtual VDICatalogCollection GetObjects(DatabaseObject.ModifyStates p_ModifyState) {
+            return (VDICatalogCollection)base.GetObjects(p_ModifyState);
+        }
+
+        /// <summary>
+        /// Gets the modified objects in this collection
+        /// </summary>
+        /// <remarks>
+        /// Objects that have been modified are those that have <see cref="DatabaseObject.ModifyState"/>
+        /// set to <See cref="DatabaseObject.ModifyStates.Inserted"/>,
+        /// <seealso cref="DatabaseObject.ModifyStates.Updated"/> or <see cref="DatabaseObject.ModifyStates.Deleted"/>.
+        /// The modified objects can be passed to a server to be persisted to a database.
+        /// </remarks>
+        public virtual VDICatalogCollection GetModified() {
+            return (VDICatalogCollection)base.GetModified();
+        }
+
+
+        IEnumerator<VDICatalog> IEnumerable<VDICatalog>.GetEnumerator() {
+            foreach (VDICatalog _Item in this) {
+                yield return _Item;
+            }
+        }
+    }
+}

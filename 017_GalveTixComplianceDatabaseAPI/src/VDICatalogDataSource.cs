@@ -1,0 +1,15 @@
+using System;
+
+using GalveTix.Database.API;
+
+namespace GalveTix.Compliance.Database.API {
+	[Serializable]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+	public class VDICatalogDataSource : GenericDataSource<VDICatalogCollection> {
+		public VDICatalogDataSource() {
+		}
+
+        public VDICatalogDataSource(VDICatalogCollection p_Items): base(p_Items) {
+		}
+	}
+}

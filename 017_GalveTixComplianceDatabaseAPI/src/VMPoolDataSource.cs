@@ -1,0 +1,21 @@
+namespace GalveTix.Compliance.Database.API
+{
+	using System;
+	using System.Diagnostics.CodeAnalysis;
+	using GalveTix.Database.API;
+
+	[Serializable]
+	[System.CodeDom.Compiler.GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+	public class VMPoolDataSource : GenericDataSource<VMPoolCollection>
+	{
+		public VMPoolDataSource()
+		{
+		}
+		
+		public VMPoolDataSource(
+			VMPoolCollection p_Items
+		) : base(p_Items)
+		{
+		}
+	}
+}

@@ -1,0 +1,32 @@
+namespace GalveTix.Compliance.Database.API
+{
+	using System;
+	using System.Resources;
+
+	using System.CodeDom.Compiler;
+
+	using System.Xml.Serialization;
+
+	using GalveTix.Database.API;
+
+	#region DATASOURCE CLASS
+
+	/// <summary>
+	///	A strongly-typed DataSource for <see cref="WMIEvidenceInfoCollection"/>.
+	/// </summary>
+	[Serializable(), GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+	public class WMIEvidenceInfoDataSource 
+		: GenericDataSource<WMIEvidenceInfoCollection>
+	{ 
+		/// <summary>
+		///	Initializes a new instance of <see cref="WMIEvidenceInfoDataSource"/>.
+		/// </summary>
+		public WMIEvidenceInfoDataSource() {}
+		/// <summary>
+		/// Wraps the given collection as the bindable source.
+		/// </summary>
+		public WMIEvidenceInfoDataSource(WMIEvidenceInfoCollection p_Items) : base(p_Items) {}
+	}
+
+	#endregion
+}

@@ -1,0 +1,11 @@
+using GalveTix.Compliance.Database.API;
+
+namespace GalveTix.Compliance.Importer.Logic
+{
+    /// <summary>
+    /// Has no members.
+    /// </summary>
+    class StaleInventoryHelper
+    {
+    }
+}

@@ -1,0 +1,498 @@
+using System;
+using System.Linq;
+using System.Collections.Generic;
+
+using GalveTix.Compliance.Logic.Logging;
+using GalveTix.Compliance.Database.API;
+using GalveTix.Compliance.Logic.Core.API;
+using GalveTix.Compliance.Logic.Common;
+using GalveTix.Compliance.Importer.Utility;
+using GalveTix.Compliance.Importer.LogProcessor;
+
+namespace GalveTix.Compliance.Logic.Core.Impl
+{
+	public partial class EntitlementProcessingEngine : IEntitlementProcessingEngine
+	{
+		/// <summary>
+		/// Decides whether the order line's maintenance matches the licence's existing upgrade
+		/// rights, so that they carry over unchanged. A line with a part number is judged by its
+		/// maintenance type. A line without one goes through the chain of terms below, and the
+		/// first matching branch wins. Every positive result except "no upgrade on either side"
+		/// needs the licence to have a current software title.
+		/// </summary>
+		private bool CheckAdditionalMaintenanceSettings(AutomationPendingPODetail p_AutoPOD, AutomationAvailableSoftwareLicense p_License, MaintenanceDefinition p_MaintDef)
+		{
+			bool ret = false;
+			if (!p_AutoPOD.IsLicensePartNoNull && p_AutoPOD.LicensePartNo != "")
+			{
+				// An unset maintenance type is inferred from the line itself and written back onto
+				// it. The order is contract (contract ID plus end date), then custom (explicit
+				// expiry), then permanent. Later checks and callers therefore see the inferred
+				// type, not null.
+				if (p_AutoPOD.IsMaintenanceTypeIDNull && p_AutoPOD.MaintenanceOrServiceAgreement)
+				{
+					if(!p_AutoPOD.IsContractIDNull && !p_AutoPOD.IsContractEndDateNull)
+					{
+						p_AutoPOD.MaintenanceTypeID = WebServices.GlobalInstaller.Proxy.MaintenanceType.Contract;
+					}
+					else if(!p_AutoPOD.IsExpiryDateNull)
+					{
+						p_AutoPOD.MaintenanceTypeID = WebServices.GlobalInstaller.Proxy.MaintenanceType.Custom;
+					}
+					else
+					{
+						p_AutoPOD.MaintenanceTypeID = WebServices.GlobalInstaller.Proxy.MaintenanceType.Permanent;
+					}
+				}
+
+				// Contract, custom and permanent each match exactly one upgrade mode on the
+				// licence. These are inherit-from-contract, upgrade-until-date and
+				// upgrade-to-version.
+				switch (p_AutoPOD.MaintenanceTypeID)
+				{
+					case WebServices.GlobalInstaller.Proxy.MaintenanceType.Contract:
+					{
+						if (p_License.UpgradeEnabled
+							&& p_License.InheritUpgradeFromContract
+							&& !p_License.IsInheritUpgradeFromContractIDNull
+							&& !p_AutoPOD.IsContractIDNull
+							&& (p_License.InheritUpgradeFromContractID == p_AutoPOD.ContractID)
+							&& !p_License.IsCurrentSoftwareTitleIDNull)
+						{
+							ret = true;
+						}
+						break;
+					}
+					case WebServices.GlobalInstaller.Proxy.MaintenanceType.Custom:
+					{
+						// When the line has no expiry date, the expiry is the purchase date plus
+						// the maintenance duration in months, or today plus that duration if there
+						// is no purchase date either. For example, a purchase on 31 January with a
+						// 1-month duration gives 28 or 29 February, because AddMonths clamps to
+						// the last day of the month.
+						DateTime Expiry = (p_AutoPOD.IsExpiryDateNull)?((p_AutoPOD.IsPurchaseDateNull)?DateTime.Now:p_AutoPOD.PurchaseDate).AddMonths(p_MaintDef.MaintenanceDuration):p_AutoPOD.ExpiryDate;
+
+						if (p_License.UpgradeEnabled
+							&& !p_License.InheritUpgradeFromContract
+							&& p_License.UpgradeUntil
+							&& !p_License.IsUpgradeUntilDateNull
+							&& (Expiry.Date == p_License.UpgradeUntilDate.Date)
+							&& !p_License.IsCurrentSoftwareTitleIDNull)
+						{
+							ret = true;
+						}
+						break;
+					}
+					case WebServices.GlobalInstaller.Proxy.MaintenanceType.Permanent:
+					{
+						if (p_License.UpgradeEnabled
+							&& !p_License.InheritUpgradeFromContract
+							&& !p_License.UpgradeUntil
+							&& p_License.UpgradeToVersion
+							&& !p_License.IsCurrentSoftwareTitleIDNull)
+						{
+							ret = true;
+					}
+						break;
+					}
+					case WebServices.GlobalInstaller.Proxy.MaintenanceType.Unspecified:
+					// An unspecified or unknown type matches only a licence that has upgrades
+					// switched off.
+					default:
+					{
+						if(!p_License.UpgradeEnabled)
+						{
+							ret = true;
+						}
+						break;
+					}
+				}
+			}
+			else if (p_License.UpgradeEnabled && 
+					 p_License.InheritUpgradeFromContract && 
+					 p_AutoPOD.MaintenanceOrServiceAgreement && 
+					 !p_License.IsInheritUpgradeFromContractIDNull && 
+					 !p_AutoPOD.IsContractIDNull && 
+					 (p_License.InheritUpgradeFromContractID == p_AutoPOD.ContractID) && 
+					 !p_License.IsCurrentSoftwareTitleIDNull)
+			{
+				ret = true;
+			}
+			else if(p_License.UpgradeEnabled && 
+					!p_License.InheritUpgradeFromContract && 
+					p_License.UpgradeUntil && 
+					!p_License.IsUpgradeUntilDateNull &&
+					p_AutoPOD.MaintenanceOrServiceAgreement &&
+					!p_AutoPOD.IsExpiryDateNull &&
+					//match contract expiries
+					p_License.UpgradeUntilDate.Date == p_AutoPOD.ExpiryDate.Date &&
+					!p_License.IsCurrentSoftwareTitleIDNull)
+			{
+				ret = true;
+			}
+			else if(p_AutoPOD.MaintenanceOrServiceAgreement && 
+					p_AutoPOD.IsContractIDNull && 
+					p_AutoPOD.IsExpiryDateNull && 
+					p_License.UpgradeEnabled &&	
+					!p_License.InheritUpgradeFromContract &&	
+					!p_License.UpgradeUntil && 
+					p_License.UpgradeToVersion && 
+					!p_License.IsCurrentSoftwareTitleIDNull)
+			{
+				ret = true;
+			}
+			else if(!p_License.UpgradeEnabled && 
+				    !p_AutoPOD.MaintenanceOrServiceAgreement)
+			{
+				ret = true;
+			}
+
+			return ret;
+		}
+		
+		/// <summary>
+		/// Matches only when the line's quantity equals the licence's total purchased quantity and
+		/// the licence has no upgrade rights of any kind.
+		/// </summary>
+		private bool CheckNewMaintenanceSettings(AutomationPendingPODetail p_AutoPOD, AutomationAvailableSoftwareLicense p_License)
+		{
+			bool ret = false;
+
+			if(p_AutoPOD.Quantity == p_License.TotalPurchasedQuantity && !p_License.InheritUpgradeFromContract && !p_License.UpgradeEnabled && !p_License.IsCurrentSoftwareTitleIDNull)
+			{
+				//no upgrade possible for additional full installation
+				ret = true;
+			}
+
+			return ret;
+		}
+
+		/// <summary>
+		/// Decides whether the order line extends the licence's upgrade term. The quantities must
+		/// match, and the new end date must be strictly later than the current one. Equal dates are
+		/// left to the additional check.
+		/// </summary>
+		private bool CheckExtendMaintenanceSettings(AutomationPendingPODetail p_AutoPOD, AutomationAvailableSoftwareLicense p_License, MaintenanceDefinition p_MaintDef)
+		{
+			bool ret = false;
+
+			if (p_AutoPOD.Quantity == p_License.TotalPurchasedQuantity && !p_License.IsCurrentSoftwareTitleIDNull)
+			{
+				//process rules in suggestion seeking if possible to create upgrade
+				//if new licensing part number do we 'manage' via automation and maintenance type
+				//we take it the maintenance type and extended term
+				//wins over the part number method, but the existence of a part number with 
+				//both full and partial remains a trigger for additional partial
+				if (!p_AutoPOD.IsLicensePartNoNull && p_AutoPOD.LicensePartNo != "")
+				{
+					// The type is inferred in the same order as the additional check, but the
+					// contract test here uses the maintenance contract ID rather than the contract
+					// ID. The inferred type is written back onto the line.
+					if (p_AutoPOD.IsMaintenanceTypeIDNull && p_AutoPOD.MaintenanceOrServiceAgreement)
+					{
+						if(!p_AutoPOD.IsMaintenanceContractIDNull && !p_AutoPOD.IsContractEndDateNull)
+						{
+							p_AutoPOD.MaintenanceTypeID = WebServices.GlobalInstaller.Proxy.MaintenanceType.Contract;
+						}
+						else if(!p_AutoPOD.IsExpiryDateNull)
+						{
+							p_AutoPOD.MaintenanceTypeID = WebServices.GlobalInstaller.Proxy.MaintenanceType.Custom;
+						}
+						else
+						{
+							p_AutoPOD.MaintenanceTypeID = WebServices.GlobalInstaller.Proxy.MaintenanceType.Permanent;
+						}
+					}
+
+					switch (p_AutoPOD.MaintenanceTypeID)
+					{
+						case WebServices.GlobalInstaller.Proxy.MaintenanceType.Contract:
+						{
+							if (p_License.UpgradeEnabled
+								&& p_License.InheritUpgradeFromContract
+								&& !p_License.IsInheritUpgradeFromContractIDNull
+								&& !p_License.IsContractEndDateNull
+								&& !p_AutoPOD.IsMaintenanceContractIDNull
+								&& !p_AutoPOD.IsContractEndDateNull
+								&& p_AutoPOD.LicenseUpgradeUntilContractExpiry
+								&& (p_AutoPOD.ContractEndDate.Date > p_License.ContractEndDate.Date)
+								&& !p_License.IsCurrentSoftwareTitleIDNull)
+							{
+								// enable upgrade, and contract expiry is later in new PO
+								ret = true;
+							}
+							break;
+						}
+						case WebServices.GlobalInstaller.Proxy.MaintenanceType.Custom:
+						{
+							// This computes the same derived expiry as the additional check. Here
+							// it must fall strictly after the licence's upgrade-until date, so an
+							// equal date does not count as an extension.
+							DateTime Expiry = (p_AutoPOD.IsExpiryDateNull)?((p_AutoPOD.IsPurchaseDateNull)?DateTime.Now:p_AutoPOD.PurchaseDate).AddMonths(p_MaintDef.MaintenanceDuration):p_AutoPOD.ExpiryDate;
+
+							if (p_License.UpgradeEnabled
+								&& !p_License.InheritUpgradeFromContract
+								&& p_License.UpgradeUntil
+								&& !p_License.IsUpgradeUntilDateNull
+								&& (Expiry.Date > p_License.UpgradeUntilDate.Date)
+								&& !p_License.IsCurrentSoftwareTitleIDNull)
+							{
+								ret = true;
+							}
+							break;
+						}
+						// Permanent and unspecified types never count as an extension.
+						default:
+							break;
+					}
+
+					//return early, negotiated rule is definitive
+					return ret;
+				}
+
+				// Without a part number, only a later contract end date or a later explicit expiry
+				// extends the term. The contract case also needs the line to flag upgrades until
+				// contract expiry.
+				if(p_License.UpgradeEnabled && p_License.InheritUpgradeFromContract && !p_License.IsInheritUpgradeFromContractIDNull && !p_License.IsContractEndDateNull && p_AutoPOD.MaintenanceOrServiceAgreement && !p_AutoPOD.IsMaintenanceContractIDNull && !p_AutoPOD.IsContractEndDateNull && p_AutoPOD.LicenseUpgradeUntilContractExpiry && (p_AutoPOD.ContractEndDate.Date > p_License.ContractEndDate.Date) && !p_License.IsCurrentSoftwareTitleIDNull)
+				{
+					ret = true;
+				}
+				else if(p_License.UpgradeEnabled && !p_License.InheritUpgradeFromContract && p_License.UpgradeUntil && !p_License.IsUpgradeUntilDateNull && p_AutoPOD.MaintenanceOrServiceAgreement && !p_AutoPOD.IsExpiryDateNull && (p_AutoPOD.ExpiryDate.Date > p_License.UpgradeUntilDate.Date) && !p_License.IsCurrentSoftwareTitleIDNull)
+				{
+					ret = true;
+				}
+			}
+
+			return ret;
+		}
+
+		/// <summary>
+		/// Finds or creates the stored suggestion for this licence, process action, contract pair
+		/// and maintenance definition. It then queues one transaction against it. Only one
+		/// transaction is queued per call, and nothing is saved here except a new recommendation.
+		/// </summary>
+		private void CreateTransactionForSuggestion(int p_ProcessActionID, AutomationPendingPODetail p_AutoPOD, AutomationAvailableSoftwareLicense p_Suggestion, MaintenanceDefinition p_MaintenanceDefinition, bool p_OtherCandidates)
+		{
+			EntitlementRecommendation PrevSuggestion;
+
+			EntitlementTransaction Trans = new EntitlementTransaction();
+			
+			// Stored definitions are decrypted for comparison because the encrypted form is what
+			// is persisted. Contract IDs are compared as stored, including null rows.
+			List<EntitlementRecommendation> RecCollection = (from rec in m_RecommendationsQuery
+																    where (rec.SoftwareLicenseID == p_Suggestion.SoftwareLicenseID) &&
+																	      (rec.ProcessActionID == p_ProcessActionID) &&
+																		  (rec.ContractID == p_AutoPOD.ContractID) &&
+																		  (rec.MaintenanceContractID == p_AutoPOD.MaintenanceContractID) &&
+																		  (rec.MaintenanceDefinition.CreateFromEncrypted().Equals(p_MaintenanceDefinition)) &&
+																		  (rec.EntitlementRecommendationStateID == GalveTix.Compliance.Core.DataAccess.EntitlementRecommendationState.Suggestion)
+															 select rec).ToList();
+			// A single match is reused. Any other count, including none, saves a new suggestion.
+			// It is added to m_Recommendations so later calls in the same run can find it,
+			// assuming m_RecommendationsQuery reads from that list.
+			if(RecCollection.Count == 1)			
+			{
+				//existing recommendation
+				PrevSuggestion = RecCollection.First();		
+			}
+			else	// none found
+			{
+				//new recommendation
+				PrevSuggestion = new EntitlementRecommendation();
+				PrevSuggestion.SoftwareLicenseID = p_Suggestion.SoftwareLicenseID;
+				PrevSuggestion.ProcessActionID = p_ProcessActionID;
+				PrevSuggestion.MaintenanceDefinition = p_MaintenanceDefinition.CreateEncrypted();
+				PrevSuggestion.EntitlementRecommendationStateID = GalveTix.Compliance.Core.DataAccess.EntitlementRecommendationState.Suggestion;
+				// Null IDs are copied as null flags rather than values, so the new row keeps the
+				// line's null state.
+				if(p_AutoPOD.IsContractIDNull)
+				{
+					PrevSuggestion.IsContractIDNull = true;
+				}
+				else
+				{
+					PrevSuggestion.ContractID = p_AutoPOD.ContractID;
+				}
+				if(p_AutoPOD.IsMaintenanceContractIDNull)
+				{
+					PrevSuggestion.IsMaintenanceContractIDNull = true;
+				}
+				else
+				{
+					PrevSuggestion.MaintenanceContractID = p_AutoPOD.MaintenanceContractID;
+				}
+				// The ID returned by Save is needed before the transaction below can reference the
+				// suggestion.
+				PrevSuggestion.EntitlementRecommendationID = DatabaseLayer.EntitlementRecommendation.Save(PrevSuggestion);
+
+				m_Recommendations.Add(PrevSuggestion);
+			}
+
+			//Transaction for suggestion
+			Trans.EntitlementRecommendationID = PrevSuggestion.EntitlementRecommendationID;
+			Trans.EntitlementRecommendationStateID = GalveTix.Compliance.Core.DataAccess.EntitlementRecommendationState.Suggestion;
+			Trans.SoftwareLicenseID = p_Suggestion.SoftwareLicenseID;
+			Trans.OtherCandidates = p_OtherCandidates;
+			Trans.PurchaseOrderDetailID = p_AutoPOD.PurchaseOrderDetailID;
+
+			switch (p_ProcessActionID)
+			{
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.AddPartialInstallation:
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.AddPartialInstallationFullMaintenance:
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.AddPartialInstallationPartialMaintenance:
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitPartialInstallation:
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitPartialInstallationFullMaintenance:
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitPartialInstallationPartialMaintenance:
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitFullInstallation:
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitFullInstallationFullMaintenance:
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitFullInstallationPartialMaintenance:
+				{
+					Trans.EntitlementTransactionTypeID = GalveTix.Compliance.Core.DataAccess.EntitlementTransactionType.Create;
+					// Partial and split-partial actions create entitlements for the line's licence
+					// quantity, not its order quantity.
+					Trans.Adjustment = p_AutoPOD.LicenseQuantity;
+					break;
+				}
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.NewFullInstallation:
+				{
+					// A new full installation updates maintenance on the existing licence by the
+					// order quantity instead of creating entitlements.
+					Trans.EntitlementTransactionTypeID = GalveTix.Compliance.Core.DataAccess.EntitlementTransactionType.UpdateMaintenance;
+					Trans.Adjustment = p_AutoPOD.Quantity;
+					break;
+				}
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitFullInstallationExpandedMaintenance:
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitFullInstallationFullExpandedMaintenance:
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitFullInstallationFullExpiredMaintenance:
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitFullInstallationPartialExpandedMaintenance:
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitFullInstallationPartialExpiredMaintenance:
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitPartialInstallationExpandedMaintenance:
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitPartialInstallationFullExpandedMaintenance:
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitPartialInstallationFullExpiredMaintenance:
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitPartialInstallationPartialExpandedMaintenance:
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitPartialInstallationPartialExpiredMaintenance:
+				{
+					Trans.EntitlementTransactionTypeID = GalveTix.Compliance.Core.DataAccess.EntitlementTransactionType.Create;
+					Trans.Adjustment = p_AutoPOD.Quantity;
+					break;
+				}
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.AdditionalFullOrSplitPartialInstallation:
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.FullPartialAdditionalPartialSplitFull:
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.FullPartialPartialSplitFull:
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.PartialAdditionalPartialInstallation:
+
+				//PA-44590: Excessive Entitlements from splitting seatbased Office Pro Plus
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.FullPartialSplitFull:
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitPartialInstallationWithExistingFull:
+				{
+					Trans.EntitlementTransactionTypeID = GalveTix.Compliance.Core.DataAccess.EntitlementTransactionType.Create;
+					Trans.Adjustment = p_AutoPOD.Quantity;
+					break;
+				}
+				// Unlisted actions still queue a transaction, as a null transaction with zero
+				// adjustment, so each call leaves exactly one record.
+				default:
+				{
+					Trans.EntitlementTransactionTypeID = GalveTix.Compliance.Core.DataAccess.EntitlementTransactionType.NullTransaction;
+					Trans.Adjustment = 0;
+					break;
+				}
+			}
+			m_NewTransactions.Add(Trans);
+		}
+
+		/// <summary>
+		/// Used for the reallocation half of a move. The suggestion is keyed on the target licence,
+		/// but the transaction is booked against the source licence.
+		/// </summary>
+		private void CreateTransactionForFromSuggestionToSuggestion(int p_ProcessActionID, AutomationPendingPODetail p_AutoPOD, AutomationAvailableSoftwareLicense p_Suggestion, AutomationAvailableSoftwareLicense p_FromSuggestion, MaintenanceDefinition p_MaintenanceDefinition, bool p_OtherFromCandidates)
+		{
+			EntitlementRecommendation PrevSuggestion;
+			
+			List<EntitlementRecommendation> RecCollection = (from rec in m_RecommendationsQuery
+																    where (rec.SoftwareLicenseID == p_Suggestion.SoftwareLicenseID) &&
+																		  (rec.ProcessActionID == p_ProcessActionID) &&
+																		  (rec.ContractID == p_AutoPOD.ContractID) &&
+																		  (rec.MaintenanceContractID == p_AutoPOD.MaintenanceContractID) &&
+																		  (rec.MaintenanceDefinition.CreateFromEncrypted().Equals(p_MaintenanceDefinition)) &&
+																		  (rec.EntitlementRecommendationStateID == GalveTix.Compliance.Core.DataAccess.EntitlementRecommendationState.Suggestion) 
+															 select rec).ToList();
+			if(RecCollection.Count == 1)		
+			{
+				//existing
+				PrevSuggestion = RecCollection.First();		
+			}
+			else // none found create new
+			{
+				//new recommendation
+				PrevSuggestion = new EntitlementRecommendation();
+				PrevSuggestion.SoftwareLicenseID = p_Suggestion.SoftwareLicenseID;
+				PrevSuggestion.ProcessActionID = p_ProcessActionID;
+				PrevSuggestion.MaintenanceDefinition = p_MaintenanceDefinition.CreateEncrypted();
+				PrevSuggestion.EntitlementRecommendationStateID = GalveTix.Compliance.Core.DataAccess.EntitlementRecommendationState.Suggestion;
+				if(p_AutoPOD.IsContractIDNull)
+				{
+					PrevSuggestion.IsContractIDNull = true;
+				}
+				else
+				{
+					PrevSuggestion.ContractID = p_AutoPOD.ContractID;
+				}
+				if(p_AutoPOD.IsMaintenanceContractIDNull)
+				{
+					PrevSuggestion.IsMaintenanceContractIDNull = true;
+				}
+				else
+				{
+					PrevSuggestion.MaintenanceContractID = p_AutoPOD.MaintenanceContractID;
+				}
+				PrevSuggestion.EntitlementRecommendationID = DatabaseLayer.EntitlementRecommendation.Save(PrevSuggestion);
+
+				m_Recommendations.Add(PrevSuggestion);
+			}
+
+			EntitlementTransaction Trans = new EntitlementTransaction();
+
+			//Transaction for suggestion
+			Trans.EntitlementRecommendationID = PrevSuggestion.EntitlementRecommendationID;
+			Trans.EntitlementRecommendationStateID = GalveTix.Compliance.Core.DataAccess.EntitlementRecommendationState.Suggestion;
+			Trans.OtherCandidates = p_OtherFromCandidates;
+			// This is the source licence, not p_Suggestion, so the negative adjustment below comes
+			// off the licence being moved from.
+			Trans.SoftwareLicenseID = p_FromSuggestion.SoftwareLicenseID;
+			Trans.PurchaseOrderDetailID = p_AutoPOD.PurchaseOrderDetailID;
+
+			switch (p_ProcessActionID)
+			{
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.NewFullInstallation:
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitFullInstallationExpandedMaintenance:
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitFullInstallationFullExpandedMaintenance:
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitFullInstallationFullExpiredMaintenance:
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitFullInstallationPartialExpandedMaintenance:
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitFullInstallationPartialExpiredMaintenance:
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitFullInstallationPartialMaintenance:
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitPartialInstallationExpandedMaintenance:
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitPartialInstallationFullExpandedMaintenance:
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitPartialInstallationFullExpiredMaintenance:
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitPartialInstallationPartialExpandedMaintenance:
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitPartialInstallationPartialExpiredMaintenance:
+				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitPartialInstallationPartialMaintenance:
+				{
+					Trans.EntitlementTransactionTypeID = GalveTix.Compliance.Core.DataAccess.EntitlementTransactionType.Reallocate;
+					// Split actions move the full order quantity away from the source. For
+					// example, an order of 5 gives an adjustment of -5.
+					Trans.Adjustment = -p_AutoPOD.Quantity;
+					break;
+				}				
+				// Other actions reallocate nothing but still queue a zero null transaction.
+				default:
+				{
+					Trans.EntitlementTransactionTypeID = GalveTix.Compliance.Core.DataAccess.EntitlementTransactionType.NullTransaction;
+					Trans.Adjustment = 0;
+					break;
+				}
+			}
+			m_NewTransactions.Add(Trans);
+		}
+	}
+}
