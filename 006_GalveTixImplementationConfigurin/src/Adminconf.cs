@@ -184,6 +184,7 @@ public class Adminconf
     /// </summary>
     public static ConfVarString ADiscoveryDefaultScanPortsMinimumList = new ConfVarString(ADiscovery, null, "DefaultScanPortsMinimumList", null, DefValue.REG_SYS, null, null, "22,135,139,161,445,16992,16993");
     public static ConfVarString ADiscoveryDefaultScanOptions = new ConfVarString(ADiscovery, null, "DefaultScanOptions", null, DefValue.REG_SYS, null, null, "-PI -sU -sS");
+    public static ConfVarString ADiscoveryPhysicalAddressBlackList = new ConfVarString(ADiscovery, null, "PhysicalAddressBlackList", null, DefValue.REG_SYS, null, null, "");
     public static ConfVarBoolean ADiscoveryCreateDiscoveredDomains = new ConfVarBoolean(ADiscovery, null, "CreateDiscoveredDomains", null, DefValue.EXPEX, null, null, false);
     /// <summary>
     /// The default of 7 is also the minimum. A value below 7 is outside the range, so the default
@@ -449,6 +450,10 @@ public class Adminconf
     public static ConfVarString ARptrIncomingDistributor = new ConfVarString(ARptrIncoming, null, "Distributor", null, DefValue.REG_POL, "Replicator", null, "C:\\GalveTix\\Incoming\\Distributor");
     public static ConfVarString ARptrIncomingPolicy = new ConfVarString(ARptrIncoming, null, "PolicyClient", null, DefValue.REG_POL, null, null, "C:\\GalveTix\\Incoming\\PolicyCompliance");
     public static ConfVarString ARptrIncomingLauncher = new ConfVarString(ARptrIncoming, null, "Launcher", null, DefValue.REG_POL, null, null, "C:\\GalveTix\\Incoming\\Logs");
+    public static ConfVarString ARptrIncomingActiveDirectory = new ConfVarString(ARptrIncoming, null, "ActiveDirectory", null, DefValue.REG_POL, null, null, "C:\\GalveTix\\Incoming\\ActiveDirectory");
+    public static ConfVarString ARptrIncomingActivityStatus = new ConfVarString(ARptrIncoming, null, "ActivityStatus", null, DefValue.REG_POL, null, null, "C:\\GalveTix\\Incoming\\ActivityStatus");
+    public static ConfVarString ARptrIncomingBeaconStatus = new ConfVarString(ARptrIncoming, null, "BeaconStatus", null, DefValue.REG_POL, null, null, "C:\\GalveTix\\Incoming\\BeaconStatus");
+    public static ConfVarString ARptrIncomingVdiAccess = new ConfVarString(ARptrIncoming, null, "VdiAccess", null, DefValue.REG_POL, null, null, "C:\\GalveTix\\Incoming\\VdiAccess");
     public static ConfVarString ARptrRefreshRate = new ConfVarString(ARptr, null, "ReportsRefreshRate", null, DefValue.TEMP, null, null, "");
     public static ConfVarString ARptrDashboardURL = new ConfVarString(ARptr, null, "DashboardURL", null, DefValue.REG_POL, null, null, "http://localhost/GalveTixRP/Dashboard/Dashboard.aspx?command=undock");
     public static ConfVarString ARptrPortalPage = new ConfVarString(ARptr, null, "PortalHomePage", null, DefValue.REG_POL, null, null, "http://localhost/GalveTixOP/");
@@ -467,6 +472,8 @@ public class Adminconf
     /// </summary>
     public static ConfVarBoolean ARptrRemoveOldLogs = new ConfVarBoolean(ARptr, null, "RemoveOldLogs", null, DefValue.FETCH_SYS, null, null, true);
     public static ConfVarString ARptrSQLExceptionBlackList = new ConfVarString(ARptr, null, "SQLExceptionBlackList", null, DefValue.REG_SYS, null, null, "");
+    public static ConfVarString ARptrSQLExceptionWhiteList = new ConfVarString(ARptr, null, "SQLExceptionWhiteList", null, DefValue.REG_SYS, null, null, "");
+    public static ConfVarString ARptrImportPluginDir = new ConfVarString(ARptr, null, "ImportPluginDir", null, DefValue.REG_SYS, null, null, "");
     public static ConfVarString ARptrDbConnStr = new ConfVarString(ARptr, null, "DatabaseConnectionString", null, DefValue.REG_POL, null, null, "");
     public static ConfVar AMom = new ConfVar(Aproduct, "MOM", null, null, DefValue.EXPL);
     public static ConfVar AMomWmiEvt = new ConfVar(AMom, "WmiEventGenerator\\CurrentVersion", null, null, DefValue.EXPL);
@@ -1013,6 +1020,10 @@ public class Adminconf
     public static ConfVarBoolean AAdministratorFeaturePackaging = new ConfVarBoolean(AAdministratorFeature, null, "Packaging", null, DefValue.EXPEX, null, null, false);
     public static ConfVarBoolean AAdministratorFeatureSoftwareLibrary = new ConfVarBoolean(AAdministratorFeature, null, "SoftwareLibrary", null, DefValue.EXPEX, null, null, false);
     public static ConfVarBoolean AAdministratorFeatureConsole = new ConfVarBoolean(AAdministratorFeature, null, "Console", null, DefValue.EXPEX, null, null, false);
+
+    public static ConfVar ACompliance = new ConfVar(Aproduct, "Compliance\\CurrentVersion", null, null, DefValue.EXPL);
+
+    public static ConfVarBoolean AComplianceImpersonateDatabaseConnection = new ConfVarBoolean(ACompliance, null, "ImpersonateDatabaseConnection", null, DefValue.EXPEX, null, null, true);
 
     /// <summary>
     /// Value entries attached directly to the product node, outside any component key. Several

@@ -53,7 +53,16 @@ namespace GalveTix.Tracing.Impl
 			// in that case. The file name comes from the executable name with its path dropped, so
 			// "C:\x\App.exe" registers "App.trace".
 			if (assy != null)
-				RegisterTraceFile(Path.ChangeExtension(Path.GetFileName(assy.Location), ".trace"));
+			{
+				try
+				{
+					RegisterTraceFile(Path.ChangeExtension(Path.GetFileName(assy.Location), ".trace"));
+				}
+				catch (DllNotFoundException)
+				{
+					s_TracingWorking = false;
+				}
+			}
 		}
 
 		/// <summary>
@@ -162,7 +171,7 @@ namespace GalveTix.Tracing.Impl
 		public static bool RegisterTraceFile(string p_TraceFile)
 		{
 			// Unlike the helpers below, this call is unguarded, so a missing DLL throws
-			// DllNotFoundException here, including from the static constructor.
+			// DllNotFoundException to the caller; the static constructor catches it.
 			return TracerRegisterTask(p_TraceFile);
 		}
 

@@ -219,6 +219,32 @@ namespace GalveTix.Implementation.Configuring.ConfApi
 
         static public ConfVarString CompliancePortalUrl = new ConfVarString(Compliance, null, "PortalUrl", null, 0x0000008A, null, null, @"http://localhost/GalveTixECM/");
 
+        static public ConfVarString ComplianceBusinessPortalUrl = new ConfVarString(Compliance, null, "BusinessPortalUrl", null, 0x0000008A, null, null, @"http://localhost/GalveTixBP/");
+
+        /// <summary>
+        /// Relative to the business portal address.
+        /// </summary>
+        static public ConfVarString ComplianceTenantManagementUrl = new ConfVarString(Compliance, null, "TenantManagementUrl", null, 0x0000008A, null, null, @"Tenants/AllTenants.aspx");
+
+        static public ConfVarString ComplianceSAPPortalUrl = new ConfVarString(Compliance, null, "SAPPortalUrl", null, 0x0000008A, null, null, @"http://localhost/GalveTixSAP/");
+
+        /// <summary>
+        /// Business intelligence reports and dashboard addresses; empty when none is installed.
+        /// </summary>
+        static public ConfVarString ComplianceBIReportsUrl = new ConfVarString(Compliance, null, "BIReportsUrl", null, 0x0000008A, null, null, @"");
+
+        static public ConfVarString ComplianceBIDashboardUrl = new ConfVarString(Compliance, null, "BIDashboardUrl", null, 0x0000008A, null, null, @"");
+
+        /// <summary>
+        /// Service gateway admin service addresses: format strings taking the gateway host as {0}
+        /// and its port as {1}.
+        /// </summary>
+        static public ConfVarString ComplianceWelrotecServiceGatewayAuthenticationURL = new ConfVarString(Compliance, null, "WelrotecServiceGatewayAuthenticationURL", null, 0x0000008A, null, null, @"https://{0}:{1}/services/AuthenticationAdmin.AuthenticationAdminHttpsSoap11Endpoint");
+
+        static public ConfVarString ComplianceWelrotecServiceGatewayServiceURL = new ConfVarString(Compliance, null, "WelrotecServiceGatewayServiceURL", null, 0x0000008A, null, null, @"https://{0}:{1}/services/ServiceAdmin.ServiceAdminHttpsSoap11Endpoint");
+
+        static public ConfVarString ComplianceWelrotecServiceGatewayProxyServiceURL = new ConfVarString(Compliance, null, "WelrotecServiceGatewayProxyServiceURL", null, 0x0000008A, null, null, @"https://{0}:{1}/services/ProxyServiceAdmin.ProxyServiceAdminHttpsSoap11Endpoint");
+
         /// <summary>
         /// "*" is stored and returned as it is; this class gives it no meaning of its own.
         /// </summary>
@@ -353,6 +379,12 @@ namespace GalveTix.Implementation.Configuring.ConfApi
         /// </summary>
         static public ConfVarString ComplianceProxyCredentialsUsername =
             new ConfVarString(Compliance, null, "ProxyUserName", null, 0x0000008A, null, null, @"");
+        /// <summary>
+        /// proxy server for the asset data import file to download and import to Compliance.
+        /// Defaults to "" (no proxy).
+        /// </summary>
+        static public ConfVarString ComplianceProxyServer =
+            new ConfVarString(Compliance, null, "ProxyServer", null, 0x0000008A, null, null, @"");
 
         /// <summary>
         /// Use NTLM authentication to ensure that the currently logged on Windows identity is accepted 
