@@ -37,7 +37,7 @@ namespace SAPReader
             // makes decryption throw.
             if (!string.IsNullOrWhiteSpace(node.GetOptionalAttribute("encrypted_password"))) // decrypt the password
             {
-                m_UserPassword = SAPReader.Helper.Encryption.Unprotect(node.GetOptionalAttribute("encrypted_password"), m_Name, m_SystemNumber, m_Client, m_UserName);
+                m_UserPassword = Encryption.Unprotect(node.GetOptionalAttribute("encrypted_password"), m_Name, m_SystemNumber, m_Client, m_UserName);
             }
             else
             {
