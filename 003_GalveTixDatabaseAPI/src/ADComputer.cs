@@ -8,7 +8,6 @@ namespace GalveTix.Database.API
 	using System.Xml;
     using System.Xml.Serialization;
     using DevExpress.Xpo;
-    using GalveTix.DatabaseSchema;
 
     [Serializable()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]

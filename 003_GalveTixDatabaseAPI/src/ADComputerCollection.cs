@@ -6,7 +6,6 @@ namespace GalveTix.Database.API
     using System.Data;
     using System.Runtime.Serialization.Formatters.Binary;
     using System.Xml.Serialization;
-    using GalveTix.DatabaseSchema;
 	
     [Serializable()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]

@@ -3,7 +3,6 @@ namespace GalveTix.Database.API
 	using System;
     using System.Runtime.Serialization.Formatters.Binary;
     using System.Xml.Serialization;
-    using GalveTix.DatabaseSchema;
 	
 	
     [Serializable()]

@@ -319,7 +319,7 @@ namespace GalveTix.Database.API
             // hash code. The "Architecture;" prefix keeps it apart from other types that hash the
             // same name.
             System.Text.StringBuilder keyBuilder = new System.Text.StringBuilder("Architecture;");
-            keyBuilder.Append(CreateLookupKey(ArchitectureName));
+            keyBuilder.Append(DatabaseObjectCollection.CreateLookupKey(ArchitectureName));
             return keyBuilder.ToString().GetHashCode();
         }
         

@@ -5,7 +5,6 @@ using System.Data;
 using System.Collections;
 using System.Collections.Generic;
 using DevExpress.Xpo;
-using GalveTix.Database.Base;
 using System.Resources;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;

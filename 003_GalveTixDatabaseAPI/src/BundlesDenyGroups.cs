@@ -423,7 +423,7 @@ namespace GalveTix.Database.API {
 		/// <returns>An <see cref="int"/> based on the primary key values.</returns>
 		public override int GetHashCode() {
 			return new StringBuilder("BundlesDenyGroups;")
-				.Append(CreateLookupKey(Group, BundleId))
+				.Append(DatabaseObjectCollection.CreateLookupKey(Group, BundleId))
 				.ToString().GetHashCode();
 		}
 

@@ -9,7 +9,6 @@ using System.ComponentModel;
 using System.CodeDom.Compiler;
 using DevExpress.Xpo;
 using GalveTix.Database;
-using GalveTix.Database.Io;
 
 namespace GalveTix.Database.API
 {

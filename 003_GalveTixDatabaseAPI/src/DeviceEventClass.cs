@@ -7,7 +7,6 @@ using System.Resources;
 using System.CodeDom.Compiler;
 using DevExpress.Xpo;
 using GalveTix.Database;
-using GalveTix.Database.Io;
 
 namespace GalveTix.Database.API
 {

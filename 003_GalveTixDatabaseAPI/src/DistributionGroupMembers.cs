@@ -1,5 +1,4 @@
 using System;
-using GalveTix.Database.Common;
 using System.Xml.Serialization;
 
 namespace GalveTix.Database.API

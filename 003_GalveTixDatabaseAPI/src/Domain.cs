@@ -4,9 +4,6 @@ namespace GalveTix.Database.API
    using System.ComponentModel;
    using System.Collections;
    using System.Security.Permissions;
-   using GalveTix.Database.BLL;
-   using GalveTix.Database.Common.Shared;
-   using GalveTix.Database.Common.API;
    using DevExpress.Xpo;
 
    /// <summary>

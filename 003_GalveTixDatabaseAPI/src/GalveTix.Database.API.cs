@@ -4,7 +4,7 @@ namespace GalveTix.Database.API {
     /// <summary>
     /// Contains the table PackageVersionInState. Provides methods for manipulating a database. 
     /// </summary>
-    public interface IPackageVersionInStateTable : GalveTix.Database.IDatabaseTable, GalveTix.Database.IDatabaseObjectFactory {
+    public interface IPackageVersionInStateTable : GalveTix.Database.API.IDatabaseTable, GalveTix.Database.API.IDatabaseObjectFactory {
         
         /// <summary>
         /// Retrieves a PackageVersionInState database object based on specified criteria. 
@@ -95,7 +95,7 @@ namespace GalveTix.Database.API {
     /// <summary>
     /// Contains the table PackageVersionLocale. Provides methods for manipulating a database. 
     /// </summary>
-    public interface IPackageVersionLocaleTable : GalveTix.Database.IDatabaseTable, GalveTix.Database.IDatabaseObjectFactory {
+    public interface IPackageVersionLocaleTable : GalveTix.Database.API.IDatabaseTable, GalveTix.Database.API.IDatabaseObjectFactory {
         
         /// <summary>
         /// Retrieves a PackageVersionLocale database object based on specified criteria. 
@@ -139,7 +139,7 @@ namespace GalveTix.Database.API {
     /// <summary>
     /// Contains the table PackageVersion. Provides methods for manipulating a database. 
     /// </summary>
-    public interface IPackageVersionTable : GalveTix.Database.IDatabaseTable, GalveTix.Database.IDatabaseObjectFactory {
+    public interface IPackageVersionTable : GalveTix.Database.API.IDatabaseTable, GalveTix.Database.API.IDatabaseObjectFactory {
         
         /// <summary>
         /// Retrieves a PackageVersion database object based on specified criteria. 
@@ -199,7 +199,7 @@ namespace GalveTix.Database.API {
     /// <summary>
     /// Contains the packaging table group. Provides methods for manipulating a database. 
     /// </summary>
-    public interface IPackagingTables : GalveTix.Database.IDatabaseLayer, GalveTix.Database.IDatabaseObjectFactory, GalveTix.Database.IDatabaseTransaction {
+    public interface IPackagingTables : GalveTix.Database.API.IDatabaseLayer, GalveTix.Database.API.IDatabaseObjectFactory, GalveTix.Database.API.IDatabaseTransaction {
         
         /// <summary>
         /// Each property of this group gives one table. Only the group, not the individual tables,
@@ -329,7 +329,7 @@ namespace GalveTix.Database.API {
     /// <summary>
     /// Contains the table PartitionType. Provides methods for manipulating a database. 
     /// </summary>
-    public interface IPartitionTypeTable : GalveTix.Database.IDatabaseTable, GalveTix.Database.IDatabaseObjectFactory {
+    public interface IPartitionTypeTable : GalveTix.Database.API.IDatabaseTable, GalveTix.Database.API.IDatabaseObjectFactory {
         
         /// <summary>
         /// Retrieves a PartitionType database object based on specified criteria. 
@@ -351,7 +351,7 @@ namespace GalveTix.Database.API {
     /// <summary>
     /// Contains the table PolicyApplies. Provides methods for manipulating a database. 
     /// </summary>
-    public interface IPolicyAppliesTable : GalveTix.Database.IDatabaseTable, GalveTix.Database.IDatabaseObjectFactory {
+    public interface IPolicyAppliesTable : GalveTix.Database.API.IDatabaseTable, GalveTix.Database.API.IDatabaseObjectFactory {
         
         /// <summary>
         /// Retrieves a PolicyApplies database object based on specified criteria. 
@@ -426,7 +426,7 @@ namespace GalveTix.Database.API {
     /// <summary>
     /// Contains the table Policy. Provides methods for manipulating a database. 
     /// </summary>
-    public interface IPolicyTable : GalveTix.Database.IDatabaseTable, GalveTix.Database.IDatabaseObjectFactory {
+    public interface IPolicyTable : GalveTix.Database.API.IDatabaseTable, GalveTix.Database.API.IDatabaseObjectFactory {
         
         /// <summary>
         /// Retrieves a Policy database object based on specified criteria. 
@@ -519,7 +519,7 @@ namespace GalveTix.Database.API {
     /// <summary>
     /// Contains the table PolicyVisibility. Provides methods for manipulating a database. 
     /// </summary>
-    public interface IPolicyVisibilityTable : GalveTix.Database.IDatabaseTable, GalveTix.Database.IDatabaseObjectFactory
+    public interface IPolicyVisibilityTable : GalveTix.Database.API.IDatabaseTable, GalveTix.Database.API.IDatabaseObjectFactory
     {
         /// <summary>
         /// Retrieves a PolicyVisibility database object based on specified criteria. 
@@ -631,7 +631,7 @@ namespace GalveTix.Database.API {
         /// Returns an untyped collection. The row shape comes from the procedure, not this
         /// signature. The string parameter carries the package type.
         /// </summary>
-        GalveTix.Database.DatabaseObjectCollection PackageGetRootByPackageType(string p_Parameter);
+        GalveTix.Database.API.DatabaseObjectCollection PackageGetRootByPackageType(string p_Parameter);
         
         /// <summary>
         /// Takes a full package name and returns an int.
@@ -642,12 +642,12 @@ namespace GalveTix.Database.API {
         /// Untyped result. Here the package type is an int, while PackageGetRootByPackageType takes
         /// it as a string.
         /// </summary>
-        GalveTix.Database.DatabaseObjectCollection PackageVersionGetAllByPackageType(int p_Parameter);
+        GalveTix.Database.API.DatabaseObjectCollection PackageVersionGetAllByPackageType(int p_Parameter);
         
         /// <summary>
         /// Untyped result. The meaning of the int argument is not stated by its name.
         /// </summary>
-        GalveTix.Database.DatabaseObjectCollection PackageExistInMediaContainsPackagePath(int p_Parameter);
+        GalveTix.Database.API.DatabaseObjectCollection PackageExistInMediaContainsPackagePath(int p_Parameter);
         
         /// <summary>
         /// Devices targeted by the policy whose GUID is given.
@@ -684,27 +684,27 @@ namespace GalveTix.Database.API {
         /// p_MatchType sets how p_CN is compared. The three flags choose which target kinds are
         /// included, so all false selects no kind.
         /// </summary>
-        GalveTix.Database.DatabaseObjectCollection TargetGetAllByCN(GalveTix.Database.DatabaseParameter.StringMatchType p_MatchType, string p_CN, bool p_Computers, bool p_Users, bool p_Groups);
+        GalveTix.Database.API.DatabaseObjectCollection TargetGetAllByCN(GalveTix.Database.DatabaseParameter.StringMatchType p_MatchType, string p_CN, bool p_Computers, bool p_Users, bool p_Groups);
         
         /// <summary>
         /// As TargetGetAllByCN, limited to one domain.
         /// </summary>
-        GalveTix.Database.DatabaseObjectCollection TargetGetAllByDomainIDCN(GalveTix.Database.DatabaseParameter.StringMatchType p_MatchType, int p_DomainID, string p_CN, bool p_Computers, bool p_Users, bool p_Groups);
+        GalveTix.Database.API.DatabaseObjectCollection TargetGetAllByDomainIDCN(GalveTix.Database.DatabaseParameter.StringMatchType p_MatchType, int p_DomainID, string p_CN, bool p_Computers, bool p_Users, bool p_Groups);
         
         /// <summary>
         /// Targets under one OU, chosen by the same three kind flags.
         /// </summary>
-        GalveTix.Database.DatabaseObjectCollection TargetGetAllByOUID(int p_OUID, bool p_Computers, bool p_Users, bool p_Groups);
+        GalveTix.Database.API.DatabaseObjectCollection TargetGetAllByOUID(int p_OUID, bool p_Computers, bool p_Users, bool p_Groups);
         
         /// <summary>
         /// Adds a group type filter to the domain and CN search.
         /// </summary>
-        GalveTix.Database.DatabaseObjectCollection TargetGetAllByDomainIDCNGroupType(GalveTix.Database.DatabaseParameter.StringMatchType p_MatchType, int p_DomainID, string p_CN, int p_GroupType, bool p_Computers, bool p_Users, bool p_Groups);
+        GalveTix.Database.API.DatabaseObjectCollection TargetGetAllByDomainIDCNGroupType(GalveTix.Database.DatabaseParameter.StringMatchType p_MatchType, int p_DomainID, string p_CN, int p_GroupType, bool p_Computers, bool p_Users, bool p_Groups);
         
         /// <summary>
         /// Adds a group type filter to the OU search.
         /// </summary>
-        GalveTix.Database.DatabaseObjectCollection TargetGetAllByOUIDGroupType(int p_OUID, int p_GroupType, bool p_Computers, bool p_Users, bool p_Groups);
+        GalveTix.Database.API.DatabaseObjectCollection TargetGetAllByOUIDGroupType(int p_OUID, int p_GroupType, bool p_Computers, bool p_Users, bool p_Groups);
         
         /// <summary>
         /// p_ClearActionApplies decides whether the related action-applies data is also cleared.
@@ -735,7 +735,7 @@ namespace GalveTix.Database.API {
         /// <summary>
         /// Targets in one group, filtered by the three kind flags.
         /// </summary>
-        GalveTix.Database.DatabaseObjectCollection TargetGetAllByGroupID(int p_GroupID, bool p_Computers, bool p_Users, bool p_Groups);
+        GalveTix.Database.API.DatabaseObjectCollection TargetGetAllByGroupID(int p_GroupID, bool p_Computers, bool p_Users, bool p_Groups);
         
         /// <summary>
         /// Direct children of one organization unit.
@@ -750,7 +750,7 @@ namespace GalveTix.Database.API {
         /// <summary>
         /// Untyped result. It pairs transitive members with target data for the given policy.
         /// </summary>
-        GalveTix.Database.DatabaseObjectCollection TransitiveMemberWithTargetGetAllByGroupIDPolicyGUID(int p_GroupID, System.Guid policyGuid);
+        GalveTix.Database.API.DatabaseObjectCollection TransitiveMemberWithTargetGetAllByGroupIDPolicyGUID(int p_GroupID, System.Guid policyGuid);
         
         /// <summary>
         /// The denied subset of transitive members. It relates to the denied count in
@@ -821,7 +821,7 @@ namespace GalveTix.Database.API {
         /// Returns one untyped object located by a five-part key: OU, target type, target, package
         /// path and policy.
         /// </summary>
-        GalveTix.Database.DatabaseObject TargetedPackageGetByTargetOUIDTargetTypeIDTargetIDPackagePathIDPolicyGUID(int p_TargetOUID, int p_TargetTypeID, int p_TargetID, int p_PackagePathID, System.Guid p_PolicyGUID);
+        GalveTix.Database.API.DatabaseObject TargetedPackageGetByTargetOUIDTargetTypeIDTargetIDPackagePathIDPolicyGUID(int p_TargetOUID, int p_TargetTypeID, int p_TargetID, int p_PackagePathID, System.Guid p_PolicyGUID);
         
         /// <summary>
         /// Children located by domain DN plus relative DN, rather than by OU ID.
@@ -831,22 +831,22 @@ namespace GalveTix.Database.API {
         /// <summary>
         /// Untyped policy summary rows with no filter.
         /// </summary>
-        GalveTix.Database.DatabaseObjectCollection PolicyInfoGetAll();
+        GalveTix.Database.API.DatabaseObjectCollection PolicyInfoGetAll();
         
         /// <summary>
         /// Filters the same summary by package name and version strings.
         /// </summary>
-        GalveTix.Database.DatabaseObjectCollection PolicyInfoGetAllByPackageFilterString(string p_PackageName, string p_VersionNum);
+        GalveTix.Database.API.DatabaseObjectCollection PolicyInfoGetAllByPackageFilterString(string p_PackageName, string p_VersionNum);
         
         /// <summary>
         /// Untyped policy package rows with no filter.
         /// </summary>
-        GalveTix.Database.DatabaseObjectCollection PolicyPackageInfoGetAll();
+        GalveTix.Database.API.DatabaseObjectCollection PolicyPackageInfoGetAll();
         
         /// <summary>
         /// Same package-name and version filter as PolicyInfoGetAllByPackageFilterString.
         /// </summary>
-        GalveTix.Database.DatabaseObjectCollection PolicyPackageInfoGetAllByPackageFilterString(string p_PackageName, string p_VersionNum);
+        GalveTix.Database.API.DatabaseObjectCollection PolicyPackageInfoGetAllByPackageFilterString(string p_PackageName, string p_VersionNum);
         
         /// <summary>
         /// Removes schedules for one policy and target type only.
@@ -883,12 +883,12 @@ namespace GalveTix.Database.API {
         /// <summary>
         /// Three string filters: full name, state and version.
         /// </summary>
-        GalveTix.Database.DatabaseObjectCollection PackageDistributionDetailsGetAll(string p_PackageFullName, string p_State, string p_PackageVersion);
+        GalveTix.Database.API.DatabaseObjectCollection PackageDistributionDetailsGetAll(string p_PackageFullName, string p_State, string p_PackageVersion);
         
         /// <summary>
         /// Untyped result for a full package name.
         /// </summary>
-        GalveTix.Database.DatabaseObjectCollection PackageExistsInPolicy(string p_PackageFullName);
+        GalveTix.Database.API.DatabaseObjectCollection PackageExistsInPolicy(string p_PackageFullName);
         
         /// <summary>
         /// p_IgnoreDuplicates and the filter string shape the device list.
@@ -934,7 +934,7 @@ namespace GalveTix.Database.API {
         /// <summary>
         /// Untyped rows joining locations and subnets, matched on part of the name.
         /// </summary>
-        GalveTix.Database.DatabaseObjectCollection NetworkLocationAndSubnetGetByPartialName(string p_FilterString);
+        GalveTix.Database.API.DatabaseObjectCollection NetworkLocationAndSubnetGetByPartialName(string p_FilterString);
         
         /// <summary>
         /// Enables every subnet of the location.
@@ -950,7 +950,7 @@ namespace GalveTix.Database.API {
         /// The subnet IP and mask are passed as strings. p_AutoPopulated narrows which subnets are
         /// counted.
         /// </summary>
-        GalveTix.Database.DatabaseObjectCollection GetSubnetsClashingWithByDomainType(string p_SubnetIPString, string p_SubnetMaskString, bool p_AutoPopulated);
+        GalveTix.Database.API.DatabaseObjectCollection GetSubnetsClashingWithByDomainType(string p_SubnetIPString, string p_SubnetMaskString, bool p_AutoPopulated);
         
         /// <summary>
         /// Sites clashing with a subnet given as IP and mask strings.
@@ -960,12 +960,12 @@ namespace GalveTix.Database.API {
         /// <summary>
         /// Combines GetSitesClashingWith with the subnet check and returns untyped rows.
         /// </summary>
-        GalveTix.Database.DatabaseObjectCollection GetSitesAndSubnetsClashingWith(string p_SubnetIPString, string p_SubnetMaskString);
+        GalveTix.Database.API.DatabaseObjectCollection GetSitesAndSubnetsClashingWith(string p_SubnetIPString, string p_SubnetMaskString);
         
         /// <summary>
         /// Takes no arguments and returns untyped rows.
         /// </summary>
-        GalveTix.Database.DatabaseObjectCollection GetQuarantinedLocations();
+        GalveTix.Database.API.DatabaseObjectCollection GetQuarantinedLocations();
         
         /// <summary>
         /// serverType is an int code.
@@ -1020,27 +1020,27 @@ namespace GalveTix.Database.API {
         /// <summary>
         /// One untyped row for a computer plus an instance name.
         /// </summary>
-        GalveTix.Database.DatabaseObject GetOracleLmsDetailInstanceDataByComputerIDInstanceName(int p_ComputerID, string p_InstanceName);
+        GalveTix.Database.API.DatabaseObject GetOracleLmsDetailInstanceDataByComputerIDInstanceName(int p_ComputerID, string p_InstanceName);
         
         /// <summary>
         /// Computer-level data, with no instance name.
         /// </summary>
-        GalveTix.Database.DatabaseObject GetOracleLmsComputerDataByComputerID(int p_ComputerID);
+        GalveTix.Database.API.DatabaseObject GetOracleLmsComputerDataByComputerID(int p_ComputerID);
         
         /// <summary>
         /// Overview for one instance on one computer.
         /// </summary>
-        GalveTix.Database.DatabaseObject GetOracleLmsOverviewDataByComputerIDInstanceName(int p_ComputerID, string p_InstanceName);
+        GalveTix.Database.API.DatabaseObject GetOracleLmsOverviewDataByComputerIDInstanceName(int p_ComputerID, string p_InstanceName);
         
         /// <summary>
         /// Installed options for one instance.
         /// </summary>
-        GalveTix.Database.DatabaseObjectCollection GetOracleOptionsInstalledByComputerIDInstanceName(int p_ComputerID, string p_InstanceName);
+        GalveTix.Database.API.DatabaseObjectCollection GetOracleOptionsInstalledByComputerIDInstanceName(int p_ComputerID, string p_InstanceName);
         
         /// <summary>
         /// Used options, paired with GetOracleOptionsInstalledByComputerIDInstanceName.
         /// </summary>
-        GalveTix.Database.DatabaseObjectCollection GetOracleOptionsUsedByComputerIDInstanceName(int p_ComputerID, string p_InstanceName);
+        GalveTix.Database.API.DatabaseObjectCollection GetOracleOptionsUsedByComputerIDInstanceName(int p_ComputerID, string p_InstanceName);
         
         /// <summary>
         /// Batch replace of link rows. Each row is identified by occurrence ID and tag file ID.
@@ -1051,7 +1051,7 @@ namespace GalveTix.Database.API {
     /// <summary>
     /// Contains the table ProductContainsSoftware. Provides methods for manipulating a database. 
     /// </summary>
-    public interface IProductContainsSoftwareTable : GalveTix.Database.IDatabaseTable, GalveTix.Database.IDatabaseObjectFactory {
+    public interface IProductContainsSoftwareTable : GalveTix.Database.API.IDatabaseTable, GalveTix.Database.API.IDatabaseObjectFactory {
         
         /// <summary>
         /// Retrieves a ProductContainsSoftware database object based on specified criteria. 
@@ -1115,7 +1115,7 @@ namespace GalveTix.Database.API {
     /// <summary>
     /// Contains the table Reason. Provides methods for manipulating a database. 
     /// </summary>
-    public interface IReasonTable : GalveTix.Database.IDatabaseTable, GalveTix.Database.IDatabaseObjectFactory {
+    public interface IReasonTable : GalveTix.Database.API.IDatabaseTable, GalveTix.Database.API.IDatabaseObjectFactory {
         
         /// <summary>
         /// Retrieves a Reason database object based on specified criteria. 
@@ -1159,7 +1159,7 @@ namespace GalveTix.Database.API {
     /// <summary>
     /// Contains the reference data table group. Provides methods for manipulating a database. 
     /// </summary>
-    public interface IReferenceDataTables : GalveTix.Database.IDatabaseLayer, GalveTix.Database.IDatabaseObjectFactory, GalveTix.Database.IDatabaseTransaction {
+    public interface IReferenceDataTables : GalveTix.Database.API.IDatabaseLayer, GalveTix.Database.API.IDatabaseObjectFactory, GalveTix.Database.API.IDatabaseTransaction {
         
         /// <summary>
         /// Accessor for the reference operating system table.
@@ -1193,7 +1193,7 @@ namespace GalveTix.Database.API {
     /// <summary>
     /// Contains the table ReportingConfiguration. Provides methods for manipulating a database. 
     /// </summary>
-    public interface IReportingConfigurationTable : GalveTix.Database.IDatabaseTable, GalveTix.Database.IDatabaseObjectFactory {
+    public interface IReportingConfigurationTable : GalveTix.Database.API.IDatabaseTable, GalveTix.Database.API.IDatabaseObjectFactory {
         
         /// <summary>
         /// Retrieves a ReportingConfiguration database object based on specified criteria. 
@@ -1243,7 +1243,7 @@ namespace GalveTix.Database.API {
     /// <summary>
     /// Contains the table ReportingGroups. Provides methods for manipulating a database. 
     /// </summary>
-    public interface IReportingGroupsTable : GalveTix.Database.IDatabaseTable, GalveTix.Database.IDatabaseObjectFactory {
+    public interface IReportingGroupsTable : GalveTix.Database.API.IDatabaseTable, GalveTix.Database.API.IDatabaseObjectFactory {
         
         /// <summary>
         /// Retrieves a ReportingGroups database object based on specified criteria. 
@@ -1281,7 +1281,7 @@ namespace GalveTix.Database.API {
     /// <summary>
     /// Contains the table ReportingHelp. Provides methods for manipulating a database. 
     /// </summary>
-    public interface IReportingHelpTable : GalveTix.Database.IDatabaseTable, GalveTix.Database.IDatabaseObjectFactory {
+    public interface IReportingHelpTable : GalveTix.Database.API.IDatabaseTable, GalveTix.Database.API.IDatabaseObjectFactory {
         
         /// <summary>
         /// Retrieves a ReportingHelp database object based on specified criteria. 
@@ -1319,7 +1319,7 @@ namespace GalveTix.Database.API {
     /// <summary>
     /// Contains the table ReportingLinks. Provides methods for manipulating a database. 
     /// </summary>
-    public interface IReportingLinksTable : GalveTix.Database.IDatabaseTable, GalveTix.Database.IDatabaseObjectFactory {
+    public interface IReportingLinksTable : GalveTix.Database.API.IDatabaseTable, GalveTix.Database.API.IDatabaseObjectFactory {
         
         /// <summary>
         /// Retrieves a ReportingLinks database object based on specified criteria. 
@@ -1357,7 +1357,7 @@ namespace GalveTix.Database.API {
     /// <summary>
     /// Contains the table ReportingMappingOracle. Provides methods for manipulating a database. 
     /// </summary>
-    public interface IReportingMappingOracleTable : GalveTix.Database.IDatabaseTable, GalveTix.Database.IDatabaseObjectFactory {
+    public interface IReportingMappingOracleTable : GalveTix.Database.API.IDatabaseTable, GalveTix.Database.API.IDatabaseObjectFactory {
         
         /// <summary>
         /// Retrieves a ReportingMappingOracle database object based on specified criteria. 
@@ -1395,7 +1395,7 @@ namespace GalveTix.Database.API {
     /// <summary>
     /// Contains the reporting table group. Provides methods for manipulating a database. 
     /// </summary>
-    public interface IReportingNewTables : GalveTix.Database.IDatabaseLayer, GalveTix.Database.IDatabaseObjectFactory, GalveTix.Database.IDatabaseTransaction {
+    public interface IReportingNewTables : GalveTix.Database.API.IDatabaseLayer, GalveTix.Database.API.IDatabaseObjectFactory, GalveTix.Database.API.IDatabaseTransaction {
         
         /// <summary>
         /// Accessor for reporting groups. Only groups and links belong to this table group.
@@ -1415,7 +1415,7 @@ namespace GalveTix.Database.API {
     /// <summary>
     /// Contains the table Resource. Provides methods for manipulating a database. 
     /// </summary>
-    public interface IResourceTable : GalveTix.Database.IDatabaseTable, GalveTix.Database.IDatabaseObjectFactory {
+    public interface IResourceTable : GalveTix.Database.API.IDatabaseTable, GalveTix.Database.API.IDatabaseObjectFactory {
         
         /// <summary>
         /// Retrieves a Resource database object based on specified criteria. 
@@ -1437,7 +1437,7 @@ namespace GalveTix.Database.API {
     /// <summary>
     /// Contains the table Right. Provides methods for manipulating a database. 
     /// </summary>
-    public interface IRightTable : GalveTix.Database.IDatabaseTable, GalveTix.Database.IDatabaseObjectFactory {
+    public interface IRightTable : GalveTix.Database.API.IDatabaseTable, GalveTix.Database.API.IDatabaseObjectFactory {
         
         /// <summary>
         /// Retrieves a Right database object based on specified criteria. 
@@ -1554,7 +1554,7 @@ namespace GalveTix.Database.API {
     /// <summary>
     /// Contains the table right. Provides methods for manipulating a database. 
     /// </summary>
-    public interface IRightsTables : GalveTix.Database.IDatabaseLayer, GalveTix.Database.IDatabaseObjectFactory, GalveTix.Database.IDatabaseTransaction {
+    public interface IRightsTables : GalveTix.Database.API.IDatabaseLayer, GalveTix.Database.API.IDatabaseObjectFactory, GalveTix.Database.API.IDatabaseTransaction {
         
         /// <summary>
         /// Accessor for partition types, which are read-only through their table interface.
@@ -1595,7 +1595,7 @@ namespace GalveTix.Database.API {
     /// <summary>
     /// Contains the table RmsCommandList. Provides methods for manipulating a database. 
     /// </summary>
-    public interface IRmsCommandListTable : GalveTix.Database.IDatabaseTable, GalveTix.Database.IDatabaseObjectFactory {
+    public interface IRmsCommandListTable : GalveTix.Database.API.IDatabaseTable, GalveTix.Database.API.IDatabaseObjectFactory {
         
         /// <summary>
         /// Retrieves a RmsCommandList database object based on specified criteria. 
@@ -1633,7 +1633,7 @@ namespace GalveTix.Database.API {
     /// <summary>
     /// Contains the table RmsCommands. Provides methods for manipulating a database. 
     /// </summary>
-    public interface IRmsCommandsTable : GalveTix.Database.IDatabaseTable, GalveTix.Database.IDatabaseObjectFactory {
+    public interface IRmsCommandsTable : GalveTix.Database.API.IDatabaseTable, GalveTix.Database.API.IDatabaseObjectFactory {
         
         /// <summary>
         /// Retrieves a RmsCommands database object based on specified criteria. 
@@ -1671,7 +1671,7 @@ namespace GalveTix.Database.API {
     /// <summary>
     /// Contains the table RolloutControlComputers. Provides methods for manipulating a database. 
     /// </summary>
-    public interface IRolloutControlComputersTable : GalveTix.Database.IDatabaseTable, GalveTix.Database.IDatabaseObjectFactory {
+    public interface IRolloutControlComputersTable : GalveTix.Database.API.IDatabaseTable, GalveTix.Database.API.IDatabaseObjectFactory {
         
         /// <summary>
         /// Retrieves a RolloutControlComputers database object based on specified criteria. 
@@ -1727,7 +1727,7 @@ namespace GalveTix.Database.API {
     /// <summary>
     /// Contains the table RolloutControlPlanType. Provides methods for manipulating a database. 
     /// </summary>
-    public interface IRolloutControlPlanTypeTable : GalveTix.Database.IDatabaseTable, GalveTix.Database.IDatabaseObjectFactory {
+    public interface IRolloutControlPlanTypeTable : GalveTix.Database.API.IDatabaseTable, GalveTix.Database.API.IDatabaseObjectFactory {
         
         /// <summary>
         /// Retrieves a RolloutControlPlanType database object based on specified criteria. 
@@ -1765,7 +1765,7 @@ namespace GalveTix.Database.API {
     /// <summary>
     /// Contains the table RolloutControlPlans. Provides methods for manipulating a database. 
     /// </summary>
-    public interface IRolloutControlPlansTable : GalveTix.Database.IDatabaseTable, GalveTix.Database.IDatabaseObjectFactory {
+    public interface IRolloutControlPlansTable : GalveTix.Database.API.IDatabaseTable, GalveTix.Database.API.IDatabaseObjectFactory {
         
         /// <summary>
         /// Retrieves a RolloutControlPlans database object based on specified criteria. 
@@ -1803,7 +1803,7 @@ namespace GalveTix.Database.API {
     /// <summary>
     /// Contains the table RolloutControlStatus. Provides methods for manipulating a database. 
     /// </summary>
-    public interface IRolloutControlStatusTable : GalveTix.Database.IDatabaseTable, GalveTix.Database.IDatabaseObjectFactory {
+    public interface IRolloutControlStatusTable : GalveTix.Database.API.IDatabaseTable, GalveTix.Database.API.IDatabaseObjectFactory {
         
         /// <summary>
         /// Retrieves a RolloutControlStatus database object based on specified criteria. 
@@ -1841,7 +1841,7 @@ namespace GalveTix.Database.API {
     /// <summary>
     /// Contains the table RolloutControlTargetType. Provides methods for manipulating a database. 
     /// </summary>
-    public interface IRolloutControlTargetTypeTable : GalveTix.Database.IDatabaseTable, GalveTix.Database.IDatabaseObjectFactory {
+    public interface IRolloutControlTargetTypeTable : GalveTix.Database.API.IDatabaseTable, GalveTix.Database.API.IDatabaseObjectFactory {
         
         /// <summary>
         /// Retrieves a RolloutControlTargetType database object based on specified criteria. 
@@ -1891,7 +1891,7 @@ namespace GalveTix.Database.API {
     /// <summary>
     /// Contains the table RolloutControlWaves. Provides methods for manipulating a database. 
     /// </summary>
-    public interface IRolloutControlWavesTable : GalveTix.Database.IDatabaseTable, GalveTix.Database.IDatabaseObjectFactory {
+    public interface IRolloutControlWavesTable : GalveTix.Database.API.IDatabaseTable, GalveTix.Database.API.IDatabaseObjectFactory {
         
         /// <summary>
         /// Retrieves a RolloutControlWaves database object based on specified criteria. 
@@ -1929,7 +1929,7 @@ namespace GalveTix.Database.API {
     /// <summary>
     /// Contains the rollout table group. Provides methods for manipulating a database. 
     /// </summary>
-    public interface IRolloutWavesTables : GalveTix.Database.IDatabaseLayer, GalveTix.Database.IDatabaseObjectFactory, GalveTix.Database.IDatabaseTransaction {
+    public interface IRolloutWavesTables : GalveTix.Database.API.IDatabaseLayer, GalveTix.Database.API.IDatabaseObjectFactory, GalveTix.Database.API.IDatabaseTransaction {
         
         /// <summary>
         /// Accessor for plan types.
@@ -1977,7 +1977,7 @@ namespace GalveTix.Database.API {
     /// <summary>
     /// Contains the security event table group. Provides methods for manipulating a database. 
     /// </summary>
-    public interface ISecurityEventTables : GalveTix.Database.IDatabaseLayer, GalveTix.Database.IDatabaseObjectFactory, GalveTix.Database.IDatabaseTransaction {
+    public interface ISecurityEventTables : GalveTix.Database.API.IDatabaseLayer, GalveTix.Database.API.IDatabaseObjectFactory, GalveTix.Database.API.IDatabaseTransaction {
         
         /// <summary>
         /// Accessor for event classes.
@@ -2011,7 +2011,7 @@ namespace GalveTix.Database.API {
     /// <summary>
     /// Contains the table ServiceComponent. Provides methods for manipulating a database. 
     /// </summary>
-    public interface IServiceComponentTable : GalveTix.Database.IDatabaseTable, GalveTix.Database.IDatabaseObjectFactory {
+    public interface IServiceComponentTable : GalveTix.Database.API.IDatabaseTable, GalveTix.Database.API.IDatabaseObjectFactory {
         
         /// <summary>
         /// Retrieves a ServiceComponent database object based on specified criteria. 
@@ -2054,7 +2054,7 @@ namespace GalveTix.Database.API {
     /// <summary>
     /// Contains the table ServiceProviderApplicationOracle. Provides methods for manipulating a database. 
     /// </summary>
-    public interface IServiceProviderApplicationOracleTable : GalveTix.Database.IDatabaseTable, GalveTix.Database.IDatabaseObjectFactory {
+    public interface IServiceProviderApplicationOracleTable : GalveTix.Database.API.IDatabaseTable, GalveTix.Database.API.IDatabaseObjectFactory {
         
         /// <summary>
         /// Retrieves a ServiceProviderApplicationOracle database object based on specified criteria. 
@@ -2092,7 +2092,7 @@ namespace GalveTix.Database.API {
     /// <summary>
     /// Contains the table ServiceProviderApplicationUsagePerMonth. Provides methods for manipulating a database. 
     /// </summary>
-    public interface IServiceProviderApplicationUsagePerMonthTable : GalveTix.Database.IDatabaseTable, GalveTix.Database.IDatabaseObjectFactory {
+    public interface IServiceProviderApplicationUsagePerMonthTable : GalveTix.Database.API.IDatabaseTable, GalveTix.Database.API.IDatabaseObjectFactory {
         
         /// <summary>
         /// Retrieves a ServiceProviderApplicationUsagePerMonth database object based on specified criteria. 

@@ -14,7 +14,6 @@ namespace GalveTix.Database.API {
     using System.Collections.Generic;
     using System.Data;
     using GalveTix.Database;
-    using GalveTix.Database.Common;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]

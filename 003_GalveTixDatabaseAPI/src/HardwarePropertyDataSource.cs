@@ -11,7 +11,6 @@
 namespace GalveTix.Database.API {
     using System;
     using GalveTix.Database;
-    using GalveTix.Database.Common;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]

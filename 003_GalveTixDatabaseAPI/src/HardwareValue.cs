@@ -17,7 +17,6 @@ namespace GalveTix.Database.API {
     using System.Xml.Serialization;
     using DevExpress.Xpo;
     using GalveTix.Database;
-    using GalveTix.Database.Common;
     
     
     /// <summary>

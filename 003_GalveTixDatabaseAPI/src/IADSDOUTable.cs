@@ -1,6 +1,5 @@
 using System;
 
-using GalveTix.Core;
 using GalveTix.Database;
 using GalveTix.Database.API;
 

@@ -1,9 +1,7 @@
 using System;
 
-using GalveTix.Core;
 using GalveTix.Database;
 using GalveTix.Database.API;
-using GalveTix.Schema.API;
 
 namespace GalveTix.Database.API
 {

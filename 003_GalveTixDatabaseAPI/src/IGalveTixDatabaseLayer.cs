@@ -2,7 +2,7 @@ namespace GalveTix.Database.API
 {
 	// Interface for tables, mainly as a container to seperate out the generic 
 	// stuff from the application specific stuff.
-	public interface IGalveTixDatabaseLayer : IAspectTables, IGalveTixTables, IReferenceDataTables, INetworkingTables, IDirectoryTables, IDirectoryObjectsTables, IADTables, IPackagingTables, IInstallationTables, IInventoryTables, IVirtualViewsTables, IDistributionTables, ILicensingTables, IAllocationTables, IDiscoveryTables, IWorkFlowTables, IUsageTables, ISecurityEventTables, IWakeOnLANTables, IRightsTables, IStatusTables, IPackageBundlesTables, IRolloutWavesTables, ILicenseCounterTables, IReportingNewTables, IActiveMQTables
+	public interface IGalveTixDatabaseLayer : IAspectTables, IGalveTixTables, IReferenceDataTables, INetworkingTables, IDirectoryTables, IDirectoryObjectsTables, IADTables, IPackagingTables, IInstallationTables, IInventoryTables, IVirtualViewsTables, IDistributionTables, ILicensingTables, IAllocationTables, IDiscoveryTables, IWorkFlowTables, IUsageTables, ISecurityEventTables, IWakeOnLANTables, IRightsTables, IStatusTables, IPackageBundlesTables, IRolloutWavesTables, ILicenseCounterTables, IReportingNewTables, IActiveMQTables, IVirtualDesktopTables
 	{
 		/// <summary>
 		/// Stored procedures are reached through this member rather than through a table interface.

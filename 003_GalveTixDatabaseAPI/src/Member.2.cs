@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Data;
-using GalveTix.DataAccess;
 using DevExpress.Xpo;
 
 namespace GalveTix.Database.API

@@ -1,6 +1,3 @@
-using GalveTix.Core;
-using GalveTix.Schema;
-using GalveTix.Schema.API;
 
 namespace GalveTix.Database.API
 {

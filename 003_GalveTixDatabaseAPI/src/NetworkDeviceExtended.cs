@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Xml;
 using System.Xml.Serialization;
 
-using GalveTix.Core;
-using GalveTix.Common;
 
 namespace GalveTix.Database.API
 {

@@ -2,8 +2,6 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 
-using GalveTix.Core;
-using GalveTix.Common;
 
 namespace GalveTix.Database.API
 {

@@ -1,6 +1,5 @@
 using System;
 
-using GalveTix.Database.Common;
 
 namespace GalveTix.Database.API
 {

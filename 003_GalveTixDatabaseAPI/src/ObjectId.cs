@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using GalveTix.Database.Common;
 using DevExpress.Xpo;
 
 namespace GalveTix.Database.API

@@ -4,7 +4,6 @@ using System.ComponentModel;
 
 using DevExpress.Xpo;
 
-using GalveTix.Database.Common;
 using System.Data;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using GalveTix.Database.Common;
 
 namespace GalveTix.Database.API
 {

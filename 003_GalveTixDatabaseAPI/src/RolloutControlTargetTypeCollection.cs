@@ -124,7 +124,7 @@ namespace GalveTix.Database.API {
             return GetDataReader((IDatabaseObjectFactory)new DatabaseObjectFactory<RolloutControlTargetType, RolloutControlTargetTypeCollection>(), p_Fields) ;
         }
 
-        public virtual new RolloutControlTargetTypeCollection GetObjects(ModifyStates p_ModifyState) {
+        public virtual new RolloutControlTargetTypeCollection GetObjects(DatabaseObject.ModifyStates p_ModifyState) {
             return (RolloutControlTargetTypeCollection)  base.GetObjects(p_ModifyState) ;
         }
 

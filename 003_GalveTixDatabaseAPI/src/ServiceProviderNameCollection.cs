@@ -86,7 +86,7 @@ namespace GalveTix.Database.API
             IDatabaseObjectFactory l_Factory =
                     new DatabaseObjectFactory<ServiceProviderName,
                                               ServiceProviderNameCollection>();
-            return DatabaseObjectCollection.GetDataReader(l_Factory, p_Fields);
+            return base.GetDataReader(l_Factory, p_Fields);
         }
         public virtual new ServiceProviderNameCollection GetObjects(
                                      DatabaseObject.ModifyStates p_ModifyState)

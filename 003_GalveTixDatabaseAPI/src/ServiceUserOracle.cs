@@ -3,8 +3,6 @@ using System.Collections;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Text;
-using GalveTix.Tools;
-using GalveTix.Tools.DatabaseObjects;
 using DevExpress.Xpo;
 
 namespace GalveTix.Database.API

@@ -3,10 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Data;
-using GalveTix.Tools;
-using GalveTix.Tools.DataSource;
-using GalveTix.Tools.DatabaseObjects;
-using GalveTix.Tools.DatabaseObjects.Oracle;
 using DevExpress.Xpo;
 
 namespace GalveTix.Database.API

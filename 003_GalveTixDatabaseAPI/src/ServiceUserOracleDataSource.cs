@@ -1,8 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using GalveTix.Tools;
-using GalveTix.Tools.DatabaseObjects;
-using GalveTix.Tools.DataSource;
 
 namespace GalveTix.Database.API
 {

@@ -10,7 +10,7 @@ namespace GalveTix.Database.API
 	/// </summary>
 	[Serializable]
 	[GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
-	public class SoftwareFileCollection : GalveTix.Database.DatabaseObjectCollection, System.Collections.Generic.IEnumerable<SoftwareFile>
+	public class SoftwareFileCollection : GalveTix.Database.API.DatabaseObjectCollection, System.Collections.Generic.IEnumerable<SoftwareFile>
 	{
 		private Hashtable m_IDTable;
 		private Hashtable m_PrimaryTable;

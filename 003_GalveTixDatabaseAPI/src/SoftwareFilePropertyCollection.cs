@@ -10,7 +10,7 @@ namespace GalveTix.Database.API
 	/// </summary>
 	[Serializable]
 	[GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
-	public class SoftwareFilePropertyCollection : GalveTix.Database.DatabaseObjectCollection, System.Collections.Generic.IEnumerable<SoftwareFileProperty>
+	public class SoftwareFilePropertyCollection : GalveTix.Database.API.DatabaseObjectCollection, System.Collections.Generic.IEnumerable<SoftwareFileProperty>
 	{
 		private Hashtable m_PrimaryTable;
 

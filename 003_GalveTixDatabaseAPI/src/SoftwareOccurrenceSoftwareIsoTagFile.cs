@@ -6,11 +6,7 @@ namespace GalveTix.Database.API
 	using System.Xml.Serialization;
 	using System.Collections;
 	using DevExpress.Xpo;
-	using GalveTix.Tools;
-	using GalveTix.Core;
-	using GalveTix.Tools.Data;
 	using System.Xml.Schema;
-	using GalveTix.Tools.Logging;
 	
     [PersistentAttribute("SoftwareOccurrenceSoftwareIsoTagFile")]
 	[Serializable()]
@@ -192,7 +188,7 @@ namespace GalveTix.Database.API
 		
 		[NonPersistentAttribute()]
 		[XmlAttribute()]
-		public override GalveTix.Tools.Data.DatabaseObject.ModifyStates ModifyState
+		public override GalveTix.Database.API.DatabaseObject.ModifyStates ModifyState
 		{
 			get
 			{

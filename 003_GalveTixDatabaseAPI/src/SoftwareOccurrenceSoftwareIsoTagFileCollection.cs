@@ -4,12 +4,8 @@ namespace GalveTix.Database.API
 	using System.Data;
 	using System.Xml.Serialization;
 	using System.Collections;
-	using GalveTix.Tools;
-	using GalveTix.Core;
-	using GalveTix.Tools.Data;
 	using System.Xml.Schema;
 	using System.Collections.Generic;
-	using GalveTix.Tools.Logging;
 	
 	[Serializable()]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]

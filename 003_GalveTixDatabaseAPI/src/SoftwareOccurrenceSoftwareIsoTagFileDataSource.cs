@@ -1,11 +1,10 @@
 namespace GalveTix.Database.API
 {
 	using System;
-	using GalveTix.Tools.Data;
 	
 	[Serializable()]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
-    public class SoftwareOccurrenceSoftwareIsoTagFileDataSource : GalveTix.Tools.Data.GenericDataSource<SoftwareOccurrenceSoftwareIsoTagFileCollection>
+    public class SoftwareOccurrenceSoftwareIsoTagFileDataSource : GalveTix.Database.API.GenericDataSource<SoftwareOccurrenceSoftwareIsoTagFileCollection>
 	{
 		public SoftwareOccurrenceSoftwareIsoTagFileDataSource()
 		{

@@ -4,7 +4,6 @@ using System.Text;
 using System.Xml.Serialization;
 
 using GalveTix.Database;
-using GalveTix.Database.Util;
 
 using System.Resources;
 using System.CodeDom.Compiler;

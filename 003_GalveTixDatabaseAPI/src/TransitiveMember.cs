@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Xml.Serialization;
 using System.Data;
-using GalveTix.DataAccess;
 using DevExpress.Xpo;
 
 namespace GalveTix.Database.API

@@ -12,7 +12,7 @@ namespace GalveTix.Database.Impl
 	/// <summary>
 	/// Implementation of the IGalveTixDatabaseLayer interface.
 	/// </summary>
-	public class GalveTixDatabaseLayer : GalveTixDatabaseLayerBase
+	public class GalveTixDatabaseLayer : GalveTixDatabaseLayerBase, IGalveTixDatabaseLayer
 	{
         #region Constructors
 

@@ -11,7 +11,7 @@ namespace GalveTix.Database.Impl
 	/// Database Layer base class.
 	/// </summary>
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
-	public class GalveTixDatabaseLayerBase : DatabaseLayerBaseSql, IAspectTables, IGalveTixTables, IReferenceDataTables, INetworkingTables, IDirectoryTables, IDirectoryObjectsTables, IADTables, IPackagingTables, IInstallationTables, IInventoryTables, IVirtualViewsTables, IDistributionTables, ILicensingTables, IAllocationTables, IDiscoveryTables, IWorkFlowTables, IUsageTables, ISecurityEventTables, IWakeOnLANTables, IRightsTables, IStatusTables, IPackageBundlesTables, IRolloutWavesTables, ILicenseCounterTables, IReportingNewTables, IActiveMQTables, IDatabaseLayer, IDatabaseObjectFactory, IDatabaseTransaction
+	public class GalveTixDatabaseLayerBase : DatabaseLayerBaseSql, IAspectTables, IGalveTixTables, IReferenceDataTables, INetworkingTables, IDirectoryTables, IDirectoryObjectsTables, IADTables, IPackagingTables, IInstallationTables, IInventoryTables, IVirtualViewsTables, IDistributionTables, ILicensingTables, IAllocationTables, IDiscoveryTables, IWorkFlowTables, IUsageTables, ISecurityEventTables, IWakeOnLANTables, IRightsTables, IStatusTables, IPackageBundlesTables, IRolloutWavesTables, ILicenseCounterTables, IReportingNewTables, IActiveMQTables, IVirtualDesktopTables, IDatabaseLayer, IDatabaseObjectFactory, IDatabaseTransaction
 	{
 		/// <summary>
 		/// Creates an instance of GalveTixDatabaseLayerBase.
@@ -991,6 +991,30 @@ namespace GalveTix.Database.Impl
 			}
 		}
 		
+		public virtual IVirtualDesktopAccessTable VirtualDesktopAccess
+		{
+			get
+			{
+				return ((VirtualDesktopAccessTable)(this.DatabaseTables["VirtualDesktopAccess"]));
+			}
+		}
+		
+		public virtual IVirtualDesktopApplicationUsageTable VirtualDesktopApplicationUsage
+		{
+			get
+			{
+				return ((VirtualDesktopApplicationUsageTable)(this.DatabaseTables["VirtualDesktopApplicationUsage"]));
+			}
+		}
+		
+		public virtual IVirtualDesktopGroupAccessScanTable VirtualDesktopGroupAccessScan
+		{
+			get
+			{
+				return ((VirtualDesktopGroupAccessScanTable)(this.DatabaseTables["VirtualDesktopGroupAccessScan"]));
+			}
+		}
+		
 		public virtual IEventClassTable EventClass
 		{
 			get
@@ -1832,6 +1856,18 @@ namespace GalveTix.Database.Impl
 			if ((this.DatabaseTables.Contains("SoftwareFileUsage") == false))
 			{
 				this.DatabaseTables["SoftwareFileUsage"] = new SoftwareFileUsageTable(this);
+			}
+			if ((this.DatabaseTables.Contains("VirtualDesktopAccess") == false))
+			{
+				this.DatabaseTables["VirtualDesktopAccess"] = new VirtualDesktopAccessTable(this);
+			}
+			if ((this.DatabaseTables.Contains("VirtualDesktopApplicationUsage") == false))
+			{
+				this.DatabaseTables["VirtualDesktopApplicationUsage"] = new VirtualDesktopApplicationUsageTable(this);
+			}
+			if ((this.DatabaseTables.Contains("VirtualDesktopGroupAccessScan") == false))
+			{
+				this.DatabaseTables["VirtualDesktopGroupAccessScan"] = new VirtualDesktopGroupAccessScanTable(this);
 			}
 			if ((this.DatabaseTables.Contains("EventClass") == false))
 			{

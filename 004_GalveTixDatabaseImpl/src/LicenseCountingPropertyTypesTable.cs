@@ -14,7 +14,7 @@ namespace GalveTix.Database.Impl
     /// <tablename>Table table class instead of DatabaseTableBase base class.
     /// </summary>
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
-	public class LicenseCountingPropertyTypesTable : GalveTix.Database.DatabaseTableBase, GalveTix.Database.API.ILicenseCountingPropertyTypesTable
+	public class LicenseCountingPropertyTypesTable : GalveTix.Database.Impl.DatabaseTableBase, GalveTix.Database.API.ILicenseCountingPropertyTypesTable
     {
         // User code inserted here (look for //Start<tablename> and //End<tablename>)
         //Start LicenseCountingPropertyTypes

@@ -145,7 +145,7 @@ namespace GalveTix.Database.Impl {
 
         protected override void BuildTempTable(GalveTix.Database.API.DatabaseObjectCollection p_Objects) {
             this.DatabaseLayer.ExecuteFromSQL(((object)(this.DatabaseLayer.GetResult("PackageProvidesSchema", new GalveTix.Database.DatabaseParameter[] {
-                                })["SQL"]).ToString()), new GalveTix.Database.DatabaseParameter[] {});
+                                })["SQL"])).ToString(), new GalveTix.Database.DatabaseParameter[] {});
             IDataReader l_dataReader = p_Objects.GetDataReader(new string[] {"PackageProvidesID", "PackageVersionID", "PackageFamilyID", "Version"});
             this.DatabaseLayer.BulkCopy("tempdb.dbo.#PackageProvides", 100000, l_dataReader);
         }

@@ -155,7 +155,7 @@ namespace GalveTix.Database.Impl {
 
         protected override void BuildTempTable(GalveTix.Database.API.DatabaseObjectCollection p_Objects) {
             this.DatabaseLayer.ExecuteFromSQL(((object)(this.DatabaseLayer.GetResult("PackageVersionSchema", new GalveTix.Database.DatabaseParameter[] {
-                                })["SQL"]).ToString()), new GalveTix.Database.DatabaseParameter[] {});
+                                })["SQL"])).ToString(), new GalveTix.Database.DatabaseParameter[] {});
             IDataReader l_dataReader = p_Objects.GetDataReader(new string[] {"PackageVersionID", "PackagePathID", "Version", "Update", "PackageFamilyID", "Title", "MD5", "Size", "Category", "IsActive"});
             this.DatabaseLayer.BulkCopy("tempdb.dbo.#PackageVersion", 100000, l_dataReader);
         }

@@ -184,9 +184,9 @@ namespace GalveTix.Database.Impl
             {
                 foreach (NetworkDevice device in devices)
                 {
-                    MergeLogic   mergeLogic = MergeLogic.None;
+                    MergeLogic   mergeLogic = MergeLogic.DontConsiderSnmpSysname;
                     // A device with no entry in inferredMergeLogics, or a null map, uses
-                    // MergeLogic.None and so the plain AddNetworkDevice procedure.
+                    // MergeLogic.DontConsiderSnmpSysname and so the plain AddNetworkDevice procedure.
                     if (inferredMergeLogics != null &&
                         inferredMergeLogics.ContainsKey(device))
                     {
@@ -217,15 +217,15 @@ namespace GalveTix.Database.Impl
                     // is the same for all three.
                     switch (mergeLogic)
                     {
-                        case MergeLogic.ConsiderAllNames:
+                        case MergeLogic.ConsiderAllDeviceNames:
                             psName = "AddNetworkDeviceConsideringAllNames";
                             break;
 
-                        case MergeLogic.SysNameFirst:
+                        case MergeLogic.ConsiderSysNameFirst:
                             psName = "AddNetworkDeviceSysNameFirst";
                             break;
 
-                        case MergeLogic.None:
+                        case MergeLogic.DontConsiderSnmpSysname:
                         default:
                             psName = "AddNetworkDevice";
                             break;

@@ -6,7 +6,7 @@ namespace GalveTix.Database.Impl
 	using GalveTix.Database.API;
 
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
-	public class SoftwareIsoTagFileTable : GalveTix.Database.DatabaseTableBase, GalveTix.Database.API.ISoftwareIsoTagFileTable
+	public class SoftwareIsoTagFileTable : GalveTix.Database.Impl.DatabaseTableBase, GalveTix.Database.API.ISoftwareIsoTagFileTable
 	{
 		public SoftwareIsoTagFileTable( GalveTix.Database.API.IAspectTables p_Parent ) : base( p_Parent )
 		{}

@@ -5,7 +5,7 @@ using System.Data;
 
 using GalveTix.Database;
 using GalveTix.Database.API;
-using Conf = GalveTix.Implementation.Configuring.ConfApi.Configuration;
+using Conf = GalveTix.Implementation.Configuring.ConfApi.Adminconf;
 
 #endregion
 

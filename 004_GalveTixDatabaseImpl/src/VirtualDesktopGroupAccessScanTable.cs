@@ -1,7 +1,6 @@
 namespace GalveTix.Database.Impl {
     using System;
     using System.Data;
-    using Welrotec.Broker;
     using GalveTix.Database;
     using GalveTix.Database.API;
     

@@ -101,7 +101,7 @@ namespace GalveTix.Database
     /// <param name="tenantID">The ID of the tenant. </param>
     /// <param name="tenantName">The subdomain of the tenant.</param>
     /// <param name="tenantUID">The unique ID of the tenant.</param>
-    public static void SetContextTenantID(short? tenantID, string tenantName, string tenantUID)
+    public static void SetContextTenantID(short? tenantID, string tenantName, string tenantUID = null)
     {
       _customTenantAccessor.SetTenantContext(new TenantContext(tenantID, tenantName, tenantUID));
     }

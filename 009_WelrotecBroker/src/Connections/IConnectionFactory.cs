@@ -23,7 +23,28 @@ namespace Welrotec.Broker.Connections
         /// <summary>
         /// Connection to the snapshot database utilized for generate packages service.
         /// </summary>
-        Snapshot = 4
+        Snapshot = 4,
+        /// <summary>
+        /// The tenant's FNMP database, as the compliance and import code names it.
+        /// </summary>
+        Default = FNMP,
+        /// <summary>
+        /// The inventory (IM) database, registry value InventoryDatabaseConnectionString.
+        /// </summary>
+        Inventory = IM,
+        /// <summary>
+        /// The FNMP data warehouse (DW), registry value FNMPDWDatabaseConnectionString.
+        /// </summary>
+        FNMPDatawarehouse = DW,
+        /// <summary>
+        /// Connections of the importer plug-ins; each imports into the tenant's FNMP database.
+        /// </summary>
+        PostImport = FNMP,
+        NonInteractive = FNMP,
+        DataStoreConnection = FNMP,
+        Machine = FNMP,
+        Persistent = FNMP,
+        Process = FNMP
     }
 
     /// <summary>

@@ -37,7 +37,7 @@ namespace Welrotec.Broker.Database
                                   InitialCatalog = database,
                                   IntegratedSecurity = true
                               };
-            return new BrokerDatabaseConnection(builder.ConnectionString, "FNMS Broker API");
+            return new BrokerDatabaseConnection(builder.ConnectionString, applicationName);
         }
     }
 }

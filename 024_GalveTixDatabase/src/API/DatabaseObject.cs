@@ -169,6 +169,27 @@ namespace GalveTix.Database.API
         }
 
         /// <summary>
+        /// The fields a user may edit; the base object declares none.
+        /// </summary>
+        [XmlIgnore()]
+        public virtual ICollection<string> UserFields
+        {
+            get
+            {
+                return new List<string>();
+            }
+        }
+
+        /// <summary>
+        /// The length of a field in the database: bytes for fixed-size types, characters for
+        /// strings, -1 for variable or unknown lengths.
+        /// </summary>
+        public virtual int GetFieldLength( string p_Field )
+        {
+            return -1;
+        }
+
+        /// <summary>
         /// Does this object have a value set for a particular field?
         /// </summary>
         /// <param name="p_Field"></param>
@@ -476,9 +497,11 @@ namespace GalveTix.Database.API
         /// <returns></returns>
         public virtual object Clone()
         {
-            // MemberwiseClone shares the same m_Fields table. CopyTo then writes through that
-            // shared table, so the clone and this object keep the same field table.
+            // MemberwiseClone would share the m_Fields table; the clone gets its own, which CopyTo
+            // fills, so later changes to either object do not show in the other.
             DatabaseObject ret = (DatabaseObject)MemberwiseClone();
+            ret.m_Fields = null;
+            ret.m_FieldNames = null;
             CopyTo(ret);
             return ret;
         }
@@ -646,7 +669,7 @@ namespace GalveTix.Database.API
         {
             get
             {
-                return Fields.Cast<string>().Where(field => ((IEditObject) this).HasPropertyChanged(field));
+                return Fields.Cast<string>().Where(@field => ((IEditObject) this).HasPropertyChanged(@field));
             }
         }
 
@@ -722,6 +745,11 @@ namespace GalveTix.Database.API
             /// The object has been added.
             /// </summary>
             Added,
+
+            /// <summary>
+            /// The object is new: another name for <see cref="Added"/>.
+            /// </summary>
+            New = Added,
 
             /// <summary>
             /// The object is marked for deletion.

@@ -9,7 +9,7 @@ namespace GalveTix.Database.API
     /// </summary>
     /// <typeparam name="T">database object type</typeparam>
     /// <typeparam name="TCollection">database collection type</typeparam>
-    public class DatabaseObjectFactory<T, TCollection> : IDatabaseObjectFactory
+    public class DatabaseObjectFactory<T, TCollection> : IDatabaseObjectFactory, IDatabaseCollectionFactory<TCollection, T>
         where T : DatabaseObject, new()
         where TCollection : DatabaseObjectCollection, new()
     {
@@ -31,6 +31,22 @@ namespace GalveTix.Database.API
         public DatabaseObjectCollection CreateObjectCollection()
         {
             // Each call returns a new, empty collection of TCollection.
+            return new TCollection();
+        }
+
+        /// <summary>
+        /// Creates a new instance of the specified database object
+        /// </summary>
+        public T CreateObjectGeneric()
+        {
+            return new T();
+        }
+
+        /// <summary>
+        /// Creates a new instance of the specified database object collection
+        /// </summary>
+        public TCollection CreateObjectCollectionGeneric()
+        {
             return new TCollection();
         }
     }

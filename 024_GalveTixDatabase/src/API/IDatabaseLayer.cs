@@ -4,6 +4,7 @@ using System.Collections;
 using System.Xml;
 using DevExpress.Xpo.DB;
 using GalveTix.Database.Xpo;
+using GalveTix.Compliance.Database.API;
 
 namespace GalveTix.Database.API
 {
@@ -63,6 +64,27 @@ namespace GalveTix.Database.API
 		DatabaseObjectCollection GetResultsFromSQL(IDatabaseObjectFactory p_ObjectFactory,
 			string p_SQL,
 			params DatabaseParameter[] p_Parameters);
+
+		/// <summary>
+		/// Typed forms: the factory's typed members create the object or collection the result is
+		/// read into.
+		/// </summary>
+		T GetResult<T>(IDatabaseObjectFactory<T> p_ObjectFactory,
+			string p_StoredProcedure,
+			params DatabaseParameter[] p_Parameters)
+			where T : DatabaseObject;
+
+		TCollection GetResults<TCollection, T>(IDatabaseCollectionFactory<TCollection, T> p_ObjectFactory,
+			string p_StoredProcedure,
+			params DatabaseParameter[] p_Parameters)
+			where TCollection : DatabaseObjectCollection
+			where T : DatabaseObject;
+
+		TCollection GetResultsFromSQL<TCollection, T>(IDatabaseCollectionFactory<TCollection, T> p_ObjectFactory,
+			string p_SQL,
+			params DatabaseParameter[] p_Parameters)
+			where TCollection : DatabaseObjectCollection
+			where T : DatabaseObject;
 
 		int Execute(string p_StoredProcedure,
 			params DatabaseParameter[] p_Parameters);

@@ -7,6 +7,7 @@ using System.Web;
 using System.Xml;
 using GalveTix.Database.API;
 using GalveTix.Database.Xpo;
+using GalveTix.Compliance.Database.API;
 using DevExpress.Xpo.DB;
 
 namespace GalveTix.Database.Impl
@@ -273,6 +274,16 @@ namespace GalveTix.Database.Impl
 			return new DatabaseObjectCollection();
 		}
 
+		public virtual DatabaseObject CreateObjectGeneric()
+		{
+			return CreateObject();
+		}
+
+		public virtual DatabaseObjectCollection<DatabaseObject> CreateObjectCollectionGeneric()
+		{
+			return new DatabaseObjectCollection<DatabaseObject>();
+		}
+
 		public IDatabaseTable GetTable(string p_TableName) {
 			// Unknown names give null rather than throwing.
 			if (DatabaseTables.ContainsKey(p_TableName)) {
@@ -321,6 +332,53 @@ namespace GalveTix.Database.Impl
 		public virtual DatabaseObjectCollection GetResultsFromSQL(IDatabaseObjectFactory p_ObjectFactory, string p_SQL, params DatabaseParameter[] p_Parameters)
 		{
 			return GetResults(p_ObjectFactory, CommandType.Text, p_SQL, p_Parameters);
+		}
+
+		public virtual T GetResult<T>(IDatabaseObjectFactory<T> p_ObjectFactory, string p_StoredProcedure, params DatabaseParameter[] p_Parameters)
+			where T : DatabaseObject
+		{
+			return (T)GetResult(new TypedFactory<DatabaseObjectCollection, T>(p_ObjectFactory, null), CommandType.StoredProcedure, p_StoredProcedure, p_Parameters);
+		}
+
+		public virtual TCollection GetResults<TCollection, T>(IDatabaseCollectionFactory<TCollection, T> p_ObjectFactory, string p_StoredProcedure, params DatabaseParameter[] p_Parameters)
+			where TCollection : DatabaseObjectCollection
+			where T : DatabaseObject
+		{
+			return (TCollection)GetResults(new TypedFactory<TCollection, T>(p_ObjectFactory, p_ObjectFactory), CommandType.StoredProcedure, p_StoredProcedure, p_Parameters);
+		}
+
+		public virtual TCollection GetResultsFromSQL<TCollection, T>(IDatabaseCollectionFactory<TCollection, T> p_ObjectFactory, string p_SQL, params DatabaseParameter[] p_Parameters)
+			where TCollection : DatabaseObjectCollection
+			where T : DatabaseObject
+		{
+			return (TCollection)GetResults(new TypedFactory<TCollection, T>(p_ObjectFactory, p_ObjectFactory), CommandType.Text, p_SQL, p_Parameters);
+		}
+
+		/// <summary>
+		/// Lets the untyped Get* methods build results through a typed factory's typed members.
+		/// </summary>
+		private class TypedFactory<TCollection, T> : IDatabaseObjectFactory
+			where TCollection : DatabaseObjectCollection
+			where T : DatabaseObject
+		{
+			private readonly IDatabaseObjectFactory<T> m_ObjectFactory;
+			private readonly IDatabaseCollectionFactory<TCollection, T> m_CollectionFactory;
+
+			public TypedFactory(IDatabaseObjectFactory<T> p_ObjectFactory, IDatabaseCollectionFactory<TCollection, T> p_CollectionFactory)
+			{
+				m_ObjectFactory = p_ObjectFactory;
+				m_CollectionFactory = p_CollectionFactory;
+			}
+
+			public DatabaseObject CreateObject()
+			{
+				return m_ObjectFactory.CreateObjectGeneric();
+			}
+
+			public DatabaseObjectCollection CreateObjectCollection()
+			{
+				return m_CollectionFactory != null ? m_CollectionFactory.CreateObjectCollectionGeneric() : m_ObjectFactory.CreateObjectCollection();
+			}
 		}
 
 		public virtual int Execute(string p_StoredProcedure, params DatabaseParameter[] p_Parameters)

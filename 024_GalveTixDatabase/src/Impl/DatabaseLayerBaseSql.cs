@@ -5,9 +5,9 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Xml;
 using DevExpress.Xpo.DB;
-using GalveTix.Common.Util;
 using GalveTix.Database.API;
 using GalveTix.Database.Xpo;
+using GalveTix.Compliance.Database.API;
 
 namespace GalveTix.Database.Impl
 {

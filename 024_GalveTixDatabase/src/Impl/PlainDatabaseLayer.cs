@@ -1,5 +1,4 @@
 using System;
-using GalveTix.Common.Util;
 
 namespace GalveTix.Database.Impl
 {

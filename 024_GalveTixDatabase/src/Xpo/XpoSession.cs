@@ -28,6 +28,7 @@ using DevExpress.Xpo.Helpers;
 using DevExpress.Xpo.Metadata;
 using DevExpress.Xpo.Metadata.Helpers;
 using GalveTix.Database.API;
+using GalveTix.Compliance.Database.API;
 using GalveTix.Database.Xpo.Tracing;
 
 #endregion

@@ -47,8 +47,7 @@ namespace Welrotec.Broker.Database.Impl
         }
 
         /// <summary>
-        /// Saves all tenants in one transaction. Unlike the beacon methods, no CommitTransaction
-        /// call is made here before the transaction scope is disposed.
+        /// Saves all tenants in one transaction.
         /// </summary>
         public void CreateTenants(IEnumerable<GroupTenant> tenants)
         {
@@ -58,6 +57,8 @@ namespace Welrotec.Broker.Database.Impl
                 // time.
                 var groupTenants = new GroupTenantCollection(tenants.ToList());
                 Layer.GroupTenant.SaveAll(groupTenants);
+
+                Layer.CommitTransaction();
             }
         }
     }

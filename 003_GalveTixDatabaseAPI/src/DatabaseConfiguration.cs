@@ -2,9 +2,8 @@ using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using GalveTix.Database.API;
-using GalveTix.Compliance.Common;
 
-namespace GalveTix.Compliance.Database.API
+namespace GalveTix.Database.API
 {
     /// <summary>
     /// This class represents one record in the DatabaseConfiguration table.

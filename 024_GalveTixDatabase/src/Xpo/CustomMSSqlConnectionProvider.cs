@@ -34,14 +34,14 @@ namespace GalveTix.Compliance.Database.API
 
         private object m_Lock = new object();
         private Dictionary<string, string> m_ValueCache;
-        private IComplianceDatabaseLayer m_DatabaseLayer;
+        private IDatabaseLayer m_DatabaseLayer;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        /// <param name="p_DatabaseLayer">IComplianceDatabaseLayer</param>
+        /// <param name="p_DatabaseLayer">IDatabaseLayer</param>
         /// <param name="p_AutoCreateOption">AutoCreateOption</param>
-        public CustomMSSqlConnectionProvider(IComplianceDatabaseLayer p_DatabaseLayer, AutoCreateOption p_AutoCreateOption)
+        public CustomMSSqlConnectionProvider(IDatabaseLayer p_DatabaseLayer, AutoCreateOption p_AutoCreateOption)
             : base((SqlConnection)EnsureConnection(p_DatabaseLayer), p_AutoCreateOption)
         {
             // The base constructor has already called EnsureConnection, which throws on null, so
@@ -281,7 +281,7 @@ namespace GalveTix.Compliance.Database.API
         /// This is static because it runs inside the base constructor call, before any instance
         /// field has been set.
         /// </summary>
-        private static SqlConnection EnsureConnection(IComplianceDatabaseLayer p_DatabaseLayer)
+        private static SqlConnection EnsureConnection(IDatabaseLayer p_DatabaseLayer)
         {
             if (p_DatabaseLayer == null)
             {

@@ -36,5 +36,12 @@ namespace GalveTix.Compliance.Database.API
         public string SearchString { get; set; }
 
         public string SqlTextSearchFunction { get; set; }
+
+        /// <summary>
+        /// SQL to put before and after a query (see XpoQueryPrePostAttribute).
+        /// </summary>
+        public string PreSql { get; set; }
+
+        public string PostSql { get; set; }
     }
 }
