@@ -7,7 +7,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using DevExpress.Xpo;
 using GalveTix.Database.API;
-using GalveTix.Database.Utilities;
 
 namespace GalveTix.Compliance.Database.API
 {

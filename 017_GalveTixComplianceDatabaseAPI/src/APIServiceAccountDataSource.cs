@@ -2,10 +2,7 @@ using System;
 using System.Security.Cryptography;
 using System.Xml.Serialization;
 
-using FilteredDataReader = GalveTix.Database.API.FilteredDataReader;
-using DateTimeValue = GalveTix.Database.API.DateTimeValue;
 using DatabaseObject = GalveTix.Database.API.DatabaseObject;
-using SqlCommand = GalveTix.Database.API.SqlCommand;
 
 namespace GalveTix.Compliance.Database.API
 {

@@ -1,5 +1,5 @@
 using GalveTix.Compliance.Database.API.Properties;
-namespace GalveTix.Compliance.Database.API
+namespace GalveTix.Compliance.Enums
 {
     public class HistoryTypeEnum
     {

@@ -618,11 +618,11 @@ namespace GalveTix.Compliance.Database.API {
 		/// </summary>
 		public void MakeNewIfShared() {
 			// If object is marked shared, either it is or is not shared. If it isn't it needs to be marked as created.
-			if (AccessEvidenceID < 0 && this.ModifyState == DatabaseObject.ModifyStates.Shared) {
+			if (AccessEvidenceID < 0 && this.ModifyState == DatabaseObject.ModifyStates.Modified) {
 				// Both assignments go through the setters, so the original values are captured
 				// before the reset.
 				AccessEvidenceID = 0;  // New save will generate a new key (0 or lesser).
-				ModifyState = DatabaseObject.ModifyStates.Created;  
+				ModifyState = DatabaseObject.ModifyStates.New;  
 			}
 		}
     }

@@ -475,7 +475,7 @@ namespace GalveTix.Compliance.Database.API
 			StringBuilder hash = new StringBuilder("ActiveDirectoryGroup;");
 			// Uses only GUID, which stays consistent with Equals. Objects equal by Equals share a
 			// hash code.
-			hash.Append(CreateLookupKey(GUID));
+			hash.Append(DatabaseObjectCollection.CreateLookupKey(GUID));
 
 			return hash.ToString().GetHashCode();
 		}

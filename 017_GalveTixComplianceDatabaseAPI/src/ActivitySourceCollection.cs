@@ -62,7 +62,7 @@ namespace GalveTix.Compliance.Database.API
 		public virtual new ActivitySource this[int p_Index]
 		{
 			get { return (ActivitySource) base[p_Index]; }
-			set { base[p_Index] = (GalveTix.Database.API.DatabaseObject) value; }
+			set { base[p_Index] = value; }
 		}
 
 		#endregion

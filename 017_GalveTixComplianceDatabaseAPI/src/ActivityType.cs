@@ -22,7 +22,6 @@ using System.Xml.Serialization;
 using DevExpress.Xpo;
 
 using GalveTix.Database.API;
-using GalveTix.Compliance.Common;
 
 namespace GalveTix.Compliance.Database.API
 {

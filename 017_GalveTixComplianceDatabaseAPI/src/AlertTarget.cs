@@ -11,9 +11,7 @@ namespace GalveTix.Compliance.Database.API
   using System.Xml;
 
   using GalveTix.Database.API;
-  using GalveTix.Common;
   using DevExpress.Xpo;
-  using GalveTix.Compliance.Common;
   #endregion
   /// <summary>
   /// <para>

@@ -7,12 +7,9 @@ namespace GalveTix.Compliance.Database.API
   using System.Data;
 
   using GalveTix.Database.API;
-  using GalveTix.Common;
   using System.Linq;
   using DevExpress.Xpo;
   using DevExpress.Data.Filtering;
-  using GalveTix.Compliance.Common.Exceptions;
-  using GalveTix.Compliance.Common;
 
   #endregion
 

@@ -45,7 +45,7 @@ namespace GalveTix.Compliance.Database.API
 			}
 			set
 			{
-				base[p_Index] = (DatabaseObject)value;
+				base[p_Index] = value;
 			}
 		}
 		#endregion

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics.CodeAnalysis;
 using GalveTix.Database.API;
-using GalveTix.Compliance.Common;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using System.Xml.Serialization;

@@ -11,7 +11,6 @@ using DevExpress.Xpo.Metadata;
 using DevExpress.Data.Filtering;
 
 using GalveTix.Database;
-using GalveTix.Database.SqlGeneration;
 using GalveTix.Database.API;
 
 namespace GalveTix.Compliance.Database.API

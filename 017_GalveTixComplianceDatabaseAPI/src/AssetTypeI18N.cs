@@ -14,7 +14,6 @@ namespace GalveTix.Compliance.Database.API
     
     using GalveTix.Compliance.Security.Cryptography;
     using GalveTix.Database.API;
-    using GalveTix.LicenseManagement.Common;
 
     #endregion
     

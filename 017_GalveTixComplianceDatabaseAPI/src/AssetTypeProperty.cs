@@ -3,7 +3,6 @@ using System.Text;
 using System.Data;
 using DevExpress.Xpo;
 using GalveTix.Database.API;
-using GalveTix.Compliance.Common;
 using GalveTix.Compliance.Security.Cryptography;
 using System.Collections;
 using System.Collections.Generic;

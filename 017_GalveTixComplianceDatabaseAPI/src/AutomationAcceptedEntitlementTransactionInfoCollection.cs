@@ -9,11 +9,8 @@ using DevExpress.Xpo;
 using DevExpress.Data;
 
 using GalveTix.Database.API;
-using GalveTix.Database.SQLServerAdapter;
-using GalveTix.Diagnostics.API;
 using System.Collections.Generic;
 
-using GalveTix.Compliance.Data.API.Cs;
 
 #endregion
 

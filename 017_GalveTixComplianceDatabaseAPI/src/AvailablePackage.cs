@@ -6,7 +6,6 @@ using System.Collections;
 using System.Collections.Generic;
 using DevExpress.Xpo;
 using GalveTix.Database.API;
-using GalveTix.Database.API.MetaData;
 
 namespace GalveTix.Compliance.Database.API
 {

@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.Collections;
 using System.Collections.Generic;
 using GalveTix.Database.API;
-using GalveTix.Database.API.MetaData;
 
 namespace GalveTix.Compliance.Database.API
 {

@@ -100,7 +100,7 @@ namespace GalveTix.Compliance.Database.API
         /// </summary>
         /// <param name="p_ModifyState">Modified State.</param>
         /// <returns>BatchProcessExecutionDataName collection.</returns>
-        public new virtual BatchProcessExecutionDataNameCollection GetObjects(ModifyStates p_ModifyState)
+        public new virtual BatchProcessExecutionDataNameCollection GetObjects(DatabaseObject.ModifyStates p_ModifyState)
         {
             return (BatchProcessExecutionDataNameCollection)base.GetObjects(p_ModifyState);
         }

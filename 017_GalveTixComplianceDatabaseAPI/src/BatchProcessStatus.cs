@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using DevExpress.Xpo;
 
 using GalveTix.Database.API;
-using GalveTix.Compliance.Common.API;
 
 namespace GalveTix.Compliance.Database.API
 {

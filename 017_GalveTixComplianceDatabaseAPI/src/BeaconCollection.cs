@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 
 using GalveTix.Database.API;
-using GalveTix.Database.Schema;
 
 namespace GalveTix.Compliance.Database.API
 {

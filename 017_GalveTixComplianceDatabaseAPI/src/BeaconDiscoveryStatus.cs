@@ -497,7 +497,7 @@ namespace GalveTix.Compliance.Database.API
             System.Text.StringBuilder v_String = new System.Text.StringBuilder( "BeaconDiscoveryStatus;" );
 
             // user fields
-            v_String.Append( CreateLookupKey( ServerUID ) );
+            v_String.Append( DatabaseObjectCollection.CreateLookupKey( ServerUID ) );
 
             return v_String.ToString().GetHashCode();
         }

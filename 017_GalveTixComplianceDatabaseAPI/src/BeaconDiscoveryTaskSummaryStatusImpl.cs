@@ -400,7 +400,7 @@ namespace GalveTix.Compliance.Database.API
 		}
 		#endregion
 		#region GetObjects
-		public virtual new BeaconDiscoveryTaskSummaryStatusCollection GetObjects(ModifyStates p_ModifyState)
+		public virtual new BeaconDiscoveryTaskSummaryStatusCollection GetObjects(DatabaseObject.ModifyStates p_ModifyState)
 		{
 			return (BeaconDiscoveryTaskSummaryStatusCollection) base.GetObjects(p_ModifyState);
 		}

@@ -6,12 +6,10 @@ using System.Diagnostics.CodeAnalysis;
 using System.Text;
 using System.Xml.Serialization;
 using System.Resources;
-using GalveTix.Resources;
 using GalveTix.Database.API;
 using System.Security.Permissions;
 using DevExpress.Xpo;
 using System.Collections.Generic;
-using Welrotec.LicenseManagement;
 
 namespace GalveTix.Compliance.Database.API
 {

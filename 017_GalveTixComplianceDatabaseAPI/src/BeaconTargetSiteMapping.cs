@@ -6,7 +6,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Text;
 using System.Xml.Serialization;
 using System.Resources;
-using GalveTix.Resources;
 using GalveTix.Database.API;
 using System.Security.Permissions;
 using DevExpress.Xpo;

@@ -8,10 +8,7 @@ using System.Text;
 
 using DevExpress.Xpo;
 
-using GalveTix.Database.Common;
 using GalveTix.Database.API;
-using GalveTix.Database.Schema;
-using GalveTix.Database.Statements;
 
 
 namespace GalveTix.Compliance.Database.API
@@ -413,7 +410,7 @@ namespace GalveTix.Compliance.Database.API
     public override int GetHashCode()
     {
       StringBuilder desc = new StringBuilder("BeaconUpgradeMode;");
-      desc.Append(CreateLookupKey(
+      desc.Append(DatabaseObjectCollection.CreateLookupKey(
           this.ResourceName));
 
 

@@ -6,8 +6,6 @@ using System.Data;
 using GalveTix.Database.API;
 using System.Text;
 using System.Resources;
-using GalveTix.Compliance.Common;
-using Welrotec.LicenseManagement;
 
 namespace GalveTix.Compliance.Database.API
 {

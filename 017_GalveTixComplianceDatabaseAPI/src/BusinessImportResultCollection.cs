@@ -77,7 +77,7 @@ namespace GalveTix.Compliance.Database.API
         /// <returns>The data reader for this object</returns>
         public override IDataReader GetDataReader(params string[] p_Fields)
         {
-            return GetDataReader<BusinessImportResult>(new DatabaseObjectFactory<BusinessImportResult,BusinessImportResultCollection>(), p_Fields);
+            return GetDataReader(new DatabaseObjectFactory<BusinessImportResult,BusinessImportResultCollection>(), p_Fields);
         }
 
         /// <summary>

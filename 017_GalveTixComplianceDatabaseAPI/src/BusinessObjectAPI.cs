@@ -9,7 +9,7 @@ namespace GalveTix.Compliance.Database.API
     /// Declares no Remove or Save members of its own. Changes go only through the members inherited
     /// from IDatabaseTableCRUD.
     /// </summary>
-    public interface IASN1ObjectTable
+    public partial interface IASN1ObjectTable
         : IDatabaseTable<ASN1ObjectCollection, ASN1Object>
         , IDatabaseCollectionFactory<ASN1ObjectCollection, ASN1Object>
         , IDatabaseTableCRUD<ASN1Object>
@@ -20,11 +20,9 @@ namespace GalveTix.Compliance.Database.API
         /// The key is a byte array, looked up by its contents as stored.
         /// </summary>
         ASN1Object GetByASN1Code(System.Byte[] p_ASN1Code);
-
-        ASN1ObjectCollection GetAll();
     }
 
-    public interface IDeviceRoleTable
+    public partial interface IDeviceRoleTable
         : IDatabaseTable<DeviceRoleCollection, DeviceRole>
         , IDatabaseCollectionFactory<DeviceRoleCollection, DeviceRole>
         , IDatabaseTableCRUD<DeviceRole>
@@ -40,8 +38,6 @@ namespace GalveTix.Compliance.Database.API
             );
 
         DeviceRoleCollection GetAllOrderedByDeviceRole();
-
-        DeviceRoleCollection GetAll();
 
         void RemoveByDeviceRoleID(
             int p_DeviceRoleID
@@ -279,7 +275,7 @@ namespace GalveTix.Compliance.Database.API
         DiscoveredDeviceTaskTypeCollection GetAll();
     }
 
-    public interface IDiscoveredDeviceCalculatedMemberTable
+    public partial interface IDiscoveredDeviceCalculatedMemberTable
         : IDatabaseTable<DiscoveredDeviceCalculatedMemberCollection, DiscoveredDeviceCalculatedMember>
         , IDatabaseCollectionFactory<DiscoveredDeviceCalculatedMemberCollection, DiscoveredDeviceCalculatedMember>
         , IDatabaseTableCRUD<DiscoveredDeviceCalculatedMember>
@@ -295,35 +291,9 @@ namespace GalveTix.Compliance.Database.API
             int p_TaskTypeID
             );
 
-        DiscoveredDeviceCalculatedMemberCollection GetAll();
-
         void RemoveByDeviceUIDTaskTypeID(
             System.Guid p_DeviceUID,
             int p_TaskTypeID
-            );
-
-        void RemoveAll();
-
-        /// <summary>
-        /// The object is passed by ref, so after the call the caller's variable may refer to a
-        /// different instance than the one passed in. Keep no other references to the old instance
-        /// if they must see the applied result.
-        /// </summary>
-        void Apply(
-            ref DiscoveredDeviceCalculatedMember p_Object
-            );
-
-        void SaveAll(
-            DiscoveredDeviceCalculatedMemberCollection p_Objects
-            );
-
-        /// <summary>
-        /// Passed by ref, so the caller's collection variable may be replaced by a different
-        /// collection when this returns. Re-read the variable afterwards rather than using a copy
-        /// taken before the call.
-        /// </summary>
-        void ApplyAll(
-            ref DiscoveredDeviceCalculatedMemberCollection p_Objects
             );
     }
 
@@ -367,7 +337,7 @@ namespace GalveTix.Compliance.Database.API
             );
     }
 
-    public interface IVirtualizationProductNameTable
+    public partial interface IVirtualizationProductNameTable
         : IDatabaseTable<VirtualizationProductNameCollection, VirtualizationProductName>
         , IDatabaseCollectionFactory<VirtualizationProductNameCollection, VirtualizationProductName>
         , IDatabaseTableCRUD<VirtualizationProductName>
@@ -384,16 +354,8 @@ namespace GalveTix.Compliance.Database.API
 
         VirtualizationProductNameCollection GetAllOrderedByName();
 
-        VirtualizationProductNameCollection GetAll();
-
         void RemoveByVirtualizationProductNameID(
             int p_VirtualizationProductNameID
-            );
-
-        void RemoveAll();
-
-        void SaveAll(
-            VirtualizationProductNameCollection p_Objects
             );
     }
 
@@ -435,7 +397,7 @@ namespace GalveTix.Compliance.Database.API
             );
     }
 
-    public interface IDiscoveredDeviceParentTable
+    public partial interface IDiscoveredDeviceParentTable
         : IDatabaseTable<DiscoveredDeviceParentCollection, DiscoveredDeviceParent>
         , IDatabaseCollectionFactory<DiscoveredDeviceParentCollection, DiscoveredDeviceParent>
         , IDatabaseTableCRUD<DiscoveredDeviceParent>
@@ -455,8 +417,6 @@ namespace GalveTix.Compliance.Database.API
             System.Guid p_ParentDeviceUID
             );
 
-        DiscoveredDeviceParentCollection GetAll();
-
         void RemoveByChildDeviceIDParentDeviceUID(
             int p_ChildDeviceID,
             System.Guid p_ParentDeviceUID
@@ -467,20 +427,6 @@ namespace GalveTix.Compliance.Database.API
         /// </summary>
         void RemoveByChildDeviceID(
             int p_ChildDeviceID
-            );
-
-        void RemoveAll();
-
-        void SaveAll(
-            DiscoveredDeviceParentCollection p_Objects
-            );
-
-        /// <summary>
-        /// Passed by ref, so the caller's collection variable may be replaced by the call. This
-        /// table has no single-object Apply, only this collection form.
-        /// </summary>
-        void ApplyAll(
-            ref DiscoveredDeviceParentCollection p_Objects
             );
     }
 
@@ -564,7 +510,7 @@ namespace GalveTix.Compliance.Database.API
     /// Rows can be found either by listener path or by int ID. This interface declares no removal
     /// or bulk save.
     /// </summary>
-    public interface IKnownOracleListenerTable
+    public partial interface IKnownOracleListenerTable
         : IDatabaseTable<KnownOracleListenerCollection, KnownOracleListener>
         , IDatabaseCollectionFactory<KnownOracleListenerCollection, KnownOracleListener>
         , IDatabaseTableCRUD<KnownOracleListener>
@@ -576,59 +522,29 @@ namespace GalveTix.Compliance.Database.API
             );
 
         KnownOracleListenerCollection GetAllOrderedByListenerPath();
-
-        KnownOracleListener GetByID(
-            int p_KnownOracleListenerID
-            );
-
-        KnownOracleListenerCollection GetAll();
     }
 
-    public interface IKnownOracleServiceTable
+    public partial interface IKnownOracleServiceTable
         : IDatabaseTable<KnownOracleServiceCollection, KnownOracleService>
         , IDatabaseCollectionFactory<KnownOracleServiceCollection, KnownOracleService>
         , IDatabaseTableCRUD<KnownOracleService>
         , IDatabaseObjectFactory<KnownOracleService>
         , IDatabaseObjectFactory
     {
-        KnownOracleService GetByID(
-            int p_KnownOracleServiceID
-            );
-
         KnownOracleService GetByServiceName(
             string p_ServiceName
             );
 
         KnownOracleServiceCollection GetAllOrderedByServiceName();
-
-        KnownOracleServiceCollection GetAll();
-
-        void RemoveByID(
-            int p_KnownOracleServiceID
-            );
-
-        void RemoveAll();
-
-        void SaveAll(
-            KnownOracleServiceCollection p_Objects
-            );
     }
 
-    public interface ISiteTable
+    public partial interface ISiteTable
         : IDatabaseTable<SiteCollection, Site>
         , IDatabaseCollectionFactory<SiteCollection, Site>
         , IDatabaseTableCRUD<Site>
         , IDatabaseObjectFactory<Site>
         , IDatabaseObjectFactory
     {
-        Site GetByID(
-            int p_SiteID
-            );
-
-        Site GetByName(
-            System.String p_Name
-            );
-
         SiteCollection GetAllOrderedByName();
 
         Site GetByOTRSCode(
@@ -637,55 +553,23 @@ namespace GalveTix.Compliance.Database.API
 
         SiteCollection GetAllOrderedByOTRSCode();
 
-        SiteCollection GetAll();
-
-        void RemoveByID(
-            int p_SiteID
-            );
-
-        /// <summary>
-        /// Sites can be removed by ID, by name or by OTRS code. Each of these keys is also used for
-        /// a single-row lookup.
-        /// </summary>
-        void RemoveByName(
-            System.String p_Name
-            );
-
         void RemoveByOTRSCode(
             System.String p_OTRSCode
             );
-
-        void RemoveAll();
-
-        void SaveAll(
-            SiteCollection p_Objects
-            );
     }
 
-    public interface ISiteSubnetTable
+    public partial interface ISiteSubnetTable
         : IDatabaseTable<SiteSubnetCollection, SiteSubnet>
         , IDatabaseCollectionFactory<SiteSubnetCollection, SiteSubnet>
         , IDatabaseTableCRUD<SiteSubnet>
         , IDatabaseObjectFactory<SiteSubnet>
         , IDatabaseObjectFactory
     {
-        SiteSubnet GetByID(
-            int p_SiteSubnetID
-            );
-
         /// <summary>
         /// The site ID is nullable, so a null argument is a valid value to pass here.
         /// </summary>
         SiteSubnetCollection GetAllBySiteID(
             Nullable<Int32> p_SiteID
-            );
-
-        SiteSubnetCollection GetAllOrderedBySiteID();
-
-        SiteSubnetCollection GetAll();
-
-        void RemoveByID(
-            int p_SiteSubnetID
             );
 
         /// <summary>
@@ -695,15 +579,9 @@ namespace GalveTix.Compliance.Database.API
         void RemoveAllBySiteID(
             Nullable<Int32> p_SiteID
             );
-
-        void RemoveAll();
-
-        void SaveAll(
-            SiteSubnetCollection p_Objects
-            );
     }
 
-    public interface IIncomingDiscoveredDevicesTable
+    public partial interface IIncomingDiscoveredDevicesTable
         : IDatabaseTable<IncomingDiscoveredDevicesCollection, IncomingDiscoveredDevices>
         , IDatabaseCollectionFactory<IncomingDiscoveredDevicesCollection, IncomingDiscoveredDevices>
         , IDatabaseTableCRUD<IncomingDiscoveredDevices>
@@ -713,8 +591,6 @@ namespace GalveTix.Compliance.Database.API
         IncomingDiscoveredDevices GetByImportName(
             System.String p_ImportName
             );
-
-        IncomingDiscoveredDevicesCollection GetAll();
 
         void RemoveByImportName(
             System.String p_ImportName
@@ -741,7 +617,7 @@ namespace GalveTix.Compliance.Database.API
             );
     }
 
-    public interface IIncomingDiscoveredDevicesResultTable
+    public partial interface IIncomingDiscoveredDevicesResultTable
         : IDatabaseTable<IncomingDiscoveredDevicesResultCollection, IncomingDiscoveredDevicesResult>
         , IDatabaseCollectionFactory<IncomingDiscoveredDevicesResultCollection, IncomingDiscoveredDevicesResult>
         , IDatabaseTableCRUD<IncomingDiscoveredDevicesResult>
@@ -751,8 +627,6 @@ namespace GalveTix.Compliance.Database.API
         IncomingDiscoveredDevicesResult GetByImportName(
             System.String p_ImportName
             );
-
-        IncomingDiscoveredDevicesResultCollection GetAll();
 
         void RemoveByImportName(
             System.String p_ImportName
@@ -783,7 +657,7 @@ namespace GalveTix.Compliance.Database.API
     /// Keyed by device ID and compliance operator ID together. No removal or bulk save is declared
     /// here.
     /// </summary>
-    public interface IDiscoveredDeviceExportTable
+    public partial interface IDiscoveredDeviceExportTable
         : IDatabaseTable<DiscoveredDeviceExportCollection, DiscoveredDeviceExport>
         , IDatabaseCollectionFactory<DiscoveredDeviceExportCollection, DiscoveredDeviceExport>
         , IDatabaseTableCRUD<DiscoveredDeviceExport>
@@ -800,7 +674,5 @@ namespace GalveTix.Compliance.Database.API
             );
 
         DiscoveredDeviceExportCollection GetAllOrderedByComplianceOperatorID();
-
-        DiscoveredDeviceExportCollection GetAll();
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using GalveTix.Common;
 using GalveTix.Database;
 using GalveTix.Database.API;
 using System.Data;

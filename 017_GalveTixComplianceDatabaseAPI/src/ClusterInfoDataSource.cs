@@ -1,5 +1,4 @@
 using System;
-using GalveTix.Common;
 using GalveTix.Database;
 using GalveTix.Database.API;
 

@@ -124,7 +124,7 @@ namespace GalveTix.Compliance.Database.API
         /// </param>
         /// <returns>A <see cref="ClusterTypeCollection"/"> isntace containing all selected objects.</returns>
         public new virtual ClusterTypeCollection GetObjects(
-            ModifyStates p_ModifyState)
+            DatabaseObject.ModifyStates p_ModifyState)
         {
             return (ClusterTypeCollection)base.GetObjects(p_ModifyState);
         }

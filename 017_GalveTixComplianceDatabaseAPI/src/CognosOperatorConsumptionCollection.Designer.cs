@@ -6,10 +6,7 @@ namespace GalveTix.Compliance.Database.API {
 	using System.Collections.Generic;
 	using System.Xml.Serialization;
 	using GalveTix.Database.API;
-	using GalveTix.Database.SQLServerAdapter;
-	using GalveTix.Diagnostics.API;
 	using System.Collections.Generic;
-	using GalveTix.Compliance.Data.API.Cs;
 	using DevExpress.Xpo;
 	using DevExpress.Data;
 	

@@ -14,7 +14,6 @@ namespace GalveTix.Compliance.Database.API
     using DevExpress.Xpo;
     using DevExpress.Xpo.DB;
     using DevExpress.Xpo.Helpers;
-    using GalveTix.Compliance.Common;
     using GalveTix.Compliance.Security.Cryptography;
     using GalveTix.Database.API;
 

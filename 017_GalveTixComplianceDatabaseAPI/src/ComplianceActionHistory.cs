@@ -688,7 +688,7 @@ namespace GalveTix.Compliance.Database.API
 		{
 			ComplianceActionHistory instance = new ComplianceActionHistory();
 			instance.CreationDate = DateTime.UtcNow;
-			instance.CreationUser = ComplianceIdentity.UserName;
+			instance.CreationUser = GalveTix.Identity.SystemIdentity.UserName;
 			
 			return instance;
 		}

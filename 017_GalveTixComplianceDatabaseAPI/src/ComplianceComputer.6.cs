@@ -17,9 +17,6 @@ namespace GalveTix.Compliance.Database.API
     /// </para>
     /// </remarks>
     /// <seealso cref="ComplianceComputerCollection"/>
-    [global::System.Serializable()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
-    [global::DevExpress.Xpo.PersistentAttribute("ComplianceComputer")]
     public partial class ComplianceComputer : DatabaseObject, ICloneable
     {
         #region Methods and Properties

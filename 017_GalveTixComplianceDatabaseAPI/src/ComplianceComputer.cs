@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using DevExpress.Xpo;
-using Welrotec.LicenseManagement;
 
 namespace GalveTix.Compliance.Database.API
 {

@@ -11,9 +11,6 @@ namespace GalveTix.Compliance.Database.API
 	/// <summary>
 	/// Summary description for ComplianceComputerExInfo.
 	/// </summary>
-	[Serializable()]
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
-	[DevExpress.Xpo.Persistent("ComplianceComputerExInfo")]
 	public partial class ComplianceComputerExInfo : DatabaseObject, ICloneable
 	{
 		#region Constants, Delegates

@@ -1,7 +1,6 @@
 using System;
 using GalveTix.Database.API;
 using DevExpress.Xpo;
-using GalveTix.Compliance.Common;
 
 namespace GalveTix.Compliance.Database.API
 {

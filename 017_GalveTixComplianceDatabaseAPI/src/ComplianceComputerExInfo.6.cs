@@ -9,8 +9,6 @@ namespace GalveTix.Compliance.Database.API
 	/// <summary>
 	/// Represents extended attributes of a computer.
 	/// </summary>
-	[Serializable, PersistentAttribute("ComplianceComputerExInfo")]
-	[System.CodeDom.Compiler.GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
 	public partial class ComplianceComputerExInfo : DatabaseObject, ICloneable
 	{
 		#region Attributes

@@ -7,7 +7,6 @@ namespace GalveTix.Compliance.Database.API
     using DevExpress.Data;
     using DevExpress.Data.Filtering;
     using DevExpress.Xpo.Metadata;
-    using DevExpress.Xpo.DB.Exceptions;
     using GalveTix.Compliance.Security.Cryptography;
     using GalveTix.Database.API;
 	

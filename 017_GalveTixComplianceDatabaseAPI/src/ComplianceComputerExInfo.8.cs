@@ -2,16 +2,12 @@ using System;
 using System.Text;
 using GalveTix.Compliance.Security.Cryptography;
 using GalveTix.Database.API;
-using GalveTix.Database.Tools;
 using System.Data;
 using DevExpress.Xpo;
 
 
 namespace GalveTix.Compliance.Database.API
 {
-    [Serializable()]
-    [PersistentAttribute("ComplianceComputerExInfo")]
-    [global::System.CodeDom.Compiler.GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
     public partial class ComplianceComputerExInfo : DatabaseObject, ICloneable
     {
         /// <summary>

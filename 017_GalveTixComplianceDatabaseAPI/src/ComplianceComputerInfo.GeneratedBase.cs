@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 
-using GalveTix.Common;
 using GalveTix.Database;
 using GalveTix.Database.API;
 

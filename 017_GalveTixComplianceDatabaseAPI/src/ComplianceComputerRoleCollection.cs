@@ -57,7 +57,7 @@ namespace GalveTix.Compliance.Database.API {
 		/// </summary>
 		public virtual ComplianceComputerRole this[int p_Index] {
 			get { return (ComplianceComputerRole)base[p_Index]; }
-			set { base[p_Index] = (DatabaseObject)value; }
+			set { base[p_Index] = value; }
 		}
 
 		#endregion

@@ -7,10 +7,7 @@ namespace GalveTix.Compliance.Database.API {
 	using System.Collections.Generic;
 	using System.Data;
 	using System.Data.SqlClient;
-	using GalveTix.Core;
 	using GalveTix.Database.API;
-	using GalveTix.DataAccess.API;
-	using GalveTix.Compliance.Database.BaseAPI;
 
 
 	#region ComplianceComputerSummary
@@ -92,7 +89,7 @@ namespace GalveTix.Compliance.Database.API {
 			IsSerialNoNull = true;
 			IsAssignedUserNull = true;
 			IsCalculatedUserNull = true;
-			ComplianceComputerInventorySourceTypeID = (int) InventorySourceType.Unknown;
+			ComplianceComputerInventorySourceTypeID = 0;
 			IsInstanceIDNull = true;
 			IsInstanceNameNull = true;
 		}

@@ -11,7 +11,6 @@ using System.Xml.Serialization;
 using DevExpress.Xpo;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Database.API;
-using GalveTix.Database.API.ComponentModel;
 
 namespace GalveTix.Compliance.Database.API
 {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Database.API;
-using GalveTix.Database.API.ComponentModel;
 
 namespace GalveTix.Compliance.Database.API
 {

@@ -1,6 +1,5 @@
 using System;
 using GalveTix.Database.API;
-using GalveTix.Database.API.ComponentModel;
 
 namespace GalveTix.Compliance.Database.API
 {

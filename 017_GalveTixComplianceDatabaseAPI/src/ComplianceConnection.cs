@@ -2585,7 +2585,7 @@ namespace GalveTix.Compliance.Database.API
         /// together the strings.
         /// </summary>
         /// <returns>A connection string for the SQL Server database.</returns>
-        public string GetSQLConnectionString()
+        public string GetConnectionString()
         {
             SqlConnectionStringBuilder connectionStringBuilder = new SqlConnectionStringBuilder();
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections;
 using GalveTix.Database.API;
-using GalveTix.Compliance.Properties;
 using System.Xml.Serialization;
 using System.Data;
 

@@ -6,8 +6,6 @@ using System.Data.Odbc;
 using System.Data;
 
 using GalveTix.Database.API;
-using GalveTix.Core;
-using GalveTix.Core.API;
 
 namespace GalveTix.Compliance.Database.API
 {
@@ -552,32 +550,32 @@ namespace GalveTix.Compliance.Database.API
 
         public SoftwareTitleInfoCollection GetNewCollection()
         {
-            return GetCollectionByActionID((int)SoftwareTitleActionRules.EAction.New);
+            return GetCollectionByActionID(SoftwareTitleAction.Predefined.SoftwareTitleActionUnmanaged);
         }
 
         public SoftwareTitleInfoCollection GetAuthorisedCollection()
         {
-            return GetCollectionByActionID((int)SoftwareTitleActionRules.EAction.Authorised);
+            return GetCollectionByActionID(SoftwareTitleAction.Predefined.SoftwareTitleActionAuthorised);
         }
 
         public SoftwareTitleInfoCollection GetUnauthorisedCollection()
         {
-            return GetCollectionByActionID((int)SoftwareTitleActionRules.EAction.Unauthorised);
+            return GetCollectionByActionID(SoftwareTitleAction.Predefined.SoftwareTitleActionUnauthorised);
         }
 
         public SoftwareTitleInfoCollection GetIgnoredCollection()
         {
-            return GetCollectionByActionID((int)SoftwareTitleActionRules.EAction.Ignored);
+            return GetCollectionByActionID(SoftwareTitleAction.Predefined.SoftwareTitleActionIgnored);
         }
 
         public SoftwareTitleInfoCollection GetInactiveCollection()
         {
-            return GetCollectionByActionID((int)SoftwareTitleActionRules.EAction.Inactive);
+            return GetCollectionByActionID(SoftwareTitleAction.Predefined.SoftwareTitleActionInactive);
         }
 
         public SoftwareTitleInfoCollection GetDeferredCollection()
         {
-            return GetCollectionByActionID((int)SoftwareTitleActionRules.EAction.Deferred);
+            return GetCollectionByActionID(SoftwareTitleAction.Predefined.SoftwareTitleActionDeferred);
         }
 
         #endregion

@@ -46,7 +46,7 @@ namespace GalveTix.Compliance.Database.API
         public new virtual VirtualMachineSearchResult this[int p_Index]
         {
             get { return (VirtualMachineSearchResult)base[p_Index]; }
-            set { base[p_Index] = (DatabaseObject)value; }
+            set { base[p_Index] = value; }
         }
 
         /// <summary>
@@ -498,7 +498,7 @@ namespace GalveTix.Compliance.Database.API
         public new virtual CurrentOperator this[int p_Index]
         {
             get { return (CurrentOperator)base[p_Index]; }
-            set { base[p_Index] = (DatabaseObject)value; }
+            set { base[p_Index] = value; }
         }
 
         /// <summary>

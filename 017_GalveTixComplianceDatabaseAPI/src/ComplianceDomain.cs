@@ -10,13 +10,11 @@ using System.Security.Permissions;
 using GalveTix.Database.API;
 using GalveTix.Compliance.Security.Cryptography;
 
-using GalveTix.Broker.Data;
 
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using DevExpress.Data.Linq;
 using DevExpress.Data.Linq.Helpers;
-using DevExpress.Xpo.Providers;
 using System.CodeDom.Compiler;
 
 namespace GalveTix.Compliance.Database.API

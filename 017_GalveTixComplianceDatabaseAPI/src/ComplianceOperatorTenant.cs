@@ -5,11 +5,6 @@ using System.Data;
 using System.Xml.Serialization;
 using DevExpress.Xpo;
 using GalveTix.Database.API;
-using Welrotec.Assets;
-using Welrotec.Assets.HistorySupport;
-using Welrotec.Assets.XpoTypes;
-using GalveTix.Compliance.XpoTypes;
-using GalveTix.Compliance.Common;
 
 namespace GalveTix.Compliance.Database.API
 {

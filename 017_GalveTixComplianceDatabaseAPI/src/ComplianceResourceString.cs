@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using System.Xml.Serialization;
-using GalveTix.Compliance.Properties;
 using GalveTix.Database.API;
 using DevExpress.Xpo;
 

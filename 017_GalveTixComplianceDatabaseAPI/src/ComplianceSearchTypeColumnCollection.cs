@@ -5,12 +5,7 @@ using System.CodeDom.Compiler;
 using System.Data;
 using System.Xml.Serialization;
 using DevExpress.Xpo;
-using GalveTix.Core;
 using GalveTix.Database.API;
-using GalveTix.Logging.API;
-using GalveTix.Tools.API;
-using GalveTix.ApplicationServer.Helper.Database;
-using GalveTix.Encoding.API;
 
 namespace GalveTix.Compliance.Database.API
 {

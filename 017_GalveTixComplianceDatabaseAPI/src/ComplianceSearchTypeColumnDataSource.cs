@@ -3,10 +3,7 @@ using System.CodeDom.Compiler;
 using System.Collections;
 using System.Collections.Generic;
 
-using GalveTix.Logging.API;
-using GalveTix.Tools.API;
 using GalveTix.Database.API;
-using GalveTix.Encoding.API;
 
 namespace GalveTix.Compliance.Database.API
 {

@@ -441,7 +441,7 @@ namespace GalveTix.Compliance.Database.API
 			ComputerLicenseInfoCollection ret = new ComputerLicenseInfoCollection();
 			foreach (ComputerLicenseInfo computerlicense in this)
 			{
-				if (computerlicense.ModifyState != DatabaseObject.ModifyStates.eNone)
+				if (computerlicense.ModifyState != DatabaseObject.ModifyStates.Unchanged)
 				{
 					ret.Add(computerlicense);
 				}

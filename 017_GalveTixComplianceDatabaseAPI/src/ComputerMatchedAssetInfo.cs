@@ -5,11 +5,9 @@ using System.Collections.Generic;
 using GalveTix.Compliance.Database.API.Properties;
 using GalveTix.Database.API;
 
-using Welrotec.Common;
 using DevExpress.Xpo;
 using System.Xml.Serialization;
 
-using GalveTix.Compliance.Common;
 
 namespace GalveTix.Compliance.Database.API
 {
@@ -474,7 +472,7 @@ namespace GalveTix.Compliance.Database.API
 			bool result = true;
 			foreach (ComputerMatchedAssetInfo info in this)
 			{
-				if(info.ComplianceComputerInventorySourceTypeID != (int) EComplianceComputerInventorySourceType.Manual)
+				if(info.ComplianceComputerInventorySourceTypeID != ComplianceComputerInventorySourceType.Predefined.ComplianceComputerInventorySourceTypeManual)
 				{
 					result = false;
 					break;

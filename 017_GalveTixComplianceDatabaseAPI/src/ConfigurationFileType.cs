@@ -10,7 +10,6 @@ using System.Diagnostics.CodeAnalysis;
 
 using DatabaseObject = GalveTix.Database.API.DatabaseObject;
 using DatabaseObjectCollection = GalveTix.Database.API.DatabaseObjectCollection;
-using SqlCommand = GalveTix.Database.API.SqlCommand;
 
 namespace GalveTix.Compliance.Database.API
 {

@@ -6,7 +6,6 @@ using System.Data;
 using System.Diagnostics.CodeAnalysis;
 
 using DatabaseObject = GalveTix.Database.API.DatabaseObject;
-using SqlCommand = GalveTix.Database.API.SqlCommand;
 
 namespace GalveTix.Compliance.Database.API
 {

@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 
 using DevExpress.Xpo;
 
-using GalveTix.Compliance.Common;
 using GalveTix.Database.API;
 
 namespace GalveTix.Compliance.Database.API

@@ -49,7 +49,7 @@ namespace GalveTix.Compliance.Database.API
 		public virtual ContractPropertyInfo this[int p_Index]
 		{
 			get { return (ContractPropertyInfo)base[p_Index]; }
-			set { base[p_Index] = (DatabaseObject)value; }
+			set { base[p_Index] = value; }
 		}
 
 		/// <summary>

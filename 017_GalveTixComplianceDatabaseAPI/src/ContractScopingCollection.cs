@@ -39,7 +39,7 @@ namespace GalveTix.Compliance.Database.API
 		public virtual ContractScoping this[int p_Index]
 		{
 			get { return (ContractScoping)base[p_Index]; }
-			set { base[p_Index] = (DatabaseObject)value; }
+			set { base[p_Index] = value; }
 		}
 
 		/// <summary>

@@ -76,7 +76,7 @@ namespace GalveTix.Compliance.Database.API
         /// <returns>The data reader for this object</returns>
         public override IDataReader GetDataReader(params string[] p_Fields)
         {
-            return GetDataReader<ContractScopingData>(new DatabaseObjectFactory<ContractScopingData,ContractScopingDataCollection>(), p_Fields);
+            return GetDataReader(new DatabaseObjectFactory<ContractScopingData,ContractScopingDataCollection>(), p_Fields);
         }
 
         /// <summary>

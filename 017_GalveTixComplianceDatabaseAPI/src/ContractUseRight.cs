@@ -12,7 +12,6 @@ using System.Xml.Serialization;
 using DevExpress.Xpo;
 using GalveTix.Database.API;
 using GalveTix.Database;
-using GalveTix.Common;
 
   /// <summary>
   /// Class that represents a object from the database.

@@ -143,12 +143,12 @@ namespace GalveTix.Compliance.Database.API
                                     if (currency != null)
                                     {
                                         // Set the value of the Default Currency to this currency ID.
-                                        p_DatabaseLayer.ComplianceTenantSetting.Save(new ComplianceTenantSetting(ComplianceTenantSetting.ComplianceTenantSettingIDs.DefaultCurrency, currency.CurrencyID.ToString()));
+                                        p_DatabaseLayer.ComplianceTenantSetting.Save(new ComplianceTenantSetting(SettingName.Predefined.DefaultCurrency, currency.CurrencyID.ToString()));
                                     }
                                 }
 
                                 // Load default currency.
-                                ComplianceTenantSetting tenantSetting = p_DatabaseLayer.ComplianceTenantSetting.GetBySettingNameID(ComplianceTenantSetting.ComplianceTenantSettingIDs.DefaultCurrency);
+                                ComplianceTenantSetting tenantSetting = p_DatabaseLayer.ComplianceTenantSetting.GetBySettingNameID(SettingName.Predefined.DefaultCurrency);
 
                                 if (tenantSetting != null)
                                 {

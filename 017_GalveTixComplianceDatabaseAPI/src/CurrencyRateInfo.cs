@@ -12,16 +12,11 @@ namespace GalveTix.Compliance.Database.API
     using System.Xml;
     using System.Xml.Serialization;
     using System.CodeDom.Compiler;
-    using Welrotec.LicenseManagement;
     using GalveTix.Compliance.Database.API.Source;
-    using FNA;
-    using Comply;
     using GalveTix.Compliance.Database.API.Properties;
-    using GalveTix.Core.Resources;
     using GalveTix.Database.API;
     using System.Globalization;
     using System.Linq;
-    using GalveTix.Exceptions;
 
     /// <summary>
     /// Serialize/Deserialize the CurrencyRateInfo database object.

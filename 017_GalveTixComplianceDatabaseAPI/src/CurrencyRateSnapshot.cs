@@ -2,6 +2,7 @@ namespace GalveTix.Compliance.Database.API {
     using System;
     using System.Xml.Serialization;
     using DevExpress.Xpo;
+    using GalveTix.Database.API;
     using System.Collections;
     using System.Collections.Generic;
     using System.ComponentModel;

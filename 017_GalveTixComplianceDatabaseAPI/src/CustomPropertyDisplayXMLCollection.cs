@@ -511,7 +511,7 @@ namespace GalveTix.Compliance.Database.API
                 String XMLStringBeforeInsert = p_XML.OuterXml;
                 try
                 {
-                    if (property.XMLInsertTypeID == (int)XMLInsertTypeEnum.Replace && property.XMLSnippet == String.Empty)
+                    if (property.XMLInsertTypeID == XMLInsertType.Predefined.Replace && property.XMLSnippet == String.Empty)
                     {
                         // Delete
                         XmlNode nodeToDelete = p_XML.SelectSingleNode(property.InsertXPath);
@@ -528,20 +528,20 @@ namespace GalveTix.Compliance.Database.API
 
                     switch (property.XMLInsertTypeID)
                     {
-                        case (int)XMLInsertTypeEnum.Prepend:
+                        case XMLInsertType.Predefined.Before:
                             nodeInsert.ParentNode.InsertBefore(nodeToInsert, nodeInsert);
                             break;
-                        case (int)XMLInsertTypeEnum.Append:
+                        case XMLInsertType.Predefined.After:
                             nodeInsert.ParentNode.InsertAfter(nodeToInsert, nodeInsert);
                             break;
-                        case (int)XMLInsertTypeEnum.Replace:
+                        case XMLInsertType.Predefined.Replace:
                             nodeInsert.ParentNode.ReplaceChild(nodeToInsert, nodeInsert);
                             break;
-                        case (int)XMLInsertTypeEnum.Child:
+                        case XMLInsertType.Predefined.FirstChild:
                             // inserts property as first child
                             nodeInsert.PrependChild(nodeToInsert);
                             break;
-                        case (int)XMLInsertTypeEnum.Parent:
+                        case XMLInsertType.Predefined.LastChild:
                             // inserts property as last child
                             nodeInsert.AppendChild(nodeToInsert);
                             break;

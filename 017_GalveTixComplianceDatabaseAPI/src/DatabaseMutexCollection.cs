@@ -4,11 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using GalveTix.Database;
 using GalveTix.Database.API;   // Internal auto-gen
-using GalveTix.Compliance.Database.Resources;
 
-using GalveTix.Database.DataSource;
-using GalveTix.Database.Filter.API;
-using GalveTix.Compliance.Database.Filter.API;
 
 namespace GalveTix.Compliance.Database.API {
     #region Collection Class

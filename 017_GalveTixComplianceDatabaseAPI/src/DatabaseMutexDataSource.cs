@@ -1,8 +1,6 @@
 using System;
 using GalveTix.Database;
 using GalveTix.Database.API;   // Internal auto-gen
-using GalveTix.Compliance.Database.Resources;
-using GalveTix.Database.DataSource;
 
 namespace GalveTix.Compliance.Database.API
 {

@@ -56,7 +56,7 @@ namespace GalveTix.Compliance.Database.API {
 		}
 
 		public static IEnumerable<int> CollateFieldInt32(DatabaseObjectCollection p_Input, string p_Field) {
-			return p_Input.CollateField<int>(p_Field);
+			return Generic.DatabaseObjectCollectionHelper<int, DatabaseObject>.CollateField(p_Input, p_Field);
 		}
 
 		/// <summary>

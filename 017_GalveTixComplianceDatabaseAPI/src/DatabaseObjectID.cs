@@ -8,10 +8,7 @@ namespace GalveTix.Compliance.Database.API
 	
 	using DevExpress.Xpo;
 	
-	using GalveTix.Compliance.Resources;
-	using GalveTix.Compliance.Common;
 	using GalveTix.Database.API;
-	using GalveTix.Database.SqlDom.Statements;
 	
 	/// <summary>
 	///		<para>Represents a normal, editable row in the <c>DatabaseObjectID</c> table of the compliance database.</para>

@@ -35,7 +35,7 @@ namespace GalveTix.Compliance.Database.API {
 		}
 
 		protected override TItem LookupByPrimaryKey(TCollection p_Collection, TItem p_Item) {
-			return p_Collection.LookupByKey(p_Item);
+			return (TItem)p_Collection.LookupByKey(p_Item);
 		}
 
 		protected override void SetDeleted(TItem p_Item) {
@@ -44,7 +44,7 @@ namespace GalveTix.Compliance.Database.API {
 
 		protected override void SetAdded(TItem p_Item) {
 			// Showing an item resets it to unmodified, dropping any earlier deleted state.
-			p_Item.ModifyState = DatabaseObject.ModifyStates.Unmodified;
+			p_Item.ModifyState = DatabaseObject.ModifyStates.Unchanged;
 		}
 
 		protected override bool IsDeleted(TItem p_Item) {

@@ -9,7 +9,6 @@ using System.Xml.Serialization;
 using DevExpress.Xpo;
 using GalveTix.Database;
 using GalveTix.Database.API;
-using GalveTix.Compliance.Common.Framework;
 using GalveTix.Compliance.Security.Cryptography;
 namespace GalveTix.Compliance.Database.API
 {

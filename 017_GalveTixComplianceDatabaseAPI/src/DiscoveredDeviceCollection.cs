@@ -192,7 +192,7 @@ namespace GalveTix.Compliance.Database.API
         /// <returns>The requested collections.</returns>
         public static DiscoveredDeviceCollection As(ICollection p_Objects)
         {
-            return ((DiscoveredDeviceCollection)BaseAs(p_Objects, typeof(DiscoveredDeviceCollection)));
+            return new DiscoveredDeviceCollection(p_Objects);
         }
         #endregion
     }

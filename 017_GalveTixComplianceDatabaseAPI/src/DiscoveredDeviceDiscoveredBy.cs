@@ -9,7 +9,6 @@ using System.Text;
 
 using GalveTix.Database;
 using GalveTix.Database.API;
-using GalveTix.Compliance.Common;
 
 using DevExpress.Xpo;
 

@@ -10,7 +10,6 @@ namespace GalveTix.Compliance.Database.API {
     using System.Resources;
     using System.Xml;
     using System.Xml.Serialization;
-    using GalveTix.Common.API;
     
     
     [Serializable()]

@@ -4,9 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using GalveTix.Database;
 using GalveTix.Database.API;
-using GalveTix.Compliance.Database.Internal;
-using GalveTix.Compliance.Common;
-using GalveTix.Compliance.Database.API.DataObjectInterface;
 
 namespace GalveTix.Compliance.Database.API
 {

@@ -1,6 +1,4 @@
 using GalveTix.Database.API;
-using GalveTix.Compliance.Common;
-using GalveTix.Compliance.Database.API.DataObjectInterface;
 
 namespace GalveTix.Compliance.Database.API
 {

@@ -5,9 +5,7 @@ using Socket = System.Net.Sockets.AddressFamily;
 using IPAddress = System.Net.IPAddress;
 
 using GalveTix.Database.API;
-using GalveTix.Common;
 
-using GalveTix.Compliance.Database.API.Resources;
 
 namespace GalveTix.Compliance.Database.API
 {

@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 
 using GalveTix.Database;
 using GalveTix.Database.API;
-using GalveTix.Compliance.Common;
 
 using DevExpress.Xpo;
 

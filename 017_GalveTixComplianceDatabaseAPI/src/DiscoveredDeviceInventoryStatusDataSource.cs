@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 
 using GalveTix.Database;
 using GalveTix.Database.API;
-using GalveTix.Compliance.Common;
 
 namespace GalveTix.Compliance.Database.API
 {

@@ -48,7 +48,7 @@ namespace GalveTix.Compliance.Database.API {
             return this.GetDataReader(new DatabaseObjectFactory<DiscoveredDeviceParent, DiscoveredDeviceParentCollection>(), p_Fields);
         }
         
-        public virtual new DiscoveredDeviceParentCollection GetObjects(ModifyStates p_ModifyState) {
+        public virtual new DiscoveredDeviceParentCollection GetObjects(DatabaseObject.ModifyStates p_ModifyState) {
             return ((DiscoveredDeviceParentCollection)(base.GetObjects(p_ModifyState)));
         }
         

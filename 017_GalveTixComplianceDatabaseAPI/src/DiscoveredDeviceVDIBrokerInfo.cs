@@ -6,7 +6,6 @@ namespace GalveTix.Compliance.Database.API
     using System.ComponentModel;
     using DevExpress.Xpo;
     using GalveTix.Database.API;
-    using Resources = GalveTix.Database.API.DatabaseObjectResources;
     [Serializable()]
     [Persistent("DiscoveredDeviceVDIBrokerInfo")]
     [GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]

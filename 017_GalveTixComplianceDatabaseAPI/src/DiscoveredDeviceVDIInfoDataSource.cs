@@ -4,7 +4,6 @@ namespace GalveTix.Compliance.Database.API
 {
     using System.Data.OleDb;
     using GalveTix.Database.API;
-    using Resources = GalveTix.Database.API.GenericDataSourceResources;
     [Serializable()]
     [GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
     public class DiscoveredDeviceVDIInfoDataSource : GenericDataSource<DiscoveredDeviceVDIInfoCollection>

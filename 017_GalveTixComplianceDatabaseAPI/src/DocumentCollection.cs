@@ -7,7 +7,6 @@ namespace GalveTix.Compliance.Database.API
     using System.Data;
     using DevExpress.Xpo;
     using GalveTix.Database.API;
-    using GalveTix.Compliance.Common.API;
     
     [Serializable]
     [System.CodeDom.Compiler.GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]

@@ -2504,7 +2504,7 @@ namespace GalveTix.Compliance.Database.API
             else
                 l_Document.IsComplianceUserIDNull = true;
 
-            if (DocumentTypeID == (int)(RepositoryDocumentType.Copy) && DocumentPath != String.Empty)
+            if (DocumentTypeID == DocumentType.Predefined.DocumentTypeDocument && DocumentPath != String.Empty)
             {
                 l_Document.DocumentFile = ConvertLocalFiletobyteArray(DocumentPath);
             }

@@ -1,6 +1,5 @@
 using GalveTix.Compliance.Database.API;
 using System;
-using DevExpress.Xpo.DB.Exceptions;
 namespace GalveTix.Compliance.Database.API
 {
     /// <summary>

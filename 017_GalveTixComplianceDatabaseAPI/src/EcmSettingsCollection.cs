@@ -3,27 +3,13 @@ using System.CodeDom.Compiler;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
-using System.DirectoryServices;
 using System.Resources;
 using System.Threading;
 using System.Xml.Serialization;
 using System.Diagnostics.CodeAnalysis;
-using GalveTix.Broker.Common;
-using GalveTix.Common.API;
-using GalveTix.Compliance.Common;
-using GalveTix.Compliance.Common.BLL;
 using GalveTix.Compliance.Data.API;
-using GalveTix.Common.API.DataSource;
-using GalveTix.Compliance.Data.API.Entities.Converters;
-using GalveTix.LicenseManager.Common;
-using GalveTix.Compliance.Common.Links;
 using GalveTix.Compliance.Security.Cryptography;
 using GalveTix.Database.API;
-using Welrotec.LicenseManagement.Entities;
-using Welrotec.Shared;
-using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.Serialization;
-using DevExpress.XtraPrinting;
 
 namespace GalveTix.Compliance.Database.API
 {

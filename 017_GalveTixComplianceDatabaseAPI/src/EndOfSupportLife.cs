@@ -10,9 +10,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 
 using GalveTix.Database.API;
-using GalveTix.Database.Provider;
-using GalveTix.Compliance.Common;
-using GalveTix.Compliance.Common.LogProvider;
 using GalveTix.Compliance.Security.Cryptography;
 
 using DevExpress.Xpo;

@@ -3,16 +3,12 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using DevExpress.Xpo;
 using DevExpress.Xpo.Metadata.Helpers;
-using Welrotec.LicenseManagement;
 using GalveTix.Database.API;
 using DevExpress.Xpo.DB;
 using System.Xml.Serialization;
 
 namespace GalveTix.Compliance.Database.API
 {
-	[PersistentAttribute("EntitlementProcessInfo")]
-	[GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
-	[Serializable]
 	public partial class EntitlementProcessInfo : DatabaseObject, ICloneable, ILicenseWizardPOObject
 	{
 		[XmlIgnore]

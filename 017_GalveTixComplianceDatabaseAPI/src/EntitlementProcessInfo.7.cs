@@ -6,9 +6,6 @@ using DevExpress.Xpo;
 using GalveTix.Database.API;
 using GalveTix.Compliance.Database.API.Source;
 using System.Xml.Serialization;
-using Welrotec.LicenseManagement.Framework;
-using GalveTix.Compliance.SystemFramework.API;
-using GalveTix.DataAccess;
 using GalveTix.Database;
 using GalveTix.Security.Cryptography;
 using System.Xml;
@@ -16,12 +13,6 @@ using System.Resources;
 using System.CodeDom.Compiler;
 using System.Xml.XPath;
 using DevExpress.Xpo.DB;
-using GalveTix.Common;
-using GalveTix.Compliance.MaintenanceContracts;
-using GalveTix.Compliance.SoftwareLicenses;
-using GalveTix.Compliance.Inventory;
-using Welrotec.Catalog.API;
-using GalveTix.Compliance.EntitlementManagement;
 using System.Reflection.Emit;
 
 namespace GalveTix.Compliance.Database.API

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Collections;
 using System.Collections.Generic;
+using GalveTix.Database.API;
 
 namespace GalveTix.Compliance.Database.API
 {

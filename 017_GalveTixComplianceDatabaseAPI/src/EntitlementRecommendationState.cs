@@ -13,11 +13,8 @@ using DevExpress.Xpo;
 
 using GalveTix.Database.API;
 
-using Database = GalveTix.Database.API.Database;
 
-using GalveTix.Database.Properties;
 
-using CP = GalveTix.Compliance.Database.API.Properties.Resources;
 #endregion
 
 

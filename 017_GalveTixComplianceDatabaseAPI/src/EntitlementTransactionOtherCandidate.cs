@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 
-using GalveTix.Common;
 using GalveTix.Database.API;
 using DevExpress.Xpo;
 

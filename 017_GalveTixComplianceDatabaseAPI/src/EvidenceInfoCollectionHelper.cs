@@ -158,7 +158,7 @@ namespace GalveTix.Compliance.Database.API
 			{
 				// Inactive items count only when not ignored, so ignored ones appear just in the
 				// ignored set.
-				if (CompliancePermanentData.EvidenceStatusIDInactive == evidenceInfo.EvidenceStatusID &&
+				if (EvidenceStatus.Predefined.EvidenceStatusInactive == evidenceInfo.EvidenceStatusID &&
 				   !evidenceInfo.Ignored)
 				{
 					p_SinkCollection.Add(evidenceInfo);
@@ -172,7 +172,7 @@ namespace GalveTix.Compliance.Database.API
 			{
 				// Assigned and unassigned sets both require the new status and not ignored; they
 				// differ only by IsAssigned.
-				if (CompliancePermanentData.EvidenceStatusIDNew == evidenceInfo.EvidenceStatusID &&
+				if (EvidenceStatus.Predefined.EvidenceStatusActive == evidenceInfo.EvidenceStatusID &&
 				   evidenceInfo.IsAssigned &&
 				   !evidenceInfo.Ignored)
 				{
@@ -185,7 +185,7 @@ namespace GalveTix.Compliance.Database.API
 		{
 			foreach (EvidenceInfoBase evidenceInfo in p_SourceCollection)
 			{
-				if (CompliancePermanentData.EvidenceStatusIDNew == evidenceInfo.EvidenceStatusID &&
+				if (EvidenceStatus.Predefined.EvidenceStatusActive == evidenceInfo.EvidenceStatusID &&
 				   !evidenceInfo.IsAssigned &&
 				   !evidenceInfo.Ignored)
 				{

@@ -16,13 +16,11 @@ namespace GalveTix.Compliance.Database.API
     using System.Xml;
     using System.Xml.Serialization;
     using GalveTix.Compliance.Security.Cryptography;
-    using GalveTix.Compliance.Common;
     using GalveTix.Database.API;
     using DevExpress.Xpo;
     using DevExpress.Data.Filtering;
     using DevExpress.Xpo.DB;
 
-    using Exceptions = GalveTix.Compliance.Database.API.Exceptions;
     using GalveTix.Compliance.Database;
 
     #endregion

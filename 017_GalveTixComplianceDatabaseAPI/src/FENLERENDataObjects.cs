@@ -351,6 +351,15 @@ namespace GalveTix.Compliance.Database.API
             this.licensedCount = licensedCount;
         }
 
+        /// <summary>
+        /// Takes a group's counts from a result row.
+        /// </summary>
+        public SoftwareLicenseGroupInfo(DatabaseObject p_DatabaseObject)
+            : this(Convert.ToString(p_DatabaseObject["GroupID"]), Convert.ToInt32(p_DatabaseObject["Count"]),
+                Convert.ToInt32(p_DatabaseObject["UsedCount"]), Convert.ToInt32(p_DatabaseObject["LicensedCount"]))
+        {
+        }
+
         [XmlAttribute]
         public string GroupID
         {

@@ -17,7 +17,7 @@ namespace GalveTix.Compliance.Database.API
 		/// <summary>
 		/// New instances start inactive and with existence rule 1.
 		/// </summary>
-		private int m_EvidenceStatusID = CompliancePermanentData.EvidenceStatusIDInactive;
+		private int m_EvidenceStatusID = EvidenceStatus.Predefined.EvidenceStatusInactive;
 		private int m_EvidenceExistenceRuleID = 1;
 
 		private int m_MatchedCount = 0;

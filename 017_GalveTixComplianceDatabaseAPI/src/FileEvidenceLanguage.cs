@@ -3,7 +3,6 @@ using System.Collections;
 using System.Text;
 using DevExpress.Xpo;
 using GalveTix.Database.API;
-using GalveTix.Database.API.DependencyValidation;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 

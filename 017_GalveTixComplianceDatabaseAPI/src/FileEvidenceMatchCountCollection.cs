@@ -40,7 +40,7 @@ namespace GalveTix.Compliance.Database.API
 			}
 			set
 			{
-				base[p_Index] = ((global::GalveTix.Database.API.DatabaseObject)value);
+				base[p_Index] = value;
 			}
 		}
 

@@ -11,7 +11,6 @@ namespace GalveTix.Compliance.Database.API
     using DevExpress.Xpo.Metadata.Helpers;
     using GalveTix.Compliance.Security.Cryptography;
     using GalveTix.Database.API;
-    using Compliance.Security.Cryptography;
 
     /// <summary>
     /// Strongly typed database business object wrapper for the FileEvidencePath table

@@ -30,7 +30,7 @@ namespace GalveTix.Compliance.Database.API
             }
             set
             {
-                base[p_Index] = (GalveTix.Database.API.DatabaseObject) value;
+                base[p_Index] = value;
             }
         }
 
@@ -660,7 +660,7 @@ namespace GalveTix.Compliance.Database.API
             }
             set
             {
-                base[p_Index] = (GalveTix.Database.API.DatabaseObject) value;
+                base[p_Index] = value;
             }
         }
 

@@ -8,7 +8,6 @@ namespace GalveTix.Compliance.Database.API {
     using System.Diagnostics.CodeAnalysis;
     using System.Linq;
     using System.Data;
-    using GalveTix.Database.Common;
     using System.Xml.Serialization;
     using DevExpress.Xpo;
     

@@ -21,7 +21,7 @@ namespace GalveTix.Compliance.Database.API
         /// Key(false) means XPO does not generate the key; the composite struct must be filled in
         /// for every row.
         /// </summary>
-        [Key(false), Persistent()]
+        [KeyAttribute(false), Persistent()]
         public Key PrimaryKey { get; set; }
         /// <summary>
         /// The flattened columns hold the key parts as plain columns for the grid.

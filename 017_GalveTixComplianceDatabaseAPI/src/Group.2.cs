@@ -5,8 +5,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 
 using GalveTix.Database.API;
-using Welrotec.Common;
-using GalveTix.Compliance.Common;
 
 namespace GalveTix.Compliance.Database.API
 {

@@ -10,7 +10,6 @@ using System.Data;
 
 using DevExpress.Xpo;
 using GalveTix.Database.API;
-using GalveTix.Database.ExtensionMethods;
 
 namespace GalveTix.Compliance.Database.API
 {

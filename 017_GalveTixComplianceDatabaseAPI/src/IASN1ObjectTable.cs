@@ -8,7 +8,7 @@ namespace GalveTix.Compliance.Database.API
     /// Table contract for ASN1 objects. Unlike most tables here, it is keyed by a string OID rather
     /// than an integer ID.
     /// </summary>
-    public interface IASN1ObjectTable : IDatabaseTable<ASN1ObjectCollection, ASN1Object>, 
+    public partial interface IASN1ObjectTable : IDatabaseTable<ASN1ObjectCollection, ASN1Object>, 
 												IDatabaseCollectionFactory<ASN1ObjectCollection, ASN1Object>, 
 												IDatabaseTableCRUD<ASN1Object>, 
 												IDatabaseObjectFactory<ASN1Object> {

@@ -1,10 +1,5 @@
-using Welrotec.LicenseManagement.Database.Enums.API;
-using GalveTix.MSLicense.Database.API;
 using GalveTix.Database.API;
 using System.Data.SqlClient;
-using GalveTix.MSLicense.Database.API.Internal;
-using Welrotec.LicenseManagement.Database.Enums.API.Internal;
-using GalveTix.MSLicense.Database.API.Internal;
 using GalveTix.Database;
 
 				namespace GalveTix.Compliance.Database.API

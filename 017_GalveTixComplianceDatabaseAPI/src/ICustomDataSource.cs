@@ -1,5 +1,4 @@
 using System.Collections;
-using GalveTix.Common.API;
 using GalveTix.Database.API;
 
 namespace GalveTix.Compliance.Database.API

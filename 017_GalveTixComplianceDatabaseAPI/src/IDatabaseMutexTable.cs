@@ -1,6 +1,5 @@
 using GalveTix.Database.API;
 using GalveTix.Database;
-using GalveTix.Common.API;
 
 namespace GalveTix.Compliance.Database.API
 {

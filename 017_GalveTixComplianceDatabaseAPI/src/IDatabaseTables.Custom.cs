@@ -1,5 +1,4 @@
 using GalveTix.Database.API;
-using GalveTix.Compliance.Common.API;
 
 namespace GalveTix.Compliance.Database.API
 {

@@ -1,10 +1,9 @@
 using GalveTix.Database.API;
 using GalveTix.Database;
-using GalveTix.Common.API;
 
 namespace GalveTix.Compliance.Database.API
 {
-	public interface IDeviceRoleTable :
+	public partial interface IDeviceRoleTable :
 		IDatabaseTable<DeviceRoleCollection, DeviceRole>,
 		IDatabaseCollectionFactory<DeviceRoleCollection, DeviceRole>,
 		IDatabaseTableCRUD<DeviceRole>,

@@ -1,10 +1,9 @@
 using GalveTix.Database.API;
 using GalveTix.Database;
-using GalveTix.Common.API;
 
 namespace GalveTix.Compliance.Database.API
 {
-	public interface IDiscoveredDeviceCalculatedMemberTable :
+	public partial interface IDiscoveredDeviceCalculatedMemberTable :
 		IDatabaseTable<DiscoveredDeviceCalculatedMemberCollection, DiscoveredDeviceCalculatedMember>,
 		IDatabaseCollectionFactory<DiscoveredDeviceCalculatedMemberCollection, DiscoveredDeviceCalculatedMember>,
 		IDatabaseTableCRUD<DiscoveredDeviceCalculatedMember>,

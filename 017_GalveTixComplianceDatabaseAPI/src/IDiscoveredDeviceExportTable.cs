@@ -1,10 +1,9 @@
 using GalveTix.Database.API;
 using GalveTix.Database;
-using GalveTix.Common.API;
 
 namespace GalveTix.Compliance.Database.API
 {
-	public interface IDiscoveredDeviceExportTable :
+	public partial interface IDiscoveredDeviceExportTable :
 		IDatabaseTable<DiscoveredDeviceExportCollection, DiscoveredDeviceExport>,
 		IDatabaseCollectionFactory<DiscoveredDeviceExportCollection, DiscoveredDeviceExport>,
 		IDatabaseTableCRUD<DiscoveredDeviceExport>,

@@ -1,10 +1,9 @@
 using GalveTix.Database.API;
 using GalveTix.Database;
-using GalveTix.Common.API;
 
 namespace GalveTix.Compliance.Database.API
 {
-	public interface IDiscoveredDeviceParentTable :
+	public partial interface IDiscoveredDeviceParentTable :
 		IDatabaseTable<DiscoveredDeviceParentCollection, DiscoveredDeviceParent>,
 		IDatabaseCollectionFactory<DiscoveredDeviceParentCollection, DiscoveredDeviceParent>,
 		IDatabaseTableCRUD<DiscoveredDeviceParent>,

@@ -5,7 +5,7 @@ namespace GalveTix.Compliance.Database.API
     /// <summary>
     /// Interface IIncomingDiscoveredDevicesResultTable
     /// </summary>
-    public interface IIncomingDiscoveredDevicesResultTable : IDatabaseTable<IncomingDiscoveredDevicesResultCollection, IncomingDiscoveredDevicesResult>
+    public partial interface IIncomingDiscoveredDevicesResultTable : IDatabaseTable<IncomingDiscoveredDevicesResultCollection, IncomingDiscoveredDevicesResult>
     {
 		#region GetAll methods
 		/// <summary>

@@ -5,7 +5,7 @@ namespace GalveTix.Compliance.Database.API
     /// <summary>
     /// Interface IIncomingDiscoveredDevicesTable
     /// </summary>
-    public interface IIncomingDiscoveredDevicesTable : IDatabaseTable<IncomingDiscoveredDevicesCollection, IncomingDiscoveredDevices>
+    public partial interface IIncomingDiscoveredDevicesTable : IDatabaseTable<IncomingDiscoveredDevicesCollection, IncomingDiscoveredDevices>
     {
 		#region GetAll methods
 		/// <summary>

@@ -3,12 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Xml.XPath;
-using Welrotec.LicenseManagement;
-using GalveTix.Compliance.Common;
-using GalveTix.Compliance.Security.API;
 using GalveTix.Database;
 using GalveTix.Database.API;
-using GalveTix.Database.Authorisation;
 
 namespace GalveTix.Compliance.Database.API
 {

@@ -1,9 +1,7 @@
 using System.Data.SqlClient;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using GalveTix.Tools;
 using GalveTix.Database;
-using GalveTix.Database.DotNet;
 using GalveTix.Database.API;
 
 // The definition of this file is generated from

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using GalveTix.Tools;
 using GalveTix.Database;
 using GalveTix.Database.API;
 

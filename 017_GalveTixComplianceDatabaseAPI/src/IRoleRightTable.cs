@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using GalveTix.Tools;
 using GalveTix.Database;
 using GalveTix.Database.API;
 

@@ -1,6 +1,4 @@
 using System;
-using GalveTix.Compliance.Common;
-using GalveTix.Compliance.Collections;
 
 using GalveTix.Database;
 using GalveTix.Database.API;

@@ -1,5 +1,3 @@
-using GalveTix.Compliance.Common;
-using GalveTix.Compliance.Collections;
 
 using GalveTix.Database;
 using GalveTix.Database.API;
@@ -10,7 +8,7 @@ namespace GalveTix.Compliance.Database.API
     /// Table contract for site subnets, keyed by subnet ID or by the triple of subnet address,
     /// prefix bits and site ID.
     /// </summary>
-    public interface ISiteSubnetTable : IDatabaseTable<SiteSubnetCollection, SiteSubnet>
+    public partial interface ISiteSubnetTable : IDatabaseTable<SiteSubnetCollection, SiteSubnet>
     {
         SiteSubnet GetByID(int p_SubnetID);
         SiteSubnetCollection GetAllOrderedByID();

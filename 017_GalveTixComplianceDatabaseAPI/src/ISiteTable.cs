@@ -1,5 +1,3 @@
-using GalveTix.Compliance.Common;
-using GalveTix.Compliance.Collections;
 
 using GalveTix.Database;
 using GalveTix.Database.API;
@@ -9,7 +7,7 @@ namespace GalveTix.Compliance.Database.API
     /// <summary>
     /// Table contract for sites, addressed by ID or by name.
     /// </summary>
-    public interface ISiteTable : IDatabaseTable<SiteCollection, Site>
+    public partial interface ISiteTable : IDatabaseTable<SiteCollection, Site>
     {
         Site GetByID(int p_SiteID);
         SiteCollection GetAllOrderedByID();

@@ -1,5 +1,3 @@
-using GalveTix.Compliance.Common;
-using GalveTix.Compliance.Collections;
 
 using GalveTix.Database;
 using GalveTix.Database.API;

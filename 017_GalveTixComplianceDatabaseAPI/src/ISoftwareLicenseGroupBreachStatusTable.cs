@@ -1,4 +1,3 @@
-using GalveTix.Compliance.Common;
 using GalveTix.Database.API;
 
 using GalveTix.Database;

@@ -1,9 +1,7 @@
 using GalveTix.Database;
 using GalveTix.Database.API;
-using GalveTix.Database.SQLServer;
 using DevExpress.Xpo;
 using DevExpress.Xpo.Metadata;
-using GalveTix.Compliance.Subsystem.API;
 
 namespace GalveTix.Compliance.Database.API
 {

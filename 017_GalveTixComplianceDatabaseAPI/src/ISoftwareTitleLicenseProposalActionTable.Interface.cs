@@ -3,10 +3,6 @@ using DevExpress.Xpo.DB;
 using DevExpress.Data.Filtering;
 using GalveTix;
 using GalveTix.Compliance.Security.Cryptography;
-using GalveTix.Compliance.Common;
-using GalveTix.Compliance.Database.Metadata;
-using Welrotec.Licensing.Database;
-using Welrotec.Licensing.Database.Xpo;
 
 namespace GalveTix.Compliance.Database.API
 {

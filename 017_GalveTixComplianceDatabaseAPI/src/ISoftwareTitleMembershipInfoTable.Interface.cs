@@ -1,8 +1,6 @@
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using DevExpress.Data.Filtering;
-using Welrotec.Licensing.Database;
-using Welrotec.Licensing.Database.Xpo;
 
 namespace GalveTix.Compliance.Database.API
 {

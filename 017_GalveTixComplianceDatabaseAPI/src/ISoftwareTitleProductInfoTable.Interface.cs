@@ -2,8 +2,6 @@ using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using DevExpress.Data.Filtering;
 using GalveTix.Compliance.Database.API;
-using GalveTix.Compliance.Simulator;
-using GalveTix.Compliance.Common;
 
 namespace GalveTix.Compliance.Database.API
 {

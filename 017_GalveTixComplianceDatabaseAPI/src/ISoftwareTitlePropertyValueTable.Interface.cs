@@ -3,10 +3,6 @@ using DevExpress.Xpo.DB;
 using DevExpress.Data.Filtering;
 using GalveTix;
 using GalveTix.Compliance.Security.Cryptography;
-using Welrotec.Licensing.Database;
-using Welrotec.Licensing.Database.Xpo;
-using GalveTix.Compliance.Common;
-using GalveTix.Compliance.Database.Metadata;
 
 namespace GalveTix.Compliance.Database.API
 {

@@ -3,9 +3,6 @@ using DevExpress.Xpo.DB;
 using DevExpress.Data.Filtering;
 using GalveTix;
 using GalveTix.Compliance.Security.Cryptography;
-using GalveTix.Compliance.Simulator;
-using GalveTix.Compliance.Common;
-using GalveTix.Compliance.Database.Metadata;
 
 namespace GalveTix.Compliance.Database.API
 {

@@ -2,8 +2,6 @@ using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using DevExpress.Data.Filtering;
 using GalveTix.Compliance.Database.API;
-using Welrotec.Licensing.Database;
-using Welrotec.Licensing.Database.Xpo;
 
 namespace GalveTix.Compliance.Database.API
 {

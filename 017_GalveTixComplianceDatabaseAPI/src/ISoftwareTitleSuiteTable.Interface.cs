@@ -1,6 +1,4 @@
 using DevExpress.Xpo;
-using Welrotec.Licensing.Database;
-using Welrotec.Licensing.Database.Xpo;
 
 namespace GalveTix.Compliance.Database.API
 {

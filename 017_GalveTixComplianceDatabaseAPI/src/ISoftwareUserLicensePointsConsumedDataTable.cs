@@ -1,4 +1,3 @@
-using GalveTix.Common.Data;
 using GalveTix.Database.API;
 
 namespace GalveTix.Compliance.Database.API

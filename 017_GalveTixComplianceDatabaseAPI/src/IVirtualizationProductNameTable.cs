@@ -6,7 +6,7 @@ namespace GalveTix.Compliance.Database.API
 	/// <summary>
 	/// Product names are unique, so a name can be used to fetch or remove a single row.
 	/// </summary>
-	public interface IVirtualizationProductNameTable : IDatabaseTable<VirtualizationProductNameCollection, VirtualizationProductName>, IDatabaseTableCRUD<VirtualizationProductName>
+	public partial interface IVirtualizationProductNameTable : IDatabaseTable<VirtualizationProductNameCollection, VirtualizationProductName>, IDatabaseTableCRUD<VirtualizationProductName>
 	{
 		VirtualizationProductName GetByID(int p_VirtualizationProductNameID);
 		VirtualizationProductName GetByProductName(string p_ProductName);

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 
 using GalveTix.Database.API;
-using GalveTix.Database.Platform;
 
 using DevExpress.Xpo;
 using System.Xml.Serialization;

@@ -7,9 +7,6 @@ namespace GalveTix.Compliance.Database.API
     using System.Xml.Serialization;
     using DevExpress.Xpo;
 
-    [Serializable()]
-    [GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
-    [PersistentAttribute("IncomingDiscoveredDevices")]
     public partial class IncomingDiscoveredDevices : GalveTix.Database.API.DatabaseObject, ICloneable
     {
         [PersistentAttribute("DeviceUID")]

@@ -105,7 +105,7 @@ namespace GalveTix.Compliance.Database.API
         /// </summary>
         /// <param name="p_ModifyState">The state.</param>
         /// <returns>InstalledFileEvidenceCollection.</returns>
-        public virtual new InstalledFileEvidenceCollection GetObjects(ModifyStates p_ModifyState)
+        public virtual new InstalledFileEvidenceCollection GetObjects(DatabaseObject.ModifyStates p_ModifyState)
         {
             return (InstalledFileEvidenceCollection) base.GetObjects(p_ModifyState);
         }

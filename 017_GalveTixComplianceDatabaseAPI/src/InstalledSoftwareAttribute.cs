@@ -9,11 +9,7 @@ namespace GalveTix.Compliance.Database.API
     using System.Text;
     using System.CodeDom.Compiler;
     using GalveTix.Database.API;
-    using GalveTix.Core.Diagnostics;
-    using GalveTix.Compliance.Common;
-    using GalveTix.LicenseManager.Common;
     using DevExpress.Xpo;
-    using LM.License.Common;
     using System.Security.Permissions;
 	
 	/// <summary>

@@ -8,9 +8,6 @@ namespace GalveTix.Compliance.Database.API
     using System.Xml.Serialization;
     using System.CodeDom.Compiler;
     using GalveTix.Database.API;
-    using GalveTix.Core.Diagnostics;
-    using GalveTix.Compliance.Common;
-    using GalveTix.LicenseManager.Common;
 
     #region Class InstalledSoftwareAttributeCollection
     /// <summary>

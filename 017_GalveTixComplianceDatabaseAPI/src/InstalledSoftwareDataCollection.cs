@@ -6,11 +6,8 @@ namespace GalveTix.Compliance.Database.API
     using System.Data;
     using System.Xml.Serialization;
 
-    using GalveTix.Compliance.Common;
-    using GalveTix.Compliance.Common.API;
     using GalveTix.Database.API;
     using GalveTix.Compliance.Security.Cryptography;
-    using GalveTix.Compliance.Database.API.Criteria;
 
     using CN = GalveTix.Compliance.Database.API.InstalledSoftwareData.FieldNames;
 

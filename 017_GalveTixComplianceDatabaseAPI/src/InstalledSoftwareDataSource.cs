@@ -5,7 +5,6 @@ namespace GalveTix.Compliance.Database.API
 	using System.Security.Permissions;
 
 	using GalveTix.Database.API;
-	using GalveTix.Database.Utility;
 		
 	[Serializable]
 	[System.CodeDom.Compiler.GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]

@@ -597,7 +597,7 @@ namespace GalveTix.Compliance.Database.API {
         }
         
         public void MakeNewIfShared() {
-            if ((this.InstallerEvidenceID < 0) && (this.ModifyState == DatabaseObject.ModifyStates.Shared)) {
+            if ((this.InstallerEvidenceID < 0) && (this.ModifyState == DatabaseObject.ModifyStates.Modified)) {
                 this.InstallerEvidenceID = 0;
                 this.ModifyState = DatabaseObject.ModifyStates.New;
             }

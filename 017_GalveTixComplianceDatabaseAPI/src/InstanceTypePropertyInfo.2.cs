@@ -12,7 +12,6 @@ using System.Text;
 using GalveTix.Database.API;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
-using ComplianceDatabase;
 using GalveTix.Compliance.Security.Cryptography;
 using System.Security.Cryptography;
 using System.Runtime.CompilerServices;

@@ -6,7 +6,6 @@ using System.Resources;
 using System.Text;
 using System.Xml.Serialization;
 using GalveTix.Database.API;
-using GalveTix.Extensions;
 using DevExpress.Xpo;
 
 namespace GalveTix.Compliance.Database.API

@@ -31,7 +31,7 @@ namespace GalveTix.Compliance.Database.API
         public virtual new LicenseDefinitionUsageRight this[int p_Index]
 		{
 			get { return (LicenseDefinitionUsageRight)base[p_Index]; }
-			set { base[p_Index] = (DatabaseObject)value; }
+			set { base[p_Index] = value; }
 		}
 
 		public override void AddRange(ICollection p_Objects)

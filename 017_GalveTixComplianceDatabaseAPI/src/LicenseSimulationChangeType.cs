@@ -6,15 +6,11 @@ using System.Xml.Serialization;
 using System.Globalization;
 using DevExpress.Xpo;
 
-using GalveTix.Common.Diagnostics;
-using GalveTix.Common.Resources;
 using GalveTix.Database.API;
-using GalveTix.Compliance.Data.API.Resources;
 using System.Resources;
 using System.CodeDom.Compiler;
 using System.Text;
 using System.Collections.Generic;
-using GalveTix.Compliance.Common.Resources;
 
 
 namespace GalveTix.Compliance.Database.API

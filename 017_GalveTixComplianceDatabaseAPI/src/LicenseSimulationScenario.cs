@@ -5,14 +5,10 @@ using System.Data;
 using System.Xml.Serialization;
 using DevExpress.Xpo;
 
-using GalveTix.Common.Diagnostics;
-using GalveTix.Common.Resources;
 using GalveTix.Database.API;
-using GalveTix.Compliance.Data.API.Resources;
 using System.Resources;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
-using GalveTix.Compliance.Common.Resources;
 using GalveTix.Compliance.Database.API;
 
 

@@ -4,11 +4,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.CodeDom.Compiler;
 
-using GalveTix.Common.Resources;
 
 using GalveTix.Database.API;
 using System.Resources;
-using GalveTix.Compliance.Data.API.Resources;
 using GalveTix.Compliance.Database.API;
 
 namespace GalveTix.Compliance.Database.API

@@ -1,9 +1,7 @@
 using System;
-using GalveTix.Common.Resources;
 
 using GalveTix.Database.API;
 using System.Resources;
-using GalveTix.Compliance.Data.API.Resources;
 using System.CodeDom.Compiler;
 
 namespace GalveTix.Compliance.Database.API

@@ -6,7 +6,6 @@ namespace GalveTix.Compliance.Database.API
 	using System.Collections.Generic;
 	using System.Text;
 	using System.Resources;
-	using GalveTix.Diagnostics;
 	using GalveTix.Database.API;
 	using System.Xml;
 

@@ -1,3 +1,4 @@
+using Xpo = DevExpress.Xpo;
 namespace GalveTix.Compliance.Database.API
 {
 	#region Using Directives
@@ -8,7 +9,6 @@ namespace GalveTix.Compliance.Database.API
 	using System.Diagnostics.CodeAnalysis;
 	using System.Xml.Serialization;
 	using GalveTix.Database.API;
-	using Xpo = DevExpress.Xpo;
 
 	#endregion // Using Directives
 

@@ -11,7 +11,6 @@ using System.Data;
 
 using DevExpress.Xpo;
 
-using GalveTix.Compliance.Common;
 
 using GalveTix.Database;
 using GalveTix.Database.API;

@@ -1,6 +1,5 @@
 #region Using
 
-using GalveTix.Compliance.Common;
 using GalveTix.Database.API;
 
 #endregion

@@ -4,8 +4,6 @@ namespace GalveTix.Compliance.Database.API
 	using System.Collections;
 	using GalveTix.Database.API;
 	using GalveTix.Database;
-	using GalveTix.Data.BL;
-	using GalveTix.Compliance.Common.Broker;
 	using GalveTix.Compliance.Database.API;
 	using System.Collections.Generic;
 	using DevExpress.Xpo;

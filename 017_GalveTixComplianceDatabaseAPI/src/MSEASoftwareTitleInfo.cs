@@ -9,7 +9,6 @@ using DevExpress.Xpo;
 using System.Data;
 
 using GalveTix.Database.API;
-using GalveTix.Compliance.Common;
 
 namespace GalveTix.Compliance.Database.API
 {

@@ -7,7 +7,6 @@ namespace GalveTix.Compliance.Database.API {
     using System.Xml;
     using System.Xml.Serialization;
     using DevExpress.Xpo;
-    using GalveTix.Compliance.Common;
     using GalveTix.Database.API;
     
     

@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using DevExpress.Xpo;
 using GalveTix.Database.API;
-using GalveTix.Compliance.Common;
 
 namespace GalveTix.Compliance.Database.API
 {

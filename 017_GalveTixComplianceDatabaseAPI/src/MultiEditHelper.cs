@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Text;
 
-using GalveTix.Compliance.Common.Resources;
 using GalveTix.Database.API;
 
 namespace GalveTix.Compliance.Database.API

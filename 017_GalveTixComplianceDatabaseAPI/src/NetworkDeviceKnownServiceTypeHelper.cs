@@ -1,7 +1,5 @@
 using System.Xml.Serialization;
 using GalveTix.Database.API;
-using GalveTix.Common;
-using GalveTix.Compliance.Database.API.Resources;
 
 namespace GalveTix.Compliance.Database.API
 {    

@@ -2,9 +2,7 @@ using System;
 using System.Xml.Serialization;
 
 using GalveTix.Database.API;
-using GalveTix.Common;
 
-using GalveTix.Compliance.Database.API.Resources;
 
 namespace GalveTix.Compliance.Database.API
 {

@@ -3,9 +3,7 @@ using System.Collections;
 using System.Xml.Serialization;
 
 using GalveTix.Database.API;
-using GalveTix.Common;
 
-using GalveTix.Compliance.Database.API.Resources;
 
 namespace GalveTix.Compliance.Database.API
 {

@@ -1209,7 +1209,7 @@ namespace GalveTix.Compliance.Database.API {
         /// </summary>
         public void MakeNewIfShared() {
             if (((this.FileEvidenceID < 0) 
-                        && (this.ModifyState == ModifyStates.@Delete))) {
+                        && (this.ModifyState == ModifyStates.Deleted))) {
                 this.FileEvidenceID = 0;
                 this.ModifyState = ModifyStates.@New;
             }

@@ -93,7 +93,7 @@ namespace GalveTix.Compliance.Database.API
         /// </summary>
         /// <param name="p_ModifyState">The modify state of the objects to retrieve.</param>
         /// <returns>A collection of NotificationType objects <see cref="NotificationTypeCollection"/>.</returns>
-        public new virtual NotificationTypeCollection GetObjects(ModifyStates p_ModifyState)
+        public new virtual NotificationTypeCollection GetObjects(DatabaseObject.ModifyStates p_ModifyState)
         {
             return (NotificationTypeCollection)base.GetObjects(p_ModifyState);
         }

@@ -11,7 +11,6 @@ namespace GalveTix.Compliance.Database.API
     using System.Xml.Serialization;
     using DevExpress.Xpo;
     using GalveTix.Database.API;
-    using GalveTix.Compliance.Common;
     
 	// API/OperatorManageState.cs			
     /// <summary>

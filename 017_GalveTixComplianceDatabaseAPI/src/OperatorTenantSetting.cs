@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using System.Text;
 using DevExpress.Xpo;
 using GalveTix.Database.API;
-using GalveTix.Common;
 using System.CodeDom.Compiler;
 
 namespace GalveTix.Compliance.Database.API

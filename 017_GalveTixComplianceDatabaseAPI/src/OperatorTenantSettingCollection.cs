@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using GalveTix.Database.API;
-using GalveTix.Common;
 
 namespace GalveTix.Compliance.Database.API
 {

@@ -90,7 +90,7 @@ namespace GalveTix.Compliance.Database.API
 		/// <seealso cref="DatabaseObject.ModifyStates"/>
 		/// </summary>
 		/// <param name="p_ModifyState">The ModifyState to look for.</param>
-		public virtual new OracleInstanceCollection GetObjects(ModifyStates p_ModifyState)
+		public virtual new OracleInstanceCollection GetObjects(DatabaseObject.ModifyStates p_ModifyState)
 		{
 			return((OracleInstanceCollection)base.GetObjects(p_ModifyState));
 		}

@@ -15,7 +15,6 @@ namespace GalveTix.Compliance.Database.API
     using GalveTix.Compliance.Database.API.Properties;
 
     using GalveTix.Compliance.Database.API.Source;
-    using PODetailProcessResultStatus = GalveTix.Compliance.Database.API.POProcessResults.PODetailProcessResultStatus;
 
 
     #region Class PODetailProcessInfo Declaration
@@ -7192,7 +7191,7 @@ namespace GalveTix.Compliance.Database.API
         /// AppendWarningMessages and GetResultText all depend on it. Info_NoQuantityToUpgrade and
         /// Info_InsufficientSourceLicenseQuantity are not in it, so they count as failures.
         /// </summary>
-        public static bool IsResultStatusAnInfo(POProcessResults.PODetailProcessResultStatus p_ResultStatus)
+        public static bool IsResultStatusAnInfo(PODetailProcessResultStatus p_ResultStatus)
         {
             switch (p_ResultStatus)
             {
@@ -7200,7 +7199,7 @@ namespace GalveTix.Compliance.Database.API
                 case PODetailProcessResultStatus.Info_UpdatedNowLinkedToLicense:
                 // This is the same enum type written with its full namespace. It is one of the
                 // four Info statuses.
-                case Compliance.Database.API.POProcessResults.PODetailProcessResultStatus.Info_UpdatedNowLinkedToMultipleLicenses:
+                case Compliance.Database.API.PODetailProcessResultStatus.Info_UpdatedNowLinkedToMultipleLicenses:
                 case PODetailProcessResultStatus.Info_NoLongerLinkedToAnyLicenses:
                     return true;
             }
@@ -7210,7 +7209,7 @@ namespace GalveTix.Compliance.Database.API
         public void CopyToExcludeFields(PODetailProcessInfo p_PODetailProcessInfo, string[] p_FieldsToExclude)
         {
             //Set as merge?
-            p_PODetailProcessInfo.ModifyState = ModifyStates.Merge;
+            p_PODetailProcessInfo.ModifyState = ModifyStates.Safe;
 
             if (this.OriginalObject != null)
             {

@@ -8,7 +8,6 @@ using System.Data;
 using System.Security.Permissions;
 using DevExpress.Xpo;
 using GalveTix.Database.API;
-using Welrotec.LicenseManagement.Schema.Properties ;
 
 namespace GalveTix.Compliance.Database.API
 {

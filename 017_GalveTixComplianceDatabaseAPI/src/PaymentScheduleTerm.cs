@@ -10,10 +10,8 @@ namespace GalveTix.Compliance.Database.API
 	using System.Collections;
 	using System.Collections.Generic;
 	using System.ComponentModel;
-	using GalveTix.Database.Common;
 	using GalveTix.Database.API;
 	#if !DnsClient
-	using GalveTix.Core;
 	#endif
 
 	

@@ -7,7 +7,6 @@ namespace GalveTix.Compliance.Database.API
 	using System.Collections;
 	using System.Collections.Generic;
 	using System.Xml.Serialization;
-	using GalveTix.Database.Common;
 	using GalveTix.Database.API;
 
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]

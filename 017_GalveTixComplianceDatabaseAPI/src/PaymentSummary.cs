@@ -1,9 +1,6 @@
 using System;
 
-using GalveTix.Compliance.Common.Resources;
 using GalveTix.Database.API;
-using DAL = GalveTix.Compliance.Database.DAL;
-using HE = GalveTix.Compliance.Database.HE;
 
 namespace GalveTix.Compliance.Database.API
 {

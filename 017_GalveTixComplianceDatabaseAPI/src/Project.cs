@@ -11,6 +11,7 @@ namespace GalveTix.Compliance.Database.API
 	using System.ComponentModel;
 	
 	using DevExpress.Xpo;
+	using GalveTix.Database.API;
 
 	/// <summary>
 	/// <p>Defines Project class.  Objects of this class are created through

@@ -4,6 +4,7 @@ namespace GalveTix.Compliance.Database.API
 	using System.Collections;
     using System.Collections.Generic;
 	using System.Data;
+	using GalveTix.Database.API;
 
 	using System.Xml.Serialization;
 

@@ -1,10 +1,6 @@
 using System;
 
-using GalveTix.Compliance.Common.Resources;
-using GalveTix.Compliance.Common;
-using GalveTix.Compliance.Database.DAL;
 using GalveTix.Database.API;
-using DAL = GalveTix.Compliance.Database.DAL;
 
 namespace GalveTix.Compliance.Database.API
 {

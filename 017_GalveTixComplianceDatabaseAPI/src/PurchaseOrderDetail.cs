@@ -7,7 +7,6 @@ namespace GalveTix.Compliance.Database.API
    using System.Collections;
    using System.Collections.Generic;
    using System.Xml.Serialization;
-   using GalveTix.Compliance.Common;
    
    
    [Serializable()]

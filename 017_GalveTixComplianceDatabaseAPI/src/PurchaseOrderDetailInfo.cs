@@ -1,6 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using GalveTix.Compliance.Database.API.Properties;
+using GalveTix.Database.API;
 using DevExpress.Xpo;
 
 namespace GalveTix.Compliance.Database.API
@@ -130,6 +131,24 @@ namespace GalveTix.Compliance.Database.API
             // Must run after both objects are assigned, because it reads m_PurchaseOrder and
             // writes m_PurchaseOrderDetail.
             InitializePODetailDefaultValues();
+        }
+
+        /// <summary>
+        /// Takes the order, the line and the totals from one result row.
+        /// </summary>
+        public PurchaseOrderDetailInfo(DatabaseObject p_Row)
+            : this(ReadInto(new PurchaseOrder(), p_Row), ReadInto(new PurchaseOrderDetail(), p_Row),
+                Convert.ToInt32(p_Row["AssetPurchaseOrderTotal"]), Convert.ToInt32(p_Row["SoftwareLicensePurchaseOrderTotal"]),
+                (string)p_Row["CostCenterCN"], (string)p_Row["BusinessUnitCN"], (string)p_Row["LocationCN"],
+                (string)p_Row["CostCenterPath"], (string)p_Row["BusinessUnitPath"], (string)p_Row["LocationPath"],
+                (int?)p_Row["SoftwareSkuTypeID"], (int?)p_Row["TotalConsumedCount"], (int?)p_Row["TotalUpgradedCount"])
+        { }
+
+        private static T ReadInto<T>(T p_Object, DatabaseObject p_Row) where T : DatabaseObject
+        {
+            // Only the fields the object has are copied.
+            p_Row.CopyTo(p_Object, false);
+            return p_Object;
         }
         #endregion
 

@@ -1033,7 +1033,7 @@ namespace GalveTix.Compliance.Database.API
 
             key.Append
             (
-              CreateLookupKey(PurchaseOrderPropertyID));
+              DatabaseObjectCollection.CreateLookupKey(PurchaseOrderPropertyID));
 
             return key.ToString().GetHashCode();
         }

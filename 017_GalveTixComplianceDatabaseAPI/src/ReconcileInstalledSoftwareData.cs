@@ -6,6 +6,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
+using GalveTix.Database.API;
 
 namespace GalveTix.Compliance.Database.API
 {

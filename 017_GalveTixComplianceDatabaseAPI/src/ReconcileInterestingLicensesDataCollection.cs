@@ -7,11 +7,8 @@ namespace GalveTix.Compliance.Database.API
     using System.Xml;
     using System.Xml.Serialization;
 
-    using GalveTix.Compliance.Common;
-    using GalveTix.Compliance.Common.API;
     using GalveTix.Database.API;
     using GalveTix.Compliance.Security.Cryptography;
-    using GalveTix.Compliance.Database.API.Criteria;
     using DevExpress.Xpo;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using DevExpress.Xpo;
-using Welrotec.LicenseManagement.Common.Platform.API;
 
 namespace GalveTix.Compliance.Database.API
 {

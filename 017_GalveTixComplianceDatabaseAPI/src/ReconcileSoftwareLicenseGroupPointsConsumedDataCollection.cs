@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using DevExpress.Xpo;
-using Welrotec.LicenseManagement.Common.Platform.API;
 using GalveTix.Database.API;
 
 namespace GalveTix.Compliance.Database.API

@@ -7,10 +7,7 @@ using System.Text;
 using System.Data;
 using System.Collections;
 
-using Welrotec.License;
 
-using GalveTix.Compliance.CommonClasses;
-using GalveTix.Compliance.CommonClasses.Config;
 using GalveTix.Database.API;
 using GalveTix.Compliance.Database.API;
 

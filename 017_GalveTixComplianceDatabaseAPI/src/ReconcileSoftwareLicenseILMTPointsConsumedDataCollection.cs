@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Xml.Serialization;
 using GalveTix.Database.API;
-using GalveTix.Compliance.CommonClasses;
 
 
 #endregion

@@ -3,7 +3,6 @@
 using System;
 
 using GalveTix.Database.API;
-using GalveTix.Compliance.CommonClasses;
 
 #endregion
 

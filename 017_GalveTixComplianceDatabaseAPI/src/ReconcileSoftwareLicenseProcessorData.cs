@@ -9,7 +9,6 @@ namespace GalveTix.Compliance.Database.API
 
     using DevExpress.Xpo;
     using GalveTix.Database.API;
-    using GalveTix.Database.API.Constraints;
 
     [Serializable()]
     [PersistentAttribute("ReconcileSoftwareLicenseProcessorData")]

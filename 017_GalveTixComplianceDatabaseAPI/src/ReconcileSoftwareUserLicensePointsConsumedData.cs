@@ -14,7 +14,6 @@ namespace GalveTix.Compliance.Database.API
     using System.ComponentModel;
     using GalveTix.Compliance.Security.Cryptography;
     using System.Security.Cryptography;
-    using GalveTix.Compliance.Common;
     using System.Text;
     
     

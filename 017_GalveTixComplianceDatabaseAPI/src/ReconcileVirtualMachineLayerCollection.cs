@@ -7,7 +7,6 @@ namespace GalveTix.Compliance.Database.API
     using System.Collections.Generic;
 
 	using GalveTix.Database.API;
-	using GalveTix.Database.API.Constraints;
 
     [Serializable()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]

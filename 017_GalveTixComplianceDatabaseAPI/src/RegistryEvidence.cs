@@ -514,7 +514,7 @@ namespace GalveTix.Compliance.Database.API
         /// Changes objects that have been added but are marked as shared to added state.
         /// </summary>
         public void MakeNewIfShared() {
-            if ((this.RegistryEvidenceID < 0 && this.ModifyState == DatabaseObject.ModifyStates.Shared)) {
+            if ((this.RegistryEvidenceID < 0 && this.ModifyState == DatabaseObject.ModifyStates.Modified)) {
                 this.RegistryEvidenceID = 0;
                 this.ModifyState = DatabaseObject.ModifyStates.Added;
             }

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 
-using GalveTix.Compliance.Common;
 using GalveTix.Database.API;
 
 namespace GalveTix.Compliance.Database.API

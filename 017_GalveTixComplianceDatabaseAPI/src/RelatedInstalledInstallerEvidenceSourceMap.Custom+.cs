@@ -8,8 +8,6 @@ using GalveTix.Database.API;
 using GalveTix.Compliance.Database.API.Properties;
 using System.Data.Common;
 using System.Linq;
-using GalveTix.Compliance.Database.API.Helpers;
-using GalveTix.Compliance.Database.API.Interfaces.Entities;
 using DevExpress.Xpo;
 
 namespace GalveTix.Compliance.Database.API

@@ -1,18 +1,12 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using GalveTix.Database.DataAccess;
 using GalveTix.Database.API;
 using System.Collections.Generic;
 using System.Collections;
 using System.Xml.Serialization;
-using GalveTix.Core;
 using GalveTix.Compliance.Database.API.Properties;
 using System.Data.Common;
-using GalveTix.Compliance.Database.API.Global.Search;
-using GalveTix.Compliance.Database.API.Helpers;
-using GalveTix.Compliance.Database.API.Interfaces;
-using GalveTix.Compliance.Database.API.Interfaces.Collections;
 
 namespace GalveTix.Compliance.Database.API
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using System.ComponentModel.Design;
-using GalveTix.Database.DataAccess;
 using GalveTix.Database.API;
 using GalveTix.Compliance.Database.API.Properties;
 

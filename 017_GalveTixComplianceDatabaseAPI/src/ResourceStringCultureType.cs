@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Text;
 using System.Xml.Serialization;
-using GalveTix.Compliance.Properties;
 using GalveTix.Database.API;
 using DevExpress.Xpo;
 

@@ -75,7 +75,7 @@ namespace GalveTix.Compliance.Database.API
 			return GetDataReader(new DatabaseObjectFactory<RuleDiscoveryActionSummary, RuleDiscoveryActionSummaryCollection>(), p_Fields);
 		}
 
-		public virtual new RuleDiscoveryActionSummaryCollection GetObjects(ModifyStates p_ModifyState)
+		public virtual new RuleDiscoveryActionSummaryCollection GetObjects(DatabaseObject.ModifyStates p_ModifyState)
 		{
 			return (RuleDiscoveryActionSummaryCollection)base.GetObjects(p_ModifyState);
 		}

@@ -1,5 +1,4 @@
 using System;
-using GalveTix.LicenseManager.SharedTypes.Extended;
 
 namespace GalveTix.Compliance.Database.API
 {

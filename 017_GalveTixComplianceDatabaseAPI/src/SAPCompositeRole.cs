@@ -7,7 +7,6 @@ namespace GalveTix.Compliance.Database.API
     using System.Xml;
     using System.Collections.Generic;
     using GalveTix.Database.API;
-    using GalveTix.Compliance.Common;
     using GalveTix.Compliance.Security;
     using System.Security.Cryptography;
     using DevExpress.Xpo;

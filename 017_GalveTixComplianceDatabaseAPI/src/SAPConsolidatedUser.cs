@@ -10,7 +10,6 @@ namespace GalveTix.Compliance.Database.API
 	using DevExpress.Xpo;
 	using GalveTix.Database.API;
 	using GalveTix.Compliance.Database.API;
-	using GalveTix.Compliance.Common;
 	
 	/// <summary>
 	///  SAPConsolidatedUser is a special record in the [SAPConsolidatedUser] table that represents one or more user login records that appear to be for the same enterprise user.

@@ -4,7 +4,6 @@ namespace GalveTix.Compliance.Database.API
     using System.Collections;
     using System.Collections.Generic;
     using System.Xml.Serialization;
-    using GalveTix.Common.API;
     using GalveTix.Database.API;
 
     /// <summary>

@@ -27,6 +27,8 @@ namespace GalveTix.Compliance.Database.API {
         public const int MaxLengthOfEngineDescription = 1073741823;
         public const int MaxLengthOfComments = 1073741823;
         public const int MaxLengthOfConsumptionUnit = 1073741823;
+        public const int MaxLengthOfVersion = 128;
+        public const int MaxLengthOfConfiguration = 1073741823;
         #region Private Members
         private int m_SAPContentEngineID;
         private string m_EngineContentUID;
@@ -41,6 +43,9 @@ namespace GalveTix.Compliance.Database.API {
         private bool m_IsCommentsNull;
         private bool m_IsApplicationIDNull;
         private bool m_IsConsumptionUnitNull;
+        private string m_Version;
+        private string m_Configuration;
+        private bool m_IsConfigurationNull;
         #endregion
 
         #region Constructors
@@ -55,6 +60,8 @@ namespace GalveTix.Compliance.Database.API {
             this.IsCommentsNull = true;
             this.IsApplicationIDNull = true;
             this.IsConsumptionUnitNull = true;
+            this.Version = String.Empty;
+            this.IsConfigurationNull = true;
             this.CreationDate = DateTime.UtcNow;
             this.UpdatedDate = DateTime.UtcNow;
         }
@@ -174,6 +181,8 @@ namespace GalveTix.Compliance.Database.API {
                 _Fields.Add(SAPContentEngine.FieldNames.Comments);
                 _Fields.Add(SAPContentEngine.FieldNames.ApplicationID);
                 _Fields.Add(SAPContentEngine.FieldNames.ConsumptionUnit);
+                _Fields.Add(SAPContentEngine.FieldNames.Version);
+                _Fields.Add(SAPContentEngine.FieldNames.Configuration);
                 _Fields.Add(SAPContentEngine.FieldNames.CreationDate);
                 _Fields.Add(SAPContentEngine.FieldNames.UpdatedDate);
                 _Fields.AddRange(base.Fields);
@@ -199,6 +208,8 @@ namespace GalveTix.Compliance.Database.API {
                 _Fields.Add(SAPContentEngine.FieldNames.Comments);
                 _Fields.Add(SAPContentEngine.FieldNames.ApplicationID);
                 _Fields.Add(SAPContentEngine.FieldNames.ConsumptionUnit);
+                _Fields.Add(SAPContentEngine.FieldNames.Version);
+                _Fields.Add(SAPContentEngine.FieldNames.Configuration);
                 _Fields.Add(SAPContentEngine.FieldNames.CreationDate);
                 _Fields.Add(SAPContentEngine.FieldNames.UpdatedDate);
                 _Fields.AddRange(base.UserFields);
@@ -219,6 +230,8 @@ namespace GalveTix.Compliance.Database.API {
                 _Values.Add(m_Comments);
                 _Values.Add(m_ApplicationID);
                 _Values.Add(m_ConsumptionUnit);
+                _Values.Add(m_Version);
+                _Values.Add(m_Configuration);
                 _Values.Add(m_CreationDate);
                 _Values.Add(m_UpdatedDate);
                 _Values.AddRange(base.Values);
@@ -244,6 +257,10 @@ namespace GalveTix.Compliance.Database.API {
                         return this.IsApplicationIDNull ? (int?)null : this.ApplicationID;
                     case "ConsumptionUnit":
                         return this.IsConsumptionUnitNull ? (string)null : this.ConsumptionUnit;
+                    case "Version":
+                        return this.Version;
+                    case "Configuration":
+                        return this.IsConfigurationNull ? (string)null : this.Configuration;
                     case "CreationDate":
                         return this.CreationDate;
                     case "UpdatedDate":
@@ -307,6 +324,21 @@ namespace GalveTix.Compliance.Database.API {
                             this.ConsumptionUnit = (string)value;
                         }
                         break;
+                    case "Version":
+                        if (value == null) {
+                            throw new ArgumentNullException();
+                        }
+
+                        this.Version = (string)value;
+                        break;
+                    case "Configuration":
+                        if (value == null) {
+                            this.IsConfigurationNull = true;
+                        }
+                        else {
+                            this.Configuration = (string)value;
+                        }
+                        break;
                     case "CreationDate":
                         if (value == null) {
                             throw new ArgumentNullException();
@@ -325,6 +357,146 @@ namespace GalveTix.Compliance.Database.API {
                         base[p_Field] = value;
                         break;
                 }
+            }
+        }
+
+        /// <summary>
+        /// This type maps to the SQL type nvarchar.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttribute()]
+        public string Version
+        {
+            get
+            {
+                return this.m_Version;
+            }
+            set
+            {
+                if(this.m_Version != value)
+                {
+                    this.SaveOriginal();
+                    if(value == null)
+                    {
+                        throw new System.ArgumentNullException();
+                    }
+                    // Only lengths over 128 are rejected, the same as for EngineContentUID.
+                    if(value.Length > MaxLengthOfVersion)
+                    {
+                        throw new System.ArgumentOutOfRangeException("Version", value, "Length of value " + value.Length.ToString() + " must be less than " + MaxLengthOfVersion);
+                    }
+                    this.m_Version = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This type maps to the SQL type nvarchar.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttribute()]
+        [PersistentAlias("ConfigurationNullable")]
+        public string Configuration
+        {
+            get
+            {
+                return this.m_Configuration;
+            }
+            set
+            {
+                if(this.m_Configuration != value)
+                {
+                    this.SaveOriginal();
+                    // Null is allowed here. It sets the null flag rather than throwing.
+                    if(value != null)
+                    {
+                        if(value.Length > MaxLengthOfConfiguration)
+                        {
+                            throw new System.ArgumentOutOfRangeException("Configuration", value, "Length of value " + value.Length.ToString() + " must be less than " + MaxLengthOfConfiguration);
+                        }
+                    }
+                    // The flag is set together with the value so that the two cannot disagree.
+                    this.m_IsConfigurationNull = value == null;
+                    this.m_Configuration = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This type maps to the SQL type nvarchar for Nullable fields.
+        /// </summary>
+        [PersistentAttribute("Configuration")]
+        [System.Xml.Serialization.XmlIgnore()]
+        public string ConfigurationNullable
+        {
+            get
+            {
+                if (this.m_IsConfigurationNull)
+                {
+                    return null;
+                }
+                return this.m_Configuration;
+            }
+        set
+        {
+                // Compares against the null-aware getter, so assigning null to a field that is
+                // already null does nothing.
+                if (this.ConfigurationNullable != value)
+                {
+                    this.SaveOriginal();
+                    this.m_IsConfigurationNull = value == null;
+                    // A null value leaves the old string in place but sets the flag, so readers
+                    // through this property and the string indexer see null.
+                    if(value != null)
+                    {
+                        this.m_Configuration = value;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Indicates whether the Configuration field is null and receives null values.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore()]
+        [NonPersistent]
+        public bool IsConfigurationNull
+        {
+            get
+            {
+                return this.m_IsConfigurationNull;
+            }
+            set
+            {
+                if(this.m_IsConfigurationNull != value)
+                {
+                    this.SaveOriginal();
+                    // Setting the flag to true also discards the stored string. Setting it to
+                    // false keeps whatever string is stored, which can be null.
+                    if(value)
+                    {
+                         this.m_Configuration = null;
+                    }
+                    this.m_IsConfigurationNull = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Indicates whether the Configuration has been assigned a value. Used by binding.
+        /// </summary>
+        [NonPersistent()]
+        [System.Xml.Serialization.XmlIgnore()]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool ConfigurationSpecified
+        {
+            get
+            {
+                return (!this.IsConfigurationNull);
+            }
+            set
+            {
+                // The binding layer uses this property to decide whether Configuration is sent. It
+                // forwards to IsConfigurationNull.
+                this.IsConfigurationNull = !value;
             }
         }
         /// <summary>
@@ -733,6 +905,10 @@ namespace GalveTix.Compliance.Database.API {
                     return true;
                 case "ConsumptionUnit":
                     return true;
+                case "Version":
+                    return false;
+                case "Configuration":
+                    return true;
                 case "CreationDate":
                     return false;
                 case "UpdatedDate":
@@ -766,6 +942,10 @@ namespace GalveTix.Compliance.Database.API {
                 case "ApplicationID":
                     return true;
                 case "ConsumptionUnit":
+                    return true;
+                case "Version":
+                    return true;
+                case "Configuration":
                     return true;
                 case "CreationDate":
                     return true;
@@ -801,6 +981,10 @@ namespace GalveTix.Compliance.Database.API {
                     return typeof(int);
                 case "ConsumptionUnit":
                     return typeof(String);
+                case "Version":
+                    return typeof(String);
+                case "Configuration":
+                    return typeof(String);
                 case "CreationDate":
                     return typeof(System.DateTime);
                 case "UpdatedDate":
@@ -835,6 +1019,10 @@ namespace GalveTix.Compliance.Database.API {
                     return "int";
                 case "ConsumptionUnit":
                     return "nvarchar";
+                case "Version":
+                    return "nvarchar";
+                case "Configuration":
+                    return "nvarchar";
                 case "CreationDate":
                     return "datetime";
                 case "UpdatedDate":
@@ -852,6 +1040,8 @@ namespace GalveTix.Compliance.Database.API {
             m_Comments = this.OptimizeField(p_Cache, this.m_Comments);
             m_ApplicationID = this.OptimizeField(p_Cache, this.m_ApplicationID);
             m_ConsumptionUnit = this.OptimizeField(p_Cache, this.m_ConsumptionUnit);
+            m_Version = this.OptimizeField(p_Cache, this.m_Version);
+            m_Configuration = this.OptimizeField(p_Cache, this.m_Configuration);
             m_CreationDate = this.OptimizeField(p_Cache, this.m_CreationDate);
             m_UpdatedDate = this.OptimizeField(p_Cache, this.m_UpdatedDate);
             base.Optimize(p_Cache);
@@ -873,6 +1063,10 @@ namespace GalveTix.Compliance.Database.API {
                     return 4;
                 case "ConsumptionUnit":
                     return SAPContentEngine.MaxLengthOfConsumptionUnit;
+                case "Version":
+                    return SAPContentEngine.MaxLengthOfVersion;
+                case "Configuration":
+                    return SAPContentEngine.MaxLengthOfConfiguration;
                 case "CreationDate":
                     return 8;
                 case "UpdatedDate":
@@ -891,6 +1085,8 @@ namespace GalveTix.Compliance.Database.API {
             public const string Comments = "Comments";
             public const string ApplicationID = "ApplicationID";
             public const string ConsumptionUnit = "ConsumptionUnit";
+            public const string Version = "Version";
+            public const string Configuration = "Configuration";
             public const string CreationDate = "CreationDate";
             public const string UpdatedDate = "UpdatedDate";
         }

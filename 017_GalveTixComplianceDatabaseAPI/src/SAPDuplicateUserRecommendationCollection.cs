@@ -6,7 +6,6 @@ namespace GalveTix.Compliance.Database.API
 	using System.Data;
 	using GalveTix.Database.API;
 	using System.Collections.Generic;
-	using GalveTix.Compliance.Common;
 	/// <summary>
 	/// Represents a collection of SAPDuplicateUserRecommendation objects.
 	/// </summary>

@@ -3,7 +3,6 @@ namespace GalveTix.Compliance.Database.API
 {
 	using System;
 	using GalveTix.Database.API;
-	using GalveTix.Compliance.Common;
 	
 	/// <summary>
 	/// Represents a datasource for the SAPDuplicateUserRecommendation objects.

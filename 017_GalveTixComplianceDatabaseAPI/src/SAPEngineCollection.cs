@@ -44,7 +44,7 @@ namespace GalveTix.Compliance.Database.API
             }
 			set
 			{
-				base[p_Index] = (GalveTix.Database.API.DatabaseObject)value;
+				base[p_Index] = value;
 			}
         }
 

@@ -1,6 +1,5 @@
 using System;
 using GalveTix.Database.API;
-using GalveTix.Compliance.Common;
 using System.CodeDom.Compiler;
 
 namespace GalveTix.Compliance.Database.API

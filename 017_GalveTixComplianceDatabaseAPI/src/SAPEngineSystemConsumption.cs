@@ -1,9 +1,6 @@
 using System;
 using DNW = GalveTix.Database.API;
-using DNWSlim = GalveTix.Database.API.Slim;
 using MDAPI = GalveTix.Database.API; 
-using MDISlim = GalveTix.Database.API.Slim;
-using MDAPISlim = GalveTix.Database.API.Slim;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml;

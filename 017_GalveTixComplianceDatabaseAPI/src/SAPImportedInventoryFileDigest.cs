@@ -9,11 +9,8 @@ namespace GalveTix.Compliance.Database.API
     using System.Text;
     using DevExpress.Xpo;
     using GalveTix.Database.API;
-    using GalveTix.Common.Request;
-    using GalveTix.Common.Response;
     using System.Xml;
     using System.Xml.Serialization;
-    using GalveTix.Common.WebService;
     
     [GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
     [PersistentAttribute("SAPImportedInventoryFileDigest")]

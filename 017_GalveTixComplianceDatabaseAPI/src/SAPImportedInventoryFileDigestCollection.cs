@@ -8,10 +8,7 @@ namespace GalveTix.Compliance.Database.API
     using System.Data;
     using GalveTix.Database.API;
 
-    using GalveTix.Common.Request;
-    using GalveTix.Common.Response;
     using System.Xml.Serialization;
-    using GalveTix.Common.WebService;
     
     [GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
     [Serializable()]

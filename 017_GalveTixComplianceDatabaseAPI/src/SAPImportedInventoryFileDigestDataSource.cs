@@ -3,11 +3,8 @@ namespace GalveTix.Compliance.Database.API
     using System;
     using System.CodeDom.Compiler;
     using GalveTix.Database.API;
-    using GalveTix.Common.Request;
-    using GalveTix.Common.Response;
     using System.Xml.Serialization;
 
-    using GalveTix.Common.WebService;
     
     /// <summary>
     /// DataSource implementation for SAPImportedInventoryFileDigestCollection

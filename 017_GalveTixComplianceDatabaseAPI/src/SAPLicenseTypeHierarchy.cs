@@ -9,6 +9,7 @@ namespace GalveTix.Compliance.Database.API {
     using System.Collections.Generic;
     using GalveTix.Database.API;
     using DevExpress.Xpo;
+    using Xml = System.Xml;
     
     
     /// <summary>

@@ -988,7 +988,7 @@ namespace GalveTix.Compliance.Database.API
 			return(base.GetDataReader(new DatabaseObjectFactory<SAPRFCConnection, SAPRFCConnectionCollection>(), p_Fields));
 		}
 
-		public new virtual SAPRFCConnectionCollection GetObjects(ModifyStates p_ModifyState)
+		public new virtual SAPRFCConnectionCollection GetObjects(DatabaseObject.ModifyStates p_ModifyState)
 		{
 			return(((SAPRFCConnectionCollection)(base.GetObjects(p_ModifyState))));
 		}

@@ -6,6 +6,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using DevExpress.Xpo;
 using GalveTix.Database.API;
+using SAPRecommendationAdjustmentReasonFields = GalveTix.Compliance.Database.API.SAPRecommendationAdjustmentReason.FieldNames;
 
 namespace GalveTix.Compliance.Database.API
 {

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Xml.Serialization;
 using GalveTix.Database.API;
+using SAPRecommendationAdjustmentReasonFields = GalveTix.Compliance.Database.API.SAPRecommendationAdjustmentReason.FieldNames;
 
 namespace GalveTix.Compliance.Database.API
 {

@@ -9,7 +9,6 @@ using DevExpress.Xpo;
 using DevExpress.Xpo.Metadata;
 using DevExpress.Xpo.DB;
 using GalveTix.Database.API;
-using GalveTix.Database.API.DatabaseQuery;
 
 namespace GalveTix.Compliance.Database.API
 {

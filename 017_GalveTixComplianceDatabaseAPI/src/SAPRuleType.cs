@@ -10,7 +10,6 @@ namespace GalveTix.Compliance.Database.API
     using System.Xml.Serialization;
     using DevExpress.Data.Filtering;
     using DevExpress.Xpo;
-    using GalveTix.Common.API;
     using GalveTix.Database.API;
 
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using DevExpress.Xpo;
-using GalveTix.Compliance.CommonObjects;
 using GalveTix.Database.API;
 using System.Data;
 

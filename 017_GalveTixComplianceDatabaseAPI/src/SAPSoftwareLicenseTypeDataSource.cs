@@ -1,4 +1,3 @@
-using GalveTix.Compliance.CommonObjects;
 using System;
 using GalveTix.Database.API;
 

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Resources;
 using System.Xml.Serialization;
 using GalveTix.Database.API;
-using GalveTix.Database.API.Managed;
 
 namespace GalveTix.Compliance.Database.API 
 {

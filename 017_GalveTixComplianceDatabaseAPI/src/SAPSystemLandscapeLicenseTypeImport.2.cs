@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 using DevExpress.Xpo;
 using GalveTix.Database.API;
 using GalveTix.Compliance.Database.API;
-using GalveTix.Compliance.Common;
 
 namespace GalveTix.Compliance.Database.API
 {
@@ -153,8 +152,8 @@ namespace GalveTix.Compliance.Database.API
      ICollection<string> fields = new List<string>();
      fields.Add("SAPSystemLandscapeLicenseTypeID");
      fields.Add("ChildSAPSystemLandscapeLicenseTypeID");
-	 foreach (string field in base.UserFields)
-      	fields.Add(field);
+	 foreach (string @field in base.UserFields)
+      	fields.Add(@field);
       return fields;
     }
  }

@@ -9,7 +9,6 @@ namespace GalveTix.Compliance.Database.API
 	using DevExpress.Xpo; 
 	using System.Data;
 	using System.Resources;
-	using GalveTix.Compliance.Database.Translation;
 	/// <summary>
 	/// Represents the class <c>SerialNumberBlackList</c> of DataModel.
 	/// <p>The class contains business related logic concerning <c>SerialNumberBlackList</c> data model objects.</p>

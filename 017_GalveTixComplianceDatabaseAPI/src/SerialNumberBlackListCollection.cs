@@ -5,8 +5,6 @@ namespace GalveTix.Compliance.Database.API
 	using System.Collections;
 	using System.Collections.Generic;
 	using GalveTix.Database.API;
-	using GalveTix.Database.API.Filters;
-	using GalveTix.Database.API.Sorting;
 
 	/// <summary>
 	/// <para>Represents a strongly typed collection of class <see cref="SerialNumberBlackList"/> objects.</para>

@@ -8,7 +8,6 @@ using System.Xml.Schema;
 using GalveTix.Database.API;
 
 using DevExpress.Xpo;
-using XpoDatabase = GalveTix.Database.API.XpoDatabase;
 
 namespace GalveTix.Compliance.Database.API {
 	/// <summary>

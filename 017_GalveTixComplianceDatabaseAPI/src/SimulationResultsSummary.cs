@@ -9,7 +9,6 @@ namespace GalveTix.Compliance.Database.API {
     using GalveTix.Compliance.Database.API;
     using System.Xml;
     using System.Xml.Serialization;
-    using GalveTix.Compliance.Common;
     using DevExpress.Xpo.DB;
     using System.CodeDom.Compiler;
 

@@ -7,7 +7,6 @@ namespace GalveTix.Compliance.Database.API
     using System.Text;
     using System.Xml.Serialization;
 
-    using GalveTix.Compliance.Common;
     using GalveTix.Database.API;
 
     using DevExpress.Xpo;

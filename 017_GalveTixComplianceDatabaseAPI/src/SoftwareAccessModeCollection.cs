@@ -6,7 +6,6 @@ namespace GalveTix.Compliance.Database.API
     using System.Data;
     using System.Xml.Serialization;
 
-    using GalveTix.Compliance.Common;
     using GalveTix.Database.API;
 
     [System.Serializable()]

@@ -9,7 +9,6 @@ namespace GalveTix.Compliance.Database.API
     using System.Text;
     using System.Xml.Serialization;
     using DevExpress.Xpo;
-    using GalveTix.Compliance.Common;
     using GalveTix.Database.API;
 
 

@@ -61,7 +61,7 @@ namespace GalveTix.Compliance.Database.API
 		/// Gets all <see cref="SoftwareLicenseAllocationComplianceInfo" /> stored that match the specified <see cref="DatabaseObject.ModifyStates" />.
 		/// </summary>
 		/// <param name="p_ModifyState">The <see cref="DatabaseObject.ModifyStates" /> used to filter the items.</param>
-		public virtual SoftwareLicenseAllocationComplianceInfoCollection GetObjects(ModifyStates p_ModifyState)
+		public virtual SoftwareLicenseAllocationComplianceInfoCollection GetObjects(DatabaseObject.ModifyStates p_ModifyState)
 		{
 			return (SoftwareLicenseAllocationComplianceInfoCollection)base.GetObjects(p_ModifyState);
 		}

@@ -6,7 +6,6 @@ using System.Data;
 using System.ComponentModel;
 using System.Resources;
 using GalveTix.Database.API;
-using GalveTix.Database.API.Managed;
 using DevExpress.Xpo;
 
 namespace GalveTix.Compliance.Database.API 

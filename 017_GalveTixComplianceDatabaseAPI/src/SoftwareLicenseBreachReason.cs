@@ -11,7 +11,6 @@ namespace GalveTix.Compliance.Database.API
     using System.Collections.Generic;
     using System.Data;
     using DevExpress.Xpo.Metadata;
-    using DevExpress.Xpo.Db;
     using System.Text;
     #endregion using
 

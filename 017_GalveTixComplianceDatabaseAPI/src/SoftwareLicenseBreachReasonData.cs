@@ -7,7 +7,6 @@ using System.Data;
 using DevExpress.Xpo;
 
 using GalveTix.Database.API;
-using GalveTix.Database.RemoteDataAPI;
 
 namespace GalveTix.Compliance.Database.API
 {

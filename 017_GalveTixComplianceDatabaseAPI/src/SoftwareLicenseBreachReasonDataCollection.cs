@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Data;
 using GalveTix.Database.API;
-using GalveTix.Database.API.Search;
-using GalveTix.Database.RemoteDataAPI;
 
 namespace GalveTix.Compliance.Database.API
 {

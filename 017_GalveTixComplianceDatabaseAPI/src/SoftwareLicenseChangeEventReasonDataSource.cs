@@ -1,7 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 
-using GalveTix.Compliance.Common;
 using GalveTix.Database.API;
 
 namespace GalveTix.Compliance.Database.API

@@ -1,6 +1,5 @@
 using System;
 using System.CodeDom.Compiler;
-using GalveTix.Common;
 using GalveTix.Database.API;
 
 namespace GalveTix.Compliance.Database.API {

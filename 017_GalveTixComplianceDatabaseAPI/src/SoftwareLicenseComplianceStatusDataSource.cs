@@ -3,7 +3,6 @@ namespace GalveTix.Compliance.Database.API
 	using System;
 	using System.Xml.Serialization;
 	using DevExpress.Xpo;
-	using GalveTix.Compliance.Common;
 	using GalveTix.Database.API;
 
 	/// <summary>

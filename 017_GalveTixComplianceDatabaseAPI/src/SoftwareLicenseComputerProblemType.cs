@@ -10,7 +10,6 @@ using System.Text;
 using System.Xml.Serialization;
 
 using DevExpress.Xpo;
-using GalveTix.Compliance.Common;
 using GalveTix.Database.API;
 
 #endregion

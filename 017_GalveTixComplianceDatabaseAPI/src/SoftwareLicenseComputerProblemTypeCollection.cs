@@ -6,7 +6,6 @@ using System.Data;
 using System.Diagnostics.CodeAnalysis;
 using System.Resources;
 
-using GalveTix.Compliance.Common;
 using GalveTix.Database.API;
 #endregion
 

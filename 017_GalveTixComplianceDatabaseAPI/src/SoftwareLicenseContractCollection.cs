@@ -93,7 +93,7 @@ namespace GalveTix.Compliance.Database.API
 		protected override void EnsurePrimaryTable()
 		{
 			if (this.m_PrimaryTable == null)
-                this.m_PrimaryTable = BuildPrimaryTable();
+                this.m_PrimaryTable = BuildPrimaryTable(false);
 		}
 		protected override string	 CreatePrimaryKey(DatabaseObject p_Object)
 		{

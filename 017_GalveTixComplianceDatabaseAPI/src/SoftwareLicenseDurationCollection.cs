@@ -4,12 +4,7 @@ namespace GalveTix.Compliance.Database.API
 	using System.Collections;
 	using System.Collections.Generic;
 	using System.Data;
-	using GalveTix.Common;
-	using GalveTix.Diagnostics;
-	using GalveTix.DataAccess;
 	using GalveTix.Database.API;
-	using GalveTix.Database.Common.DatabaseCommands;
-	using GalveTix.Database.Common.InternalParameters;
 
 	/// <summary>
 	/// A collection of <see cref="SoftwareLicenseDuration"/> objects.

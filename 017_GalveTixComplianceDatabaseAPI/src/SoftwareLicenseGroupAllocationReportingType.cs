@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using GalveTix.Database.API;
 using DevExpress.Xpo;
-using GalveTix.Compliance.Common;
 
 namespace GalveTix.Compliance.Database.API
 {

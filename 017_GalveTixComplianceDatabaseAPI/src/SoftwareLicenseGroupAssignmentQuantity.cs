@@ -6,7 +6,6 @@ using System.Text;
 using System.Xml;
 using System.Xml.Serialization;
 using DevExpress.Xpo;
-using GalveTix.Common;
 using GalveTix.Database.API;
 
 namespace GalveTix.Compliance.Database.API {

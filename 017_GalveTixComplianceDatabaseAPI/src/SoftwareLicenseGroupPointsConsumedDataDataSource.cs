@@ -3,7 +3,6 @@ using System;
 using GalveTix.Database.API;
 using System.Xml.Serialization;
 using DevExpress.Xpo;
-using Welrotec.LicenseManagement.Common.Platform.API;
 
 namespace GalveTix.Compliance.Database.API
 {

@@ -36,6 +36,14 @@ namespace GalveTix.Compliance.Database.API
 			this.purchases = purchases;
 		}
 
+		/// <summary>
+		/// Takes a group's purchases from a result row.
+		/// </summary>
+		public SoftwareLicenseGroupPurchasesInfo(DatabaseObject p_DatabaseObject)
+			: this(Convert.ToString(p_DatabaseObject["GroupID"]), Convert.ToInt32(p_DatabaseObject["Purchases"]))
+		{
+		}
+
 		//---------------------
 		// Properties
 		//---------------------      

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using DevExpress.Xpo;
 using GalveTix.Database.API;
-using Welrotec.LicenseManagement;
 
 namespace GalveTix.Compliance.Database.API
 {

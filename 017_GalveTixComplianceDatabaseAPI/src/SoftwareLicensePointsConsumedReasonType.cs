@@ -9,7 +9,6 @@ namespace GalveTix.Compliance.Database.API
 	using System.Xml;
 	using System.Xml.Serialization;
 	using GalveTix.Database.API;
-	using GalveTix.Database.API.Converters;
 	using DevExpress.Data.Filtering;
 	using DevExpress.Xpo;
 

@@ -46,7 +46,7 @@ namespace GalveTix.Compliance.Database.API
         public new virtual SoftwareLicensePointsDefault this[int p_Index]
         {
             get { return (SoftwareLicensePointsDefault)(base[p_Index]); }
-            set { base[p_Index] = (DatabaseObject)value; }
+            set { base[p_Index] = value; }
         }
         #endregion
 

@@ -2,7 +2,6 @@ namespace GalveTix.Compliance.Database.API
 {
   using DevExpress.Data.Filtering;
   using DevExpress.Xpo;
-  using DevExpress.Xpo.Exceptions;
   using DevExpress.Xpo.Metadata;
   using System;
   using GalveTix.Database.API;

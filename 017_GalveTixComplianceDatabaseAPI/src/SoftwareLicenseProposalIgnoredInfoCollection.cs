@@ -50,7 +50,7 @@ namespace GalveTix.Compliance.Database.API
         public virtual SoftwareLicenseProposalIgnoredInfo this[int p_Index]
         {
             get { return (SoftwareLicenseProposalIgnoredInfo) base[p_Index]; }
-            set { base[p_Index] = (DatabaseObject) value; }
+            set { base[p_Index] = value; }
         }
 
         /// <summary>

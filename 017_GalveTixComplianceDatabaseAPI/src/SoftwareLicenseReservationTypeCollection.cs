@@ -5,7 +5,6 @@ using System.Data;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 
-using GalveTix.Common;
 using GalveTix.Database.API;
 using DevExpress.Xpo;
 

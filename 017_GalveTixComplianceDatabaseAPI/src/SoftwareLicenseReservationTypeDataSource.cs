@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 
-using GalveTix.Common;
 using GalveTix.Database.API;
 using GalveTix.Compliance.Database.API;
 

@@ -739,7 +739,7 @@ public virtual new SoftwareLicenseTierTypeI18N OriginalObject
 		public override int GetHashCode()
 		{
 			StringBuilder s = new StringBuilder("SoftwareLicenseTierTypeI18N;");
-			s.Append(CreateLookupKey(
+			s.Append(DatabaseObjectCollection.CreateLookupKey(
 				this.SoftwareLicenseTierTypeID));
 			return s.ToString().GetHashCode();
 		}

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Data;
 using System.Collections;
 using System.Collections.Generic;
-using GalveTix.LicenseManagement.API;
 using GalveTix.Database.API;
 using System.ComponentModel;
 using DevExpress.Xpo;

@@ -3,7 +3,6 @@ namespace GalveTix.Compliance.Database.API {
     using DevExpress.Xpo;
     using DevExpress.Xpo.Metadata;
     using GalveTix.Database.API;
-    using GalveTix.Compliance.Common;
     using GalveTix.Compliance.Database.API;
     
     

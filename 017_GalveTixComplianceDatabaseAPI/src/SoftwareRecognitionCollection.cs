@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Resources;
 using GalveTix.Database.API;
-using GalveTix.Extensions;
 
 namespace GalveTix.Compliance.Database.API
 {

@@ -10,7 +10,6 @@ namespace GalveTix.Compliance.Database.API
 	using DevExpress.Xpo;
 	using DevExpress.Data.Filtering;
 	using System.Xml.Serialization;
-	using GalveTix.Database.BusinessObjects;
 
 
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]

@@ -625,10 +625,10 @@ namespace GalveTix.Compliance.Database.API
       public void MakeNewIfShared()
       {
          if ((this.SoftwareTitleEditionID < 0)
-             && (this.ModifyState == DatabaseObject.ModifyStates.Created))
+             && (this.ModifyState == DatabaseObject.ModifyStates.New))
          {
             this.SoftwareTitleEditionID = 0;
-            this.ModifyState = DatabaseObject.ModifyStates.Unmodified;
+            this.ModifyState = DatabaseObject.ModifyStates.Unchanged;
          }
       }
 

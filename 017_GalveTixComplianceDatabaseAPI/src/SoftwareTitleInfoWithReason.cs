@@ -4,12 +4,7 @@ namespace GalveTix.Compliance.Database.API
     using System.Collections;
     using System.Xml.Serialization;
 
-    using GalveTix.Database.Database;
     using GalveTix.Database.API;
-    using GalveTix.Compliance.Common.Shared;
-    using GalveTix.Common.Shared;
-    using GalveTix.Database.SchemaManager;
-    using GalveTix.Database.Connections;
     using GalveTix.Compliance.Security.Cryptography;
     using DevExpress.Data;
     using DevExpress.Data.Filtering;

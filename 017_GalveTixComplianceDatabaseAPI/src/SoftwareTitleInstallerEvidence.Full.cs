@@ -1,14 +1,12 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using GalveTix.Database.DataAccess;
 using System.Collections.Generic;
 using System.Collections;
 using System.Text;
 using System.Xml;
 using System.Xml.Serialization;
 using GalveTix.Compliance.Database.API.Properties;
-using GalveTix.Core;
 using GalveTix.Database.API;
 using DevExpress.Xpo;
 

@@ -29,6 +29,15 @@ namespace GalveTix.Compliance.Database.API
         }
 
         /// <summary>
+        /// Takes every field of a result row.
+        /// </summary>
+        public SoftwareTitleLicenseInfo(DatabaseObject p_DatabaseObject)
+            : this()
+        {
+            p_DatabaseObject.CopyTo(this);
+        }
+
+        /// <summary>
         /// A minimal pairing that carries only the keys. Every descriptive field keeps its default
         /// and SoftwareTitleActionID stays 1.
         /// </summary>
@@ -190,7 +199,7 @@ namespace GalveTix.Compliance.Database.API
         /// Wraps a title with no license: license ID 0, empty key, not removed, no modify state.
         /// </summary>
         public SoftwareTitleLicenseInfo(SoftwareTitleInfo p_SoftwareTitleInfo)
-            : this(p_SoftwareTitleInfo, 0, string.Empty, false, DatabaseObject.ModifyStates.None)
+            : this(p_SoftwareTitleInfo, 0, string.Empty, false, DatabaseObject.ModifyStates.Unchanged)
         {
         }
 
@@ -198,7 +207,7 @@ namespace GalveTix.Compliance.Database.API
         /// Wraps a license with no title: title ID 0, empty key, not removed, no modify state.
         /// </summary>
         public SoftwareTitleLicenseInfo(SoftwareLicenseInfo p_SoftwareLicenseInfo)
-            : this(p_SoftwareLicenseInfo, 0, string.Empty, false, DatabaseObject.ModifyStates.None)
+            : this(p_SoftwareLicenseInfo, 0, string.Empty, false, DatabaseObject.ModifyStates.Unchanged)
         {
         }
 
@@ -206,7 +215,7 @@ namespace GalveTix.Compliance.Database.API
         /// Overrides the Manual reason that the chained constructor sets.
         /// </summary>
         public SoftwareTitleLicenseInfo(SoftwareTitleInfo p_SoftwareTitleInfo, string p_ReasonName, int p_ReasonID)
-            : this(p_SoftwareTitleInfo, 0, string.Empty, false, DatabaseObject.ModifyStates.None)
+            : this(p_SoftwareTitleInfo, 0, string.Empty, false, DatabaseObject.ModifyStates.Unchanged)
         {
             this[c_SoftwareTitleLicenseReasonName] = p_ReasonName;
             this[c_SoftwareTitleLicenseReasonID] = p_ReasonID;
@@ -216,7 +225,7 @@ namespace GalveTix.Compliance.Database.API
         /// Overrides the Manual reason that the chained constructor sets.
         /// </summary>
         public SoftwareTitleLicenseInfo(SoftwareLicenseInfo p_SoftwareLicenseInfo, string p_ReasonName, int p_ReasonID)
-            : this(p_SoftwareLicenseInfo, 0, string.Empty, false, DatabaseObject.ModifyStates.None)
+            : this(p_SoftwareLicenseInfo, 0, string.Empty, false, DatabaseObject.ModifyStates.Unchanged)
         {
             this[c_SoftwareTitleLicenseReasonName] = p_ReasonName;
             this[c_SoftwareTitleLicenseReasonID] = p_ReasonID;

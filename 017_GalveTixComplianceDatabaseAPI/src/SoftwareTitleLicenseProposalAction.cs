@@ -2,9 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using GalveTix.Compliance.Common;
 using GalveTix.Database.API;
-using GalveTix.Tools.API;
 using DevExpress.Xpo;
 
 namespace GalveTix.Compliance.Database.API
@@ -380,7 +378,7 @@ namespace GalveTix.Compliance.Database.API
         public override int GetHashCode()
         {
             System.Text.StringBuilder hashCode = new System.Text.StringBuilder("SoftwareTitleLicenseProposalAction;");
-            hashCode.Append(CreateLookupKey( this.ResourceName ));
+            hashCode.Append(DatabaseObjectCollection.CreateLookupKey( this.ResourceName ));
             return ( hashCode.ToString().GetHashCode() );
         }
         #endregion

@@ -1,5 +1,4 @@
 using System;
-using GalveTix.Compliance.Common;
 using GalveTix.Database.API;
 
 namespace GalveTix.Compliance.Database.API

@@ -427,7 +427,7 @@ public class SoftwareTitleLicenseReasonCollection
 
     public override IDataReader GetDataReader(params string[] p_Fields)
     {
-        return GetDataReader<SoftwareTitleLicenseReason>(new DatabaseObjectFactory<SoftwareTitleLicenseReason, SoftwareTitleLicenseReasonCollection>(), p_Fields);
+        return GetDataReader(new DatabaseObjectFactory<SoftwareTitleLicenseReason, SoftwareTitleLicenseReasonCollection>(), p_Fields);
     }
 
     new public virtual SoftwareTitleLicenseReasonCollection GetObjects(DatabaseObject.ModifyStates p_ModifyState)

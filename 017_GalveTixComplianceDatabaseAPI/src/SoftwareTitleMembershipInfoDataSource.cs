@@ -2,9 +2,7 @@ using System;
 using System.Resources;
 using GalveTix.Database.API;
 using DevExpress.Xpo;
-using GalveTix.Database.SqlClient;
 
-using Resources=GalveTix.Compliance.Database.API.Resources;
 namespace GalveTix.Compliance.Database.API
 {
 	#region SoftwareTitleMembershipInfoDataSource

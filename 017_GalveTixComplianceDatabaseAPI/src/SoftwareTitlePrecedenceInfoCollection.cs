@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Collections;
 using System.Collections.Generic;
-using GalveTix.LicenseManagement.API;
 using GalveTix.Database.API;
 namespace GalveTix.Compliance.Database.API
 {

@@ -443,7 +443,7 @@ public class SoftwareTitlePublisher
     {
         StringBuilder _hashCode = new StringBuilder("SoftwareTitlePublisher;");
 
-        _hashCode.Append(CreateLookupKey(PublisherName));
+        _hashCode.Append(DatabaseObjectCollection.CreateLookupKey(PublisherName));
 
         return _hashCode.ToString().GetHashCode();
     }

@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 using System.Text;
 using GalveTix.Database.API;
 using DevExpress.Xpo;
-using XpoDatabase = GalveTix.Database.API.XpoDatabase;
 
 namespace GalveTix.Compliance.Database.API {
 

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using GalveTix.Compliance.Database.API;
-using GalveTix.Compliance.Common;
 
 namespace GalveTix.Compliance.Database.API
 {

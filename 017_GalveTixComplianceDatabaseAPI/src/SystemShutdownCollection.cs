@@ -58,7 +58,7 @@ namespace GalveTix.Compliance.Database.API
 		public virtual new SystemShutdown this[int p_Index]
 		{
 			get { return (SystemShutdown) base[p_Index]; }
-			set { base[p_Index] = (GalveTix.Database.API.DatabaseObject) value; }
+			set { base[p_Index] = value; }
 		}
 
 		#endregion

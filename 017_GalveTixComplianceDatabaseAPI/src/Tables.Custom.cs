@@ -1,7 +1,6 @@
 using System;
 
 using GalveTix.Database.API;
-using GalveTix.Compliance.Common.API;
 
 namespace GalveTix.Compliance.Database.API
 {

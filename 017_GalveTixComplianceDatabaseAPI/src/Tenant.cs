@@ -447,6 +447,8 @@ namespace GalveTix.Compliance.Database.API
 
         #region	Public Methods
 
+        private const bool NULLABLE = true, NOT_NULLABLE = false;
+
         public override bool IsFieldNullable(string p_Field)
         {
 			switch (p_Field)

@@ -5,10 +5,7 @@ namespace GalveTix.Compliance.Database.API
     using System.Xml.Schema;
     using System.Xml.Serialization;
     using GalveTix.Database.API;
-    using GalveTix.Database.Core;
     
-    using GalveTix.Compliance.Database.Common;
-    using GalveTix.Compliance.Common.API;
     
     [Serializable]
     [GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]

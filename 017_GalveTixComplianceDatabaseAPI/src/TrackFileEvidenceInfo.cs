@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using DevExpress.Xpo;
 
 using GalveTix.Database.API;
-using GalveTix.Database.API.Where;
 
 namespace GalveTix.Compliance.Database.API
 {

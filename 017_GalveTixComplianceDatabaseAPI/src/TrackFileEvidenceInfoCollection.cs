@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 using DevExpress.Xpo;
 
 using GalveTix.Database.API;
-using GalveTix.Database.API.Where;
 using GalveTix.Compliance.Database.API;
 
 namespace GalveTix.Compliance.Database.API

@@ -7,7 +7,6 @@ using System.ComponentModel;
 using System.Text;
 using System.Xml.Serialization;
 using DevExpress.Xpo;
-using GalveTix.Core;
 using GalveTix.Database.API;
 
 #endregion

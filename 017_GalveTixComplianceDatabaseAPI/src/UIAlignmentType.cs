@@ -10,7 +10,6 @@ namespace GalveTix.Compliance.Database.API
 	using System.Text;
 
 	using GalveTix.Database.API;
-	using GalveTix.Diagnostics.API;
 
 
 	/// <summary>
@@ -355,7 +354,7 @@ namespace GalveTix.Compliance.Database.API
 		public override int GetHashCode()
 		{
 			StringBuilder s = new StringBuilder("UIAlignmentType;");
-			s.Append(CreateLookupKey(this.ResourceName));
+			s.Append(DatabaseObjectCollection.CreateLookupKey(this.ResourceName));
 			return s.ToString().GetHashCode();
 		}
 

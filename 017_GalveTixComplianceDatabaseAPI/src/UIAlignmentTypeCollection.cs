@@ -6,9 +6,7 @@ namespace GalveTix.Compliance.Database.API
 	using System.Collections.Generic;
 	using System.Diagnostics.CodeAnalysis;
 
-	using GalveTix.Framework;
 	using GalveTix.Database.API;
-	using GalveTix.Diagnostics.API;
 
 
 	/// <summary>

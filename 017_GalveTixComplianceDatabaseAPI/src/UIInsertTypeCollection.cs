@@ -6,7 +6,6 @@ namespace GalveTix.Compliance.Database.API
 	using System.Collections.Generic;
 	using System.Diagnostics.CodeAnalysis;
 
-	using GalveTix.Framework;
 	using GalveTix.Database.API;
 
 

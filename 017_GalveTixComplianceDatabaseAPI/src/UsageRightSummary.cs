@@ -2,7 +2,6 @@ namespace GalveTix.Compliance.Database.API
 {
     using DevExpress.Xpo;
 
-    using Welrotec.LicenseManagement;
 
     using GalveTix.Database.API;
 

@@ -1,6 +1,5 @@
 namespace GalveTix.Compliance.Database.API
 {
-    using Welrotec.LicenseManagement;
 
     using GalveTix.Database.API;
 

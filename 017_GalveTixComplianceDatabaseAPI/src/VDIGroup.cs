@@ -9,7 +9,6 @@ namespace GalveTix.Compliance.Database.API
 
 	using DevExpress.Xpo;
 
-	using GalveTix.Common;
 	using GalveTix.Database.API;
 
 

@@ -7,13 +7,7 @@ namespace GalveTix.Compliance.Database.API
 	using System.Data;
 	using System.Xml.Serialization;
 	using DevExpress.Xpo;
-	using GalveTix.Selector.Server.API;
 	using GalveTix.Database.API;
-	using GalveTix.Tools.Log;
-	using GalveTix.Tools.Log.InternalUse;
-	using GalveTix.Tools.SinkForCrystal;
-	using GalveTix.Compliance.Common;
-	using Welrotec.LicenseManagement.CustomPropertyDisplayXML.Server.API;
 	using GalveTix.Security.Cryptography;
 	#region VendorCollection
 	[GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]

@@ -8,14 +8,8 @@ namespace GalveTix.Compliance.Database.API
 	using System.Xml.Serialization;
 	using System.Xml;
 	using DevExpress.Xpo;
-	using GalveTix.Selector.Server.API;
 	using GalveTix.Database.API;
-	using GalveTix.Tools.Log;
-	using GalveTix.Tools.Log.InternalUse;
-	using GalveTix.Tools.SinkForCrystal;
 	using System.ComponentModel;
-	using GalveTix.Compliance.Common;
-	using Welrotec.LicenseManagement.CustomPropertyDisplayXML.Server.API;
 	using GalveTix.Security.Cryptography;
     using System.Text;
 	#region VendorProperty

@@ -4686,7 +4686,7 @@ namespace GalveTix.Compliance.Database.API
                                                                                 , p_SearchResult.PoolFriendlyName
                                                                                 , p_SearchResult.EnabledStateDefaultValue
                                                                                 , p_SearchResult.ComplianceComputerInventorySourceTypeID
-                                                                                , ComplianceIdentity.UserName
+                                                                                , GalveTix.Identity.SystemIdentity.UserName
                                                                                 , DateTime.Now
                                                                                 , p_SearchResult.AffinityEnabled
                                                                                 , p_SearchResult.LocatedInCloud

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using DevExpress.Xpo;
 using GalveTix.Database.API;
 using GalveTix.Compliance.Database;
-using GalveTix.Database.API.Property;
 
 
 namespace GalveTix.Compliance.Database.API

@@ -510,7 +510,7 @@ namespace GalveTix.Compliance.Database.API
 		/// </summary>
 		public void MakeNewIfShared()
 		{
-			if (WMIEvidenceID < 0 && ModifyState == ModifyStates.Pristine)
+			if (WMIEvidenceID < 0 && ModifyState == ModifyStates.Unchanged)
 			{
 				WMIEvidenceID = 0;
 				ModifyState = ModifyStates.Added;

@@ -11,8 +11,6 @@ namespace GalveTix.Compliance.Database.API
 	using DevExpress.Data.Filtering;
 	using DevExpress.Xpo;
 	using GalveTix.Database.API;
-	using GalveTix.Diagnostics;
-	using GalveTix.Resources;
 
 	/// <summary>
 	/// A class representing the <i>WMIEvidenceSoftwareTitleLinkInfo</i> object.

@@ -8,8 +8,6 @@ namespace GalveTix.Compliance.Database.API
 	using System.Collections.Generic;
 
 	using GalveTix.Database.API;
-	using GalveTix.Diagnostics;
-	using GalveTix.Resources;
 	using DevExpress.Data.Filtering;
 	using DevExpress.Xpo;
 

@@ -2,8 +2,6 @@ namespace GalveTix.Compliance.Database.API
 {
 	using System;
 	using GalveTix.Database.API;
-	using GalveTix.Diagnostics;
-	using GalveTix.Resources;
 	/// <summary>
 	///	Used to bind a <c>WMIEvidenceSoftwareTitleLinkInfoCollection</c>
 	///	object to the user interface.

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using GalveTix.Database.Xpo;
 
 namespace GalveTix.Compliance.Database.API
 {

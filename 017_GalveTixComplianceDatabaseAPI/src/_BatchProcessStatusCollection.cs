@@ -8,9 +8,7 @@ namespace GalveTix.Compliance.Database.API
     using System.Web;
     using System.Web.UI;
 
-    using GalveTix.ExtensionMethods;
     using GalveTix.Database.API;
-    using GalveTix.Database.Tools;
     
     using DevExpress.Data.Filtering;
     using DevExpress.Xpo;

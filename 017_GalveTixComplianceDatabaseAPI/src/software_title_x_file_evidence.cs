@@ -1,14 +1,14 @@
+using Xpo = DevExpress.Xpo;
 namespace GalveTix.Compliance.Database.API {
     using System;
     using GalveTix.Database.API;
     using System.Data;
-    using Xpo = DevExpress.Xpo;
     
     
     [Serializable()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
-    [Xpo.PersistentAttribute("SoftwareTitleFileEvidence")]
-    [Xpo.PersistentUpdatableAttribute("SoftwareTitleFileEvidence_T")]
+    [Xpo::PersistentAttribute("SoftwareTitleFileEvidence")]
+    [Xpo::PersistentUpdatableAttribute("SoftwareTitleFileEvidence_T")]
     public class SoftwareTitleFileEvidence : DatabaseObject, ICloneable {
         public class FieldNames {
             public const string SoftwareTitleID = "SoftwareTitleID";
@@ -26,22 +26,22 @@ namespace GalveTix.Compliance.Database.API {
         private bool m_IsLocal;
         private bool m_IsShared;
         
-        [Xpo.KeyAttribute()]
-        [Xpo.PersistentAttribute()]
+        [Xpo::KeyAttribute()]
+        [Xpo::PersistentAttribute()]
         public SoftwareTitleFileEvidenceKey Key;
         
         [System.Xml.Serialization.XmlType("XpoSoftwareTitleFileEvidenceKey")]
         [Serializable()]
-        [Xpo.PersistentReadOnlyAttribute()]
+        [Xpo::PersistentReadOnlyAttribute()]
         public struct SoftwareTitleFileEvidenceKey {
             [System.Xml.Serialization.XmlAttribute()]
-            [Xpo.PersistentReadOnlyAttribute()]
-            [Xpo.PersistentAttribute("SoftwareTitleID")]
+            [Xpo::PersistentReadOnlyAttribute()]
+            [Xpo::PersistentAttribute("SoftwareTitleID")]
             public int SoftwareTitleID;
             
             [System.Xml.Serialization.XmlAttribute()]
-            [Xpo.PersistentReadOnlyAttribute()]
-            [Xpo.PersistentAttribute("FileEvidenceID")]
+            [Xpo::PersistentReadOnlyAttribute()]
+            [Xpo::PersistentAttribute("FileEvidenceID")]
             public int FileEvidenceID;
         }
         
@@ -73,7 +73,7 @@ namespace GalveTix.Compliance.Database.API {
                 base(p_Object) {
         }
         
-        [Xpo.NonPersistentAttribute()]
+        [Xpo::NonPersistentAttribute()]
         [System.Xml.Serialization.XmlElement()]
         public virtual SoftwareTitleFileEvidence OriginalObject {
             get {
@@ -258,7 +258,7 @@ namespace GalveTix.Compliance.Database.API {
         }
         
         [System.Xml.Serialization.XmlAttribute()]
-        [Xpo.PersistentReadOnlyAttribute()]
+        [Xpo::PersistentReadOnlyAttribute()]
         public bool IsShared {
             get {
                 return m_IsShared;
@@ -272,7 +272,7 @@ namespace GalveTix.Compliance.Database.API {
         }
         
         [System.Xml.Serialization.XmlAttribute()]
-        [Xpo.NonPersistentAttribute()]
+        [Xpo::NonPersistentAttribute()]
         public override ModifyStates ModifyState {
             get {
                 return base.ModifyState;

@@ -1,13 +1,13 @@
+using Xpo = DevExpress.Xpo;
 namespace GalveTix.Compliance.Database.API {
     using System;
     using GalveTix.Database.API;
     using System.Data;
-    using Xpo = DevExpress.Xpo;
     
     
     [Serializable()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
-    [Xpo.PersistentAttribute("VDISite")]
+    [Xpo::PersistentAttribute("VDISite")]
     public class VDISite : DatabaseObject, ICloneable {
         public class FieldNames {
             public const string VDISiteID = "VDISiteID";
@@ -42,7 +42,7 @@ namespace GalveTix.Compliance.Database.API {
                 base(p_Object) {
         }
         
-        [Xpo.NonPersistentAttribute()]
+        [Xpo::NonPersistentAttribute()]
         [System.Xml.Serialization.XmlElement()]
         public virtual VDISite OriginalObject {
             get {
@@ -129,7 +129,7 @@ namespace GalveTix.Compliance.Database.API {
         }
         
         [System.Xml.Serialization.XmlAttribute()]
-        [Xpo.KeyAttribute(true)]
+        [Xpo::KeyAttribute(true)]
         public int VDISiteID {
             get {
                 return m_VDISiteID;
@@ -175,7 +175,7 @@ namespace GalveTix.Compliance.Database.API {
         }
         
         [System.Xml.Serialization.XmlAttribute()]
-        [Xpo.NonPersistentAttribute()]
+        [Xpo::NonPersistentAttribute()]
         public override ModifyStates ModifyState {
             get {
                 return base.ModifyState;

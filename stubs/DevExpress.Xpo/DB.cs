@@ -51,21 +51,21 @@ namespace DevExpress.Xpo.DB
 		public string Name { get; set; }
 	}
 
-	public class JoinNode
+	public partial class JoinNode
 	{
 		public JoinNode() { }
 		public JoinNode(string tableName) { TableName = tableName; }
 		public string TableName { get; set; }
 	}
 
-	public abstract class BaseStatement : JoinNode
+	public abstract partial class BaseStatement : JoinNode
 	{
 		protected BaseStatement() { }
 		protected BaseStatement(string tableName) : base(tableName) { }
 		public CriteriaOperator Condition { get; set; }
 	}
 
-	public class SelectStatement : BaseStatement
+	public partial class SelectStatement : BaseStatement
 	{
 		public SelectStatement() { }
 		public SelectStatement(string tableName) : base(tableName) { }

@@ -8,7 +8,7 @@ using System.Linq;
 
 namespace DevExpress.Data.Filtering
 {
-	public abstract class CriteriaOperator
+	public abstract partial class CriteriaOperator
 	{
 		/// <summary>An empty text means no criteria (null); criteria text is not parsed by the stand-in.</summary>
 		public static CriteriaOperator Parse(string criteria, params object[] parameters)

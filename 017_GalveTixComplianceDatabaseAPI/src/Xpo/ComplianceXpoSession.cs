@@ -1,6 +1,5 @@
 using DevExpress.Xpo.DB;
 
-using GalveTix.Compliance.Common.Utilities;
 using GalveTix.Database.API;
 using GalveTix.Database.Xpo;
 using DevExpress.Xpo;
@@ -41,7 +40,7 @@ namespace GalveTix.Compliance.Database.API.Xpo
 		{ 
 			get
 			{
-				return ComplianceIdentity.UserName;
+				return GalveTix.Identity.SystemIdentity.UserName;
 			}
 		}
 	}

@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+
+namespace GalveTix.Compliance.Database.API
+{
+    /// <summary>
+    /// An ID and its display value, as ComplianceDatabaseObjectCollection.ConvertToIDValueInfoCollection
+    /// builds them from two fields of its rows.
+    /// </summary>
+    [Serializable]
+    public class IDValueInfo
+    {
+        public IDValueInfo()
+        {
+        }
+
+        public IDValueInfo(int p_ID, string p_Value)
+        {
+            ID = p_ID;
+            Value = p_Value;
+        }
+
+        public int ID { get; set; }
+
+        public string Value { get; set; }
+    }
+
+    /// <summary>
+    /// Collection of <see cref="IDValueInfo"/>.
+    /// </summary>
+    [Serializable]
+    public class IDValueInfoCollection : List<IDValueInfo>
+    {
+    }
+}
