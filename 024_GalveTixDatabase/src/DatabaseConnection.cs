@@ -381,14 +381,15 @@ namespace GalveTix.Database
 				}
 
 				// With Impersonate set the open runs as the current caller; otherwise it runs as
-				// the hosting process identity.
+				// the hosting process identity (outside a web host there is none to take, and Mono
+				// doesn't implement the call).
 				if (Impersonate)
 				{
 					m_Connection.Open();
 				}
 				else
 				{
-					using (HostingEnvironment.Impersonate())
+					using (HostingEnvironment.IsHosted ? HostingEnvironment.Impersonate() : null)
 					{
 						m_Connection.Open();
 					}

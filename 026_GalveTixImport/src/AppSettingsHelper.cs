@@ -5,7 +5,6 @@ using GalveTix.Tracing;
 using System.Configuration;
 using GalveTix.Tracing.Impl;
 using GalveTix.Tracing.API;
-using GalveTix.Tracing.Component;
 
 
 #pragma warning disable 1591

@@ -6,7 +6,6 @@ using GalveTix.Database.API;
 using GalveTix.Tracing;
 using GalveTix.Tracing.API;
 using GalveTix.Tracing.Impl;
-using GalveTix.Tracing.Component;
 using GalveTix.Import;
 using GalveTix.Implementation.Configuring.ConfApi;
 

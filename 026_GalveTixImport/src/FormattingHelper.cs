@@ -2,7 +2,6 @@ using System;
 using GalveTix.Tracing;
 using GalveTix.Tracing.Impl;
 using GalveTix.Tracing.API;
-using GalveTix.Tracing.Component;
 using System.Xml;
 using System.Text;
 using System.Data.SqlClient;

@@ -15,6 +15,11 @@ namespace GalveTix.Import
         string getDefaultIncomingDirectory();           // This is the out-of-the-box default, based only on the import type. Does not take into account config values.
         bool isMultitenantRequired();
         /// <summary>
+        /// The broker connection (database) the importer imports into; tenants and the environment
+        /// check are resolved on it.
+        /// </summary>
+        Welrotec.Broker.Connections.ConnectionType GetConnectionType();
+        /// <summary>
         /// The returned int is expected to be one of the ImportOutcomeCodes values.
         /// </summary>
         int Import(string importType, Stream inputStream, bool isGzipped,

@@ -5,9 +5,9 @@ using GalveTix.Database.API;
 using GalveTix.Tracing;
 using GalveTix.Tracing.API;
 using GalveTix.Tracing.Impl;
-using GalveTix.Tracing.Component;
 using GalveTix.Import;
 using GalveTix.Implementation.Configuring.ConfApi;
+using Welrotec.Broker.Connections;
 
 namespace GalveTix.Import
 {
@@ -29,9 +29,8 @@ namespace GalveTix.Import
             // functionality is enabled or disabled ...
             if (!s_IsMultiTenantEnabled.HasValue)
             {
-                // ... ask the database and remember the answer ...
-                IGalveTixDatabaseLayer dbLayer = GalveTixDatabaseLayerFactory.Create();
-                s_IsMultiTenantEnabled = dbLayer.Procedures.IsMultiTenantEnabled();
+                // ... ask the database (through the broker) and remember the answer ...
+                s_IsMultiTenantEnabled = ActionsFactory.TenantActions.IsMultiTenantSystem();
                 TrcImportCommonTracing.ImportCommon.Trace(string.Format("AppSettingsHelper: IsMultiTenantEnabled database query = {0}", s_IsMultiTenantEnabled));
             }
             else
@@ -46,15 +45,14 @@ namespace GalveTix.Import
 
         /// <summary>
         /// Returns false and leaves the current tenant context unchanged when the UID is unknown or
-        /// lookup throws.
+        /// lookup throws. The tenant is looked up on the importer's connection type.
         /// </summary>
-        public static bool SetTenantUID(string p_TenantUID)
+        public static bool SetTenantUID(string p_TenantUID, IImporterPlugin p_ImporterPlugin)
         {
             bool result = false;
             try
             {
-                IGalveTixDatabaseLayer dbLayer = GalveTixDatabaseLayerFactory.Create();
-                Tenant myTenant = ((ITenantsTables)dbLayer).Tenant.GetByUID(p_TenantUID);
+                ITenantInfo myTenant = ActionsFactory.TenantActions.LookupTenant(p_TenantUID, p_ImporterPlugin.GetConnectionType());
                 if (myTenant != null)
                 {
                     // Set the tenant id.

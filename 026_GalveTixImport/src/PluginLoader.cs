@@ -5,7 +5,6 @@ using System.Reflection;
 using GalveTix.Tracing;
 using GalveTix.Tracing.API;
 using GalveTix.Tracing.Impl;
-using GalveTix.Tracing.Component;
 using GalveTix.Implementation.Configuring.ConfApi;
 
 #pragma warning disable 1591

@@ -6,10 +6,8 @@ using System.Threading;
 using System.Linq;
 using Welrotec.Common.Logging;
 using GalveTix.Tracing;
-using Welrotec.LicenseServices.Licensing;
 using GalveTix.Threading;
 using Welrotec.Broker.Connections;
-using Welrotec.Broker.Connections.Database;
 using Welrotec.Broker.Connections.Messaging;
 
 namespace GalveTix.Import
@@ -923,10 +921,10 @@ namespace GalveTix.Import
                             logger.Info("Importing '{0}' with plugin '{1}'", dataItem.FileName, importType);
 
                             ImportProcessingStats statsRecord = default(ImportProcessingStats);
-                            // statsRecord starts at its default value. The plugin can fill it by
-                            // ref, and it is not read afterwards.
+                            // statsRecord starts at its default value. The plugin fills it through
+                            // out, and it is not read afterwards.
                             result = importerPlugin.Import(importType, streamToPass, isContentToPassGzipped, dataItem.SrcId,
-                                dataItem.FileName, termCheckResult, ref statsRecord);
+                                dataItem.FileName, termCheckResult, out statsRecord);
 
                             TrcDispatcherTracing.Details.Trace("Task (ContextId=[{0}] - '{1}' importer finished import ({2}): fileName='{3}' isGzipped={4} srcId='{5}'. User='{6}'.",
                                 taskId, importerPlugin.getImportType(), result, dataItem.FileName, dataItem.IsGzipped, dataItem.SrcId, getCurrentUser());

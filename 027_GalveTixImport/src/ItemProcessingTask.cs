@@ -109,7 +109,8 @@ namespace GalveTix.Import
         private TimeSpan GetThreadProcessorTime(int tid)
         {
             var result = TimeSpan.Zero;
-            var thread = Process.GetCurrentProcess().Threads.Cast<ProcessThread>().Where(entry => entry.Id == tid).FirstOrDefault();
+            // Mono lists the threads of the process as null entries, so no CPU time is found there.
+            var thread = Process.GetCurrentProcess().Threads.Cast<ProcessThread>().Where(entry => entry != null && entry.Id == tid).FirstOrDefault();
             if (thread != null)
             {
                 result = thread.UserProcessorTime;

@@ -20,7 +20,7 @@ namespace GalveTix.Import
 
             // insert new relic custom attribute
             if (tenantUID != null)
-                NewRelic.Api.Agent.NewRelic.AddCustomParameter("TenantUID", tenantUID);
+                NewRelic.Api.Agent.NewRelic.GetAgent().CurrentTransaction.AddCustomAttribute("TenantUID", tenantUID);
         }
 
         public static void InstrumentTask(ItemProcessingTask task)
@@ -30,7 +30,7 @@ namespace GalveTix.Import
                 // Names the transaction per import type, e.g. type "Csv" gives "/Import/Csv", so
                 // each type gets its own transaction name in New Relic.
                 NewRelic.Api.Agent.NewRelic.SetTransactionName("Custom", string.Format("/Import/{0}", task.ProcessingType));
-                NewRelic.Api.Agent.NewRelic.AddCustomParameter("ImportType", task.ProcessingType);
+                NewRelic.Api.Agent.NewRelic.GetAgent().CurrentTransaction.AddCustomAttribute("ImportType", task.ProcessingType);
             }
 
             // Aux may hold anything; only an HttpContext adds request, server, time and user
@@ -41,32 +41,32 @@ namespace GalveTix.Import
                 HttpRequest req = ctx.Request;
                 if (req != null)
                 {
-                    NewRelic.Api.Agent.NewRelic.AddCustomParameter("Path", req.Path);
-                    NewRelic.Api.Agent.NewRelic.AddCustomParameter("ContentLength", req.ContentLength);
+                    NewRelic.Api.Agent.NewRelic.GetAgent().CurrentTransaction.AddCustomAttribute("Path", req.Path);
+                    NewRelic.Api.Agent.NewRelic.GetAgent().CurrentTransaction.AddCustomAttribute("ContentLength", req.ContentLength);
                 }
 
                 HttpServerUtility server = ctx.Server;
                 if (server != null)
-                    NewRelic.Api.Agent.NewRelic.AddCustomParameter("Server", server.MachineName);
+                    NewRelic.Api.Agent.NewRelic.GetAgent().CurrentTransaction.AddCustomAttribute("Server", server.MachineName);
                     
-                NewRelic.Api.Agent.NewRelic.AddCustomParameter("ServerTime", ctx.Timestamp);
+                NewRelic.Api.Agent.NewRelic.GetAgent().CurrentTransaction.AddCustomAttribute("ServerTime", ctx.Timestamp);
 
                 System.Security.Principal.IPrincipal user = ctx.User;
                 if (user != null)
                 {
                     IIdentity identity = user.Identity;
                     // Unauthenticated users are recorded as "Anonymous" rather than an empty name.
-                    NewRelic.Api.Agent.NewRelic.AddCustomParameter("User", identity.IsAuthenticated ? identity.Name : "Anonymous");
+                    NewRelic.Api.Agent.NewRelic.GetAgent().CurrentTransaction.AddCustomAttribute("User", identity.IsAuthenticated ? identity.Name : "Anonymous");
                 }
             }
 
-            ItemInfo item = task.Item;
+            DataItem item = task.Item;
             if (item != null)
             {
                 // Nothing is recorded when the item or its file name is null.
                 string fileName = item.FileName;
                 if (fileName != null)
-                    NewRelic.Api.Agent.NewRelic.AddCustomParameter("FileName", fileName);
+                    NewRelic.Api.Agent.NewRelic.GetAgent().CurrentTransaction.AddCustomAttribute("FileName", fileName);
             }
         }
 

@@ -3,7 +3,6 @@ namespace GalveTix.Tracing
 {
     using GalveTix.Tracing.API;
     using GalveTix.Tracing.Impl;
-    using GalveTix.Tracing.Component;
 
     /// <summary>
     /// Trace class names are hierarchical paths; ImportCommon is used throughout this framework.
