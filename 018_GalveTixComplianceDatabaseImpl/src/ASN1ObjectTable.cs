@@ -131,5 +131,10 @@ namespace GalveTix.Compliance.Database.Impl
                     System.Data.IDataReader l_source = p_Objects.GetDataReader("OID", "Description", "ObjectRole");
                     DatabaseLayer.BulkCopy("tempdb.dbo.#ASN1Object", 100000, l_source);
             }
+
+        public virtual ASN1Object GetByASN1Code(byte[] p_ASN1Code)
+        {
+            return DatabaseLayer.GetResult<ASN1Object>(this, "ASN1ObjectGetByASN1Code", DatabaseLayer.CreateParameter("@ASN1Code", p_ASN1Code, System.Data.DbType.Binary, System.Data.ParameterDirection.Input));
+        }
     }
 }

@@ -6,7 +6,6 @@ namespace GalveTix.Compliance.Database.Impl
 	using System.Security.Cryptography.X509Certificates;
 	using System.Data;
 	using System.Data.Common;
-	using GalveTix.Compliance.Common;
 	using GalveTix.Compliance.Database.API;
 	using GalveTix.Database;
 	using GalveTix.Database.API;

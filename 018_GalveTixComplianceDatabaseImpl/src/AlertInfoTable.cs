@@ -1,6 +1,5 @@
 namespace GalveTix.Compliance.Database.Impl
 {
-    using GalveTix.Compliance.Common;
     using System.CodeDom.Compiler;
     using System.Resources;
     using System.Runtime.CompilerServices;

@@ -3,7 +3,6 @@ namespace GalveTix.Compliance.Database.Impl
     using System;
     using System.Data;
     using System.Resources;
-    using GalveTix.Globalization;
     using GalveTix.Compliance.Database.API;
     using GalveTix.Database;
     using GalveTix.Database.API;

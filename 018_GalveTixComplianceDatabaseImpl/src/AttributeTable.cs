@@ -4,6 +4,7 @@ using GalveTix.Compliance.Database.API;
 using GalveTix.Database;
 using GalveTix.Database.API;
 using GalveTix.Database.Impl;
+using Attribute = GalveTix.Compliance.Database.API.Attribute;
 
 namespace GalveTix.Compliance.Database.Impl
 {

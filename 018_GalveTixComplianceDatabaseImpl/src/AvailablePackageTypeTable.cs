@@ -4,11 +4,9 @@ using System.CodeDom.Compiler;
 using System.Data;
 using System.Diagnostics.CodeAnalysis;
 using System.Resources;
-using GalveTix.Common;
 using GalveTix.Database;
 using GalveTix.Database.API;
 using GalveTix.Database.Impl;
-using GalveTix.DBDOM;
 using GalveTix.Compliance.Database.API;
 
 namespace GalveTix.Compliance.Database.Impl

@@ -4,11 +4,9 @@ using System.CodeDom.Compiler;
 using System.Data;
 using System.Diagnostics.CodeAnalysis;
 using System.Resources;
-using GalveTix.Common;
 using GalveTix.Database;
 using GalveTix.Database.API;
 using GalveTix.Database.Impl;
-using GalveTix.DBDOM;
 using GalveTix.Compliance.Database.API;
 
 namespace GalveTix.Compliance.Database.Impl
@@ -180,7 +178,7 @@ namespace GalveTix.Compliance.Database.Impl
 		protected override void BuildTempTable (DatabaseObjectCollection<BeaconDiscoveryTaskSummaryStatus> p_Objects)
 		{
 			// Create a temp table to store the data to be inserted, updated or removed
-			DatabaseParameterCollection _row = DatabaseLayer.GetResult("BeaconDiscoveryTaskSummaryStatusSchema");
+			DatabaseObject _row = DatabaseLayer.GetResult("BeaconDiscoveryTaskSummaryStatusSchema");
 			DatabaseLayer.ExecuteFromSQL(_row["SQL"].ToString());
 
 			// Build the temp table

@@ -4,7 +4,6 @@ namespace GalveTix.Compliance.Database.Impl
 	using GalveTix.Database.API;
 	using GalveTix.Database.Impl;
 	using GalveTix.Compliance.Database.API;
-	using GalveTix.Compliance.Common.diagnostics;
 	using System;
 	using System.Data;
 

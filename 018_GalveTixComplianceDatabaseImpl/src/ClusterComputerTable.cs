@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Resources;
-using GalveTix.Beyond2007.Common;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Database;
 using GalveTix.Database.API;

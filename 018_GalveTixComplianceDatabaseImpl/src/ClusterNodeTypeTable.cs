@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Resources;
-using GalveTix.Beyond2007.Common;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Database;
 using GalveTix.Database.API;

@@ -34,7 +34,7 @@ namespace GalveTix.Compliance.Database.Impl
         /// </summary>
         public String OperatorLogin
         {
-            get { return ComplianceIdentity.UserName; }
+            get { return GalveTix.Identity.SystemIdentity.UserName; }
         }
 
         /// <summary>

@@ -108,7 +108,7 @@ namespace GalveTix.Compliance.Database.Impl
         /// </summary>
         public override XpoSession CreateXpoSession()
         {
-            var dataLayer = new ComplianceXpoSession(CreateXpoProvider());
+            var dataLayer = new ComplianceXpoSession(CreateXpoProvider(null));
             return dataLayer;
         }
 

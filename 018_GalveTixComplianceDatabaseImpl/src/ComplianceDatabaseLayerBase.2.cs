@@ -1,13 +1,9 @@
 using System.CodeDom.Compiler;
 using GalveTix.Compliance.Database.API;
 using System.Resources;
-using DevExpress.Xpo.Providers;
-using DevExpress.Xpo.DB.Exceptions;
 using DevExpress.Xpo.DB;
 using GalveTix.Database.Impl;
 using GalveTix.Database.API;
-using GalveTix.Database.PerformanceAnalysisTool;
-using GalveTix.Compliance.Common;
 
 namespace GalveTix.Compliance.Database.Impl {
     public partial class ComplianceDatabaseLayerBase : DatabaseLayerBaseSql, 

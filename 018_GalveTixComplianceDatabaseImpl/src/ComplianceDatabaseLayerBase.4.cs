@@ -11,7 +11,7 @@ namespace GalveTix.Compliance.Database.Impl
 	public partial class ComplianceDatabaseLayerBase : GalveTix.Database.Impl.DatabaseLayerBaseSql, GalveTix.Compliance.Database.API.IAspectTables, GalveTix.Compliance.Database.API.IGalveTixTables, GalveTix.Compliance.Database.API.ITargetingTables, GalveTix.Compliance.Database.API.ITenantsTables, GalveTix.Compliance.Database.API.IReferenceDataTables, GalveTix.Compliance.Database.API.IRightsTables, GalveTix.Compliance.Database.API.IDiscoveryTables, GalveTix.Compliance.Database.API.IAdministrationTables, GalveTix.Compliance.Database.API.IStructureTables, GalveTix.Compliance.Database.API.IUsersTables, GalveTix.Compliance.Database.API.ICoreTables, GalveTix.Compliance.Database.API.IAssetsTables, GalveTix.Compliance.Database.API.ILicensingTables, GalveTix.Compliance.Database.API.IBeaconTables, GalveTix.Compliance.Database.API.IComplianceTables, GalveTix.Compliance.Database.API.ILogicTables, GalveTix.Compliance.Database.API.IMatchingTables, GalveTix.Compliance.Database.API.ICommonTables, IDatabaseLayer, GalveTix.Database.API.IDatabaseCollectionFactory<GalveTix.Database.API.DatabaseObjectCollection<GalveTix.Database.API.DatabaseObject>, GalveTix.Database.API.DatabaseObject>, GalveTix.Database.API.IDatabaseObjectFactory<GalveTix.Database.API.DatabaseObject>, GalveTix.Database.API.IDatabaseObjectFactory, GalveTix.Database.API.IDatabaseTransaction, IDisposable {
 		
 		/// <summary>
-		/// Each accessor hands out a table for one row type through base.GetTable&lt;T&gt;() and
+		/// Each accessor hands out a table for one row type through GetTable&lt;T&gt;() and
 		/// exposes it only as its interface. Callers code against the interface, so the concrete
 		/// Impl table class can change without touching them. Every accessor is virtual, so a
 		/// derived layer can return a different table, for example a wrapped or substituted one,
@@ -27,7 +27,7 @@ namespace GalveTix.Compliance.Database.Impl
 				// of returning null. A non-null table of the wrong kind therefore fails loudly at
 				// first access. A null result passes through both casts and reaches the caller as
 				// null.
-				return ((Impl.ClusterComputerTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.ClusterComputer>())));
+				return ((Impl.ClusterComputerTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.ClusterComputer>())));
 			}
 		}
 		
@@ -37,37 +37,37 @@ namespace GalveTix.Compliance.Database.Impl
 				// ClusterHostAffinityRuleType rows with the ClusterHostAffinityRuleTable class,
 				// for example, would compile and then throw on every access. When an accessor is
 				// added or renamed, change both names together.
-				return ((Impl.ClusterHostAffinityRuleTypeTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.ClusterHostAffinityRuleType>())));
+				return ((Impl.ClusterHostAffinityRuleTypeTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.ClusterHostAffinityRuleType>())));
 			}
 		}
 		
 		public virtual IClusterHostAffinityRuleTable ClusterHostAffinityRule {
 			get {
-				return ((Impl.ClusterHostAffinityRuleTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.ClusterHostAffinityRule>())));
+				return ((Impl.ClusterHostAffinityRuleTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.ClusterHostAffinityRule>())));
 			}
 		}
 		
 		public virtual IEntitlementTransactionTypeTable EntitlementTransactionType {
 			get {
-				return ((Impl.EntitlementTransactionTypeTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.EntitlementTransactionType>())));
+				return ((Impl.EntitlementTransactionTypeTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.EntitlementTransactionType>())));
 			}
 		}
 		
 		public virtual IEntitlementTransactionStateTable EntitlementTransactionState {
 			get {
-				return ((Impl.EntitlementTransactionStateTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.EntitlementTransactionState>())));
+				return ((Impl.EntitlementTransactionStateTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.EntitlementTransactionState>())));
 			}
 		}
 		
 		public virtual IEntitlementRecommendationStateTable EntitlementRecommendationState {
 			get {
-				return ((Impl.EntitlementRecommendationStateTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.EntitlementRecommendationState>())));
+				return ((Impl.EntitlementRecommendationStateTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.EntitlementRecommendationState>())));
 			}
 		}
 		
 		public virtual IEntitlementRecommendationTable EntitlementRecommendation {
 			get {
-				return ((Impl.EntitlementRecommendationTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.EntitlementRecommendation>())));
+				return ((Impl.EntitlementRecommendationTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.EntitlementRecommendation>())));
 			}
 		}
 		
@@ -78,79 +78,79 @@ namespace GalveTix.Compliance.Database.Impl
 		/// </summary>
 		public virtual IEntitlementTransactionTable EntitlementTransaction {
 			get {
-				return ((Impl.EntitlementTransactionTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.EntitlementTransaction>())));
+				return ((Impl.EntitlementTransactionTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.EntitlementTransaction>())));
 			}
 		}
 		
 		public virtual ISoftwareLicenseReservationStatusTable SoftwareLicenseReservationStatus {
 			get {
-				return ((Impl.SoftwareLicenseReservationStatusTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.SoftwareLicenseReservationStatus>())));
+				return ((Impl.SoftwareLicenseReservationStatusTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.SoftwareLicenseReservationStatus>())));
 			}
 		}
 		
 		public virtual ISoftwareLicenseReservationTypeTable SoftwareLicenseReservationType {
 			get {
-				return ((Impl.SoftwareLicenseReservationTypeTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.SoftwareLicenseReservationType>())));
+				return ((Impl.SoftwareLicenseReservationTypeTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.SoftwareLicenseReservationType>())));
 			}
 		}
 		
 		public virtual IEntitlementTransactionOtherCandidateTable EntitlementTransactionOtherCandidate {
 			get {
-				return ((Impl.EntitlementTransactionOtherCandidateTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.EntitlementTransactionOtherCandidate>())));
+				return ((Impl.EntitlementTransactionOtherCandidateTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.EntitlementTransactionOtherCandidate>())));
 			}
 		}
 		
 		public virtual ISoftwareLicenseReservationTable SoftwareLicenseReservation {
 			get {
-				return ((Impl.SoftwareLicenseReservationTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.SoftwareLicenseReservation>())));
+				return ((Impl.SoftwareLicenseReservationTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.SoftwareLicenseReservation>())));
 			}
 		}
 		
 		public virtual ISoftwareLicenseReservationNecessityCheckResultTable SoftwareLicenseReservationNecessityCheckResult {
 			get {
-				return ((Impl.SoftwareLicenseReservationNecessityCheckResultTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.SoftwareLicenseReservationNecessityCheckResult>())));
+				return ((Impl.SoftwareLicenseReservationNecessityCheckResultTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.SoftwareLicenseReservationNecessityCheckResult>())));
 			}
 		}
 		
 		public virtual ISoftwareLicenseTypeChangeProposalTable SoftwareLicenseTypeChangeProposal {
 			get {
-				return ((Impl.SoftwareLicenseTypeChangeProposalTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.SoftwareLicenseTypeChangeProposal>())));
+				return ((Impl.SoftwareLicenseTypeChangeProposalTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.SoftwareLicenseTypeChangeProposal>())));
 			}
 		}
 		
 		public virtual ISoftwareTitleLicenseProposalTable SoftwareTitleLicenseProposal {
 			get {
-				return ((Impl.SoftwareTitleLicenseProposalTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.SoftwareTitleLicenseProposal>())));
+				return ((Impl.SoftwareTitleLicenseProposalTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.SoftwareTitleLicenseProposal>())));
 			}
 		}
 		
 		public virtual ISoftwareTitleLicenseProposalActionTable SoftwareTitleLicenseProposalAction {
 			get {
-				return ((Impl.SoftwareTitleLicenseProposalActionTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.SoftwareTitleLicenseProposalAction>())));
+				return ((Impl.SoftwareTitleLicenseProposalActionTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.SoftwareTitleLicenseProposalAction>())));
 			}
 		}
 		
 		public virtual ISoftwareLicenseUseRightProposalTable SoftwareLicenseUseRightProposal {
 			get {
-				return ((Impl.SoftwareLicenseUseRightProposalTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.SoftwareLicenseUseRightProposal>())));
+				return ((Impl.SoftwareLicenseUseRightProposalTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.SoftwareLicenseUseRightProposal>())));
 			}
 		}
 		
 		public virtual ISoftwareLicenseUseRightNameTable SoftwareLicenseUseRightName {
 			get {
-				return ((Impl.SoftwareLicenseUseRightNameTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.SoftwareLicenseUseRightName>())));
+				return ((Impl.SoftwareLicenseUseRightNameTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.SoftwareLicenseUseRightName>())));
 			}
 		}
 		
 		public virtual ISoftwareLicenseProposalStatusTable SoftwareLicenseProposalStatus {
 			get {
-				return ((Impl.SoftwareLicenseProposalStatusTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.SoftwareLicenseProposalStatus>())));
+				return ((Impl.SoftwareLicenseProposalStatusTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.SoftwareLicenseProposalStatus>())));
 			}
 		}
 		
 		public virtual ISoftwareLicenseExemptionRoleTable SoftwareLicenseExemptionRole {
 			get {
-				return ((Impl.SoftwareLicenseExemptionRoleTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.SoftwareLicenseExemptionRole>())));
+				return ((Impl.SoftwareLicenseExemptionRoleTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.SoftwareLicenseExemptionRole>())));
 			}
 		}
 		
@@ -161,7 +161,7 @@ namespace GalveTix.Compliance.Database.Impl
 		/// </summary>
 		public virtual IDatabaseMutexTable DatabaseMutex {
 			get {
-				return ((Impl.DatabaseMutexTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.DatabaseMutex>())));
+				return ((Impl.DatabaseMutexTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.DatabaseMutex>())));
 			}
 		}
 		
@@ -171,73 +171,73 @@ namespace GalveTix.Compliance.Database.Impl
 		/// </summary>
 		public virtual IImporterRunTable ImporterRun {
 			get {
-				return ((Impl.ImporterRunTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.ImporterRun>())));
+				return ((Impl.ImporterRunTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.ImporterRun>())));
 			}
 		}
 		
 		public virtual IImporterStepValidationIssueTable ImporterStepValidationIssue {
 			get {
-				return ((Impl.ImporterStepValidationIssueTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.ImporterStepValidationIssue>())));
+				return ((Impl.ImporterStepValidationIssueTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.ImporterStepValidationIssue>())));
 			}
 		}
 		
 		public virtual IImporterStepValidationIssueTypeTable ImporterStepValidationIssueType {
 			get {
-				return ((Impl.ImporterStepValidationIssueTypeTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.ImporterStepValidationIssueType>())));
+				return ((Impl.ImporterStepValidationIssueTypeTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.ImporterStepValidationIssueType>())));
 			}
 		}
 		
 		public virtual IFileEvidenceSoftwareTitleLinkInfoTable FileEvidenceSoftwareTitleLinkInfo {
 			get {
-				return ((Impl.FileEvidenceSoftwareTitleLinkInfoTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.FileEvidenceSoftwareTitleLinkInfo>())));
+				return ((Impl.FileEvidenceSoftwareTitleLinkInfoTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.FileEvidenceSoftwareTitleLinkInfo>())));
 			}
 		}
 		
 		public virtual IWMIEvidenceSoftwareTitleLinkInfoTable WMIEvidenceSoftwareTitleLinkInfo {
 			get {
-				return ((Impl.WMIEvidenceSoftwareTitleLinkInfoTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.WMIEvidenceSoftwareTitleLinkInfo>())));
+				return ((Impl.WMIEvidenceSoftwareTitleLinkInfoTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.WMIEvidenceSoftwareTitleLinkInfo>())));
 			}
 		}
 		
 		public virtual IAccessEvidenceSoftwareTitleLinkInfoTable AccessEvidenceSoftwareTitleLinkInfo {
 			get {
-				return ((Impl.AccessEvidenceSoftwareTitleLinkInfoTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.AccessEvidenceSoftwareTitleLinkInfo>())));
+				return ((Impl.AccessEvidenceSoftwareTitleLinkInfoTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.AccessEvidenceSoftwareTitleLinkInfo>())));
 			}
 		}
 		
 		public virtual IInstallerEvidenceSoftwareTitleLinkInfoTable InstallerEvidenceSoftwareTitleLinkInfo {
 			get {
-				return ((Impl.InstallerEvidenceSoftwareTitleLinkInfoTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.InstallerEvidenceSoftwareTitleLinkInfo>())));
+				return ((Impl.InstallerEvidenceSoftwareTitleLinkInfoTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.InstallerEvidenceSoftwareTitleLinkInfo>())));
 			}
 		}
 		
 		public virtual IBeaconPolicyTable BeaconPolicy {
 			get {
-				return ((Impl.BeaconPolicyTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.BeaconPolicy>())));
+				return ((Impl.BeaconPolicyTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.BeaconPolicy>())));
 			}
 		}
 		
 		public virtual IBeaconDownloadedPolicyTable BeaconDownloadedPolicy {
 			get {
-				return ((Impl.BeaconDownloadedPolicyTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.BeaconDownloadedPolicy>())));
+				return ((Impl.BeaconDownloadedPolicyTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.BeaconDownloadedPolicy>())));
 			}
 		}
 		
 		public virtual IBeaconPolicyPropertyValueTable BeaconPolicyPropertyValue {
 			get {
-				return ((Impl.BeaconPolicyPropertyValueTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.BeaconPolicyPropertyValue>())));
+				return ((Impl.BeaconPolicyPropertyValueTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.BeaconPolicyPropertyValue>())));
 			}
 		}
 		
 		public virtual IBeaconActivityStatusTable BeaconActivityStatus {
 			get {
-				return ((Impl.BeaconActivityStatusTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.BeaconActivityStatus>())));
+				return ((Impl.BeaconActivityStatusTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.BeaconActivityStatus>())));
 			}
 		}
 		
 		public virtual IBeaconWebServerStatusTable BeaconWebServerStatus {
 			get {
-				return ((Impl.BeaconWebServerStatusTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.BeaconWebServerStatus>())));
+				return ((Impl.BeaconWebServerStatusTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.BeaconWebServerStatus>())));
 			}
 		}
 		
@@ -248,79 +248,79 @@ namespace GalveTix.Compliance.Database.Impl
 		/// </summary>
 		public virtual IBeaconTable Beacon {
 			get {
-				return ((Impl.BeaconTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.Beacon>())));
+				return ((Impl.BeaconTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.Beacon>())));
 			}
 		}
 		
 		public virtual IBeaconUpgradeModeTable BeaconUpgradeMode {
 			get {
-				return ((Impl.BeaconUpgradeModeTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.BeaconUpgradeMode>())));
+				return ((Impl.BeaconUpgradeModeTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.BeaconUpgradeMode>())));
 			}
 		}
 		
 		public virtual IBeaconUpgradeStatusTable BeaconUpgradeStatus {
 			get {
-				return ((Impl.BeaconUpgradeStatusTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.BeaconUpgradeStatus>())));
+				return ((Impl.BeaconUpgradeStatusTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.BeaconUpgradeStatus>())));
 			}
 		}
 		
 		public virtual IBeaconIssueStatusTable BeaconIssueStatus {
 			get {
-				return ((Impl.BeaconIssueStatusTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.BeaconIssueStatus>())));
+				return ((Impl.BeaconIssueStatusTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.BeaconIssueStatus>())));
 			}
 		}
 		
 		public virtual IBeaconExecutionStatusTypeTable BeaconExecutionStatusType {
 			get {
-				return ((Impl.BeaconExecutionStatusTypeTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.BeaconExecutionStatusType>())));
+				return ((Impl.BeaconExecutionStatusTypeTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.BeaconExecutionStatusType>())));
 			}
 		}
 		
 		public virtual IBeaconIssueStatusTypeTable BeaconIssueStatusType {
 			get {
-				return ((Impl.BeaconIssueStatusTypeTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.BeaconIssueStatusType>())));
+				return ((Impl.BeaconIssueStatusTypeTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.BeaconIssueStatusType>())));
 			}
 		}
 		
 		public virtual IBeaconPropertyValueTable BeaconPropertyValue {
 			get {
-				return ((Impl.BeaconPropertyValueTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.BeaconPropertyValue>())));
+				return ((Impl.BeaconPropertyValueTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.BeaconPropertyValue>())));
 			}
 		}
 		
 		public virtual IBeaconSiteSubnetMappingTable BeaconSiteSubnetMapping {
 			get {
-				return ((Impl.BeaconSiteSubnetMappingTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.BeaconSiteSubnetMapping>())));
+				return ((Impl.BeaconSiteSubnetMappingTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.BeaconSiteSubnetMapping>())));
 			}
 		}
 		
 		public virtual IAdministrationAccountTable AdministrationAccount {
 			get {
-				return ((Impl.AdministrationAccountTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.AdministrationAccount>())));
+				return ((Impl.AdministrationAccountTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.AdministrationAccount>())));
 			}
 		}
 		
 		public virtual IBeaconAdministrationAccountTable BeaconAdministrationAccount {
 			get {
-				return ((Impl.BeaconAdministrationAccountTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.BeaconAdministrationAccount>())));
+				return ((Impl.BeaconAdministrationAccountTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.BeaconAdministrationAccount>())));
 			}
 		}
 		
 		public virtual IBeaconRuleTable BeaconRule {
 			get {
-				return ((Impl.BeaconRuleTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.BeaconRule>())));
+				return ((Impl.BeaconRuleTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.BeaconRule>())));
 			}
 		}
 		
 		public virtual IBeaconRuleActionTable BeaconRuleAction {
 			get {
-				return ((Impl.BeaconRuleActionTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.BeaconRuleAction>())));
+				return ((Impl.BeaconRuleActionTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.BeaconRuleAction>())));
 			}
 		}
 		
 		public virtual IBeaconRuleActionPropertyValueTable BeaconRuleActionPropertyValue {
 			get {
-				return ((Impl.BeaconRuleActionPropertyValueTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.BeaconRuleActionPropertyValue>())));
+				return ((Impl.BeaconRuleActionPropertyValueTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.BeaconRuleActionPropertyValue>())));
 			}
 		}
 		
@@ -331,223 +331,223 @@ namespace GalveTix.Compliance.Database.Impl
 		/// </summary>
 		public virtual IBeaconRuleBeaconTargetMappingTable BeaconRuleBeaconTargetMapping {
 			get {
-				return ((Impl.BeaconRuleBeaconTargetMappingTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.BeaconRuleBeaconTargetMapping>())));
+				return ((Impl.BeaconRuleBeaconTargetMappingTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.BeaconRuleBeaconTargetMapping>())));
 			}
 		}
 		
 		public virtual IBeaconTargetTable BeaconTarget {
 			get {
-				return ((Impl.BeaconTargetTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.BeaconTarget>())));
+				return ((Impl.BeaconTargetTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.BeaconTarget>())));
 			}
 		}
 		
 		public virtual IBeaconTargetPropertyValueTable BeaconTargetPropertyValue {
 			get {
-				return ((Impl.BeaconTargetPropertyValueTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.BeaconTargetPropertyValue>())));
+				return ((Impl.BeaconTargetPropertyValueTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.BeaconTargetPropertyValue>())));
 			}
 		}
 		
 		public virtual IBeaconTargetSiteMappingTable BeaconTargetSiteMapping {
 			get {
-				return ((Impl.BeaconTargetSiteMappingTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.BeaconTargetSiteMapping>())));
+				return ((Impl.BeaconTargetSiteMappingTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.BeaconTargetSiteMapping>())));
 			}
 		}
 		
 		public virtual IBeaconTargetSiteSubnetMappingTable BeaconTargetSiteSubnetMapping {
 			get {
-				return ((Impl.BeaconTargetSiteSubnetMappingTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.BeaconTargetSiteSubnetMapping>())));
+				return ((Impl.BeaconTargetSiteSubnetMappingTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.BeaconTargetSiteSubnetMapping>())));
 			}
 		}
 		
 		public virtual IBeaconTargetDiscoveredDeviceMappingTable BeaconTargetDiscoveredDeviceMapping {
 			get {
-				return ((Impl.BeaconTargetDiscoveredDeviceMappingTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.BeaconTargetDiscoveredDeviceMapping>())));
+				return ((Impl.BeaconTargetDiscoveredDeviceMappingTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.BeaconTargetDiscoveredDeviceMapping>())));
 			}
 		}
 		
 		public virtual IBeaconFilterTable BeaconFilter {
 			get {
-				return ((Impl.BeaconFilterTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.BeaconFilter>())));
+				return ((Impl.BeaconFilterTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.BeaconFilter>())));
 			}
 		}
 		
 		public virtual IBeaconAgentEventTable BeaconAgentEvent {
 			get {
-				return ((Impl.BeaconAgentEventTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.BeaconAgentEvent>())));
+				return ((Impl.BeaconAgentEventTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.BeaconAgentEvent>())));
 			}
 		}
 		
 		public virtual IBeaconTargetAgentEventTable BeaconTargetAgentEvent {
 			get {
-				return ((Impl.BeaconTargetAgentEventTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.BeaconTargetAgentEvent>())));
+				return ((Impl.BeaconTargetAgentEventTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.BeaconTargetAgentEvent>())));
 			}
 		}
 		
 		public virtual IDiscoveredDeviceDiscoveryStatusTable DiscoveredDeviceDiscoveryStatus {
 			get {
-				return ((Impl.DiscoveredDeviceDiscoveryStatusTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.DiscoveredDeviceDiscoveryStatus>())));
+				return ((Impl.DiscoveredDeviceDiscoveryStatusTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.DiscoveredDeviceDiscoveryStatus>())));
 			}
 		}
 		
 		public virtual IDiscoveredDeviceInventoryStatusTable DiscoveredDeviceInventoryStatus {
 			get {
-				return ((Impl.DiscoveredDeviceInventoryStatusTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.DiscoveredDeviceInventoryStatus>())));
+				return ((Impl.DiscoveredDeviceInventoryStatusTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.DiscoveredDeviceInventoryStatus>())));
 			}
 		}
 		
 		public virtual IDiscoveredDeviceDiscoveredByTable DiscoveredDeviceDiscoveredBy {
 			get {
-				return ((Impl.DiscoveredDeviceDiscoveredByTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.DiscoveredDeviceDiscoveredBy>())));
+				return ((Impl.DiscoveredDeviceDiscoveredByTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.DiscoveredDeviceDiscoveredBy>())));
 			}
 		}
 		
 		public virtual IDiscoveredDeviceTaskTypeTable DiscoveredDeviceTaskType {
 			get {
-				return ((Impl.DiscoveredDeviceTaskTypeTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.DiscoveredDeviceTaskType>())));
+				return ((Impl.DiscoveredDeviceTaskTypeTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.DiscoveredDeviceTaskType>())));
 			}
 		}
 		
 		public virtual IRuleDiscoveryActionSummaryTable RuleDiscoveryActionSummary {
 			get {
-				return ((Impl.RuleDiscoveryActionSummaryTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.RuleDiscoveryActionSummary>())));
+				return ((Impl.RuleDiscoveryActionSummaryTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.RuleDiscoveryActionSummary>())));
 			}
 		}
 		
 		public virtual IRuleInventoryActionSummaryTable RuleInventoryActionSummary {
 			get {
-				return ((Impl.RuleInventoryActionSummaryTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.RuleInventoryActionSummary>())));
+				return ((Impl.RuleInventoryActionSummaryTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.RuleInventoryActionSummary>())));
 			}
 		}
 		
 		public virtual IErrorCategoryTable ErrorCategory {
 			get {
-				return ((Impl.ErrorCategoryTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.ErrorCategory>())));
+				return ((Impl.ErrorCategoryTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.ErrorCategory>())));
 			}
 		}
 		
 		public virtual IStatusCodeCategoryTable StatusCodeCategory {
 			get {
-				return ((Impl.StatusCodeCategoryTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.StatusCodeCategory>())));
+				return ((Impl.StatusCodeCategoryTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.StatusCodeCategory>())));
 			}
 		}
 		
 		public virtual IDiscoveredDeviceTaskDetailedErrorTable DiscoveredDeviceTaskDetailedError {
 			get {
-				return ((Impl.DiscoveredDeviceTaskDetailedErrorTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.DiscoveredDeviceTaskDetailedError>())));
+				return ((Impl.DiscoveredDeviceTaskDetailedErrorTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.DiscoveredDeviceTaskDetailedError>())));
 			}
 		}
 		
 		public virtual IDiscoveredDeviceTaskStatusHistoryTable DiscoveredDeviceTaskStatusHistory {
 			get {
-				return ((Impl.DiscoveredDeviceTaskStatusHistoryTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.DiscoveredDeviceTaskStatusHistory>())));
+				return ((Impl.DiscoveredDeviceTaskStatusHistoryTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.DiscoveredDeviceTaskStatusHistory>())));
 			}
 		}
 		
 		public virtual IDiscoveredDeviceTaskStatusTable DiscoveredDeviceTaskStatus {
 			get {
-				return ((Impl.DiscoveredDeviceTaskStatusTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.DiscoveredDeviceTaskStatus>())));
+				return ((Impl.DiscoveredDeviceTaskStatusTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.DiscoveredDeviceTaskStatus>())));
 			}
 		}
 		
 		public virtual IBeaconDiscoveryStatusTable BeaconDiscoveryStatus {
 			get {
-				return ((Impl.BeaconDiscoveryStatusTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.BeaconDiscoveryStatus>())));
+				return ((Impl.BeaconDiscoveryStatusTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.BeaconDiscoveryStatus>())));
 			}
 		}
 		
 		public virtual IBeaconDiscoveryTaskSummaryStatusTable BeaconDiscoveryTaskSummaryStatus {
 			get {
-				return ((Impl.BeaconDiscoveryTaskSummaryStatusTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.BeaconDiscoveryTaskSummaryStatus>())));
+				return ((Impl.BeaconDiscoveryTaskSummaryStatusTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.BeaconDiscoveryTaskSummaryStatus>())));
 			}
 		}
 		
 		public virtual IAvailablePackageTypeTable AvailablePackageType {
 			get {
-				return ((Impl.AvailablePackageTypeTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.AvailablePackageType>())));
+				return ((Impl.AvailablePackageTypeTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.AvailablePackageType>())));
 			}
 		}
 		
 		public virtual IAvailablePackageTable AvailablePackage {
 			get {
-				return ((Impl.AvailablePackageTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.AvailablePackage>())));
+				return ((Impl.AvailablePackageTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.AvailablePackage>())));
 			}
 		}
 		
 		public virtual IUIFieldTypeTable UIFieldType {
 			get {
-				return ((Impl.UIFieldTypeTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.UIFieldType>())));
+				return ((Impl.UIFieldTypeTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.UIFieldType>())));
 			}
 		}
 		
 		public virtual IUIInsertTypeTable UIInsertType {
 			get {
-				return ((Impl.UIInsertTypeTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.UIInsertType>())));
+				return ((Impl.UIInsertTypeTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.UIInsertType>())));
 			}
 		}
 		
 		public virtual IUIAlignmentTypeTable UIAlignmentType {
 			get {
-				return ((Impl.UIAlignmentTypeTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.UIAlignmentType>())));
+				return ((Impl.UIAlignmentTypeTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.UIAlignmentType>())));
 			}
 		}
 		
 		public virtual IUIItemTable UIItem {
 			get {
-				return ((Impl.UIItemTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.UIItem>())));
+				return ((Impl.UIItemTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.UIItem>())));
 			}
 		}
 		
 		public virtual IUIItemTargetSubTypeTable UIItemTargetSubType {
 			get {
-				return ((Impl.UIItemTargetSubTypeTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.UIItemTargetSubType>())));
+				return ((Impl.UIItemTargetSubTypeTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.UIItemTargetSubType>())));
 			}
 		}
 		
 		public virtual IAppVPackageMappingTable AppVPackageMapping {
 			get {
-				return ((Impl.AppVPackageMappingTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.AppVPackageMapping>())));
+				return ((Impl.AppVPackageMappingTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.AppVPackageMapping>())));
 			}
 		}
 		
 		public virtual IActiveDirectoryDomainTable ActiveDirectoryDomain {
 			get {
-				return ((Impl.ActiveDirectoryDomainTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.ActiveDirectoryDomain>())));
+				return ((Impl.ActiveDirectoryDomainTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.ActiveDirectoryDomain>())));
 			}
 		}
 		
 		public virtual IActiveDirectoryGroupTable ActiveDirectoryGroup {
 			get {
-				return ((Impl.ActiveDirectoryGroupTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.ActiveDirectoryGroup>())));
+				return ((Impl.ActiveDirectoryGroupTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.ActiveDirectoryGroup>())));
 			}
 		}
 		
 		public virtual IActiveDirectoryMemberTable ActiveDirectoryMember {
 			get {
-				return ((Impl.ActiveDirectoryMemberTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.ActiveDirectoryMember>())));
+				return ((Impl.ActiveDirectoryMemberTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.ActiveDirectoryMember>())));
 			}
 		}
 		
 		public virtual IActiveDirectoryUserTable ActiveDirectoryUser {
 			get {
-				return ((Impl.ActiveDirectoryUserTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.ActiveDirectoryUser>())));
+				return ((Impl.ActiveDirectoryUserTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.ActiveDirectoryUser>())));
 			}
 		}
 		
 		public virtual IActiveDirectoryComputerTable ActiveDirectoryComputer {
 			get {
-				return ((Impl.ActiveDirectoryComputerTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.ActiveDirectoryComputer>())));
+				return ((Impl.ActiveDirectoryComputerTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.ActiveDirectoryComputer>())));
 			}
 		}
 		
 		public virtual IReconcileSoftwareLicenseReconcileExemptionReasonTable ReconcileSoftwareLicenseReconcileExemptionReason {
 			get {
-				return ((Impl.ReconcileSoftwareLicenseReconcileExemptionReasonTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.ReconcileSoftwareLicenseReconcileExemptionReason>())));
+				return ((Impl.ReconcileSoftwareLicenseReconcileExemptionReasonTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.ReconcileSoftwareLicenseReconcileExemptionReason>())));
 			}
 		}
 		
 		public virtual ISoftwareLicenseReconcileExemptionReasonDataTable SoftwareLicenseReconcileExemptionReasonData {
 			get {
-				return ((Impl.SoftwareLicenseReconcileExemptionReasonDataTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.SoftwareLicenseReconcileExemptionReasonData>())));
+				return ((Impl.SoftwareLicenseReconcileExemptionReasonDataTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.SoftwareLicenseReconcileExemptionReasonData>())));
 			}
 		}
 		
@@ -557,49 +557,49 @@ namespace GalveTix.Compliance.Database.Impl
 		/// </summary>
 		public virtual IFNMEAAgentTable FNMEAAgent {
 			get {
-				return ((Impl.FNMEAAgentTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.FNMEAAgent>())));
+				return ((Impl.FNMEAAgentTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.FNMEAAgent>())));
 			}
 		}
 		
 		public virtual IIncomingBaselineTable IncomingBaseline {
 			get {
-				return ((Impl.IncomingBaselineTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.IncomingBaseline>())));
+				return ((Impl.IncomingBaselineTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.IncomingBaseline>())));
 			}
 		}
 		
 		public virtual IBaselineImportTable BaselineImport {
 			get {
-				return ((Impl.BaselineImportTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.BaselineImport>())));
+				return ((Impl.BaselineImportTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.BaselineImport>())));
 			}
 		}
 		
 		public virtual IFileEvidenceTable FileEvidence {
 			get {
-				return ((Impl.FileEvidenceTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.FileEvidence>())));
+				return ((Impl.FileEvidenceTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.FileEvidence>())));
 			}
 		}
 		
 		public virtual IComplianceComputerConnectionInfoTable ComplianceComputerConnectionInfo {
 			get {
-				return ((Impl.ComplianceComputerConnectionInfoTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.ComplianceComputerConnectionInfo>())));
+				return ((Impl.ComplianceComputerConnectionInfoTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.ComplianceComputerConnectionInfo>())));
 			}
 		}
 		
 		public virtual IComplianceComputerInfoTable ComplianceComputerInfo {
 			get {
-				return ((Impl.ComplianceComputerInfoTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.ComplianceComputerInfo>())));
+				return ((Impl.ComplianceComputerInfoTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.ComplianceComputerInfo>())));
 			}
 		}
 		
 		public virtual IComplianceComputerExInfoTable ComplianceComputerExInfo {
 			get {
-				return ((Impl.ComplianceComputerExInfoTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.ComplianceComputerExInfo>())));
+				return ((Impl.ComplianceComputerExInfoTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.ComplianceComputerExInfo>())));
 			}
 		}
 		
 		public virtual IComplianceComputerSummaryTable ComplianceComputerSummary {
 			get {
-				return ((Impl.ComplianceComputerSummaryTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.ComplianceComputerSummary>())));
+				return ((Impl.ComplianceComputerSummaryTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.ComplianceComputerSummary>())));
 			}
 		}
 		
@@ -610,19 +610,19 @@ namespace GalveTix.Compliance.Database.Impl
 		/// </summary>
 		public virtual IComplianceComputerSearchResultTable ComplianceComputerSearchResult {
 			get {
-				return ((Impl.ComplianceComputerSearchResultTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.ComplianceComputerSearchResult>())));
+				return ((Impl.ComplianceComputerSearchResultTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.ComplianceComputerSearchResult>())));
 			}
 		}
 		
 		public virtual IComplianceComputerClusterSearchResultTable ComplianceComputerClusterSearchResult {
 			get {
-				return ((Impl.ComplianceComputerClusterSearchResultTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.ComplianceComputerClusterSearchResult>())));
+				return ((Impl.ComplianceComputerClusterSearchResultTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.ComplianceComputerClusterSearchResult>())));
 			}
 		}
 		
 		public virtual IVirtualMachineSearchResultTable VirtualMachineSearchResult {
 			get {
-				return ((Impl.VirtualMachineSearchResultTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.VirtualMachineSearchResult>())));
+				return ((Impl.VirtualMachineSearchResultTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.VirtualMachineSearchResult>())));
 			}
 		}
 		
@@ -633,31 +633,31 @@ namespace GalveTix.Compliance.Database.Impl
 		/// </summary>
 		public virtual ICurrentOperatorTable CurrentOperator {
 			get {
-				return ((Impl.CurrentOperatorTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.CurrentOperator>())));
+				return ((Impl.CurrentOperatorTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.CurrentOperator>())));
 			}
 		}
 		
 		public virtual ITransitiveRightTable TransitiveRight {
 			get {
-				return ((Impl.TransitiveRightTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.TransitiveRight>())));
+				return ((Impl.TransitiveRightTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.TransitiveRight>())));
 			}
 		}
 		
 		public virtual IComplianceSavedSearchCurrentUserTable ComplianceSavedSearchCurrentUser {
 			get {
-				return ((Impl.ComplianceSavedSearchCurrentUserTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.ComplianceSavedSearchCurrentUser>())));
+				return ((Impl.ComplianceSavedSearchCurrentUserTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.ComplianceSavedSearchCurrentUser>())));
 			}
 		}
 		
 		public virtual IComplianceSearchFolderCurrentUserTable ComplianceSearchFolderCurrentUser {
 			get {
-				return ((Impl.ComplianceSearchFolderCurrentUserTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.ComplianceSearchFolderCurrentUser>())));
+				return ((Impl.ComplianceSearchFolderCurrentUserTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.ComplianceSearchFolderCurrentUser>())));
 			}
 		}
 		
 		public virtual IPurchaseOrderDetailSummaryInfoTable PurchaseOrderDetailSummaryInfo {
 			get {
-				return ((Impl.PurchaseOrderDetailSummaryInfoTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.PurchaseOrderDetailSummaryInfo>())));
+				return ((Impl.PurchaseOrderDetailSummaryInfoTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.PurchaseOrderDetailSummaryInfo>())));
 			}
 		}
 		
@@ -668,7 +668,7 @@ namespace GalveTix.Compliance.Database.Impl
 		/// </summary>
 		public virtual IPurchaseOrderInfoTable PurchaseOrderInfo {
 			get {
-				return ((Impl.PurchaseOrderInfoTable)((object)(base.GetTable<GalveTix.Compliance.Database.API.PurchaseOrderInfo>())));
+				return ((Impl.PurchaseOrderInfoTable)((object)(this.GetTable<GalveTix.Compliance.Database.API.PurchaseOrderInfo>())));
 			}
 		}
 	}

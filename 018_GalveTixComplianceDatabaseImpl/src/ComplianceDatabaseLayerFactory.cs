@@ -32,7 +32,7 @@ namespace GalveTix.Compliance.Database.Impl
         /// <returns>a new instance of a compliance database layer (<see cref="IComplianceDatabaseLayer"/>).</returns>
         public static IComplianceDatabaseLayer Create(string connectionString = null, string applicationName = null)
         {
-            return new ComplianceDatabaseLayer(connectionString, applicationName, null);
+            return new ComplianceDatabaseLayer(() => connectionString, applicationName, null);
         }
 
         /// <summary>

@@ -4,7 +4,6 @@ using System.Data;
 using GalveTix.Database;
 using GalveTix.Database.API;
 using GalveTix.Database.Impl;
-using GalveTix.Logging;
 using GalveTix.Compliance.Database.API;
 
 namespace GalveTix.Compliance.Database.Impl

@@ -5,7 +5,6 @@ using GalveTix.Compliance.Database.API;
 using GalveTix.Database.API;
 using GalveTix.Database.Impl;
 
-using GalveTix.Compliance.Common;
 
 namespace GalveTix.Compliance.Database.Impl
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using GalveTix.Core;
 using GalveTix.Database;
 using GalveTix.Database.API;
 using GalveTix.Database.Impl;

@@ -3,7 +3,6 @@ namespace GalveTix.Compliance.Database.Impl
     using System;
     using System.Data;
     using System.Resources;
-    using GalveTix.Compliance.Common;
     using GalveTix.Database;
     using GalveTix.Database.API;
     using GalveTix.Database.Impl;

@@ -173,7 +173,7 @@ namespace GalveTix.Compliance.Database.Impl
         protected override void BuildTempTable(DatabaseObjectCollection<ComplianceSearchTypeColumn> p_Objects)
         {
             // Create the temporary table using the schema query.
-            DatabaseResult v_SchemaQuery = DatabaseLayer.GetResult("ComplianceSearchTypeColumnSchema", new DatabaseParameter[]{});
+            DatabaseObject v_SchemaQuery = DatabaseLayer.GetResult("ComplianceSearchTypeColumnSchema", new DatabaseParameter[]{});
             DatabaseLayer.ExecuteFromSQL(v_SchemaQuery["SQL"].ToString(), new DatabaseParameter[]{});
 
             // Copy the data to the staging table.

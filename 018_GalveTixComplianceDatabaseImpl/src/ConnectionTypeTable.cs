@@ -6,7 +6,6 @@ using System.Security.Permissions;
 using GalveTix.Database.API;
 using GalveTix.Database.Impl;
 using GalveTix.Database;
-using GalveTix.Compliance.Common;
 using GalveTix.Compliance.Database.API;
 
 namespace GalveTix.Compliance.Database.Impl

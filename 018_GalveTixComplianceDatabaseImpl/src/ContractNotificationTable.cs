@@ -2,7 +2,6 @@ using System;
 using GalveTix.Database.Impl;
 using GalveTix.Compliance.Database.API;
 using System.Data;
-using GalveTix.Compliance.Common;
 using GalveTix.Database;
 using GalveTix.Database.API;
 

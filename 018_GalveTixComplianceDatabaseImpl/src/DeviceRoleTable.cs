@@ -59,5 +59,30 @@ namespace GalveTix.Compliance.Database.Impl
                     }
                     return 0;
             }
+
+        public virtual DeviceRole GetByDeviceRoleID(int p_DeviceRoleID)
+        {
+            return GetByID(p_DeviceRoleID);
+        }
+
+        public virtual DeviceRole GetByDeviceRole(string p_DeviceRole)
+        {
+            return GetByDescription(p_DeviceRole);
+        }
+
+        public virtual DeviceRoleCollection GetAllOrderedByDeviceRole()
+        {
+            return DatabaseLayer.GetResults<DeviceRoleCollection, DeviceRole>(this, "DeviceRoleGetAllOrderedByDeviceRole");
+        }
+
+        public virtual void RemoveByDeviceRoleID(int p_DeviceRoleID)
+        {
+            DatabaseLayer.Execute("DeviceRoleRemoveByID", DatabaseLayer.CreateParameter("@DeviceRoleID", p_DeviceRoleID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input));
+        }
+
+        public virtual void RemoveAll()
+        {
+            DatabaseLayer.Execute("DeviceRoleRemoveAll");
+        }
     }
 }

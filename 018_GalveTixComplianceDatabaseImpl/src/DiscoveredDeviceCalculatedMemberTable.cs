@@ -208,5 +208,15 @@ namespace GalveTix.Compliance.Database.Impl
 			IDataReader _dataReader = p_Objects.GetDataReader(new string[] { "DeviceID" , "IsOracle" , "OracleListeners" , "OracleServices" , "IsSQL" , "IsVDI" , "IsVDIBroker" });
 			DatabaseLayer.BulkCopy("tempdb.dbo.#DiscoveredDeviceCalculatedMember", 100000, _dataReader);
 		}
+
+        public virtual DiscoveredDeviceCalculatedMember GetByDeviceUIDTaskTypeID(System.Guid p_DeviceUID, int p_TaskTypeID)
+        {
+            return DatabaseLayer.GetResult<DiscoveredDeviceCalculatedMember>(this, "DiscoveredDeviceCalculatedMemberGetByDeviceUIDTaskTypeID", DatabaseLayer.CreateParameter("@DeviceUID", p_DeviceUID, System.Data.DbType.Guid, System.Data.ParameterDirection.Input), DatabaseLayer.CreateParameter("@TaskTypeID", p_TaskTypeID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input));
+        }
+
+        public virtual void RemoveByDeviceUIDTaskTypeID(System.Guid p_DeviceUID, int p_TaskTypeID)
+        {
+            DatabaseLayer.Execute("DiscoveredDeviceCalculatedMemberRemoveByDeviceUIDTaskTypeID", DatabaseLayer.CreateParameter("@DeviceUID", p_DeviceUID, System.Data.DbType.Guid, System.Data.ParameterDirection.Input), DatabaseLayer.CreateParameter("@TaskTypeID", p_TaskTypeID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input));
+        }
 	}
 }

@@ -91,5 +91,20 @@ namespace GalveTix.Compliance.Database.Impl
             get { return (IAspectTables)base.DatabaseLayer; }
         }
         #endregion
+
+        public virtual DiscoveredDeviceExport GetByDeviceIDComplianceOperatorID(int p_DeviceID, int p_ComplianceOperatorID)
+        {
+            return DatabaseLayer.GetResult<DiscoveredDeviceExport>(this, "DiscoveredDeviceExportGetByDeviceIDComplianceOperatorID", DatabaseLayer.CreateParameter("@DeviceID", p_DeviceID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input), DatabaseLayer.CreateParameter("@ComplianceOperatorID", p_ComplianceOperatorID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input));
+        }
+
+        public virtual DiscoveredDeviceExportCollection GetAllByComplianceOperatorID(int p_ComplianceOperatorID)
+        {
+            return DatabaseLayer.GetResults<DiscoveredDeviceExportCollection, DiscoveredDeviceExport>(this, "DiscoveredDeviceExportGetAllByComplianceOperatorID", DatabaseLayer.CreateParameter("@ComplianceOperatorID", p_ComplianceOperatorID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input));
+        }
+
+        public virtual DiscoveredDeviceExportCollection GetAllOrderedByComplianceOperatorID()
+        {
+            return DatabaseLayer.GetResults<DiscoveredDeviceExportCollection, DiscoveredDeviceExport>(this, "DiscoveredDeviceExportGetAllOrderedByComplianceOperatorID");
+        }
     }
 }

@@ -161,5 +161,25 @@ namespace GalveTix.Compliance.Database.Impl
                         "ParentDeviceID"});
             DatabaseLayer.BulkCopy("tempdb.dbo.#DiscoveredDeviceParent", 100000, reader);
         }
+
+        public virtual DiscoveredDeviceParent GetByChildDeviceIDParentDeviceUID(int p_ChildDeviceID, System.Guid p_ParentDeviceUID)
+        {
+            return DatabaseLayer.GetResult<DiscoveredDeviceParent>(this, "DiscoveredDeviceParentGetByChildDeviceIDParentDeviceUID", DatabaseLayer.CreateParameter("@ChildDeviceID", p_ChildDeviceID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input), DatabaseLayer.CreateParameter("@ParentDeviceUID", p_ParentDeviceUID, System.Data.DbType.Guid, System.Data.ParameterDirection.Input));
+        }
+
+        public virtual DiscoveredDeviceParentCollection GetAllByParentDeviceUID(System.Guid p_ParentDeviceUID)
+        {
+            return DatabaseLayer.GetResults<DiscoveredDeviceParentCollection, DiscoveredDeviceParent>(this, "DiscoveredDeviceParentGetAllByParentDeviceUID", DatabaseLayer.CreateParameter("@ParentDeviceUID", p_ParentDeviceUID, System.Data.DbType.Guid, System.Data.ParameterDirection.Input));
+        }
+
+        public virtual void RemoveByChildDeviceIDParentDeviceUID(int p_ChildDeviceID, System.Guid p_ParentDeviceUID)
+        {
+            DatabaseLayer.Execute("DiscoveredDeviceParentRemoveByChildDeviceIDParentDeviceUID", DatabaseLayer.CreateParameter("@ChildDeviceID", p_ChildDeviceID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input), DatabaseLayer.CreateParameter("@ParentDeviceUID", p_ParentDeviceUID, System.Data.DbType.Guid, System.Data.ParameterDirection.Input));
+        }
+
+        public virtual void RemoveByChildDeviceID(int p_ChildDeviceID)
+        {
+            DatabaseLayer.Execute("DiscoveredDeviceParentRemoveByChildDeviceID", DatabaseLayer.CreateParameter("@ChildDeviceID", p_ChildDeviceID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input));
+        }
     }
 }

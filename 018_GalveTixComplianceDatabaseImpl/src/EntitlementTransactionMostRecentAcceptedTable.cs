@@ -40,7 +40,7 @@ namespace GalveTix.Compliance.Database.Impl
 
 
         /// Creates a new instance of <c>EntitlementTransactionMostRecentAccepted</c>.
-        public override Database.API.DatabaseObject CreateObject()
+        public override GalveTix.Database.API.DatabaseObject CreateObject()
         {
             return new Database.API.EntitlementTransactionMostRecentAccepted();
         }

@@ -10,7 +10,6 @@ namespace GalveTix.Compliance.Database.Impl
 	using GalveTix.Database;
 	using GalveTix.Database.API;
 	using GalveTix.Database.Impl;
-	using GalveTix.Compliance.Common;
 	using GalveTix.Compliance.Database.API;
 
 	#endregion;

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using GalveTix.Compliance.Common.API;
 using GalveTix.Compliance.Database;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Database;

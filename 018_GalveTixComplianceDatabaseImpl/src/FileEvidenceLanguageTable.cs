@@ -7,7 +7,6 @@ using GalveTix.Database.API;
 using GalveTix.Database.Impl;
 
 using GalveTix.Compliance.Database.API;
-using GalveTix.Compliance.Common;
 
 namespace GalveTix.Compliance.Database.Impl
 {
@@ -217,7 +216,7 @@ namespace GalveTix.Compliance.Database.Impl
         /// </summary>
         protected override void BuildTempTable(DatabaseObjectCollection<FileEvidenceLanguage> p_Objects)
         {
-            DataRow l_SchemaRow = DatabaseLayer.GetResult("FileEvidenceLanguageSchema");
+            DatabaseObject l_SchemaRow = DatabaseLayer.GetResult("FileEvidenceLanguageSchema");
             DatabaseLayer.ExecuteFromSQL(l_SchemaRow["SQL"].ToString());
             // The columns named here must exist in the temp table built from the schema SQL.
             // FileEvidenceLanguageID is included so the update and remove batches can match rows

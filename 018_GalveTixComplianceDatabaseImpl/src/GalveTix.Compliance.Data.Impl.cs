@@ -7,9 +7,7 @@ using System.Security.Cryptography;
 using GalveTix.Compliance.Database;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Database;
-using GalveTix.Database.Expressions;
 using GalveTix.Database.API;
-using GalveTix.Compliance.Common;
 
 namespace GalveTix.Compliance.Database.Impl
 {

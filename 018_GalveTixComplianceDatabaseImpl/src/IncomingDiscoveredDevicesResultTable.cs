@@ -41,5 +41,20 @@ namespace GalveTix.Compliance.Database.Impl
         }
 
         #endregion
+
+        public virtual IncomingDiscoveredDevicesResult GetByImportName(string p_ImportName)
+        {
+            return DatabaseLayer.GetResult<IncomingDiscoveredDevicesResult>(this, "IncomingDiscoveredDevicesResultGetByImportName", DatabaseLayer.CreateParameter("@ImportName", p_ImportName, System.Data.DbType.String, System.Data.ParameterDirection.Input));
+        }
+
+        public virtual void RemoveByImportName(string p_ImportName)
+        {
+            DatabaseLayer.Execute("IncomingDiscoveredDevicesResultRemoveByImportName", DatabaseLayer.CreateParameter("@ImportName", p_ImportName, System.Data.DbType.String, System.Data.ParameterDirection.Input));
+        }
+
+        public virtual void RemoveAll()
+        {
+            DatabaseLayer.Execute("IncomingDiscoveredDevicesResultRemoveAll");
+        }
     }
 }

@@ -41,5 +41,20 @@ namespace GalveTix.Compliance.Database.Impl
         }
 
         #endregion
+
+        public virtual IncomingDiscoveredDevices GetByImportName(string p_ImportName)
+        {
+            return DatabaseLayer.GetResult<IncomingDiscoveredDevices>(this, "IncomingDiscoveredDevicesGetByImportName", DatabaseLayer.CreateParameter("@ImportName", p_ImportName, System.Data.DbType.String, System.Data.ParameterDirection.Input));
+        }
+
+        public virtual void RemoveByImportName(string p_ImportName)
+        {
+            DatabaseLayer.Execute("IncomingDiscoveredDevicesRemoveByImportName", DatabaseLayer.CreateParameter("@ImportName", p_ImportName, System.Data.DbType.String, System.Data.ParameterDirection.Input));
+        }
+
+        public virtual void RemoveAll()
+        {
+            DatabaseLayer.Execute("IncomingDiscoveredDevicesRemoveAll");
+        }
     }
 }

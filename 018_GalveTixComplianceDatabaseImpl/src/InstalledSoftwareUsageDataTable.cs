@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Data;
 
-using GalveTix.Compliance.Common;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Database;
 using GalveTix.Database.Impl;

@@ -182,7 +182,7 @@ p_InstanceName, DbType.String, ParameterDirection.Input));
         protected override void BuildTempTable(DatabaseObjectCollection<InstalledWMIEvidence> p_Objects)
         {
             DatabaseParameter[] sqlNoParameters = new DatabaseParameter[0];
-            DatabaseResult t_SchemaOnlyResult = (DatabaseLayer.GetResult("InstalledWMIEvidenceSchema", sqlNoParameters));
+            DatabaseObject t_SchemaOnlyResult = (DatabaseLayer.GetResult("InstalledWMIEvidenceSchema", sqlNoParameters));
             string sqlBuildLocalTable = t_SchemaOnlyResult["SQL"].ToString();
             DatabaseLayer.ExecuteFromSQL(sqlBuildLocalTable, sqlNoParameters);
 

@@ -370,5 +370,15 @@ namespace GalveTix.Compliance.Database.Impl
     }
 
     #endregion
+
+        public virtual KnownOracleListener GetByListenerPath(string p_ListenerPath)
+        {
+            return DatabaseLayer.GetResult<KnownOracleListener>(this, "KnownOracleListenerGetByListenerPath", DatabaseLayer.CreateParameter("@ListenerPath", p_ListenerPath, System.Data.DbType.String, System.Data.ParameterDirection.Input));
+        }
+
+        public virtual KnownOracleListenerCollection GetAllOrderedByListenerPath()
+        {
+            return DatabaseLayer.GetResults<KnownOracleListenerCollection, KnownOracleListener>(this, "KnownOracleListenerGetAllOrderedByListenerPath");
+        }
   }
 }

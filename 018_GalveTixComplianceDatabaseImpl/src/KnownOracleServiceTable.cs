@@ -290,6 +290,16 @@ namespace GalveTix.Compliance.Database.Impl
             // Bulk copy the data to the database.
             ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).BulkCopy("tempdb.dbo.#KnownOracleService", 100000, ps_Source);
         }
+
+        public virtual GalveTix.Compliance.Database.API.KnownOracleService GetByServiceName(string p_ServiceName)
+        {
+            return DatabaseLayer.GetResult<GalveTix.Compliance.Database.API.KnownOracleService>(this, "KnownOracleServiceGetByServiceName", DatabaseLayer.CreateParameter("@ServiceName", p_ServiceName, System.Data.DbType.String, System.Data.ParameterDirection.Input));
+        }
+
+        public virtual GalveTix.Compliance.Database.API.KnownOracleServiceCollection GetAllOrderedByServiceName()
+        {
+            return DatabaseLayer.GetResults<GalveTix.Compliance.Database.API.KnownOracleServiceCollection, GalveTix.Compliance.Database.API.KnownOracleService>(this, "KnownOracleServiceGetAllOrderedByServiceName");
+        }
     }
 }
 #pragma warning restore 1591

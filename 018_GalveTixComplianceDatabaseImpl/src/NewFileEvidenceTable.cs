@@ -8,7 +8,6 @@ using GalveTix.Database.API;
 using GalveTix.Database.Impl;
 
 using GalveTix.Compliance.Database.API;
-using GalveTix.Compliance.Common;
 
 namespace GalveTix.Compliance.Database.Impl
 {
@@ -263,7 +262,7 @@ namespace GalveTix.Compliance.Database.Impl
         /// </summary>
         protected override void BuildTempTable(DatabaseObjectCollection<NewFileEvidence> p_Objects)
         {
-            DataRow l_SchemaRow = DatabaseLayer.GetResult("NewFileEvidenceSchema");
+            DatabaseObject l_SchemaRow = DatabaseLayer.GetResult("NewFileEvidenceSchema");
             DatabaseLayer.ExecuteFromSQL(l_SchemaRow["SQL"].ToString());
             // The column list must line up with the temp table the schema SQL creates. It carries
             // FileEvidenceID for the ID-keyed update batch, and all unique-key columns for the put

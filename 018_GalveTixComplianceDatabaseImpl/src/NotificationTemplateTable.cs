@@ -5,7 +5,6 @@ namespace GalveTix.Compliance.Database.Impl
 	using System;
 	using GalveTix.Compliance.Database.API;
 	using System.Data;
-	using GalveTix.Database.Diagnostics;
 	using GalveTix.Database;
 	using GalveTix.Database.API;
 	using GalveTix.Database.Impl;

@@ -1,6 +1,5 @@
 namespace GalveTix.Compliance.Database.Impl
 {
-    using GalveTix.Compliance.Common;
     using GalveTix.Compliance.Database.API;
     using GalveTix.Database;
     using GalveTix.Database.API;

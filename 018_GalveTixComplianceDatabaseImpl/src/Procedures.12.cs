@@ -2,7 +2,6 @@ namespace GalveTix.Compliance.Database.Impl
 {
     using System;
     using System.Data;
-    using GalveTix.Compliance.Common;
     using GalveTix.Database;
     using GalveTix.Database.API;
     using GalveTix.Compliance.Database.API;

@@ -13,7 +13,6 @@ namespace GalveTix.Compliance.Database.Impl
 	{
 		#region NewGeneratedCode
 
-		public IComplianceDatabaseLayer DatabaseLayer { get; }
 
 		#endregion
 		/// <summary>

@@ -8,11 +8,6 @@ namespace GalveTix.Compliance.Database.Impl
 {
 	public partial class Procedures : GalveTix.Compliance.Database.API.IProcedures
 	{ 
-		/// <summary>
-		/// Every call in this class runs through this layer. It creates the parameters and executes
-		/// the named stored procedures.
-		/// </summary>
-		public GalveTix.Compliance.Database.API.IComplianceDatabaseLayer DatabaseLayer{ get; }
 
 		public GalveTix.Compliance.Database.API.GroupMemberExtendedCollection GroupMemberExtendedGetAllOperatorsByGroupID(int p_GroupID, string p_SearchText, bool p_IncludeChildren, bool p_IsFiltered, int p_RowLimit)
 		{

@@ -12,7 +12,7 @@ namespace GalveTix.Compliance.Database.Impl
 	/// result code. Values are passed as object so callers can supply null or typed values without
 	/// this class converting them.
 	/// </summary>
-	public class Procedures : IProcedures
+	public partial class Procedures : IProcedures
 	{
 		public int ImportAsset(
 			object p_ShortDescription,
@@ -566,15 +566,6 @@ namespace GalveTix.Compliance.Database.Impl
 		public void PurchaseOrderUpdateTotal(string p_PurchaseOrderNo)
 		{
 			DatabaseLayer.Execute("dbo.PurchaseOrderUpdateTotal", DatabaseLayer.CreateParameter("@PurchaseOrderNo", p_PurchaseOrderNo));
-		}
-
-		/// <summary>
-		/// All procedure calls in this class go through this layer. It must be non-null before any
-		/// import method is called.
-		/// </summary>
-		public IComplianceDatabaseLayer DatabaseLayer
-		{
-			get;
 		}
 	}
 }

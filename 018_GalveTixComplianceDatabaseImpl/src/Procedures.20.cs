@@ -5,8 +5,6 @@ using GalveTix.Compliance.Database.API;
 using GalveTix.Database;
 using GalveTix.Database.API;
 #region Namespaces
-using GalveTix.Compliance.Common;
-using GalveTix.Compliance.Database.API.Resources.Localization;
 #endregion
 
 namespace GalveTix.Compliance.Database.Impl
@@ -204,9 +202,9 @@ namespace GalveTix.Compliance.Database.Impl
 
 		public virtual RightInfoCollection TransitiveRightGetAllByOperator(GroupMemberCollection.EMemberType p_MemberType, int p_MemberID)
 		{
-			// Only group members are accepted. Any other member type throws before the database is
-			// called.
-			if (p_MemberType != GroupMemberCollection.EMemberType.eGroup) throw new ArgumentException("p_MemberType");
+			// Only operators are accepted (target type 16, ComplianceOperator). Any other member type
+			// throws before the database is called.
+			if (p_MemberType != GroupMemberCollection.EMemberType.eComplianceOperator) throw new ArgumentException("p_MemberType");
 
 			RightInfoCollection result = new RightInfoCollection();
 			TransitiveRightCollection rights = DatabaseLayer.GetResults<TransitiveRightCollection, TransitiveRight>
@@ -254,9 +252,9 @@ namespace GalveTix.Compliance.Database.Impl
 
 		public virtual RoleInfoCollection RoleGetAllWithScope(GroupMemberCollection.EMemberType p_MemberType, int p_MemberID)
 		{
-			// Only group members are supported. The target type passed below is fixed to match
-			// this case.
-			if (p_MemberType != GroupMemberCollection.EMemberType.eGroup)
+			// Only operators are supported. The target type passed below (16, ComplianceOperator) is
+			// fixed to match this case.
+			if (p_MemberType != GroupMemberCollection.EMemberType.eComplianceOperator)
 			{
 				throw new ArgumentException("p_MemberType");
 			}

@@ -4,7 +4,6 @@ using GalveTix.Database.API;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Database;
 using GalveTix.Compliance.Data.API;
-using GalveTix.Compliance.Common.Utils;
 
 namespace GalveTix.Compliance.Database.Impl
 {

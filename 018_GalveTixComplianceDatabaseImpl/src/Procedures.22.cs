@@ -364,7 +364,7 @@ namespace GalveTix.Compliance.Database.Impl
 			
 			foreach(TermAndConditionTypeInfo typeInfo in p_TypeCollection)
 			{
-				if(typeInfo.ModifyState == DatabaseObject.ModifyStates.Inserted)
+				if(typeInfo.ModifyState == DatabaseObject.ModifyStates.Added)
 				{
 					// A resource string is only added for an inserted type when none exists yet
 					// for that name, so two types that share a resource name, or a name already
@@ -374,7 +374,7 @@ namespace GalveTix.Compliance.Database.Impl
 						newCollection.Add(new ComplianceResourceString(typeInfo.TermAndConditionTypeResourceName));
 					}
 				}
-				else if(typeInfo.ModifyState == DatabaseObject.ModifyStates.Updated)
+				else if(typeInfo.ModifyState == DatabaseObject.ModifyStates.Modified)
 				{
 					updateCollection.Add(new ComplianceResourceString(typeInfo.TermAndConditionTypeResourceName));
 				}
@@ -393,7 +393,7 @@ namespace GalveTix.Compliance.Database.Impl
 				// The whole collection is marked Updated before saving so the save treats every
 				// entry as an update rather than an insert; the entries were built fresh from
 				// resource names and carry no state of their own.
-				updateCollection.ModifyState = DatabaseObject.ModifyStates.Updated;
+				updateCollection.ModifyState = DatabaseObject.ModifyStates.Modified;
 				DatabaseLayer.ComplianceResourceString.SaveAll(updateCollection);
 			}
 			catch(System.Data.SqlClient.SqlException)

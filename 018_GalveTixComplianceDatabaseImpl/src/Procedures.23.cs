@@ -198,7 +198,7 @@ namespace GalveTix.Compliance.Database.Impl
 
         public SoftwareSkuCollection SoftwareSkuMatchBySKU(string p_SKU)
         {
-            return DatabaseLayer.GetResults(DatabaseLayer.SoftwareSku, CommandType.StoredProcedure, "SoftwareSkuMatchBySKU",
+            return (SoftwareSkuCollection)DatabaseLayer.GetResults(DatabaseLayer.SoftwareSku, CommandType.StoredProcedure, "SoftwareSkuMatchBySKU",
                 DatabaseLayer.CreateParameter("@SKU", p_SKU)
                 );
         }

@@ -3,8 +3,6 @@ using System.Xml.XPath;
 using System.Data;
 using GalveTix.Database;
 using GalveTix.Database.API;
-using GalveTix.Database.Compatibility;
-using GalveTix.Compliance.Common;
 using GalveTix.Compliance.Database.API;
 
 namespace GalveTix.Compliance.Database.Impl

@@ -4,7 +4,6 @@ namespace GalveTix.Compliance.Database.Impl
 {
 	using System;
 	using System.Data;
-	using GalveTix.Compliance.Common;
 	using GalveTix.Compliance.Database.API;
 	using GalveTix.Database;
 	using GalveTix.Database.API;

@@ -49,12 +49,12 @@ namespace GalveTix.Compliance.Database.Impl
         {
             SmtpServerSetting smtpServerSetting = new SmtpServerSetting();
             ComplianceSettingCollection settings = ComplianceSettingGetAllByPrefix("NotificationSmtp");
-            smtpServerSetting.Host = settings.GetValueByID((int)ComplianceSettingIDs.NotificationSmtpHost);
-            smtpServerSetting.Port = DatabaseConvert.ConvertToIntNullable(settings.GetValueByID((int)ComplianceSettingIDs.NotificationSmtpPort)) ?? 25;
-            smtpServerSetting.EmailAccount = settings.GetValueByID((int)ComplianceSettingIDs.NotificationSmtpEmailAccount);
-            smtpServerSetting.LoginUserName = settings.GetValueByID((int)ComplianceSettingIDs.NotificationSmtpLoginUserName);
-            smtpServerSetting.LoginPassword =  settings.GetValueByID((int)ComplianceSettingIDs.NotificationSmtpLoginPassword);
-            smtpServerSetting.EnableSsl = DatabaseConvert.ConvertToBoolNullable(settings.GetValueByID((int)ComplianceSettingIDs.NotificationSmtpEnableSsl)) ?? false;
+            smtpServerSetting.Host = settings.GetValueByID((int)ComplianceSetting.Predefined.NotificationSmtpServerHost);
+            smtpServerSetting.Port = DatabaseConvert.ConvertToIntNullable(settings.GetValueByID((int)ComplianceSetting.Predefined.NotificationSmtpServerPort)) ?? 25;
+            smtpServerSetting.EmailAccount = settings.GetValueByID((int)ComplianceSetting.Predefined.NotificationSmtpServerEmailAccount);
+            smtpServerSetting.LoginUserName = settings.GetValueByID((int)ComplianceSetting.Predefined.NotificationSmtpServerLoginUserName);
+            smtpServerSetting.LoginPassword =  settings.GetValueByID((int)ComplianceSetting.Predefined.NotificationSmtpServerLoginPassword);
+            smtpServerSetting.EnableSsl = DatabaseConvert.ConvertToBoolNullable(settings.GetValueByID((int)ComplianceSetting.Predefined.NotificationSmtpServerEnableSsl)) ?? false;
 
             if (!String.IsNullOrEmpty(smtpServerSetting.LoginPassword))
             {
@@ -75,12 +75,12 @@ namespace GalveTix.Compliance.Database.Impl
             }
             
             ComplianceSettingCollection settings = ComplianceSettingGetAllByPrefix("NotificationSmtp");
-            settings.SetValueByID((int)ComplianceSettingIDs.NotificationSmtpHost, p_SmtpServerSetting.Host);
-            settings.SetValueByID((int)ComplianceSettingIDs.NotificationSmtpPort, p_SmtpServerSetting.Port);
-            settings.SetValueByID((int)ComplianceSettingIDs.NotificationSmtpEmailAccount, p_SmtpServerSetting.EmailAccount);
-            settings.SetValueByID((int)ComplianceSettingIDs.NotificationSmtpLoginUserName, p_SmtpServerSetting.LoginUserName);
-            settings.SetValueByID((int)ComplianceSettingIDs.NotificationSmtpLoginPassword, p_SmtpServerSetting.LoginPassword);
-            settings.SetValueByID((int)ComplianceSettingIDs.NotificationSmtpEnableSsl, p_SmtpServerSetting.EnableSsl);
+            settings.SetValueByID((int)ComplianceSetting.Predefined.NotificationSmtpServerHost, p_SmtpServerSetting.Host);
+            settings.SetValueByID((int)ComplianceSetting.Predefined.NotificationSmtpServerPort, p_SmtpServerSetting.Port);
+            settings.SetValueByID((int)ComplianceSetting.Predefined.NotificationSmtpServerEmailAccount, p_SmtpServerSetting.EmailAccount);
+            settings.SetValueByID((int)ComplianceSetting.Predefined.NotificationSmtpServerLoginUserName, p_SmtpServerSetting.LoginUserName);
+            settings.SetValueByID((int)ComplianceSetting.Predefined.NotificationSmtpServerLoginPassword, p_SmtpServerSetting.LoginPassword);
+            settings.SetValueByID((int)ComplianceSetting.Predefined.NotificationSmtpServerEnableSsl, p_SmtpServerSetting.EnableSsl);
             DatabaseLayer.ComplianceSetting.SaveAll(settings);
         }
 

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Text.RegularExpressions;
-using GalveTix.Compliance.Common;
 using GalveTix.Database;
 using GalveTix.Database.API;
 using GalveTix.Compliance.Database.API;

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
-using GalveTix.Compliance.Common;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Database;
 using GalveTix.Database.API;
@@ -129,11 +128,11 @@ namespace GalveTix.Compliance.Database.Impl
 					purchaseOrderDetail.AutoCalculateTotal = summaryInfo.AutoCalculateTotal;
 					purchaseOrderDetail.MaintenanceOrServiceAgreement = summaryInfo.MaintenanceOrServiceAgreement;
 					// Set the updated user and date if anything changed
-					if (purchaseOrderDetail.ModifyState != GalveTix.Database.API.DatabaseObject.ModifyStates.Unmodified)
+					if (purchaseOrderDetail.ModifyState != GalveTix.Database.API.DatabaseObject.ModifyStates.Unchanged)
 					{
 						// Set Updated Details
 						DateTime utcNow = DateTime.Now;
-						string currentUser = ComplianceIdentity.UserName;
+						string currentUser = GalveTix.Identity.SystemIdentity.UserName;
 						purchaseOrderDetail.UpdatedDate = utcNow;
 						purchaseOrderDetail.UpdatedUser = currentUser;
 

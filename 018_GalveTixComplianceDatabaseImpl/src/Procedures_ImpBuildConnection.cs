@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using System.Linq;
-using GalveTix.Compliance.Common;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Database;
 using GalveTix.Database.API;

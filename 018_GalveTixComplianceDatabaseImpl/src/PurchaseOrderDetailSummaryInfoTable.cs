@@ -1,4 +1,3 @@
-using GalveTix.Core;
 using GalveTix.Database;
 using GalveTix.Database.API;
 using GalveTix.Database.Impl;

@@ -4,7 +4,6 @@ namespace GalveTix.Compliance.Database.Impl
     using System.Data;
     using System.CodeDom.Compiler;
     using System.Security.Permissions;
-    using GalveTix.Tools;
     using GalveTix.Database;
     using GalveTix.Database.API;
     using GalveTix.Database.Impl;

@@ -2,7 +2,6 @@ namespace GalveTix.Compliance.Database.Impl
 {
     using System;
     using System.Collections;
-    using GalveTix.Compliance.Common;
     using System.Data;
     using GalveTix.Database;
     using GalveTix.Database.API;

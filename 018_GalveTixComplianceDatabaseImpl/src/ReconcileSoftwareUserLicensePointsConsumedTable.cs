@@ -1,8 +1,6 @@
 using System;
 using System.Collections;
 using System.Data;
-using GalveTix.Common;
-using GalveTix.Resource;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Database;
 using GalveTix.Database.API;

@@ -5,7 +5,6 @@ namespace GalveTix.Compliance.Database.Impl
 	using System.Data;
 	using System.Resources;
 
-	using GalveTix.Compliance.Common;
 	using GalveTix.Compliance.Database.API;
 	using GalveTix.Database;
 	using GalveTix.Database.API;

@@ -197,7 +197,7 @@ namespace GalveTix.Compliance.Database.Impl
 		/// </summary>
 		protected override void BuildTempTable(DatabaseObjectCollection<SAPSoftwareLicenseType> p_Objects) {
 			////delcare temp table schema
-			DatabaseResult _schema = DatabaseLayer.GetResult("SAPSoftwareLicenseTypeSchema");
+			DatabaseObject _schema = DatabaseLayer.GetResult("SAPSoftwareLicenseTypeSchema");
 			//execute schema sql to create temp table
 			DatabaseLayer.ExecuteFromSQL(_schema["SQL"].ToString());
 			//use collection to add all records to DataTable

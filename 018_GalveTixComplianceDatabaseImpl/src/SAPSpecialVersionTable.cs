@@ -167,7 +167,7 @@ namespace GalveTix.Compliance.Database.Impl
 		/// </summary>
 		protected override void BuildTempTable(DatabaseObjectCollection<SAPSpecialVersion> p_Objects) {
 			////delcare temp table schema
-			DatabaseResult _schema = DatabaseLayer.GetResult("SAPSpecialVersionSchema");
+			DatabaseObject _schema = DatabaseLayer.GetResult("SAPSpecialVersionSchema");
 			//execute schema sql to create temp table
 			DatabaseLayer.ExecuteFromSQL(_schema["SQL"].ToString());
 			//use collection to add all records to DataTable

@@ -154,7 +154,7 @@ namespace GalveTix.Compliance.Database.Impl
         }
         protected override void BuildTempTable(DatabaseObjectCollection<SecurityType> p_Objects)
         {
-            IDataReader schemaReader = ((GalveTix.Database.API.IDatabaseLayer)DatabaseLayer).GetResult("SecurityTypeSchema");
+            DatabaseObject schemaReader = ((GalveTix.Database.API.IDatabaseLayer)DatabaseLayer).GetResult("SecurityTypeSchema");
             ((GalveTix.Database.API.IDatabaseLayer)DatabaseLayer).ExecuteFromSQL(schemaReader["SQL"].ToString());
             IDataReader dataReader = p_Objects.GetDataReader("SecurityTypeID","ResourceName","DefaultValue");
             ((GalveTix.Database.API.IDatabaseLayer)DatabaseLayer).BulkCopy("tempdb.dbo.#SecurityType", 100000, dataReader);

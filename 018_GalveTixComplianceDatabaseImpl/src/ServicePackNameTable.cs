@@ -9,7 +9,6 @@ namespace GalveTix.Compliance.Database.Impl
 	using GalveTix.Database;
 	using GalveTix.Database.API;
 	using GalveTix.Database.Impl;
-	using GalveTix.Compliance.Configuration;
 	using GalveTix.Compliance.Database.API;
 	
 	/// <summary>

@@ -327,5 +327,15 @@ namespace GalveTix.Compliance.Database.Impl
             DatabaseLayer.BulkCopy("tempdb.dbo.#SiteSubnet", 100000, v_Records);
         }
         #endregion
+
+        public virtual SiteSubnetCollection GetAllBySiteID(int? p_SiteID)
+        {
+            return DatabaseLayer.GetResults<SiteSubnetCollection, SiteSubnet>(this, "SiteSubnetGetAllBySiteID", DatabaseLayer.CreateParameter("@SiteID", p_SiteID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input));
+        }
+
+        public virtual void RemoveAllBySiteID(int? p_SiteID)
+        {
+            DatabaseLayer.Execute("SiteSubnetRemoveAllBySiteID", DatabaseLayer.CreateParameter("@SiteID", p_SiteID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input));
+        }
     }
 }

@@ -342,5 +342,25 @@ namespace GalveTix.Compliance.Database.Impl
             this.DatabaseLayer.BulkCopy("tempdb.dbo.#Site", 100000, reader);
         } 
         #endregion
+
+        public virtual SiteCollection GetAllOrderedByName()
+        {
+            return DatabaseLayer.GetResults<SiteCollection, Site>(this, "SiteGetAllOrderedByName");
+        }
+
+        public virtual Site GetByOTRSCode(string p_OTRSCode)
+        {
+            return DatabaseLayer.GetResult<Site>(this, "SiteGetByOTRSCode", DatabaseLayer.CreateParameter("@OTRSCode", p_OTRSCode, System.Data.DbType.String, System.Data.ParameterDirection.Input));
+        }
+
+        public virtual SiteCollection GetAllOrderedByOTRSCode()
+        {
+            return DatabaseLayer.GetResults<SiteCollection, Site>(this, "SiteGetAllOrderedByOTRSCode");
+        }
+
+        public virtual void RemoveByOTRSCode(string p_OTRSCode)
+        {
+            DatabaseLayer.Execute("SiteRemoveByOTRSCode", DatabaseLayer.CreateParameter("@OTRSCode", p_OTRSCode, System.Data.DbType.String, System.Data.ParameterDirection.Input));
+        }
     }
 }

@@ -4,16 +4,11 @@ using System.Xml.Serialization;
 using System.Data;
 using System.Data.Common;
 using DevExpress.Xpo.Helpers;
-using GalveTix.Broker.Impl;
-using GalveTix.Broker.API;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Database.API;
 using GalveTix.Database;
 using GalveTix.Database.Impl;
 using GalveTix.Compliance.Database.Impl;
-using GalveTix.Compliance.Common;
-using GalveTix.Compliance.Common.Impl;
-using GalveTix.Compliance.Common.API;
 
 namespace GalveTix.Compliance.Database.Impl
 {

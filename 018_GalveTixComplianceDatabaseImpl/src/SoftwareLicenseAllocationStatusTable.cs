@@ -8,7 +8,6 @@ namespace GalveTix.Compliance.Database.Impl
 	using System.CodeDom.Compiler;
     using GalveTix.Compliance.Database.API;
     using GalveTix.Database.API;
-    using GalveTix.Compliance.Common;
     using GalveTix.Database;
 
 	/// <summary>Table holding the records for SoftwareLicenseAllocationStatus.</summary>

@@ -4,7 +4,6 @@ namespace GalveTix.Compliance.Database.Impl
 	using System.Security.Cryptography;
 	using System.Security.Cryptography.X509Certificates;
 	using System.Data.Common;
-	using GalveTix.Compliance.Common;
 	using GalveTix.Compliance.Database.API;
 	using GalveTix.Database;
 	using GalveTix.Database.API;

@@ -1,6 +1,5 @@
 namespace GalveTix.Compliance.Database.Impl
 {
-    using GalveTix.Compliance.Common;
     using System;
     using System.CodeDom.Compiler;
     using System.Data;

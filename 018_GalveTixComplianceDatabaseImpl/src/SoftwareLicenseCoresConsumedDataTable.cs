@@ -7,7 +7,6 @@ using GalveTix.Compliance.Database.API;
 using GalveTix.Database;
 using GalveTix.Database.API;
 using GalveTix.Database.Impl;
-using GalveTix.Tools;
 
 namespace GalveTix.Compliance.Database.Impl
 {

@@ -7,7 +7,6 @@ namespace GalveTix.Compliance.Database.Impl
 	using GalveTix.Database.Impl;
 	using GalveTix.Database;
 	using GalveTix.Compliance.Database.API;
-	using GalveTix.Compliance.Common;
 
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
 	public class SoftwareLicenseCreationTable: DatabaseTableBase<SoftwareLicenseCreationCollection, SoftwareLicenseCreation>, ISoftwareLicenseCreationTable

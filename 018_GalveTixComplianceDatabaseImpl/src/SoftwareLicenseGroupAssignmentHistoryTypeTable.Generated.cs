@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Data;
-using GalveTix.Compliance.Common.API;
 using GalveTix.Compliance.Database;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Database;

@@ -3,7 +3,6 @@ using System.Data;
 using GalveTix.Database;
 using GalveTix.Database.API;
 using GalveTix.Database.Impl;
-using GalveTix.Compliance.Common.API;
 using GalveTix.Compliance.Database.API;
 
 namespace GalveTix.Compliance.Database.Impl

@@ -3,7 +3,6 @@ using GalveTix.Database.API;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Database;
 using GalveTix.Database.Impl;
-using GalveTix.Compliance.Constants;
 namespace GalveTix.Compliance.Database.Impl
 {
 	///<summary>

@@ -7,8 +7,6 @@ namespace GalveTix.Compliance.Database.Impl
 	using GalveTix.Database;
 	using GalveTix.Database.API;
 	using GalveTix.Database.Impl;
-	using GalveTix.Database.Impl.Framework;
-	using GalveTix.Compliance.Database.Impl.LanguageResources;
 	using GalveTix.Compliance.Database.API;
 
 	/// <summary>

@@ -5,7 +5,6 @@ namespace GalveTix.Compliance.Database.Impl
 	using GalveTix.Database;
 	using GalveTix.Database.API;
 	using GalveTix.Database.Impl;
-	using GalveTix.Compliance.Common.LanguageResources;
 	using GalveTix.Compliance.Database.API;
 
 	/// <summary>

@@ -2,7 +2,6 @@ using System;
 using GalveTix.Database.API;
 using GalveTix.Database.Impl;
 using GalveTix.Compliance.Database.API;
-using GalveTix.Compliance.Common;
 
 namespace GalveTix.Compliance.Database.Impl
 {

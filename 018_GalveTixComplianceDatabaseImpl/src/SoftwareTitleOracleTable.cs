@@ -1,5 +1,4 @@
 using System;
-using Welrotec.Broker.API.Core;
 using GalveTix.Database.API;
 using GalveTix.Database.Impl;
 

@@ -3,7 +3,6 @@ using System.Data;
 using GalveTix.Database.Impl;
 using GalveTix.Database.API;
 using GalveTix.Compliance.Database.API;
-using GalveTix.Common.Impl;
 using System.Resources;
 using System.Runtime.CompilerServices;
 using System.CodeDom.Compiler;

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Collections;
 using System.CodeDom.Compiler;
-using GalveTix.Compliance.Common;
 using GalveTix.Database.Impl;
 using GalveTix.Database.API;
 

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using GalveTix.Database.API;
+using GalveTix.Database.Impl;
 using GalveTix.Compliance.Database.API;
 
 namespace GalveTix.Compliance.Database.Impl

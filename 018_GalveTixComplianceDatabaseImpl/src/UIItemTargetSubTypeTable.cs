@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.Collections;
 using System.Data;
 using GalveTix.Compliance;
-using GalveTix.Compliance.Data.Resources;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Database;
 using GalveTix.Database.API;

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using GalveTix.Core;
 using GalveTix.Database;
 using GalveTix.Database.API;
 using GalveTix.Database.Impl;

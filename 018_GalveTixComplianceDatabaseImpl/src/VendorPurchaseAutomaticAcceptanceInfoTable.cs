@@ -4,7 +4,6 @@ using GalveTix.Compliance.Database.API;
 using GalveTix.Database;
 using GalveTix.Database.API;
 using GalveTix.Database.Impl;
-using GalveTix.Compliance.Common;
 namespace GalveTix.Compliance.Database.Impl
 {
     using System.CodeDom.Compiler;

@@ -3,15 +3,12 @@ using System.Net.NetworkInformation ;
 using System.Collections ;
 using System.Collections.Generic ;
 using System.Data ;
-using GalveTix.Common ;
 using GalveTix.Caching ;
 using GalveTix.Database ;
 using GalveTix.Database.API ;
 using GalveTix.Database.Impl ;
 
-using GalveTix.Compliance.Common ;
 using GalveTix.Compliance.Database.API ;
-using GalveTix.Compliance.Database.Caching ;
 using GalveTix.Compliance.Database.Impl ;
 
 namespace GalveTix.Compliance.Database.Impl

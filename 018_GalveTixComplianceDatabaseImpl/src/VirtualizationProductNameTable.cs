@@ -197,5 +197,25 @@ namespace GalveTix.Compliance.Database.Impl
             ((IDatabaseLayer)(this.DatabaseLayer)).BulkCopy("tempdb.dbo.#VirtualizationProductName", 100000, dr);
         }
         
+
+        public virtual VirtualizationProductName GetByVirtualizationProductNameID(int p_VirtualizationProductNameID)
+        {
+            return GetByID(p_VirtualizationProductNameID);
+        }
+
+        public virtual VirtualizationProductName GetByName(string p_Name)
+        {
+            return GetByProductName(p_Name);
+        }
+
+        public virtual VirtualizationProductNameCollection GetAllOrderedByName()
+        {
+            return GetAllOrderedByProductName();
+        }
+
+        public virtual void RemoveByVirtualizationProductNameID(int p_VirtualizationProductNameID)
+        {
+            RemoveByID(p_VirtualizationProductNameID);
+        }
     }
 }

@@ -205,7 +205,7 @@ p_PropertyValue, DbType.String, ParameterDirection.Input));
         protected override void BuildTempTable(DatabaseObjectCollection<WMIEvidence> p_Objects)
         {
             DatabaseParameter[] sqlNoParameters = new DatabaseParameter[0];
-            DatabaseResult t_SchemaOnlyResult = (DatabaseLayer.GetResult("WMIEvidenceSchema", sqlNoParameters));
+            DatabaseObject t_SchemaOnlyResult = (DatabaseLayer.GetResult("WMIEvidenceSchema", sqlNoParameters));
             string sqlBuildLocalTable = t_SchemaOnlyResult["SQL"].ToString();
             DatabaseLayer.ExecuteFromSQL(sqlBuildLocalTable, sqlNoParameters);
 

@@ -11,7 +11,6 @@ using System.Data;
 using GalveTix.Database;
 using GalveTix.Database.API;
 using GalveTix.Database.Impl;
-using GalveTix.Compliance.Common;
 using GalveTix.Compliance.Database.API;
 #endregion // Using Directives
 

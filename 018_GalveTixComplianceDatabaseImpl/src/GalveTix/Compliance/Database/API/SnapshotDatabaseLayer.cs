@@ -19,7 +19,7 @@ namespace GalveTix.Compliance.Database.API
 		/// <summary>
 		/// Initializes a new instance of the SnapshotDatabaseLayer class.
 		/// </summary>
-		public SnapshotDatabaseLayer() : base(() => ConnectionFactory.Instance.GetConnectionString(DatabaseTenantContext.ContextTenantUID, ConnectionType.Snapshot), new CleanConnectionInitializer(), null)
+		public SnapshotDatabaseLayer() : base(() => ConnectionFactory.Instance.GetConnectionString(DatabaseTenantContext.ContextTenantUID, Welrotec.Broker.Connections.ConnectionType.Snapshot), new CleanConnectionInitializer(), null)
 		{
 		}
 
