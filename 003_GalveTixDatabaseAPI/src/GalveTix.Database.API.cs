@@ -717,6 +717,12 @@ namespace GalveTix.Database.API {
         void PolicyAppliesBootstrapComputer(int computerID);
         
         /// <summary>
+        /// Whether a partial hardware inventory of the computer is always merged into the stored one
+        /// (its hardware carries AdHocOrigin "First Inventory Merge").
+        /// </summary>
+        bool HardwareInventoryShouldForceMerge(int computerID);
+        
+        /// <summary>
         /// Renames the domain identified by organization ID, setting both the DN and the flat name
         /// in one call.
         /// </summary>
@@ -726,6 +732,34 @@ namespace GalveTix.Database.API {
         /// Takes an array of domain DNs and a single type string that applies to all of them.
         /// </summary>
         void DomainCreate(string[] p_DomainDNNames, string p_DomainType);
+        
+        /// <summary>
+        /// The Active Directory import: each ...ReplaceSubsetByDomainID replaces the domain's rows of
+        /// that table with the rows the caller bulk-copied into the temp table of the same name
+        /// (#ADSDOU, #ADUser, #ADComputer, #NetworkLocation, #Subnet) on the same connection.
+        /// </summary>
+        void ADSDOUReplaceSubsetByDomainID(int p_DomainID);
+        void ADUserReplaceSubsetByDomainID(int p_DomainID);
+        void ADComputerReplaceSubsetByDomainID(int p_DomainID);
+        void NetworkLocationReplaceSubsetByDomainID(int p_DomainID);
+        void SubnetReplaceSubsetByDomainID(int p_DomainID);
+        
+        /// <summary>
+        /// Brings the domain's organizations in line with its ADSDOU rows.
+        /// </summary>
+        void ReconcileOrganizations(int p_DomainID);
+        
+        /// <summary>
+        /// Reconciles the domain's directory rows with its AD rows now; organization 0 and no RDN
+        /// take the whole domain, the flags choose OUs, users and computers.
+        /// </summary>
+        void ReconcileDomainNow(int p_DomainID, int p_OrganizationID, bool p_Organizations, string p_RDN, bool p_Users, bool p_Computers);
+        
+        /// <summary>
+        /// Resolves the groups and members bulk-copied into #ADGroup and #ADGroupMember into the
+        /// directory's groups and memberships.
+        /// </summary>
+        void ADResolveGroupsAndMembers();
         
         /// <summary>
         /// Batch lookup by an int array of domain IDs.
@@ -2065,6 +2099,16 @@ namespace GalveTix.Database.API {
         /// Every row.
         /// </summary>
         GalveTix.Database.API.ServiceProviderApplicationOracleCollection GetAll();
+        
+        /// <summary>
+        /// The applications of one service provider.
+        /// </summary>
+        GalveTix.Database.API.ServiceProviderApplicationOracleCollection GetAllByServiceProviderID(int p_ServiceProviderID);
+        
+        /// <summary>
+        /// The application of a service provider with this name and application ID, or null.
+        /// </summary>
+        GalveTix.Database.API.ServiceProviderApplicationOracle GetByServiceProviderIDNameApplicationID(int p_ServiceProviderID, string p_Name, int p_ApplicationID);
         
         /// <summary>
         /// Deletes a ServiceProviderApplicationOracle database object based on specified criteria. 

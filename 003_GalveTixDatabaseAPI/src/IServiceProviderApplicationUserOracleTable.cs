@@ -8,6 +8,11 @@ namespace GalveTix.Database.API
 	{
 		ServiceProviderApplicationUserOracle GetByID(int p_ServiceProviderApplicationUserOracleID);
 		ServiceProviderApplicationUserOracleCollection GetAll();
+		/// <summary>
+		/// The users of one application, and the user of an application with this user ID (or null).
+		/// </summary>
+		ServiceProviderApplicationUserOracleCollection GetAllByServiceProviderApplicationOracleID(int p_ServiceProviderApplicationOracleID);
+		ServiceProviderApplicationUserOracle GetByServiceProviderApplicationOracleIDUserID(int p_ServiceProviderApplicationOracleID, int p_UserID);
 		void RemoveByID(int p_ServiceProviderApplicationUserOracleID);
 		void RemoveAll();
 		/// <summary>

@@ -432,6 +432,18 @@ namespace GalveTix.Database.API
 			}
 		}
 		#endregion
+		#region AuditEvidence
+		/// <summary>
+		/// The audit evidence files of the provider (Oracle LMS data) as one Zip archive, or null. Held
+		/// as an extra field, so a row read with the column fills it.
+		/// </summary>
+		[XmlIgnore, NonPersistent]
+		public byte[] AuditEvidence
+		{
+			get { return this["AuditEvidence"] as byte[]; }
+			set { this["AuditEvidence"] = value; }
+		}
+		#endregion
 		#region IsParentServiceProviderIDNull
 		[XmlIgnore, NonPersistent]
 		public bool IsParentServiceProviderIDNull

@@ -108,7 +108,9 @@ namespace GalveTix.Database.Impl
 					DatabaseLayer.CreateParameter("@HWDate", ((l_Object.IsHWDateNull) ? (null) : ((object)l_Object.HWDate)), System.Data.DbType.DateTime, System.Data.ParameterDirection.Input),
 					DatabaseLayer.CreateParameter("@FilesDate", ((l_Object.IsFilesDateNull) ? (null) : ((object)l_Object.FilesDate)), System.Data.DbType.DateTime, System.Data.ParameterDirection.Input),
 					DatabaseLayer.CreateParameter("@ServicesDate", ((l_Object.IsServicesDateNull) ? (null) : ((object)l_Object.ServicesDate)), System.Data.DbType.DateTime, System.Data.ParameterDirection.Input),
-					DatabaseLayer.CreateParameter("@SequenceNumber", ((l_Object.IsSequenceNumberNull) ? (null) : ((object)l_Object.SequenceNumber)), System.Data.DbType.Int32, System.Data.ParameterDirection.Input)};
+					DatabaseLayer.CreateParameter("@SequenceNumber", ((l_Object.IsSequenceNumberNull) ? (null) : ((object)l_Object.SequenceNumber)), System.Data.DbType.Int32, System.Data.ParameterDirection.Input),
+					DatabaseLayer.CreateParameter("@OVMMDate", l_Object.OVMMDateNullable, System.Data.DbType.DateTime, System.Data.ParameterDirection.Input),
+					DatabaseLayer.CreateParameter("@VMwareServicesDate", l_Object.VMwareServicesDateNullable, System.Data.DbType.DateTime, System.Data.ParameterDirection.Input)};
 			DatabaseLayer.Execute(_ProcedurePutByComputerIDUserIDName, l_Params);
 			if ((p_Resync))
 			{
@@ -138,7 +140,9 @@ namespace GalveTix.Database.Impl
 					DatabaseLayer.CreateParameter("@HWDate", ((l_Object.IsHWDateNull) ? (null) : ((object)l_Object.HWDate)), System.Data.DbType.DateTime, System.Data.ParameterDirection.Input),
 					DatabaseLayer.CreateParameter("@FilesDate", ((l_Object.IsFilesDateNull) ? (null) : ((object)l_Object.FilesDate)), System.Data.DbType.DateTime, System.Data.ParameterDirection.Input),
 					DatabaseLayer.CreateParameter("@ServicesDate", ((l_Object.IsServicesDateNull) ? (null) : ((object)l_Object.ServicesDate)), System.Data.DbType.DateTime, System.Data.ParameterDirection.Input),
-					DatabaseLayer.CreateParameter("@SequenceNumber", ((l_Object.IsSequenceNumberNull) ? (null) : ((object)l_Object.SequenceNumber)), System.Data.DbType.Int32, System.Data.ParameterDirection.Input)};
+					DatabaseLayer.CreateParameter("@SequenceNumber", ((l_Object.IsSequenceNumberNull) ? (null) : ((object)l_Object.SequenceNumber)), System.Data.DbType.Int32, System.Data.ParameterDirection.Input),
+					DatabaseLayer.CreateParameter("@OVMMDate", l_Object.OVMMDateNullable, System.Data.DbType.DateTime, System.Data.ParameterDirection.Input),
+					DatabaseLayer.CreateParameter("@VMwareServicesDate", l_Object.VMwareServicesDateNullable, System.Data.DbType.DateTime, System.Data.ParameterDirection.Input)};
 			DatabaseLayer.Execute(_ProcedureUpdateByComputerIDUserIDName, l_Params);
 			if ((p_Resync))
 			{

@@ -814,6 +814,58 @@ namespace GalveTix.Database.Impl
 
         //----------------------------------------------------------------------
         /// <summary>
+        /// Active Directory import: replaces the domain's rows from the temp table the caller
+        /// filled on this connection, reconciles them, resolves groups.
+        /// </summary>
+        //----------------------------------------------------------------------
+        public virtual void ADSDOUReplaceSubsetByDomainID(int p_DomainID)
+        {
+            DatabaseLayer.Execute("ADSDOUReplaceSubsetByDomainID", DatabaseLayer.CreateParameter("@DomainID", p_DomainID, DbType.Int32, ParameterDirection.Input));
+        }
+
+        public virtual void ADUserReplaceSubsetByDomainID(int p_DomainID)
+        {
+            DatabaseLayer.Execute("ADUserReplaceSubsetByDomainID", DatabaseLayer.CreateParameter("@DomainID", p_DomainID, DbType.Int32, ParameterDirection.Input));
+        }
+
+        public virtual void ADComputerReplaceSubsetByDomainID(int p_DomainID)
+        {
+            DatabaseLayer.Execute("ADComputerReplaceSubsetByDomainID", DatabaseLayer.CreateParameter("@DomainID", p_DomainID, DbType.Int32, ParameterDirection.Input));
+        }
+
+        public virtual void NetworkLocationReplaceSubsetByDomainID(int p_DomainID)
+        {
+            DatabaseLayer.Execute("NetworkLocationReplaceSubsetByDomainID", DatabaseLayer.CreateParameter("@DomainID", p_DomainID, DbType.Int32, ParameterDirection.Input));
+        }
+
+        public virtual void SubnetReplaceSubsetByDomainID(int p_DomainID)
+        {
+            DatabaseLayer.Execute("SubnetReplaceSubsetByDomainID", DatabaseLayer.CreateParameter("@DomainID", p_DomainID, DbType.Int32, ParameterDirection.Input));
+        }
+
+        public virtual void ReconcileOrganizations(int p_DomainID)
+        {
+            DatabaseLayer.Execute("ReconcileOrganizations", DatabaseLayer.CreateParameter("@DomainID", p_DomainID, DbType.Int32, ParameterDirection.Input));
+        }
+
+        public virtual void ReconcileDomainNow(int p_DomainID, int p_OrganizationID, bool p_Organizations, string p_RDN, bool p_Users, bool p_Computers)
+        {
+            DatabaseLayer.Execute("ReconcileDomainNow",
+                DatabaseLayer.CreateParameter("@DomainID", p_DomainID, DbType.Int32, ParameterDirection.Input),
+                DatabaseLayer.CreateParameter("@OrganizationID", p_OrganizationID, DbType.Int32, ParameterDirection.Input),
+                DatabaseLayer.CreateParameter("@Organizations", p_Organizations, DbType.Boolean, ParameterDirection.Input),
+                DatabaseLayer.CreateParameter("@RDN", p_RDN, DbType.String, ParameterDirection.Input),
+                DatabaseLayer.CreateParameter("@Users", p_Users, DbType.Boolean, ParameterDirection.Input),
+                DatabaseLayer.CreateParameter("@Computers", p_Computers, DbType.Boolean, ParameterDirection.Input));
+        }
+
+        public virtual void ADResolveGroupsAndMembers()
+        {
+            DatabaseLayer.Execute("ADResolveGroupsAndMembers");
+        }
+
+        //----------------------------------------------------------------------
+        /// <summary>
         /// Gets multiple Domains by Domain ID.
         /// </summary>
         //----------------------------------------------------------------------
@@ -1767,6 +1819,17 @@ namespace GalveTix.Database.Impl
         {
             DatabaseLayer.Execute("PolicyAppliesBootstrapComputer",
                 DatabaseLayer.CreateParameter("@ComputerID", computerID));
+        }
+
+        /// <summary>
+        /// The procedure returns 1 for a computer whose hardware inventory is to be merged.
+        /// </summary>
+        public virtual bool HardwareInventoryShouldForceMerge(int computerID)
+        {
+            DatabaseParameter returnParameter = DatabaseLayer.CreateParameter("@RETURN_VALUE", DbType.Int32, ParameterDirection.ReturnValue);
+            DatabaseLayer.Execute("HardwareInventoryShouldForceMerge", returnParameter,
+                DatabaseLayer.CreateParameter("@ComputerID", computerID, DbType.Int32, ParameterDirection.Input));
+            return Convert.ToInt32(returnParameter.Value) == 1;
         }
 
         //----------------------------------------------------------------------

@@ -20,6 +20,18 @@ public class ServiceProviderApplicationOracleTable : DatabaseTableBase, IService
 		return (ServiceProviderApplicationOracleCollection)DatabaseLayer.GetResults(this, "ServiceProviderApplicationOracleGetAll");
 	}
 
+	public virtual ServiceProviderApplicationOracleCollection GetAllByServiceProviderID(int p_ServiceProviderID) {
+		return (ServiceProviderApplicationOracleCollection)DatabaseLayer.GetResults(this, "ServiceProviderApplicationOracleGetAllByServiceProviderID",
+					DatabaseLayer.CreateParameter("@ServiceProviderID", p_ServiceProviderID, DbType.Int32, ParameterDirection.Input));
+	}
+
+	public virtual ServiceProviderApplicationOracle GetByServiceProviderIDNameApplicationID(int p_ServiceProviderID, string p_Name, int p_ApplicationID) {
+		return (ServiceProviderApplicationOracle)DatabaseLayer.GetResult(this, "ServiceProviderApplicationOracleGetByServiceProviderIDNameApplicationID",
+					DatabaseLayer.CreateParameter("@ServiceProviderID", p_ServiceProviderID, DbType.Int32, ParameterDirection.Input),
+					DatabaseLayer.CreateParameter("@Name", p_Name, DbType.String, ParameterDirection.Input),
+					DatabaseLayer.CreateParameter("@ApplicationID", p_ApplicationID, DbType.Int32, ParameterDirection.Input));
+	}
+
 	public virtual void RemoveByID(int p_ServiceProviderApplicationOracleID) {
 		DatabaseLayer.GetResult(this, "ServiceProviderApplicationOracleRemoveByID",
 					DatabaseLayer.CreateParameter("@ServiceProviderApplicationOracleID", p_ServiceProviderApplicationOracleID, DbType.Int32, ParameterDirection.Input));

@@ -31,6 +31,19 @@ namespace GalveTix.Database.Impl
             return (ServiceProviderApplicationUserOracleCollection)DatabaseLayer.GetResults(this, "ServiceProviderApplicationUserOracleGetAll");
         }
 
+        public virtual ServiceProviderApplicationUserOracleCollection GetAllByServiceProviderApplicationOracleID(int p_ServiceProviderApplicationOracleID)
+        {
+            return (ServiceProviderApplicationUserOracleCollection)DatabaseLayer.GetResults(this, "ServiceProviderApplicationUserOracleGetAllByServiceProviderApplicationOracleID",
+                DatabaseLayer.CreateParameter("@ServiceProviderApplicationOracleID", p_ServiceProviderApplicationOracleID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input));
+        }
+
+        public virtual ServiceProviderApplicationUserOracle GetByServiceProviderApplicationOracleIDUserID(int p_ServiceProviderApplicationOracleID, int p_UserID)
+        {
+            return (ServiceProviderApplicationUserOracle)DatabaseLayer.GetResult(this, "ServiceProviderApplicationUserOracleGetByServiceProviderApplicationOracleIDUserID",
+                DatabaseLayer.CreateParameter("@ServiceProviderApplicationOracleID", p_ServiceProviderApplicationOracleID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input),
+                DatabaseLayer.CreateParameter("@UserID", p_UserID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input));
+        }
+
         public virtual void RemoveByID(int p_ServiceProviderApplicationUserOracleID)
         {
             // The result of the call is not used; the procedure is run only for its effect.

@@ -3,7 +3,6 @@ using System.DirectoryServices;
 using System.Text;
 
 using GalveTix.Database.API;
-using GalveTix.Common.Gathering;
 
 
 namespace GalveTix.Discovery.Impl

@@ -165,7 +165,7 @@ namespace GalveTix.Discovery.Impl
 
 				NetworkLocation netLoc = m_Data.NetworkLocation.GetByID(p_NetworkLocationID);
 				netLoc.Enabled = false;
-				m_Data.NetworkLocation.Apply(netLoc);
+				m_Data.NetworkLocation.Apply(ref netLoc);
 
 				m_Data.CommitTransaction();
 			}
@@ -184,7 +184,7 @@ namespace GalveTix.Discovery.Impl
 
 				NetworkLocation netLoc = m_Data.NetworkLocation.GetByID(p_NetworkLocationID);
 				netLoc.Enabled = true;
-				m_Data.NetworkLocation.Apply(netLoc);
+				m_Data.NetworkLocation.Apply(ref netLoc);
 
 				m_Data.CommitTransaction();
 			}
@@ -204,7 +204,7 @@ namespace GalveTix.Discovery.Impl
 
 				GalveTix.Database.API.Subnet subnet = m_Data.Subnet.GetByID(p_SubnetID);
 				subnet.Enabled = false;
-				m_Data.Subnet.Apply(subnet);
+				m_Data.Subnet.Apply(ref subnet);
 
 				m_Data.CommitTransaction();
 			}
@@ -232,7 +232,7 @@ namespace GalveTix.Discovery.Impl
 
 				GalveTix.Database.API.Subnet subnet = m_Data.Subnet.GetByID(p_SubnetID);
 				subnet.Enabled = true;
-				m_Data.Subnet.Apply(subnet);
+				m_Data.Subnet.Apply(ref subnet);
 
 				m_Data.CommitTransaction();
 			}
@@ -390,7 +390,7 @@ namespace GalveTix.Discovery.Impl
 				if (nl != null)
 				{
 					nl.Name = p_Site.PrettyName;
-					m_Data.NetworkLocation.Apply(nl);
+					m_Data.NetworkLocation.Apply(ref nl);
 				}
 
 				// Subnets are replaced, not merged: all old rows go, and every subnet gets a new

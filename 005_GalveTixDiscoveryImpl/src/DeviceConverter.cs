@@ -195,13 +195,13 @@ namespace GalveTix.Discovery.Impl
             // the device two lines up is kept.
             newDevice.DeviceRole = mapper2.MappedDeviceRole != null ? mapper2.MappedDeviceRole.DeviceRoleID : newDevice.DeviceRole;
 
-			// The SNMP sysName overrides the device name only when the merge logic is SnmpSys and
-			// sysName is not blank. This runs after the null flag was set above, so it can fill a
-			// name that was null.
-			if (inferredMergeLogic == MergeLogic.SnmpSys && device.SNMP_sysName != null && device.SNMP_sysName != string.Empty)
+			// The SNMP sysName overrides the device name only when the merge logic is
+			// ConsiderSysNameFirst and sysName is not blank. This runs after the null flag was set
+			// above, so it can fill a name that was null.
+			if (inferredMergeLogic == MergeLogic.ConsiderSysNameFirst && device.SNMP_sysName != null && device.SNMP_sysName != string.Empty)
 			{
-				// Where the merge logic is set to SnmpSys, then set the device name to the SNMP
-				// system name
+				// Where the merge logic is set to ConsiderSysNameFirst, then set the device name to
+				// the SNMP system name
 				newDevice.DeviceName = device.SNMP_sysName;
 			}
 			else if (newDevice.IsDeviceNameNull && newDevice.IsDNSFullNameNull)

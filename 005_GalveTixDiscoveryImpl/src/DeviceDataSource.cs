@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Net;
 
-using GalveTix.Common;
 using GalveTix.Database.API;
 using GalveTix.Discovery.API;
 using GalveTix.Tracing.API;

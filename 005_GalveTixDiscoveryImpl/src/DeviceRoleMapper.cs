@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 
 using GalveTix.Directory.API;
-using GalveTix.Directory.Proxy;
 using GalveTix.Database.API;
 using GalveTix.Tracing.API;
 using GalveTix.Discovery.API;
@@ -44,23 +43,23 @@ namespace GalveTix.Discovery.Impl
         }
 
         /// <summary>
-        /// Any value that is not a known MergeLogic member falls back to None.
+        /// Any value that is not a known MergeLogic member falls back to DontConsiderSnmpSysname.
         /// </summary>
         private void IntToMergeLogic(int mergeLogic)
         {
             switch (mergeLogic)
             {
-                case (int)MergeLogic.Append:
-                    _mappedMergeLogic = MergeLogic.Append;
+                case (int)MergeLogic.ConsiderAllDeviceNames:
+                    _mappedMergeLogic = MergeLogic.ConsiderAllDeviceNames;
                     break;
-                case (int)MergeLogic.Replace:
-                    _mappedMergeLogic = MergeLogic.Replace;
+                case (int)MergeLogic.ConsiderSysNameFirst:
+                    _mappedMergeLogic = MergeLogic.ConsiderSysNameFirst;
                     break;
-                case (int)MergeLogic.None:            
-                    _mappedMergeLogic = MergeLogic.None;
+                case (int)MergeLogic.DontConsiderSnmpSysname:            
+                    _mappedMergeLogic = MergeLogic.DontConsiderSnmpSysname;
                     break;
                 default:
-                    _mappedMergeLogic = MergeLogic.None;
+                    _mappedMergeLogic = MergeLogic.DontConsiderSnmpSysname;
                     break;
             }
         }
@@ -68,7 +67,7 @@ namespace GalveTix.Discovery.Impl
         public bool DoMapping(NetworkDevice nd, NetworkDeviceSNMPInfo networkDeviceSnmpInfo)
         {
             // Results are reset on every call so nothing carries over from a previous device.
-            _mappedMergeLogic = MergeLogic.None;
+            _mappedMergeLogic = MergeLogic.DontConsiderSnmpSysname;
             nd.IsNoOidMatchNull = true;
 
             if (!nd.IsDeviceRoleNull) // In case we have a SOID if we don't, we'll revert to a blank device Role

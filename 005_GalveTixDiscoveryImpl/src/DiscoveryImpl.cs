@@ -10,8 +10,6 @@ using GalveTix.Discovery.API;
 using GalveTix.Database;
 using GalveTix.Database.API;
 using GalveTix.Directory.API;
-using GalveTix.Directory.Proxy;
-using GalveTix.Directory.Logic;
 using System.Collections.Generic;
 using GalveTix.Import;
 using GalveTix.Tracing;
@@ -534,6 +532,42 @@ namespace GalveTix.Discovery.Impl
 			return ndColl;
 
 
+		}
+
+		/// <summary>
+		/// Adds the stored discovered-by rows of each device, in device order, to devicesDiscovered,
+		/// and to mappidID the number of rows each device added.
+		/// </summary>
+		/// <returns>The number of rows in devicesDiscovered.</returns>
+		[WebMethod]
+		public int GetDeviceDiscoveredBysByDevices(NetworkDeviceCollection devices, ref ArrayList mappidID, ref NetworkDeviceDiscoveredByCollection devicesDiscovered)
+		{
+			TracingHelper.traceLine("-Get DeviceDiscoveredBys By Devices-------------------------------");
+			return AddDiscoveredBys(devices.Cast<NetworkDevice>().Select(d => d.DeviceID), ref mappidID, ref devicesDiscovered);
+		}
+
+		/// <summary>
+		/// As GetDeviceDiscoveredBysByDevices, for the devices of a device information list.
+		/// </summary>
+		[WebMethod]
+		public int GetDeviceInformationDiscoveredBysByDevices(NetworkDeviceInformationCollection devices, ref ArrayList mappidID, ref NetworkDeviceDiscoveredByCollection devicesDiscovered)
+		{
+			TracingHelper.traceLine("-Get DeviceDiscoveredBys By Devices-------------------------------");
+			return AddDiscoveredBys(devices.Select(d => d.Device.DeviceID), ref mappidID, ref devicesDiscovered);
+		}
+
+		private int AddDiscoveredBys(IEnumerable<int> deviceIDs, ref ArrayList mappidID, ref NetworkDeviceDiscoveredByCollection devicesDiscovered)
+		{
+			if (mappidID == null) mappidID = new ArrayList();
+			if (devicesDiscovered == null) devicesDiscovered = new NetworkDeviceDiscoveredByCollection();
+			foreach (int deviceID in deviceIDs)
+			{
+				NetworkDeviceDiscoveredByCollection discoveredBys = ((IDiscoveryTables)DatabaseLayer).NetworkDeviceDiscoveredBy.GetAllByDeviceID(deviceID);
+				mappidID.Add(discoveredBys.Count);
+				foreach (NetworkDeviceDiscoveredBy discoveredBy in discoveredBys)
+					devicesDiscovered.Add(discoveredBy);
+			}
+			return devicesDiscovered.Count;
 		}
 
 		#region NetworkDevice and Discovery Methods (DeviceMgmt)
@@ -1103,7 +1137,7 @@ namespace GalveTix.Discovery.Impl
 			NetworkDeviceCollection devices = null;		
 			NetworkDeviceSNMPInfoCollection snmpInfo = null;
 			NetworkDeviceAMTInfoCollection amtInfo = null;
-            NetworkDeviceDiscoveredByCollection discoveredBy = null;
+            DiscoveredByCollection discoveredBy = null;
 			Dictionary<NetworkDevice, MergeLogic> inferredMergeLogicsDict = new Dictionary<NetworkDevice, MergeLogic>();
 			
 			int n = 0;
@@ -1113,7 +1147,7 @@ namespace GalveTix.Discovery.Impl
 				if (devices == null) devices = new NetworkDeviceCollection();
 				if (snmpInfo == null) snmpInfo = new NetworkDeviceSNMPInfoCollection();
 				if (amtInfo == null) amtInfo = new NetworkDeviceAMTInfoCollection();
-				if (discoveredBy == null) discoveredBy = new NetworkDeviceDiscoveredByCollection();
+				if (discoveredBy == null) discoveredBy = new DiscoveredByCollection();
                 
 				MergeLogic inferredMergeLogic;
 				NetworkDevice device = DeviceConverter.ToNetworkDevice(currentDevice, out inferredMergeLogic);
@@ -1203,7 +1237,7 @@ namespace GalveTix.Discovery.Impl
 				else
 				{
 					TrcDiscoveryImplTracing.Details.Trace("Discovery Import: This is not a galvetix datasource, skipping discovered by information");
-					discoveredBy.Add(null);
+					discoveredBy.AddNone();
 				}
 
 				// Do this to balance loading and not be reading in 1000 items at a a time and overflowing the msxml4

@@ -462,7 +462,7 @@ namespace GalveTix.Discovery.Impl
 
 							// Only devices explicitly marked Managed count as managed; a null
 							// IsManaged counts as unmanaged.
-							if (! nd.IsIsManagedNull && nd.IsManaged == (int)NetworkDevice.IsManagedEnum.Managed) 
+							if (! nd.IsIsManagedNull && nd.IsManaged == 1) 
 							{
 								site.NumberOfManagedDevices++;
 								site.AddNetBIOSDomain( nbDomain, true );
@@ -509,7 +509,7 @@ namespace GalveTix.Discovery.Impl
 
 					unmappedSite.NumberOfChildDevices++;
 
-					if (! nd.IsIsManagedNull && nd.IsManaged == (int)NetworkDevice.IsManagedEnum.Managed) 
+					if (! nd.IsIsManagedNull && nd.IsManaged == 1) 
 					{
 						unmappedSite.NumberOfManagedDevices++;
 						unmappedSite.AddNetBIOSDomain( nbDomain, true );

@@ -24,6 +24,8 @@ namespace GalveTix.Compliance.Database.API
     public class Instance : DatabaseObject, ICloneable
     {
         public const int MaxLengthOfInstanceName = 256;
+        /// <summary>ID of an instance not yet saved (a new Instance starts with it).</summary>
+        public const int NEW_INSTANCE_ID = 0;
         public const int MaxLengthOfSerialNo = 256;
         public const int MaxLengthOfInstallationPath = 512;
         public const int MaxLengthOfBusinessApplicationName = 512;

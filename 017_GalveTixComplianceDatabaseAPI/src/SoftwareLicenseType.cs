@@ -1621,6 +1621,12 @@ namespace GalveTix.Compliance.Database.API{
 			{}
 		}// FieldNames
 		#endregion
+		/// <summary>License type of device licenses, named for the operating systems they license.</summary>
+		public const int OPERATING_SYSTEM = Predefined.LicenseTypeDevice;
+
+		/// <summary>License type of processor licenses, named for the server services they license.</summary>
+		public const int SERVER_SERVICE = Predefined.LicenseTypeProcessor;
+
 		/// <summary> 
 		/// Constant values set by the schema 
 		/// </summary> 

@@ -230,6 +230,11 @@ namespace GalveTix.Compliance.Database.API
         public bool IsSkippedTask { get; set; }
         [XmlAttribute]
         public bool IsDiscoveryTask { get; set; }
+        /// <summary>
+        /// The beacon rule the task ran for.
+        /// </summary>
+        [XmlAttribute]
+        public int RuleID { get; set; }
 
         public void SetFailed()
         {

@@ -36,6 +36,10 @@ namespace GalveTix.Import
         /// Term that, if exists and is valid, gives access to SQL Server options
         /// </summary>
         protected const string SQLServerTerm       = "EDS SQL Server Option";
+        /// <summary>
+        /// Term that, if exists and is valid, gives access to VMware service provider inventories
+        /// </summary>
+        protected const string VMwareBladeTerm     = "EDS VMware Blade";
 
         #endregion
 
@@ -177,9 +181,10 @@ namespace GalveTix.Import
             bool d = TermExists(OracleTerm);
             bool v12n = TermExists(V12nTerm);
             bool ss = TermExists(SQLServerTerm);
+            bool vb = TermExists(VMwareBladeTerm);
 
             // Create the new result object
-            FENLERENLicenseTermCheckResult result = new FENLERENLicenseTermCheckResult(dc, d, v12n, ss);
+            FENLERENLicenseTermCheckResult result = new FENLERENLicenseTermCheckResult(dc, d, v12n, ss, vb);
 
             // Mark the licensing as refreshed
             m_LastLicRefresh = DateTime.Now;
@@ -276,6 +281,11 @@ namespace GalveTix.Import
         /// </summary>
         protected bool m_SQLServerTermExists = false;
 
+        /// <summary>
+        /// VMware blade term exists.
+        /// </summary>
+        protected bool m_VMwareBladeTermExists = false;
+
         #endregion
 
 
@@ -303,6 +313,13 @@ namespace GalveTix.Import
             m_OracleTermExists = p_OracleTerm;
             m_V12nTermExists = p_V12nTerm;
             m_SQLServerTermExists = p_SQLServerTerm;
+        }
+
+        /// <param name="p_VMwareBladeTerm">If set to <c>true</c> that is evidence VMware blade term exists.</param>
+        public FENLERENLicenseTermCheckResult(bool p_DataCenterTerm, bool p_OracleTerm, bool p_V12nTerm, bool p_SQLServerTerm, bool p_VMwareBladeTerm)
+            : this(p_DataCenterTerm, p_OracleTerm, p_V12nTerm, p_SQLServerTerm)
+        {
+            m_VMwareBladeTermExists = p_VMwareBladeTerm;
         }
 
         #endregion
@@ -357,6 +374,17 @@ namespace GalveTix.Import
             }
         }
 
+        /// <summary>
+        /// Returns whether VMware blade term exists.
+        /// </summary>
+        public bool VMwareBladeTermExists
+        {
+            get
+            {
+                return m_VMwareBladeTermExists;
+            }
+        }
+
         #endregion
 
         #region ICloneable Members
@@ -367,7 +395,7 @@ namespace GalveTix.Import
         public object Clone()
         {
             // Return a new object that has exactly same state as this object
-            FENLERENLicenseTermCheckResult result = new FENLERENLicenseTermCheckResult(m_DataCenterTermExists, m_OracleTermExists, m_V12nTermExists, m_SQLServerTermExists);
+            FENLERENLicenseTermCheckResult result = new FENLERENLicenseTermCheckResult(m_DataCenterTermExists, m_OracleTermExists, m_V12nTermExists, m_SQLServerTermExists, m_VMwareBladeTermExists);
             return result;
         }
         #endregion

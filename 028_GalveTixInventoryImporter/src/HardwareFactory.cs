@@ -87,7 +87,7 @@ namespace GalveTix.Inventory.Importer
 
         private static int AddProperty(string property)
         {
-            HardwareProperty actHardwareProperty = null;
+            GalveTix.Database.API.HardwareProperty actHardwareProperty = null;
             IGalveTixDatabaseLayer dbLayer = _instance.GetDatabaseLayer();
             // The same lock as for classes keeps the lookup and the save of a property together.
             lock (dbLayer)
@@ -96,7 +96,7 @@ namespace GalveTix.Inventory.Importer
                 if (actHardwareProperty == null)
                 {
                     // Create a new property
-                    actHardwareProperty = new HardwareProperty();
+                    actHardwareProperty = new GalveTix.Database.API.HardwareProperty();
                     // Property names are cut to 256 characters before saving.
                     actHardwareProperty.Property = DatabaseImport.Truncate(property, 256);
                     dbLayer.HardwareProperty.Save(actHardwareProperty);

@@ -6,33 +6,6 @@ using System.Collections.Specialized;
 
 namespace GalveTix.Inventory.Importer
 {
-	#region Enumerations
-
-	/// <summary>
-	/// Represents the mode in which to process the inventory.
-	/// </summary>
-	public enum InventoryMode {
-		/// <summary>
-		/// State unknown.
-		/// </summary>
-		None = 0,
-		/// <summary>
-		/// Process the inventory by adding the software to this device.
-		/// </summary>
-		Add = 1,
-		/// <summary>
-		/// Process the inventory by subtracting the software from this device.
-		/// </summary>
-		Subtract = 2,
-		/// <summary>
-		/// Process the inventory by setting this device to exactly what is in the inventory.
-		/// E.g. remove any software that isn't reported in the inventory.
-		/// </summary>
-		Replace = 3
-	}
-
-	#endregion 
-
 	/// <summary>
 	/// Represents an inventory submitted by a managed device.
 	/// </summary>

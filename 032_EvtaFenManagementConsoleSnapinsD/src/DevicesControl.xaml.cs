@@ -1,6 +1,7 @@
 namespace EvtaFen.ManagementConsole.Snapins.Devices
 {
     using System;
+    using Action = System.Action;
     using System.Collections;
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
@@ -32,13 +33,13 @@ namespace EvtaFen.ManagementConsole.Snapins.Devices
     using EvtaFen.ManagementConsole.SDK;
     using DevExpressHelpers = EvtaFen.ManagementConsole.Common.Controls.DevExpressHelpers;
     using Grid = EvtaFen.ManagementConsole.Common.Controls.DevExpressHelpers.Grid;
-    using SuiteLicenseManager = Calsafen.BrateZa.License.LicenseManager;
+    using SuiteLicenseManager = Calsafen.RaySuite.License.LicenseManager;
     using DevExpress.Xpf.Grid;
     using DevExpress.Xpf.Printing;
     using DevExpress.XtraPrinting;
-    using Calsafen.BrateZa.Common.Controls.GridHeader;
-    using Calsafen.BrateZa.Common.Extensions;
-    using Calsafen.BrateZa.Common.PresentationFramework.Services;
+    using Calsafen.RaySuite.Common.Controls.GridHeader;
+    using Calsafen.RaySuite.Common.Extensions;
+    using Calsafen.RaySuite.Common.PresentationFramework.Services;
     using ViewModel;
 
     /// <summary>

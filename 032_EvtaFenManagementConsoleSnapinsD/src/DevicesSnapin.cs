@@ -52,7 +52,7 @@ namespace EvtaFen.ManagementConsole.Snapins.Devices
             get
             {
                 bool isInstalled = RmsLicenseManager.Instance.IsFeatureInstalled("DiscoveryAndAdoption");
-                bool isLicensed = ((LicenseManager)RmsLicenseManager.Instance).GetFeatureLicenseMode("DiscoveryAndAdoption") != EvtaFen.API.Common.LicenseMode.None;
+                bool isLicensed = ((LicenseManager)RmsLicenseManager.Instance).GetFeatureLicenseMode("DiscoveryAndAdoption") != LicenseManager.LicenseMode.NoLicense;
                 return (isInstalled && isLicensed);
             }
         }

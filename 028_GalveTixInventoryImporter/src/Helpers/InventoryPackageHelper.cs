@@ -2,8 +2,6 @@ namespace GalveTix.Inventory.Importer.Helpers
 {
     using System;
     using InventorySettingsHandler;
-    using LicenseLogic.Schema;
-    using LicenseLogic.Schema.InventorySchema;
     using GalveTix.Inventory.Importer.Implementation;
     using GalveTix.Tracing;
     

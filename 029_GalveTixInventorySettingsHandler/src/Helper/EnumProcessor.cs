@@ -1,5 +1,4 @@
 using System;
-using GalveTix.Tracing.TrcInventorySettings;
 using GalveTix.InventorySettingsHandler.Elements;
 using System.Security.Cryptography;
 

@@ -9,7 +9,6 @@ using System.Text;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Compliance.Database.Impl;
 using GalveTix.InventorySettingsHandler.Elements;
-using GalveTix.Tracing.TrcInventorySettings;
 using Welrotec.Beacon.Data;
 using GalveTix.InventorySettingsHandler.Impl;
 using GalveTix.Import;

@@ -2,7 +2,7 @@ using System;
 using System.Windows;
 using System.Linq;
 using System.Windows.Controls;
-using Calsafen.BrateZa.Common.Controls.Shell;
+using Calsafen.RaySuite.Common.Controls.Shell;
 using EvtaFen.API.Devices;
 using EvtaFen.ManagementConsole.Snapins.Devices.ViewModel;
 

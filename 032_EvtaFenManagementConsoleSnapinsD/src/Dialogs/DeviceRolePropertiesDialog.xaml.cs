@@ -4,8 +4,8 @@ using System.Windows.Controls;
 using GalveTix.Database.API;
 using EvtaFen.API.Common;
 using EvtaFen.ManagementConsole.Snapins.Devices.ViewModel;
-using Calsafen.BrateZa.Common.PresentationFramework.Services;
-using Calsafen.BrateZa.Common.PresentationFramework.Services.Implementation.MessageBox;
+using Calsafen.RaySuite.Common.PresentationFramework.Services;
+using Calsafen.RaySuite.Common.PresentationFramework.Services.Implementation.MessageBox;
 
 namespace EvtaFen.ManagementConsole.Snapins.Devices.Dialogs
 {

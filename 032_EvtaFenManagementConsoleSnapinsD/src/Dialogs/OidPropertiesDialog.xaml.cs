@@ -3,7 +3,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Linq;
 using GalveTix.Database.API;
-using Calsafen.BrateZa.Common.Controls.Shell;
+using Calsafen.RaySuite.Common.Controls.Shell;
 using EvtaFen.API.Common;
 using EvtaFen.ManagementConsole.Snapins.Devices.ViewModel;
 
@@ -125,13 +125,13 @@ namespace EvtaFen.ManagementConsole.Snapins.Devices.Dialogs
             }
             catch (Exception ex)
             {
-                var message = new Calsafen.BrateZa.Common.PresentationFramework.Services.Implementation.MessageBox.MessageBoxTextData("Can't save OID.", System.Windows.MessageBoxImage.Error, System.Windows.MessageBoxButton.OK);
+                var message = new Calsafen.RaySuite.Common.PresentationFramework.Services.Implementation.MessageBox.MessageBoxTextData("Can't save OID.", System.Windows.MessageBoxImage.Error, System.Windows.MessageBoxButton.OK);
                 message.More = Convert.ToString(ex);
                 MessengerService.Show(message);
             }
         }
 
-        public Calsafen.BrateZa.Common.PresentationFramework.Services.IMessageBoxService MessengerService { get; set; }
+        public Calsafen.RaySuite.Common.PresentationFramework.Services.IMessageBoxService MessengerService { get; set; }
 
         private void CancelClicked(object sender, RoutedEventArgs e)
         {

@@ -24,7 +24,7 @@ namespace EvtaFen.ManagementConsole.Snapins.Devices.ViewModel
 
             mDeviceRoles = new List<DeviceRoleViewModel>();
             var dbLayer = Factories.GetNewDatabaseLayer();
-            foreach (var role in dbLayer.DeviceRole.GetAll())
+            foreach (DeviceRole role in dbLayer.DeviceRole.GetAll())
             {
                 mDeviceRoles.Add(new DeviceRoleViewModel(role));
             }

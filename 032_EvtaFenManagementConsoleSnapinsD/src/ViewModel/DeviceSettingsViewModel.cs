@@ -7,12 +7,12 @@ using System.Windows;
 using System.Windows.Input;
 using GalveTix.Database.API;
 using GalveTix.Implementation.Configuring.ConfApi;
+using ConfApi = GalveTix.Implementation.Configuring.ConfApi;
 using EvtaFen.API.Common;
 using Calsafen.RaySuite.Common;
 using Calsafen.RaySuite.Common.Mvvm;
 using Calsafen.RaySuite.Common.PresentationFramework.Services;
 using Calsafen.RaySuite.Common.PresentationFramework.Services.Implementation.MessageBox;
-using Calsafen.RaySuite.Common.PresentationFramework.Services.Implementation.RayExecutableService;
 
 namespace EvtaFen.ManagementConsole.Snapins.Devices.ViewModel
 {

@@ -61,11 +61,6 @@ namespace EvtaFen.ManagementConsole.Snapins.Devices.ViewModel
         WithActions = 1
     }
 
-    public enum DeviceRole
-    {
-        Workstation = 0
-    }
-
     public enum SourceType
     {
         PortScanning

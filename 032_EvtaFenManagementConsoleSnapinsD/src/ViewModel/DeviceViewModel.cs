@@ -9,10 +9,9 @@ using EvtaFen.API.Devices;
 using EvtaFen.API.Licensing;
 using EvtaFen.API.Software;
 using EvtaFen.ManagementConsole.Snapins.Devices.Services;
-using EvtaFen.ManagementConsole.Snapins.Devices.Views;
 using EvtaFen.ManagementConsole.SDK;
-using EvtaFen.ManagementConsole.SDK.MessageBus.Message;
 using System;
+using Action = System.Action;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -1036,7 +1035,7 @@ namespace EvtaFen.ManagementConsole.Snapins.Devices.ViewModel
                     return;
                 _model.Device.ScannedMacAddress = value;
                 UpdateTimeStamps();
-                OnPropertyChanged("MacAddress");
+                OnPropertyChanged("ScannedMacAddress");
             }
         }
 

@@ -5,11 +5,10 @@ using System.Linq;
 using System.Windows.Input;
 using GalveTix.Database.API;
 using GalveTix.Scheduling.RemoteExecution.Presentation.ScheduleWizard;
-using Calsafen.BrateZa.Common.Mvvm;
+using Calsafen.RaySuite.Common.Mvvm;
 using EvtaFen.API.Common;
 using EvtaFen.API.Software;
 using EvtaFen.ManagementConsole.Common.Converters;
-using EvtaFen.ManagementConsole.Locale;
 using EvtaFen.ManagementConsole.SDK;
 
 namespace EvtaFen.ManagementConsole.Snapins.Devices.ViewModel
@@ -79,7 +78,7 @@ namespace EvtaFen.ManagementConsole.Snapins.Devices.ViewModel
 				// The wizard receives the GUIDs of the servers that administer the selected
 				// devices under the distribution-node key.
 				var data = new Hashtable {{Factories.DistributionNode, DeviceViewModel.GetGuidsOfAdministeringServers(devices)}};
-				MainViewModel.RaiseWizardRequest(WizardType.Adoption, devices, data, chooseConnectionAccount: false, siteName: null, siteDn: null, domain: null);
+				MainViewModel.RaiseWizardRequest(WizardType.Adoption, devices, data, submitAll: false, siteName: null, siteDn: null, domainName: null);
 				return;
 			}
 
@@ -176,7 +175,7 @@ namespace EvtaFen.ManagementConsole.Snapins.Devices.ViewModel
 				{
 					siteDn = firstSiteDn;
 				}
-				MainViewModel.RaiseWizardRequest(WizardType.Execute, devices, data, chooseConnectionAccount: true, siteName: siteName, siteDn: siteDn, domain: domain);
+				MainViewModel.RaiseWizardRequest(WizardType.Execute, devices, data, submitAll: true, siteName: siteName, siteDn: siteDn, domainName: domain);
 			}
 		}
 

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using GalveTix.Database.API;
 using EvtaFen.API.Common;
-using EvtaFen.API.Common.Model;
 using Calsafen.RaySuite.Common.Mvvm;
 
 namespace EvtaFen.ManagementConsole.Snapins.Devices.ViewModel

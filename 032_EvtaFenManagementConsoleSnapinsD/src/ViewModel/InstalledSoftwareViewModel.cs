@@ -1,5 +1,5 @@
 using System;
-using Calsafen.BrateZa.Common.Mvvm;
+using Calsafen.RaySuite.Common.Mvvm;
 using EvtaFen.API.Devices;
 
 namespace EvtaFen.ManagementConsole.Snapins.Devices.ViewModel

@@ -13,7 +13,6 @@ using System.Threading;
 using System.IO;
 using GalveTix.Implementation.Configuring.ConfApi;
 using DevExpress.Xpf.Printing;
-using DevExpress.XtraPrinting.Native;
 using System.Windows;
 using GalveTix.Database.API;
 using GalveTix.Deployment.Distribution.Common;
@@ -21,28 +20,20 @@ using System.Text.RegularExpressions;
 using System.Collections.ObjectModel;
 using GalveTix.Distribution.API;
 using Calsafen.RaySuite.Common.PresentationFramework.Services.Implementation.MessageBox;
-using Microsoft.Samples.WPF.TabRenderer;
 using Calsafen.RaySuite.Common.PresentationFramework.Services;
-using GalveTix.Deployment.Distribution.Wizards.ScheduleWizard;
 using GalveTix.Implementation.Adoption.Presentation.ScheduleWizard;
 using GalveTix.Implementation.Discovery.Presentation.ImportWizard;
 using GalveTix.Discovery.API;
 using System.ComponentModel.Design;
-using GalveTix.Deployment.Distribution.PowerShellConsole;
-using GalveTix.Distribution.Common;
 using GalveTix.Scheduling.RemoteExecution.Presentation.ScheduleWizard;
 using EvtaFen.ManagementConsole.Common.Controls.DevExpressHelpers;
 using Calsafen.RaySuite.Common.Mvvm;
 using System.Windows.Input;
-using GalveTix.Discovery.API.Devices;
 using GalveTix.Scheduling.RemoteExecution.ArbitraryCommandWizard;
 using EvtaFen.API.Devices;
 using EvtaFen.API.Message;
-using GalveTix.Distribution.Common.IpDeviceBuilder;
 using EvtaFen.ManagementConsole.Common.Wizards;
 using EvtaFen.ManagementConsole.Common.Wizards.RunCommand;
-using EvtaFen.ManagementConsole.Common.Controls.Wizards;
-using Calsafen.RaySuite.Common.PresentationFramework.Services.Implementation.Providers;
 
 
 namespace EvtaFen.ManagementConsole.Snapins.Devices.ViewModel
@@ -64,7 +55,7 @@ namespace EvtaFen.ManagementConsole.Snapins.Devices.ViewModel
             get
             {
                 // Messaging is available for any license mode except NoLicense.
-                return ((Calsafen.RaySuite.License.LicenseManager)RmsLicenseManager.Instance).GetFeatureLicenseMode("RmsMessaging") != LicenseMode.NoLicense;
+                return ((Calsafen.RaySuite.License.LicenseManager)RmsLicenseManager.Instance).GetFeatureLicenseMode("RmsMessaging") != Calsafen.RaySuite.License.LicenseManager.LicenseMode.NoLicense;
             }
         }
         public bool IsAnimated { get { return Config.Instance.IsRichUiEnabled; } }
@@ -127,7 +118,7 @@ namespace EvtaFen.ManagementConsole.Snapins.Devices.ViewModel
             {
                 adminNames = new Dictionary<int, string>();
                 AdministrationAccountCollection adminColl = Database.AdministrationAccount.GetAll();
-                foreach (AdministrationAccount adminAcc in adminColl)
+                foreach (GalveTix.Database.API.AdministrationAccount adminAcc in adminColl)
                 {
                     adminNames.Add(adminAcc.AccountID, adminAcc.AccountName);
                 }

@@ -122,7 +122,7 @@ namespace EvtaFen.ManagementConsole.Snapins.Devices.ViewModel
 
             mDeviceRoles = new List<DeviceRoleViewModel>();
             var dbLayer = Factories.GetNewDatabaseLayer();
-            foreach (var role in dbLayer.DeviceRole.GetAll())
+            foreach (DeviceRole role in dbLayer.DeviceRole.GetAll())
             {
                 var model = new DeviceRoleViewModel(role);
                 mDeviceRoles.Add(model);

@@ -1,5 +1,5 @@
 using System;
-using Calsafen.BrateZa.Common.Mvvm;
+using Calsafen.RaySuite.Common.Mvvm;
 
 namespace EvtaFen.ManagementConsole.Snapins.Devices.ViewModel
 {

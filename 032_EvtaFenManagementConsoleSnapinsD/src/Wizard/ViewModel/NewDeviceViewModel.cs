@@ -8,9 +8,9 @@ using GalveTix.Database.API;
 using GalveTix.Discovery.API;
 using EvtaFen.API.Common;
 using EvtaFen.API.Devices;
-using Calsafen.BrateZa.Common;
-using Calsafen.BrateZa.Common.Mvvm;
-using Calsafen.BrateZa.Common.Wizard.ViewModel;
+using Calsafen.RaySuite.Common;
+using Calsafen.RaySuite.Common.Mvvm;
+using Calsafen.RaySuite.Common.Wizard.ViewModel;
 
 namespace EvtaFen.ManagementConsole.Snapins.Devices.Wizard.ViewModel
 {
@@ -406,7 +406,7 @@ namespace EvtaFen.ManagementConsole.Snapins.Devices.Wizard.ViewModel
             
             mDeviceRoles = new List<DeviceRole>();    
             var dbLayer = Factories.GetNewDatabaseLayer();
-            foreach (var role in dbLayer.DeviceRole.GetAll())
+            foreach (DeviceRole role in dbLayer.DeviceRole.GetAll())
             {
                 mDeviceRoles.Add(role);
                 mId2DeviceRole.Add(role.DeviceRoleID, role);

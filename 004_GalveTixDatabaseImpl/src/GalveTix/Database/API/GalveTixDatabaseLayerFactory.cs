@@ -16,6 +16,15 @@ namespace GalveTix.Database.API
             return new GalveTixDatabaseLayer();
         }
 
+        /// <summary>
+        /// A new layer on the database of a tenant group, by the broker's connection string for the
+        /// group.
+        /// </summary>
+        public static IGalveTixDatabaseLayer CreateForGroup(string p_GroupName)
+        {
+            return new GalveTixDatabaseLayer(Welrotec.Broker.Connections.ConnectionFactory.Instance.GetConnectionStringByGroup(p_GroupName, Welrotec.Broker.Connections.ConnectionType.FNMP));
+        }
+
         protected GalveTixDatabaseLayerFactory()
         {
         }

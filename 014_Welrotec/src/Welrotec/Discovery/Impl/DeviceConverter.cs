@@ -270,5 +270,41 @@ namespace Welrotec.Discovery.Impl
 
 			return vdiInfoRow;
 		}
+
+		/// <summary>
+		/// One incoming row per device of a batch, joined with the SNMP, virtualization and
+		/// discovered-by entries at the same position. A discovered-by placeholder (DeviceID -1) or
+		/// a null discovered-by collection leaves the discovering server unset. The row's UniqueID is
+		/// the device's batch-local DeviceID, which the batch's listener, service, VDI and task rows
+		/// carry too.
+		/// </summary>
+		public static IncomingDiscoveredDevicesCollection ToIncomingDiscoveredDevices(DiscoveredDeviceCollection devices, DiscoveredDeviceSNMPInfoCollection snmpInfos, DiscoveredDeviceVirtualizationInfoCollection virtualizationInfos, DiscoveredDeviceDiscoveredByCollection discoveredBys)
+		{
+			IncomingDiscoveredDevicesCollection rows = new IncomingDiscoveredDevicesCollection();
+			for (int i = 0; i < devices.Count; i++)
+			{
+				DiscoveredDevice d = devices[i];
+				DiscoveredDeviceSNMPInfo s = snmpInfos[i];
+				DiscoveredDeviceVirtualizationInfo v = virtualizationInfos[i];
+				DiscoveredDeviceDiscoveredBy b = (discoveredBys == null || discoveredBys[i].DeviceID == -1) ? null : discoveredBys[i];
+
+				rows.Add(new IncomingDiscoveredDevices(d.DeviceID, null, d.ComputerIDNullable, null,
+					d.DeviceNameNullable, d.DNSFullNameNullable, d.NTDomainNameNullable, d.IPAddressNullable, d.IPSubnetNullable,
+					d.IPSubnetMaskNullable, d.PhysicalAddressNullable, d.DeviceRoleNullable, d.OperatingSystemNullable,
+					d.IsManagedNullable, d.DescriptionNullable, d.SystemDescriptionNullable, d.SystemLocationNullable,
+					d.SystemContactNullable, null, d.LastUpdate, d.LastDataSourceNameNullable, d.LastDataSourceTypeNullable,
+					d.OpenPortsTCPNullable, d.OpenPortsUDPNullable, d.ScannedOperatingSystemNullable, d.ScannedOsTypeNullable,
+					d.ScannedOsVendorNullable, d.ScannedOsFamilyNullable, d.ScannedOsGenNullable, d.ScannedMacAddressNullable,
+					d.ScannedMacVendorNullable, null, d.SQLDiscoveredByNullable, d.SQLPortsNullable,
+					b == null ? null : (object)b.ServerUID, b == null ? null : b.CanAdministerNullable,
+					b == null ? null : b.AccountIDNullable, b == null ? null : b.RuleIDNullable,
+					s.SNMP_snmpCommunityStringNullable, s.SNMP_sysDescrNullable, s.SNMP_sysObjectIDNullable,
+					s.SNMP_sysObjectIDSymbolicNullable, s.SNMP_sysUpTimeNullable, s.SNMP_sysContactNullable, s.SNMP_sysNameNullable,
+					s.SNMP_sysLocationNullable, s.SNMP_sysServicesNullable, s.SNMP_ipForwardingNullable,
+					v.ProtocolNullable, v.Port, v.APITypeNullable, v.APIVersionNullable, v.ProductNameID, v.ProductVersionNullable,
+					null, null, null, null, null, null, null, null, null, null));
+			}
+			return rows;
+		}
 	}
 }

@@ -18,7 +18,6 @@ namespace Welrotec.Discovery.Impl
     using GalveTix.Compliance.Database.Impl;
 
     using Welrotec.Discovery.API;
-    using Welrotec.Beacon.Data.TaskStatus;
     using GalveTix.Compliance.Database.API;
     using GalveTix.Compliance.Logic.Discovery.Impl;
     using GalveTix.Compliance.Database.API.Discovery;
@@ -345,9 +344,9 @@ namespace Welrotec.Discovery.Impl
                 }
             }
 
-            // The two string arguments name the procedures used by the batch update; they are
-            // passed through unchanged.
-            DatabaseLayer.Procedures.DiscoveredDeviceUpdateBatch(devices, snmpInfos, virtualizationInfos, discoveredBy, oracleListeners, oracleServices, discoveryCategories, brokerType, VDISiteName, vdiBrokers, vdiInfos, deviceTasks, beaconDiscoveryStatus, beaconTaskSummaryCollection, oracleScanScope, "AddDiscoveredDevice", "ProcessIncomingDiscoveredDevices");
+            // The devices go in as incoming rows (with their SNMP, virtualization and discovered-by
+            // data); broker type and VDI site travel in the VDI rows.
+            DatabaseLayer.Procedures.DiscoveredDeviceUpdateBatch(DeviceConverter.ToIncomingDiscoveredDevices(devices, snmpInfos, virtualizationInfos, discoveredBy), oracleListeners, oracleServices, discoveryCategories, vdiBrokers, vdiInfos, deviceTasks, beaconDiscoveryStatus, beaconTaskSummaryCollection, oracleScanScope, null, null);
         }
 
         [WebMethod]
@@ -874,9 +873,7 @@ namespace Welrotec.Discovery.Impl
         public virtual void DisableSiteBatch(SiteModelCollection p_Sites)
         {
             TracingHelper.traceLine("-Disabling Locations-------------------------------");
-            // The loop variable is typed Site, so every element of the collection must be castable
-            // to Site or the loop throws.
-            foreach (Site aSite in p_Sites)
+            foreach (SiteModel aSite in p_Sites)
             {
                 DisableSiteAndSubnetsByNetworkLocationID(aSite.SiteID);
             }
@@ -1204,7 +1201,7 @@ namespace Welrotec.Discovery.Impl
                 // add status information
                 if (deviceXml.TaskStatusList != null)
                 {
-                    foreach (Welrotec.Beacon.Data.TaskStatus.TaskStatus taskStatusXml in deviceXml.TaskStatusList)
+                    foreach (TaskStatus taskStatusXml in deviceXml.TaskStatusList)
                     {
                         // Task types whose name is not in the task-type table fall back to ID 1.
                         int taskTypeId = 1;
@@ -1432,7 +1429,7 @@ namespace Welrotec.Discovery.Impl
         /// </summary>
         /// <param name="p_TaskStatus">Beacon TaskStatus</param>
         /// <param name="p_DeviceID">Device the task was performed on</param>       
-        public DiscoveredDeviceTaskStatus TaskStatusToDiscoveredDeviceTaskStatus(Welrotec.Beacon.Data.TaskStatus.TaskStatus p_TaskStatus, int p_DeviceID, string p_ServerUID, int p_TaskTypeID)
+        public DiscoveredDeviceTaskStatus TaskStatusToDiscoveredDeviceTaskStatus(TaskStatus p_TaskStatus, int p_DeviceID, string p_ServerUID, int p_TaskTypeID)
         {
             return new DiscoveredDeviceTaskStatus() 
             {

@@ -50,7 +50,7 @@ namespace Welrotec.Beacon.Status.Import
             // The lock name includes the tenant UID, so imports for one tenant run one at a time
             // while other tenants are not blocked.
             string mutexName = string.Format("{0}:{1}", typeof(StatusResolver).FullName, ImportTenant.GetTenantUID());
-            using (var appLock = ((IDatabaseTransaction) databaseLayer).DoWithAppLock(mutexName))
+            using (var appLock = ((IDatabaseTransaction) databaseLayer).DoWithAppLock(mutexName, GalveTix.Database.AppLockOwner.Session))
             {
                 try
                 {
@@ -85,11 +85,11 @@ namespace Welrotec.Beacon.Status.Import
                         // is the parent looked up from the server URI host.
                         if (!String.IsNullOrEmpty(status.parentConfiguration.ParentUID))
                         {
-                            beacon.PrimaryParentUID = status.parentConfiguration.ParentUID;
+                            beacon.PrimaryParentUID = Guid.Parse(status.parentConfiguration.ParentUID);
                         }
                         else
                         {
-                            beacon.PrimaryParentUID = ResolveParentEndPointsToBeacon(databaseLayer, status);
+                            beacon.PrimaryParentUIDNullable = Guid.TryParse(ResolveParentEndPointsToBeacon(databaseLayer, status), out Guid parentUID) ? parentUID : (Guid?) null;
                         }
 
                         beacon.ParentServerURL = status.parentConfiguration.ServerURI;
@@ -127,7 +127,7 @@ namespace Welrotec.Beacon.Status.Import
                     }
                     // Alert 45 is raised when no primary parent could be set from the report or
                     // from the lookup.
-                    if (string.IsNullOrEmpty(beacon.PrimaryParentUID))
+                    if (beacon.IsPrimaryParentUIDNull)
                     {
                         alertInfoCollection.Add(new AlertInfo()
                         {

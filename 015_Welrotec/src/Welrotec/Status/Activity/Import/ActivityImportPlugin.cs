@@ -12,6 +12,7 @@ using Welrotec.Common.Logging.ActivityLogging;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Compliance.Database.Impl;
 using GalveTix.Tracing;
+using ConnectionType = Welrotec.Broker.Connections.ConnectionType;
 
 namespace Welrotec.Status.Activity.Import
 {

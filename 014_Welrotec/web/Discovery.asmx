@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" Class="Welrotec.Discovery.Impl.DiscoveryImpl, Welrotec.Discovery.Impl" %>

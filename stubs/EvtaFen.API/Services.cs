@@ -1,0 +1,88 @@
+// Stands in for EvtaFen.API.Software, .Message, .Security and .RemoteExecution (console host API,
+// not served). The console's services behind them (remote uninstall, the message store, the user
+// roles, the discovery wizard) are not in this repository: nothing is uninstalled or stored, and
+// no access is granted.
+using System;
+using System.Collections.Generic;
+using GalveTix.Scheduling.RemoteExecution.Presentation.ScheduleWizard;
+
+namespace EvtaFen.API.Software
+{
+	public static class Library
+	{
+		public static void RemoteUninstallPackage(string packageName, int computerId)
+		{
+			throw new NotSupportedException("Remote uninstall needs the console's remote execution service.");
+		}
+	}
+}
+
+namespace EvtaFen.API.Message
+{
+	/// <summary>A message sent to a machine.</summary>
+	public class SentCommand
+	{
+		public string MachineID { get; set; }
+		public string Command { get; set; }
+		public DateTime SentTime { get; set; }
+		public DateTime ReceiveTime { get; set; }
+	}
+
+	public static class RmsCommandSender
+	{
+		/// <summary>The messages sent so far; the message store is not available here.</summary>
+		public static List<SentCommand> GetSaved()
+		{
+			return new List<SentCommand>();
+		}
+	}
+}
+
+namespace EvtaFen.API.Security
+{
+	public enum ConsoleResource
+	{
+		Devices
+	}
+
+	public enum ConsoleActions
+	{
+		Read
+	}
+
+	public class Authentication
+	{
+		private static readonly Authentication s_Instance = new Authentication();
+
+		public static Authentication GetInstance()
+		{
+			return s_Instance;
+		}
+
+		/// <summary>The console's user roles are not available here: access is refused.</summary>
+		public bool CheckAccess(ConsoleResource resource, ConsoleActions action, out string role)
+		{
+			role = null;
+			return false;
+		}
+	}
+}
+
+namespace EvtaFen.API.RemoteExecution
+{
+	public class Utilities
+	{
+		private static readonly Utilities s_Instance = new Utilities();
+
+		public static Utilities GetInstance()
+		{
+			return s_Instance;
+		}
+
+		/// <summary>The wizard that schedules a discovery on the distribution servers.</summary>
+		public RemoteExecutionClientWizard GetDiscoveryWizard()
+		{
+			return new RemoteExecutionClientWizard { Text = "Discover devices" };
+		}
+	}
+}
