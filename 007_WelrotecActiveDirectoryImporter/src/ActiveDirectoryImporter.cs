@@ -291,7 +291,7 @@ namespace Welrotec.ActiveDirectoryImporter
                 ou = p_DatabaseLayer.Organization.GetByDomainIDRDN(p_DomainID, domOu.RDN);
                 foreach (DomainOrganizationalUnitComputer computer in domOu.Computers)
                 {
-                    tempADComputers.Add(new TempADComputer(p_DomainID, computer.CN, ou.RDN, new Guid(computer.ObjectGUID)));
+                    tempADComputers.Add(new TempADComputer(p_DomainID, computer.CN, ou.RDN, new Guid(computer.ObjectGUID), null));
                 }
             }
 

@@ -1,0 +1,44 @@
+using GalveTix.Import;
+using Xunit;
+
+namespace GalveTix.Import.Plugins.Tests
+{
+    public class VdiAccessImporterTests
+    {
+        [Fact]
+        public void GroupScanIsBulkCopiedProcessedAndRecorded()
+        {
+            string requests;
+            int outcome = StandIn.Import("vdiaccess",
+                "<vdiGroups siteName='Site1' brokerType='XenDesktop' scanTime='20240131T120000Z'>" +
+                "<vdiGroup name='Finance'><object Sid='S-1-5-21-1001'/><object Sid='S-1-5-21-1002'/></vdiGroup></vdiGroups>", out requests);
+
+            Assert.Equal(ImportOutcomeCodes.OK_SUCCESS, outcome);
+            Assert.Contains("BULK #VirtualDesktopGroupAccess (c1, c2, c3, c4) 2 rows\n", requests);
+            Assert.True(requests.IndexOf("EXEC dbo.ProcessVDIUserACL") > requests.IndexOf("BULK #VirtualDesktopGroupAccess"));
+            Assert.Contains("EXEC VirtualDesktopGroupAccessScanPutByVDISiteNameVDIBrokerType @VDIBrokerType=N'XenDesktop', @VDISiteName=N'Site1', @ScanTime='2024-01-31 12:00:00.000'", requests);
+        }
+
+        [Fact]
+        public void AccessFromAnEndpointOutsideTheDirectoryIsNotSaved()
+        {
+            string requests;
+            int outcome = StandIn.Import("vdiaccess",
+                "<vdiAccess endPointClientName='THIN01' endPointDomain='ACME' userName='asmith' userDomain='ACME' vdiTemplateName='Pool' type='Pooled' logonTime='20240131T081500Z'/>", out requests);
+
+            Assert.Equal(ImportOutcomeCodes.IMPORTER_EXCEPTION, outcome);
+            Assert.Contains("EXEC DomainGetAll", requests);
+            Assert.DoesNotContain("VirtualDesktopAccess", requests);
+        }
+
+        [Theory]
+        [InlineData("<VdiAccess userName='x'/>", ImportOutcomeCodes.INVALID_DATA)]
+        [InlineData("<vdiAccess endPointClientName='THIN01' userDomain='ACME' vdiTemplateName='Pool' type='Pooled' logonTime='20240131T081500Z'/>", ImportOutcomeCodes.INVALID_FORMAT)]
+        public void UnknownRootOrMissingAttributeIsRefusedUntouched(string p_Content, int p_Outcome)
+        {
+            string requests;
+            Assert.Equal(p_Outcome, StandIn.Import("vdiaccess", p_Content, out requests));
+            Assert.Equal("", requests);
+        }
+    }
+}
