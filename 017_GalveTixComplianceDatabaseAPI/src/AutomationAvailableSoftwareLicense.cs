@@ -11,7 +11,7 @@ using DevExpress.Xpo;
 namespace GalveTix.Compliance.Database.API
 {
 	[GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0"), Serializable, PersistentAttribute("AutomationAvailableSoftwareLicense")]
-	public class	AutomationAvailableSoftwareLicense : DatabaseObject, System.ICloneable
+	public partial class	AutomationAvailableSoftwareLicense : DatabaseObject, System.ICloneable
 	{
 
 		#region Constant(s)

@@ -153,6 +153,33 @@ namespace GalveTix.Compliance.Database.API
             return License.CurrentLicense.SAPBusinessSuiteOption.GetValueOrDefault(c_UnlimitedSAPConsolidatedUsers);
         }
 
+        /// <summary>
+        /// True when the licence in force grants the term. (Only one licence is in force at a
+        /// time, so the union of the installed licences is that licence.)
+        /// </summary>
+        public bool CheckActivationTermUnion(string p_Term)
+        {
+            return CheckActivationTerm(p_Term);
+        }
+
+        /// <summary>Reads the licence again, so the Cognos limits below reflect the current activation.</summary>
+        public void RefreshCognosLicenseCounts()
+        {
+            License.InvalidateCache();
+        }
+
+        // Seat limits of the Cognos report roles. This licence knows an administrator role and an
+        // analytics user role; the latter covers professional authors, advanced business authors
+        // and enhanced consumers (see Cognos.CognosRole).
+        public int CognosAdminLicenseLimit { get { return Cognos.CognosRole.Administrator.Limit; } }
+        public int CognosProfAuthorLicenseLimit { get { return Cognos.CognosRole.AnalyticsUser.Limit; } }
+        public int CognosAdvBusAuthorLicenseLimit { get { return Cognos.CognosRole.AnalyticsUser.Limit; } }
+        public int CognosEnhConsumerLicenseLimit { get { return Cognos.CognosRole.AnalyticsUser.Limit; } }
+        public bool IsCognosAdminLicenseUnlimited { get { return Cognos.CognosRole.Administrator.IsUnlimited; } }
+        public bool IsCognosProfAuthorLicenseUnlimited { get { return Cognos.CognosRole.AnalyticsUser.IsUnlimited; } }
+        public bool IsCognosAdvBusAuthorLicenseUnlimited { get { return Cognos.CognosRole.AnalyticsUser.IsUnlimited; } }
+        public bool IsCognosEnhConsumerLicenseUnlimited { get { return Cognos.CognosRole.AnalyticsUser.IsUnlimited; } }
+
         public IDictionary<GalveTix.Compliance.Database.API.Cognos.CognosRoleType, GalveTix.Compliance.Database.API.Cognos.ICognosRole> CognosRoleActivation
         {
             // MCS-29113

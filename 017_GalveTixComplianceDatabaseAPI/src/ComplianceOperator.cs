@@ -12,7 +12,7 @@ namespace GalveTix.Compliance.Database.API
 	[System.Serializable()]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
 	[DevExpress.Xpo.Persistent("ComplianceOperator")]
-	public class ComplianceOperator: GalveTix.Database.API.DatabaseObject, System.ICloneable
+	public partial class ComplianceOperator: GalveTix.Database.API.DatabaseObject, System.ICloneable
 	{
 	public const int MaxLengthOfOperatorLogin = 256;
 	public const int MaxLengthOfOperatorName = 512;

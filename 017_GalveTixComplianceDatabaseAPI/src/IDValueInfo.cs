@@ -31,5 +31,13 @@ namespace GalveTix.Compliance.Database.API
     [Serializable]
     public class IDValueInfoCollection : List<IDValueInfo>
     {
+        /// <summary>Adds an entry for each number from p_From to p_To, the number as its value.</summary>
+        public void PopulateNumbers(int p_From, int p_To)
+        {
+            for (int number = p_From; number <= p_To; number++)
+            {
+                Add(new IDValueInfo(number, number.ToString(System.Globalization.CultureInfo.CurrentCulture)));
+            }
+        }
     }
 }

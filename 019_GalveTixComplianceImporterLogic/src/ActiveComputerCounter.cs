@@ -34,7 +34,7 @@ internal class ActiveComputerCounter
     {
       // In the grace period the date is set 30 days back; otherwise an empty date string means
       // this is the first overage, so it is stamped now.
-      if (m_countSettings.Status == ActiveComputerCountStatus.InGracePeriod)
+      if (m_countSettings.Status == ActiveComputerCountStatus.GracePeriod)
         m_countSettings.ActiveComputerDate = DateTime.Now.AddDays(-30);
       else if (m_countSettings.ActiveComputerDateString == "") m_countSettings.ActiveComputerDate = DateTime.Now;
     }

@@ -97,15 +97,15 @@ namespace GalveTix.Compliance.Importer.Logic
         /// ReadersSource and ReadersTarget are the disconnected modes. They run readers only, never
         /// writers or exporters.
         /// </summary>
-        public bool RunReaders { get { return ImportType == ImportTypes.Default || ImportType == ImportTypes.Readers || ImportType == ImportTypes.ReadersAndWriters || ImportType == ImportTypes.ReadersSource || ImportType == ImportTypes.ReadersTarget; } }
+        public bool RunReaders { get { return ImportType == ImportTypes.FullImport || ImportType == ImportTypes.Readers || ImportType == ImportTypes.ReadersAndWriters || ImportType == ImportTypes.ReadersSource || ImportType == ImportTypes.ReadersTarget; } }
         public bool RunReadersDisconnected { get { return ImportType == ImportTypes.ReadersSource || ImportType == ImportTypes.ReadersTarget; } }
         public bool RunReaderSourceOnly { get { return ImportType == ImportTypes.ReadersSource; } }
         public bool RunReaderTargetOnly { get { return ImportType == ImportTypes.ReadersTarget; } }
         /// <summary>
         /// Only Default runs all three stages. ReadersAndWriters leaves out the exporters.
         /// </summary>
-        public bool RunWriters { get { return ImportType == ImportTypes.Default || ImportType == ImportTypes.Writers || ImportType == ImportTypes.ReadersAndWriters; } }
-        public bool RunExporters { get { return ImportType == ImportTypes.Default || ImportType == ImportTypes.Exporters; } }
+        public bool RunWriters { get { return ImportType == ImportTypes.FullImport || ImportType == ImportTypes.Writers || ImportType == ImportTypes.ReadersAndWriters; } }
+        public bool RunExporters { get { return ImportType == ImportTypes.FullImport || ImportType == ImportTypes.Exporters; } }
         public string SourceIntermediatePath { get; set; }
 
         public bool RunOptionalReaders
@@ -177,7 +177,7 @@ namespace GalveTix.Compliance.Importer.Logic
                     string.Join(" ", p_commandLineArgs));
 
                 ImporterCommandLineSwitches p_commandLineSwitches = new ImporterCommandLineSwitches();
-                p_commandLineSwitches.ConsoleOutput += delegate(string fmt, object[] args)
+                p_commandLineSwitches.ConsoleOutput = delegate(string fmt, object[] args)
                 {
                     Trace.NormalNode.Write(fmt, args);
                 };

@@ -1,7 +1,6 @@
 using GalveTix.Compliance.Importer.Tracing;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Compliance.Importer.Logic.Security;
-using GalveTix.Compliance.Importer.Logic.Threading;
 
 namespace GalveTix.Compliance.Importer.Logic
 {

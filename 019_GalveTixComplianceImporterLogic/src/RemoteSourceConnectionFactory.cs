@@ -1,6 +1,5 @@
 using System;
 using Welrotec.SaaS.Transport.Beacon;
-using Welrotec.SaaS.Transport.Beacon.Engine;
 using GalveTix.Compliance.Database.API;
 using System.Collections.Generic;
 using System.Linq;

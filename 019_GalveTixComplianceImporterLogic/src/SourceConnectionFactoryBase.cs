@@ -33,7 +33,7 @@ namespace GalveTix.Compliance.Importer.Logic
             // Only scanners can have source connection mode forced
             SourceConnectionMode scm = cc.IsRemote
                                         ? ConnectionMode
-                                        : SourceConnectionMode.UseDirectConnection; // override DB-mode for non-scanner connection
+                                        : SourceConnectionMode.Normal; // override DB-mode for non-scanner connection
 
             // Properties are set before SetConnectionString, which creates the SqlConnection and
             // its tracer.

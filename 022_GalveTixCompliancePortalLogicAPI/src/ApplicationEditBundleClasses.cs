@@ -296,7 +296,7 @@ namespace GalveTix.Compliance.Portal.Logic.API
 			{
 				// ToArray returns a snapshot, so adding to or removing from the result does not
 				// change the rule set.
-				return m_Rules.Where(rule => rule.SAPRuleTypeID == (int)GalveTix.Compliance.Database.API.SAPRuleType.SAPRuleTypeIndex.CustomRule).ToArray();
+				return m_Rules.Where(rule => rule.SAPRuleTypeID == GalveTix.Compliance.Database.API.SAPRuleType.Predefined.CustomDuplicate).ToArray();
 			}
 		}
 
@@ -352,7 +352,7 @@ namespace GalveTix.Compliance.Portal.Logic.API
 			for (var l_Index = m_Rules.Count - 1; l_Index >= 0; l_Index--)
 			{
 				Edit_SAPRule l_Current = m_Rules[l_Index];
-				if (!l_RulePropertyCollection.ContainsKey(l_Current.TypeName) && l_Current.SAPRuleTypeID != (int)GalveTix.Compliance.Database.API.SAPRuleType.SAPRuleTypeIndex.CustomRule)
+				if (!l_RulePropertyCollection.ContainsKey(l_Current.TypeName) && l_Current.SAPRuleTypeID != GalveTix.Compliance.Database.API.SAPRuleType.Predefined.CustomDuplicate)
 				{
 					m_Rules.RemoveAt(l_Index);
 					// Removed rules are kept in DeletedRules so the save can delete them. Custom
@@ -362,7 +362,7 @@ namespace GalveTix.Compliance.Portal.Logic.API
 
 				// Only the first rule found for each type counts as existing. Because the loop
 				// runs backwards, that is the last one in list order.
-				if (!l_CurrentTypes.ContainsKey(l_Current.TypeName) && l_Current.SAPRuleTypeID != (int)GalveTix.Compliance.Database.API.SAPRuleType.SAPRuleTypeIndex.CustomRule)
+				if (!l_CurrentTypes.ContainsKey(l_Current.TypeName) && l_Current.SAPRuleTypeID != GalveTix.Compliance.Database.API.SAPRuleType.Predefined.CustomDuplicate)
 				{
 					l_CurrentTypes.Add(l_Current.TypeName, l_Current);
 				}
@@ -386,7 +386,7 @@ namespace GalveTix.Compliance.Portal.Logic.API
 					// New rules start inactive, with the type's default title and definition. A
 					// null rule set id becomes 0.
 					l_NewRule.SAPRuleSetID = SAPRuleSetID.GetValueOrDefault();
-					l_NewRule.SAPRuleCategoryID = (int)GalveTix.Compliance.Database.API.SAPRuleType.SAPRuleClassification.UserRule;
+					l_NewRule.SAPRuleCategoryID = GalveTix.Compliance.Database.API.SAPRuleCategory.Predefined.BaselineUser;
 					l_NewRule.SAPRuleTypeID = l_TempType.SAPRuleTypeID;
 					l_NewRule.TypeName = l_TempType.TypeName;
 					l_NewRule.SequenceNumber = 0;
@@ -399,7 +399,7 @@ namespace GalveTix.Compliance.Portal.Logic.API
 			// Ensure all rules have our base rules we need.
 			foreach (var l_Rule in m_Rules)
 			{
-				if (l_Rule.SAPRuleTypeID != (int)GalveTix.Compliance.Database.API.SAPRuleType.SAPRuleTypeIndex.CustomRule)
+				if (l_Rule.SAPRuleTypeID != GalveTix.Compliance.Database.API.SAPRuleType.Predefined.CustomDuplicate)
 				{
 					// The dictionary lookup works because every non-custom rule left in the list
 					// has a requested type name: the others were removed and new ones were created
@@ -431,7 +431,7 @@ namespace GalveTix.Compliance.Portal.Logic.API
 
             SAPRuleSetID = p_SAPRuleSetID;
 			// Rules are loaded for the given id even when it is null.
-			m_Rules = p_Session.GetObjectsByKey<Edit_SAPRule>("SAPRuleSetID", p_SAPRuleSetID);
+			m_Rules = p_Session.GetObjectsByField<Edit_SAPRule>("SAPRuleSetID", p_SAPRuleSetID);
 			m_DeletedRules = new System.Collections.Generic.List<Edit_SAPRule>();
 			MakeBindable(m_Rules);
 			// The type map is keyed by TypeName, so ToDictionary throws if two rule types share a
@@ -450,7 +450,7 @@ namespace GalveTix.Compliance.Portal.Logic.API
 		{
 			foreach (var l_Current in p_Rules)
 			{
-				if (l_Current.SAPRuleTypeID != (int)GalveTix.Compliance.Database.API.SAPRuleType.SAPRuleTypeIndex.CustomRule)
+				if (l_Current.SAPRuleTypeID != GalveTix.Compliance.Database.API.SAPRuleType.Predefined.CustomDuplicate)
 				{
 					var l_Type = l_Current.TypeName;
 
@@ -545,7 +545,7 @@ namespace GalveTix.Compliance.Portal.Logic.API
 			// A null collection or an empty field name gives an empty string.
 			if ((p_DatabaseObjects != null) && (!string.IsNullOrEmpty(p_FieldName)))
 			{
-				var l_ColumnNames = p_DatabaseObjects.CollateField<string>(p_FieldName);
+				var l_ColumnNames = p_DatabaseObjects.CollateField(p_FieldName).Cast<string>();
 				foreach (var l_ColumnName in l_ColumnNames)
 				{
 					// A line break goes only between values, so there is no trailing newline.

@@ -3,7 +3,6 @@ namespace GalveTix.Compliance.Portal.Logic.API
     using System;
     using DevExpress.Xpo;
     using GalveTix.Compliance.Database.API;
-    using GalveTix.DataAccess;
 
     public class Edit_SAPSystem : XpoEditObject
     {

@@ -2,7 +2,6 @@ namespace GalveTix.Compliance.Portal.Logic.API
 {
     using System;
 
-    using GalveTix.DataAccess;
     using DevExpress.Xpo;
 
     public class Grid_SAPSystemLandscapes : XPLiteObject

@@ -4,7 +4,6 @@ namespace GalveTix.Compliance.Portal.Logic.API
     using System.Linq;
     using System.Xml.Serialization;
 
-    using Welrotec.Portal.Web;
     using Welrotec.Portal.Data;
 
 

@@ -1,6 +1,5 @@
 namespace GalveTix.Compliance.Portal.Logic.API
 {
-    using Welrotec.Portal.Web;
     using Welrotec.Portal.Data;
 
     using GalveTix.Compliance.Database.API;

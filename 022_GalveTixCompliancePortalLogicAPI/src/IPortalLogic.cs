@@ -3,9 +3,6 @@ using DevExpress.Xpo;
 
 namespace GalveTix.Compliance.Portal.Logic.API
 {
-    using Welrotec.Portal.Web;
-    using GalveTix.Portal.Authorization;
-    using GalveTix.Portal.Logic;
 
     public partial interface IPortalLogic
     {

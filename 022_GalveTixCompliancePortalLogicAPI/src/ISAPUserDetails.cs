@@ -2,14 +2,8 @@ namespace GalveTix.Compliance.Portal.Logic.API
 {
     using System;
     using DevExpress.Xpo;
-    using DevExpress.Xpo.Transaction;
     using DevExpress.Xpo.DB;
     using Welrotec.Xpo;
-    using GalveTix.Portal.Licensing;
-    using GalveTix.Portal.Logic;
-    using GalveTix.Portal.Validation;
-    using GalveTix.Portal.Data;
-    using GalveTix.Portal.Data.Download;
     using GalveTix.Compliance.Data.API;
     using GalveTix.Compliance.Logic.Core.API;
     using GalveTix.Compliance.Database.API;

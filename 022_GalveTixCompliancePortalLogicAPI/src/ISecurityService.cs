@@ -2,21 +2,8 @@ namespace GalveTix.Compliance.Portal.Logic.API
 {
     using System;
     using DevExpress.Xpo;
-    using DevExpress.Xpo.Transaction;
     using DevExpress.Xpo.DB;
     using Welrotec.Xpo;
-    using GalveTix.Portal.Licensing;
-    using GalveTix.Portal.Logic;
-    using GalveTix.Portal.Validation;
-    using GalveTix.Portal.Data;
-    using GalveTix.Portal.Cab;
-    using GalveTix.Portal.Configuration;
-    using GalveTix.Portal.Core;
-    using GalveTix.Portal.Core.EntryPoint;
-    using GalveTix.Portal.Data.Download;
-    using GalveTix.Portal.Diagnostics;
-    using GalveTix.Portal.FileSystem;
-    using GalveTix.Portal.Security;
     using GalveTix.Compliance.Data.API;
     using GalveTix.Compliance.Logic.Core.API;
     using GalveTix.Compliance.Database.API;

@@ -4,11 +4,9 @@ using DevExpress.Xpo.DB;
 using DevExpress.Xpo.Helpers;
 using Welrotec.Xpo;
 using GalveTix.Compliance.Database.API;
-using GalveTix.Portal.Diagnostics;
 
 namespace GalveTix.Compliance.Portal.Logic.API
 {
-    using GalveTix.Portal.Logic;
 
     #region Service interface
 

@@ -1,4 +1,3 @@
-using GalveTix.DataAccess;
 using GalveTix.Compliance.Database.API;
 using DevExpress.Xpo;
 

@@ -150,7 +150,7 @@ namespace GalveTix.Compliance.Portal.Logic.API
             // Throws if either recipient list is null.
             foreach (IDValueInfo responsibility in SendToResponsibilityList)
             {
-                if (!l_Other.SendToResponsibilityList.ContainsID(responsibility.ID))
+                if (!l_Other.SendToResponsibilityList.Exists(l_Item => l_Item.ID == responsibility.ID))
                         return false;
             }
 

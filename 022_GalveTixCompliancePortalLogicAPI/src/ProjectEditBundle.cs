@@ -2,10 +2,7 @@ using DevExpress.Xpo;
 using System.Web;
 
 using GalveTix.Compliance.Database.API;
-using GalveTix.Compliance.Common.Data;
 using GalveTix.Compliance.Common;
-using GalveTix.DataAccess;
-using GalveTix.DataAccess.Query;
 
 namespace GalveTix.Compliance.Portal.Logic.API
 {

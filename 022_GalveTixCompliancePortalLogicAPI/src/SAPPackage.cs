@@ -204,7 +204,7 @@ namespace GalveTix.Compliance.Portal.Logic.API
                 {
                     if (this.SAPSystemLandscapeEngineID > 0)
                     {
-                        ICollection<Edit_SAPPackageRule> results = this.Session.GetObjectsFromQuery<Edit_SAPPackageRule>(
+                        ICollection<Edit_SAPPackageRule> results = ((XpoSession)this.Session).GetObjectsFromQuery<Edit_SAPPackageRule>(
                             "SELECT * FROM dbo.Edit_SAPPackageRule WHERE SAPSystemLandscapeEngineID = " + this.SAPSystemLandscapeEngineID);
 
                         m_RuleList = new SAPPackageRuleList(results.ToList());

@@ -2,7 +2,6 @@ namespace GalveTix.Compliance.Portal.Logic.API
 {
     using System.Xml;
 
-    using Welrotec.Portal.Web;
     using Welrotec.Portal.Data;
 
     using GalveTix.Compliance.Database.API;

@@ -90,6 +90,13 @@ namespace GalveTix.Compliance.Portal.Logic.API {
 			return new DelayedCollection<T>(this.Session, p_TableName);
 		}
 
+		IEnumerable<string> IEditObject.PropertyNames => this.AllProperties;
+		IEnumerable<string> IEditObject.ChangedPropertyNames => this.ChangedProperties;
+		bool IEditObject.HasProperty(string p_PropertyName) => this.ExistsProperty(p_PropertyName);
+		bool IEditObject.HasPropertyChanged(string p_PropertyName) => this.IsPropertyModified(p_PropertyName);
+		bool IEditObject.HasOriginalValue(string p_PropertyName) => m_OriginalValues.ContainsKey(p_PropertyName);
+		object IEditObject.GetOriginalValue(string p_PropertyName) => m_OriginalValues[p_PropertyName];
+
 		protected override void OnLoaded() {
 			base.OnLoaded();
 			this.CommitChangedProperties();

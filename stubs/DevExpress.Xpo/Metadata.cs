@@ -70,7 +70,7 @@ namespace DevExpress.Xpo.Metadata
 		protected override XPClassInfo CreateClassInfo(Type classType) => new ReflectionClassInfo(classType, this);
 	}
 
-	public abstract class XPClassInfo : XPTypeInfo
+	public abstract partial class XPClassInfo : XPTypeInfo
 	{
 		protected XPClassInfo(Type classType, XPDictionary dictionary)
 		{
@@ -192,7 +192,7 @@ namespace DevExpress.Xpo.Metadata
 
 namespace DevExpress.Xpo.Metadata.Helpers
 {
-	public class MemberInfoCollection : List<XPMemberInfo>
+	public partial class MemberInfoCollection : List<XPMemberInfo>
 	{
 		public MemberInfoCollection(XPClassInfo classInfo) { ClassInfo = classInfo; }
 		public MemberInfoCollection(XPClassInfo classInfo, IEnumerable<XPMemberInfo> members) : base(members) { ClassInfo = classInfo; }

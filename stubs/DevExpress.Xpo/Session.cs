@@ -354,13 +354,13 @@ namespace DevExpress.Xpo
 	}
 
 	/// <summary>A persistent object bound to a session.</summary>
-	public abstract class PersistentBase
+	public abstract partial class PersistentBase
 	{
 		protected PersistentBase() { }
 		protected PersistentBase(Session session) { Session = session; }
 
 		public Session Session { get; private set; }
-		public XPClassInfo ClassInfo { get; private set; }
+		public XPClassInfo ClassInfo { get => m_ClassInfo ?? (m_ClassInfo = (Session?.Dictionary ?? DefaultDictionary).GetClassInfo(GetType())); private set => m_ClassInfo = value; }
 
 		internal void Init(Session session, XPClassInfo classInfo)
 		{

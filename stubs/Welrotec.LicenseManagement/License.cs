@@ -89,6 +89,12 @@ namespace Welrotec.LicenseManagement
             ILicenseTerm term = CurrentLicense[p_Term];
             return term != null && term.Available;
         }
+        /// <summary>True when the current licence grants the PURL blade of that name; never here.</summary>
+        public static bool CheckPURLBlade(string p_PurlBladeName)
+        {
+            ILicenseTerm term = CurrentLicense[p_PurlBladeName];
+            return term != null && term.Available;
+        }
     }
 
     /// <summary>

@@ -4,7 +4,6 @@ using System.Text;
 using GalveTix.Compliance.Importer.Tracing;
 using Welrotec.SaaS.Transport.Beacon;
 using GalveTix.Compliance.Importer.Logic.Properties;
-using Welrotec.LicenseManagement.Serialization;
 using GalveTix.Compliance.Common;
 using GalveTix.Compliance.Data.API;
 

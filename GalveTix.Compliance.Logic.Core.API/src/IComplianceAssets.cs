@@ -1,0 +1,5 @@
+namespace GalveTix.Compliance.Logic.Core.API;
+
+public interface IComplianceAssets
+{
+}
