@@ -8,5 +8,12 @@ namespace GalveTix.Database.API
 		/// Stored procedures are reached through this member rather than through a table interface.
 		/// </summary>
 		IProcedures Procedures { get; }
+
+		/// <summary>
+		/// Computer resources and their first known parents, read by the PVU history replay.
+		/// </summary>
+		IComputerResourceDataTable ComputerResourceData { get; }
+
+		IComputerResourceHierarchyFirstKnownParentTable ComputerResourceHierarchyFirstKnownParent { get; }
 	}
 }

@@ -12,7 +12,7 @@ namespace GalveTix.Database.Impl
 	/// <summary>
 	/// Implementation of the IGalveTixDatabaseLayer interface.
 	/// </summary>
-	public class GalveTixDatabaseLayer : GalveTixDatabaseLayerBase, IGalveTixDatabaseLayer
+	public partial class GalveTixDatabaseLayer : GalveTixDatabaseLayerBase, IGalveTixDatabaseLayer
 	{
         #region Constructors
 
@@ -80,6 +80,7 @@ namespace GalveTix.Database.Impl
 			// than once.
 			if (m_Procedures == null)
 				m_Procedures = new Procedures(this);
+			InitializeComputerResourceTables();
 		}
 
 		#endregion

@@ -129,6 +129,21 @@ namespace GalveTix.Compliance.Database.API
         }
 
         #endregion
+
+        /// <summary>
+        /// Converts to a generic list of the given row type, as the non-generic
+        /// ComplianceDatabaseObjectCollection does; an item not of that type throws.
+        /// </summary>
+        public List<T> ConvertToGenericList<T>() where T : DatabaseObject
+        {
+            List<T> list = new List<T>(this.Count);
+            foreach (TTableObject item in this)
+            {
+                list.Add((T)(DatabaseObject)item);
+            }
+
+            return list;
+        }
     }
 
 }

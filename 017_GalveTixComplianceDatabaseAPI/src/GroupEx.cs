@@ -20,7 +20,7 @@ namespace GalveTix.Compliance.Database.API
 	, System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")
 	, Persistent("GroupEx")
 	, PersistentUpdatable("GroupEx_T")]
-	public class GroupEx
+	public partial class GroupEx
 		: DatabaseObject, ICloneable
 	{
 		 

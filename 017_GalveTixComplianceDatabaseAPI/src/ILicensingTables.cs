@@ -606,5 +606,26 @@ namespace GalveTix.Compliance.Database.API
 
 		IInstallerEvidenceSoftwareTitleLinkInfoTable InstallerEvidenceSoftwareTitleLinkInfo { get; }
 		#endregion
+
+		#region Licence reconcile results
+
+		IReconcileInstdSWAssignmentReasonsTable ReconcileInstdSWAssignmentReasons { get; }
+
+		IReconcileAccdSWDevAsgnReasonsTable ReconcileAccdSWDevAsgnReasons { get; }
+
+		IReconcileAccdSWUsrAsgnReasonsTable ReconcileAccdSWUsrAsgnReasons { get; }
+
+		ISoftwareLicenseCloudServiceProviderTable SoftwareLicenseCloudServiceProvider { get; }
+
+		ISoftwareLicensePointsRuleCloudServiceProviderTable SoftwareLicensePointsRuleCloudServiceProvider { get; }
+
+		IRegionTable Region { get; }
+
+		ISoftwareLicensePVUPointsConsumedPerRegionSCDTable SoftwareLicensePVUPointsConsumedPerRegionSCD { get; }
+
+		ISoftwareLicensePVUPointsConsumedPerHostSCDTable SoftwareLicensePVUPointsConsumedPerHostSCD { get; }
+
+		ISoftwareLicensePVUPointsConsumedComputersSCDTable SoftwareLicensePVUPointsConsumedComputersSCD { get; }
+		#endregion
 	}
 }

@@ -18,5 +18,9 @@ namespace GalveTix.Compliance.Database.API
 		IVirtualMachineMatchResultTable VirtualMachineMatchResult { get; }
 
 		IImportedSoftwareBundleInstallerEvidenceTable ImportedSoftwareBundleInstallerEvidence { get; }
+
+		IImportedClusterMatchResultTable ImportedClusterMatchResult { get; }
+
+		IClusterMatchResultTable ClusterMatchResult { get; }
 	}
 }

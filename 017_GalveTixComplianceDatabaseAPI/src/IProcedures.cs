@@ -2868,6 +2868,12 @@ string SoftwareLicenseBreachReasonSingleStringGetByLicenseID(int p_SoftwareLicen
 		/// </summary>
 		DatabaseObjectCollection SoftwareLicenseReservationGetAvailableByWelrotecIDComplianceComputerIDGroupTypeIDComplianceUserID(string p_WelrotecID,int p_ComplianceComputerID,int p_GroupingType,int? p_ComplianceUserID);
 
+		/// <summary>
+		/// The reservations available for the application on the computer (and user, which may be
+		/// null), whatever their grouping type.
+		/// </summary>
+		DatabaseObjectCollection SoftwareLicenseReservationGetAvailableByWelrotecIDComplianceComputerIDComplianceUserID(string p_WelrotecID,int p_ComplianceComputerID,int? p_ComplianceUserID);
+
 		int SoftwareLicenseReservationNecessityCheck(int p_SoftwareTitleID,int? p_SoftwareLicenseID,
 			int p_ComplianceComputerID,int? p_ComplianceUserID);
 
@@ -2991,5 +2997,27 @@ string SoftwareLicenseBreachReasonSingleStringGetByLicenseID(int p_SoftwareLicen
 		ComplianceComputerForMatchingCollection ComplianceComputerForMatchingGetAll();
 
 		ImportedComputerForMatchingCollection ImportedComputerForMatchingGetAll();
+
+		ClusterForMatchingCollection ClusterForMatchingGetAll();
+
+		ImportedClusterForMatchingCollection ImportedClusterForMatchingGetAll();
+
+		/// <summary>
+		/// The allocations of an install licence; temporal installations are included when the
+		/// licence can consume them.
+		/// </summary>
+		DatabaseDataReader SoftwareLicenseAllocationComplianceInfoGetByInstallSoftwareLicenseID(int p_LicenseID, bool p_CanConsumeTemporalInstall);
+
+		/// <summary>
+		/// The imported computers of a connection that carry cloud metadata of the provider
+		/// (ImportedComputerForCSPMetadata rows).
+		/// </summary>
+		DatabaseDataReader ImportedComputerForCSPMetadataGetAllByComplianceConnectionIDCloudServiceProvider(int p_ComplianceConnectionID, string p_CloudServiceProvider);
+
+		/// <summary>
+		/// Moves the cloud service instances bulk copied into #ImportedCloudServiceInstance into the
+		/// staging table of the connection.
+		/// </summary>
+		void UpdateImportedCloudServiceInstanceTable(int p_ComplianceConnectionID);
     }
 }

@@ -9,7 +9,7 @@ namespace GalveTix.Compliance.Database.API
     /// Represents the LicenseSimulationHWDetails database object.
     /// </summary>
     [Serializable, System.CodeDom.Compiler.GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0"), PersistentAttribute("LicenseSimulationHWDetails")]
-    public class LicenseSimulationHWDetails : GalveTix.Database.API.DatabaseObject, ICloneable
+    public partial class LicenseSimulationHWDetails : GalveTix.Database.API.DatabaseObject, ICloneable
     {
         /// <summary>
         /// These limits are reported by GetFieldLength. The string setters enforce the same

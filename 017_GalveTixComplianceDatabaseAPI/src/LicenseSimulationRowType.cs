@@ -500,6 +500,10 @@ namespace GalveTix.Compliance.Database.API
             public const int LicenseSimulationRowTypeVirtualMachine = 3;
             public const int LicenseSimulationRowTypeSoftwareInstallation = 4;
             public const int LicenseSimulationRowTypePhysicalMachine = 5;
+            /// <summary>
+            /// The machine a migrating row moves to.
+            /// </summary>
+            public const int LicenseSimulationRowTypeMigrationDestination = 6;
         }
 
         /// <summary>

@@ -19,7 +19,7 @@ namespace GalveTix.Compliance.Database.API
 	[Serializable()]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
 	[PersistentAttribute("SoftwareLicenseComplianceInfo")]
-	public class SoftwareLicenseComplianceInfo: DatabaseObject,  ICloneable, ISoftwareLicenseComplianceInfo
+	public partial class SoftwareLicenseComplianceInfo: DatabaseObject,  ICloneable, ISoftwareLicenseComplianceInfo
 	{
 
 #region Construction

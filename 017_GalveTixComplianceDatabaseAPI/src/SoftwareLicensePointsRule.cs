@@ -11,7 +11,7 @@ namespace GalveTix.Compliance.Database.API
 	[DevExpress.Xpo.Persistent("SoftwareLicensePointsRule"), DevExpress.Xpo.PersistentUpdatable("SoftwareLicensePointsRule_T")]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
 	[Serializable()]
-	public class SoftwareLicensePointsRule : GalveTix.Database.API.DatabaseObject, ICloneable
+	public partial class SoftwareLicensePointsRule : GalveTix.Database.API.DatabaseObject, ICloneable
 	{
 		
 		#region Fields

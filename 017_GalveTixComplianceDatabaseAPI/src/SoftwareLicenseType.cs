@@ -16,7 +16,7 @@ namespace GalveTix.Compliance.Database.API{
 	[PersistentAttribute("SoftwareLicenseType")]
 	 [Serializable()]
 	 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
-	public class SoftwareLicenseType : DatabaseObject, ICloneable
+	public partial class SoftwareLicenseType : DatabaseObject, ICloneable
     {
 		#region Constants
     

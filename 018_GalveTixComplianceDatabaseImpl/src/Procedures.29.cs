@@ -648,6 +648,14 @@ namespace GalveTix.Compliance.Database.Impl
                 DatabaseLayer.CreateParameter("@ComplianceUserID", p_ComplianceUserID));
         }
 
+        public DatabaseObjectCollection SoftwareLicenseReservationGetAvailableByWelrotecIDComplianceComputerIDComplianceUserID(string p_WelrotecID, int p_ComplianceComputerID, int? p_ComplianceUserID)
+        {
+            return DatabaseLayer.GetResults("dbo.SoftwareLicenseReservationGetAvailableByWelrotecIDComplianceComputerIDComplianceUserID",
+                DatabaseLayer.CreateParameter("@WelrotecID", p_WelrotecID),
+                DatabaseLayer.CreateParameter("@ComplianceComputerID", p_ComplianceComputerID),
+                DatabaseLayer.CreateParameter("@ComplianceUserID", p_ComplianceUserID));
+        }
+
         public int SoftwareLicenseReservationNecessityCheck(int p_SoftwareTitleID, int? p_SoftwareLicenseID, int p_ComplianceComputerID, int? p_ComplianceUserID)
         {
             DatabaseParameter returnValue = DatabaseLayer.CreateParameter("@RETURN_VALUE", DbType.Int32, ParameterDirection.ReturnValue);

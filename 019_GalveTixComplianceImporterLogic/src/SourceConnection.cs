@@ -42,6 +42,12 @@ namespace GalveTix.Compliance.Importer.Logic
 
 	   public string SourcePackagePath { get; set; }
 
+       /// <summary>
+       /// The reader folder of this connection's source data type (Reader\&lt;type&gt; under the
+       /// import XML folder), where a step finds the files it names.
+       /// </summary>
+       public string ReaderSourcePath { get { return Path.Combine(XML.ImporterXml.ImportXMLDirectoryFullName, "Reader", SourceDataType ?? string.Empty); } }
+
 	   /// <summary>
        /// Determines whether to use fnmp db server as the source as opposed to the default (target db)
        /// </summary>

@@ -149,7 +149,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 
             if (ToSyncVMLocation())
             {
-                p_PropertyAdapter.Location = m_DatabaseLayer.Procedures.GroupExGetByComputerMember(p_HostComplianceComputerID, EGroupType.Location);
+                p_PropertyAdapter.Location = m_DatabaseLayer.Procedures.GroupExGetByComputerMember(p_HostComplianceComputerID, EGroupType.eLocation);
                 // When the host has no location, the ID is flagged null so the old value is
                 // cleared rather than kept.
                 if (p_PropertyAdapter.Location == null)
@@ -160,8 +160,8 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 
             if (ToSyncVMGroups())
             {
-                GroupEx l_CostCenter = m_DatabaseLayer.Procedures.GroupExGetByComputerMember(p_HostComplianceComputerID, EGroupType.CostCenter);
-                GroupEx l_BusinessUnit = m_DatabaseLayer.Procedures.GroupExGetByComputerMember(p_HostComplianceComputerID, EGroupType.Department);
+                GroupEx l_CostCenter = m_DatabaseLayer.Procedures.GroupExGetByComputerMember(p_HostComplianceComputerID, EGroupType.eCostCenter);
+                GroupEx l_BusinessUnit = m_DatabaseLayer.Procedures.GroupExGetByComputerMember(p_HostComplianceComputerID, EGroupType.eDepartment);
 
                 // Under option 3 a cost centre counts as empty when it is null or has GroupID -1.
                 if (SyncVMGroups.SettingValue.Equals(FullSyncOption.ToString())
@@ -232,7 +232,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             {
                 switch (member.Type)
                 {
-                    case GroupMemberCollection.EMemberType.Asset:
+                    case GroupMemberCollection.EMemberType.eAsset:
                         Asset asset = m_DatabaseLayer.Asset.GetByID(member.GroupMemberID);
                         // The excluded asset is neither changed nor saved; with a null excludedID
                         // every asset is updated.
@@ -264,7 +264,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                         }
                         break;
 
-                    case GroupMemberCollection.EMemberType.Computer:
+                    case GroupMemberCollection.EMemberType.eComplianceComputer:
                         // RelationTypeID 1 computers are not saved one at a time; they are
                         // collected for the single ComplianceComputerUpdateGroupExAll call below.
                         if (member.RelationTypeID == 1)  // Everywhere
@@ -341,22 +341,22 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             {
                 // Each list becomes one batch membership update per group type, instead of one
                 // call per computer.
-                m_DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(computerIds.ToArray(), "ComplianceComputer", EGroupType.Category, p_Category);
+                m_DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(computerIds.ToArray(), "ComplianceComputer", EGroupType.eCategory, p_Category);
             }
 
             if (costIds.Count > 0)
             {
-                m_DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(costIds.ToArray(), "ComplianceComputer", EGroupType.CostCenter, p_CostCenter);
+                m_DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(costIds.ToArray(), "ComplianceComputer", EGroupType.eCostCenter, p_CostCenter);
             }
 
             if (depIds.Count > 0)
             {
-                m_DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(depIds.ToArray(), "ComplianceComputer", EGroupType.Department, p_Department);
+                m_DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(depIds.ToArray(), "ComplianceComputer", EGroupType.eDepartment, p_Department);
             }
 
             if (locationIds.Count > 0)
             {
-                m_DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(locationIds.ToArray(), "ComplianceComputer", EGroupType.Location, p_Location);
+                m_DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(locationIds.ToArray(), "ComplianceComputer", EGroupType.eLocation, p_Location);
             }
 
             if (affectedComputersIds.Count > 0)

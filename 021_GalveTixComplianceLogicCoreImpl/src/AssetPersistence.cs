@@ -64,7 +64,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl {
 					CreateManagedDevice(p_PropertyAdapter);
 					// Virtual machines are saved only for single edits of a Host computer, keyed
 					// by the ComplianceComputerID already loaded into ComputerProperties.
-					if (p_PropertyAdapter.ComputerProperties.ComplianceComputerTypeID == (int)ComplianceComputerTypeID.Host)
+					if (p_PropertyAdapter.ComputerProperties.ComplianceComputerTypeID == (int)ComputerPropertyAdapter.ComputerTypeEnum.VMHost)
 					{
 						VMHostSaver vmhostSaver = new VMHostSaver(DatabaseLayer);
 						vmhostSaver.SaveVirtualMachinesList(p_PropertyAdapter.VirtualMachineList, p_PropertyAdapter.ComputerProperties.ComplianceComputerID);
@@ -114,7 +114,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl {
 			using (new TimedTraceNode(TrcCompliance.LogicVerbose, "{0} seconds to list of installed applications from server."))
 			{
 				assetPropertyAdapter = new AssetInstalledApplicationsPropertyAdapter();
-				SoftwareTitleInfoCollection allTitleInfoCollection = DatabaseLayer.Procedures.SoftwareTitleInfoGetHostWithVMsByAssetID(assetID);
+				InstalledApplicationInfoCollection allTitleInfoCollection = DatabaseLayer.Procedures.SoftwareTitleInfoGetHostWithVMsByAssetID(assetID);
 				assetPropertyAdapter.SoftwareTitleInfos = allTitleInfoCollection;
 			}
 			return assetPropertyAdapter;
@@ -126,7 +126,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl {
 		/// </summary>
 		private void RetiredLicenseFromAsset(AssetPropertyAdapter p_PropertyAdapter, int[] p_AssetIDs) {
 			ComplianceSetting setting = null;
-			setting = DatabaseLayer.ComplianceSetting.GetByID((int)SettingID.NECRemoveLicFromRetiredAssets);
+			setting = DatabaseLayer.ComplianceSetting.GetBySettingName("NECRemoveLicFromRetiredAssets");
 			if (setting.IsTrue) {
 				RemoveLicenseFromRetiredAsset(p_PropertyAdapter, p_AssetIDs);
 			}
@@ -153,7 +153,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl {
 
 				computer.AssetID = p_PropertyAdapter.AssetID;
 				computer.ComputerName = p_PropertyAdapter.ShortDescription;
-				computer.ComplianceComputerStatusID = (int)ComplianceComputerStatusID.ESunverified;
+				computer.ComplianceComputerStatusID = ComplianceComputerStatus.Predefined.ComplianceComputerStatusDummy;
 				computer.LocationID = p_PropertyAdapter.Asset.LocationID;
 				computer.CostCenterID = p_PropertyAdapter.Asset.CostCenterID;
 				computer.BusinessUnitID = p_PropertyAdapter.Asset.BusinessUnitID;
@@ -245,7 +245,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl {
 					asset.CreationUser = PropertyAdapterHelper.GetCreationUser(asset.CreationUser);
 					// The write-off setting is read once per asset inside the loop. It only
 					// matters when the status has changed.
-					ComplianceSetting setting = DatabaseLayer.ComplianceSetting.GetByID((int)SettingID.NECAssetWritOff);
+					ComplianceSetting setting = DatabaseLayer.ComplianceSetting.GetBySettingName("NECAssetWritOff");
 					// Status-driven fields change only when the status differs from the loaded
 					// original, or there is no original (a new asset). Saving an unchanged status
 					// keeps the earlier write-off values.
@@ -254,7 +254,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl {
 						// status has changed, we'll need to update retirement/fees etc.
 						switch (asset.AssetStatusID)
 						{
-							case ((int)AssetStatusID.Retiring): // retiring
+							case (AssetStatus.Predefined.AssetStatusRetired): // retiring
 								if (!setting.IsTrue)
 								{
 									// With write-off turned off, continue moves to the next asset,
@@ -270,7 +270,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl {
 								asset.WrittenOffValueRateID = asset.DepreciationCurrentValueRateID;
 								asset.IsWrittenOffValueRateIDNull = asset.IsDepreciationCurrentValueRateIDNull;
 								break;
-							case ((int)AssetStatusID.InRepair): // inrepair
+							case (AssetStatus.Predefined.AssetStatusDisposed): // inrepair
 								if (!setting.IsTrue)
 								{
 									continue;
@@ -323,7 +323,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl {
 			ComplianceComputerCollection computerCollection;
 			switch (p_PropertyAdapter.AssetStatusID)
 			{
-				case (int)AssetStatusID.Retiring:
+				case AssetStatus.Predefined.AssetStatusRetired:
 					foreach(int assetId in p_AssetIDs)
 					{
 						computerCollection = DatabaseLayer.ComplianceComputer.GetAllByAssetID(assetId);
@@ -334,7 +334,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl {
 						}
 					}
 					break;
-				case (int)AssetStatusID.InRepair:
+				case AssetStatus.Predefined.AssetStatusDisposed:
 					foreach (int assetId in p_AssetIDs)
 					{
 						computerCollection = DatabaseLayer.ComplianceComputer.GetAllByAssetID(assetId);
@@ -538,28 +538,28 @@ namespace GalveTix.Compliance.Logic.Core.Impl {
 			GroupEx businessView = DatabaseLayer.GroupEx.GetByID(assetPropertyAdapter.Asset.LocationID);
 			if (businessView == null) {
 				businessView = new GroupEx(-1);
-				businessView.GroupTypeID = (int)GroupType.ELocation;
+				businessView.GroupTypeID = (int)GroupType.Predefined.Locations;
 			}
 			assetPropertyAdapter.Location = businessView;
 
 			businessView = DatabaseLayer.GroupEx.GetByID(assetPropertyAdapter.Asset.BusinessUnitID);
 			if (businessView == null) {
 				businessView = new GroupEx(-1);
-				businessView.GroupTypeID = (int)GroupType.EBusinessUnit;
+				businessView.GroupTypeID = (int)GroupType.Predefined.Departments;
 			}
 			assetPropertyAdapter.Department = businessView;
 
 			businessView = DatabaseLayer.GroupEx.GetByID(assetPropertyAdapter.Asset.CostCenterID);
 			if (businessView == null) {
 				businessView = new GroupEx(-1);
-				businessView.GroupTypeID = (int)GroupType.ECostCenter;
+				businessView.GroupTypeID = (int)GroupType.Predefined.CostCenter;
 			}
 			assetPropertyAdapter.CostCenter = businessView;
 
 			businessView = DatabaseLayer.GroupEx.GetByID(assetPropertyAdapter.Asset.CategoryID);
 			if (businessView == null) {
 				businessView = new GroupEx(-1);
-				businessView.GroupTypeID = (int)GroupType.ECategory;
+				businessView.GroupTypeID = (int)GroupType.Predefined.Category;
 			}
 			assetPropertyAdapter.Category = businessView;
 		}
@@ -592,10 +592,10 @@ namespace GalveTix.Compliance.Logic.Core.Impl {
 
 				// Default Business Views
 				GroupExCollection defaultGroups = DatabaseLayer.Procedures.GetDefaultEnterpriseGroupsForSecurityRights(SecurityRightClass.CMAssets, SecurityRightActionClass.modify, null);
-				GroupEx location = PersistenceHelper.GetDefaultGroup(defaultGroups, (int)GroupType.ELocation);
-				GroupEx department = PersistenceHelper.GetDefaultGroup(defaultGroups, (int)GroupType.EBusinessUnit);
-				GroupEx costCenter = PersistenceHelper.GetDefaultGroup(defaultGroups, (int)GroupType.ECostCenter);
-				GroupEx category = PersistenceHelper.GetDefaultGroup(defaultGroups, (int)GroupType.ECategory);
+				GroupEx location = PersistenceHelper.GetDefaultGroup(defaultGroups, (int)GroupType.Predefined.Locations);
+				GroupEx department = PersistenceHelper.GetDefaultGroup(defaultGroups, (int)GroupType.Predefined.Departments);
+				GroupEx costCenter = PersistenceHelper.GetDefaultGroup(defaultGroups, (int)GroupType.Predefined.CostCenter);
+				GroupEx category = PersistenceHelper.GetDefaultGroup(defaultGroups, (int)GroupType.Predefined.Category);
 
 				// End of life reasons
 				NameIDInfoI18NCollection p_EndOfLifeReasonCollection = GetEndOfLifeReasons();

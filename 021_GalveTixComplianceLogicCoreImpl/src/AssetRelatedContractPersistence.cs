@@ -4,9 +4,6 @@ using GalveTix.Compliance.Logic.Core.API;
 using GalveTix.Compliance.Logic.Core.Impl.Properties;
 using GalveTix.Database.API;
 
-using GalveTix.Compliance.Data.Impl;
-using GalveTix.Core;
-using GalveTix.Compliance.Data.API.Constants;
 using GalveTix.Compliance.Data.API;
 
 namespace GalveTix.Compliance.Logic.Core.Impl
@@ -180,7 +177,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 					}
 				}
 			}
-			assetContractPaymentScheduleCollection1.ModifyState = DatabaseObject.ModifyStates.Created;
+			assetContractPaymentScheduleCollection1.ModifyState = DatabaseObject.ModifyStates.Added;
 			DatabaseLayer.AssetContractPaymentSchedule.SaveAll(assetContractPaymentScheduleCollection1);
 		}
 
@@ -222,7 +219,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 						UpdateCollections_ContractDeleted(p_RelatedAssetContracts, p_RelatedPaymentSchedulesToDelete, p_RelatedPaymentSchedulesToAdd, p_ContractInfo, p_AssetID);
 						break;
 					}
-				case DatabaseObject.ModifyStates.Created:
+				case DatabaseObject.ModifyStates.Added:
 					{
 						UpdateCollections_ContractAdded(p_RelatedAssetContracts, p_RelatedPaymentSchedulesToDelete, p_RelatedPaymentSchedulesToAdd, p_ContractInfo, p_AssetID);
 						break;
@@ -245,7 +242,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 			if (assetContract == null)
 			{
 				assetContract = new AssetContract(p_ContractInfo.ContractID, p_AssetID);
-				assetContract.ModifyState = DatabaseObject.ModifyStates.Created;
+				assetContract.ModifyState = DatabaseObject.ModifyStates.Added;
 				p_RelatedAssetContracts.Add(assetContract);
 			}
 
@@ -265,7 +262,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 						{
 							// Only created and deleted schedule infos are acted on; other states
 							// are ignored.
-							if (paymentScheduleInfo.ModifyState == DatabaseObject.ModifyStates.Created)
+							if (paymentScheduleInfo.ModifyState == DatabaseObject.ModifyStates.Added)
 							{
 								p_RelatedPaymentSchedulesToAdd.AddByAssetIDContractIDPaymentScheduleID(
 									assetContract.AssetID
@@ -336,7 +333,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 									p_RelatedPaymentSchedulesToDelete.AddByAssetContractPaymentScheduleID(paymentScheduleInfo.AssetContractPaymentScheduleID);
 									break;
 								}
-							case DatabaseObject.ModifyStates.Created:
+							case DatabaseObject.ModifyStates.Added:
 								{
 									p_RelatedPaymentSchedulesToAdd.AddByAssetIDContractIDPaymentScheduleID(
 										assetContract.AssetID

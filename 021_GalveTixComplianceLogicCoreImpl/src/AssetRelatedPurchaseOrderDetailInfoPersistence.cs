@@ -110,7 +110,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 
             // This gets all the Purchase Order information associated with the Assets
             DatabaseObjectCollection multipleAssetPurchaseOrderDetailInfo =
-                this.DatabaseLayer.Procedures.PurchaseOrderDetailInfoGetManyByAsset(DatabaseLayer, p_AssetIDs);
+                this.DatabaseLayer.Procedures.PurchaseOrderDetailInfoGetManyByAsset(DatabaseLayer.PurchaseOrderDetail, p_AssetIDs);
 
             // The merged collection holds the purchase order details across all the given assets,
             // keyed on PurchaseOrderDetailID.

@@ -53,7 +53,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                     // Set the parent asset for each sub-asset or set the parent to null if the child has been marked for deletion
                     if (l_HashTable.ContainsKey(l_Asset.AssetID))
                     {
-                        if (((AssetInfo)l_HashTable[l_Asset.AssetID]).ModifyState != GalveTix.Database.API.DatabaseObject.ModifyStates.IsDeleted)
+                        if (((AssetInfo)l_HashTable[l_Asset.AssetID]).ModifyState != GalveTix.Database.API.DatabaseObject.ModifyStates.Deleted)
                         {
                             l_Asset.ParentAssetID = p_AssetPropertyAdapter.AssetID;
                         }

@@ -204,14 +204,14 @@ namespace GalveTix.Compliance.Logic.Core.Impl {
                         // A PO line with exactly one transaction that is not of type 3 is reported
                         // as Skipped with that transaction.
                         if (allTransactions.Where<EntitlementTransaction>(t => t.PurchaseOrderDetailID == poID && t.EntitlementTransactionTypeID != 3).Count() == 1) {
-                            result.AddResult(allTransactions.Where<EntitlementTransaction>(t => t.PurchaseOrderDetailID == poID && t.EntitlementTransactionTypeID != 3).First(), EntitlementTransactionStatus.Skipped);
+                            result.AddResult(allTransactions.Where<EntitlementTransaction>(t => t.PurchaseOrderDetailID == poID && t.EntitlementTransactionTypeID != 3).First(), EntitlementTransactionStatus.CannotBeProcessed);
                         }
                         else if (m_AcceptableTransactions.Where<EntitlementTransaction>(upgrade => upgrade.PurchaseOrderDetailID == poID).Count() == 0) {
                             // An ID with no transactions at all is reported as Skipped with an
                             // empty placeholder transaction, so each such ID still adds one
                             // result.
                             if (allTransactions.Where<EntitlementTransaction>(upgrade => upgrade.PurchaseOrderDetailID == poID).Count() == 0) {
-                                result.AddResult(new EntitlementTransaction(), EntitlementTransactionStatus.Skipped);
+                                result.AddResult(new EntitlementTransaction(), EntitlementTransactionStatus.CannotBeProcessed);
                             }
                         }
                     }
@@ -243,11 +243,11 @@ namespace GalveTix.Compliance.Logic.Core.Impl {
                 foreach (int poID in uniqueIDs) {
                     if (m_RollbackTransactions.Where<EntitlementTransaction>(t => t.PurchaseOrderDetailID == poID).Count() == 0) {
                         if (allTransactions.Where<EntitlementTransaction>(t => t.PurchaseOrderDetailID == poID && t.EntitlementTransactionTypeID != 3).Count() == 1) {
-                            rbResult.AddResult(allTransactions.Where<EntitlementTransaction>(t => t.PurchaseOrderDetailID == poID && t.EntitlementTransactionTypeID != 3).First(), EntitlementTransactionStatus.Skipped);
+                            rbResult.AddResult(allTransactions.Where<EntitlementTransaction>(t => t.PurchaseOrderDetailID == poID && t.EntitlementTransactionTypeID != 3).First(), EntitlementTransactionStatus.CannotBeProcessed);
                         }
                         else if (m_RollbackTransactions.Where<EntitlementTransaction>(t => t.PurchaseOrderDetailID == poID).Count() == 0) {
                             if (allTransactions.Where<EntitlementTransaction>(t => t.PurchaseOrderDetailID == poID).Count() == 0) {
-                                rbResult.AddResult(new EntitlementTransaction(), EntitlementTransactionStatus.Skipped);
+                                rbResult.AddResult(new EntitlementTransaction(), EntitlementTransactionStatus.CannotBeProcessed);
                             }
                         }
                     }
@@ -270,7 +270,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl {
             this.LCService.AutomaticMode = p_Automatic;
 
             // Get SoftwareSku information
-            m_SoftwareSkus = DatabaseLayer.Procedures.SoftwareSkuToPurchaseOrderDetailGetForManyPODetailIDs(m_AcceptableTransactions.Select<EntitlementTransaction, int>(t => t.PurchaseOrderDetailID).Distinct<int>().ToArray<int>());
+            m_SoftwareSkus = DatabaseLayer.SoftwareSkuToPurchaseOrderDetailGetForManyPODetailIDs(m_AcceptableTransactions.Select<EntitlementTransaction, int>(t => t.PurchaseOrderDetailID).Distinct<int>().ToArray<int>());
 
             // Determine in advance which MS Select Contracts each transaction can link to and add this to internal collection
             DetermineCandidateMsSelectContracts();
@@ -294,7 +294,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl {
 
                             // Check whether transaction is automatically acceptable
                             if (p_Automatic && (AutomationCheck(recommendation, trans, upgraded) == false)) {
-                                result.AddResult(trans, EntitlementTransactionStatus.Skipped);
+                                result.AddResult(trans, EntitlementTransactionStatus.CannotBeProcessed);
                                 continue;
                             }
 
@@ -497,17 +497,17 @@ namespace GalveTix.Compliance.Logic.Core.Impl {
                         catch (LicenseCreationException e) {
                             DatabaseLayer.RollbackTransaction();
                             TrcCompliance.LogicError.Trace("License creation failed for transaction for purchase order line (ID: {0})", trans.PurchaseOrderDetailID);
-                            result.AddResult(trans, EntitlementTransactionStatus.LicenseCreationError, e.Message);
+                            result.AddResult(trans, EntitlementTransactionStatus.LicenseCreationFailed, e.Message);
                         }
                         catch (MaintenanceApplicationException e) {
                             DatabaseLayer.RollbackTransaction();
                             TrcCompliance.LogicError.Trace("Maintenance application failed for transaction for purchase order line (ID: {0})", trans.PurchaseOrderDetailID);
-                            result.AddResult(trans, EntitlementTransactionStatus.MaintenanceApplicationError, e.Message);
+                            result.AddResult(trans, EntitlementTransactionStatus.MaintenanceApplicationFailed, e.Message);
                         }
                         catch (Exception e) {
                             DatabaseLayer.RollbackTransaction();
                             TrcCompliance.LogicError.Trace("Acceptance of transaction for purchase order line (ID: {0}) failed with message '{1}'", trans.PurchaseOrderDetailID, e.Message);
-                            result.AddResult(trans, EntitlementTransactionStatus.Failed, e.Message);
+                            result.AddResult(trans, EntitlementTransactionStatus.UnexpectedException, e.Message);
                         }
                     }
                 }
@@ -682,17 +682,17 @@ namespace GalveTix.Compliance.Logic.Core.Impl {
                 catch (LicenseCreationException e) {
                     DatabaseLayer.RollbackTransaction();
                     TrcCompliance.LogicError.Trace("License creation failed for transaction for purchase order line (ID: {0})", trans.PurchaseOrderDetailID);
-                    resultSummary.AddResult(trans, EntitlementTransactionStatus.LicenseCreationError, e.Message);
+                    resultSummary.AddResult(trans, EntitlementTransactionStatus.LicenseCreationFailed, e.Message);
                 }
                 catch (MaintenanceApplicationException e) {
                     DatabaseLayer.RollbackTransaction();
                     TrcCompliance.LogicError.Trace("Maintenance application failed for transaction for purchase order line (ID: {0})", trans.PurchaseOrderDetailID);
-                    resultSummary.AddResult(trans, EntitlementTransactionStatus.MaintenanceApplicationError, e.Message);
+                    resultSummary.AddResult(trans, EntitlementTransactionStatus.MaintenanceApplicationFailed, e.Message);
                 }
                 catch (Exception e) {
                     DatabaseLayer.RollbackTransaction();
                     TrcCompliance.LogicError.Trace("Rollback of transaction for purchase order line (ID: {0}) failed with message '{1}'", trans.PurchaseOrderDetailID, e.Message);
-                    resultSummary.AddResult(trans, EntitlementTransactionStatus.Failed, e.Message);
+                    resultSummary.AddResult(trans, EntitlementTransactionStatus.UnexpectedException, e.Message);
                 }
             }
 
@@ -1218,7 +1218,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl {
 
             // Calculate and set points where matched MSSelect available and points not already set
             if (p_ContractID.HasValue) {
-                int? points = p_PODetail.MSSelectPointsNullable;
+                decimal? points = p_PODetail.MSSelectPointsNullable;
                 // Points are calculated only when unset or 0, so a value entered by hand is kept.
                 if (!points.HasValue || points.Value == 0) {
                     Contract contract = DatabaseLayer.Contract.GetByID(p_ContractID.Value);

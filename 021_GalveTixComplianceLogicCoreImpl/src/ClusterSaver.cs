@@ -239,7 +239,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 isNew = true;
             }
             if (isNew)
-                p_PropertyAdapter.Cluster.ModifyState = DatabaseObject.ModifyStates.None;
+                p_PropertyAdapter.Cluster.ModifyState = DatabaseObject.ModifyStates.New;
 
             SetModifiedDetails(cluster);
 

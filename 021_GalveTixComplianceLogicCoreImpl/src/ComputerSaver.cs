@@ -38,19 +38,19 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 		/// </summary>
 		public static ComputerSaver GetComputerSaver(int p_ComputerTypeID, IComplianceDatabaseLayer p_DatabaseLayer)
 		{
-			if (p_ComputerTypeID == (int)EComputerType.Physical)
+			if (p_ComputerTypeID == (int)API.ComputerPropertyAdapter.ComputerTypeEnum.Computer)
 			{
 				return new PhysicalComputerSaver(p_DatabaseLayer);
 			}
-			else if (p_ComputerTypeID == (int)EComputerType.VirtualMachine)
+			else if (p_ComputerTypeID == (int)API.ComputerPropertyAdapter.ComputerTypeEnum.VirtualMachine)
 			{
 				return new VMSaver(p_DatabaseLayer);
 			}
-			else if (p_ComputerTypeID == (int)EComputerType.VirtualMachineHost)
+			else if (p_ComputerTypeID == (int)API.ComputerPropertyAdapter.ComputerTypeEnum.VMHost)
 			{
 				return new VMHostSaver(p_DatabaseLayer);
 			}
-			else if (p_ComputerTypeID == (int)EComputerType.MobileDevice)
+			else if (p_ComputerTypeID == (int)API.ComputerPropertyAdapter.ComputerTypeEnum.MobileDevice)
 			{
 				return new MobileDeviceSaver(p_DatabaseLayer);
 			}
@@ -66,10 +66,10 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 		/// </summary>
 		private void GetBusinessViews(ComplianceComputer p_ComplianceComputer, ComputerPropertyAdapter adapter)
 		{
-            adapter.Location = DatabaseLayer.GroupEx.GetByID(p_ComplianceComputer.LocationID) ?? GroupEx.CreateNewForType(EGroupType.Location);
-            adapter.Department = DatabaseLayer.GroupEx.GetByID(p_ComplianceComputer.BusinessUnitID) ?? GroupEx.CreateNewForType(EGroupType.BusinessUnit); ;
-            adapter.CostCenter = DatabaseLayer.GroupEx.GetByID(p_ComplianceComputer.CostCenterID) ?? GroupEx.CreateNewForType(EGroupType.CostCenter); ;
-            adapter.Category  = DatabaseLayer.GroupEx.GetByID(p_ComplianceComputer.CategoryID) ?? GroupEx.CreateNewForType(EGroupType.Category); ;
+            adapter.Location = DatabaseLayer.GroupEx.GetByID(p_ComplianceComputer.LocationID) ?? GroupEx.CreateNewForType(EGroupType.eLocation);
+            adapter.Department = DatabaseLayer.GroupEx.GetByID(p_ComplianceComputer.BusinessUnitID) ?? GroupEx.CreateNewForType(EGroupType.eDepartment); ;
+            adapter.CostCenter = DatabaseLayer.GroupEx.GetByID(p_ComplianceComputer.CostCenterID) ?? GroupEx.CreateNewForType(EGroupType.eCostCenter); ;
+            adapter.Category  = DatabaseLayer.GroupEx.GetByID(p_ComplianceComputer.CategoryID) ?? GroupEx.CreateNewForType(EGroupType.eCategory); ;
 		}
 
 		private AssetInfo GetLinkedAsset(int p_AssetID)
@@ -101,19 +101,19 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 		protected virtual ComputerPropertyAdapter GetNewComputerPropertyAdapter()
 		{
 			ComplianceComputerType complianceComputerType = DatabaseLayer.ComplianceComputerType.GetByID(this.ComplianceComputerTypeID);
-			ComplianceComputerStatus computerStatus = DatabaseLayer.ComplianceComputerStatus.GetByID((int)EComputerStatus.Current);
+			ComplianceComputerStatus computerStatus = DatabaseLayer.ComplianceComputerStatus.GetByID(ComplianceComputerStatus.Predefined.ComplianceComputerStatusActive);
 			
 			// we'll take advantage of the I18N versions of these for our select list
 			NameIDInfoI18NCollection computerRoleList = new NameIDInfoI18NCollection(DatabaseLayer.Procedures.ComplianceComputerRoleGetAllI18N());
 			NameIDInfoI18NCollection assetComplianceStatusList = new NameIDInfoI18NCollection(DatabaseLayer.Procedures.AssetComplianceStatusGetAllI18N());
 			NameIDInfoI18NCollection chassisTypeList =  new NameIDInfoI18NCollection(DatabaseLayer.Procedures.ComputerChassisTypeGetAllI18N());
 
-			GroupExCollection defaultGroups = DatabaseLayer.Procedures.GetDefaultEnterpriseGroupsForSecurityRights("EntComputers", "modify");
+			GroupExCollection defaultGroups = DatabaseLayer.Procedures.GetDefaultEnterpriseGroupsForSecurityRights("EntComputers", "modify", null);
 
-			GroupEx locationGroup = m_PersistenceHelper.GetDefaultGroup(defaultGroups, (int)EGroupType.Location);
-			GroupEx departmentGroup = m_PersistenceHelper.GetDefaultGroup(defaultGroups, (int)EGroupType.BusinessUnit);
-			GroupEx CostCenter = m_PersistenceHelper.GetDefaultGroup(defaultGroups, (int)EGroupType.CostCenter);
-			GroupEx Category = m_PersistenceHelper.GetDefaultGroup(defaultGroups, (int)EGroupType.Category);
+			GroupEx locationGroup = m_PersistenceHelper.GetDefaultGroup(defaultGroups, (int)EGroupType.eLocation);
+			GroupEx departmentGroup = m_PersistenceHelper.GetDefaultGroup(defaultGroups, (int)EGroupType.eDepartment);
+			GroupEx CostCenter = m_PersistenceHelper.GetDefaultGroup(defaultGroups, (int)EGroupType.eCostCenter);
+			GroupEx Category = m_PersistenceHelper.GetDefaultGroup(defaultGroups, (int)EGroupType.eCategory);
 			
 			return ComputerPropertyAdapter.CreateNew(complianceComputerType, computerStatus, computerRoleList, assetComplianceStatusList, chassisTypeList, locationGroup, departmentGroup, CostCenter, Category);
 		}
@@ -189,16 +189,16 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 			int[] computerIDs = new int[] {p_ComputerID};
 
 			DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(
-				computerIDs, "ComplianceComputer", EGroupType.Location, p_ComputerPropertyAdapter.Location);
+				computerIDs, "ComplianceComputer", EGroupType.eLocation, p_ComputerPropertyAdapter.Location);
 
 			DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(
-				computerIDs, "ComplianceComputer", EGroupType.BusinessUnit, p_ComputerPropertyAdapter.Department);
+				computerIDs, "ComplianceComputer", EGroupType.eDepartment, p_ComputerPropertyAdapter.Department);
 
 			DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(
-				computerIDs, "ComplianceComputer", EGroupType.CostCenter, p_ComputerPropertyAdapter.CostCenter);
+				computerIDs, "ComplianceComputer", EGroupType.eCostCenter, p_ComputerPropertyAdapter.CostCenter);
 
 			DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(
-				computerIDs, "ComplianceComputer", EGroupType.Category, p_ComputerPropertyAdapter.Category);
+				computerIDs, "ComplianceComputer", EGroupType.eCategory, p_ComputerPropertyAdapter.Category);
 		}
 
 		protected void SetModifiedDetails(ComplianceComputer computer)
@@ -214,12 +214,12 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 		/// </summary>
 		public void RemoveLicensesOnRetirement(ComputerPropertyAdapter p_PropertyAdapter,ComplianceComputer computer)
 		{
-			ComplianceSetting retiredAllocationsSetting = DatabaseLayer.ComplianceSetting.GetByID((int)EComplianceSetting.RemoveAllocationsUponComputerRetirement);
+			ComplianceSetting retiredAllocationsSetting = DatabaseLayer.ComplianceSetting.GetBySettingName("RemoveAllocationsUponComputerRetirement");
 			if (retiredAllocationsSetting.IsTrue)
 			{
 				Asset linkedAsset = DatabaseLayer.Asset.GetByID(computer.AssetID);
 
-				if (linkedAsset != null && linkedAsset.AssetStatusID == (int)EAssetStatus.Retired)
+				if (linkedAsset != null && linkedAsset.AssetStatusID == (int)EAssetStatus.eRetired)
 				{
 					SoftwareLicenseAllocationCollection allocationsToRemove = DatabaseLayer.SoftwareLicenseAllocation.GetAllByComplianceComputerID(computer.ComplianceComputerID);
 					DatabaseLayer.Procedures.SoftwareLicenseAllocationDelete(allocationsToRemove.CollateIDs());
@@ -368,7 +368,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 
 			if (computer.ComplianceComputerID == -1) // new object
             {
-				computer.ComplianceComputerInventorySourceTypeID = (int)EComputerInventorySourceType.Server;
+				computer.ComplianceComputerInventorySourceTypeID = ComplianceComputerInventorySourceType.Predefined.ComplianceComputerInventorySourceTypeManual;
 			}
 
 			// Runs after the zero checks, so the adapter's assigned user overrides the

@@ -580,7 +580,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         {
             // Only groups for which the user holds the modify right on contracts are offered as
             // defaults.
-            GroupExCollection defaultGroups = this.DatabaseLayer.Procedures.GetDefaultEnterpriseGroupsForSecurityRights("CMContracts", "modify");
+            GroupExCollection defaultGroups = this.DatabaseLayer.Procedures.GetDefaultEnterpriseGroupsForSecurityRights("CMContracts", "modify", null);
             PersistenceHelper helper = new PersistenceHelper(this.DatabaseLayer);
 
             propertyAdapter.Location = helper.GetDefaultGroup(defaultGroups, 1);
@@ -732,7 +732,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             // Save in both mode
             foreach (Contract contract in contractCollection)
             {
-                if (contract.ModifyState != DatabaseObject.ModifyStates.None)
+                if (contract.ModifyState != DatabaseObject.ModifyStates.New)
                 {
                     contract.UpdatedDate = DateTime.Now;
                     contract.UpdatedUser = PropertyAdapterHelper.CurrentDomainUser;
@@ -788,7 +788,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                     }
 
                     contractPropertyValue.PropertyValue = infoI18N.PropertyValue;
-                    if (contractPropertyValue.ModifyState != DatabaseObject.ModifyStates.None)
+                    if (contractPropertyValue.ModifyState != DatabaseObject.ModifyStates.New)
                     {
                         contractPropertyValue.UpdatedDate = DateTime.Now;
                         contractPropertyValue.UpdatedUser =

@@ -47,7 +47,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             else
             {
                 Currency l_Currency = null;
-                PurchaseOrderInfoCollection l_PurchaseOrderInfos = DatabaseLayer.Procedures.PurchaseOrderInfoGetAllNonDeletedByContractID(p_ContractIDs[0], out l_Currency);
+                PurchaseOrderInfoCollection l_PurchaseOrderInfos = DatabaseLayer.Procedures.PurchaseOrderInfoGetAllNonDeletedByContractID(p_ContractIDs[0], ref l_Currency);
 
                 newPropertyAdapter.RelatedPurchaseOrders = new PurchaseOrderInfosAndCurrency(l_PurchaseOrderInfos, l_Currency);
             }
@@ -81,7 +81,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 {
                     purchaseOrderIDs[i] = p_PurchaseOrderInfos[i].PurchaseOrderID;
 
-                    if (p_PurchaseOrderInfos[i].ModifyState == GalveTix.Database.API.DatabaseObject.ModifyStates.IsDeleted)
+                    if (p_PurchaseOrderInfos[i].ModifyState == GalveTix.Database.API.DatabaseObject.ModifyStates.Deleted)
                     {
                         // A deleted order keeps slot 0 in contractIDs; Dictionary.Add throws if
                         // the same deleted PurchaseOrderID appears twice.

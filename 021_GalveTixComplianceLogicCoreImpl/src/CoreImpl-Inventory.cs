@@ -4,7 +4,6 @@ using GalveTix.Compliance.Database.API;
 using GalveTix.Compliance.Logic.Core.API;
 using GalveTix.Compliance.Security.Cryptography;
 using GalveTix.Compliance.Database.Impl;
-using GalveTix.Compliance.Data.Impl;
 using GalveTix.Compliance.Common;
 using System.Data.SqlClient;
 using GalveTix.Compliance.Logic.Core.Impl.Properties;

@@ -11,7 +11,6 @@ using GalveTix.Compliance.Common;
 using GalveTix.Compliance.Importer.Logic;
 using System.Data.SqlClient;
 using GalveTix.Compliance.Database.Impl;
-using GalveTix.Compliance.Data.Impl;
 using System.Data.Common;
 using System.Data;
 using GalveTix.Compliance.Logic.Core.Impl.Properties;
@@ -28,7 +27,8 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         /// </summary>
         private void CalculateRolesWithCognos(ref List<string> p_CognosAdminRoles, ref List<string> p_CognosProAuthRoles, ref  List<string> p_CognosAdvBusAuthors, ref List<string> p_CognosEnhConRoles)
         {
-            RolesWithCognosCollection rolesCognosColl = ((IComplianceTables)DatabaseLayer).RolesWithCognos.GetAll();
+            // The layer has no RolesWithCognos table; its GetAll procedure is run directly.
+            RolesWithCognosCollection rolesCognosColl = DatabaseLayer.GetResults(new GalveTix.Database.API.DatabaseObjectFactory<RolesWithCognos, RolesWithCognosCollection>(), "RolesWithCognosGetAll");
 
             // Each role list holds the group CNs mapped to one Cognos resource name; a group
             // mapped to several resources appears in each matching list, and rows with other

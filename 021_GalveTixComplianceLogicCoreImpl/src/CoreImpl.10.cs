@@ -13,25 +13,13 @@ namespace GalveTix.Compliance.Logic.Core.Impl
     using GalveTix.Compliance.Logic.Core.API;
     using GalveTix.Compliance.Database.API;
     using GalveTix.Compliance.Database;
-    using GalveTix.Compliance.Database.DB;
     using GalveTix.Database.API;
     using GalveTix.Compliance.Logic.Core.Impl.Properties;
     using GalveTix.Compliance.Common;
-    using GalveTix.Compliance.Logic.Core.API.PropertyAdapter;
     using GalveTix.Compliance.Security.Cryptography;
-    using GalveTix.Tools.Providers.Urls.APIs;
-    using GalveTix.Tools.Providers.Urls;
     using DevExpress.Data.Filtering;
-    using GalveTix.Compliance.Logic.Core.MappedSoftwareCache;
-    using GalveTix.Compliance.Logic.Core.Data;
     using System.Runtime.Caching;
     using GalveTix.Compliance.Importer.Logic;
-    using GalveTix.Compliance.Integration.API;
-    using Welrotec.BusinessApplications.ComponentModel;
-    using GalveTix.Compliance.Logic.Core.DataConsistency;
-    using GalveTix.AssetManager.Modeling;
-    using GalveTix.Compliance.Settings.Shared;
-    using GalveTix.Compliance.Settings;
     using System.Windows.Forms;
     using GalveTix.Compliance.Importer.Tracing;
 
@@ -61,12 +49,12 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 if (app.IsPlatform)
                 {
                     // return total previously purchased products for platform applications for all active agreements
-                    totalPrevPurchased = DatabaseLayer.Procedures.MSEAGetRenewedPreviousPurchasesForPlatformApplications(p_EnrolmentToRenew.ContractID);
+                    totalPrevPurchased = DatabaseLayer.MSEAGetRenewedPreviousPurchasesForPlatformApplications(p_EnrolmentToRenew.ContractID);
                 }
                 else
                 {
                     // return total previously purchased products for not-platform applications for all active agreements
-                    totalPrevPurchased = DatabaseLayer.Procedures.MSEAGetRenewedPreviousPurchasesByNonPlatformApplication(p_EnrolmentToRenew.ContractID, app.SoftwareTitleID);
+                    totalPrevPurchased = DatabaseLayer.MSEAGetRenewedPreviousPurchasesByNonPlatformApplication(p_EnrolmentToRenew.ContractID, app.SoftwareTitleID);
                 }
                 // The result can be negative when more was bought before than is now wanted.
                 // Example: quantity 50 with 60 previously purchased gives -10; nothing here clamps
@@ -247,16 +235,16 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                     lic.TrueUp = true;
 
                     PersistenceHelper helper = new PersistenceHelper(DatabaseLayer);
-                    GroupEx grp = helper.GetDefaultGroup(GroupType.Location, "CMLicenses");
+                    GroupEx grp = helper.GetDefaultGroup(GroupType.Predefined.Locations, "CMLicenses");
                     // A GroupID of 0 or less means no default group was found, so the field is
                     // left null rather than set to an invalid ID.
-                    lic.LocationID = grp.GroupID <= 0 ? (int?)null : grp.GroupExID;
-                    grp = helper.GetDefaultGroup(GroupType.CostCenter, "CMLicenses");
-                    lic.CostCenterID = grp.GroupID <= 0 ? (int?)null : grp.GroupExID;
-                    grp = helper.GetDefaultGroup(GroupType.BusinessUnit, "CMLicenses");
-                    lic.BusinessUnitID = grp.GroupID <= 0 ? (int?)null : grp.GroupExID;
-                    grp = helper.GetDefaultGroup(GroupType.Category, "CMLicenses");
-                    lic.CategoryID = grp.GroupID <= 0 ? (int?)null : grp.GroupExID;
+                    lic.LocationID = grp.GroupID <= 0 ? null : grp.GroupExID;
+                    grp = helper.GetDefaultGroup(GroupType.Predefined.CostCenter, "CMLicenses");
+                    lic.CostCenterID = grp.GroupID <= 0 ? null : grp.GroupExID;
+                    grp = helper.GetDefaultGroup(GroupType.Predefined.Departments, "CMLicenses");
+                    lic.BusinessUnitID = grp.GroupID <= 0 ? null : grp.GroupExID;
+                    grp = helper.GetDefaultGroup(GroupType.Predefined.Category, "CMLicenses");
+                    lic.CategoryID = grp.GroupID <= 0 ? null : grp.GroupExID;
                 }
 
                 //Don't calculate rights or EA payments based on expired EAs, since the customer will not invoke rights.
@@ -312,7 +300,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                                 // Each moved entitlement keeps its purchase order detail and
                                 // adjustment, is re-pointed at the true-up license, and is stamped
                                 // with the current domain user and time.
-                                entitlementsToAdd.Add(new EntitlementTransaction(null, lic.SoftwareLicenseID, e.PurchaseOrderDetailID, e.Adjustment, false, 4, 4, false, PropertyAdapterHelper.CurrentDomainUser, DateTime.Now, null, null));
+                                entitlementsToAdd.Add(new EntitlementTransaction(null, lic.SoftwareLicenseID, e.PurchaseOrderDetailID, e.Adjustment, false, 4, 4, false, PropertyAdapterHelper.CurrentDomainUser, DateTime.Now, null, null, false, false, false, false, false, 0, 1, null, false));
                             }
                         }
                     }
@@ -363,7 +351,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         p_PlatformSAUnitPrice = null;
 
         // Both prices stay null when the agreement has no platform payment.
-        PaymentScheduleDetail psdPlatformPayment = DatabaseLayer.Procedures.PaymentScheduleDetailMSEAGetLastPlatformPayment(p_ExistingAgreementID);
+        PaymentScheduleDetail psdPlatformPayment = DatabaseLayer.PaymentScheduleDetailMSEAGetLastPlatformPayment(p_ExistingAgreementID);
 
         if (psdPlatformPayment != null)
         {
@@ -374,8 +362,8 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         // Get candidate applications. Candidates can include applications already on the contract.
         p_Applications = new MSEASoftwareTitleInfoCollection();
 
-        MSEASoftwareTitleInfoCollection candidateApps = DatabaseLayer.Procedures.MSEASoftwareTitleInfoGetAllCandidates();
-        MSEASoftwareTitleInfoCollection existingApps = DatabaseLayer.Procedures.MSEASoftwareTitleInfoGetAllByContractID(p_ExistingAgreementID);
+        MSEASoftwareTitleInfoCollection candidateApps = DatabaseLayer.MSEASoftwareTitleInfoGetAllCandidates();
+        MSEASoftwareTitleInfoCollection existingApps = DatabaseLayer.MSEASoftwareTitleInfoGetAllByContractID(p_ExistingAgreementID);
 
         // Map candidate applications to an apps dictionary
         Dictionary<int, MSEASoftwareTitleInfo> appsDict = new Dictionary<int, MSEASoftwareTitleInfo>();

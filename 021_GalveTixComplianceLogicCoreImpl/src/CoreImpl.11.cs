@@ -19,15 +19,8 @@ namespace GalveTix.Compliance.Logic.Core.Impl
     /// installer-evidence methods wrap several writes in one transaction, roll back on any
     /// exception, and rethrow it wrapped in an ApplicationException with a localized message.
     /// </summary>
-    public class CoreImpl : CoreImplBase, IComplianceCore, IComplianceLicensing, IExternalInventory, IWelrotecServiceGateway, IComplianceAssets
+    public partial class CoreImpl : CoreImplBase, IComplianceCore, IComplianceLicensing, IExternalInventory, IWelrotecServiceGateway, IComplianceAssets
     {
-        private LicensePersistence m_LicensePersistence;
-        private LicenseAdapterPersistence m_LicenseAdapterPersistence;
-        private SoftwareTitleAdapterPersistence m_SoftwareTitleAdapterPersistence;
-        private SoftwareTitlePersistence m_SoftwareTitlePersistence;
-        private SoftwareTitleRelatedLicensesPersistence m_SoftwareTitleRelatedLicensesPersistence;
-        private WMIEvidencePersistence m_WMIEvidencePersistence;
-        private FileEvidencePersistence m_FileEvidencePersistence;
 
         #region SoftwareLicenseInfo
 
@@ -117,14 +110,14 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         [WebMethod]
         public GalveTix.Compliance.Database.API.SoftwareTitleLicenseInfoCollection SoftwareTitleLicenseInfoLimitedGetManyBySoftwareLicense(int[] p_SoftwareLicenseIDs)
         {
-            return new GalveTix.Compliance.Database.API.SoftwareTitleLicenseInfoCollection(GalveTix.Compliance.Database.API.MultiEditHelper.GetMultiDatabaseObject(DatabaseLayer, DatabaseLayer.Procedures.SoftwareTitleLicenseInfoLimitedGetManyBySoftwareLicense(DatabaseLayer, p_SoftwareLicenseIDs), "SoftwareTitleID", p_SoftwareLicenseIDs));
+            return new GalveTix.Compliance.Database.API.SoftwareTitleLicenseInfoCollection(GalveTix.Compliance.Database.API.MultiEditHelper.GetMultiDatabaseObject(DatabaseLayer, DatabaseLayer.Procedures.SoftwareTitleLicenseInfoLimitedGetManyBySoftwareLicense(DatabaseLayer.SoftwareTitleLicense, p_SoftwareLicenseIDs), "SoftwareTitleID", p_SoftwareLicenseIDs));
         }
         [WebMethod]
         public GalveTix.Compliance.Database.API.SoftwareTitleLicenseInfoCollection SoftwareTitleLicenseInfoLimitedGetManyBySoftwareTitle(int[] p_SoftwareTitleIDs)
         {
             // This is the title-based variant, so the merge column is SoftwareLicenseID rather
             // than SoftwareTitleID.
-            return new GalveTix.Compliance.Database.API.SoftwareTitleLicenseInfoCollection(GalveTix.Compliance.Database.API.MultiEditHelper.GetMultiDatabaseObject(DatabaseLayer, DatabaseLayer.Procedures.SoftwareTitleLicenseInfoLimitedGetManyBySoftwareTitle(DatabaseLayer, p_SoftwareTitleIDs), "SoftwareLicenseID", p_SoftwareTitleIDs));
+            return new GalveTix.Compliance.Database.API.SoftwareTitleLicenseInfoCollection(GalveTix.Compliance.Database.API.MultiEditHelper.GetMultiDatabaseObject(DatabaseLayer, DatabaseLayer.Procedures.SoftwareTitleLicenseInfoLimitedGetManyBySoftwareTitle(DatabaseLayer.SoftwareTitleLicense, p_SoftwareTitleIDs), "SoftwareLicenseID", p_SoftwareTitleIDs));
         }
         [WebMethod]
         public bool SoftwareLicenseCheckForScopingInSelectedLicenses(int[] p_SoftwareLicenseIDs)
@@ -437,7 +430,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             // The out flag is required by the procedure signature, but its value is discarded and
             // never reaches the caller.
             bool DataIsNotScoped = false;
-            return DatabaseLayer.Procedures.SoftwareLicenseGroupAllocationExInfoGetAllGroupsBySoftwareLicenseIDAndAllocationTypeID(p_LicenseID, p_LicenseTypeID, p_AllocationTypeID, out DataIsNotScoped);
+            return DatabaseLayer.Procedures.SoftwareLicenseGroupAllocationExInfoGetAllGroupsBySoftwareLicenseIDAndAllocationTypeID(p_LicenseID, p_LicenseTypeID, p_AllocationTypeID, ref DataIsNotScoped);
         }
         [WebMethod]
         public int SoftwareLicenseGroupAllocationGetConsumedCount(int p_SoftwareLicenseID, string p_GroupExID)

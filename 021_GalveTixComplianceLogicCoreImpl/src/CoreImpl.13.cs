@@ -10,9 +10,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
     using GalveTix.Compliance.Common;
     using System.Web;
     using System.Web.Services;
-    using GalveTix.Compliance.Data.Impl;
     using GalveTix.Compliance.Data.API;
-    using GalveTix.Compliance.Database.API.ReportSearch;
 
     public partial class CoreImpl : CoreImplBase, IComplianceCore, IComplianceLicensing, GalveTix.Compliance.Logic.Core.API.IExternalInventory, GalveTix.Compliance.Logic.Core.API.IWelrotecServiceGateway, GalveTix.Compliance.Logic.Core.API.IComplianceAssets
     {

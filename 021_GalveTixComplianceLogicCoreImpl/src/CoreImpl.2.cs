@@ -252,7 +252,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         [WebMethod]
         public SoftwareLicenseChangeEventInfoCollection SoftwareLicenseUpgradeDowngrade_RunByTitleID(int p_SoftwareTitleID, out int p_NewAutomaticEvents, out int p_NewManualEvents)
         {
-            var evntCollection = DatabaseLayer.Procedures.SoftwareLicenseUpgradeDowngrade_RunByTitleID(p_SoftwareTitleID, PropertyAdapterHelper.CurrentDomainUser, out p_NewAutomaticEvents, out p_NewManualEvents);
+            var evntCollection = DatabaseLayer.SoftwareLicenseUpgradeDowngrade_RunByTitleID(p_SoftwareTitleID, PropertyAdapterHelper.CurrentDomainUser, out p_NewAutomaticEvents, out p_NewManualEvents);
             UpdateOracleAfterUpDowngrade(evntCollection);
             return evntCollection;
         }
@@ -260,7 +260,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         [WebMethod]
         public SoftwareLicenseChangeEventInfoCollection SoftwareLicenseUpgradeDowngrade_RunByTitleIDLicenseID(int p_SoftwareTitleID, int p_SoftwareLicenseID, out int p_NewAutomaticEvents, out int p_NewManualEvents)
         {
-            var evntCollection = DatabaseLayer.Procedures.SoftwareLicenseUpgradeDowngrade_RunByTitleIDLicenseID(p_SoftwareTitleID, p_SoftwareLicenseID, PropertyAdapterHelper.CurrentDomainUser, out p_NewAutomaticEvents, out p_NewManualEvents);
+            var evntCollection = DatabaseLayer.SoftwareLicenseUpgradeDowngrade_RunByTitleIDLicenseID(p_SoftwareTitleID, p_SoftwareLicenseID, PropertyAdapterHelper.CurrentDomainUser, out p_NewAutomaticEvents, out p_NewManualEvents);
             UpdateOracleAfterUpDowngrade(evntCollection);
             return evntCollection;
         }
@@ -276,7 +276,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         [WebMethod]
         public SoftwareLicenseChangeEventInfoCollection SoftwareLicenseUpgradeDowngrade_RunByVersionID(int p_SoftwareTitleVersionID, out int p_NewAutomaticEvents, out int p_NewManualEvents)
         {
-            var evntCollection = DatabaseLayer.Procedures.SoftwareLicenseUpgradeDowngrade_RunByVersionID(p_SoftwareTitleVersionID, PropertyAdapterHelper.CurrentDomainUser, out p_NewAutomaticEvents, out p_NewManualEvents);
+            var evntCollection = DatabaseLayer.SoftwareLicenseUpgradeDowngrade_RunByVersionID(p_SoftwareTitleVersionID, PropertyAdapterHelper.CurrentDomainUser, out p_NewAutomaticEvents, out p_NewManualEvents);
             UpdateOracleAfterUpDowngrade(evntCollection);
             return evntCollection;
         }
@@ -284,7 +284,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         [WebMethod]
         public SoftwareLicenseChangeEventInfoCollection SoftwareLicenseUpgradeDowngrade_RunByEditionID(int p_SoftwareTitleEditionID, out int p_NewAutomaticEvents, out int p_NewManualEvents)
         {
-            var evntCollection = DatabaseLayer.Procedures.SoftwareLicenseUpgradeDowngrade_RunByEditionID(p_SoftwareTitleEditionID, PropertyAdapterHelper.CurrentDomainUser, out p_NewAutomaticEvents, out p_NewManualEvents);
+            var evntCollection = DatabaseLayer.SoftwareLicenseUpgradeDowngrade_RunByEditionID(p_SoftwareTitleEditionID, PropertyAdapterHelper.CurrentDomainUser, out p_NewAutomaticEvents, out p_NewManualEvents);
             UpdateOracleAfterUpDowngrade(evntCollection);
             return evntCollection;
         }
@@ -294,7 +294,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         {
             // All the given events are moved to the one destination state in a single call,
             // recorded against the current domain user. Every ID in the array gets the same state.
-            DatabaseLayer.Procedures.SoftwareLicenseChangeEventProcessByManyEventID(p_EventIDs, p_DestinationEventStateID, PropertyAdapterHelper.CurrentDomainUser);
+            DatabaseLayer.SoftwareLicenseChangeEventProcessByManyEventID(p_EventIDs, p_DestinationEventStateID, PropertyAdapterHelper.CurrentDomainUser);
         }
         
         [WebMethod]
@@ -341,7 +341,6 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 // The paired bool and nullable ID arguments are forwarded as they arrive, so a
                 // true flag with a null ID reaches the procedure unchanged.
                 return DatabaseLayer.Procedures.ReCalculateSoftwareTitlesByUpDownGradeRights(
-                                                                                                DatabaseLayer,
                                                                                                 p_CurrentSoftwareTitleID,
                                                                                                 p_InheritDowngradeFromContract,
                                                                                                 p_InheritDowngradeFromContractID,

@@ -11,11 +11,8 @@ using GalveTix.Compliance.Logic.Core.API;
 
 using GalveTix.Compliance.Common;
 using File = System.IO.File;
-using FileInfo = GalveTix.Compliance.Database.API.FileInfo;
-using DirectoryInfo = GalveTix.Compliance.Database.API.DirectoryInfo;
 using GalveTix.Compliance.Database.Impl;
 using GalveTix.Compliance.Logic.Core.Impl;
-using GalveTix.Compliance.IO.Impl;
 
 namespace GalveTix.Compliance.Logic.Core.Impl
 {

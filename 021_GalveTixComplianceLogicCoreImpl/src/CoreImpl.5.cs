@@ -360,9 +360,9 @@ namespace GalveTix.Compliance.Logic.Core.Impl
       }
 
       [WebMethod]
-      public ComplianceSearchFolderCollection ComplianceSearchFolderGetAllFullPaths()
+      public ComplianceSearchFolderInfoCollection ComplianceSearchFolderGetAllFullPaths()
       {
-         return this.DatabaseLayer.Procedures.ComplianceSearchFolderGetAllFullPaths();
+         return this.DatabaseLayer.Procedures.ComplianceSearchFolderInfoGetAllFullPaths();
       }
 
       /// <summary>
@@ -418,7 +418,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
          ComplianceSavedSearch savedSearch = this.DatabaseLayer.ComplianceSavedSearch.GetByID(p_OriginalSavedSearchID);
          //Clone the original
          ComplianceSavedSearch clonedSearch = new ComplianceSavedSearch(savedSearch);
-         clonedSearch.ModifyState = GalveTix.Database.API.DatabaseObject.ModifyStates.None;
+         clonedSearch.ModifyState = GalveTix.Database.API.DatabaseObject.ModifyStates.New;
          //Set clone fields
          clonedSearch.ComplianceSavedSearchID = -1;
          clonedSearch.ComplianceSearchFolderID = p_NewParentFolder;

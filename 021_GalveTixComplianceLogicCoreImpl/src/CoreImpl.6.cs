@@ -10,6 +10,7 @@ using GalveTix.Compliance.Importer.Tracing;
 using GalveTix.Compliance.Logic.Core.API;
 using GalveTix.Compliance.Security.Cryptography;
 using GalveTix.Implementation.Configuring;
+using ConfApi = GalveTix.Implementation.Configuring.ConfApi;
 
 // Ignore Spelling: I18n, Imp, Arl
 

@@ -15,7 +15,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         [WebMethod]
         public MSSelectWizardPOLineInitializationInfo MSSelectWizardGetPOLineInitializationInfo(string p_EnrolmentLocationGroupExID, bool p_IsSelectPlus, DateTime? p_EnrolmentStartDate, DateTime? p_EnrolmentEndDate)
         {
-            SoftwareSkuCollection skus = DatabaseLayer.Procedures.SoftwareSkuGetAllMsSelectCandidates();
+            SoftwareSkuCollection skus = DatabaseLayer.SoftwareSkuGetAllMsSelectCandidates();
 
             // refine the bu sku versioning regex definitions here.
             skus = SKUService.SearchSkuDefinitionGetAllMsSelect(skus);
@@ -25,7 +25,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             // bound open.
             DateTime? poDetailStart = p_EnrolmentStartDate.HasValue ? p_EnrolmentStartDate.Value.AddDays(-30) : (DateTime?)null;
 
-            SoftwareLicensePurchaseOrderDetailInfoCollection candidatePoLines = DatabaseLayer.Procedures.SoftwareLicensePurchaseOrderDetailInfoGetAllSelectCandidates(p_EnrolmentLocationGroupExID, poDetailStart, p_EnrolmentEndDate, skus.CollateIDs());
+            SoftwareLicensePurchaseOrderDetailInfoCollection candidatePoLines = DatabaseLayer.SoftwareLicensePurchaseOrderDetailInfoGetAllSelectCandidates(p_EnrolmentLocationGroupExID, poDetailStart, p_EnrolmentEndDate, skus.CollateIDs());
             m_MSSelectPersistence.UpdatePoDetailsMSSelectValuesFromSKU(candidatePoLines, skus, p_IsSelectPlus, p_EnrolmentEndDate);
 
             Dictionary<int, int> licCount = new Dictionary<int, int>();
@@ -51,7 +51,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             SoftwareLicenseInfoCollection licenses = SoftwareLicenseInfoGetManyBySoftwareLicenseIDs(licIDs.ToArray());
 
             // to pick up any virtual licences as well that may wanted.
-            SoftwareLicenseInfoCollection licLikeCollection = DatabaseLayer.Procedures.SoftwareLicenseInfoGetAllLikePublisherNotLinkedToSelectAgreement("Microsoft");
+            SoftwareLicenseInfoCollection licLikeCollection = DatabaseLayer.SoftwareLicenseInfoGetAllLikePublisherNotLinkedToSelectAgreement("Microsoft");
             // Publisher-matched licences start with a count of zero. They survive the filter below
             // only if a PO line in the range refers to them.
             foreach (SoftwareLicenseInfo lik in licLikeCollection)
@@ -133,13 +133,13 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         [WebMethod]
         public SoftwareLicensePurchaseOrderDetailInfoCollection SoftwareLicensePurchaseOrderDetailInfoGetAllByManySoftwareLicenseIDsByDateRange(int[] p_SoftwareLicenseIDs, DateTime? p_StartDate, DateTime? p_EndDate)
         {
-            return DatabaseLayer.Procedures.SoftwareLicensePurchaseOrderDetailInfoGetAllByManySoftwareLicenseIDsByDateRange(p_SoftwareLicenseIDs, p_StartDate, p_EndDate);
+            return DatabaseLayer.SoftwareLicensePurchaseOrderDetailInfoGetAllByManySoftwareLicenseIDsByDateRange(p_SoftwareLicenseIDs, p_StartDate, p_EndDate);
         }
 
         [WebMethod]
         public ContractInfoCollection ContractInfoGetAllByContractTypeIDAndMasterContractID(int p_ContractTypeID, int p_MasterContractID)
         {
-            return DatabaseLayer.Procedures.ContractInfoGetAllByContractTypeIDAndMasterContractID(p_ContractTypeID, p_MasterContractID);
+            return DatabaseLayer.ContractInfoGetAllByContractTypeIDAndMasterContractID(p_ContractTypeID, p_MasterContractID);
         }
 
         private void MSSelectWizardApplySelectUsageRights(Contract p_Contract)
@@ -282,7 +282,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                             SoftwareLicense cloneLic = DatabaseLayer.SoftwareLicense.GetByID(poDetail.SoftwareLicenseID);
                             // The object becomes an insert with ID 0, so Save creates a new
                             // licence row instead of overwriting the source.
-                            cloneLic.ModifyState = DatabaseObject.ModifyStates.Add;
+                            cloneLic.ModifyState = DatabaseObject.ModifyStates.Added;
                             cloneLic.SoftwareLicenseID = 0;
 
                             // build a cloned name depending on whether this is the local one or not
@@ -317,7 +317,8 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                             PropertyAdapterHelper.CurrentDomainUser, /* whos editing? */
                             DateTime.Now, /* edit date */
                             null, /* cert number ie empty is fine */
-                            null /* comments */
+                            null, /* comments */
+                            false, false, false, false, false, 0, 1, null, false /* no match details; state, gap: as a new transaction */
                             ));
 
                         // update the po line with the new license and entitlements
@@ -376,7 +377,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 }
 
                 // turn the agreement from an existing to a new one ready for updates
-                agreement.ModifyState = DatabaseObject.ModifyStates.Add;
+                agreement.ModifyState = DatabaseObject.ModifyStates.Added;
                 agreement.ContractID = 0;
                 agreement.ContractStatusID = 1;
                 agreement.ContractName = p_NewAgreement.ContractName;
@@ -475,7 +476,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                     renewedContracts.Add(enrolment.ContractID);
 
                     // make a new copy
-                    enrolment.ModifyState = DatabaseObject.ModifyStates.Add;
+                    enrolment.ModifyState = DatabaseObject.ModifyStates.Added;
                     enrolment.ContractID = 0;
                     enrolment.ContractStatusID = 1;
                     // Dates left null in the request keep the old enrolment's values. Unlike the
@@ -605,7 +606,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 renewedContracts.Add(enrolment.ContractID);
 
                 // make a new copy
-                enrolment.ModifyState = DatabaseObject.ModifyStates.Add;
+                enrolment.ModifyState = DatabaseObject.ModifyStates.Added;
                 enrolment.ContractID = 0;
                 enrolment.ContractStatusID = 1;
                 enrolment.ContractName = p_NewEnrolment.ContractName;
@@ -660,7 +661,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 ContractPropertyValueCollection propValues = DatabaseLayer.ContractPropertyValue.GetAllByContractID(p_SourceContractID);
                 foreach (ContractPropertyValue propValue in propValues)
                 {
-                    propValue.ModifyState = DatabaseObject.ModifyStates.Add;
+                    propValue.ModifyState = DatabaseObject.ModifyStates.Added;
                     propValue.ContractPropertyValueID = 0;
                     propValue.ContractID = p_DestinationContractID;
                 }
@@ -673,7 +674,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 TermAndConditionCollection terms = DatabaseLayer.TermAndCondition.GetAllByContractID(p_SourceContractID);
                 foreach (TermAndCondition term in terms)
                 {
-                    term.ModifyState = DatabaseObject.ModifyStates.Add;
+                    term.ModifyState = DatabaseObject.ModifyStates.Added;
                     term.TermAndConditionID = 0;
                     term.ContractID = p_DestinationContractID;
                 }
@@ -689,7 +690,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 // source and destination contracts.
                 foreach (SoftwareLicenseContract lic in lics)
                 {
-                    lic.ModifyState = DatabaseObject.ModifyStates.Add;
+                    lic.ModifyState = DatabaseObject.ModifyStates.Added;
                     lic.SoftwareLicenseContractID = 0;
                     lic.ContractID = p_DestinationContractID;
                     licenseIDs.Add(lic.SoftwareLicenseID);
@@ -725,7 +726,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 ComplianceResponsibilityCollection resps = DatabaseLayer.ComplianceResponsibility.GetAllByContractID(p_SourceContractID);
                 foreach (ComplianceResponsibility resp in resps)
                 {
-                    resp.ModifyState = DatabaseObject.ModifyStates.Add;
+                    resp.ModifyState = DatabaseObject.ModifyStates.Added;
                     resp.ComplianceResponsibilityID = 0;
                     resp.ContractID = p_DestinationContractID;
                 }

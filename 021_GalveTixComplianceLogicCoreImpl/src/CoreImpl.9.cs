@@ -12,10 +12,7 @@ using GalveTix.Compliance.Data.API;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Compliance.Logic.Core.API;
 using GalveTix.Compliance.Logic.Core.Impl.Properties;
-using GalveTix.Compliance.Reporting;
 using GalveTix.Compliance.Security.Cryptography;
-using GalveTix.Compliance.Server;
-using GalveTix.Core;
 using GalveTix.Database.API;
 using GalveTix.Networking.WebService;
 
@@ -92,13 +89,13 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             GroupEx group = helper.GetDefaultGroup(1, "CMContracts");
             // A GroupID above 0 means a default group exists. Otherwise the field is cleared to
             // null, not left at its old value.
-            p_Contract.LocationID = (group.GroupID > 0 ? group.GroupExID : (int?)null);
+            p_Contract.LocationID = (group.GroupID > 0 ? group.GroupExID : null);
             group = helper.GetDefaultGroup(3, "CMContracts");
-            p_Contract.CostCenterID = (group.GroupID > 0 ? group.GroupExID : (int?)null);
+            p_Contract.CostCenterID = (group.GroupID > 0 ? group.GroupExID : null);
             group = helper.GetDefaultGroup(2, "CMContracts");
-            p_Contract.BusinessUnitID = (group.GroupID > 0 ? group.GroupExID : (int?)null);
+            p_Contract.BusinessUnitID = (group.GroupID > 0 ? group.GroupExID : null);
             group = helper.GetDefaultGroup(4, "CMContracts");
-            p_Contract.CategoryID = (group.GroupID > 0 ? group.GroupExID : (int?)null);
+            p_Contract.CategoryID = (group.GroupID > 0 ? group.GroupExID : null);
         }
 
         private void MSEAWizardRemoveEAUsageRights(Contract p_Contract)
@@ -169,7 +166,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         {
             CurrencyRateInfoCollection currencyRates = CurrencyHelper.LoadCurrencyRates(DatabaseLayer);
             
-            MSEASoftwareTitleInfoCollection msea_SoftwareTitleInfoCollection = DatabaseLayer.Procedures.MSEASoftwareTitleInfoGetAllCandidates();
+            MSEASoftwareTitleInfoCollection msea_SoftwareTitleInfoCollection = DatabaseLayer.MSEASoftwareTitleInfoGetAllCandidates();
 
             foreach (MSEASoftwareTitleInfo msea_SoftwareTitle in msea_SoftwareTitleInfoCollection)
             {
@@ -187,7 +184,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         [WebMethod]
         public MSEASoftwareTitleInfoCollection MSEASoftwareTitleInfoGetAllByManyIDs(int[] p_IDCollection)
         {
-            return DatabaseLayer.Procedures.MSEASoftwareTitleInfoGetAllByManyIDs(p_IDCollection);
+            return DatabaseLayer.MSEASoftwareTitleInfoGetAllByManyIDs(p_IDCollection);
         }
 
         [WebMethod]
@@ -199,7 +196,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         [WebMethod]
         public SoftwareLicenseWithApplicationCollection SoftwareLicenseWithApplicationGetAllNotLinkedToEA()
         {
-            return DatabaseLayer.Procedures.SoftwareLicenseWithApplicationGetAllNotLinkedToEA();
+            return DatabaseLayer.SoftwareLicenseWithApplicationGetAllNotLinkedToEA();
         }
 
         /// <summary>
@@ -300,7 +297,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                     MSEALinkLicensesToContract(p_NewEnrolmentID, allLicenseIDs, out licenseIDToContractLink);
 
                     // Perform upgrade of OS licenses using its the MSEA rule
-                    DatabaseLayer.Procedures.SoftwareLicenseMSEAUpgradeOSLicenses(p_NewEnrolmentID);
+                    DatabaseLayer.SoftwareLicenseMSEAUpgradeOSLicenses(p_NewEnrolmentID);
 
                     MSEALinkLicensesToPaymentSchedules(allLicenseIDs, licenseIDToApplicationID, applicationIDToPaymentSchedule, licenseIDToContractLink);
 
@@ -612,7 +609,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 					    {
 					        // When renewing, the purchases carried over from the old enrolment are
 					        // added to those of the existing licences picked in the wizard.
-					        purchased = DatabaseLayer.Procedures.MSEAGetRenewedPreviousPurchasesByNonPlatformApplication(p_EnrolmentToRenew.ContractID, application.SoftwareTitleID) +
+					        purchased = DatabaseLayer.MSEAGetRenewedPreviousPurchasesByNonPlatformApplication(p_EnrolmentToRenew.ContractID, application.SoftwareTitleID) +
 					                    p_ApplicationIDToTotalExistingPurchased[application.SoftwareTitleID];
 					    }
 					    else
@@ -647,7 +644,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 {
                     // Platform purchases come only from the renewed enrolment. A new enrolment
                     // starts platform purchases at 0.
-                    platformPurchased = DatabaseLayer.Procedures.MSEAGetRenewedPreviousPurchasesForPlatformApplications(p_EnrolmentToRenew.ContractID);
+                    platformPurchased = DatabaseLayer.MSEAGetRenewedPreviousPurchasesForPlatformApplications(p_EnrolmentToRenew.ContractID);
                 }
                 else
                 {

@@ -5,7 +5,6 @@ using GalveTix.Compliance.Logic.Core.API;
 using GalveTix.Compliance.Logic.Core.Impl.Properties;
 using System.Collections;
 using System.Data;
-using GalveTix.Compliance.Common.Entity;
 using RenviRen;
 using GalveTix.Networking.WebService;
 using WebServices = System.Web.Services;

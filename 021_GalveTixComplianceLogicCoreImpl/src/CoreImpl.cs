@@ -4,34 +4,22 @@ using System.Diagnostics;
 using System.Linq;
 using System.Xml.Serialization;
 
-using GalveTix.ComponentModel;
-using GalveTix.Compliance.Data.Impl;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Compliance.Importer.Logic;
 using GalveTix.Compliance.Logic.Core.API;
 using GalveTix.Compliance.Logic.Core.API.Licensing;
-using GalveTix.Compliance.Logic.Core.Impl.Licensing;
-using GalveTix.Compliance.Logic.Core.Impl.Utils;
-using GalveTix.Compliance.Logic.Utils;
 using GalveTix.Compliance.Security.Cryptography;
-using GalveTix.Compliance.SystemInterrogation.API;
-using GalveTix.Compliance.SystemInterrogation.Impl;
 using GalveTix.Database.API;
-using GalveTix.Extensions.System;
 using GalveTix.Networking.WebService.API;
 using GalveTix.Tracing;
-using GalveTix.Compliance.Logic.Core.Impl.Utils;
 using System.Web.Services.Protocols;
 using System.Web;
 using System.Runtime.Caching;
 using System.Text.RegularExpressions;
-using LicenseDataAccess = GalveTix.Compliance.Database.API.LicenseDataAccess;
 using System.Security;
 using System.Web.Services;
 using System.Web.Services.Description;
 using Welrotec.LicenseManagement;
-using GalveTix.Compliance.Logic.Core.Impl.Licensing.AutomationEngine;
-using GalveTix.Compliance.Logic.Core.Impl.Licensing.EntitlementEngine;
 
 namespace GalveTix.Compliance.Logic.Core.Impl
 {

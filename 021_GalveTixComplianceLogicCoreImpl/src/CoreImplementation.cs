@@ -351,31 +351,31 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         [WebMethod]
         public Group GroupGetLocation()
         {
-            return DatabaseLayer.Procedures.GroupGetByGroupType(EGroupType.Location);
+            return DatabaseLayer.Procedures.GroupGetByGroupType(EGroupType.eLocation);
         }
 
         [WebMethod]
         public Group GroupGetCategory()
         {
-            return DatabaseLayer.Procedures.GroupGetByGroupType(EGroupType.Category);
+            return DatabaseLayer.Procedures.GroupGetByGroupType(EGroupType.eCategory);
         }
 
         [WebMethod]
         public Group GroupGetDepartment()
         {
-            return DatabaseLayer.Procedures.GroupGetByGroupType(EGroupType.Department);
+            return DatabaseLayer.Procedures.GroupGetByGroupType(EGroupType.eDepartment);
         }
 
         [WebMethod]
         public Group GroupGetCostCenter()
         {
-            return DatabaseLayer.Procedures.GroupGetByGroupType(EGroupType.CostCentre);
+            return DatabaseLayer.Procedures.GroupGetByGroupType(EGroupType.eCostCenter);
         }
 
         [WebMethod]
         public Group GroupGetRole()
         {
-            return DatabaseLayer.Procedures.GroupGetByGroupType(EGroupType.Role);
+            return DatabaseLayer.Procedures.GroupGetByGroupType(EGroupType.eRole);
         }
         
         /// <summary>

@@ -180,7 +180,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 }
 
                 // set copies of the active currencies to not active and save them
-                CurrencyCollection v_NewSnapshotCurrencies = p_CurrencyData.CurrencyGetAllByState(DatabaseObject.ModifyStates.Active);
+                CurrencyCollection v_NewSnapshotCurrencies = p_CurrencyData.CurrencyGetAllByState(DatabaseObject.ModifyStates.Unchanged);
                 // The clones are saved as modified and inactive before the active currencies
                 // themselves are saved later with their own state.
                 CurrencyCollection v_NewSnapshotCurrenciesClone = (CurrencyCollection)v_NewSnapshotCurrencies.Clone();
@@ -230,10 +230,10 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 DatabaseLayer.CurrencyRate.SaveAll(p_CurrencyData.Rates);
 
                 // save the active currencies
-                DatabaseLayer.Currency.SaveAll(p_CurrencyData.CurrencyGetAllByState(DatabaseObject.ModifyStates.Active));
+                DatabaseLayer.Currency.SaveAll(p_CurrencyData.CurrencyGetAllByState(DatabaseObject.ModifyStates.Unchanged));
 
                 // save the active currency rate snapshots
-                DatabaseLayer.CurrencyRateSnapshot.SaveAll(p_CurrencyData.SnapshotGetAllByState(DatabaseObject.ModifyStates.Active));
+                DatabaseLayer.CurrencyRateSnapshot.SaveAll(p_CurrencyData.SnapshotGetAllByState(DatabaseObject.ModifyStates.Unchanged));
 
                 // save operator preferences
                 CoreImpt.CurrentOperatorSavePreferences(p_CurrencyData.Preferences);

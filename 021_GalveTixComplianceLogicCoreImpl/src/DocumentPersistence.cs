@@ -41,7 +41,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 List<int> removeDocuments = new List<int>();
                 foreach (DocumentInfo info in InfoCollection)
                 {
-                    if (info.ModifyState == DatabaseObject.ModifyStates.MarkedForDeletion)
+                    if (info.ModifyState == DatabaseObject.ModifyStates.Deleted)
                         removeDocuments.Add(info.DocumentID);
                 }
                 DatabaseLayer.Procedures.DocumentRemoveManyByDocumentID(removeDocuments.ToArray());

@@ -11,7 +11,6 @@ using GalveTix.Compliance.Logic.Core.API;
 using GalveTix.Compliance.Logic.Core.Impl.Properties;
 using GalveTix.Database.API;
 using GalveTix.Tracing;
-using GalveTix.Tracing.Extensions;
 
 namespace GalveTix.Compliance.Logic.Core.Impl
 {
@@ -48,25 +47,25 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             {
                 // Update maps to Upgrade and Subscription maps to Maintenance. Any other detail
                 // type, such as New or Trade, is treated as a full version purchase.
-                switch ((DODetailType)p_AutoPOD.PurchaseOrderDetailTypeID)
+                switch (p_AutoPOD.PurchaseOrderDetailTypeID)
                 {
-                    case DODetailType.Update:
-                        _OverallSalesTypeID = (int)SalesType.Upgrade;
+                    case PurchaseOrderDetailType.Predefined.PurchaseOrderDetailTypeSoftwareUpgrade:
+                        _OverallSalesTypeID = SoftwareSkuTypes.Upgrade;
                         break;
-                    case DODetailType.Subscription:
-                        _OverallSalesTypeID = (int)SalesType.Maintenance;
+                    case PurchaseOrderDetailType.Predefined.PurchaseOrderDetailTypeSoftwareMaintenance:
+                        _OverallSalesTypeID = SoftwareSkuTypes.Maintenance;
                         break;
                     default:
-                        _OverallSalesTypeID = (int)SalesType.FullVersion;
+                        _OverallSalesTypeID = SoftwareSkuTypes.FullVersion;
                         break;
                 }
             }
 
             // Each sales type either reuses an existing licence (the suggestion) or proposes a new
             // one from the definition. The transaction type is then chosen from the support level.
-            switch ((SalesType)_OverallSalesTypeID)
+            switch (_OverallSalesTypeID)
             {
-                case SalesType.FullVersion:
+                case SoftwareSkuTypes.FullVersion:
                     {
                         _BestLicense = IdentifyBestLicenseForFullVersionSKUPurchase(p_AutoPOD, p_LicDefinition, _Maintenance, out _LicenseInDifferentDefinitionVersion);
 
@@ -75,26 +74,26 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                             // Premium and PremiumPlus create their transaction unconditionally.
                             // Any other maintenance type is recorded as a purchase with no
                             // support.
-                            switch ((MaintenanceType)_Maintenance.MaintenanceTypeID)
+                            switch (_Maintenance.MaintenanceTypeID)
                             {
-                                case MaintenanceType.Supported:
+                                case MaintenanceType.Predefined.Contract:
                                     // Supported maintenance creates a transaction only when the
                                     // line names a maintenance contract and that contract matches
                                     // the definition's purchase program. Otherwise the line
                                     // produces nothing.
                                     if (!p_AutoPOD.IsMaintenanceContractIDNull && ContractMatchesDefinitionPurchaseProgram(p_AutoPOD, p_LicDefinition))
                                     {
-                                        CreateTransactionForSuggestion((int)EntitlementTransactionType.PurchaseFullExistingLicenseWithSupportWithContract, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                        CreateTransactionForSuggestion(ProcessAction.Predefined.ProcessActionAutomationAddToLicenseContractMaintenance, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     }
                                     break;
-                                case MaintenanceType.Premium:
-                                    CreateTransactionForSuggestion((int)EntitlementTransactionType.PurchaseFullExistingLicenseWithSupportPremium, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                case MaintenanceType.Predefined.Fixed:
+                                    CreateTransactionForSuggestion(ProcessAction.Predefined.ProcessActionAutomationAddToLicenseFixedMaintenance, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     break;
-                                case MaintenanceType.PremiumPlus:
-                                    CreateTransactionForSuggestion((int)EntitlementTransactionType.PurchaseFullExistingLicenseWithSupportPremiumPlus, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                case MaintenanceType.Predefined.Unlimited:
+                                    CreateTransactionForSuggestion(ProcessAction.Predefined.ProcessActionAutomationAddToLicenseUnlimitedMaintenance, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     break;
                                 default:
-                                    CreateTransactionForSuggestion((int)EntitlementTransactionType.PurchaseFullExistingLicenseWithNoSupport, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                    CreateTransactionForSuggestion(ProcessAction.Predefined.ProcessActionAutomationAddToLicense, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     break;
                             }
                         }
@@ -103,29 +102,29 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                             // No existing licence fits, so the transaction is built against the
                             // licence definition as a proposed new licence. The support level is
                             // chosen by the same rules as above.
-                            switch ((MaintenanceType)_Maintenance.MaintenanceTypeID)
+                            switch (_Maintenance.MaintenanceTypeID)
                             {
-                                case MaintenanceType.Supported:
+                                case MaintenanceType.Predefined.Contract:
                                     if (!p_AutoPOD.IsMaintenanceContractIDNull && ContractMatchesDefinitionPurchaseProgram(p_AutoPOD, p_LicDefinition))
                                     {
-                                        CreateTransactionForDefinition((int)EntitlementTransactionType.PurchaseFullNewLicenseWithSupportWithContract, p_AutoPOD, p_LicDefinition, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                        CreateTransactionForDefinition(ProcessAction.Predefined.ProcessActionAutomationCreateNewLicenseContractMaintenance, p_AutoPOD, p_LicDefinition, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     }
                                     break;
-                                case MaintenanceType.Premium:
-                                    CreateTransactionForDefinition((int)EntitlementTransactionType.PurchaseFullNewLicenseWithSupportPremium, p_AutoPOD, p_LicDefinition, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                case MaintenanceType.Predefined.Fixed:
+                                    CreateTransactionForDefinition(ProcessAction.Predefined.ProcessActionAutomationCreateNewLicenseFixedMaintenance, p_AutoPOD, p_LicDefinition, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     break;
-                                case MaintenanceType.PremiumPlus:
-                                    CreateTransactionForDefinition((int)EntitlementTransactionType.PurchaseFullNewLicenseWithSupportPremiumPlus, p_AutoPOD, p_LicDefinition, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                case MaintenanceType.Predefined.Unlimited:
+                                    CreateTransactionForDefinition(ProcessAction.Predefined.ProcessActionAutomationCreateNewLicenseUnlimitedMaintenance, p_AutoPOD, p_LicDefinition, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     break;
                                 default:
-                                    CreateTransactionForDefinition((int)EntitlementTransactionType.PurchaseFullNewLicenseWithNoSupport, p_AutoPOD, p_LicDefinition, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                    CreateTransactionForDefinition(ProcessAction.Predefined.ProcessActionAutomationCreateNewLicense, p_AutoPOD, p_LicDefinition, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     break;
                             }
                         }
 
                         break;
                     }
-                case SalesType.Upgrade:
+                case SoftwareSkuTypes.Upgrade:
                     {
                         AutomationAvailableSoftwareLicense _FromBestLicense = null;
                         bool _UpgradeExpired = false;
@@ -152,57 +151,57 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                         // records the purchase against the target.
                         if (_FromBestLicense != null && _BestLicense != null)
                         {
-                            switch ((MaintenanceType)_Maintenance.MaintenanceTypeID)
+                            switch (_Maintenance.MaintenanceTypeID)
                             {
-                                case MaintenanceType.Supported:
+                                case MaintenanceType.Predefined.Contract:
                                     if (!p_AutoPOD.IsMaintenanceContractIDNull && ContractMatchesDefinitionPurchaseProgram(p_AutoPOD, p_LicDefinition))
                                     {
-                                        CreateTransactionForFromSuggestionToSuggestion((int)EntitlementTransactionType.PurchaseUpgradeExistingLicenseWithSupportWithContract, p_AutoPOD, _BestLicense, _FromBestLicense, _Maintenance, _UpgradeExpired);
-                                        CreateTransactionForSuggestion((int)EntitlementTransactionType.PurchaseUpgradeExistingLicenseWithSupportWithContract, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                        CreateTransactionForFromSuggestionToSuggestion(ProcessAction.Predefined.ProcessActionAutomationUpgradeToLicenseContractMaintenance, p_AutoPOD, _BestLicense, _FromBestLicense, _Maintenance, _UpgradeExpired);
+                                        CreateTransactionForSuggestion(ProcessAction.Predefined.ProcessActionAutomationUpgradeToLicenseContractMaintenance, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     }
                                     break;
-                                case MaintenanceType.Premium:
-                                    CreateTransactionForFromSuggestionToSuggestion((int)EntitlementTransactionType.PurchaseUpgradeExistingLicenseWithSupportPremium, p_AutoPOD, _BestLicense, _FromBestLicense, _Maintenance, _UpgradeExpired);
-                                    CreateTransactionForSuggestion((int)EntitlementTransactionType.PurchaseUpgradeExistingLicenseWithSupportPremium, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                case MaintenanceType.Predefined.Fixed:
+                                    CreateTransactionForFromSuggestionToSuggestion(ProcessAction.Predefined.ProcessActionAutomationUpgradeToLicenseFixedMaintenance, p_AutoPOD, _BestLicense, _FromBestLicense, _Maintenance, _UpgradeExpired);
+                                    CreateTransactionForSuggestion(ProcessAction.Predefined.ProcessActionAutomationUpgradeToLicenseFixedMaintenance, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     break;
-                                case MaintenanceType.PremiumPlus:
-                                    CreateTransactionForFromSuggestionToSuggestion((int)EntitlementTransactionType.PurchaseUpgradeExistingLicenseWithSupportPremiumPlus, p_AutoPOD, _BestLicense, _FromBestLicense, _Maintenance, _UpgradeExpired);
-                                    CreateTransactionForSuggestion((int)EntitlementTransactionType.PurchaseUpgradeExistingLicenseWithSupportPremiumPlus, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                case MaintenanceType.Predefined.Unlimited:
+                                    CreateTransactionForFromSuggestionToSuggestion(ProcessAction.Predefined.ProcessActionAutomationUpgradeToLicenseUnlimitedMaintenance, p_AutoPOD, _BestLicense, _FromBestLicense, _Maintenance, _UpgradeExpired);
+                                    CreateTransactionForSuggestion(ProcessAction.Predefined.ProcessActionAutomationUpgradeToLicenseUnlimitedMaintenance, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     break;
                                 default:
-                                    CreateTransactionForFromSuggestionToSuggestion((int)EntitlementTransactionType.PurchaseUpgradeExistingLicenseWithNoSupport, p_AutoPOD, _BestLicense, _FromBestLicense, _Maintenance, _UpgradeExpired);
-                                    CreateTransactionForSuggestion((int)EntitlementTransactionType.PurchaseUpgradeExistingLicenseWithNoSupport, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                    CreateTransactionForFromSuggestionToSuggestion(ProcessAction.Predefined.ProcessActionAutomationUpgradeToLicense, p_AutoPOD, _BestLicense, _FromBestLicense, _Maintenance, _UpgradeExpired);
+                                    CreateTransactionForSuggestion(ProcessAction.Predefined.ProcessActionAutomationUpgradeToLicense, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     break;
                             }
                         }
                         else if (_FromBestLicense != null)
                         {
-                            switch ((MaintenanceType)_Maintenance.MaintenanceTypeID)
+                            switch (_Maintenance.MaintenanceTypeID)
                             {
-                                case MaintenanceType.Supported:
+                                case MaintenanceType.Predefined.Contract:
                                     if (!p_AutoPOD.IsMaintenanceContractIDNull && ContractMatchesDefinitionPurchaseProgram(p_AutoPOD, p_LicDefinition))
                                     {
-                                        CreateTransactionForFromSuggestionToDefinition((int)EntitlementTransactionType.PurchaseUpgradeNewLicenseWithSupportWithContract, p_AutoPOD, p_LicDefinition, _FromBestLicense, _Maintenance, _UpgradeExpired);
-                                        CreateTransactionForDefinition((int)EntitlementTransactionType.PurchaseUpgradeNewLicenseWithSupportWithContract, p_AutoPOD, p_LicDefinition, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                        CreateTransactionForFromSuggestionToDefinition(ProcessAction.Predefined.ProcessActionAutomationUpgradeToNewLicenseContractMaintenance, p_AutoPOD, p_LicDefinition, _FromBestLicense, _Maintenance, _UpgradeExpired);
+                                        CreateTransactionForDefinition(ProcessAction.Predefined.ProcessActionAutomationUpgradeToNewLicenseContractMaintenance, p_AutoPOD, p_LicDefinition, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     }
                                     break;
-                                case MaintenanceType.Premium:
-                                    CreateTransactionForFromSuggestionToDefinition((int)EntitlementTransactionType.PurchaseUpgradeNewLicenseWithSupportPremium, p_AutoPOD, p_LicDefinition, _FromBestLicense, _Maintenance, _UpgradeExpired);
-                                    CreateTransactionForDefinition((int)EntitlementTransactionType.PurchaseUpgradeNewLicenseWithSupportPremium, p_AutoPOD, p_LicDefinition, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                case MaintenanceType.Predefined.Fixed:
+                                    CreateTransactionForFromSuggestionToDefinition(ProcessAction.Predefined.ProcessActionAutomationUpgradeToNewLicenseFixedMaintenance, p_AutoPOD, p_LicDefinition, _FromBestLicense, _Maintenance, _UpgradeExpired);
+                                    CreateTransactionForDefinition(ProcessAction.Predefined.ProcessActionAutomationUpgradeToNewLicenseFixedMaintenance, p_AutoPOD, p_LicDefinition, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     break;
-                                case MaintenanceType.PremiumPlus:
-                                    CreateTransactionForFromSuggestionToDefinition((int)EntitlementTransactionType.PurchaseUpgradeNewLicenseWithSupportPremiumPlus, p_AutoPOD, p_LicDefinition, _FromBestLicense, _Maintenance, _UpgradeExpired);
-                                    CreateTransactionForDefinition((int)EntitlementTransactionType.PurchaseUpgradeNewLicenseWithSupportPremiumPlus, p_AutoPOD, p_LicDefinition, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                case MaintenanceType.Predefined.Unlimited:
+                                    CreateTransactionForFromSuggestionToDefinition(ProcessAction.Predefined.ProcessActionAutomationUpgradeToNewLicenseUnlimitedMaintenance, p_AutoPOD, p_LicDefinition, _FromBestLicense, _Maintenance, _UpgradeExpired);
+                                    CreateTransactionForDefinition(ProcessAction.Predefined.ProcessActionAutomationUpgradeToNewLicenseUnlimitedMaintenance, p_AutoPOD, p_LicDefinition, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     break;
                                 default:
-                                    CreateTransactionForFromSuggestionToDefinition((int)EntitlementTransactionType.PurchaseUpgradeNewLicenseWithNoSupport, p_AutoPOD, p_LicDefinition, _FromBestLicense, _Maintenance, _UpgradeExpired);
-                                    CreateTransactionForDefinition((int)EntitlementTransactionType.PurchaseUpgradeNewLicenseWithNoSupport, p_AutoPOD, p_LicDefinition, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                    CreateTransactionForFromSuggestionToDefinition(ProcessAction.Predefined.ProcessActionAutomationUpgradeToNewLicense, p_AutoPOD, p_LicDefinition, _FromBestLicense, _Maintenance, _UpgradeExpired);
+                                    CreateTransactionForDefinition(ProcessAction.Predefined.ProcessActionAutomationUpgradeToNewLicense, p_AutoPOD, p_LicDefinition, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     break;
                             }
                         }
                         break;
                     }
-                case SalesType.Maintenance:
+                case SoftwareSkuTypes.Maintenance:
                     {
                         // Maintenance attaches to an existing licence only. When none is found, no
                         // new-licence transaction is proposed.
@@ -214,19 +213,19 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                             // not from _Maintenance. Only Supported (with a matching contract),
                             // Premium and PremiumPlus create a transaction; other types produce
                             // nothing.
-                            switch ((MaintenanceType)p_AutoPOD.MaintenanceTypeID)
+                            switch (p_AutoPOD.MaintenanceTypeID)
                             {
-                                case MaintenanceType.Supported:
+                                case MaintenanceType.Predefined.Contract:
                                     if (!p_AutoPOD.IsMaintenanceContractIDNull && ContractMatchesDefinitionPurchaseProgram(p_AutoPOD, p_LicDefinition))
                                     {
-                                        CreateTransactionForSuggestion((int)EntitlementTransactionType.PurchaseMaintenanceWithSupportWithContract, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                        CreateTransactionForSuggestion(ProcessAction.Predefined.ProcessActionAutomationApplyContractMaintenanceToLicense, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     }
                                     break;
-                                case MaintenanceType.Premium:
-                                    CreateTransactionForSuggestion((int)EntitlementTransactionType.PurchaseMaintenanceWithSupportPremium, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                case MaintenanceType.Predefined.Fixed:
+                                    CreateTransactionForSuggestion(ProcessAction.Predefined.ProcessActionAutomationApplyFixedMaintenanceToLicense, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     break;
-                                case MaintenanceType.PremiumPlus:
-                                    CreateTransactionForSuggestion((int)EntitlementTransactionType.PurchaseMaintenanceWithSupportPremiumPlus, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                case MaintenanceType.Predefined.Unlimited:
+                                    CreateTransactionForSuggestion(ProcessAction.Predefined.ProcessActionAutomationApplyUnlimitedMaintenanceToLicense, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     break;
                             }
                         }
@@ -253,35 +252,35 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 
             // Detail types not listed below produce no transaction for a line with only a
             // description.
-            switch ((DODetailType)p_AutoPOD.PurchaseOrderDetailTypeID)
+            switch (p_AutoPOD.PurchaseOrderDetailTypeID)
             {
                 // New and Trade lines are both handled as full version purchases.
-                case DODetailType.New:
-                case DODetailType.Trade:
+                case PurchaseOrderDetailType.Predefined.PurchaseOrderDetailTypeSoftware:
+                case PurchaseOrderDetailType.Predefined.PurchaseOrderDetailTypeNotSet:
                     {
                         _BestLicense = IdentifyBestLicenseForNonSKUSoftwarePurchase(p_AutoPOD, _Maintenance, out _LicenseInDifferentDefinitionVersion);
 
                         if (_BestLicense != null)
                         {
-                            switch ((MaintenanceType)_Maintenance.MaintenanceTypeID)
+                            switch (_Maintenance.MaintenanceTypeID)
                             {
-                                case MaintenanceType.Supported:
+                                case MaintenanceType.Predefined.Contract:
                                     // Unlike the SKU path, Supported here needs only a maintenance
                                     // contract on the line. There is no purchase program check,
                                     // because there is no SKU definition to compare against.
                                     if (!p_AutoPOD.IsMaintenanceContractIDNull)
                                     {
-                                        CreateTransactionForSuggestion((int)EntitlementTransactionType.PurchaseFullExistingLicenseWithSupportWithContract, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                        CreateTransactionForSuggestion(ProcessAction.Predefined.ProcessActionAutomationAddToLicenseContractMaintenance, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     }
                                     break;
-                                case MaintenanceType.Premium:
-                                    CreateTransactionForSuggestion((int)EntitlementTransactionType.PurchaseFullExistingLicenseWithSupportPremium, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                case MaintenanceType.Predefined.Fixed:
+                                    CreateTransactionForSuggestion(ProcessAction.Predefined.ProcessActionAutomationAddToLicenseFixedMaintenance, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     break;
-                                case MaintenanceType.PremiumPlus:
-                                    CreateTransactionForSuggestion((int)EntitlementTransactionType.PurchaseFullExistingLicenseWithSupportPremiumPlus, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                case MaintenanceType.Predefined.Unlimited:
+                                    CreateTransactionForSuggestion(ProcessAction.Predefined.ProcessActionAutomationAddToLicenseUnlimitedMaintenance, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     break;
                                 default:
-                                    CreateTransactionForSuggestion((int)EntitlementTransactionType.PurchaseFullExistingLicenseWithNoSupport, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                    CreateTransactionForSuggestion(ProcessAction.Predefined.ProcessActionAutomationAddToLicense, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     break;
                             }
                         }
@@ -291,29 +290,29 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                             // built from the line stands in as the target of the new licence.
                             SoftwareLicenseDefinition _DefaultLicenseDef = CreateSoftwareLicenseDefinitionDefaultForPODetail(p_AutoPOD);
 
-                            switch ((MaintenanceType)_Maintenance.MaintenanceTypeID)
+                            switch (_Maintenance.MaintenanceTypeID)
                             {
-                                case MaintenanceType.Supported:
+                                case MaintenanceType.Predefined.Contract:
                                     if (!p_AutoPOD.IsMaintenanceContractIDNull)
                                     {
-                                        CreateTransactionForDefinition((int)EntitlementTransactionType.PurchaseFullNewLicenseWithSupportWithContract, p_AutoPOD, _DefaultLicenseDef, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                        CreateTransactionForDefinition(ProcessAction.Predefined.ProcessActionAutomationCreateNewLicenseContractMaintenance, p_AutoPOD, _DefaultLicenseDef, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     }
                                     break;
-                                case MaintenanceType.Premium:
-                                    CreateTransactionForDefinition((int)EntitlementTransactionType.PurchaseFullNewLicenseWithSupportPremium, p_AutoPOD, _DefaultLicenseDef, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                case MaintenanceType.Predefined.Fixed:
+                                    CreateTransactionForDefinition(ProcessAction.Predefined.ProcessActionAutomationCreateNewLicenseFixedMaintenance, p_AutoPOD, _DefaultLicenseDef, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     break;
-                                case MaintenanceType.PremiumPlus:
-                                    CreateTransactionForDefinition((int)EntitlementTransactionType.PurchaseFullNewLicenseWithSupportPremiumPlus, p_AutoPOD, _DefaultLicenseDef, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                case MaintenanceType.Predefined.Unlimited:
+                                    CreateTransactionForDefinition(ProcessAction.Predefined.ProcessActionAutomationCreateNewLicenseUnlimitedMaintenance, p_AutoPOD, _DefaultLicenseDef, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     break;
                                 default:
-                                    CreateTransactionForDefinition((int)EntitlementTransactionType.PurchaseFullNewLicenseWithNoSupport, p_AutoPOD, _DefaultLicenseDef, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                    CreateTransactionForDefinition(ProcessAction.Predefined.ProcessActionAutomationCreateNewLicense, p_AutoPOD, _DefaultLicenseDef, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     break;
                             }
                         }
 
                         break;
                     }
-                case DODetailType.Update:
+                case PurchaseOrderDetailType.Predefined.PurchaseOrderDetailTypeSoftwareUpgrade:
                     {
                         _FromBestLicense = IdentifyBestFromLicenseForNonSKUUpgradePurchase(p_AutoPOD, out _UpgradeExpired);
 
@@ -331,26 +330,26 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                         // target purchase are written with the same type.
                         if (_FromBestLicense != null && _BestLicense != null)
                         {
-                            switch ((MaintenanceType)_Maintenance.MaintenanceTypeID)
+                            switch (_Maintenance.MaintenanceTypeID)
                             {
-                                case MaintenanceType.Supported:
+                                case MaintenanceType.Predefined.Contract:
                                     if (!p_AutoPOD.IsMaintenanceContractIDNull)
                                     {
-                                        CreateTransactionForFromSuggestionToSuggestion((int)EntitlementTransactionType.PurchaseUpgradeExistingLicenseWithSupportWithContract, p_AutoPOD, _BestLicense, _FromBestLicense, _Maintenance, _UpgradeExpired);
-                                        CreateTransactionForSuggestion((int)EntitlementTransactionType.PurchaseUpgradeExistingLicenseWithSupportWithContract, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                        CreateTransactionForFromSuggestionToSuggestion(ProcessAction.Predefined.ProcessActionAutomationUpgradeToLicenseContractMaintenance, p_AutoPOD, _BestLicense, _FromBestLicense, _Maintenance, _UpgradeExpired);
+                                        CreateTransactionForSuggestion(ProcessAction.Predefined.ProcessActionAutomationUpgradeToLicenseContractMaintenance, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     }
                                     break;
-                                case MaintenanceType.Premium:
-                                    CreateTransactionForFromSuggestionToSuggestion((int)EntitlementTransactionType.PurchaseUpgradeExistingLicenseWithSupportPremium, p_AutoPOD, _BestLicense, _FromBestLicense, _Maintenance, _UpgradeExpired);
-                                    CreateTransactionForSuggestion((int)EntitlementTransactionType.PurchaseUpgradeExistingLicenseWithSupportPremium, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                case MaintenanceType.Predefined.Fixed:
+                                    CreateTransactionForFromSuggestionToSuggestion(ProcessAction.Predefined.ProcessActionAutomationUpgradeToLicenseFixedMaintenance, p_AutoPOD, _BestLicense, _FromBestLicense, _Maintenance, _UpgradeExpired);
+                                    CreateTransactionForSuggestion(ProcessAction.Predefined.ProcessActionAutomationUpgradeToLicenseFixedMaintenance, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     break;
-                                case MaintenanceType.PremiumPlus:
-                                    CreateTransactionForFromSuggestionToSuggestion((int)EntitlementTransactionType.PurchaseUpgradeExistingLicenseWithSupportPremiumPlus, p_AutoPOD, _BestLicense, _FromBestLicense, _Maintenance, _UpgradeExpired);
-                                    CreateTransactionForSuggestion((int)EntitlementTransactionType.PurchaseUpgradeExistingLicenseWithSupportPremiumPlus, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                case MaintenanceType.Predefined.Unlimited:
+                                    CreateTransactionForFromSuggestionToSuggestion(ProcessAction.Predefined.ProcessActionAutomationUpgradeToLicenseUnlimitedMaintenance, p_AutoPOD, _BestLicense, _FromBestLicense, _Maintenance, _UpgradeExpired);
+                                    CreateTransactionForSuggestion(ProcessAction.Predefined.ProcessActionAutomationUpgradeToLicenseUnlimitedMaintenance, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     break;
                                 default:
-                                    CreateTransactionForFromSuggestionToSuggestion((int)EntitlementTransactionType.PurchaseUpgradeExistingLicenseWithNoSupport, p_AutoPOD, _BestLicense, _FromBestLicense, _Maintenance, _UpgradeExpired);
-                                    CreateTransactionForSuggestion((int)EntitlementTransactionType.PurchaseUpgradeExistingLicenseWithNoSupport, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                    CreateTransactionForFromSuggestionToSuggestion(ProcessAction.Predefined.ProcessActionAutomationUpgradeToLicense, p_AutoPOD, _BestLicense, _FromBestLicense, _Maintenance, _UpgradeExpired);
+                                    CreateTransactionForSuggestion(ProcessAction.Predefined.ProcessActionAutomationUpgradeToLicense, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     break;
                             }
                         }
@@ -358,32 +357,32 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                         {
                             SoftwareLicenseDefinition _DefaultLicenseDef = CreateSoftwareLicenseDefinitionDefaultForPODetail(p_AutoPOD);
 
-                            switch ((MaintenanceType)_Maintenance.MaintenanceTypeID)
+                            switch (_Maintenance.MaintenanceTypeID)
                             {
-                                case MaintenanceType.Supported:
+                                case MaintenanceType.Predefined.Contract:
                                     if (!p_AutoPOD.IsMaintenanceContractIDNull)
                                     {
-                                        CreateTransactionForFromSuggestionToDefinition((int)EntitlementTransactionType.PurchaseUpgradeNewLicenseWithSupportWithContract, p_AutoPOD, _DefaultLicenseDef, _FromBestLicense, _Maintenance, _UpgradeExpired);
-                                        CreateTransactionForDefinition((int)EntitlementTransactionType.PurchaseUpgradeNewLicenseWithSupportWithContract, p_AutoPOD, _DefaultLicenseDef, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                        CreateTransactionForFromSuggestionToDefinition(ProcessAction.Predefined.ProcessActionAutomationUpgradeToNewLicenseContractMaintenance, p_AutoPOD, _DefaultLicenseDef, _FromBestLicense, _Maintenance, _UpgradeExpired);
+                                        CreateTransactionForDefinition(ProcessAction.Predefined.ProcessActionAutomationUpgradeToNewLicenseContractMaintenance, p_AutoPOD, _DefaultLicenseDef, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     }
                                     break;
-                                case MaintenanceType.Premium:
-                                    CreateTransactionForFromSuggestionToDefinition((int)EntitlementTransactionType.PurchaseUpgradeNewLicenseWithSupportPremium, p_AutoPOD, _DefaultLicenseDef, _FromBestLicense, _Maintenance, _UpgradeExpired);
-                                    CreateTransactionForDefinition((int)EntitlementTransactionType.PurchaseUpgradeNewLicenseWithSupportPremium, p_AutoPOD, _DefaultLicenseDef, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                case MaintenanceType.Predefined.Fixed:
+                                    CreateTransactionForFromSuggestionToDefinition(ProcessAction.Predefined.ProcessActionAutomationUpgradeToNewLicenseFixedMaintenance, p_AutoPOD, _DefaultLicenseDef, _FromBestLicense, _Maintenance, _UpgradeExpired);
+                                    CreateTransactionForDefinition(ProcessAction.Predefined.ProcessActionAutomationUpgradeToNewLicenseFixedMaintenance, p_AutoPOD, _DefaultLicenseDef, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     break;
-                                case MaintenanceType.PremiumPlus:
-                                    CreateTransactionForFromSuggestionToDefinition((int)EntitlementTransactionType.PurchaseUpgradeNewLicenseWithSupportPremiumPlus, p_AutoPOD, _DefaultLicenseDef, _FromBestLicense, _Maintenance, _UpgradeExpired);
-                                    CreateTransactionForDefinition((int)EntitlementTransactionType.PurchaseUpgradeNewLicenseWithSupportPremiumPlus, p_AutoPOD, _DefaultLicenseDef, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                case MaintenanceType.Predefined.Unlimited:
+                                    CreateTransactionForFromSuggestionToDefinition(ProcessAction.Predefined.ProcessActionAutomationUpgradeToNewLicenseUnlimitedMaintenance, p_AutoPOD, _DefaultLicenseDef, _FromBestLicense, _Maintenance, _UpgradeExpired);
+                                    CreateTransactionForDefinition(ProcessAction.Predefined.ProcessActionAutomationUpgradeToNewLicenseUnlimitedMaintenance, p_AutoPOD, _DefaultLicenseDef, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     break;
                                 default:
-                                    CreateTransactionForFromSuggestionToDefinition((int)EntitlementTransactionType.PurchaseUpgradeNewLicenseWithNoSupport, p_AutoPOD, _DefaultLicenseDef, _FromBestLicense, _Maintenance, _UpgradeExpired);
-                                    CreateTransactionForDefinition((int)EntitlementTransactionType.PurchaseUpgradeNewLicenseWithNoSupport, p_AutoPOD, _DefaultLicenseDef, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                    CreateTransactionForFromSuggestionToDefinition(ProcessAction.Predefined.ProcessActionAutomationUpgradeToNewLicense, p_AutoPOD, _DefaultLicenseDef, _FromBestLicense, _Maintenance, _UpgradeExpired);
+                                    CreateTransactionForDefinition(ProcessAction.Predefined.ProcessActionAutomationUpgradeToNewLicense, p_AutoPOD, _DefaultLicenseDef, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     break;
                             }
                         }
                         break;
                     }
-                case DODetailType.Subscription:
+                case PurchaseOrderDetailType.Predefined.PurchaseOrderDetailTypeSoftwareMaintenance:
                     {
                         // A subscription line maps to a maintenance purchase on an existing
                         // licence. When no licence is found, nothing is recorded.
@@ -393,19 +392,19 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                         {
                             // Types other than Supported, Premium and PremiumPlus fall through
                             // without creating a transaction.
-                            switch ((MaintenanceType)_Maintenance.MaintenanceTypeID)
+                            switch (_Maintenance.MaintenanceTypeID)
                             {
-                                case MaintenanceType.Supported:
+                                case MaintenanceType.Predefined.Contract:
                                     if (!p_AutoPOD.IsMaintenanceContractIDNull)
                                     {
-                                        CreateTransactionForSuggestion((int)EntitlementTransactionType.PurchaseMaintenanceWithSupportWithContract, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                        CreateTransactionForSuggestion(ProcessAction.Predefined.ProcessActionAutomationApplyContractMaintenanceToLicense, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     }
                                     break;
-                                case MaintenanceType.Premium:
-                                    CreateTransactionForSuggestion((int)EntitlementTransactionType.PurchaseMaintenanceWithSupportPremium, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                case MaintenanceType.Predefined.Fixed:
+                                    CreateTransactionForSuggestion(ProcessAction.Predefined.ProcessActionAutomationApplyFixedMaintenanceToLicense, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     break;
-                                case MaintenanceType.PremiumPlus:
-                                    CreateTransactionForSuggestion((int)EntitlementTransactionType.PurchaseMaintenanceWithSupportPremiumPlus, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
+                                case MaintenanceType.Predefined.Unlimited:
+                                    CreateTransactionForSuggestion(ProcessAction.Predefined.ProcessActionAutomationApplyUnlimitedMaintenanceToLicense, p_AutoPOD, _BestLicense, _Maintenance, _LicenseInDifferentDefinitionVersion);
                                     break;
                             }
                         }
@@ -528,7 +527,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                     m_SkuTitles.Add(_LicDefID, _SoftwareTitles);
 
                     // record the title ids if we are upgrade sku.    
-                    if ((int)_SKU["SoftwareSkuTypeID"] == (int)SalesType.Upgrade)
+                    if ((int)_SKU["SoftwareSkuTypeID"] == SoftwareSkuTypes.Upgrade)
                     {
                         _UpgradeTitleIDs.AddRange(_SoftwareTitles.CollateIDs().AsEnumerable<int>());
                     }

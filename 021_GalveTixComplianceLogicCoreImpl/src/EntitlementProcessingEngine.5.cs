@@ -13,24 +13,6 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 	/// </summary>
 	public partial class EntitlementProcessingEngine : GalveTix.Compliance.Logic.Core.API.IEntitlementProcessingEngine
 	{
-		/// <summary>
-		/// Maps a SoftwareLicenseDefinitionID to a collection of SoftwareTitles
-		/// used to determine which pending purchases are upgrades. Will be loaded
-		/// when needed.
-		/// </summary>
-		private Hashtable m_SkuTitles;
-		/// <summary>
-		/// Queryable for Entitlement Transactions which have been upgraded
-		/// </summary>
-		private IQueryable<EntitlementTransactionMostRecentUpgraded> m_UpgradeTransactionsQuery;
-		/// <summary>
-		/// Queryable for Licenses with available quantity
-		/// </summary>
-		private IQueryable<AutomationAvailableSoftwareLicense> m_LicenseQuery;
-		/// <summary>
-		/// Queryable for all downgrade titles, ordered by ranking
-		/// </summary>
-		private IQueryable<SoftwareTitleDowngradeForCurrentSoftwareTitle> m_DowngradeTitlesQuery;
 
 		/// <summary>
 		/// "Link upgrades to available purchased licenses"
@@ -73,7 +55,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 			List<EntitlementTransactionMostRecentUpgraded> previousLinks =
 				m_UpgradeTransactionsQuery.Where(trans => (
 					((trans.IsLicensePartNoNull ? "" : trans.LicensePartNo.Trim()) == p_AutoPOD.LicensePartNo.Trim())
-					&& (trans.LicenseUpgradableQuantity >= p_AutoPOD.Quantity)
+					&& (trans.LicenseUpgradableQuantity >= p_AutoPOD.AvailableQuantity)
 				)).ToList();
 
 			// Step 1 only sees earlier upgrade transactions for this part number that can still
@@ -136,7 +118,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 						List<AutomationAvailableSoftwareLicense> matches =
 							m_LicenseQuery.Where(lic =>
 								(lic.CurrentSoftwareTitleID == downgradeTitle.DowngradeSoftwareTitleID) &&
-								(lic.LicenseUpgradableQuantity >= p_AutoPOD.Quantity)).ToList();
+								(lic.LicenseUpgradableQuantity >= p_AutoPOD.AvailableQuantity)).ToList();
 						if (matches.Count > 0)
 						{
 							candidates.AddRange(matches);

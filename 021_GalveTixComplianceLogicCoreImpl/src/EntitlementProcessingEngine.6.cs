@@ -26,7 +26,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             // still have enough upgradable quantity to cover this purchase.
             var previousLinks = m_UpgradeTransactionsQuery.Where
                 (
-                trans => ((trans.IsLicensePartNoNull || trans.LicensePartNo == string.Empty) && trans.ItemDescription.Trim() == p_AutoPOD.ItemDescription.Trim() && trans.LicenseUpgradableQuantity >= p_AutoPOD.Quantity)
+                trans => ((trans.IsLicensePartNoNull || trans.LicensePartNo == string.Empty) && trans.ItemDescription.Trim() == p_AutoPOD.ItemDescription.Trim() && trans.LicenseUpgradableQuantity >= p_AutoPOD.AvailableQuantity)
                         ).ToList();
 
             if (previousLinks.Count > 0)
@@ -66,7 +66,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                     {
                         List<AutomationAvailableSoftwareLicense> candidates = m_LicenseQuery.Where(
                             lic =>
-                            lic.CurrentSoftwareTitleID == downgradeTitle.DowngradeSoftwareTitleID && lic.LicenseUpgradableQuantity >= p_AutoPOD.Quantity
+                            lic.CurrentSoftwareTitleID == downgradeTitle.DowngradeSoftwareTitleID && lic.LicenseUpgradableQuantity >= p_AutoPOD.AvailableQuantity
                             ).ToList();
 
                         if (candidates.Count > 0)

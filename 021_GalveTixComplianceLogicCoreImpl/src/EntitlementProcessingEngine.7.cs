@@ -2,12 +2,8 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 
-using GalveTix.Compliance.Logic.Logging;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Compliance.Logic.Core.API;
-using GalveTix.Compliance.Logic.Common;
-using GalveTix.Compliance.Importer.Utility;
-using GalveTix.Compliance.Importer.LogProcessor;
 
 namespace GalveTix.Compliance.Logic.Core.Impl
 {
@@ -33,15 +29,15 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 				{
 					if(!p_AutoPOD.IsContractIDNull && !p_AutoPOD.IsContractEndDateNull)
 					{
-						p_AutoPOD.MaintenanceTypeID = WebServices.GlobalInstaller.Proxy.MaintenanceType.Contract;
+						p_AutoPOD.MaintenanceTypeID = MaintenanceType.Predefined.Contract;
 					}
 					else if(!p_AutoPOD.IsExpiryDateNull)
 					{
-						p_AutoPOD.MaintenanceTypeID = WebServices.GlobalInstaller.Proxy.MaintenanceType.Custom;
+						p_AutoPOD.MaintenanceTypeID = MaintenanceType.Predefined.Fixed;
 					}
 					else
 					{
-						p_AutoPOD.MaintenanceTypeID = WebServices.GlobalInstaller.Proxy.MaintenanceType.Permanent;
+						p_AutoPOD.MaintenanceTypeID = MaintenanceType.Predefined.Unlimited;
 					}
 				}
 
@@ -50,7 +46,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 				// upgrade-to-version.
 				switch (p_AutoPOD.MaintenanceTypeID)
 				{
-					case WebServices.GlobalInstaller.Proxy.MaintenanceType.Contract:
+					case MaintenanceType.Predefined.Contract:
 					{
 						if (p_License.UpgradeEnabled
 							&& p_License.InheritUpgradeFromContract
@@ -63,7 +59,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 						}
 						break;
 					}
-					case WebServices.GlobalInstaller.Proxy.MaintenanceType.Custom:
+					case MaintenanceType.Predefined.Fixed:
 					{
 						// When the line has no expiry date, the expiry is the purchase date plus
 						// the maintenance duration in months, or today plus that duration if there
@@ -83,7 +79,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 						}
 						break;
 					}
-					case WebServices.GlobalInstaller.Proxy.MaintenanceType.Permanent:
+					case MaintenanceType.Predefined.Unlimited:
 					{
 						if (p_License.UpgradeEnabled
 							&& !p_License.InheritUpgradeFromContract
@@ -95,7 +91,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 					}
 						break;
 					}
-					case WebServices.GlobalInstaller.Proxy.MaintenanceType.Unspecified:
+					case MaintenanceType.Predefined.None:
 					// An unspecified or unknown type matches only a licence that has upgrades
 					// switched off.
 					default:
@@ -158,7 +154,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 		{
 			bool ret = false;
 
-			if(p_AutoPOD.Quantity == p_License.TotalPurchasedQuantity && !p_License.InheritUpgradeFromContract && !p_License.UpgradeEnabled && !p_License.IsCurrentSoftwareTitleIDNull)
+			if(p_AutoPOD.AvailableQuantity == p_License.TotalPurchasedQuantity && !p_License.InheritUpgradeFromContract && !p_License.UpgradeEnabled && !p_License.IsCurrentSoftwareTitleIDNull)
 			{
 				//no upgrade possible for additional full installation
 				ret = true;
@@ -176,7 +172,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 		{
 			bool ret = false;
 
-			if (p_AutoPOD.Quantity == p_License.TotalPurchasedQuantity && !p_License.IsCurrentSoftwareTitleIDNull)
+			if (p_AutoPOD.AvailableQuantity == p_License.TotalPurchasedQuantity && !p_License.IsCurrentSoftwareTitleIDNull)
 			{
 				//process rules in suggestion seeking if possible to create upgrade
 				//if new licensing part number do we 'manage' via automation and maintenance type
@@ -192,21 +188,21 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 					{
 						if(!p_AutoPOD.IsMaintenanceContractIDNull && !p_AutoPOD.IsContractEndDateNull)
 						{
-							p_AutoPOD.MaintenanceTypeID = WebServices.GlobalInstaller.Proxy.MaintenanceType.Contract;
+							p_AutoPOD.MaintenanceTypeID = MaintenanceType.Predefined.Contract;
 						}
 						else if(!p_AutoPOD.IsExpiryDateNull)
 						{
-							p_AutoPOD.MaintenanceTypeID = WebServices.GlobalInstaller.Proxy.MaintenanceType.Custom;
+							p_AutoPOD.MaintenanceTypeID = MaintenanceType.Predefined.Fixed;
 						}
 						else
 						{
-							p_AutoPOD.MaintenanceTypeID = WebServices.GlobalInstaller.Proxy.MaintenanceType.Permanent;
+							p_AutoPOD.MaintenanceTypeID = MaintenanceType.Predefined.Unlimited;
 						}
 					}
 
 					switch (p_AutoPOD.MaintenanceTypeID)
 					{
-						case WebServices.GlobalInstaller.Proxy.MaintenanceType.Contract:
+						case MaintenanceType.Predefined.Contract:
 						{
 							if (p_License.UpgradeEnabled
 								&& p_License.InheritUpgradeFromContract
@@ -223,7 +219,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 							}
 							break;
 						}
-						case WebServices.GlobalInstaller.Proxy.MaintenanceType.Custom:
+						case MaintenanceType.Predefined.Fixed:
 						{
 							// This computes the same derived expiry as the additional check. Here
 							// it must fall strictly after the licence's upgrade-until date, so an
@@ -284,8 +280,8 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 																	      (rec.ProcessActionID == p_ProcessActionID) &&
 																		  (rec.ContractID == p_AutoPOD.ContractID) &&
 																		  (rec.MaintenanceContractID == p_AutoPOD.MaintenanceContractID) &&
-																		  (rec.MaintenanceDefinition.CreateFromEncrypted().Equals(p_MaintenanceDefinition)) &&
-																		  (rec.EntitlementRecommendationStateID == GalveTix.Compliance.Core.DataAccess.EntitlementRecommendationState.Suggestion)
+																		  (MaintenanceDefinition.CreateFromEncrypted(rec.MaintenanceDefinition).Equals(p_MaintenanceDefinition)) &&
+																		  (rec.EntitlementRecommendationStateID == EntitlementRecommendationState.Predefined.EntitlementRecommendationStateRecommended)
 															 select rec).ToList();
 			// A single match is reused. Any other count, including none, saves a new suggestion.
 			// It is added to m_Recommendations so later calls in the same run can find it,
@@ -302,7 +298,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 				PrevSuggestion.SoftwareLicenseID = p_Suggestion.SoftwareLicenseID;
 				PrevSuggestion.ProcessActionID = p_ProcessActionID;
 				PrevSuggestion.MaintenanceDefinition = p_MaintenanceDefinition.CreateEncrypted();
-				PrevSuggestion.EntitlementRecommendationStateID = GalveTix.Compliance.Core.DataAccess.EntitlementRecommendationState.Suggestion;
+				PrevSuggestion.EntitlementRecommendationStateID = EntitlementRecommendationState.Predefined.EntitlementRecommendationStateRecommended;
 				// Null IDs are copied as null flags rather than values, so the new row keeps the
 				// line's null state.
 				if(p_AutoPOD.IsContractIDNull)
@@ -330,74 +326,17 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 
 			//Transaction for suggestion
 			Trans.EntitlementRecommendationID = PrevSuggestion.EntitlementRecommendationID;
-			Trans.EntitlementRecommendationStateID = GalveTix.Compliance.Core.DataAccess.EntitlementRecommendationState.Suggestion;
+			Trans.EntitlementRecommendationStateID = EntitlementRecommendationState.Predefined.EntitlementRecommendationStateRecommended;
 			Trans.SoftwareLicenseID = p_Suggestion.SoftwareLicenseID;
 			Trans.OtherCandidates = p_OtherCandidates;
 			Trans.PurchaseOrderDetailID = p_AutoPOD.PurchaseOrderDetailID;
 
-			switch (p_ProcessActionID)
-			{
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.AddPartialInstallation:
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.AddPartialInstallationFullMaintenance:
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.AddPartialInstallationPartialMaintenance:
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitPartialInstallation:
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitPartialInstallationFullMaintenance:
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitPartialInstallationPartialMaintenance:
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitFullInstallation:
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitFullInstallationFullMaintenance:
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitFullInstallationPartialMaintenance:
-				{
-					Trans.EntitlementTransactionTypeID = GalveTix.Compliance.Core.DataAccess.EntitlementTransactionType.Create;
-					// Partial and split-partial actions create entitlements for the line's licence
-					// quantity, not its order quantity.
-					Trans.Adjustment = p_AutoPOD.LicenseQuantity;
-					break;
-				}
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.NewFullInstallation:
-				{
-					// A new full installation updates maintenance on the existing licence by the
-					// order quantity instead of creating entitlements.
-					Trans.EntitlementTransactionTypeID = GalveTix.Compliance.Core.DataAccess.EntitlementTransactionType.UpdateMaintenance;
-					Trans.Adjustment = p_AutoPOD.Quantity;
-					break;
-				}
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitFullInstallationExpandedMaintenance:
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitFullInstallationFullExpandedMaintenance:
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitFullInstallationFullExpiredMaintenance:
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitFullInstallationPartialExpandedMaintenance:
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitFullInstallationPartialExpiredMaintenance:
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitPartialInstallationExpandedMaintenance:
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitPartialInstallationFullExpandedMaintenance:
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitPartialInstallationFullExpiredMaintenance:
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitPartialInstallationPartialExpandedMaintenance:
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitPartialInstallationPartialExpiredMaintenance:
-				{
-					Trans.EntitlementTransactionTypeID = GalveTix.Compliance.Core.DataAccess.EntitlementTransactionType.Create;
-					Trans.Adjustment = p_AutoPOD.Quantity;
-					break;
-				}
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.AdditionalFullOrSplitPartialInstallation:
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.FullPartialAdditionalPartialSplitFull:
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.FullPartialPartialSplitFull:
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.PartialAdditionalPartialInstallation:
-
-				//PA-44590: Excessive Entitlements from splitting seatbased Office Pro Plus
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.FullPartialSplitFull:
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitPartialInstallationWithExistingFull:
-				{
-					Trans.EntitlementTransactionTypeID = GalveTix.Compliance.Core.DataAccess.EntitlementTransactionType.Create;
-					Trans.Adjustment = p_AutoPOD.Quantity;
-					break;
-				}
-				// Unlisted actions still queue a transaction, as a null transaction with zero
-				// adjustment, so each call leaves exactly one record.
-				default:
-				{
-					Trans.EntitlementTransactionTypeID = GalveTix.Compliance.Core.DataAccess.EntitlementTransactionType.NullTransaction;
-					Trans.Adjustment = 0;
-					break;
-				}
-			}
+			// Maintenance-only actions renew the licence's maintenance; every other automation
+			// action adds the line's quantity to the licence.
+			Trans.EntitlementTransactionTypeID = IsMaintenanceOnlyProcessAction(p_ProcessActionID)
+				? EntitlementTransactionType.Predefined.EntitlementTransactionTypeMaintenance
+				: EntitlementTransactionType.Predefined.EntitlementTransactionTypeAdded;
+			Trans.Adjustment = p_AutoPOD.AvailableQuantity;
 			m_NewTransactions.Add(Trans);
 		}
 
@@ -414,8 +353,8 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 																		  (rec.ProcessActionID == p_ProcessActionID) &&
 																		  (rec.ContractID == p_AutoPOD.ContractID) &&
 																		  (rec.MaintenanceContractID == p_AutoPOD.MaintenanceContractID) &&
-																		  (rec.MaintenanceDefinition.CreateFromEncrypted().Equals(p_MaintenanceDefinition)) &&
-																		  (rec.EntitlementRecommendationStateID == GalveTix.Compliance.Core.DataAccess.EntitlementRecommendationState.Suggestion) 
+																		  (MaintenanceDefinition.CreateFromEncrypted(rec.MaintenanceDefinition).Equals(p_MaintenanceDefinition)) &&
+																		  (rec.EntitlementRecommendationStateID == EntitlementRecommendationState.Predefined.EntitlementRecommendationStateRecommended) 
 															 select rec).ToList();
 			if(RecCollection.Count == 1)		
 			{
@@ -429,7 +368,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 				PrevSuggestion.SoftwareLicenseID = p_Suggestion.SoftwareLicenseID;
 				PrevSuggestion.ProcessActionID = p_ProcessActionID;
 				PrevSuggestion.MaintenanceDefinition = p_MaintenanceDefinition.CreateEncrypted();
-				PrevSuggestion.EntitlementRecommendationStateID = GalveTix.Compliance.Core.DataAccess.EntitlementRecommendationState.Suggestion;
+				PrevSuggestion.EntitlementRecommendationStateID = EntitlementRecommendationState.Predefined.EntitlementRecommendationStateRecommended;
 				if(p_AutoPOD.IsContractIDNull)
 				{
 					PrevSuggestion.IsContractIDNull = true;
@@ -455,43 +394,16 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 
 			//Transaction for suggestion
 			Trans.EntitlementRecommendationID = PrevSuggestion.EntitlementRecommendationID;
-			Trans.EntitlementRecommendationStateID = GalveTix.Compliance.Core.DataAccess.EntitlementRecommendationState.Suggestion;
+			Trans.EntitlementRecommendationStateID = EntitlementRecommendationState.Predefined.EntitlementRecommendationStateRecommended;
 			Trans.OtherCandidates = p_OtherFromCandidates;
 			// This is the source licence, not p_Suggestion, so the negative adjustment below comes
 			// off the licence being moved from.
 			Trans.SoftwareLicenseID = p_FromSuggestion.SoftwareLicenseID;
 			Trans.PurchaseOrderDetailID = p_AutoPOD.PurchaseOrderDetailID;
 
-			switch (p_ProcessActionID)
-			{
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.NewFullInstallation:
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitFullInstallationExpandedMaintenance:
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitFullInstallationFullExpandedMaintenance:
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitFullInstallationFullExpiredMaintenance:
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitFullInstallationPartialExpandedMaintenance:
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitFullInstallationPartialExpiredMaintenance:
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitFullInstallationPartialMaintenance:
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitPartialInstallationExpandedMaintenance:
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitPartialInstallationFullExpandedMaintenance:
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitPartialInstallationFullExpiredMaintenance:
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitPartialInstallationPartialExpandedMaintenance:
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitPartialInstallationPartialExpiredMaintenance:
-				case GalveTix.Compliance.Core.DataAccess.ProcessAction.SplitPartialInstallationPartialMaintenance:
-				{
-					Trans.EntitlementTransactionTypeID = GalveTix.Compliance.Core.DataAccess.EntitlementTransactionType.Reallocate;
-					// Split actions move the full order quantity away from the source. For
-					// example, an order of 5 gives an adjustment of -5.
-					Trans.Adjustment = -p_AutoPOD.Quantity;
-					break;
-				}				
-				// Other actions reallocate nothing but still queue a zero null transaction.
-				default:
-				{
-					Trans.EntitlementTransactionTypeID = GalveTix.Compliance.Core.DataAccess.EntitlementTransactionType.NullTransaction;
-					Trans.Adjustment = 0;
-					break;
-				}
-			}
+			// The licence upgraded from gives up the line's quantity.
+			Trans.EntitlementTransactionTypeID = EntitlementTransactionType.Predefined.EntitlementTransactionTypeUpgraded;
+			Trans.Adjustment = -p_AutoPOD.AvailableQuantity;
 			m_NewTransactions.Add(Trans);
 		}
 	}

@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Compliance.Logic.Core.API;
-using GalveTix.Compliance.Data.Impl;
 
 namespace GalveTix.Compliance.Logic.Core.Impl
 {

@@ -151,7 +151,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             // A matching recommendation is reused and moved to Exported, so it is not duplicated.
             if (recommendation != null)
             {
-                recommendation.EntitlementRecommendationStateID = EntitlementRecommendationState.Exported;
+                recommendation.EntitlementRecommendationStateID = EntitlementRecommendationState.Predefined.EntitlementRecommendationStateCreated;
                 recommendation.DoTransferSoftwareLicenseAllocationsNullable = transferAllocation;
                 this.DatabaseLayer.EntitlementRecommendation.Save(recommendation);
             }
@@ -161,7 +161,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 recommendation.ProcessActionID = processActionID;
                 recommendation.ContractIDNullable = contractID;
                 recommendation.MaintenanceContractIDNullable = maintenanceContractID;
-                recommendation.EntitlementRecommendationStateID = EntitlementRecommendationState.Customised;
+                recommendation.EntitlementRecommendationStateID = EntitlementRecommendationState.Predefined.EntitlementRecommendationStateEdited;
                 // Contract maintenance covers every license on the contract, so the recommendation
                 // clears the license and definition fields instead of naming one.
                 if (processActionID == ContractMaintenanceProcessActionID)
@@ -216,7 +216,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                         {
                             EntitlementTransaction entitlementTransaction = new EntitlementTransaction();
                             entitlementTransaction.PurchaseOrderDetailID = poDetailID;
-                            entitlementTransaction.EntitlementTransactionTypeID = EntitlementTransactionType.Maintenance;
+                            entitlementTransaction.EntitlementTransactionTypeID = EntitlementTransactionType.Predefined.EntitlementTransactionTypeMaintenance;
                             entitlementTransaction.SoftwareLicenseID = softwareLicenseContract.SoftwareLicenseID;
                             entitlementTransactions.Add(entitlementTransaction);
                         }
@@ -225,19 +225,19 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                     {
                         EntitlementTransaction entitlementTransaction = new EntitlementTransaction();
                         entitlementTransaction.PurchaseOrderDetailID = poDetailID;
-                        entitlementTransaction.EntitlementTransactionTypeID = EntitlementTransactionType.Purchase;
+                        entitlementTransaction.EntitlementTransactionTypeID = EntitlementTransactionType.Predefined.EntitlementTransactionTypeAdded;
                         entitlementTransactions.Add(entitlementTransaction);
 
                         EntitlementTransaction reTransaction = new EntitlementTransaction();
                         reTransaction.PurchaseOrderDetailID = poDetailID;
-                        reTransaction.EntitlementTransactionTypeID = EntitlementTransactionType.ReUpgrade;
+                        reTransaction.EntitlementTransactionTypeID = EntitlementTransactionType.Predefined.EntitlementTransactionTypeUpgraded;
                         entitlementTransactions.Add(reTransaction);
                     }
                     else
                     {
                         EntitlementTransaction entitlementTransaction = new EntitlementTransaction();
                         entitlementTransaction.PurchaseOrderDetailID = poDetailID;
-                        entitlementTransaction.EntitlementTransactionTypeID = IsMaintenanceOnlyProcessAction(processActionID) ? EntitlementTransactionType.Maintenance : EntitlementTransactionType.Purchase;
+                        entitlementTransaction.EntitlementTransactionTypeID = IsMaintenanceOnlyProcessAction(processActionID) ? EntitlementTransactionType.Predefined.EntitlementTransactionTypeMaintenance : EntitlementTransactionType.Predefined.EntitlementTransactionTypeAdded;
                         entitlementTransactions.Add(entitlementTransaction);
                     }
                 }
@@ -255,20 +255,20 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 foreach (EntitlementTransaction et in entitlementTransactions)
                 {
                     var query = entitlementTransactions;
-                    bool unmatchedUpgradeExists = query.Any(x => x.EntitlementTransactionTypeID == EntitlementTransactionType.ReUpgrade && x.PurchaseOrderDetailID == et.PurchaseOrderDetailID);
-                    if ((et.EntitlementTransactionTypeID == EntitlementTransactionType.Purchase
-                            || et.EntitlementTransactionTypeID == EntitlementTransactionType.Maintenance)
+                    bool unmatchedUpgradeExists = query.Any(x => x.EntitlementTransactionTypeID == EntitlementTransactionType.Predefined.EntitlementTransactionTypeUpgraded && x.PurchaseOrderDetailID == et.PurchaseOrderDetailID);
+                    if ((et.EntitlementTransactionTypeID == EntitlementTransactionType.Predefined.EntitlementTransactionTypeAdded
+                            || et.EntitlementTransactionTypeID == EntitlementTransactionType.Predefined.EntitlementTransactionTypeMaintenance)
                         && !unmatchedUpgradeExists)
                     {   
                         et.PurchaseOrderDetailID = et.PurchaseOrderDetailID; // N.B. setting PODetailID so our service knows which Purchase/Upgrade accompanies this existing ReUpgrade, in case they are assigned to different licenses (looking at most recent Upgrades and Purchases only means this is not trivial)
                         // The paired row is forced to Purchase, so a Maintenance row becomes the
                         // purchase half of the upgrade.
-                        et.EntitlementTransactionTypeID = EntitlementTransactionType.Purchase;
+                        et.EntitlementTransactionTypeID = EntitlementTransactionType.Predefined.EntitlementTransactionTypeAdded;
 
                         var reTransaction = new EntitlementTransaction();
                         reTransaction.PurchaseOrderDetailID = et.PurchaseOrderDetailID;
-                        reTransaction.EntitlementTransactionTypeID = EntitlementTransactionType.ReUpgrade;
-                        reTransaction.EntitlementRecommendationStateID = EntitlementRecommendationState.Customised;
+                        reTransaction.EntitlementTransactionTypeID = EntitlementTransactionType.Predefined.EntitlementTransactionTypeUpgraded;
+                        reTransaction.EntitlementRecommendationStateID = EntitlementRecommendationState.Predefined.EntitlementRecommendationStateEdited;
 
                         newTransactions.Add(reTransaction);
                     }
@@ -289,23 +289,23 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                     if (processActionID == ContractMaintenanceProcessActionID)
                     {
                         et.Adjustment = entitlementProcessInfo.Adjustment;
-                        et.EntitlementTransactionTypeID = EntitlementTransactionType.Maintenance;
+                        et.EntitlementTransactionTypeID = EntitlementTransactionType.Predefined.EntitlementTransactionTypeMaintenance;
                     }
                     else if (IsUpgradeProcessAction(processActionID))
                     {
-                        if (et.EntitlementTransactionTypeID == EntitlementTransactionType.Purchase)
+                        if (et.EntitlementTransactionTypeID == EntitlementTransactionType.Predefined.EntitlementTransactionTypeAdded)
                         {
                             et.Adjustment = entitlementProcessInfo.Adjustment;
                             et.SoftwareLicenseIDNullable = softwareLicenseID;
                         }
-                        else if (et.EntitlementTransactionTypeID == EntitlementTransactionType.ReUpgrade)
+                        else if (et.EntitlementTransactionTypeID == EntitlementTransactionType.Predefined.EntitlementTransactionTypeUpgraded)
                         {
                             // Invert action to move both licenses
                             et.Adjustment = -entitlementProcessInfo.Adjustment;
                             et.SoftwareLicenseIDNullable = fromSoftwareLicenseID;
                         }
                     }
-                    else if (et.EntitlementTransactionTypeID == EntitlementTransactionType.ReUpgrade)
+                    else if (et.EntitlementTransactionTypeID == EntitlementTransactionType.Predefined.EntitlementTransactionTypeUpgraded)
                     {
                         // A ReUpgrade left from an earlier upgrade action has no meaning for a
                         // non-upgrade action, so it is deleted and removed by the bulk save.
@@ -313,7 +313,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                     }
                     else
                     {
-                        et.EntitlementTransactionTypeID = IsMaintenanceOnlyProcessAction(processActionID) ? EntitlementTransactionType.Maintenance : EntitlementTransactionType.Purchase;
+                        et.EntitlementTransactionTypeID = IsMaintenanceOnlyProcessAction(processActionID) ? EntitlementTransactionType.Predefined.EntitlementTransactionTypeMaintenance : EntitlementTransactionType.Predefined.EntitlementTransactionTypeAdded;
                         et.SoftwareLicenseIDNullable = softwareLicenseID;
                         et.Adjustment = entitlementProcessInfo.Adjustment;
                     }
@@ -326,11 +326,11 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                     // If it is in the list for the current action then it is active
                     if (newTransactionPODs.Contains(et.PurchaseOrderDetailID))
                     {
-                        et.EntitlementRecommendationStateID = EntitlementRecommendationState.Customised;
+                        et.EntitlementRecommendationStateID = EntitlementRecommendationState.Predefined.EntitlementRecommendationStateEdited;
                     }
-                    else if (et.EntitlementRecommendationStateID != EntitlementRecommendationState.Customised)
+                    else if (et.EntitlementRecommendationStateID != EntitlementRecommendationState.Predefined.EntitlementRecommendationStateEdited)
                     {
-                        et.EntitlementRecommendationStateID = EntitlementRecommendationState.Exported;
+                        et.EntitlementRecommendationStateID = EntitlementRecommendationState.Predefined.EntitlementRecommendationStateCreated;
                     }
                 }
             }
@@ -385,30 +385,30 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         }
 
         /// <summary>
-        /// Installed-run actions count as upgrades, so they also produce Purchase and ReUpgrade
-        /// pairs.
+        /// Upgrade actions (manual and automated) produce Purchase and ReUpgrade pairs.
         /// </summary>
         private bool IsUpgradeProcessAction(int p_ProcessActionID)
         {
-            return (p_ProcessActionID == ProcessAction.ManualUpgrade
-                 || p_ProcessActionID == ProcessAction.InventoryUpgrade
-                 || p_ProcessActionID == ProcessAction.MaintenanceUpgrade
-                 || p_ProcessActionID == ProcessAction.RightToUpgrade
-                 || p_ProcessActionID == ProcessAction.ManualInstalledRun
-                 || p_ProcessActionID == ProcessAction.InventoryInstalledRun
-                 || p_ProcessActionID == ProcessAction.MaintenanceInstalledRun
-                 || p_ProcessActionID == ProcessAction.RightToInstalledRun);
+            return (p_ProcessActionID == ProcessAction.Predefined.ProcessActionUpgradeLicenseToExistingFromExisting
+                 || p_ProcessActionID == ProcessAction.Predefined.ProcessActionUpgradeLicenseToExistingSelectExisting
+                 || p_ProcessActionID == ProcessAction.Predefined.ProcessActionUpgradeLicenseCreateNewSkuSelectExisting
+                 || p_ProcessActionID == ProcessAction.Predefined.ProcessActionUpgradeLicenseCreateNewFromPoDetailSelectExisting
+                 || (p_ProcessActionID >= ProcessAction.Predefined.ProcessActionUpgradeLicenseToExistingFromExistingContractMaintenance
+                     && p_ProcessActionID <= ProcessAction.Predefined.ProcessActionUpgradeLicenseCreateNewFromPoDetailSelectExistingUnlimitedMaintenance)
+                 || (p_ProcessActionID >= ProcessAction.Predefined.ProcessActionAutomationUpgradeToNewLicense
+                     && p_ProcessActionID <= ProcessAction.Predefined.ProcessActionAutomationUpgradeToLicenseUnlimitedMaintenance));
         }
 
         /// <summary>
-        /// Actions that add maintenance without buying licenses, so their rows are Maintenance
+        /// Actions that apply maintenance without buying licenses, so their rows are Maintenance
         /// rather than Purchase.
         /// </summary>
         private bool IsMaintenanceOnlyProcessAction(int p_ProcessActionID)
         {
-            return (p_ProcessActionID == ProcessAction.RevenueRecognitionAddMaintenance
-                 || p_ProcessActionID == ProcessAction.RevenueRecognitionApplyContract
-                 || p_ProcessActionID == ProcessAction.RevenueRecognitionUnspecifiedExtension);
+            return ((p_ProcessActionID >= ProcessAction.Predefined.ProcessActionApplyContractMaintenanceToLicense
+                     && p_ProcessActionID <= ProcessAction.Predefined.ProcessActionApplyUnlimitedMaintenanceToNoLicenseForSku)
+                 || (p_ProcessActionID >= ProcessAction.Predefined.ProcessActionAutomationApplyContractMaintenanceToLicense
+                     && p_ProcessActionID <= ProcessAction.Predefined.ProcessActionAutomationApplyUnlimitedMaintenanceToLicense));
         }
 
         /// <summary>

@@ -36,7 +36,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 
                 DisplayXML displayDefinition = DatabaseLayer.DisplayXML.GetByXMLType("FileEvidence");
                 FileEvidence fileEvidence = this.GetFileEvidence(p_FileEvidenceID);
-                OperatorManageStateCollection operatorManageStates = DatabaseLayer.Procedures.OperatorManageStateGetManyByFileEvidenceID(fileEvidence.FileEvidenceID);
+                OperatorManageStateCollection operatorManageStates = DatabaseLayer.Procedures.OperatorManageStateGetManyByFileEvidenceID(new[] { fileEvidence.FileEvidenceID });
                 
                 //Disable Saving if Operator State is Locked
                 if (operatorManageStates.Count > 0 && operatorManageStates[0].IsLocked)

@@ -37,19 +37,19 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 
 			switch (p_GroupType)
 			{
-				case GalveTix.Compliance.Database.API.EGroupType.Location:
+				case GalveTix.Compliance.Database.API.EGroupType.eLocation:
 					l_GroupTypeID = 1;
 					break;
-				case GalveTix.Compliance.Database.API.EGroupType.BusinessUnit:
+				case GalveTix.Compliance.Database.API.EGroupType.eDepartment:
 					l_GroupTypeID = 2;
 					break;
-				case GalveTix.Compliance.Database.API.EGroupType.CostCenter:
+				case GalveTix.Compliance.Database.API.EGroupType.eCostCenter:
 					l_GroupTypeID = 3;
 					break;
-				case GalveTix.Compliance.Database.API.EGroupType.Category:
+				case GalveTix.Compliance.Database.API.EGroupType.eCategory:
 					l_GroupTypeID = 4;
 					break;
-				case GalveTix.Compliance.Database.API.EGroupType.Role:
+				case GalveTix.Compliance.Database.API.EGroupType.eRole:
 					l_GroupTypeID = 5;
 					break;
 			}
@@ -109,41 +109,19 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 
 			if (l_User == null)
 			{
-				l_User = new ComplianceUser(null, // Org id
-					null, // LeaverMarked
-					null, // LeftOn
-					null, // InternalNotes
-					null, // Title
-					null, // FirstName
-					null, // MiddleName
-					null, // LastName
-					null, // JobTitle
-					null, // Username
-					null, // PhoneNumber
-					null, // EMail
-					null, // FaxNumber
-					null, // AddLine1
-					null, // AddLine2
-					null, // AddLine3
-					null, // AddLine4
-					null, // AddLine5
-					null, // AddLine6
-					null, // AddLine7
-					null, // AddLine8
-					null, // AddLine9
-					null, // City
-					null, // County
-					null, // PostCode
-					null, // CountryID
-					1, // Inactive
-					null, // UpdatedByDevice
-					true, // UpdatedByHR
-					"", // UpdatedSource
-					System.DateTime.Now, // UpdateTime
-					"", // Notes
-					null, // LocationID
-					1, // DeletionStateID
-					""); // DeletionDetails
+				// A placeholder user: no name or contact details, inactive, entered by hand.
+				l_User = new ComplianceUser(null, null, null, null, null, null, null, null, null, null, null, null, null, null,
+					null, null, null, null, null, null, null, null, null, null, null, null, null,
+					ComplianceUserStatus.Predefined.ComplianceUserStatusInactive, // UserStatusID
+					null, // EmploymentStatusID
+					false, // IsIncluded
+					PropertyAdapterHelper.CurrentDomainUser, // CreationUser
+					System.DateTime.Now, // CreationDate
+					null, // UpdatedUser
+					System.DateTime.Now, // UpdatedDate
+					ComplianceUserInventorySourceType.Predefined.ComplianceUserInventorySourceTypeManual,
+					null, // InventoryAgent
+					false); // GeneratedFromEmail
 
 				int l_NewId = DatabaseLayer.ComplianceUser.Save(l_User);
 				l_User = DatabaseLayer.ComplianceUser.GetByID(l_NewId);
@@ -164,7 +142,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 			m_Cache.ClearIfNotInSession();
 			// Assign always works on Role membership and always goes down the "new" path, whatever
 			// groups the member already has.
-			AssignOrReassign(p_GroupMember, p_NewGroupID, EGroupType.Role, true);
+			AssignOrReassign(p_GroupMember, p_NewGroupID, EGroupType.eRole, true);
 		}
 
 		
@@ -183,7 +161,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 				{
 					foreach (GroupMemberExtended p_GroupMember in p_GroupMembers)
 					{
-						AssignOrReassign(p_GroupMember, p_NewGroupID, EGroupType.Role, true);
+						AssignOrReassign(p_GroupMember, p_NewGroupID, EGroupType.eRole, true);
 					}
 				}
 				finally
@@ -225,7 +203,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 				// A user or operator can come back once per role. The row used is the one whose
 				// RoleID matches the caller's, and any two RoleIDs of zero or below count as a
 				// match, meaning "no role".
-				if (p_GroupType == EGroupType.Role)
+				if (p_GroupType == EGroupType.eRole)
 				{
 					foreach (GroupMemberExtended p_User in l_Collection)
 					{
@@ -266,7 +244,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 		private void AssignOrReassign(GroupMemberExtended p_GroupMember, int p_NewGroupID, EGroupType p_GroupType, bool p_IsNew)
 		{
 			bool reassignRole = ComplianceRights.HasAccess("CMOperators", "modify");
-			if ((p_GroupType == EGroupType.Role) && (!(reassignRole)))
+			if ((p_GroupType == EGroupType.eRole) && (!(reassignRole)))
 			{
 				return;
 			}
@@ -312,7 +290,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 					// Only an existing operator being moved between roles takes this path. New
 					// role assignments go to GroupExAddGroupMembership, and every other member or
 					// group type goes to GroupExUpdateGroupMembership.
-					if ((p_GroupMemberToUse.Type == GroupMemberCollection.EMemberType.ComplianceOperator) && (p_GroupType == EGroupType.Role) && !(p_IsNew))
+					if ((p_GroupMemberToUse.Type == GroupMemberCollection.EMemberType.eComplianceOperator) && (p_GroupType == EGroupType.eRole) && !(p_IsNew))
 					{
 						// The cache records operators already updated in the current session, so a
 						// batch does not run the membership update for the same operator twice.
@@ -343,7 +321,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 							m_Cache.MarkAsProcessed(p_GroupMemberToUse);
 						}
 					}
-					else if (p_IsNew && p_GroupType == EGroupType.Role)
+					else if (p_IsNew && p_GroupType == EGroupType.eRole)
 					{
 						DatabaseLayer.Procedures.GroupExAddGroupMembership(p_NewGroupID, p_GroupMemberToUse.GroupMemberID, GroupMemberCollection.GetTargetTypeName(p_GroupMemberToUse.Type), GetGroupTypeID(p_GroupType));
 					}
@@ -369,11 +347,11 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 					// p_GroupMember.Type.
 					switch (p_GroupMember.Type)
 					{
-						case GroupMemberCollection.EMemberType.ComplianceComputer:
+						case GroupMemberCollection.EMemberType.eComplianceComputer:
 							ComplianceComputer l_CompComputer = this.EnsureComplianceComputer(p_GroupMemberToUse.GroupMemberID);
 							bool l_CompCompDirty = false;
 
-							if (p_GroupType == EGroupType.Location)
+							if (p_GroupType == EGroupType.eLocation)
 							{
 								// For computers, RelationTypeID 1 marks entries whose grouping
 								// follows virtual machine compliance settings. For those, each
@@ -385,7 +363,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 									l_CompCompDirty = true;
 								}
 							}
-							else if (p_GroupType == EGroupType.BusinessUnit)
+							else if (p_GroupType == EGroupType.eDepartment)
 							{
 								if ((p_GroupMember.RelationTypeID != 1) || cliClass.ToSyncBusinessUnit(p_GroupMember))
 								{
@@ -393,7 +371,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 									l_CompCompDirty = true;
 								}
 							}
-							else if (p_GroupType == EGroupType.CostCenter)
+							else if (p_GroupType == EGroupType.eCostCenter)
 							{
 								if ((p_GroupMember.RelationTypeID != 1) || cliClass.ToSyncCostCenter(p_GroupMember))
 								{
@@ -401,7 +379,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 									l_CompCompDirty = true;
 								}
 							}
-							else if (p_GroupType == EGroupType.Category)
+							else if (p_GroupType == EGroupType.eCategory)
 							{
 								if (p_GroupMember.RelationTypeID != 1)
 								{
@@ -414,110 +392,110 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 							if (l_CompCompDirty)
 								DatabaseLayer.ComplianceComputer.Save(l_CompComputer);
 							break;
-						case GroupMemberCollection.EMemberType.ComplianceUser:
+						case GroupMemberCollection.EMemberType.eComplianceUser:
 							// Users have no CategoryID here. A Category or Role assignment still
 							// saves the user unchanged, and that save may first create a stub
 							// user.
 							ComplianceUser l_CompUser = this.EnsureComplianceUser(p_GroupMemberToUse.GroupMemberID);
 
-							if (p_GroupType == EGroupType.Location)
+							if (p_GroupType == EGroupType.eLocation)
 							{
 								l_CompUser.LocationID = newGroup.GroupExID;
 							}
-							else if (p_GroupType == EGroupType.BusinessUnit)
+							else if (p_GroupType == EGroupType.eDepartment)
 							{
 								l_CompUser.BusinessUnitID = newGroup.GroupExID;
 							}
-							else if (p_GroupType == EGroupType.CostCenter)
+							else if (p_GroupType == EGroupType.eCostCenter)
 							{
 								l_CompUser.CostCenterID = newGroup.GroupExID;
 							}
 							DatabaseLayer.ComplianceUser.Save(l_CompUser);
 							break;
-						case GroupMemberCollection.EMemberType.Asset:
+						case GroupMemberCollection.EMemberType.eAsset:
 							// The asset, contract, purchase order and licence branches assume
 							// GetByID finds the row. They do not create one the way computers and
 							// users are created.
 							Asset l_CompAsset = DatabaseLayer.Asset.GetByID(p_GroupMemberToUse.GroupMemberID);
-							if (p_GroupType == EGroupType.Location)
+							if (p_GroupType == EGroupType.eLocation)
 							{
 								l_CompAsset.LocationID = newGroup.GroupExID;
 							}
-							else if (p_GroupType == EGroupType.BusinessUnit)
+							else if (p_GroupType == EGroupType.eDepartment)
 							{
 								l_CompAsset.BusinessUnitID = newGroup.GroupExID;
 							}
-							else if (p_GroupType == EGroupType.CostCenter)
+							else if (p_GroupType == EGroupType.eCostCenter)
 							{
 								l_CompAsset.CostCenterID = newGroup.GroupExID;
 							}
-							else if (p_GroupType == EGroupType.Category)
+							else if (p_GroupType == EGroupType.eCategory)
 							{
 								l_CompAsset.CategoryID = newGroup.GroupExID;
 							}
 							DatabaseLayer.Asset.Save(l_CompAsset);
 							break;
-						case GroupMemberCollection.EMemberType.Contract:
+						case GroupMemberCollection.EMemberType.eContract:
 							Contract l_CompContract = DatabaseLayer.Contract.GetByID(p_GroupMemberToUse.GroupMemberID);
-							if (p_GroupType == EGroupType.Location)
+							if (p_GroupType == EGroupType.eLocation)
 							{
 								l_CompContract.LocationID = newGroup.GroupExID;
 							}
-							else if (p_GroupType == EGroupType.BusinessUnit)
+							else if (p_GroupType == EGroupType.eDepartment)
 							{
 								l_CompContract.BusinessUnitID = newGroup.GroupExID;
 							}
-							else if (p_GroupType == EGroupType.CostCenter)
+							else if (p_GroupType == EGroupType.eCostCenter)
 							{
 								l_CompContract.CostCenterID = newGroup.GroupExID;
 							}
-							else if (p_GroupType == EGroupType.Category)
+							else if (p_GroupType == EGroupType.eCategory)
 							{
 								l_CompContract.CategoryID = newGroup.GroupExID;
 							}
 							DatabaseLayer.Contract.Save(l_CompContract);
 							break;
-						case GroupMemberCollection.EMemberType.PurchaseOrder:
+						case GroupMemberCollection.EMemberType.ePurchaseOrder:
 							PurchaseOrder l_CompPurchaseOrder = DatabaseLayer.PurchaseOrder.GetByID(p_GroupMemberToUse.GroupMemberID);
-							if (p_GroupType == EGroupType.Location)
+							if (p_GroupType == EGroupType.eLocation)
 							{
 								l_CompPurchaseOrder.LocationID = newGroup.GroupExID;
 							}
-							else if (p_GroupType == EGroupType.BusinessUnit)
+							else if (p_GroupType == EGroupType.eDepartment)
 							{
 								l_CompPurchaseOrder.BusinessUnitID = newGroup.GroupExID;
 							}
-							else if (p_GroupType == EGroupType.CostCenter)
+							else if (p_GroupType == EGroupType.eCostCenter)
 							{
 								l_CompPurchaseOrder.CostCenterID = newGroup.GroupExID;
 							}
-							else if (p_GroupType == EGroupType.Category)
+							else if (p_GroupType == EGroupType.eCategory)
 							{
 								l_CompPurchaseOrder.CategoryID = newGroup.GroupExID;
 							}
 							DatabaseLayer.PurchaseOrder.Save(l_CompPurchaseOrder);
 							break;
-						case GroupMemberCollection.EMemberType.SoftwareLicense:
+						case GroupMemberCollection.EMemberType.eLicense:
 							SoftwareLicense l_CompLicense = DatabaseLayer.SoftwareLicense.GetByID(p_GroupMemberToUse.GroupMemberID);
-							if (p_GroupType == EGroupType.Location)
+							if (p_GroupType == EGroupType.eLocation)
 							{
 								l_CompLicense.LocationID = newGroup.GroupExID;
 							}
-							else if (p_GroupType == EGroupType.BusinessUnit)
+							else if (p_GroupType == EGroupType.eDepartment)
 							{
 								l_CompLicense.BusinessUnitID = newGroup.GroupExID;
 							}
-							else if (p_GroupType == EGroupType.CostCenter)
+							else if (p_GroupType == EGroupType.eCostCenter)
 							{
 								l_CompLicense.CostCenterID = newGroup.GroupExID;
 							}
-							else if (p_GroupType == EGroupType.Category)
+							else if (p_GroupType == EGroupType.eCategory)
 							{
 								l_CompLicense.CategoryID = newGroup.GroupExID;
 							}
 							DatabaseLayer.SoftwareLicense.Save(l_CompLicense);
 							break;
-						case GroupMemberCollection.EMemberType.ComplianceOperator:
+						case GroupMemberCollection.EMemberType.eComplianceOperator:
 						default:
 							break;
 					}
@@ -602,24 +580,24 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 
 			switch (p_MemberType)
 			{
-				case GroupMemberCollection.EMemberType.Asset:
+				case GroupMemberCollection.EMemberType.eAsset:
 					// Only assets, computers and users have relation queries. Every other member
 					// type returns an empty collection, not null.
 					l_GroupMemberExtendedCollection = DatabaseLayer.Procedures.GroupMemberExtendedGetRelationsByManyAssetIDs(p_IDs);
 					break;
-				case GroupMemberCollection.EMemberType.ComplianceComputer:
+				case GroupMemberCollection.EMemberType.eComplianceComputer:
 					l_GroupMemberExtendedCollection = DatabaseLayer.Procedures.GroupMemberExtendedGetRelationsByManyComputerIDs(p_IDs);
 					break;
-				case GroupMemberCollection.EMemberType.ComplianceUser:
+				case GroupMemberCollection.EMemberType.eComplianceUser:
 					l_GroupMemberExtendedCollection = DatabaseLayer.Procedures.GroupMemberExtendedGetRelationsByManyUserIDs(p_IDs);
 					break;
 
-				case GroupMemberCollection.EMemberType.All1:
-				case GroupMemberCollection.EMemberType.PurchaseOrder:
-				case GroupMemberCollection.EMemberType.SoftwareLicense:
-				case GroupMemberCollection.EMemberType.SoftwareLicenseGroupTracking:
-				case GroupMemberCollection.EMemberType.Contract:
-				case GroupMemberCollection.EMemberType.ComplianceOperator:
+				case GroupMemberCollection.EMemberType.eUnknown:
+				case GroupMemberCollection.EMemberType.ePurchaseOrder:
+				case GroupMemberCollection.EMemberType.eLicense:
+				case GroupMemberCollection.EMemberType.eLicenseAssignment:
+				case GroupMemberCollection.EMemberType.eContract:
+				case GroupMemberCollection.EMemberType.eComplianceOperator:
 				default:
 					break;
 			}
@@ -652,145 +630,145 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 
 					switch(p_GroupMember.Type)
 					{
-						case GroupMemberCollection.EMemberType.ComplianceComputer:
+						case GroupMemberCollection.EMemberType.eComplianceComputer:
 
 							ComplianceComputer l_Computer = this.EnsureComplianceComputer(p_GroupMember.GroupMemberID);
 
 							// WARNING Super ugly!
-							if (p_GroupType == EGroupType.Location)
+							if (p_GroupType == EGroupType.eLocation)
 							{
 								// The Is...IDNull flags write NULL to the column, not zero.
 								l_Computer.IsLocationIDNull = true;
 							}
-							else if (p_GroupType == EGroupType.BusinessUnit)
+							else if (p_GroupType == EGroupType.eDepartment)
 							{
 								l_Computer.IsBusinessUnitIDNull = true;
 							}
-							else if (p_GroupType == EGroupType.CostCenter)
+							else if (p_GroupType == EGroupType.eCostCenter)
 							{
 								l_Computer.IsCostCenterIDNull = true;
 							}
-							else if (p_GroupType == EGroupType.Category)
+							else if (p_GroupType == EGroupType.eCategory)
 							{
 								l_Computer.IsCategoryIDNull = true;
 							}
 
 							DatabaseLayer.ComplianceComputer.Save(l_Computer);
 							break;
-						case GroupMemberCollection.EMemberType.ComplianceUser:
+						case GroupMemberCollection.EMemberType.eComplianceUser:
 
 							ComplianceUser l_User = EnsureComplianceUser(p_GroupMember.GroupMemberID);
 							// WARNING Super ugly!
-							if (p_GroupType == EGroupType.Location)
+							if (p_GroupType == EGroupType.eLocation)
 							{
 								l_User.IsLocationIDNull = true;
 							}
-							else if (p_GroupType == EGroupType.BusinessUnit)
+							else if (p_GroupType == EGroupType.eDepartment)
 							{
 								l_User.IsBusinessUnitIDNull = true;
 							}
-							else if (p_GroupType == EGroupType.CostCenter)
+							else if (p_GroupType == EGroupType.eCostCenter)
 							{
 								l_User.IsCostCenterIDNull = true;
 							}
 
 							DatabaseLayer.ComplianceUser.Save(l_User);
 							break;
-						case GroupMemberCollection.EMemberType.Asset:
+						case GroupMemberCollection.EMemberType.eAsset:
 
 							Asset l_Asset = DatabaseLayer.Asset.GetByID(p_GroupMember.GroupMemberID);
 							// WARNING Super ugly!
-							if (p_GroupType == EGroupType.Location)
+							if (p_GroupType == EGroupType.eLocation)
 							{
 								l_Asset.IsLocationIDNull = true;
 							}
-							else if (p_GroupType == EGroupType.BusinessUnit)
+							else if (p_GroupType == EGroupType.eDepartment)
 							{
 								l_Asset.IsBusinessUnitIDNull = true;
 							}
-							else if (p_GroupType == EGroupType.CostCenter)
+							else if (p_GroupType == EGroupType.eCostCenter)
 							{
 								l_Asset.IsCostCenterIDNull = true;
 							}
-							else if (p_GroupType == EGroupType.Category)
+							else if (p_GroupType == EGroupType.eCategory)
 							{
 								l_Asset.IsCategoryIDNull = true;
 							}
 
 							DatabaseLayer.Asset.Save(l_Asset);
 							break;
-						case GroupMemberCollection.EMemberType.Contract:
+						case GroupMemberCollection.EMemberType.eContract:
 
 							Contract l_Contract = DatabaseLayer.Contract.GetByID(p_GroupMember.GroupMemberID);
 							// WARNING Super ugly!
-							if (p_GroupType == EGroupType.Location)
+							if (p_GroupType == EGroupType.eLocation)
 							{
 								l_Contract.IsLocationIDNull = true;
 							}
-							else if (p_GroupType == EGroupType.BusinessUnit)
+							else if (p_GroupType == EGroupType.eDepartment)
 							{
 								l_Contract.IsBusinessUnitIDNull = true;
 							}
-							else if (p_GroupType == EGroupType.CostCenter)
+							else if (p_GroupType == EGroupType.eCostCenter)
 							{
 								l_Contract.IsCostCenterIDNull = true;
 							}
-							else if (p_GroupType == EGroupType.Category)
+							else if (p_GroupType == EGroupType.eCategory)
 							{
 								l_Contract.IsCategoryIDNull = true;
 							}
 
 							DatabaseLayer.Contract.Save(l_Contract);
 							break;
-						case GroupMemberCollection.EMemberType.PurchaseOrder:
+						case GroupMemberCollection.EMemberType.ePurchaseOrder:
 
 							PurchaseOrder l_PurchaseOrder = DatabaseLayer.PurchaseOrder.GetByID(p_GroupMember.GroupMemberID);
 
 							// WARNING Super ugly!
-							if (p_GroupType == EGroupType.Location)
+							if (p_GroupType == EGroupType.eLocation)
 							{
 								l_PurchaseOrder.IsLocationIDNull = true;
 							}
-							else if (p_GroupType == EGroupType.BusinessUnit)
+							else if (p_GroupType == EGroupType.eDepartment)
 							{
 								l_PurchaseOrder.IsBusinessUnitIDNull = true;
 							}
-							else if (p_GroupType == EGroupType.CostCenter)
+							else if (p_GroupType == EGroupType.eCostCenter)
 							{
 								l_PurchaseOrder.IsCostCenterIDNull = true;
 							}
-							else if (p_GroupType == EGroupType.Category)
+							else if (p_GroupType == EGroupType.eCategory)
 							{
 								l_PurchaseOrder.IsCategoryIDNull = true;
 							}
 
 							DatabaseLayer.PurchaseOrder.Save(l_PurchaseOrder);
 							break;
-						case GroupMemberCollection.EMemberType.SoftwareLicense:
+						case GroupMemberCollection.EMemberType.eLicense:
 
 							SoftwareLicense l_License = DatabaseLayer.SoftwareLicense.GetByID(p_GroupMember.GroupMemberID);
 
 							// WARNING Super ugly!
-							if (p_GroupType == EGroupType.Location)
+							if (p_GroupType == EGroupType.eLocation)
 							{
 								l_License.IsLocationIDNull = true;
 							}
-							else if (p_GroupType == EGroupType.BusinessUnit)
+							else if (p_GroupType == EGroupType.eDepartment)
 							{
 								l_License.IsBusinessUnitIDNull = true;
 							}
-							else if (p_GroupType == EGroupType.CostCenter)
+							else if (p_GroupType == EGroupType.eCostCenter)
 							{
 								l_License.IsCostCenterIDNull = true;
 							}
-							else if (p_GroupType == EGroupType.Category)
+							else if (p_GroupType == EGroupType.eCategory)
 							{
 								l_License.IsCategoryIDNull = true;
 							}
 
 							DatabaseLayer.SoftwareLicense.Save(l_License);
 							break;
-						case GroupMemberCollection.EMemberType.ComplianceOperator:
+						case GroupMemberCollection.EMemberType.eComplianceOperator:
 
 							//
 							// Disable the operator if not linked to a role
@@ -859,10 +837,10 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 				p_GroupMemberExt = null;
 				switch (p_MemberType)
 				{
-					case GroupMemberCollection.EMemberType.ComplianceComputer:
+					case GroupMemberCollection.EMemberType.eComplianceComputer:
 						p_GroupMemberExt = DatabaseLayer.Procedures.GroupMemberExtendedGetComputerByID(p_ID);
 						break;
-					case GroupMemberCollection.EMemberType.ComplianceUser:
+					case GroupMemberCollection.EMemberType.eComplianceUser:
 						// Users and operators can return several rows each, one per role when the
 						// group type is Role. Every row is added, so the result can hold more
 						// entries than p_IDs.
@@ -872,19 +850,19 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 							p_Collection.AddRange(p_UserCollection);
 						}
 						break;
-					case GroupMemberCollection.EMemberType.Asset:
+					case GroupMemberCollection.EMemberType.eAsset:
 						p_GroupMemberExt = DatabaseLayer.Procedures.GroupMemberExtendedGetAssetByID(p_ID);
 						break;
-					case GroupMemberCollection.EMemberType.Contract:
+					case GroupMemberCollection.EMemberType.eContract:
 						p_GroupMemberExt = DatabaseLayer.Procedures.GroupMemberExtendedGetContractByID(p_ID);
 						break;
-					case GroupMemberCollection.EMemberType.PurchaseOrder:
+					case GroupMemberCollection.EMemberType.ePurchaseOrder:
 						p_GroupMemberExt = DatabaseLayer.Procedures.GroupMemberExtendedGetPurchaseOrderByID(p_ID);
 						break;
-					case GroupMemberCollection.EMemberType.SoftwareLicense:
+					case GroupMemberCollection.EMemberType.eLicense:
 						p_GroupMemberExt = DatabaseLayer.Procedures.GroupMemberExtendedGetLicenseByID(p_ID);
 						break;
-					case GroupMemberCollection.EMemberType.ComplianceOperator:
+					case GroupMemberCollection.EMemberType.eComplianceOperator:
 						GroupMemberExtendedCollection p_OperatorCollection = DatabaseLayer.Procedures.GroupMemberExtendedGetOperatorByID(p_ID, p_GroupType);
 						if (p_OperatorCollection != null && p_OperatorCollection.Count > 0)
 						{
@@ -920,29 +898,29 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 			// Select a proc based on which MemberType was passed.
 			switch (p_MemberType)
 			{
-				case GroupMemberCollection.EMemberType.ComplianceComputer:
+				case GroupMemberCollection.EMemberType.eComplianceComputer:
 					// A null p_RowLimit becomes -1, which the procedures treat as "no limit". The
 					// (int) cast passes the enum's own value, not the value from GetGroupTypeID.
 					p_GroupMemberExtendedCollection = DatabaseLayer.Procedures.GroupMemberExtendedGetAllUnassignedComputersByGroupTypeID((int)p_GroupType, p_SearchText, (p_RowLimit.HasValue ? p_RowLimit.Value : -1));
 					break;
-				case GroupMemberCollection.EMemberType.ComplianceUser:
+				case GroupMemberCollection.EMemberType.eComplianceUser:
 					// User and operator queries are filtered by security unless the caller has the
 					// Security bypass right.
 					p_GroupMemberExtendedCollection = DatabaseLayer.Procedures.GroupMemberExtendedGetAllUnassignedUsersByGroupTypeID((int)p_GroupType, p_SearchText, !HasSecurityBypass, (p_RowLimit.HasValue ? p_RowLimit.Value : -1));
 					break;
-				case GroupMemberCollection.EMemberType.Asset:
+				case GroupMemberCollection.EMemberType.eAsset:
 					p_GroupMemberExtendedCollection = DatabaseLayer.Procedures.GroupMemberExtendedGetAllUnassignedAssetsByGroupTypeID((int)p_GroupType, p_SearchText, (p_RowLimit.HasValue ? p_RowLimit.Value : -1));
 					break;
-				case GroupMemberCollection.EMemberType.Contract:
+				case GroupMemberCollection.EMemberType.eContract:
 					p_GroupMemberExtendedCollection = DatabaseLayer.Procedures.GroupMemberExtendedGetAllUnassignedContractsByGroupTypeID((int)p_GroupType, p_SearchText, (p_RowLimit.HasValue ? p_RowLimit.Value : -1));
 					break;
-				case GroupMemberCollection.EMemberType.PurchaseOrder:
+				case GroupMemberCollection.EMemberType.ePurchaseOrder:
 					p_GroupMemberExtendedCollection = DatabaseLayer.Procedures.GroupMemberExtendedGetAllUnassignedPurchaseOrdersByGroupTypeID((int)p_GroupType, p_SearchText, (p_RowLimit.HasValue ? p_RowLimit.Value : -1));
 					break;
-				case GroupMemberCollection.EMemberType.SoftwareLicense:
+				case GroupMemberCollection.EMemberType.eLicense:
 					p_GroupMemberExtendedCollection = DatabaseLayer.Procedures.GroupMemberExtendedGetAllUnassignedLicensesByGroupTypeID((int)p_GroupType, p_SearchText, (p_RowLimit.HasValue ? p_RowLimit.Value : -1));
 					break;
-				case GroupMemberCollection.EMemberType.ComplianceOperator:
+				case GroupMemberCollection.EMemberType.eComplianceOperator:
 					p_GroupMemberExtendedCollection = DatabaseLayer.Procedures.GroupMemberExtendedGetAllUnassignedOperatorsByGroupTypeID((int)p_GroupType, p_SearchText, !HasSecurityBypass, (p_RowLimit.HasValue ? p_RowLimit.Value : -1));
 					break;
 			}
@@ -967,7 +945,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 			// Select a proc based on which MemberType was passed.
 			switch (p_MemberType)
 			{
-				case GroupMemberCollection.EMemberType.SoftwareLicenseGroupTracking:
+				case GroupMemberCollection.EMemberType.eLicenseAssignment:
 					p_SoftwareLicenseGroupAllocationExInfoCollection = DatabaseLayer.Procedures.SoftwareLicenseGroupAllocationExInfoGetAllUnassignedLicenseAssignmentsByGroupTypeID((int)p_GroupType, p_SearchText, (p_RowLimit.HasValue ? p_RowLimit.Value : -1));
 					break;
 			}
@@ -993,25 +971,25 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 			// Select a proc based on which MemberType was passed.
 			switch (p_MemberType)
 			{
-				case GroupMemberCollection.EMemberType.ComplianceComputer:
+				case GroupMemberCollection.EMemberType.eComplianceComputer:
 					p_GroupMemberExtendedCollection = DatabaseLayer.Procedures.GroupMemberExtendedGetAllComputersByGroupID(p_GroupID, p_SearchText, p_IncludeChildren, (p_RowLimit.HasValue ? p_RowLimit.Value : -1));
 					break;
-				case GroupMemberCollection.EMemberType.ComplianceUser:
+				case GroupMemberCollection.EMemberType.eComplianceUser:
 					p_GroupMemberExtendedCollection = DatabaseLayer.Procedures.GroupMemberExtendedGetAllUsersByGroupID(p_GroupID, p_SearchText, p_IncludeChildren, !HasSecurityBypass, (p_RowLimit.HasValue ? p_RowLimit.Value : -1));
 					break;
-				case GroupMemberCollection.EMemberType.Asset:
+				case GroupMemberCollection.EMemberType.eAsset:
 					p_GroupMemberExtendedCollection = DatabaseLayer.Procedures.GroupMemberExtendedGetAllAssetsByGroupID(p_GroupID, p_SearchText, p_IncludeChildren, (p_RowLimit.HasValue ? p_RowLimit.Value : -1));
 					break;
-				case GroupMemberCollection.EMemberType.Contract:
+				case GroupMemberCollection.EMemberType.eContract:
 					p_GroupMemberExtendedCollection = DatabaseLayer.Procedures.GroupMemberExtendedGetAllContractsByGroupID(p_GroupID, p_SearchText, p_IncludeChildren, (p_RowLimit.HasValue ? p_RowLimit.Value : -1));
 					break;
-				case GroupMemberCollection.EMemberType.PurchaseOrder:
+				case GroupMemberCollection.EMemberType.ePurchaseOrder:
 					p_GroupMemberExtendedCollection = DatabaseLayer.Procedures.GroupMemberExtendedGetAllPurchaseOrdersByGroupID(p_GroupID, p_SearchText, p_IncludeChildren, (p_RowLimit.HasValue ? p_RowLimit.Value : -1));
 					break;
-				case GroupMemberCollection.EMemberType.SoftwareLicense:
+				case GroupMemberCollection.EMemberType.eLicense:
 					p_GroupMemberExtendedCollection = DatabaseLayer.Procedures.GroupMemberExtendedGetAllLicensesByGroupID(p_GroupID, p_SearchText, p_IncludeChildren, (p_RowLimit.HasValue ? p_RowLimit.Value : -1));
 					break;
-				case GroupMemberCollection.EMemberType.ComplianceOperator:
+				case GroupMemberCollection.EMemberType.eComplianceOperator:
 					p_GroupMemberExtendedCollection = DatabaseLayer.Procedures.GroupMemberExtendedGetAllOperatorsByGroupID(p_GroupID, p_SearchText, p_IncludeChildren, !HasSecurityBypass, (p_RowLimit.HasValue ? p_RowLimit.Value : -1));
 					break;
 			}
@@ -1035,7 +1013,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 			// Select a proc based on which MemberType was passed.
 			switch (p_MemberType)
 			{
-				case GroupMemberCollection.EMemberType.SoftwareLicenseGroupTracking:
+				case GroupMemberCollection.EMemberType.eLicenseAssignment:
 					p_SoftwareLicenseGroupAllocationExInfoCollection = DatabaseLayer.Procedures.SoftwareLicenseGroupAllocationExInfoGetAllLicenseAssignmentsByGroupID(p_GroupID, p_SearchText, p_IncludeChildren, (p_RowLimit.HasValue ? p_RowLimit.Value : -1));
 					break;
 			}
@@ -1075,7 +1053,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 			{
 				// Relies on each row having a TargetID column that holds an int and a non-null
 				// Name column. Otherwise the cast or ToString throws.
-				p_GroupCollection.Add(new GroupMemberCollection.GroupMember(GroupMemberCollection.EMemberType.ComplianceComputer, (int)l_Computer["TargetID"], l_Computer["Name"].ToString()));
+				p_GroupCollection.Add(new GroupMemberCollection.GroupMember(GroupMemberCollection.EMemberType.eComplianceComputer, (int)l_Computer["TargetID"], l_Computer["Name"].ToString()));
 			}
 		}
 
@@ -1089,7 +1067,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 		{
 			foreach (DatabaseObject l_User in p_UserCollection)
 			{
-				p_GroupCollection.Add(new GroupMemberCollection.GroupMember(GroupMemberCollection.EMemberType.ComplianceUser, (int)l_User["TargetID"], l_User["Name"].ToString()));
+				p_GroupCollection.Add(new GroupMemberCollection.GroupMember(GroupMemberCollection.EMemberType.eComplianceUser, (int)l_User["TargetID"], l_User["Name"].ToString()));
 			}
 		}
 
@@ -1104,7 +1082,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 			GroupMemberExtendedCollection l_GroupMemberExtCol = null;
 
 			// Get the user by ID.
-			l_GroupMemberExtCol = DatabaseLayer.Procedures.GroupMemberExtendedGetUserByID(p_UserID, EGroupType.Role);
+			l_GroupMemberExtCol = DatabaseLayer.Procedures.GroupMemberExtendedGetUserByID(p_UserID, EGroupType.eRole);
 			
 			// Never returns null. An empty collection stands for "not found".
 			if (l_GroupMemberExtCol == null)

@@ -97,7 +97,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 
                 // Read after commit, so the returned object shows the stored name and not only the
                 // value passed in.
-                GroupEx groupEx = DatabaseLayer.Structure.GroupEx.GetByGroupID(p_GroupID);
+                GroupEx groupEx = DatabaseLayer.GroupEx.GetByGroupID(p_GroupID);
                 return new GroupExtended(groupEx);
             }
             catch (Exception ex)
@@ -139,10 +139,10 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 int groupID = DatabaseLayer.Procedures.GroupExInsert(p_ParentGroupID, p_GroupCN);
                 //we need to save this relationship within the member ex table aswell to support gae
                 MemberEx memberEx = new MemberEx(p_ParentGroupID, 3, groupID);
-                DatabaseLayer.Structure.MemberEx.Save(memberEx);
+                DatabaseLayer.MemberEx.Save(memberEx);
                 DatabaseLayer.CommitTransaction();
 
-                GroupEx groupEx = DatabaseLayer.Structure.GroupEx.GetByGroupID(groupID);
+                GroupEx groupEx = DatabaseLayer.GroupEx.GetByGroupID(groupID);
                 return new GroupExtended(groupEx);
 
             }
@@ -214,7 +214,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         /// </returns>
         public GroupExtended GetByGroupID(int p_GroupID)
         {
-            GroupEx dbGroupEx = DatabaseLayer.Structure.GroupEx.GetByGroupID(p_GroupID);
+            GroupEx dbGroupEx = DatabaseLayer.GroupEx.GetByGroupID(p_GroupID);
             return new GroupExtended(dbGroupEx);
         }
 
@@ -227,12 +227,12 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         {
             GroupExtended associatedLocationGroupEx = null;
 
-            Contract associatedContract = DatabaseLayer.Core.Contract.GetByID(p_ContractID);
+            Contract associatedContract = DatabaseLayer.Contract.GetByID(p_ContractID);
             // A contract with no location gives null rather than an empty group. GetByID is
             // expected to return a contract; a null one throws here.
             if (associatedContract.IsLocationIDNull == false)
             {               
-                GroupEx locationGroupEx = DatabaseLayer.Structure.GroupEx.GetByID(associatedContract.LocationID);
+                GroupEx locationGroupEx = DatabaseLayer.GroupEx.GetByID(associatedContract.LocationID);
                 associatedLocationGroupEx = new GroupExtended(locationGroupEx);
             }
 
@@ -250,7 +250,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         {
             // A missing group is reported as a concurrency error, since it may have been deleted
             // by someone else.
-            GroupEx groupEx = DatabaseLayer.Structure.GroupEx.GetByGroupID(p_GroupID);
+            GroupEx groupEx = DatabaseLayer.GroupEx.GetByGroupID(p_GroupID);
             if (groupEx == null)
             {
                 throw new DBConcurrencyException();

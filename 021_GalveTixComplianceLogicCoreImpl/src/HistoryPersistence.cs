@@ -48,7 +48,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         case PropertyAdapterEnum.AdapterTypes.Contract: 
           complianceHistoryCollection = DatabaseLayer.Procedures.ComplianceHistoryGetTop100ForContractID(p_AdapterIdentifier.IDValue);
           break;
-        case PropertyAdapterEnum.AdapterTypes.SoftwareLicense: 
+        case PropertyAdapterEnum.AdapterTypes.License: 
           complianceHistoryCollection = DatabaseLayer.Procedures.ComplianceHistoryGetTop100ForSoftwareLicenseID(p_AdapterIdentifier.IDValue);
           break;
         case PropertyAdapterEnum.AdapterTypes.PaymentSchedule: 
@@ -98,7 +98,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         case PropertyAdapterEnum.AdapterTypes.Contract: 
           complianceHistoryCollection = DatabaseLayer.Procedures.ComplianceHistoryGetAllForContractID(p_AdapterIdentifier.IDValue);
           break;
-        case PropertyAdapterEnum.AdapterTypes.SoftwareLicense: 
+        case PropertyAdapterEnum.AdapterTypes.License: 
           complianceHistoryCollection = DatabaseLayer.Procedures.ComplianceHistoryGetAllForSoftwareLicenseID(p_AdapterIdentifier.IDValue);
           break;
         case PropertyAdapterEnum.AdapterTypes.PaymentSchedule: 

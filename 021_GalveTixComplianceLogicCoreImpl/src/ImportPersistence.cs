@@ -203,12 +203,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                             assetProperties["WrittenOffValue"].Value != null ? defaultCurrencyInUserSettings : null,
                             Environment.UserDomainName + "\\" + Environment.UserName,
                             p_FieldsSpecified,
-                            p_FieldsSpecified2,
-                            ref merged,
-                            ref depreciationMethodID,
-                            ref depreciationPeriod,
-                            ref depreciationRate,
-                            ref description
+                            p_FieldsSpecified2
                             );
 
                         if (result == ImportResultEnum.ResultTypes.Succeeded)

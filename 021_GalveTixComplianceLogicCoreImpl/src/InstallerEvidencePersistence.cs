@@ -75,7 +75,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 				{
 					if (operatorManageState.IsLocked)
 					{
-						propertyAdapter.AccessAllowed_AttemptSet(PropertyAdapterAccess.ReadOnly);
+						propertyAdapter.AccessAllowed_AttemptSet(PropertyAdapterAccess.Read);
 						break;
 					}
 				}

@@ -81,7 +81,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                     foreach (int l_InstallerEvidenceID in p_InstallerEvidenceIDs)
                     {
                         SoftwareTitleInstallerEvidence l_Result = l_AllLinksToSave.Lookup(l_Source.SoftwareTitleID, l_InstallerEvidenceID);
-                        if (l_Source.ModifyState != DatabaseObject.ModifyStates.Delete)
+                        if (l_Source.ModifyState != DatabaseObject.ModifyStates.Deleted)
                         {
                             // A link is added only when it is missing, so a link that already
                             // exists is never duplicated.

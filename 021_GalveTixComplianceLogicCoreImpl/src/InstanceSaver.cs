@@ -61,7 +61,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 			// every other type ID uses the base saver.
 			switch (p_InstanceTypeID)
 			{
-				case InstanceType.InstanceTypeIDOracleDB:
+				case InstanceType.Predefined.InstanceTypeOracle:
 					return new InstanceSaver_Oracle(p_DatabaseLayer);
 				default:
 					return new InstanceSaver(p_DatabaseLayer);
@@ -100,9 +100,9 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 			
 			// The branch is overridden by the next assignment, so the adapter always ends up with
 			// the instance's own stored type ID.
-			if ( l_Adapter.Instance.InstanceTypeID == InstanceType.InstanceTypeIDInstance || 
-				 l_Adapter.Instance.InstanceTypeID == InstanceType.InstanceTypeIDOracleDB )
-				l_Adapter.InstanceTypeID = InstanceType.InstanceTypeIDOracleDB;
+			if ( l_Adapter.Instance.InstanceTypeID == InstanceType.Predefined.InstanceTypeGeneral || 
+				 l_Adapter.Instance.InstanceTypeID == InstanceType.Predefined.InstanceTypeOracle )
+				l_Adapter.InstanceTypeID = InstanceType.Predefined.InstanceTypeOracle;
 			else
 				l_Adapter.InstanceTypeID = l_Adapter.Instance.InstanceTypeID;
 
@@ -215,7 +215,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 			// Database-type rows keep their own users.
 			int l_ParentInstanceID = l_Adapter.Instance.IsParentInstanceIDNull ? l_Adapter.InstanceID : l_Adapter.Instance.ParentInstanceID;
 
-			if (p_TypeID == InstanceType.InstanceTypeIDDatabase)
+			if (p_TypeID == InstanceType.Predefined.InstanceTypeOracle)
 				l_ParentInstanceID = l_Adapter.InstanceID;
 
 			l_Adapter.UserList = _DatabaseLayer.Procedures.InstanceUsersGetByInstanceID(l_ParentInstanceID);
@@ -279,7 +279,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 					// make sure a base instance is being used and not a database piece
 					int l_ParentInstanceID = p_Instance.IsParentInstanceIDNull ? p_Instance.InstanceID : p_Instance.ParentInstanceID;
 					
-					if (p_Instance.InstanceTypeID == InstanceType.InstanceTypeIDDatabase)
+					if (p_Instance.InstanceTypeID == InstanceType.Predefined.InstanceTypeOracle)
 						l_ParentInstanceID = p_Instance.InstanceID;
 					
 					l_Link.InstanceID = l_ParentInstanceID;
@@ -389,7 +389,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 				// set.
 				if (l_Instance.InstanceID == Instance.NEW_INSTANCE_ID && l_Instance.InventorySourceTypeID == 0)
 				{
-					l_Instance.InventorySourceTypeID = (int)InventorySourceType.SourceTypes.Manual;
+					l_Instance.InventorySourceTypeID = ComplianceComputerInventorySourceType.Predefined.ComplianceComputerInventorySourceTypeManual;
 				}
 
 				// Captured before Save, which gives the instance its real ID.

@@ -17,7 +17,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 		public InstanceSaver_Oracle(IComplianceDatabaseLayer p_DatabaseLayer):base(p_DatabaseLayer) 
 		{
 			// Tells the base class this saver handles the Oracle database type.
-			InstanceTypeID = InstanceType.InstanceTypeIDOracleDB;
+			InstanceTypeID = InstanceType.Predefined.InstanceTypeOracle;
 		}
 		#endregion
 
@@ -51,8 +51,8 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 			{
 				l_Adapter.OracleProperties = new OracleInstance();
 
-				l_Adapter.OracleProperties.InstanceRoleID = OracleInstance.OracleInstanceRoleIDDev;
-				l_Adapter.OracleProperties.InstanceEnvironmentID = OracleInstance.OracleInstanceEnvironmentIDDev;
+				l_Adapter.OracleProperties.InstanceRoleID = InstanceRole.Predefined.InstanceRolePrimary;
+				l_Adapter.OracleProperties.InstanceEnvironmentID = InstanceEnvironment.Predefined.InstanceEnvironmentDevelopment;
 			}
 
 			return l_Adapter;

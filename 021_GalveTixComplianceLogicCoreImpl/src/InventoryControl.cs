@@ -153,7 +153,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         /// </returns>
         public ComputerMatchedAssetInfoCollection GetDiscardedAssetsForSearchString(string p_SearchString, int? p_RowLimit)
         {
-            return DatabaseLayer.Procedures.ComputerGetAllDiscardedAssetsForSearchString(p_SearchString, p_RowLimit ?? -1);
+            return DatabaseLayer.ComputerGetAllDiscardedAssetsForSearchString(p_SearchString, p_RowLimit ?? -1);
         }
 
         /// <summary>
@@ -168,7 +168,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         {
             // New inventory is fetched through the non-asset procedure, so "new" here means
             // computers that have no asset record.
-            return DatabaseLayer.Procedures.ComputerGetAllNonAssetsForSearchString(p_SearchString, p_RowLimit ?? -1);
+            return DatabaseLayer.ComputerGetAllNonAssetsForSearchString(p_SearchString, p_RowLimit ?? -1);
         }
 
         /// <summary>
@@ -198,7 +198,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         {
             // Managed assets come back as a ComplianceComputerInfoCollection, not the
             // matched-asset collection the other searches return.
-            return DatabaseLayer.Procedures.ComputerGetAllManagedAssetsForSearchString(p_SearchString, p_RowLimit ?? -1);
+            return DatabaseLayer.ComputerGetAllManagedAssetsForSearchString(p_SearchString, p_RowLimit ?? -1);
         }
 
         /// <summary>
@@ -217,7 +217,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         /// <returns>The registered computers in a<see cref="ComplianceComputerInfoCollection"/>.</returns>
         public ComplianceComputerInfoCollection GetRegisteredComputers()
         {
-            return DatabaseLayer.Procedures.ComputerGetRegisteredComputers();
+            return DatabaseLayer.ComputerGetRegisteredComputers();
         }
         /// <summary>
         /// Retrieves all Active computers.
@@ -225,7 +225,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         /// <returns>The Active computers in a <see cref="ComplianceComputerInfoCollection"/>.</returns>
         public ComplianceComputerInfoCollection GetActiveComputers()
         {
-            return DatabaseLayer.Procedures.ComputerGetActiveComputers();
+            return DatabaseLayer.ComputerGetActiveComputers();
         }
         /// <summary>
         /// Gets all matched computers for search.
@@ -291,12 +291,12 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 
             if (p_StatusID == (int)ComputerStatus.Any || p_StatusID == (int)ComputerStatus.Discarded)
             {
-                resultCount += DatabaseLayer.Procedures.ComputerGetAllDiscardedAssetsForSearchStringResultCount(p_SearchString);
+                resultCount += DatabaseLayer.ComputerGetAllDiscardedAssetsForSearchStringResultCount(p_SearchString);
             }
 
             if (p_StatusID == (int)ComputerStatus.Any || p_StatusID == (int)ComputerStatus.HasAssetRecord)
             {
-                resultCount += DatabaseLayer.Procedures.ComputerGetAllManagedAssetsForSearchStringResultCount(p_SearchString);
+                resultCount += DatabaseLayer.ComputerGetAllManagedAssetsForSearchStringResultCount(p_SearchString);
             }
 
             return resultCount;

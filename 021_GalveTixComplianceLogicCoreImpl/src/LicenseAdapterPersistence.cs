@@ -217,10 +217,10 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         private void GetDefaultGroups(LicensePropertyAdapter propertyAdapter)
         {
             GroupExCollection defaults = DatabaseLayer.Procedures.GetDefaultEnterpriseGroupsForSecurityRights("CMLicenses", "modify", null);
-            propertyAdapter.Location = PersistenceHelper.GetDefaultGroup(defaults, (int)EGroupType.Location);
-            propertyAdapter.Department = PersistenceHelper.GetDefaultGroup(defaults, (int)EGroupType.BusinessUnit);
-            propertyAdapter.CostCenter = PersistenceHelper.GetDefaultGroup(defaults, (int)EGroupType.CostCenter);
-            propertyAdapter.Category = PersistenceHelper.GetDefaultGroup(defaults, (int)EGroupType.Category);
+            propertyAdapter.Location = PersistenceHelper.GetDefaultGroup(defaults, (int)EGroupType.eLocation);
+            propertyAdapter.Department = PersistenceHelper.GetDefaultGroup(defaults, (int)EGroupType.eDepartment);
+            propertyAdapter.CostCenter = PersistenceHelper.GetDefaultGroup(defaults, (int)EGroupType.eCostCenter);
+            propertyAdapter.Category = PersistenceHelper.GetDefaultGroup(defaults, (int)EGroupType.eCategory);
         }
 
         private void GetDefaultPoints(LicensePropertyAdapter p_PropertyAdapter)
@@ -437,7 +437,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                     if (p_PropertyAdapter.LicenseTypeID == 29 ||
                         p_PropertyAdapter.LicenseTypeID == 31)
                     {
-                        DatabaseLayer.Procedures.SoftwareLicenseMetricRemoveUnusedUserDefinedMetrics();
+                        DatabaseLayer.SoftwareLicenseMetricRemoveUnusedUserDefinedMetrics();
                     }
 
                     // Child adapters are saved after the commit and so outside this transaction.
@@ -572,10 +572,10 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             }
 
             // Save the group memberships in a couple of stored procedure calls.
-            DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(p_SoftwareLicenseIDs, "SoftwareLicense", EGroupType.Location, p_PropertyAdapter.Location);
-            DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(p_SoftwareLicenseIDs, "SoftwareLicense", EGroupType.BusinessUnit, p_PropertyAdapter.Department);
-            DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(p_SoftwareLicenseIDs, "SoftwareLicense", EGroupType.CostCenter, p_PropertyAdapter.CostCenter);
-            DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(p_SoftwareLicenseIDs, "SoftwareLicense", EGroupType.Category, p_PropertyAdapter.Category);
+            DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(p_SoftwareLicenseIDs, "SoftwareLicense", EGroupType.eLocation, p_PropertyAdapter.Location);
+            DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(p_SoftwareLicenseIDs, "SoftwareLicense", EGroupType.eDepartment, p_PropertyAdapter.Department);
+            DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(p_SoftwareLicenseIDs, "SoftwareLicense", EGroupType.eCostCenter, p_PropertyAdapter.CostCenter);
+            DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(p_SoftwareLicenseIDs, "SoftwareLicense", EGroupType.eCategory, p_PropertyAdapter.Category);
         }
 
         private void SaveSoftwareLicenseUseRights(LicensePropertyAdapter p_PropertyAdapter, int[] p_SoftwareLicenseIDs)
@@ -765,16 +765,16 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             // Only Location, BusinessUnit and CostCenter are offered as allocation types. The
             // GroupExtended list below mirrors the same three types in the same order.
             NameIDInfoI18NCollection allocationTypesCollection = new NameIDInfoI18NCollection();
-            GroupType groupTypeLocation = DatabaseLayer.GroupType.GetByID((int)EGroupType.Location);
+            GroupType groupTypeLocation = DatabaseLayer.GroupType.GetByID((int)EGroupType.eLocation);
             allocationTypesCollection.Add(new NameIDInfoI18N(groupTypeLocation.GroupTypeID, groupTypeLocation.ResourceName, groupTypeLocation.Description));
-            GroupType groupTypeDepartment = DatabaseLayer.GroupType.GetByID((int)EGroupType.BusinessUnit);
+            GroupType groupTypeDepartment = DatabaseLayer.GroupType.GetByID((int)EGroupType.eDepartment);
             allocationTypesCollection.Add(new NameIDInfoI18N(groupTypeDepartment.GroupTypeID, groupTypeDepartment.ResourceName, groupTypeDepartment.Description));
-            GroupType groupTypeCostCenter = DatabaseLayer.GroupType.GetByID((int)EGroupType.CostCenter);
+            GroupType groupTypeCostCenter = DatabaseLayer.GroupType.GetByID((int)EGroupType.eCostCenter);
             allocationTypesCollection.Add(new NameIDInfoI18N(groupTypeCostCenter.GroupTypeID, groupTypeCostCenter.ResourceName, groupTypeCostCenter.Description));
             GroupExtendedCollection allocationTypesCollectionAsGroupExtended = new GroupExtendedCollection();
-            allocationTypesCollectionAsGroupExtended.Add(new GroupExtended(new GroupEx() { GroupTypeID = (int)EGroupType.Location }));
-            allocationTypesCollectionAsGroupExtended.Add(new GroupExtended(new GroupEx() { GroupTypeID = (int)EGroupType.BusinessUnit }));
-            allocationTypesCollectionAsGroupExtended.Add(new GroupExtended(new GroupEx() { GroupTypeID = (int)EGroupType.CostCenter }));
+            allocationTypesCollectionAsGroupExtended.Add(new GroupExtended(new GroupEx() { GroupTypeID = (int)EGroupType.eLocation }));
+            allocationTypesCollectionAsGroupExtended.Add(new GroupExtended(new GroupEx() { GroupTypeID = (int)EGroupType.eDepartment }));
+            allocationTypesCollectionAsGroupExtended.Add(new GroupExtended(new GroupEx() { GroupTypeID = (int)EGroupType.eCostCenter }));
 
             NameIDInfoI18NCollection allocationReportingTypesCollection = new NameIDInfoI18NCollection();
             SoftwareLicenseGroupAllocationReportingTypeCollection _allocationReportingTypesCollection = DatabaseLayer.SoftwareLicenseGroupAllocationReportingType.GetAll();
@@ -871,10 +871,10 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         private void GetSoftwareLicenseGroups(LicensePropertyAdapter p_PropertyAdapter)
         {
             // The group IDs come from the License loaded by GetSoftwareLicenses.
-            p_PropertyAdapter.Location = PersistenceHelper.GetTypedGroupExByID(p_PropertyAdapter.License.LocationID, EGroupType.Location);
-            p_PropertyAdapter.Department = PersistenceHelper.GetTypedGroupExByID(p_PropertyAdapter.License.BusinessUnitID, EGroupType.BusinessUnit);
-            p_PropertyAdapter.CostCenter = PersistenceHelper.GetTypedGroupExByID(p_PropertyAdapter.License.CostCenterID, EGroupType.CostCenter);
-            p_PropertyAdapter.Category = PersistenceHelper.GetTypedGroupExByID(p_PropertyAdapter.License.CategoryID, EGroupType.Category);
+            p_PropertyAdapter.Location = PersistenceHelper.GetTypedGroupExByID(p_PropertyAdapter.License.LocationID, EGroupType.eLocation);
+            p_PropertyAdapter.Department = PersistenceHelper.GetTypedGroupExByID(p_PropertyAdapter.License.BusinessUnitID, EGroupType.eDepartment);
+            p_PropertyAdapter.CostCenter = PersistenceHelper.GetTypedGroupExByID(p_PropertyAdapter.License.CostCenterID, EGroupType.eCostCenter);
+            p_PropertyAdapter.Category = PersistenceHelper.GetTypedGroupExByID(p_PropertyAdapter.License.CategoryID, EGroupType.eCategory);
         }
 
         private void GetSoftwareLicenseVendors(LicensePropertyAdapter p_PropertyAdapter)
@@ -1207,7 +1207,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                     existUser.Delete();
                 }
                 //Modified
-                else if (found.ModifyState == DatabaseObject.ModifyStates.Update)
+                else if (found.ModifyState == DatabaseObject.ModifyStates.Modified)
                 {
                     existUser.NumberAllocated = found.UsersAllocated;
                 }
@@ -1219,7 +1219,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 // A user is added when allocated and either still in the None state or not yet
                 // stored for this license. A user in the Update state with no stored row is
                 // therefore added too.
-                if ((t.ModifyState == DatabaseObject.ModifyStates.None && t.Allocated)
+                if ((t.ModifyState == DatabaseObject.ModifyStates.New && t.Allocated)
                     || (t.Allocated && !SoftwareLicenseAllocationCollectionContainsByLicenseUserID(existCollection, t.LicenseUserID)))
                 {
                     SoftwareLicenseAllocation newUser = new SoftwareLicenseAllocation();
@@ -1267,7 +1267,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             {
                 // The metric ID is cleared only for a License whose state is not None, meaning one
                 // that already exists. A new license keeps whatever metric ID it already has.
-                if (p_PropertyAdapter.License.ModifyState != DatabaseObject.ModifyStates.None)
+                if (p_PropertyAdapter.License.ModifyState != DatabaseObject.ModifyStates.New)
                 {
                     p_PropertyAdapter.License.SoftwareLicenseMetricIDNullable = null;
                 }
@@ -1364,10 +1364,10 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                             // matches on one column only.
                             int? computerID = ((allocationType == (int)EComplianceResource.Computers) ? allocationKey : default(int?));
                             int? userID = ((allocationType == (int)EComplianceResource.Users) ? allocationKey : default(int?));
-                            int? groupExID = ((allocationType == 3) ? allocationKey : default(int?));
+                            string groupExID = ((allocationType == 3) ? DatabaseLayer.GroupEx.GetByGroupID(allocationKey)?.GroupExID : null);
                             int? softwareLicenseKeyID = default(int?);
 
-                            SoftwareLicenseAllocation allocation = existingAllocations.Lookup(licenseID, computerID, userID, null, groupExID, softwareLicenseKeyID);
+                            SoftwareLicenseAllocation allocation = existingAllocations.Lookup(licenseID, computerID, userID, null, groupExID, null, null);
                             int modifyCount = 1;
                             int? exemptionID = default(int?);
                             DataRow[] modifiedRowSet = null;
@@ -1388,7 +1388,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                             {
                                 if (allocation == null)
                                 {
-                                    allocation = new SoftwareLicenseAllocation(licenseID, computerID, userID, null, groupExID, softwareLicenseKeyID, null, 1, 0, null, null, null);
+                                    allocation = new SoftwareLicenseAllocation(licenseID, computerID, userID, null, groupExID, null, null, null, 1, 0, null, softwareLicenseKeyID, null);
                                     existingAllocations.Add(allocation);
                                 }
                                 // Status 1 is written on every allocated row, and status 4 on each
@@ -1405,11 +1405,11 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                                 allocation.SoftwareLicenseAllocationStatusID = 4;
                                 allocation.Delete();
                             }
-                            TrcCompliance.LogicVerbose.Trace("Saving allocation ({0}, {1}, {2}) allocated to license ({3}).  Allocated status ID {4}.", computerID.HasValue ? computerID.ToString() : string.Empty, userID.HasValue ? userID.ToString() : string.Empty, groupExID.HasValue ? groupExID.ToString() : string.Empty, licenseID, allocation != null ? allocation.SoftwareLicenseAllocationStatusID : -1);
+                            TrcCompliance.LogicVerbose.Trace("Saving allocation ({0}, {1}, {2}) allocated to license ({3}).  Allocated status ID {4}.", computerID.HasValue ? computerID.ToString() : string.Empty, userID.HasValue ? userID.ToString() : string.Empty, groupExID ?? string.Empty, licenseID, allocation != null ? allocation.SoftwareLicenseAllocationStatusID : -1);
                         }
 
                         // Delete the unallocated
-                        int[] ids = existingAllocations.GetObjects(DatabaseObject.ModifyStates.Delete).CollateIDs();
+                        int[] ids = existingAllocations.GetObjects(DatabaseObject.ModifyStates.Deleted).CollateIDs();
                         // A null ID array skips both the delete procedure and the clean-up loop.
                         if (ids != null)
                         {
@@ -1420,7 +1420,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                             // SaveLicenseKeysAndAllocations does not send them again.
                             for (int i = existingAllocations.Count - 1; i >= 0; i--)
                             {
-                                if (existingAllocations[i].ModifyState == DatabaseObject.ModifyStates.Delete)
+                                if (existingAllocations[i].ModifyState == DatabaseObject.ModifyStates.Deleted)
                                 {
                                     existingAllocations.RemoveAt(i);
                                 }
@@ -1504,10 +1504,10 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                             bool allocated = assignmentTable[allocationKey];
                             int? computerID = ((allocationType == (int)EComplianceResource.Computers) ? allocationKey : default(int?));
                             int? newUserID = ((allocationType == (int)EComplianceResource.Users) ? allocationKey : default(int?));
-                            int? groupExID = ((allocationType == 3) ? allocationKey : default(int?));
+                            string groupExID = ((allocationType == 3) ? DatabaseLayer.GroupEx.GetByGroupID(allocationKey)?.GroupExID : null);
                             int? softwareLicenseKeyID = default(int?);
 
-                            SoftwareLicenseAllocation allocation = existingAllocations.Lookup(licenseID, computerID, newUserID, null, groupExID, softwareLicenseKeyID);
+                            SoftwareLicenseAllocation allocation = existingAllocations.Lookup(licenseID, computerID, newUserID, null, groupExID, null, null);
                             LicenseAllocationInfoCollection licenseAllocations = p_PropertyAdapter.AllocationCollection;
                             // A computer allocation takes its count and exemption from the
                             // matching row, or keeps count 1 without a match. A user allocation
@@ -1541,7 +1541,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                             {
                                 if (allocation == null)
                                 {
-                                    allocation = new SoftwareLicenseAllocation(licenseID, computerID, newUserID, null, groupExID, softwareLicenseKeyID, null, 1, 0, null, null, null);
+                                    allocation = new SoftwareLicenseAllocation(licenseID, computerID, newUserID, null, groupExID, null, null, null, 1, 0, null, softwareLicenseKeyID, null);
                                     existingAllocations.Add(allocation);
                                 }
                                 // Status 1 is written on every allocated row, and status 4 on each
@@ -1562,18 +1562,18 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                                 allocation.Delete();
                             }
                             //Diagnostics
-                            TrcCompliance.LogicVerbose.Trace("Saving allocation ({0}, {1}, {2}) allocated to license ({3}).  Allocated status ID {4}.", computerID.HasValue ? computerID.ToString() : string.Empty, newUserID.HasValue ? newUserID.ToString() : string.Empty, groupExID.HasValue ? groupExID.ToString() : string.Empty, licenseID, allocation != null ? allocation.SoftwareLicenseAllocationStatusID : -1);
+                            TrcCompliance.LogicVerbose.Trace("Saving allocation ({0}, {1}, {2}) allocated to license ({3}).  Allocated status ID {4}.", computerID.HasValue ? computerID.ToString() : string.Empty, newUserID.HasValue ? newUserID.ToString() : string.Empty, groupExID ?? string.Empty, licenseID, allocation != null ? allocation.SoftwareLicenseAllocationStatusID : -1);
                         }
 
                         // Delete the unallocated
-                        int[] ids = existingAllocations.GetObjects(DatabaseObject.ModifyStates.Delete).CollateIDs();
+                        int[] ids = existingAllocations.GetObjects(DatabaseObject.ModifyStates.Deleted).CollateIDs();
                         if (ids != null)
                         {
                             TrcCompliance.LogicVerbose.Trace("Deleting {0} license allocations.", ids.Length);
                             DatabaseLayer.Procedures.SoftwareLicenseAllocationDelete(ids);
                             for (int i = existingAllocations.Count - 1; i >= 0; i--)
                             {
-                                if (existingAllocations[i].ModifyState == DatabaseObject.ModifyStates.Delete)
+                                if (existingAllocations[i].ModifyState == DatabaseObject.ModifyStates.Deleted)
                                 {
                                     existingAllocations.RemoveAt(i);
                                 }
@@ -1609,7 +1609,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         /// </summary>
         private void saveModifiedAllocations(SoftwareLicenseAllocationCollection allocations)
         {
-            SoftwareLicenseAllocationCollection updatedAllocs = allocations.GetObjects(DatabaseObject.ModifyStates.Update);
+            SoftwareLicenseAllocationCollection updatedAllocs = allocations.GetObjects(DatabaseObject.ModifyStates.Modified);
             TrcCompliance.LogicVerbose.Trace("Saving {0} modified license allocations.", updatedAllocs.Count);
             DatabaseLayer.SoftwareLicenseAllocation.SaveAll(updatedAllocs);
         }
@@ -1620,7 +1620,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         /// </summary>
         private void saveAddedAllocations(SoftwareLicenseAllocationCollection allocations)
         {
-            SoftwareLicenseAllocationCollection newAllocs = allocations.GetObjects(DatabaseObject.ModifyStates.None);
+            SoftwareLicenseAllocationCollection newAllocs = allocations.GetObjects(DatabaseObject.ModifyStates.New);
             TrcCompliance.LogicVerbose.Trace("Saving {0} added license allocations.", newAllocs.Count);
             DatabaseLayer.SoftwareLicenseAllocation.SaveAll(newAllocs);
         }
@@ -1645,17 +1645,17 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 {
                     switch (l.LicenseKeyTypeID)
                     {
-                        case (int)EComplianceLicenseKeyType.OneKeyPerInstall:
+                        case SoftwareLicenseKeyType.Predefined.LicenseKeyTypeOneKeyPerInstall:
                             p_Allocations = SaveAllocationsForOneKeyPerInstall(p_PropertyAdapter, p_Allocations);
                             break;
-                        case (int)EComplianceLicenseKeyType.OneKeyPerProduct:
+                        case SoftwareLicenseKeyType.Predefined.LicenseKeyTypeOneKeyPerApplication:
                             SaveAllocationsForNoLicenseKeys(p_PropertyAdapter, p_Allocations, l.LicenseKeyTypeID);
                             break;
-                        case (int)EComplianceLicenseKeyType.NoKey:
+                        case SoftwareLicenseKeyType.Predefined.LicenseKeyTypeNoKey:
                             SaveAllocationsForNoLicenseKeys(p_PropertyAdapter, p_Allocations, l.LicenseKeyTypeID);
                             // Only these four key types save allocations and keys.
                             break;
-                        case (int)EComplianceLicenseKeyType.Unknown:
+                        case SoftwareLicenseKeyType.Predefined.LicenseKeyTypeOneKeyPerLicense:
                             //Must be treated as NoKey - per SI.
                             SaveAllocationsForNoLicenseKeys(p_PropertyAdapter, p_Allocations, l.LicenseKeyTypeID);
                             break;
@@ -1680,7 +1680,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             saveModifiedAllocations(p_Allocations);
 
             //now Add any new keys that the user may have added and save the license keys in the database
-            SaveLicenseKeys(p_PropertyAdapter.LicenseID, (int)EComplianceLicenseKeyType.OneKeyPerInstall, p_PropertyAdapter.SoftwareLicenseKeys);
+            SaveLicenseKeys(p_PropertyAdapter.LicenseID, SoftwareLicenseKeyType.Predefined.LicenseKeyTypeOneKeyPerInstall, p_PropertyAdapter.SoftwareLicenseKeys);
 
             p_Allocations = UpdateAllocationsWithLicenseKeyIDs(p_PropertyAdapter, p_Allocations);
             saveAddedAllocations(p_Allocations);
@@ -1789,12 +1789,12 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             {
                 p_LicenseKeys = new SoftwareLicenseKeyCollection();
             }
-            if (p_LicenseKeyTypeID != (int)EComplianceLicenseKeyType.OneKeyPerInstall)
+            if (p_LicenseKeyTypeID != SoftwareLicenseKeyType.Predefined.LicenseKeyTypeOneKeyPerInstall)
             {
                 foreach (SoftwareLicenseKey key in p_LicenseKeys)
                 {
                     //delete - we don't create install-specific keys for no-key products as we resync their installs with the user-specified number of allocations 
-                    key.ModifyState = DatabaseObject.ModifyStates.Delete;
+                    key.ModifyState = DatabaseObject.ModifyStates.Deleted;
                 }
             }
             else
@@ -1843,8 +1843,8 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                                         SoftwareLicenseKey itemWithModify = p_PropertyAdapter.SoftwareLicenseKeys[i];
                                         DatabaseObject.ModifyStates keysendModify = itemWithModify.ModifyState;
                                         SoftwareLicenseKey itemToModify = (SoftwareLicenseKey)collectionKeyValueTable[p_KeyValue];
-                                        if(keysendModify == DatabaseObject.ModifyStates.Delete)
-                                            itemToModify.ModifyState = DatabaseObject.ModifyStates.Delete;
+                                        if(keysendModify == DatabaseObject.ModifyStates.Deleted)
+                                            itemToModify.ModifyState = DatabaseObject.ModifyStates.Deleted;
                                     }
                                 }
                                 // The returned IDs come from the adapter's own key list, not from
@@ -2073,7 +2073,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             foreach (DataRow addedRow in p_AddedSoftwareAllocations)
             {
                 SoftwareLicenseAllocation newSoftwareLicenseAllocation = new SoftwareLicenseAllocation();
-                newSoftwareLicenseAllocation.ModifyState = DatabaseObject.ModifyStates.None;
+                newSoftwareLicenseAllocation.ModifyState = DatabaseObject.ModifyStates.New;
                 // Instance rows set only InstanceID and computer rows set only
                 // ComplianceComputerID. A row lacking the ID its mode needs is skipped rather than
                 // saved half-filled.

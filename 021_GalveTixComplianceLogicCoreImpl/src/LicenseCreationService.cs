@@ -167,18 +167,18 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 							if (!AutomaticMode)
 							{
 								GroupEx groupDef;
-								groupDef = phelper.GetDefaultGroup((int)GroupType.GROUP_LOCATION, "CMLicenses");
+								groupDef = phelper.GetDefaultGroup((int)GroupType.Predefined.Locations, "CMLicenses");
 								// A GroupID of zero or less means no default group exists for this
 								// type, so the field is set to null rather than to an ID.
 								newLicense.LocationID = ((groupDef.GroupID <= 0) ? null : groupDef.GroupExID);
 
-								groupDef = phelper.GetDefaultGroup((int)GroupType.GROUP_COSTCENTER, "CMLicenses");
+								groupDef = phelper.GetDefaultGroup((int)GroupType.Predefined.CostCenter, "CMLicenses");
 								newLicense.CostCenterID = ((groupDef.GroupID <= 0) ? null : groupDef.GroupExID);
 
-								groupDef = phelper.GetDefaultGroup((int)GroupType.GROUP_ORGUNIT, "CMLicenses");
+								groupDef = phelper.GetDefaultGroup((int)GroupType.Predefined.Departments, "CMLicenses");
 								newLicense.BusinessUnitID = ((groupDef.GroupID <= 0) ? null : groupDef.GroupExID);
 
-								groupDef = phelper.GetDefaultGroup((int)GroupType.GROUP_CATEGORY, "CMLicenses");
+								groupDef = phelper.GetDefaultGroup((int)GroupType.Predefined.Category, "CMLicenses");
 								newLicense.CategoryID = ((groupDef.GroupID <= 0) ? null : groupDef.GroupExID);
 							}
 
@@ -283,7 +283,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 								// Example: unsupported titles A of the plain string type and then
 								// B of another type give true. The same titles in the reverse
 								// order give false.
-								hasOracle = (sw.SoftwareTitleTypeID != (int)SoftwareTitleTypeTypeString.String_SoftwareTitle);
+								hasOracle = (sw.SoftwareTitleTypeID != SoftwareTitleType.Predefined.SoftwareTitleTypeGeneral);
 							}
 						}
 						// Throwing here, inside the try, rolls back the whole license, so a

@@ -250,7 +250,8 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                         product,
                         lAppTypeID,
                         lTemplateAppTypeID,
-                        Convert.ToInt32(TemplateApplicationSource.LicenseDefinition)));
+                        Convert.ToInt32(TemplateApplicationSource.ARL),
+                        null, null, null, null, null, null, null, null, null, null, null));
                 }
             }
 

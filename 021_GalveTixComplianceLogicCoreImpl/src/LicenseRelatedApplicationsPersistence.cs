@@ -49,7 +49,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                         {
                             RelatedApplications = new SoftwareTitleLicenseInfoCollection(MultiEditHelper.GetMultiDatabaseObject
                                                         (DatabaseLayer, DatabaseLayer.Procedures.SoftwareTitleLicenseInfoLimitedGetManyBySoftwareLicense
-                                                                (DatabaseLayer, p_SoftwareLicenseIDs),
+                                                                (DatabaseLayer.SoftwareTitleLicense, p_SoftwareLicenseIDs),
                                                     "SoftwareTitleID", p_SoftwareLicenseIDs)),
                         };
         }
@@ -79,7 +79,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 
             // One query loads every existing title link for all the licences, so each pair can be
             // found in memory.
-            SoftwareTitleLicenseCollection licenses = (SoftwareTitleLicenseCollection)this.DatabaseLayer.Procedures.SoftwareTitleLicenseInfoLimitedGetManyBySoftwareLicense((GalveTix.Database.API.IDatabaseObjectFactory)this.DatabaseLayer.SoftwareTitleLicense, p_SoftwareLicenseIDs);
+            SoftwareTitleLicenseCollection licenses = (SoftwareTitleLicenseCollection)this.DatabaseLayer.Procedures.SoftwareTitleLicenseInfoLimitedGetManyBySoftwareLicense(this.DatabaseLayer.SoftwareTitleLicense, p_SoftwareLicenseIDs);
 
             List<int> titlesToSetProcessingOnSave = new List<int>();
             List<int> titlesToSetProcessingAfterSave = new List<int>();

@@ -150,7 +150,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             SoftwareLicenseContractPaymentScheduleCollection deletedPaymentScheduleLinks = p_RelatedPaymentSchedulesToDelete.GetAll(DatabaseLayer);
             // The schedule links are deleted first, before the licence-contract rows they belong
             // to are deleted in the next step.
-            deletedPaymentScheduleLinks.ModifyState = DatabaseObject.ModifyStates.deleted;
+            deletedPaymentScheduleLinks.ModifyState = DatabaseObject.ModifyStates.Deleted;
             DatabaseLayer.SoftwareLicenseContractPaymentSchedule.SaveAll(deletedPaymentScheduleLinks);
 
             // This one save covers both deleted and added licence-contract rows. The added rows
@@ -159,7 +159,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 
             // Added Relationships should be recorded as new entries to the database.
             SoftwareLicenseContractPaymentScheduleCollection addedPaymentScheduleLinks = p_RelatedPaymentSchedulesToAdd.GetAll(DatabaseLayer);
-            addedPaymentScheduleLinks.ModifyState = DatabaseObject.ModifyStates.added;
+            addedPaymentScheduleLinks.ModifyState = DatabaseObject.ModifyStates.Added;
             DatabaseLayer.SoftwareLicenseContractPaymentSchedule.SaveAll(addedPaymentScheduleLinks);
         }
 
@@ -179,13 +179,13 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             // A contract marked unchanged adds nothing, even when its schedules have been edited.
             switch (p_ContractInfo.ModifyState)
             {
-                case DatabaseObject.ModifyStates.modified:
+                case DatabaseObject.ModifyStates.Modified:
                     UpdateCollections_ContractModified(p_RelatedSoftwareLicenseContracts, p_RelatedPaymentSchedulesToDelete, p_RelatedPaymentSchedulesToAdd, p_ContractInfo, p_SoftwareLicenseID);
                     break;
-                case DatabaseObject.ModifyStates.deleted:
+                case DatabaseObject.ModifyStates.Deleted:
                     UpdateCollections_ContractDeleted(p_RelatedSoftwareLicenseContracts, p_RelatedPaymentSchedulesToDelete, p_RelatedPaymentSchedulesToAdd, p_ContractInfo, p_SoftwareLicenseID);
                     break;
-                case DatabaseObject.ModifyStates.added:
+                case DatabaseObject.ModifyStates.Added:
                     UpdateCollections_ContractAdded(p_RelatedSoftwareLicenseContracts, p_RelatedPaymentSchedulesToDelete, p_RelatedPaymentSchedulesToAdd, p_ContractInfo, p_SoftwareLicenseID);
                     break;
             }
@@ -210,7 +210,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             SoftwareLicenseContract relatedSoftwareLicenseContract = ((ILicensingTables)DatabaseLayer).SoftwareLicenseContract.GetBySoftwareLicenseIDContractID(p_SoftwareLicenseID, p_ContractInfo.ContractID);
             if (relatedSoftwareLicenseContract != null)
             {
-                relatedSoftwareLicenseContract.ModifyState = DatabaseObject.ModifyStates.deleted;
+                relatedSoftwareLicenseContract.ModifyState = DatabaseObject.ModifyStates.Deleted;
 
                 // Ensure the deletion is later enforced by deleting the payment schedule associations too
                 SoftwareLicenseContractPaymentScheduleCollection thisSoftwareLicenseContractPaymentScheduleCollection = ((ICoreTables)DatabaseLayer).SoftwareLicenseContractPaymentSchedule.GetAllBySoftwareLicenseContractID(relatedSoftwareLicenseContract.SoftwareLicenseContractID);
@@ -254,7 +254,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 // to the contract gets a second added row, which is then left to the database to
                 // accept or refuse.
                 newSoftwareLicenseContract = new SoftwareLicenseContract(p_SoftwareLicenseID, p_ContractInfo.ContractID);
-                newSoftwareLicenseContract.ModifyState = DatabaseObject.ModifyStates.added;
+                newSoftwareLicenseContract.ModifyState = DatabaseObject.ModifyStates.Added;
                 p_RelatedSoftwareLicenseContracts.Add(newSoftwareLicenseContract);
             }
 		    
@@ -271,7 +271,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 {
 				    // Only add if the underlying payment schedule still exists.
 				    if (existingPaymentScheduleCollection.LookupByID(aPaymentScheduleInfo.PaymentScheduleID) != null
-					    && aPaymentScheduleInfo.ModifyState == DatabaseObject.ModifyStates.added)
+					    && aPaymentScheduleInfo.ModifyState == DatabaseObject.ModifyStates.Added)
 				    {
 					    p_RelatedPaymentSchedulesToAdd.AddBySoftwareLicenseIDContractIDPaymentScheduleID(newSoftwareLicenseContract.SoftwareLicenseID, newSoftwareLicenseContract.ContractID, aPaymentScheduleInfo.PaymentScheduleID);
 				    }
@@ -316,10 +316,10 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                         // links as they are.
                         switch (aPaymentScheduleInfo.ModifyState)
                         {
-                            case DatabaseObject.ModifyStates.deleted:
+                            case DatabaseObject.ModifyStates.Deleted:
                                 p_RelatedPaymentSchedulesToDelete.AddBySoftwareLicenseIDContractIDPaymentScheduleID(relatedSoftwareLicenseContract.SoftwareLicenseID, relatedSoftwareLicenseContract.ContractID, aPaymentScheduleInfo.PaymentScheduleID);
                                 break;
-                            case DatabaseObject.ModifyStates.added:
+                            case DatabaseObject.ModifyStates.Added:
                                 p_RelatedPaymentSchedulesToAdd.AddBySoftwareLicenseIDContractIDPaymentScheduleID(relatedSoftwareLicenseContract.SoftwareLicenseID, relatedSoftwareLicenseContract.ContractID, aPaymentScheduleInfo.PaymentScheduleID);
                                 break;
                         }		        

@@ -80,17 +80,17 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 							if (poTransaction.ModifyState != DatabaseObject.ModifyStates.Deleted)
 							{
 								// Update
-								int type = (int)EEntitlementTransactionType.PoAdjustment;
+								int type = EntitlementTransactionType.Predefined.EntitlementTransactionTypeManual;
 
 								// Maintenance is checked before upgrade. A line matching neither
 								// stays a PO adjustment.
 								if (Logic.Core.API.EntitlementTransactionHelper.IsPoMaintenance(poTransaction.PurchaseOrderDetailTypeIDNullable, poTransaction.SoftwareSkuTypeIDNullable) == true)
 								{
-									type = (int)EEntitlementTransactionType.PoMaintenance;
+									type = EntitlementTransactionType.Predefined.EntitlementTransactionTypeManualMaintenance;
 								}
 								else if (Logic.Core.API.EntitlementTransactionHelper.IsPoUpgrade(poTransaction.PurchaseOrderDetailTypeIDNullable, poTransaction.SoftwareSkuTypeIDNullable) == true)
 								{
-									type = (int)EEntitlementTransactionType.PoUpgrade;
+									type = EntitlementTransactionType.Predefined.EntitlementTransactionTypeManualUpgraded;
 								}
 
 								if (tran == null)
@@ -101,7 +101,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 										SoftwareLicenseID = softwareLicenseID,
 										PurchaseOrderDetailID  = poTransaction.PurchaseOrderDetailID,
 										Adjustment = poTransaction.TransactionAdjustment,
-										EntitlementRecommendationStateID = (int)EEntitlementRecommendationState.Manual,
+										EntitlementRecommendationStateID = EntitlementRecommendationState.Predefined.EntitlementRecommendationStateAccepted,
 										EntitlementTransactionTypeID = type,
 										TransactionDate = DateTime.Now,
 										TransactionUser = Logic.Core.API.PropertyAdapterHelper.CurrentDomainUser
@@ -114,7 +114,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 									// Only the first transaction for the pair is updated. Any
 									// others keep their old values.
 									tran[0].Adjustment = poTransaction.TransactionAdjustment;
-									tran[0].EntitlementRecommendationStateID = (int)EEntitlementRecommendationState.Manual;
+									tran[0].EntitlementRecommendationStateID = EntitlementRecommendationState.Predefined.EntitlementRecommendationStateAccepted;
 									tran[0].EntitlementTransactionTypeID = type;
 									tran[0].TransactionDate = DateTime.Now;
 									tran[0].TransactionUser = Logic.Core.API.PropertyAdapterHelper.CurrentDomainUser;

@@ -65,7 +65,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             }
             #endregion
 
-            SoftwareSkuToPurchaseOrderDetailCollection skuToPurchaseOrderDetails = this.DatabaseLayer.Procedures.GetSoftwareSkuForManyPurchaseOrderDetail(p_SoftwareLicensePurchaseOrderDetails.CollateField<int>("PurchaseOrderDetailID").ToArray(), p_SkuLookup.CollateField<int>("SoftwareSkuID").ToArray());
+            SoftwareSkuToPurchaseOrderDetailCollection skuToPurchaseOrderDetails = this.DatabaseLayer.GetSoftwareSkuForManyPurchaseOrderDetail(GalveTix.Compliance.Database.API.Generic.DatabaseObjectCollectionHelper<int, GalveTix.Database.API.DatabaseObject>.CollateField((System.Collections.IEnumerable)p_SoftwareLicensePurchaseOrderDetails, "PurchaseOrderDetailID").ToArray(), GalveTix.Compliance.Database.API.Generic.DatabaseObjectCollectionHelper<int, GalveTix.Database.API.DatabaseObject>.CollateField((System.Collections.IEnumerable)p_SkuLookup, "SoftwareSkuID").ToArray());
             Hashtable poolLookup = this.DatabaseLayer.Procedures.MSSelectPoolGetAllI18N().CreateLookupTable(true, new string[] { "ResourceName" });
             foreach (SoftwareLicensePurchaseOrderDetailInfo poDetail in p_SoftwareLicensePurchaseOrderDetails)
             {
@@ -120,7 +120,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             foreach (SoftwareLicensePurchaseOrderDetailInfo p in p_SoftwareLicensePurchaseOrderDetailInfos)
             {
 				// Unchanged lines are skipped, so they are never read back or saved.
-				if (p.ModifyState != GalveTix.Database.API.DatabaseObject.ModifyStates.NotModified)
+				if (p.ModifyState != GalveTix.Database.API.DatabaseObject.ModifyStates.Unchanged)
                 {
                     modifiedDetails.Add(p);
                 }
@@ -155,7 +155,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 }
             }
             // All loaded rows are saved, including those whose values were not changed.
-            this.DatabaseLayer.Core.PurchaseOrderDetail.SaveAll(originalDetails);
+            this.DatabaseLayer.PurchaseOrderDetail.SaveAll(originalDetails);
         }
     }
 }

@@ -229,7 +229,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 				// Update the database object collection with the changes made in the property grid.
 				PersistenceHelper.UpdateDatabaseObjectCollection(p_PropertyAdapter, complianceOperators);
             } else {
-				p_PropertyAdapter.ComplianceOperator.ModifyState = DatabaseObject.ModifyStates.added;
+				p_PropertyAdapter.ComplianceOperator.ModifyState = DatabaseObject.ModifyStates.Added;
 				complianceOperators = new ComplianceOperatorCollection();
                 complianceOperators.Add(p_PropertyAdapter.ComplianceOperator);
             }
@@ -238,7 +238,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             foreach(ComplianceOperator anOperator in complianceOperators) {
 				// Audit fields are stamped only on rows that actually changed, so untouched
 				// operators in a multi edit keep their last update details.
-				if (anOperator.ModifyState != DatabaseObject.ModifyStates.unchanged) {
+				if (anOperator.ModifyState != DatabaseObject.ModifyStates.Unchanged) {
 
 					// Update the user details.
 					anOperator.UpdatedDate = DateTime.Now;
@@ -279,9 +279,9 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 					// membership and any other role adds it. So a role left in the list is added
 					// again on every save.
 					if (group.Remove) {
-						DatabaseLayer.Procedures.GroupExDeleteSingleGroupMembership(group.GroupID, id, GroupMemberCollection.GetTargetTypeName(GroupMemberCollection.EMemberType.Operator));
+						DatabaseLayer.Procedures.GroupExDeleteSingleGroupMembership(group.GroupID, id, GroupMemberCollection.GetTargetTypeName(GroupMemberCollection.EMemberType.eComplianceOperator));
 					} else {
-						DatabaseLayer.Procedures.GroupExAddGroupMembership(group.GroupID, id,  GroupMemberCollection.GetTargetTypeName(GroupMemberCollection.EMemberType.Operator), 5);
+						DatabaseLayer.Procedures.GroupExAddGroupMembership(group.GroupID, id,  GroupMemberCollection.GetTargetTypeName(GroupMemberCollection.EMemberType.eComplianceOperator), 5);
 					}
 				}
             }

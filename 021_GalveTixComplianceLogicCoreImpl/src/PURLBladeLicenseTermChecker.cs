@@ -6,7 +6,6 @@ using System.Xml;
 using GalveTix.Database;
 using System;
 using GalveTix.Compliance.Common;
-using GalveTix.Compliance.Data.Impl;
 
 namespace GalveTix.Compliance.Logic.Core.Impl
 {

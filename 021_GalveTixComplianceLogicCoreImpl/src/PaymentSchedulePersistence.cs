@@ -99,13 +99,13 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             //By default no filter, basically selects both asset and license level
             bool? assetOrLicense = null; //asset = false; license = true;
             //Select the asset/license filter based on what we've been passed in for the asset/license field
-            if (p_CallerPropertyAdapterType == Usage.License)
+            if (p_CallerPropertyAdapterType == PropertyAdapterEnum.AdapterTypes.License)
             {
                 // In this flag true means licence level and false means asset level, as the
                 // procedure parameter expects.
                 assetOrLicense = true;
             }
-            else if (p_CallerPropertyAdapterType == Usage.Asset)
+            else if (p_CallerPropertyAdapterType == PropertyAdapterEnum.AdapterTypes.Asset)
             {
                 assetOrLicense = false;
             }
@@ -237,7 +237,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         /// Limits the selectable schedule types by caller: licence and asset callers get different
         /// fixed sets, and any other caller gets every type.
         /// </summary>
-        public PaymentScheduleWizardAdapter CreateAdapterForWizard(int p_ContractID, Usage p_CallerPropertyAdapterType)
+        public PaymentScheduleWizardAdapter CreateAdapterForWizard(int p_ContractID, PropertyAdapterEnum.AdapterTypes p_CallerPropertyAdapterType)
         {
             //Need to filter the PaymentScheduleTypes based on the proeprty adapter type
             PaymentScheduleTypeCollection paymentScheduleTypeColl = DatabaseLayer.PaymentScheduleType.GetAll();
@@ -246,30 +246,29 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             
             bool? assetOrLicense = null; //asset = false; license = true;
             //Select the asset/license filter based on what we've been passed in for the asset/license field
-            if (p_CallerPropertyAdapterType == Usage.License)
+            if (p_CallerPropertyAdapterType == PropertyAdapterEnum.AdapterTypes.License)
             {
                 assetOrLicense = true;
             }
-            else if (p_CallerPropertyAdapterType == Usage.Asset)
+            else if (p_CallerPropertyAdapterType == PropertyAdapterEnum.AdapterTypes.Asset)
             {
                 assetOrLicense = false;
             }
 
-            // The two sets overlap on OneTime, Recurring and SLA; the remaining types belong to
+            // The two sets overlap on General and ConsultingServices; the remaining types belong to
             // only one of them.
             if (assetOrLicense.HasValue && assetOrLicense.Value == true)
             {
                 //Contract/License
                 foreach (PaymentScheduleType paymentScheduleType in paymentScheduleTypeColl)
                 {
-                    if (paymentScheduleType.PaymentScheduleTypeID == (int)PaymentScheduleType.Types.OneTime ||
-                        paymentScheduleType.PaymentScheduleTypeID == (int)PaymentScheduleType.Types.Recurring ||
-                        paymentScheduleType.PaymentScheduleTypeID == (int)PaymentScheduleType.Types.SLA ||
-                        paymentScheduleType.PaymentScheduleTypeID == (int)PaymentScheduleType.Types.DevelopmentPhase ||
-                        paymentScheduleType.PaymentScheduleTypeID == (int)PaymentScheduleType.Types.AdditionalProject ||
-                        paymentScheduleType.PaymentScheduleTypeID == (int)PaymentScheduleType.Types.HoursLicense ||
-                        paymentScheduleType.PaymentScheduleTypeID == (int)PaymentScheduleType.Types.DoNotAllocateMoney ||
-                        paymentScheduleType.PaymentScheduleTypeID == (int)PaymentScheduleType.Types.FXRecurringLicense)
+                    if (paymentScheduleType.PaymentScheduleTypeID == PaymentScheduleType.Predefined.PaymentScheduleTypeGeneral ||
+                        paymentScheduleType.PaymentScheduleTypeID == PaymentScheduleType.Predefined.PaymentScheduleTypeConsultingServices ||
+                        paymentScheduleType.PaymentScheduleTypeID == PaymentScheduleType.Predefined.PaymentScheduleTypeSoftwareLicense ||
+                        paymentScheduleType.PaymentScheduleTypeID == PaymentScheduleType.Predefined.PaymentScheduleTypeSoftwareMaintenanceAndSupport ||
+                        paymentScheduleType.PaymentScheduleTypeID == PaymentScheduleType.Predefined.PaymentScheduleTypeSubscription ||
+                        paymentScheduleType.PaymentScheduleTypeID == PaymentScheduleType.Predefined.PaymentScheduleTypeEaProfessionalPlatform ||
+                        paymentScheduleType.PaymentScheduleTypeID == PaymentScheduleType.Predefined.PaymentScheduleTypeEaOtherApplication)
                     {
                         paymentScheduleTypeCollFiltered.Add(paymentScheduleType);
                     }
@@ -280,12 +279,12 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 //Contract/Asset
                 foreach (PaymentScheduleType paymentScheduleType in paymentScheduleTypeColl)
                 {
-                    if (paymentScheduleType.PaymentScheduleTypeID == (int)PaymentScheduleType.Types.OneTime ||
-                        paymentScheduleType.PaymentScheduleTypeID == (int)PaymentScheduleType.Types.Recurring ||
-                        paymentScheduleType.PaymentScheduleTypeID == (int)PaymentScheduleType.Types.RecurringStep ||
-                        paymentScheduleType.PaymentScheduleTypeID == (int)PaymentScheduleType.Types.SLA ||
-                        paymentScheduleType.PaymentScheduleTypeID == (int)PaymentScheduleType.Types.Hours ||
-                        paymentScheduleType.PaymentScheduleTypeID == (int)PaymentScheduleType.Types.FXRecurring)
+                    if (paymentScheduleType.PaymentScheduleTypeID == PaymentScheduleType.Predefined.PaymentScheduleTypeGeneral ||
+                        paymentScheduleType.PaymentScheduleTypeID == PaymentScheduleType.Predefined.PaymentScheduleTypeConsultingServices ||
+                        paymentScheduleType.PaymentScheduleTypeID == PaymentScheduleType.Predefined.PaymentScheduleTypeLease ||
+                        paymentScheduleType.PaymentScheduleTypeID == PaymentScheduleType.Predefined.PaymentScheduleTypeHardwareMaintenanceAndSupport ||
+                        paymentScheduleType.PaymentScheduleTypeID == PaymentScheduleType.Predefined.PaymentScheduleTypeInsurance ||
+                        paymentScheduleType.PaymentScheduleTypeID == PaymentScheduleType.Predefined.PaymentScheduleTypeRent)
                     {
                         paymentScheduleTypeCollFiltered.Add(paymentScheduleType);
                     }

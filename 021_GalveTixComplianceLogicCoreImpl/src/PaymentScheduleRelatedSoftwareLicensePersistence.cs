@@ -4,10 +4,7 @@ using GalveTix.Compliance.Logic.Core.API;
 using GalveTix.Database.API;
 
 using System.Data.SqlClient;
-using GalveTix.Compliance.Data.Impl;
 
-using GalveTix.Core;
-using GalveTix.Compliance.Data.API.Constants;
 using GalveTix.Compliance.Data.API;
 
 namespace GalveTix.Compliance.Logic.Core.Impl

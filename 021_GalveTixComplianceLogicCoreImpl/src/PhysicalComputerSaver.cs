@@ -10,7 +10,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 	{
 		public PhysicalComputerSaver(IComplianceDatabaseLayer p_DatabaseLayer) : base (p_DatabaseLayer)
 		{
-			this.ComplianceComputerTypeID = (int)EComputerType.Physical;
+			this.ComplianceComputerTypeID = (int)API.ComputerPropertyAdapter.ComputerTypeEnum.Computer;
 		}
 	}
 }

@@ -284,7 +284,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 
 				// The summary is marked saved only after the commit, so a rollback leaves it still
 				// marked as modified.
-				p_SummaryCollection.ModifyState = DatabaseObject.ModifyStates.Saved;
+				p_SummaryCollection.ModifyState = DatabaseObject.ModifyStates.Unchanged;
 			}
 			catch
 			{
@@ -343,12 +343,12 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 
 		private void GetPurchaseOrderDetails(PurchaseOrderDetailPropertyAdapter p_PropertyAdapter, int[] p_PurchaseOrderDetailIDs, PurchaseOrder p_PurchaseOrder)
 		{
-			p_PropertyAdapter.ParentPOShippingLocation = PersistenceHelper.GetTypedGroupExByID(p_PurchaseOrder.ShippingLocationID, EGroupType.Location);
+			p_PropertyAdapter.ParentPOShippingLocation = PersistenceHelper.GetTypedGroupExByID(p_PurchaseOrder.ShippingLocationID, EGroupType.eLocation);
 
 			// An inheriting line shows the order's shipping location, not its own stored one.
 			p_PropertyAdapter.ShippingLocation = p_PropertyAdapter.PurchaseOrderDetail.InheritPOShippingDetails
 				? p_PropertyAdapter.ParentPOShippingLocation
-				: PersistenceHelper.GetTypedGroupExByID(p_PropertyAdapter.PurchaseOrderDetail.ShippingLocationID, EGroupType.Location);
+				: PersistenceHelper.GetTypedGroupExByID(p_PropertyAdapter.PurchaseOrderDetail.ShippingLocationID, EGroupType.eLocation);
 
 			if (p_PropertyAdapter.PurchaseOrderDetail.InheritPOShippingDetails)
 			{
@@ -367,10 +367,10 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 
 		private void GetPurchaseOrderDetailGroups(PurchaseOrderDetailPropertyAdapter p_PropertyAdapter, PurchaseOrder p_PurchaseOrder)
 		{
-			p_PropertyAdapter.ParentPOLocation = PersistenceHelper.GetTypedGroupExByID(p_PurchaseOrder.LocationID, EGroupType.Location);
-			p_PropertyAdapter.ParentPODepartment = PersistenceHelper.GetTypedGroupExByID(p_PurchaseOrder.BusinessUnitID, EGroupType.Department);
-			p_PropertyAdapter.ParentPOCostCenter = PersistenceHelper.GetTypedGroupExByID(p_PurchaseOrder.CostCenterID, EGroupType.CostCenter);
-			p_PropertyAdapter.ParentPOCategory = PersistenceHelper.GetTypedGroupExByID(p_PurchaseOrder.CategoryID, EGroupType.Category);
+			p_PropertyAdapter.ParentPOLocation = PersistenceHelper.GetTypedGroupExByID(p_PurchaseOrder.LocationID, EGroupType.eLocation);
+			p_PropertyAdapter.ParentPODepartment = PersistenceHelper.GetTypedGroupExByID(p_PurchaseOrder.BusinessUnitID, EGroupType.eDepartment);
+			p_PropertyAdapter.ParentPOCostCenter = PersistenceHelper.GetTypedGroupExByID(p_PurchaseOrder.CostCenterID, EGroupType.eCostCenter);
+			p_PropertyAdapter.ParentPOCategory = PersistenceHelper.GetTypedGroupExByID(p_PurchaseOrder.CategoryID, EGroupType.eCategory);
 
 			// The four groups are inherited together. They cannot be mixed between the order and
 			// the line.
@@ -383,10 +383,10 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 			}
 			else
 			{
-				p_PropertyAdapter.Location = PersistenceHelper.GetTypedGroupExByID(p_PropertyAdapter.PurchaseOrderDetail.LocationID, EGroupType.Location);
-				p_PropertyAdapter.Department = PersistenceHelper.GetTypedGroupExByID(p_PropertyAdapter.PurchaseOrderDetail.BusinessUnitID, EGroupType.Department);
-				p_PropertyAdapter.CostCenter = PersistenceHelper.GetTypedGroupExByID(p_PropertyAdapter.PurchaseOrderDetail.CostCenterID, EGroupType.CostCenter);
-				p_PropertyAdapter.Category = PersistenceHelper.GetTypedGroupExByID(p_PropertyAdapter.PurchaseOrderDetail.CategoryID, EGroupType.Category);
+				p_PropertyAdapter.Location = PersistenceHelper.GetTypedGroupExByID(p_PropertyAdapter.PurchaseOrderDetail.LocationID, EGroupType.eLocation);
+				p_PropertyAdapter.Department = PersistenceHelper.GetTypedGroupExByID(p_PropertyAdapter.PurchaseOrderDetail.BusinessUnitID, EGroupType.eDepartment);
+				p_PropertyAdapter.CostCenter = PersistenceHelper.GetTypedGroupExByID(p_PropertyAdapter.PurchaseOrderDetail.CostCenterID, EGroupType.eCostCenter);
+				p_PropertyAdapter.Category = PersistenceHelper.GetTypedGroupExByID(p_PropertyAdapter.PurchaseOrderDetail.CategoryID, EGroupType.eCategory);
 			}
 		}
 		
@@ -425,7 +425,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 
 			// Licenses can still be linked unless the line's process is Applied. A line with no
 			// process record counts as not applied.
-			if ((p_PropertyAdapter.PurchaseOrderDetailProcess == null) || (p_PropertyAdapter.PurchaseOrderDetailProcess.ProcessStateID != (int)EPurchaseOrderDetailProcessState.Applied))
+			if ((p_PropertyAdapter.PurchaseOrderDetailProcess == null) || (p_PropertyAdapter.PurchaseOrderDetailProcess.ProcessStateID != ProcessState.Predefined.ProcessStateProcessed))
 			{
 				p_PropertyAdapter.ShowInLinkLicenses = true;
 			}
@@ -525,7 +525,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 			foreach (PurchaseOrderDetail v_POD in v_PODs)
 			{
 				// Rows that were not changed keep their update stamp.
-				if (v_POD.ModifyState != DatabaseObject.ModifyStates.Saved)
+				if (v_POD.ModifyState != DatabaseObject.ModifyStates.Unchanged)
 				{
 					v_POD.UpdatedDate = v_DateTimeNow;
 					v_POD.UpdatedUser = v_User;
@@ -630,8 +630,8 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 										SoftwareLicenseID = item.SoftwareLicenseID,
 										PurchaseOrderDetailID = v_PurchaseOrderDetailID,
 										Adjustment = item.EntitlementCount,
-										EntitlementRecommendationStateID = (int)EEntitlementRecommendationState.ManuallyTriggered,
-										EntitlementTransactionTypeID = (int)EEntitlementTransactionType.ManualIncomingLicenses,
+										EntitlementRecommendationStateID = EntitlementRecommendationState.Predefined.EntitlementRecommendationStateAccepted,
+										EntitlementTransactionTypeID = EntitlementTransactionType.Predefined.EntitlementTransactionTypeManual,
 										TransactionDate = DateTime.Now,
 										TransactionUser = PropertyAdapterHelper.CurrentDomainUser
 									});
@@ -642,8 +642,8 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 									// though, all of them are removed.
 									v_MatchingTransaction[0].SoftwareLicenseID = item.SoftwareLicenseID;
 									v_MatchingTransaction[0].Adjustment = item.EntitlementCount;
-									v_MatchingTransaction[0].EntitlementRecommendationStateID = (int)EEntitlementRecommendationState.ManuallyTriggered;
-                                    v_MatchingTransaction[0].EntitlementTransactionTypeID = (int)EEntitlementTransactionType.ManualIncomingLicenses;
+									v_MatchingTransaction[0].EntitlementRecommendationStateID = EntitlementRecommendationState.Predefined.EntitlementRecommendationStateAccepted;
+                                    v_MatchingTransaction[0].EntitlementTransactionTypeID = EntitlementTransactionType.Predefined.EntitlementTransactionTypeManual;
 									v_MatchingTransaction[0].TransactionDate = DateTime.Now;
 									v_MatchingTransaction[0].TransactionUser = PropertyAdapterHelper.CurrentDomainUser;
 								}
@@ -706,14 +706,14 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 			// A pending or missing process whose licenses were switched off is discarded. An
 			// applied process that was switched back on is removed. In every other case the
 			// process record is left untouched.
-			if ((p_PropertyAdapter.PurchaseOrderDetailProcess == null) || (p_PropertyAdapter.PurchaseOrderDetailProcess.ProcessStateID == (int)EPurchaseOrderDetailProcessState.Pending))
+			if ((p_PropertyAdapter.PurchaseOrderDetailProcess == null) || (p_PropertyAdapter.PurchaseOrderDetailProcess.ProcessStateID == ProcessState.Predefined.ProcessStateUnprocessed))
 			{
 				if (!p_PropertyAdapter.ShowInLinkLicenses)
 				{
 					DatabaseLayer.Procedures.PODetailProcessDiscardBatchByPurchaseOrderDetailID(new int[] { p_PropertyAdapter.PurchaseOrderDetailID });
 				}
 			}
-			else if ((p_PropertyAdapter.PurchaseOrderDetailProcess != null) && (p_PropertyAdapter.PurchaseOrderDetailProcess.ProcessStateID == (int)EPurchaseOrderDetailProcessState.Applied))
+			else if ((p_PropertyAdapter.PurchaseOrderDetailProcess != null) && (p_PropertyAdapter.PurchaseOrderDetailProcess.ProcessStateID == ProcessState.Predefined.ProcessStateProcessed))
 			{
 				if (p_PropertyAdapter.ShowInLinkLicenses)
 				{
@@ -765,7 +765,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 					// for a line that does not have one yet.
 					v_DetailPropertyValue.PropertyValue = item.PropertyValue;
 
-					if (v_DetailPropertyValue.ModifyState != DatabaseObject.ModifyStates.Saved)
+					if (v_DetailPropertyValue.ModifyState != DatabaseObject.ModifyStates.Unchanged)
 					{
 						v_DetailPropertyValue.UpdatedDate = DateTime.Now;
 						v_DetailPropertyValue.UpdatedUser = SystemInformation.UserDomainName + @"\" + SystemInformation.UserName;

@@ -250,11 +250,11 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         private void GetPurchaseOrderGroups(PurchaseOrderPropertyAdapter p_PropertyAdapter)
         {
             // The shipping location is looked up as a Location group type as well.
-            p_PropertyAdapter.Location = PersistenceHelper.GetTypedGroupExByID(p_PropertyAdapter.PurchaseOrder.LocationID, EGroupType.Location);
-            p_PropertyAdapter.Department = PersistenceHelper.GetTypedGroupExByID(p_PropertyAdapter.PurchaseOrder.BusinessUnitID, EGroupType.BusinessUnit);
-            p_PropertyAdapter.CostCenter = PersistenceHelper.GetTypedGroupExByID(p_PropertyAdapter.PurchaseOrder.CostCenterID, EGroupType.CostCenter);
-            p_PropertyAdapter.Category = PersistenceHelper.GetTypedGroupExByID(p_PropertyAdapter.PurchaseOrder.CategoryID, EGroupType.Category);
-            p_PropertyAdapter.ShippingLocation = PersistenceHelper.GetTypedGroupExByID(p_PropertyAdapter.PurchaseOrder.ShippingLocationID, EGroupType.Location);
+            p_PropertyAdapter.Location = PersistenceHelper.GetTypedGroupExByID(p_PropertyAdapter.PurchaseOrder.LocationID, EGroupType.eLocation);
+            p_PropertyAdapter.Department = PersistenceHelper.GetTypedGroupExByID(p_PropertyAdapter.PurchaseOrder.BusinessUnitID, EGroupType.eDepartment);
+            p_PropertyAdapter.CostCenter = PersistenceHelper.GetTypedGroupExByID(p_PropertyAdapter.PurchaseOrder.CostCenterID, EGroupType.eCostCenter);
+            p_PropertyAdapter.Category = PersistenceHelper.GetTypedGroupExByID(p_PropertyAdapter.PurchaseOrder.CategoryID, EGroupType.eCategory);
+            p_PropertyAdapter.ShippingLocation = PersistenceHelper.GetTypedGroupExByID(p_PropertyAdapter.PurchaseOrder.ShippingLocationID, EGroupType.eLocation);
         }
 
         private void GetPurchaseOrderVendor(PurchaseOrderPropertyAdapter p_PropertyAdapter)

@@ -6,7 +6,6 @@ using GalveTix.Compliance.Database.API;
 using GalveTix.Compliance.Logic.Core.API;
 using GalveTix.Compliance.Logic.Core.API.CustomView;
 using GalveTix.Compliance.Logic.Core.Impl.Properties;
-using GalveTix.Compliance.Tracing;
 using GalveTix.Database;
 using GalveTix.Database.API;
 using GalveTix.Tracing;
@@ -132,7 +131,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         {
             if (p_Adapter != null)
             {
-                SearchFolderInfoCollection folders = new SearchFolderInfoCollection(m_DatabaseLayer.Procedures.ComplianceSearchFolderGetAllFullPaths());
+                SearchFolderInfoCollection folders = new SearchFolderInfoCollection(m_DatabaseLayer.Procedures.ComplianceSearchFolderInfoGetAllFullPaths());
                 // Only folders allowed for the user are offered, sorted by name with the
                 // culture-sensitive CompareTo.
                 p_Adapter.FolderList.AddRange(folders.GetAllowedFolders());
@@ -229,6 +228,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 p_Adapter.Description,
                 p_Adapter.SearchGridLayout,
                 p_Adapter.SearchSQL,
+                null, // SearchSQLConnection: the compliance database
                 p_Adapter.SearchMapping,
                 p_Adapter.SearchXML,
                 p_Adapter.CreatedBy,
@@ -240,7 +240,8 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 l_ComplianceOperatorID,
                 l_PrivacyOption,
                 p_Adapter.CanDelete,
-                p_Adapter.CanChangeMasterObject);
+                p_Adapter.CanChangeMasterObject,
+                null, null, null, null, null); // not a system search; no resource names, link or filter
             l_Entity.ComplianceSavedSearchID = p_Adapter.SearchID;
             l_Entity.ModifyState = p_Adapter.IsNew ? DatabaseObject.ModifyStates.New : DatabaseObject.ModifyStates.Modified;
             return this.m_DatabaseLayer.ComplianceSavedSearch.Save(l_Entity);
@@ -265,16 +266,17 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 }
 
                 // delete the conditions associated with this save search.
-                ComplianceSearchColumnCollection l_ComplianceSearchColumnCollection = this.m_DatabaseLayer.ComplianceSearchColumn.GetAllByComplianceSavedSearchID(p_SavedSearchID);
+                // (The layer has no search column/condition tables; their procedures are run directly.)
+                GalveTix.Database.API.DatabaseObjectCollection l_ComplianceSearchColumnCollection = this.m_DatabaseLayer.GetResults("ComplianceSearchColumnGetAllByComplianceSavedSearchID", this.m_DatabaseLayer.CreateParameter("@ComplianceSavedSearchID", p_SavedSearchID));
                 // Conditions are removed first, then columns, then the search, so no child rows
                 // are left pointing at a deleted parent.
-                foreach (ComplianceSearchColumn l_ComplianceSearchColumn in l_ComplianceSearchColumnCollection)
+                foreach (GalveTix.Database.API.DatabaseObject l_ComplianceSearchColumn in l_ComplianceSearchColumnCollection)
                 {
-                    this.m_DatabaseLayer.ComplianceSearchCondition.RemoveAllByComplianceSearchColumnID(l_ComplianceSearchColumn.ComplianceSearchColumnID);
+                    this.m_DatabaseLayer.Execute("ComplianceSearchConditionRemoveAllByComplianceSearchColumnID", this.m_DatabaseLayer.CreateParameter("@ComplianceSearchColumnID", l_ComplianceSearchColumn["ComplianceSearchColumnID"]));
                 }
 
                 // delete the columns associated with the saved search
-                this.m_DatabaseLayer.ComplianceSearchColumn.RemoveAllByComplianceSavedSearchID(p_SavedSearchID);
+                this.m_DatabaseLayer.Execute("ComplianceSearchColumnRemoveAllByComplianceSavedSearchID", this.m_DatabaseLayer.CreateParameter("@ComplianceSavedSearchID", p_SavedSearchID));
 
                 // finally delete the saved search
                 this.m_DatabaseLayer.ComplianceSavedSearch.RemoveByID(p_SavedSearchID);

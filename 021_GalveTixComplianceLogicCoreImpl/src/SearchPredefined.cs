@@ -221,12 +221,12 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 		{
 			// Search type 1 is the asset group. The flag picks the date-based searches (true) or
 			// the count-based ones (false).
-			return m_DatabaseLayer.CompliancePredefinedSearch.GetAllByComplianceSearchTypeIDDateSearch(1, true);
+			return m_DatabaseLayer.CompliancePredefinedSearch.GetAllByComplianceSearchTypeDateSearch(1, true);
 		}
 
 		public CompliancePredefinedSearchCollection AssetCountSearchGetAll()
 		{
-			return m_DatabaseLayer.CompliancePredefinedSearch.GetAllByComplianceSearchTypeIDDateSearch(1, false);
+			return m_DatabaseLayer.CompliancePredefinedSearch.GetAllByComplianceSearchTypeDateSearch(1, false);
 		}
 
 		/// <summary>
@@ -250,7 +250,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 		{
 			// An empty search string and -1 are passed to fetch every non-asset computer. Only the
 			// row count is used, so the whole list is loaded just to count it.
-			ComputerMatchedAssetInfoCollection computers = m_DatabaseLayer.Procedures.ComputerGetAllNonAssetsForSearchString("", -1);
+			ComputerMatchedAssetInfoCollection computers = m_DatabaseLayer.ComputerGetAllNonAssetsForSearchString("", -1);
 			setThresholdCount(p_SearchCommand, computers.Count);
 		}
 
@@ -471,11 +471,11 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 		{
 			// Search type 2 is the license group, with the same date and count split as the asset
 			// searches.
-			return m_DatabaseLayer.CompliancePredefinedSearch.GetAllByComplianceSearchTypeIDDateSearch(2, true);
+			return m_DatabaseLayer.CompliancePredefinedSearch.GetAllByComplianceSearchTypeDateSearch(2, true);
 		}
 		public CompliancePredefinedSearchCollection LicenseCountSearchGetAll()
 		{
-			return m_DatabaseLayer.CompliancePredefinedSearch.GetAllByComplianceSearchTypeIDDateSearch(2, false);
+			return m_DatabaseLayer.CompliancePredefinedSearch.GetAllByComplianceSearchTypeDateSearch(2, false);
 		}
 		
 		#endregion license

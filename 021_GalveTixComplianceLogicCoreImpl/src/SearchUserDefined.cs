@@ -541,7 +541,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 // If the column is of type currency, we dress up the
                 // column caption a bit to show the currency.
                 //
-                if (columnMapping.Column.DefaultFilterType == CustomViewFilterType.Currency)
+                if ((CustomViewFilterType)columnMapping.Column.DefaultFilterType == CustomViewFilterType.Currency)
                 {
                     // Appends the currency code, e.g. "Cost" becomes "Cost (USD)"; the Currency
                     // property must already be loaded by ExecuteSearchSql.
@@ -735,7 +735,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             {
                 // Only currency columns get a row; every one gets the same ShortFormat of the
                 // loaded currency.
-                if (mapping.Column.DefaultFilterType == CustomViewFilterType.Currency)
+                if ((CustomViewFilterType)mapping.Column.DefaultFilterType == CustomViewFilterType.Currency)
                 {
                     DataRow dr = formatTable.NewRow();
                     dr[c_FormatTableCol_ColumnName] = mapping.Column.ColumnName;

@@ -248,7 +248,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                     // Audit fields are set only on rows that actually changed. Assigning an equal
                     // value is expected to leave a row Unmodified. The creation user is set only
                     // if it is still empty, so an existing creator is kept.
-                    if (propVal.ModifyState != DatabaseObject.ModifyStates.Unmodified)
+                    if (propVal.ModifyState != DatabaseObject.ModifyStates.Unchanged)
                     {
                         propVal.UpdatedDate = DateTime.Now;
                         propVal.UpdatedUser = SystemInformation.UserDomainName + @"\" + SystemInformation.UserName;
@@ -865,7 +865,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 p_PropertyAdapter.FileEvidenceExistenceRuleInfo = new FileEvidenceExistenceRuleInfo(
                     (FileEvidenceSoftwareTitleLinkInfoCollection)MultiEditHelper.GetMultiDatabaseObject(
                             DatabaseLayer.FileEvidenceSoftwareTitleLinkInfo,
-                            DatabaseLayer.Procedures.FileEvidenceSoftwareTitleLinkInfoGetManyBySoftwareTitle(DatabaseLayer, p_SoftwareTitleIDs),
+                            DatabaseLayer.Procedures.FileEvidenceSoftwareTitleLinkInfoGetManyBySoftwareTitle(DatabaseLayer.FileEvidenceSoftwareTitleLinkInfo, p_SoftwareTitleIDs),
                             "FileEvidenceID",
                             p_SoftwareTitleIDs),
                         new NameIDInfoI18NCollection(DatabaseLayer.EvidenceExistenceRule.GetAll()));
@@ -882,7 +882,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             p_PropertyAdapter.InstallerEvidenceInfos = (InstallerEvidenceSoftwareTitleLinkInfoCollection)
                     MultiEditHelper.GetMultiDatabaseObject(
                         DatabaseLayer.InstallerEvidenceSoftwareTitleLinkInfo,
-                        DatabaseLayer.Procedures.InstallerEvidenceSoftwareTitleLinkInfoGetManyBySoftwareTitle(DatabaseLayer, p_SoftwareTitleIDs),
+                        DatabaseLayer.Procedures.InstallerEvidenceSoftwareTitleLinkInfoGetManyBySoftwareTitle(DatabaseLayer.InstallerEvidenceSoftwareTitleLinkInfo, p_SoftwareTitleIDs),
                         "InstallerEvidenceID",
                         p_SoftwareTitleIDs);
         }
@@ -898,7 +898,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             p_PropertyAdapter.WMIEvidenceInfos = (WMIEvidenceSoftwareTitleLinkInfoCollection)
                 MultiEditHelper.GetMultiDatabaseObject(
                     DatabaseLayer.WMIEvidenceSoftwareTitleLinkInfo,
-                    DatabaseLayer.Procedures.WMIEvidenceSoftwareTitleLinkInfoGetManyBySoftwareTitle(DatabaseLayer, p_SoftwareTitleIDs),
+                    DatabaseLayer.Procedures.WMIEvidenceSoftwareTitleLinkInfoGetManyBySoftwareTitle(DatabaseLayer.WMIEvidenceSoftwareTitleLinkInfo, p_SoftwareTitleIDs),
                     "WMIEvidenceID",
                     p_SoftwareTitleIDs);
         }
@@ -909,7 +909,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         /// <param name="p_PropertyAdapter">The current propertyAdapter object to work on</param>
         private void GetSoftwareTitleGroups(SoftwareTitlePropertyAdapter p_PropertyAdapter)
         {
-            p_PropertyAdapter.Category = PersistenceHelper.GetTypedGroupExByID(p_PropertyAdapter.CategoryID, EGroupType.SystemSoftwareTitleCategory);
+            p_PropertyAdapter.Category = PersistenceHelper.GetTypedGroupExByID(p_PropertyAdapter.CategoryID, EGroupType.eCategory);
         }
 
         /// <summary>
@@ -929,7 +929,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 }
 
                 // Save the publisher only if it was changed and has a name
-                if (p_PropertyAdapter.SoftwareTitlePublisher.ModifyState != DatabaseObject.ModifyStates.Unmodified
+                if (p_PropertyAdapter.SoftwareTitlePublisher.ModifyState != DatabaseObject.ModifyStates.Unchanged
                     && p_PropertyAdapter.SoftwareTitlePublisher.PublisherName.Trim() != string.Empty)
                 {
                     p_PropertyAdapter.SoftwareTitlePublisher.SoftwareTitlePublisherID = DatabaseLayer.SoftwareTitlePublisher.Save(p_PropertyAdapter.SoftwareTitlePublisher);

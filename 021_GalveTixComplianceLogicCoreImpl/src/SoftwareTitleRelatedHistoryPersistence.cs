@@ -5,13 +5,9 @@ using System.Collections.Generic;
 using GalveTix.Compliance.Logic.Core.API;
 using GalveTix.Compliance.Common;
 using GalveTix.Compliance.Database.API;
-using GalveTix.Compliance.Security.API;
 using GalveTix.Compliance.Security.Cryptography;
 using GalveTix.Compliance.Logic.Core.Impl.Properties;
 
-using GalveTix.Compliance.Data.Impl;
-using GalveTix.Core;
-using GalveTix.Compliance.Data.API.Constants;
 using GalveTix.Compliance.Data.API;
 
 namespace GalveTix.Compliance.Logic.Core.Impl

@@ -46,7 +46,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 			titleLicenses.RelatedLicenses = new SoftwareTitleLicenseInfoCollection(MultiEditHelper.GetMultiDatabaseObject(
 				DatabaseLayer
 				, DatabaseLayer.Procedures.SoftwareTitleLicenseInfoLimitedGetManyBySoftwareTitle(
-					DatabaseLayer
+					DatabaseLayer.SoftwareTitleLicense
 					, p_SoftwareTitleIDs
 					)
 				, "SoftwareLicenseID"

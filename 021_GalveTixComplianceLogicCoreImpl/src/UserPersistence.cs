@@ -32,25 +32,25 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 			if (p_Location == null)
 			{
 				p_Location = new DatabaseLayer.API.GroupEx(-1);
-				p_Location.GroupTypeID = ((int)EGroupType.Location);
+				p_Location.GroupTypeID = ((int)EGroupType.eLocation);
 			}
 			p_Department = DatabaseLayer.GroupEx.GetByID(p_User.BusinessUnitID);
 			if (p_Department == null)
 			{
 				p_Department = new DatabaseLayer.API.GroupEx(-1);
-				p_Department.GroupTypeID = ((int)EGroupType.BusinessUnit);
+				p_Department.GroupTypeID = ((int)EGroupType.eDepartment);
 			}
 			p_CostCenter = DatabaseLayer.GroupEx.GetByID(p_User.CostCenterID);
 			if (p_CostCenter == null)
 			{
 				p_CostCenter = new DatabaseLayer.API.GroupEx(-1);
-				p_CostCenter.GroupTypeID = ((int)EGroupType.CostCenter);
+				p_CostCenter.GroupTypeID = ((int)EGroupType.eCostCenter);
 			}
 			p_Category = DatabaseLayer.GroupEx.GetByID(p_User.CategoryID);
 			if (p_Category == null)
 			{
 				p_Category = new DatabaseLayer.API.GroupEx(-1);
-				p_Category.GroupTypeID = ((int)EGroupType.Category);
+				p_Category.GroupTypeID = ((int)EGroupType.eCategory);
 			}
 		}
 
@@ -106,13 +106,13 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 				else
 				{
 					user = new DatabaseLayer.API.ComplianceUser();
-					user.ComplianceUserInventorySourceTypeID = ((int)EComplianceUserInventorySourceType.ManuallyCreated);
+					user.ComplianceUserInventorySourceTypeID = ComplianceUserInventorySourceType.Predefined.ComplianceUserInventorySourceTypeManual;
 					userDomain = new ComplianceDomain();
 					PersistenceHelper def = new PersistenceHelper(DatabaseLayer);
-					location = def.GetDefaultGroup((int)EGroupType.Location, "EntUsers");
-					department = def.GetDefaultGroup((int)EGroupType.BusinessUnit, "EntUsers");
-					costCenter = def.GetDefaultGroup((int)EGroupType.CostCenter, "EntUsers");
-					category = def.GetDefaultGroup((int)EGroupType.Category, "EntUsers");
+					location = def.GetDefaultGroup((int)EGroupType.eLocation, "EntUsers");
+					department = def.GetDefaultGroup((int)EGroupType.eDepartment, "EntUsers");
+					costCenter = def.GetDefaultGroup((int)EGroupType.eCostCenter, "EntUsers");
+					category = def.GetDefaultGroup((int)EGroupType.eCategory, "EntUsers");
 					enabledAsOperator = false;
 				}
 
@@ -176,10 +176,10 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 		{
 			// Memberships are set from the adapter's groups for every ID in the array, including
 			// placeholder groups with ID -1.
-			DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(p_UserIDs, "ComplianceUser", EGroupType.Location, p_UserPropertyAdapter.Location);
-			DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(p_UserIDs, "ComplianceUser", EGroupType.BusinessUnit, p_UserPropertyAdapter.Department);
-			DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(p_UserIDs, "ComplianceUser", EGroupType.CostCenter, p_UserPropertyAdapter.CostCenter);
-			DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(p_UserIDs, "ComplianceUser", EGroupType.Category, p_UserPropertyAdapter.Category);
+			DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(p_UserIDs, "ComplianceUser", EGroupType.eLocation, p_UserPropertyAdapter.Location);
+			DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(p_UserIDs, "ComplianceUser", EGroupType.eDepartment, p_UserPropertyAdapter.Department);
+			DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(p_UserIDs, "ComplianceUser", EGroupType.eCostCenter, p_UserPropertyAdapter.CostCenter);
+			DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(p_UserIDs, "ComplianceUser", EGroupType.eCategory, p_UserPropertyAdapter.Category);
 		}
 
 		private void SaveRelatedAssetsAndComputers(UserPropertyAdapter p_PropertyAdapter)
@@ -191,7 +191,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 			{
 				switch (relation.Type)
 				{
-					case GalveTix.Compliance.Database.API.GroupMemberCollection.EMemberType.Asset:
+					case GalveTix.Compliance.Database.API.GroupMemberCollection.EMemberType.eAsset:
 						{
 							Asset relatedAsset = DatabaseLayer.Asset.GetByID(relation.GroupMemberID);
 							relatedAsset.CostCenterID = p_PropertyAdapter.ComplianceUser.CostCenterID;
@@ -200,7 +200,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 							DatabaseLayer.Asset.Save(relatedAsset);
 							break;
 						}
-					case GalveTix.Compliance.Database.API.GroupMemberCollection.EMemberType.Device:
+					case GalveTix.Compliance.Database.API.GroupMemberCollection.EMemberType.eComplianceComputer:
 						{
 							ComplianceComputer relatedComputer = DatabaseLayer.ComplianceComputer.GetByID(relation.GroupMemberID);
 							relatedComputer.CostCenterID = p_PropertyAdapter.ComplianceUser.CostCenterID;
@@ -211,10 +211,10 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 							int[] computerIDs = new int[1] { relatedComputer.ComplianceComputerID };
 							// Computers also get their group memberships updated. Assets only get
 							// the three ID columns.
-							DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(computerIDs, "ComplianceComputer", EGroupType.Location, p_PropertyAdapter.Location);
-							DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(computerIDs, "ComplianceComputer", EGroupType.BusinessUnit, p_PropertyAdapter.Department);
-							DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(computerIDs, "ComplianceComputer", EGroupType.CostCenter, p_PropertyAdapter.CostCenter);
-							DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(computerIDs, "ComplianceComputer", EGroupType.Category, p_PropertyAdapter.Category);
+							DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(computerIDs, "ComplianceComputer", EGroupType.eLocation, p_PropertyAdapter.Location);
+							DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(computerIDs, "ComplianceComputer", EGroupType.eDepartment, p_PropertyAdapter.Department);
+							DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(computerIDs, "ComplianceComputer", EGroupType.eCostCenter, p_PropertyAdapter.CostCenter);
+							DatabaseLayer.Procedures.GroupExUpdateGroupMembershipMany(computerIDs, "ComplianceComputer", EGroupType.eCategory, p_PropertyAdapter.Category);
 							break;
 						}
 				}

@@ -26,7 +26,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         /// <returns></returns>
         public UserResponsibilityInfoCollection GetByContractID(int p_ContractID)
         {
-            return DatabaseLayer.Procedures.UserResponsibilityInfoGetByContractID(p_ContractID);
+            return DatabaseLayer.Procedures.UserResponsibilityInfoGetByContractID(new[] { p_ContractID });
         }
         
         /// <summary>

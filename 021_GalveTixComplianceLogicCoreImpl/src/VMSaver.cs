@@ -56,8 +56,8 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         {
             // A setting value of "1" disables the location field; any other value leaves it
             // enabled.
-            p_Adapter.DisableLocationField = DatabaseLayer.ComplianceSetting.GetByID((int)ComplianceSettingSetID.DisableLocationField).SettingValue.Equals("1");
-            p_Adapter.DisableCostCentreAndBusinessUnitFields = DatabaseLayer.ComplianceSetting.GetByID((int)ComplianceSettingSetID.FinancialFieldOwnerDataSource).SettingValue.Equals(((int)DataAccuracy.StructuredData).ToString());
+            p_Adapter.DisableLocationField = DatabaseLayer.ComplianceSetting.GetBySettingName("DisableLocationField").SettingValue.Equals("1");
+            p_Adapter.DisableCostCentreAndBusinessUnitFields = DatabaseLayer.ComplianceSetting.GetBySettingName("FinancialFieldOwnerDataSource").SettingValue.Equals(((int)DataAccuracy.StructuredData).ToString());
         }
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 
             if (!vm.IsHostComplianceComputerIDNull || !vm.IsUUIDNull || !vm.IsVMPoolIDNull
                 || !vm.IsVMNameNull || !vm.IsFriendlyNameNull || !vm.IsTotalMemoryNull
-                || !vm.IsMemoryUsageNull || !vm.IsCPUUsageNull || (vm.VMEnabledStateID != (int)VMEnabledState.Unknown)
+                || !vm.IsMemoryUsageNull || !vm.IsCPUUsageNull || (vm.VMEnabledStateID != VMEnabledState.Predefined.VmenabledStateUnknown)
                 || vm.VirtualMachineID > 0)
             {
                 result = true;
@@ -85,10 +85,10 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         /// </summary>
         private void CheckComputerVMProperties(ref VirtualMachine vm)
         {
-            if (vm.VMStateID == 0) vm.VMStateID = (int)VMState.Unknown; // unknown
-            if (vm.VMTypeID == 0) vm.VMTypeID = (int)VMType.Unknown; // unknown
-            if (vm.VMEnabledStateID == 0) vm.VMEnabledStateID = (int)VMEnabledState.Unknown; // unknown
-            if (vm.VMSourceTypeID == 0) vm.VMSourceTypeID = (int)VMSourceType.Manual; // manual
+            if (vm.VMStateID == 0) vm.VMStateID = VMState.Predefined.VmstateUnlinked; // unknown
+            if (vm.VMTypeID == 0) vm.VMTypeID = VMType.Predefined.VmtypeUnknown; // unknown
+            if (vm.VMEnabledStateID == 0) vm.VMEnabledStateID = VMEnabledState.Predefined.VmenabledStateUnknown; // unknown
+            if (vm.VMSourceTypeID == 0) vm.VMSourceTypeID = VMSourceType.Predefined.VmsourceTypeManual; // manual
 
             if (!vm.IsFriendlyNameNull && vm.FriendlyName.Equals(string.Empty))
             {
@@ -162,7 +162,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             if (p_PropertyAdapter.VM != null)
             {
                 // Version 5.5.0.304 - SerialNo is mandatory 256 string. So UUID should have the same length.
-                if (computer.ComplianceComputerInventorySourceTypeID == (int)ComplianceComputerInventorySourceType.VMwareRemote)
+                if (computer.ComplianceComputerInventorySourceTypeID == ComplianceComputerInventorySourceType.Predefined.ComplianceComputerInventorySourceTypeVmhost)
                 {
                     // For VMware remote inventory the UUID always follows the serial number,
                     // overwriting any UUID given.

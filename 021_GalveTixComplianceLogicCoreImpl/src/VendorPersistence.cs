@@ -108,14 +108,14 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 {
                     // The state is reset so the loop below treats the new vendor like an existing
                     // one and stamps its update fields.
-                    p_PropertyAdapter.Vendor.ModifyState = DatabaseObject.ModifyStates.ModifyNone;
+                    p_PropertyAdapter.Vendor.ModifyState = DatabaseObject.ModifyStates.Unchanged;
                     vendors = new VendorCollection();
                     vendors.Add(p_PropertyAdapter.Vendor);
                 }
 
                 foreach (Vendor vendor in vendors)
                 {
-                    if (vendor.ModifyState != DatabaseObject.ModifyStates.ModifyNew)
+                    if (vendor.ModifyState != DatabaseObject.ModifyStates.New)
                     {
                         vendor.UpdatedDate = DateTime.Now;
                         vendor.UpdatedUser = PropertyAdapterHelper.CurrentDomainUser;
@@ -165,7 +165,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                         existingPropertyValues.Add(existing);
                     }
                     existing.PropertyValue = value.PropertyValue;
-                    if (existing.ModifyState != DatabaseObject.ModifyStates.ModifyNew)
+                    if (existing.ModifyState != DatabaseObject.ModifyStates.New)
                     {
                         existing.UpdatedDate = DateTime.Now;
                         existing.UpdatedUser = PropertyAdapterHelper.CurrentDomainUser;
@@ -267,7 +267,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 				for (int i = 0; i < assetInfos.Count; i++)
 				{
 					// if we are not deleting the AssetInfo          
-					if (assetInfos[i].ModifyState != DatabaseObject.ModifyStates.ModifyDelete)
+					if (assetInfos[i].ModifyState != DatabaseObject.ModifyStates.Deleted)
 					{
                         // Assets are fetched in the same order as assetInfos, so index i refers to
                         // the same asset in both collections; removing items from either before

@@ -54,7 +54,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             Currency currency = null;
 
             // Getting Purchase Order Info.
-            PurchaseOrderInfoCollection purchaseOrders = this.DatabaseLayer.Procedures.PurchaseOrderInfoGetAllNonDeletedByVendorID(p_VendorID, out currency);
+            PurchaseOrderInfoCollection purchaseOrders = this.DatabaseLayer.Procedures.PurchaseOrderInfoGetAllNonDeletedByVendorID(p_VendorID, ref currency);
 
             // Getting Related Purchase Order informations.
             result.RelatedPurchaseOrders = new PurchaseOrderInfosAndCurrency(purchaseOrders, currency);
@@ -83,7 +83,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                     if (purchaseOrder != null)
                     {
                         // is not deleting
-                        if (p_PurchaseOrderInfos[i].ModifyState != DatabaseObject.ModifyStates.Delete)
+                        if (p_PurchaseOrderInfos[i].ModifyState != DatabaseObject.ModifyStates.Deleted)
                         {
                             // Any state other than Delete, including unchanged rows, re-links the
                             // order to this vendor.

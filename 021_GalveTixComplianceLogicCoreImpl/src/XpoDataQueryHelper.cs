@@ -161,7 +161,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         private static IDatabaseObjectFactory GetDatabaseObjectFactory(IComplianceDatabaseLayer p_DatabaseLayer, string p_ClassType)
         {
             Type type = Type.GetType(p_ClassType, false) ?? typeof(DatabaseObject);
-            IDatabaseObjectFactory table = p_DatabaseLayer.GetTable(type.Name);
+            IDatabaseObjectFactory table = p_DatabaseLayer.GetTable(type.Name) as IDatabaseObjectFactory;
             if (table == null)
             {
                 Type factoryType = typeof(DatabaseObjectFactory<,>).MakeGenericType(new Type[] { type, typeof(ComplianceDatabaseObjectCollection) });

@@ -13,7 +13,7 @@ using GalveTix.Database.API;
 #region Asset
 
 [Serializable]
-public class AssetPropertyAdapter : PropertyAdapter
+public partial class AssetPropertyAdapter : PropertyAdapter
 {
     public Asset Asset = new Asset();
     public AssetType AssetType;
@@ -154,7 +154,7 @@ public class SubAssetsPropertyAdapter : PropertyAdapter
 #region Contract
 
 [Serializable]
-public class ContractPropertyAdapter : PropertyAdapter
+public partial class ContractPropertyAdapter : PropertyAdapter
 {
     public Contract Contract = new Contract();
     public ContractInfo MasterContract;
@@ -497,7 +497,7 @@ public class TermAndConditionPropertyAdapterCollection : List<TermAndConditionPr
 #region Vendor
 
 [Serializable]
-public class VendorPropertyAdapter : PropertyAdapter
+public partial class VendorPropertyAdapter : PropertyAdapter
 {
     public Vendor Vendor = new Vendor();
     public Vendor ParentVendor;
@@ -698,7 +698,7 @@ public class PurchaseOrderRelatedHistoryPropertyAdapter : PropertyAdapter
 #region License
 
 [Serializable]
-public class LicensePropertyAdapter : PropertyAdapter
+public partial class LicensePropertyAdapter : PropertyAdapter
 {
     public SoftwareLicense License = new SoftwareLicense();
     public int LicenseTypeID;
@@ -1324,7 +1324,7 @@ public class ClusterPropertyAdapter : PropertyAdapter
 #region User, operator
 
 [Serializable]
-public class UserPropertyAdapter : PropertyAdapter
+public partial class UserPropertyAdapter : PropertyAdapter
 {
     public ComplianceUser ComplianceUser = new ComplianceUser();
     public ComplianceDomain Domain;

@@ -102,8 +102,9 @@ namespace DevExpress.Xpo.DB
 
 	public class SelectStatementResultRow
 	{
+		public SelectStatementResultRow() : this(new object[0]) { }
 		public SelectStatementResultRow(object[] values) { Values = values; }
-		public object[] Values { get; }
+		public object[] Values { get; set; }
 	}
 
 	public class SelectStatementResult
@@ -113,14 +114,15 @@ namespace DevExpress.Xpo.DB
 		/// <summary>Rows given as object arrays (one array a row).</summary>
 		public SelectStatementResult(ICollection rows)
 			: this(rows.Cast<object[]>().Select(r => new SelectStatementResultRow(r)).ToArray()) { }
-		public SelectStatementResultRow[] Rows { get; }
+		public SelectStatementResultRow[] Rows { get; set; }
 	}
 
 	/// <summary>The result sets of one call, in the order the server returned them.</summary>
 	public class SelectedData
 	{
+		public SelectedData() : this(new SelectStatementResult[0]) { }
 		public SelectedData(params SelectStatementResult[] resultSet) { ResultSet = resultSet ?? new SelectStatementResult[0]; }
-		public SelectStatementResult[] ResultSet { get; }
+		public SelectStatementResult[] ResultSet { get; set; }
 	}
 
 	public class QueryParameterCollection : List<OperandValue>

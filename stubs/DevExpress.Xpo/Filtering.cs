@@ -27,7 +27,8 @@ namespace DevExpress.Data.Filtering
 		public OperandValue(object value) { Value = value; }
 		public object Value { get; set; }
 
-		public static explicit operator OperandValue(string value) => new OperandValue(value);
+		public static implicit operator OperandValue(string value) => new OperandValue(value);
+		public static implicit operator OperandValue(int value) => new OperandValue(value);
 
 		/// <summary>The value as a criteria literal: strings quoted, others in invariant culture.</summary>
 		public override string ToString()

@@ -145,7 +145,7 @@ namespace DevExpress.Xpo.Metadata
 			=> ClassType.BaseType != null && ClassType.BaseType.IsDefined(typeof(PersistentAttribute), false) ? Dictionary.GetClassInfo(ClassType.BaseType) : null;
 	}
 
-	public class XPMemberInfo : XPTypeInfo
+	public partial class XPMemberInfo : XPTypeInfo
 	{
 		private readonly PropertyInfo m_Property;
 		private readonly FieldInfo m_Field;

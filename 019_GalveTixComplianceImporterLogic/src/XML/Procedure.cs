@@ -201,6 +201,13 @@ namespace GalveTix.Compliance.Importer.Logic.XML
             }
         }
 
+        /// <summary>
+        /// The matchers of a matching procedure by name; a matcher loaded later under the same name
+        /// replaces the earlier one.
+        /// </summary>
+        [XmlIgnore]
+        public Dictionary<string, Matcher> Matchers { get; } = new Dictionary<string, Matcher>(StringComparer.OrdinalIgnoreCase);
+
         #endregion
     }
 }

@@ -99,7 +99,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl.Builder
 			}
 
 			XmlAttribute value;
-			foreach (var field in p_Object.Fields)
+			foreach (string field in p_Object.Fields)
 			{
 				if (unhandledAttributes.TryGetValue(field, out value))
 				{

@@ -57,6 +57,27 @@ namespace GalveTix.Compliance.Logic.Core.Impl.Builder
                 throw new Exception("No scope object to remove.");
             }
         }
+
+		/// <summary>The most recently pushed object of type T still in scope; null when there is none.</summary>
+		public T FindLastObject<T>() where T : DatabaseObject
+		{
+			for (int i = m_ObjectsInScope.Count - 1; i >= 0; i--)
+			{
+				T found = m_ObjectsInScope[i] as T;
+				if (found != null)
+				{
+					return found;
+				}
+			}
+			return null;
+		}
+
+		/// <summary>The object built with the given definition id, if it is a T; null otherwise.</summary>
+		public T FindObjectWithID<T>(string p_FenlerenID) where T : DatabaseObject
+		{
+			DatabaseObject found;
+			return p_FenlerenID != null && m_AllObjects.TryGetValue(p_FenlerenID, out found) ? found as T : null;
+		}
 		#endregion
 
 		#region Properties

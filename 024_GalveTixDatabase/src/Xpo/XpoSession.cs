@@ -582,6 +582,18 @@ namespace GalveTix.Database.Xpo
 			return result;
 		}
 
+		/// <summary>
+		/// The objects the stored procedure's first result set holds; each parameter goes to the procedure
+		/// as a SQL parameter (an OperandValue as its value).
+		/// </summary>
+		public List<T> GetObjectsFromSproc<T>(string p_SprocName,
+			params object[] p_Parameters)
+		{
+			object[] values = (p_Parameters ?? new object[0]).Select(p => p is OperandValue ? ((OperandValue)p).Value : p).ToArray();
+			string call = "EXEC " + p_SprocName + string.Join(",", values.Select((v, i) => " {" + i.ToString(CultureInfo.InvariantCulture) + "}"));
+			return GetObjectsFromQuery<T>(call, values);
+		}
+
 		public void EnsureExistsQuery(string p_Query,
 			params object[] p_Parameters)
 		{

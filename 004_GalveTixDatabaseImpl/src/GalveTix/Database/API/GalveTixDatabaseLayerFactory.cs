@@ -25,6 +25,15 @@ namespace GalveTix.Database.API
             return new GalveTixDatabaseLayer(Welrotec.Broker.Connections.ConnectionFactory.Instance.GetConnectionStringByGroup(p_GroupName, Welrotec.Broker.Connections.ConnectionType.FNMP));
         }
 
+        /// <summary>
+        /// A new layer on the inventory (IM) database of the tenant of the current context, by the
+        /// broker's context connection string.
+        /// </summary>
+        public static IGalveTixDatabaseLayer CreateWithContextUID()
+        {
+            return new GalveTixDatabaseLayer(Welrotec.Broker.Connections.ConnectionFactory.Instance.GetContextConnectionString(Welrotec.Broker.Connections.ConnectionType.IM));
+        }
+
         protected GalveTixDatabaseLayerFactory()
         {
         }

@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" Class="GalveTix.Compliance.Logic.Core.Impl.CoreImpl, GalveTix.Compliance.Logic.Core.Impl" %>
