@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using DevExpress.Xpo;
 using System.Resources;
 using GalveTix.Database.API;
@@ -8,13 +9,8 @@ using GalveTix.Database;
 using System.Data.SqlClient;
 using Newtonsoft.Json;
 using GalveTix.Compliance.Data.API;
-using GalveTix.Compliance.Data.Impl;
-using GalveTix.Compliance.Data.Impl.Tables;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Compliance.Logic.Core.API;
-using GalveTix.Compliance.Database.Impl.Procedures;
-using GalveTix.Compliance.Database.Impl.Tables;
-using GalveTix.Compliance.Database.API.Extensions;
 using GalveTix.Compliance.Database.Impl;
 using GalveTix.Compliance.Importer.Tracing;
 
@@ -231,14 +227,14 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
 			// The last argument is true only for a primary product, so a supplementary install can
 			// reuse an existing link without taking its own count.
 			linkedLicense = LinkedLicenses.LinkExistsAndIsAvailable(new List<int>() { licenseToLinkWith.SoftwareLicenseID }, p_Install,
-			   LicenseRecInfoCollection.UserIDs, !licProduct.Supplementary);
+			   LicenseRecInfoCollection.UserIDs, !licProduct.Supplementary, false);
 
 			if (linkedLicense != null)
 			{
 				//Setup available license object
 				LicenseParams.Setup(LicenseRecInfoCollection.AvailableLicenses.LookupByID(linkedLicense.SoftwareLicenseID),
 					matchedSoftwareLicenseAllocation, LinkedLicenses, p_Install, UpdatedLicenseInstallCounts, UpdatedLicenseCalculatedCounts,
-					UpdatedAllocationsUsedCount, LicenseRecInfoCollection);
+					UpdatedAllocationsUsedCount, LicenseRecInfoCollection, GroupAssignmentMode);
 
 				var licenseAvailability = LicenseAvailabilityFactory.Create(LicenseParams);
 				// Determine if this license is applicable to this installation - maybe
@@ -247,9 +243,9 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
 				if (licenseAvailability.IsLicenseInScope())
 				{
 					Trace.VerboseNode.Write("Existing link to license : {0} found. Reusing this license.", linkedLicense.SoftwareLicenseID);
-					licenseAvailability.ProcessExistingLink(!licProduct.Supplementary);
+					licenseAvailability.ProcessExistingLink(!licProduct.Supplementary, false);
 					licenseAvailability.AddInstalledSoftwareLicenseAssignmentAttempt(null,
-						licenseAvailability.MatchedAllocation != null && !licenseAvailability.MatchedAllocation.IsLicenseAllocationStatusIDNull ? (int?)ReconcileInstalledSoftware.AssignmentStatus.Allocated : (int?)ReconcileInstalledSoftware.AssignmentStatus.Matched, null);
+						licenseAvailability.MatchedAllocation != null && !licenseAvailability.MatchedAllocation.IsLicenseAllocationStatusIDNull ? (int?)ReconcileInstalledSWLicenseAssignmentConsumptionReason.Allocated : (int?)ReconcileInstalledSWLicenseAssignmentConsumptionReason.Matched, null);
 
 					licenseAvailability.ExemptionReason = null;
 				}
@@ -279,9 +275,9 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
 					if (licenseAvailability.IsLicenseAvailable())
 					{
 						Trace.VerboseNode.Write("Install matched to this license.");
-						licenseAvailability.CreateLicenseLinkAndUpdateLicenseInstallCount(!licProduct.Supplementary);
+						licenseAvailability.CreateLicenseLinkAndUpdateLicenseInstallCount(!licProduct.Supplementary, false);
 						licenseAvailability.AddInstalledSoftwareLicenseAssignmentAttempt(null,
-							licenseAvailability.MatchedAllocation != null && !licenseAvailability.MatchedAllocation.IsLicenseAllocationStatusIDNull ? (int?)ReconcileInstalledSoftware.AssignmentStatus.Allocated : (int?)ReconcileInstalledSoftware.AssignmentStatus.Matched, null);
+							licenseAvailability.MatchedAllocation != null && !licenseAvailability.MatchedAllocation.IsLicenseAllocationStatusIDNull ? (int?)ReconcileInstalledSWLicenseAssignmentConsumptionReason.Allocated : (int?)ReconcileInstalledSWLicenseAssignmentConsumptionReason.Matched, null);
 
 						licenseAvailability.ExemptionReason = null;
 					}
@@ -314,7 +310,7 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
 						UpdatedAllocationsUsedCount, LicenseRecInfoCollection, GroupAssignmentMode);
 					LicenseParams.BundlePhase = true;
 					var licenseAvailability = LicenseAvailabilityFactory.Create(LicenseParams);
-					licenseAvailability.AddInstalledSoftwareLicenseAssignmentAttempt((int?)ReconcileInstalledSoftware.AssignmentStatus.PrimaryLicenseSupplementary, null);
+					licenseAvailability.AddInstalledSoftwareLicenseAssignmentAttempt(ReconcileInstalledSWLicenseAssignmentFailure.PrimaryLicenseSupplementary, null);
 					p_Install.IsSoftwareLicenseIDNull = true;
 					p_Install.IsSoftwareLicenseAllocationIDNull = true;
 					p_Install.IsLicensed = false;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Compliance.Common;
-using GalveTix.Compliance.Database.Core.Common;
 using GalveTix.Compliance.Importer.Tracing;
 
 namespace GalveTix.Compliance.Importer.Procedures.GalveTix

@@ -1,5 +1,4 @@
 using GalveTix.Compliance.Database.API;
-using GalveTix.Compliance.Database.Core.Common;
 
 namespace GalveTix.Compliance.Importer.Procedures.GalveTix
 {
@@ -21,7 +20,7 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
 				int p_SoftwareLicenseComputerProblemTypeID;
 				if (!Installation.NumberOfCoresWithoutFallback.HasValue)
 				{
-					p_SoftwareLicenseComputerProblemTypeID = (int)LicenseComputerProblemType.NoNumberOfCoresWithoutFallback;
+					p_SoftwareLicenseComputerProblemTypeID = SoftwareLicenseComputerProblemType.Predefined.SoftwareLicenseComputerProblemTypeCoreCountMissing;
 					return problemForProblemType(p_SoftwareLicenseComputerProblemTypeID);
 				}
 				return null;
@@ -33,7 +32,7 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
 			var pointsRuleAllocation = new PointsRuleAllocation(this.LicensePointsRules);
 			// The rule is chosen from physical processor data, so a VM is matched by its host
 			// hardware.
-			pointsRuleAllocation.GetNumberOfCorePointsConsumedByInstall(this.ProcessorType, this.ModelNo, this.PhysicalNumberOfProcessors, this.PhysicalNumberOfCores, this.PhysicalNumberOfSockets, this.Installation.CloudServiceProviderID);
+			pointsRuleAllocation.GetNumberOfCorePointsConsumedByInstall(this.ProcessorType, this.ModelNo, this.PhysicalNumberOfProcessors, this.PhysicalNumberOfCores, this.PhysicalNumberOfSockets, this.Installation.CloudServiceProviderID, this.Installation.MaxClockSpeed, null);
 			return pointsRuleAllocation.SelectedRule;
 		}
 

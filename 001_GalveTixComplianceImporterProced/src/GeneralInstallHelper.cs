@@ -5,7 +5,6 @@ using GalveTix.Compliance.Data.API;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Compliance.Importer.Tracing;
 using GalveTix.Compliance.Logic.Core.API;
-using GalveTix.Compliance.Logic.Core.Impl.Caching;
 using GalveTix.Database;
 using GalveTix.Database.API;
 using Trace = GalveTix.Compliance.Importer.Tracing.Trace;

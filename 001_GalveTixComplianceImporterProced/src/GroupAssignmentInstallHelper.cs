@@ -39,7 +39,7 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
       // enforceable assignments revolving around groups.
       foreach (SoftwareLicenseComplianceInfo lic in LicenseRecInfoCollection.AvailableLicenses)
       {
-        if (lic.GroupAllocationReportingTypeID != (int)GroupAllocationReportingTypeEnumType.NotSupported)
+        if (lic.GroupAllocationReportingTypeID != SoftwareLicenseGroupAllocationReportingType.Predefined.SoftwareLicenseGroupAllocationReportingTypeNone)
         {
           LicenseAvailability availability = CreateLicenseAvailability(p_InstalledSofware,
                                                                       lic,

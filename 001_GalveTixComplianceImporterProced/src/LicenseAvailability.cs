@@ -204,7 +204,7 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
         /// <param name="ComplianceUserID"></param>
         /// <param name="p_RequestedValue">Requested value to add to the Requested Value column</param>
         /// <param name="p_AvailableValue">Available value to add to the Available Value column</param>
-        public virtual void AddInstalledSoftwareLicenseAssignmentAttempt(int? p_LicenseAssignmentFailureReasonID, int? p_LicenseAssignmentConsumptionReasonID, int? ComplianceUserID = null, String p_RequestedValue = null, String p_AvailableValue = null)
+        public virtual void AddInstalledSoftwareLicenseAssignmentAttempt(int? p_LicenseAssignmentFailureReasonID, int? p_LicenseAssignmentConsumptionReasonID = null, int? ComplianceUserID = null, String p_RequestedValue = null, String p_AvailableValue = null)
         {
             int lineNo = 1;
             bool containsComputerUser = false;
@@ -283,18 +283,18 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
             {
                 risla.LAConsReasonIDNullable = p_LicenseAssignmentConsumptionReasonID;
 
+                // for FirstAvailable. Checked before the failure reason is removed below.
+                if (p_LicenseAssignmentConsumptionReasonID.HasValue && !risla.IsLicenseAssignmentFailureReasonIDNull)
+                {
+                    // it means Attempt failed to fit and license is available to fit.
+                    risla.FirstAvailable = true;
+                }
+
                 //These two scenarios are mutually exclusive, so if the New Consumption Reason is specified we must remove the Failure Reason
                 //restintentionally added at duplicate code (risla) ref Defect 31422  
                 if (p_LicenseAssignmentConsumptionReasonID.HasValue)
                 {
                     risla.LicenseAssignmentFailureReasonIDNullable = null;
-                }
-
-                // for FirstAvailable.
-                if (p_LicenseAssignmentConsumptionReasonID.HasValue && !risla.IsLicenseAssignmentFailureReasonIDNull)
-                {
-                    // it means Attempt failed to fit and license is available to fit.
-                    risla.FirstAvailable = true;
                 }
                 
             }
@@ -986,7 +986,7 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
 
         private bool IsCurrentConsumptionExemptDueToVirtualAppUsagePeriod(int p_AccessModeID, DateTime? p_LastUsedDate)
         {
-            if(p_AccessModeID != (int)AccessMode.EnumType.Standard)
+            if(p_AccessModeID != AccessMode.Predefined.AccessModeLocal)
             {
                 if (License.VirtualApplicationAccessMaximumUsagePeriodNullable != null)
                 {

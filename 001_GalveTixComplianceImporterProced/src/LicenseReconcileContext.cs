@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using GalveTix.Compliance.Database;
 using GalveTix.Database.API;
-using GalveTix.Compliance.Logic.Core.Impl.Administration;
 using GalveTix.Database;
 
 namespace GalveTix.Compliance.Importer.Procedures.GalveTix

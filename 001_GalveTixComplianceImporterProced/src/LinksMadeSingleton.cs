@@ -36,7 +36,7 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
                 // life of the process.
                 if (linksMade == null)
                 {
-                    linksMade = new LinksMadeCollection();
+                    linksMade = new LinksMadeCollection(new SecondUseMappingLookup(DatabaseLayerSingleton.GetInstance().DatabaseLayer));
                 }
                 return linksMade;
             }

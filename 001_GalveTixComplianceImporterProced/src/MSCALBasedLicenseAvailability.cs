@@ -55,7 +55,7 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
                 // Device licences match on computer or accessing device; user and FNU licences
                 // match on user; any other type never finds an existing link and always gets a new
                 // one.
-                switch ((global::GalveTix.Compliance.Database.API.SoftwareLicenseType)l_NewLinkCollection.SoftwareLicenseTypeID)
+                switch (l_NewLinkCollection.SoftwareLicenseTypeID)
                 {
                     case global::GalveTix.Compliance.Database.API.SoftwareLicenseType.Device:
                         l_MatchedLink = l_NewLinkCollection.HasLinkToComplianceComputerOrAccessingDevice(this.Access.AccessingDeviceID, this.Access.ComplianceComputerID);
@@ -247,7 +247,7 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
                 // Example: last used on the 1st with a 30-day usage period gives the 31st; if
                 // reconciliation started on the 1st of the next month, the access is out of the
                 // period.
-                if (licenseUsageDate.Date < this.LicenseReconcile.StartTime.Date)
+                if (licenseUsageDate.Date < LicenseReconcile.StartTime.Date)
                 {
                     return false;
                 }

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 
 using GalveTix.Compliance.Database.API;
-using GalveTix.Compliance.Database.API.Configuration;
 
 namespace GalveTix.Compliance.Importer.Procedures.GalveTix
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using GalveTix.Compliance.Database.API;
-using GalveTix.Compliance.Database.Query.API;
 
 namespace GalveTix.Compliance.Importer.Procedures.GalveTix
 {
@@ -66,7 +65,7 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
             // AIX partitions are capped by logical processors divided by the host's thread-to-core
             // ratio. For example, 16 logical processors on a host with 64 threads and 32 cores
             // gives 16 / 2 = 8 cores.
-            if (hw.VMTypeID == (int)VMType.AIX) // mainly for AIX LPARS (POOLS of type HeadOfCluster)
+            if (hw.VMTypeID == VMType.Predefined.VmtypeLpar) // mainly for AIX LPARS (POOLS of type HeadOfCluster)
             {
                 maxCores = SoftwareLicenseMeasurer.NullIfZeroOrNegative<double>(hw.MaxNumberOfLogicalProcessorsNullable);
                 // Divide by ratio of Threads to Cores

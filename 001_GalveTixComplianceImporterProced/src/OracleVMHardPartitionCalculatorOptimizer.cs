@@ -2,14 +2,11 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
 {
     using System.Collections.Generic;
     using System.Xml.Serialization;
-    using GalveTix.Compliance.Data.API;
-    using GalveTix.Compliance.Importer.Logic.API;
-    using GalveTix.Compliance.Importer.Logic.API.Procedures;
-    using GalveTix.Compliance.Importer.Logic.API.Procedures.Tracing;
-    using GalveTix.Compliance.Importer.Procedures;
-    using GalveTix.Compliance.Importer.Procedures.GalveTix.Common;
-    using GalveTix.Compliance.Logic.Core.API;
-    using GalveTix.Database.API;
+    using global::GalveTix.Compliance.Data.API;
+    using global::GalveTix.Compliance.Importer.Procedures;
+    using global::GalveTix.Compliance.Importer.Procedures.GalveTix.Common;
+    using global::GalveTix.Compliance.Logic.Core.API;
+    using global::GalveTix.Database.API;
 
     public class OracleVMHardPartitionCalculatorOptimizer
     {

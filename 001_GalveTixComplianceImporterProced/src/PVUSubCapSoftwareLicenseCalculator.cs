@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using GalveTix.Compliance.Database.API;
-using GalveTix.Compliance.Database.API.Configuration;
-using GalveTix.Compliance.Database.API.LicenseSimulation;
-using GalveTix.Compliance.Importer.Core;
 using GalveTix.Compliance.Importer.Procedures.GalveTix.Common;
 using GalveTix.Compliance.Importer.Tracing;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using GalveTix.Compliance.Database.API;
-using GalveTix.Compliance.Database.Query.API;
 
 namespace GalveTix.Compliance.Importer.Procedures.GalveTix
 {

@@ -58,7 +58,7 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
             // Maps each migration source (its host row ID) to the destination rows that migrated
             // from it. Rows that are their own host are excluded so a row never lists itself as
             // its own destination.
-            ILookup<int, int> migrationDestIDByMigSrc = HWDetails.Where(hw => hw.LicenseSimulationRowTypeID == LicenseSimulationRowType.MigrationDestination && hw.HostLicenseSimulationHWDetailsID != hw.LicenseSimulationHWDetailsID).ToLookup(hw => hw.HostLicenseSimulationHWDetailsID, hw => hw.LicenseSimulationHWDetailsID);
+            ILookup<int, int> migrationDestIDByMigSrc = HWDetails.Where(hw => hw.LicenseSimulationRowTypeID == LicenseSimulationRowType.Predefined.LicenseSimulationRowTypeMigrationDestination && hw.HostLicenseSimulationHWDetailsID != hw.LicenseSimulationHWDetailsID).ToLookup(hw => hw.HostLicenseSimulationHWDetailsID, hw => hw.LicenseSimulationHWDetailsID);
 
             bool autoGeneratePVUReport = false;
             // The policy value must parse as a boolean; a missing policy or unparseable text
@@ -88,7 +88,7 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
                     if (!this.LicenseByID.TryGetValue(assignment.SoftwareLicenseID, out currentLicense))
                     {
                         // Create a calculator for the new license
-                        SoftwareLicenseComplianceCalculatorInfo calculatorInfo = DatabaseLayer.SoftwareLicenseComplianceCalculatorInfo.GetBySoftwareLicenseID(assignment.SoftwareLicenseID);
+                        SoftwareLicenseComplianceCalculatorInfo calculatorInfo = DatabaseLayer.SoftwareLicenseComplianceInfo.GetBySoftwareLicenseID(assignment.SoftwareLicenseID);
 
                         currentLicense = SoftwareLicenseCalculator.Create(calculatorInfo, autoGeneratePVUReport, this.IsSimulationMode);
 
@@ -149,7 +149,7 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
                 LicenseSimulationHWDetails hwDetails = this.HWDetailsByID[assignment.LicenseSimulationHWDetailsID];
                 // Removed hardware still gets a calculator for its license but adds nothing to the
                 // installation count.
-                if (hwDetails.LicenseSimulationChangeTypeID != LicenseSimulationChangeType.Removed)
+                if (hwDetails.LicenseSimulationChangeTypeID != LicenseSimulationChangeType.Predefined.LicenseSimulationChangeTypeDeleted)
                 {
                     numberInstalled += currentLicense.CountInstallation(hwDetails, this.HostHWDetailsIDs, assignment);
                 }
@@ -175,7 +175,7 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
                 // a missing key is needed.
                 IEnumerable<SoftwareLicensePartitioningDefault> partitioningDefaultsForType = partitioningDefaultsByTypeID[currentCalc.LicenseTypeID];
                 currentCalc.ProcessPointsForComputers(Context, migrationDestIDByMigSrc, partitioningDefaultsForType, this.HostHWDetailsIDs, parentedByChildIDLookup);
-                resultsCollection.AddRange(currentCalc.ResultsByHW.Values);
+                resultsCollection.AddRange(currentCalc.ResultsByHW.Values.ToList());
             }
             Trace.NormalNode.Unindent();
             // Results are saved in one batch only after every calculator has run; an exception

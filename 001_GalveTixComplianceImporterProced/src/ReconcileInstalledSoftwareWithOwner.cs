@@ -3,9 +3,6 @@ using System.Runtime.InteropServices;
 using DevExpress.Xpo;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Compliance.Importer.Logic;
-using GalveTix.DataAccess;
-using GalveTix.DataAccess.SchemaItems;
-using Filter = GalveTix.DataAccess.Filters.Filter;
 using GalveTix.Compliance.Importer.Tracing;
 
 namespace GalveTix.Compliance.Importer.Procedures.GalveTix
@@ -26,6 +23,19 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
         public ReconcileInstalledSoftwareWithOwner()
         {
         }
+
+        private bool _IsInstalledSoftwareIDNull;
+
+        /// <summary>
+        /// Null for a temporal installation, which has no InstalledSoftware row.
+        /// </summary>
+        public int? InstalledSoftwareIDNullable
+        {
+            get { return _IsInstalledSoftwareIDNull ? (int?)null : InstalledSoftwareID; }
+            set { _IsInstalledSoftwareIDNull = !value.HasValue; InstalledSoftwareID = value ?? 0; }
+        }
+
+        public bool IsInstalledSoftwareIDNull { get { return _IsInstalledSoftwareIDNull; } }
 
         public int SoftwareTitleProductID { get; set; }
         public int? OwnerUserID { get; set; }
@@ -197,6 +207,7 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
                     // This cast throws if the value is null, because the property is a
                     // non-nullable int.
                     case "SoftwareTitleProductID": SoftwareTitleProductID = (int)value; break;
+                    case "InstalledSoftwareID": InstalledSoftwareIDNullable = (int?)value; break;
                     // The incoming value must be a boxed double; a boxed float or decimal would
                     // throw on the unboxing cast.
                     case "MaxNumberOfLogicalProcessors": MaxNumberOfLogicalProcessors = (value == null) ? (float?)null : (float)(double)value; break;

@@ -23,6 +23,12 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
             /// </summary>
             VM = 0,
             /// <summary>
+            /// License compliance results are aggregated at the resource pool level. Pools sit
+            /// between VMs and hosts and no calculator aggregates at pool level itself, so a
+            /// level is at or below Pool exactly when it is VM.
+            /// </summary>
+            Pool = VM,
+            /// <summary>
             /// License compliance results are aggregated at the host level
             /// </summary>
             Host = 1,

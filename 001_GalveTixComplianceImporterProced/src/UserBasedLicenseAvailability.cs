@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Database.API;
-using GalveTix.Logic.Core.API;
 
 namespace GalveTix.Compliance.Importer.Procedures.GalveTix
 {

@@ -90,7 +90,7 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix.ILMT
             ILicenseConsumption license = null;
             if (!LicensesByID.TryGetValue(softwareLicenseID, out license))
             {
-                var policy = _dataLayer.SoftwareLicenseComplianceCalculatorInfo.GetBySoftwareLicenseID(softwareLicenseID);
+                var policy = _dataLayer.SoftwareLicenseComplianceInfo.GetBySoftwareLicenseID(softwareLicenseID);
                 if (policy != null)
                 {
                     PointsRuleAllocation allocRule = GetPointsRules(softwareLicenseID);

@@ -2,7 +2,6 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix.ILMT
 {
     using global::GalveTix.Compliance.Database.API;
     using global::GalveTix.Compliance.Importer.Logic;
-    using global::GalveTix.Compliance.Importer.API;
     using global::GalveTix.Database.API;
     using global::GalveTix.Database;
     using System;

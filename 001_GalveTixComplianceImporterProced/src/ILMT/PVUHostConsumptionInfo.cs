@@ -8,8 +8,6 @@ using GalveTix.Compliance.Data.API;
 using GalveTix.Compliance.Importer.Logic;
 using GalveTix.Compliance.Importer.Procedures.GalveTix.ILMT;
 using GalveTix.Compliance.Logic.Core.API;
-using GalveTix.Compliance.Logic.Core.API.Errors;
-using GalveTix.Compliance.Logic.Core.API.Metrics;
 using GalveTix.Database.API;
 using GalveTix.Database.Impl;
 

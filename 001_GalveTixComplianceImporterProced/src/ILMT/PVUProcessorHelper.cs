@@ -602,10 +602,10 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix.ILMT
                     if (!device.IsVMPoolTypeIDNull)
                     {
                         if  (
-                            (device.VMPoolTypeID == (int)VMPoolType.VMware) ||
-                            (device.VMPoolTypeID == (int)VMPoolType.CitrixXenServer) ||
-                            (device.VMPoolTypeID == (int)VMPoolType.MicrosoftHyperV) ||
-                            (device.VMPoolTypeID == (int)VMPoolType.MicrosoftVirtualMachineCluster))
+                            (device.VMPoolTypeID == 7) ||
+                            (device.VMPoolTypeID == 8) ||
+                            (device.VMPoolTypeID == 5) ||
+                            (device.VMPoolTypeID == 12))
                         {
                             node = new PoolConsumptionNode(device.Name);
                         }
@@ -734,7 +734,8 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix.ILMT
         
         private bool LoadSettings()
         {
-            ComplianceTenantSetting time = _databaseLayer.ComplianceTenantSetting.GetBySettingNameID((int)SettingName.LicenseReconcileEndTime);
+            SettingName endTimeSetting = _databaseLayer.SettingName.GetByName("LicenseReconcileEndTime");
+            ComplianceTenantSetting time = endTimeSetting == null ? null : _databaseLayer.ComplianceTenantSetting.GetBySettingNameID(endTimeSetting.SettingNameID);
             if (time == null || !DateTime.TryParse(time.SettingValue, out _calculateEndDate))
             {
                 Trace.ErrorNode.Write("Current license reconcile end time has not been configured.");
@@ -775,7 +776,7 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix.ILMT
         private bool IsSolarisGlobalZone(PVUReconcileDeviceInfo device)
         {
             if (device.VMTypeIDNullable != null &&
-                device.VMTypeID == (int)VirtualMachineType.SolarisDomain &&
+                device.VMTypeID == VMType.Predefined.VmtypeZone &&
                 device.Name != null && device.Name.CompareTo("global") == 0)
             {
                 return true;

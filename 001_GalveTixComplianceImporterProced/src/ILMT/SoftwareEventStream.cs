@@ -1,7 +1,6 @@
 namespace GalveTix.Compliance.Importer.Procedures.GalveTix.ILMT
 {
     using global::GalveTix.Compliance.Database.API;
-    using global::GalveTix.Compliance.Importer.API;
     using global::GalveTix.Compliance.Importer.Logic;
     using System;
     using System.Collections;

@@ -30,8 +30,12 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix.ILMT
 
         public abstract void Add(TObject data);
 
-        private void SaveTemporal(IComplianceDatabaseLayer databaseLayer, int batchSize = 1)
+        /// <summary>
+        /// Saves the closed records in History and the open records of the temporal view.
+        /// </summary>
+        public void SaveAll(IComplianceDatabaseLayer databaseLayer, int batchSize = 1)
         {
+            Save(databaseLayer, batchSize);
             TCollection temporalCollection = new TCollection();
             // The index walk uses a batch of 100000 regardless of the batchSize passed here; that
             // value only applies to the final save.
