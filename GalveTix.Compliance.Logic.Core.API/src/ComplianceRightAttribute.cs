@@ -46,7 +46,8 @@ public sealed class ComplianceRightPermission : IPermission, IUnrestrictedPermis
 
     public void Demand()
     {
-        ComplianceRights.EnsureAccess(Resource, ActionClass);
+        if (ComplianceRights.Enabled)
+            ComplianceRights.EnsureAccess(Resource, ActionClass);
     }
 
     public IPermission Copy() => new ComplianceRightPermission(Resource, ActionClass);

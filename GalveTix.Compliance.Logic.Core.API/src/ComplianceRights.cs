@@ -11,6 +11,9 @@ using GalveTix.Compliance.Database.API;
 /// </summary>
 public static class ComplianceRights
 {
+    /// <summary>Whether a demanded right is checked; the compliance API service sets it once its default context exists.</summary>
+    public static bool Enabled { get; set; } = true;
+
     /// <summary>
     /// True when the current operator holds every given action class on the resource. Without a
     /// current operator context nothing is held.

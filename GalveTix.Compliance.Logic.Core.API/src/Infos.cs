@@ -162,6 +162,32 @@ public class CurrencyData
         DefaultCurrencySetting = p_DefaultCurrencySetting;
     }
 
+    /// <summary>
+    /// The currency whose ID the default currency setting holds; null when the setting is missing or
+    /// empty or no currency has that ID.
+    /// </summary>
+    public Currency DefaultCurrency
+    {
+        get
+        {
+            int currencyID;
+            if (DefaultCurrencySetting == null || Currencies == null || !int.TryParse(DefaultCurrencySetting.SettingValue, out currencyID))
+            {
+                return null;
+            }
+
+            foreach (Currency currency in Currencies)
+            {
+                if (currency.CurrencyID == currencyID)
+                {
+                    return currency;
+                }
+            }
+
+            return null;
+        }
+    }
+
     public CurrencyCollection CurrencyGetAllByState(DatabaseObject.ModifyStates p_State)
     {
         return Currencies.GetObjects(p_State);

@@ -1,6 +1,7 @@
 namespace GalveTix.Compliance.Logic.Core.API;
 
 using System;
+using System.Reflection;
 using System.Collections.Generic;
 using System.Security;
 using System.Security.Principal;
@@ -17,6 +18,9 @@ public enum PropertyAdapterAccess
     OwnerReadOnly = 2,
     ReadWrite = 3,
     All = 4,
+
+    /// <summary>The level an adapter starts with: the data may be shown and edited.</summary>
+    AccessAllowed = ReadWrite,
 }
 
 /// <summary>
@@ -34,6 +38,38 @@ public class PropertyAdapter
 
     /// <summary>What the current operator may do with the data.</summary>
     public PropertyAdapterAccess AccessAllowed = PropertyAdapterAccess.ReadWrite;
+
+    /// <summary>Reads a public field or property of the adapter by name.</summary>
+    public object GetPropertyValue(string p_FieldName)
+    {
+        MemberInfo member = FindMember(p_FieldName);
+        return member is FieldInfo field ? field.GetValue(this) : ((PropertyInfo)member).GetValue(this, null);
+    }
+
+    /// <summary>Writes a public field or property of the adapter by name.</summary>
+    public void SetPropertyValue(string p_FieldName, object p_Value)
+    {
+        MemberInfo member = FindMember(p_FieldName);
+        if (member is FieldInfo field)
+        {
+            field.SetValue(this, p_Value);
+        }
+        else
+        {
+            ((PropertyInfo)member).SetValue(this, p_Value, null);
+        }
+    }
+
+    private MemberInfo FindMember(string p_FieldName)
+    {
+        MemberInfo member = (MemberInfo)GetType().GetField(p_FieldName) ?? GetType().GetProperty(p_FieldName);
+        if (member == null)
+        {
+            throw new ArgumentException(string.Format("{0} has no field or property '{1}'.", GetType().Name, p_FieldName), nameof(p_FieldName));
+        }
+
+        return member;
+    }
 
     /// <summary>Lowers the access to the given level; a higher level leaves it as it is.</summary>
     public void AccessAllowed_AttemptSet(PropertyAdapterAccess p_Access)

@@ -91,11 +91,11 @@ public partial class AssetPropertyAdapter : PropertyAdapter
         set { Asset.AssetID = value; }
     }
 
-    public int AssetStatusID => Asset.AssetStatusID;
+    public int AssetStatusID { get => Asset.AssetStatusID; set => Asset.AssetStatusID = value; }
 
-    public int AssetTypeID => Asset.AssetTypeID;
+    public int AssetTypeID { get => Asset.AssetTypeID; set => Asset.AssetTypeID = value; }
 
-    public string ShortDescription => Asset.ShortDescription;
+    public string ShortDescription { get => Asset.ShortDescription; set => Asset.ShortDescription = value; }
 }
 
 [Serializable]
@@ -762,7 +762,7 @@ public partial class LicensePropertyAdapter : PropertyAdapter
         set { License.SoftwareLicenseID = value; }
     }
 
-    public string LicenseName => License.Name;
+    public string LicenseName { get => License.Name; set => License.Name = value; }
 
     public int GroupAllocationPurchaseRollupTypeID;
 }
@@ -1375,7 +1375,7 @@ public partial class UserPropertyAdapter : PropertyAdapter
         set { ComplianceUser.ComplianceUserID = value; }
     }
 
-    public string SAMAccountName => ComplianceUser.SAMAccountName;
+    public string SAMAccountName { get => ComplianceUser.SAMAccountName; set => ComplianceUser.SAMAccountName = value; }
 }
 
 [Serializable]

@@ -5,8 +5,6 @@ using GalveTix.Compliance.Database.API;
 using GalveTix.Compliance.Logic.Core.API;
 using GalveTix.Compliance.Logic.Core.Impl;
 using GalveTix.Compliance.Portal.Logic.API;
-using GalveTix.Compliance.Security.Cryptography.API;
-using GalveTix.Compliance.Portal.Logic.Common;
 
 namespace GalveTix.Compliance.Portal.Logic.Impl
 {
@@ -158,10 +156,10 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
       doc.DocumentName = docInfo.DocumentName;
       // The attach date and user are reset on every save, edits included.
       doc.AttachDate = System.DateTime.Now;
-      doc.UserName = EnvironmentHelper.CurrentOperator;
+      doc.UserName = PropertyAdapterHelper.CurrentDomainUser;
 
       // See if we have an attachment
-      if (doc.DocumentTypeID == (int)DocumentType.File)
+      if (doc.DocumentTypeID == (int)DocumentType.Predefined.DocumentTypeDocument)
       {
         // For file documents without new content, the stored file bytes are left as they are.
         if (dr.FileAttachment != null && dr.FileAttachment.Content != null)
@@ -331,14 +329,14 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
       // New notes get both creation and update stamps; existing notes get only the update stamps.
       if (dn.ModifyState == GalveTix.Database.API.DatabaseObject.ModifyStates.New)
       {
-        dn.CreationUser = EnvironmentHelper.CurrentOperator;
+        dn.CreationUser = PropertyAdapterHelper.CurrentDomainUser;
         dn.CreationDate = DateTime.Now;
-        dn.UpdatedUser = EnvironmentHelper.CurrentOperator;
+        dn.UpdatedUser = PropertyAdapterHelper.CurrentDomainUser;
         dn.UpdatedDate = DateTime.Now;
       }
       else
       {
-        dn.UpdatedUser = EnvironmentHelper.CurrentOperator;
+        dn.UpdatedUser = PropertyAdapterHelper.CurrentDomainUser;
         dn.UpdatedDate = DateTime.Now;
       }
 
@@ -384,7 +382,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
       // GetFileName removes any client directory path and keeps only the bare file name.
       string fileName = Path.GetFileName(p_FileAttachment.FileName);
 
-      p_Document.DocumentTypeID = (int)DocumentType.File;
+      p_Document.DocumentTypeID = (int)DocumentType.Predefined.DocumentTypeDocument;
       p_Document.DocumentName = fileName;
       p_Document.DocumentDescription = fileName;
       p_Document.DocumentFileNullable = p_FileAttachment.Content;
@@ -392,7 +390,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
       p_Document.ContentTypeNullable = p_FileAttachment.ContentType;
 
       p_Document.AttachDate = DateTime.Now;
-      p_Document.UserName = EnvironmentHelper.CurrentOperator;
+      p_Document.UserName = PropertyAdapterHelper.CurrentDomainUser;
       // Marks the record as a stored file, clearing any open-with or physical location values.
       p_Document.OpenWith = null;
       p_Document.PhysicalLocation = null;
@@ -421,7 +419,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 
         DocumentHistory doc = DatabaseLayer.DocumentHistory.GetByID(p_DocumentOrHistoryID);
 
-        if (doc != null && doc.DocumentTypeID == (int)DocumentType.File)
+        if (doc != null && doc.DocumentTypeID == (int)DocumentType.Predefined.DocumentTypeDocument)
         {
           fileAttachmentInfo = new FileAttachmentInfo();
           fileAttachmentInfo.FileName = doc.DocumentName;
@@ -438,7 +436,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 
         Document doc = DatabaseLayer.Document.GetByID(p_DocumentOrHistoryID);
 
-        if (doc != null && doc.DocumentTypeID == (int)DocumentType.File)
+        if (doc != null && doc.DocumentTypeID == (int)DocumentType.Predefined.DocumentTypeDocument)
         {
           fileAttachmentInfo = new FileAttachmentInfo();
           fileAttachmentInfo.FileName = doc.DocumentName;

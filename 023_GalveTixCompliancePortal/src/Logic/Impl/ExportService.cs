@@ -84,11 +84,11 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
             {
                 // Owner holds the LandscapeUID stamped at export, so this tells whether the source
                 // landscape is known to this database.
-                landscapeExists = session.GetObjectByKey<SAPSystemLandscape>("LandscapeUID", dataSetHeader.Owner) != null;
+                landscapeExists = session.GetObjectByField<SAPSystemLandscape>("LandscapeUID", dataSetHeader.Owner) != null;
             }
 
             // Load existing objects so that unique names can be generated
-            var persistentRuleSets = session.GetObjectsByKey<SAPRuleSet>("SAPSystemLandscapeID", p_SAPSystemLandscapeID);
+            var persistentRuleSets = session.GetObjectsByField<SAPRuleSet>("SAPSystemLandscapeID", p_SAPSystemLandscapeID);
             // Any numbers previously appended to RuleSetName will be overwritten
             ISet<string> usedNames = new HashSet<string>(persistentRuleSets.Select(set => set.RuleSetName).Distinct());
 
@@ -167,7 +167,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
                 Exceptions.ExportService_SAPRule_Bad, typeof(SAPRule));
 
             // Load existing objects so that unique names can be generated
-            var persistentRules = session.GetObjectsByKey<SAPRule>("SAPRuleSetID", p_SAPRuleSetID);
+            var persistentRules = session.GetObjectsByField<SAPRule>("SAPRuleSetID", p_SAPRuleSetID);
             // Any numbers previously appended to RuleName will be overwritten
             ISet<string> usedNames = new HashSet<string>(persistentRules.Select(rule => rule.RuleName).Distinct());
 

@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Workflow.Activities;
-using GalveTix.Compliance.Core;
-using GalveTix.Compliance.Data;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Compliance.Importer.Procedures.GalveTix;
 using GalveTix.Compliance.Logic.Core.API;
 using GalveTix.Compliance.Portal.Logic.API;
 using GalveTix.Compliance.Portal.Web.Controls;
-using GalveTix.Compliance.Web.Controls;
 using GalveTix.Database;
 using GalveTix.Database.API;
 
@@ -110,7 +107,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 
     public void LicenseSimulationStoreModifiedRow(LicenseSimulationHWDetails p_ChangedRow)
     {
-      if (p_ChangedRow.ModifyState == DatabaseObject.ModifyStates.Removed)
+      if (p_ChangedRow.ModifyState == DatabaseObject.ModifyStates.Deleted)
       {
         return;
       }

@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Text.RegularExpressions;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
-using GalveTix.Compliance.Data.Impl;
 using GalveTix.Compliance.Logic.Core.API;
 using System.Workflow.Activities.Rules;
 using Welrotec.Portal;

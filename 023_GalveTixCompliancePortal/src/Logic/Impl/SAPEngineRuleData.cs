@@ -6,7 +6,6 @@ using DevExpress.Xpo;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Compliance.Logic.Core.API;
 using GalveTix.Compliance.Portal.Logic.API;
-using GalveTix.Compliance.Security.Cryptography.API;
 using Welrotec.Portal;
 
 namespace GalveTix.Compliance.Portal.Logic.Impl

@@ -26,7 +26,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
             // Only active rule sets of the landscape are executed. Calculated runs use all users
             // and the "SAPLicensePos" resource name.
             var ruleSetIDs =
-                from set in p_Session.GetObjectsByKey<SAPRuleSet>("SAPSystemLandscapeID", p_SAPSystemLandscapeID)
+                from set in p_Session.GetObjectsByField<SAPRuleSet>("SAPSystemLandscapeID", p_SAPSystemLandscapeID)
                 where set.IsActive
                 select set.SAPRuleSetID;
             int[] ruleSetIDsToExecute = ruleSetIDs.ToArray();
@@ -151,7 +151,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
                     "GetSAPRuleData",
                     p_RuleSet.SAPSystemLandscapeID,
                     p_RuleSet.SAPRuleSetID,
-                    (p_Rules.Select(rule => rule.SAPRuleID)).Distinct().ToArray().FormatListOfIDs(),
+                    MultiEditHelper.FormatListOfIDs((p_Rules.Select(rule => rule.SAPRuleID)).Distinct().ToArray()),
                     false,
                     "SAPOptimization",
                     EcmSystem.Settings.Limits.SapPreview);
@@ -319,7 +319,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
                                                                bool p_AllUsers, string p_ResourceName)
         {
             // Load the categories in the selected landscape
-            var categoryIDs = from set in p_Session.GetObjectsByKey<SAPRuleSet>("SAPSystemLandscapeID", p_SAPSystemLandscapeID)
+            var categoryIDs = from set in p_Session.GetObjectsByField<SAPRuleSet>("SAPSystemLandscapeID", p_SAPSystemLandscapeID)
                         where set.SAPRuleCategoryID == (int)SAPRuleCategories.GoodLookup || set.SAPRuleCategoryID == (int)SAPRuleCategories.DuplicateResolution
                         select set.SAPRuleSetID;
 
@@ -333,7 +333,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 
             var engine = new SAPUserRulesEngine(p_Session);
             var userRuleData = p_Session.GetObjectsFromSproc<SAPUserRuleData>("GetSAPRuleData", p_SAPSystemLandscapeID, null,
-                rules.Select(rule => rule.SAPRuleID).ToArray().FormatListOfIDs(), p_AllUsers, p_ResourceName);
+                MultiEditHelper.FormatListOfIDs(rules.Select(rule => rule.SAPRuleID).ToArray()), p_AllUsers, p_ResourceName);
 
             var ruleResults = engine.Execute(rules, userRuleData);
             // The session cache is cleared once the engine has run, to release the objects it
@@ -408,20 +408,22 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
                     bool ruleFailedForAll = originalLicenseType == null && finalLicenseType == null && !ruleID.HasValue;
 
                     var licenseRecommendation = new SAPLicenseRecommendation(
-                        p_ProductID: recommendationSetID,
+                        p_SAPRecommendationSetID: recommendationSetID,
                         p_SAPUserID: user.SAPUserID,
                         p_UserName: user.UserName,
                         p_SystemID: user.SystemID,
                         p_ClientID: user.ClientID,
                         p_OriginalLicenseType: originalLicenseType,
-                        p_FinalLicenseType: ruleFailedForAll ? user.SystemDefaultLicenseType : finalLicenseType,
+                        p_RecommendedLicenseType: ruleFailedForAll ? user.SystemDefaultLicenseType : finalLicenseType,
                         p_SAPRuleID: ruleID,
                         p_RuleSetName: ruleID != null ? rulesLookup[ruleID.Value].RuleSetName : null,
                         p_RuleName: ruleID != null ? rulesLookup[ruleID.Value].RuleName : null,
-                        p_GlobalSequenceNumber: ruleID != null ? rulesLookup[ruleID.Value].GlobalSequenceNumber : (int?)null,
+                        p_RuleSequenceNumber: ruleID != null ? rulesLookup[ruleID.Value].GlobalSequenceNumber : (int?)null,
                         p_RuleMessage : ruleFailedForAll
                             ? Resources.SAPLicensePositionCalculator_NoMatchingRuleUseDefaultSystemLicenseType
-                            : rule.RuleMessage);
+                            : rule.RuleMessage,
+                        p_SAPRecommendationProcessedStatusID: 1, p_OptimalLicenseType: null, p_SAPRecommendationAdjustmentReasonID: null,
+                        p_RuleMessageResourceName: null, p_RuleMessageParameters: null);
 
                     licenseRecommendationSaver.Save(licenseRecommendation);
                     usersFromRecommendations.Add(licenseRecommendation.SAPUserID);
@@ -438,7 +440,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
                     }
 
                     var duplicateUserRecommendation = new SAPDuplicateUserRecommendation(
-                        p_ProductID: recommendationSetID,
+                        p_SAPRecommendationSetID: recommendationSetID,
                         p_DuplicateGroupNum: groupNumber,
                         p_SAPUserID: user.SAPUserID,
                         p_UserName: user.UserName,
@@ -449,8 +451,9 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
                         p_SAPRuleID: ruleID,
                         p_RuleSetName: ruleID != null ? rulesLookup[ruleID.Value].RuleSetName : null,
                         p_RuleName: ruleID != null ? rulesLookup[ruleID.Value].RuleName : null,
-                        p_GlobalSequenceNumber: ruleID != null ? rulesLookup[ruleID.Value].GlobalSequenceNumber : (int?)null,
-                        p_RuleMessage: rule.RuleMessage);
+                        p_RuleSequenceNumber: ruleID != null ? rulesLookup[ruleID.Value].GlobalSequenceNumber : (int?)null,
+                        p_RuleMessage: rule.RuleMessage,
+                        p_SAPRecommendationProcessedStatusID: 1, p_RuleMessageResourceName: null, p_RuleMessageParameters: null);
 
                     duplicateUserRecommendationSaver.Save(duplicateUserRecommendation);
                 }
@@ -464,18 +467,21 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
                     var isCurrentLicenseEmpty = string.IsNullOrWhiteSpace(result.CurrentLicenseType);
 
                     var licenseRecommendation = new SAPLicenseRecommendation(
-                        p_ProductID: recommendationSetID,
+                        p_SAPRecommendationSetID: recommendationSetID,
                         p_SAPUserID: result.SAPUserID,
                         p_UserName: result.UserName,
                         p_SystemID: result.SystemID,
                         p_ClientID: result.ClientID,
                         p_OriginalLicenseType: result.CurrentLicenseType,
-                        p_FinalLicenseType: isCurrentLicenseEmpty
+                        p_RecommendedLicenseType: isCurrentLicenseEmpty
                                                 ? result.SystemDefaultLicenseType
                                                 : result.CurrentLicenseType,
                         p_RuleMessage : isCurrentLicenseEmpty
                             ? Resources.SAPLicensePositionCalculator_NoMatchingRuleUseDefaultSystemLicenseType
-                            : Resources.SAPLicensePositionCalculator_NoMatchingRule);
+                            : Resources.SAPLicensePositionCalculator_NoMatchingRule,
+                        p_SAPRuleID: null, p_RuleSetName: null, p_RuleName: null, p_RuleSequenceNumber: null,
+                        p_SAPRecommendationProcessedStatusID: 1, p_OptimalLicenseType: null, p_SAPRecommendationAdjustmentReasonID: null,
+                        p_RuleMessageResourceName: null, p_RuleMessageParameters: null);
 
                     licenseRecommendationSaver.Save(licenseRecommendation);
                 }
@@ -656,7 +662,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
                     var user = recommendationsLookup[usersInGroup.First(userID => userLicenseTypes[userID] == finalType)];
 
                     var consolidatedUser = new SAPConsolidatedUser(p_SAPRecommendationSetID, user.SAPUserID, user.UserName,
-                                                                   groupID, finalType, p_IsConsolidatedBySAP);
+                                                                   groupID, finalType, p_IsConsolidatedBySAP, null);
 
                     consolidatedUserSaver.Save(consolidatedUser);
                 }
@@ -673,7 +679,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
                     int group = userDuplicateGroupNums.Count + 1;
                     userDuplicateGroupNums[userID] = group;
                     var consolidatedUser = new SAPConsolidatedUser(p_SAPRecommendationSetID, user.SAPUserID, user.UserName,
-                                                                   group, userLicenseTypes[user.SAPUserID], p_IsConsolidatedBySAP);
+                                                                   group, userLicenseTypes[user.SAPUserID], p_IsConsolidatedBySAP, null);
 
                     consolidatedUserSaver.Save(consolidatedUser);
                 }                
@@ -767,7 +773,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
             var landscape = p_Session.GetObjectByKey<SAPSystemLandscape>(p_SAPSystemLandscapeID);
             var recommendationSet = p_Session.GetObjectByKey<SAPRecommendationSet>(p_SAPRecommendationSetID);
 
-            var engineFormulasForLandscape = p_Session.GetObjectsByKey<SAPSystemLandscapeEngineFormula>("SAPSystemLandscapeID", p_SAPSystemLandscapeID, "SAPSystemLandscapeEngineID");
+            var engineFormulasForLandscape = p_Session.GetObjectsByField<SAPSystemLandscapeEngineFormula>("SAPSystemLandscapeID", p_SAPSystemLandscapeID, "SAPSystemLandscapeEngineID");
             var activeEngineFormulas = engineFormulasForLandscape.Where(engine => engine.IsActive).ToList();
 
             var systemData = p_Session.GetObjectsFromSproc<SAPEngineRuleData>(
@@ -841,7 +847,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 
             // The summaries are reloaded by set UID so that the caller can update their status in
             // its transaction.
-            return p_Session.GetObjectsByKey<SAPEngineConsumptionSummary>("RecommendationSetUID", recommendationSet.RecommendationSetUID);
+            return p_Session.GetObjectsByField<SAPEngineConsumptionSummary>("RecommendationSetUID", recommendationSet.RecommendationSetUID);
         }
 
         private static string GetSafeLicenseType(string p_LicenseType)

@@ -10,12 +10,10 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 	using DevExpress.Data.Filtering;
 	using DevExpress.Xpo;
 	using DevExpress.Xpo.DB;
-	using Welrotec.Common.Logic;
 	using Welrotec.Portal.Data;
 	using GalveTix.Compliance.Database.API;
 	using GalveTix.Compliance.Database.Impl;
 	using GalveTix.Compliance.Portal.Logic.API;
-	using GalveTix.Compliance.Portal.Logic.Common;
 	using GalveTix.Compliance.Portal.Logic.Impl.Properties;
 	using GalveTix.Database.API;
 	using GalveTix.Compliance.Logic.Core.API;
@@ -195,14 +193,14 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
                 SAPRecommendationSet l_RecommendationSet = xpoSession.EnsureObjectByKey<SAPRecommendationSet>(p_SAPRecommendationSetID);
                 l_RecommendationSet.SAPRecommendationSetStatusID = p_SAPRecommendationSetStatusID;
                 l_RecommendationSet.UpdatedDate = DateTime.UtcNow;
-                l_RecommendationSet.UpdatedUser = EnvironmentHelper.CurrentOperator;
+                l_RecommendationSet.UpdatedUser = PropertyAdapterHelper.CurrentDomainUser;
                 l_RecommendationSet.ReviewedDate = DateTime.UtcNow;
-                l_RecommendationSet.ReviewedUser = EnvironmentHelper.CurrentOperator;
+                l_RecommendationSet.ReviewedUser = PropertyAdapterHelper.CurrentDomainUser;
 
                 if (p_SAPRecommendationSetStatusID == SAPRecommendationSetStatusExType.Current)
                 {
                     l_RecommendationSet.ReleasedDate = DateTime.UtcNow;
-                    l_RecommendationSet.ReleasedUser = EnvironmentHelper.CurrentOperator;
+                    l_RecommendationSet.ReleasedUser = PropertyAdapterHelper.CurrentDomainUser;
                 }
 
                 xpoSession.Save(l_RecommendationSet);
@@ -230,7 +228,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 				SAPRecommendationSet l_RecommendationSet = xpoSession.GetObjectByKey<SAPRecommendationSet>(l_ID);
 				if (l_RecommendationSet != null)
 				{
-					SAPSystemLandscape l_SAPSystemLandscape = xpoSession.EnsureObjectByKey<SAPSystemLandscape>("LandscapeUID", l_RecommendationSet.LandscapeUID);
+					SAPSystemLandscape l_SAPSystemLandscape = xpoSession.EnsureObjectByField<SAPSystemLandscape>("LandscapeUID", l_RecommendationSet.LandscapeUID);
 					EnsureSAPSystemLandscapeAccess(xpoSession, l_SAPSystemLandscape.SAPSystemLandscapeID, p_ResourceName, SecuredActionClass.Delete);
 					xpoSession.Delete(l_RecommendationSet);
 				}
@@ -356,7 +354,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 					{
 						throw new DBConcurrencyException();
 					}
-					List<SAPRule> l_SAPRule = xpoSession.GetObjectsByKey<SAPRule>("SAPRuleSetID", l_ID);
+					List<SAPRule> l_SAPRule = xpoSession.GetObjectsByField<SAPRule>("SAPRuleSetID", l_ID);
 					xpoSession.Delete(l_SAPRule);
 					xpoSession.Delete(l_SAPRuleSet);
 				}
@@ -428,7 +426,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 			XpoSession xpoSession = Logic.Xpo.CreateSession<Edit_SAPRule>();
 			Edit_SAPRule l_Rule = new Edit_SAPRule(xpoSession);
 			l_Rule.SAPRuleSetID = p_SAPRuleSetID;
-			SAPRuleType l_RuleType = xpoSession.EnsureObjectByKey<SAPRuleType>("TypeName", p_TypeName);
+			SAPRuleType l_RuleType = xpoSession.EnsureObjectByField<SAPRuleType>("TypeName", p_TypeName);
 			l_Rule.SAPRuleTypeID = l_RuleType.SAPRuleTypeID;
 			l_Rule.RuleDefinition = l_RuleType.DefaultRuleDefinition;
 			l_Rule.SequenceNumber = 1;
@@ -545,7 +543,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 		public List<SAPRule> LoadSAPRuleSetRulesInSequenceOrder(int p_RuleSetID)
 		{
 			XpoSession xpoSession = Logic.Xpo.CreateSession();
-			List<SAPRule> l_SAPRulesInSequenceOrder = xpoSession.GetObjectsByKey<SAPRule>("SAPRuleSetID", p_RuleSetID, "SequenceNumber", "SAPRuleID");
+			List<SAPRule> l_SAPRulesInSequenceOrder = xpoSession.GetObjectsByField<SAPRule>("SAPRuleSetID", p_RuleSetID, "SequenceNumber", "SAPRuleID");
 
 			for (int i = 0; i < l_SAPRulesInSequenceOrder.Count; i++)
 			{
@@ -596,7 +594,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 		public List<SAPRuleSetMapping> GetSAPRuleSetMappingByRuleSetID(int p_RuleSetID)
 		{
 			XpoSession xpoSession = Logic.Xpo.CreateSession();
-			List<SAPRuleSetMapping> l_SAPRuleSetMapping = xpoSession.GetObjectsByKey<SAPRuleSetMapping>("SAPRuleSetID", p_RuleSetID);
+			List<SAPRuleSetMapping> l_SAPRuleSetMapping = xpoSession.GetObjectsByField<SAPRuleSetMapping>("SAPRuleSetID", p_RuleSetID);
 			return l_SAPRuleSetMapping;
 		}
 
@@ -627,7 +625,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 
 		public void AssignSAPRuleSet(XpoSession p_XpoSession, int p_SAPRuleSetID, int[] p_SystemLandscapeIDs, int[] p_SystemGroupIDs, int[] p_SAPSystemIDs )
 		{
-			List<SAPRuleSetMapping> l_SAPRuleSetMapping = p_XpoSession.GetObjectsByKey<SAPRuleSetMapping>("SAPRuleSetID", p_SAPRuleSetID);
+			List<SAPRuleSetMapping> l_SAPRuleSetMapping = p_XpoSession.GetObjectsByField<SAPRuleSetMapping>("SAPRuleSetID", p_SAPRuleSetID);
 			p_XpoSession.Delete(l_SAPRuleSetMapping);
 			l_SAPRuleSetMapping.Clear();
 
@@ -638,7 +636,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 				l_SAPRuleSetMappingObj.SAPSystemLandscapeID = l_LandscapeID;
 				l_SAPRuleSetMappingObj.IsSAPSystemGroupIDNull = true;
 				l_SAPRuleSetMappingObj.IsSAPSystemIDNull = true;
-				l_SAPRuleSetMappingObj.CreationUser = l_SAPRuleSetMappingObj.UpdatedUser = EnvironmentHelper.CurrentOperator;
+				l_SAPRuleSetMappingObj.CreationUser = l_SAPRuleSetMappingObj.UpdatedUser = PropertyAdapterHelper.CurrentDomainUser;
 				l_SAPRuleSetMappingObj.CreationDate = l_SAPRuleSetMappingObj.UpdatedDate = DateTime.UtcNow;
 				l_SAPRuleSetMapping.Add(l_SAPRuleSetMappingObj);
 			}
@@ -650,7 +648,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 				l_SAPRuleSetMappingObj.SAPSystemGroupID = l_GroupID;
 				l_SAPRuleSetMappingObj.IsSAPSystemLandscapeIDNull = true;
 				l_SAPRuleSetMappingObj.IsSAPSystemIDNull = true;
-				l_SAPRuleSetMappingObj.CreationUser = l_SAPRuleSetMappingObj.UpdatedUser = EnvironmentHelper.CurrentOperator;
+				l_SAPRuleSetMappingObj.CreationUser = l_SAPRuleSetMappingObj.UpdatedUser = PropertyAdapterHelper.CurrentDomainUser;
 				l_SAPRuleSetMappingObj.CreationDate = l_SAPRuleSetMappingObj.UpdatedDate = DateTime.UtcNow;
 				l_SAPRuleSetMapping.Add(l_SAPRuleSetMappingObj);
 			}
@@ -662,7 +660,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 				l_SAPRuleSetMappingObj.SAPSystemID = l_SystemID;
 				l_SAPRuleSetMappingObj.IsSAPSystemGroupIDNull = true;
 				l_SAPRuleSetMappingObj.IsSAPSystemLandscapeIDNull = true;
-				l_SAPRuleSetMappingObj.CreationUser = l_SAPRuleSetMappingObj.UpdatedUser = EnvironmentHelper.CurrentOperator;
+				l_SAPRuleSetMappingObj.CreationUser = l_SAPRuleSetMappingObj.UpdatedUser = PropertyAdapterHelper.CurrentDomainUser;
 				l_SAPRuleSetMappingObj.CreationDate = l_SAPRuleSetMappingObj.UpdatedDate = DateTime.UtcNow;
 				l_SAPRuleSetMapping.Add(l_SAPRuleSetMappingObj);
 			}
@@ -679,7 +677,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 		public List<SAPRuleMapping> GetSAPRuleMappingByRuleID(int p_RuleID)
 		{
 			XpoSession xpoSession = Logic.Xpo.CreateSession();
-			List<SAPRuleMapping> l_SAPRuleMapping = xpoSession.GetObjectsByKey<SAPRuleMapping>("SAPRuleID", p_RuleID);
+			List<SAPRuleMapping> l_SAPRuleMapping = xpoSession.GetObjectsByField<SAPRuleMapping>("SAPRuleID", p_RuleID);
 			return l_SAPRuleMapping;
 		}
 
@@ -695,7 +693,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 		{
 			XpoSession xpoSession = Logic.Xpo.CreateSession();
 
-			List<SAPRuleMapping> l_SAPRuleMapping = xpoSession.GetObjectsByKey<SAPRuleMapping>("SAPRuleID", p_SAPRuleID);
+			List<SAPRuleMapping> l_SAPRuleMapping = xpoSession.GetObjectsByField<SAPRuleMapping>("SAPRuleID", p_SAPRuleID);
 			xpoSession.Delete(l_SAPRuleMapping);
 			l_SAPRuleMapping.Clear();
 
@@ -711,7 +709,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 					l_SAPRuleMappingObj.SAPSystemLandscapeID = l_LandscapeID;
 					l_SAPRuleMappingObj.IsSAPSystemGroupIDNull = true;
 					l_SAPRuleMappingObj.IsSAPSystemIDNull = true;
-					l_SAPRuleMappingObj.CreationUser = l_SAPRuleMappingObj.UpdatedUser = EnvironmentHelper.CurrentOperator;
+					l_SAPRuleMappingObj.CreationUser = l_SAPRuleMappingObj.UpdatedUser = PropertyAdapterHelper.CurrentDomainUser;
 					l_SAPRuleMappingObj.CreationDate = l_SAPRuleMappingObj.UpdatedDate = DateTime.UtcNow;
 					l_SAPRuleMapping.Add(l_SAPRuleMappingObj);
 				}
@@ -723,7 +721,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 					l_SAPRuleMappingObj.SAPSystemGroupID = l_GroupID;
 					l_SAPRuleMappingObj.IsSAPSystemLandscapeIDNull = true;
 					l_SAPRuleMappingObj.IsSAPSystemIDNull = true;
-					l_SAPRuleMappingObj.CreationUser = l_SAPRuleMappingObj.UpdatedUser = EnvironmentHelper.CurrentOperator;
+					l_SAPRuleMappingObj.CreationUser = l_SAPRuleMappingObj.UpdatedUser = PropertyAdapterHelper.CurrentDomainUser;
 					l_SAPRuleMappingObj.CreationDate = l_SAPRuleMappingObj.UpdatedDate = DateTime.UtcNow;
 					l_SAPRuleMapping.Add(l_SAPRuleMappingObj);
 				}
@@ -735,7 +733,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 					l_SAPRuleMappingObj.SAPSystemID = l_SystemID;
 					l_SAPRuleMappingObj.IsSAPSystemGroupIDNull = true;
 					l_SAPRuleMappingObj.IsSAPSystemLandscapeIDNull = true;
-					l_SAPRuleMappingObj.CreationUser = l_SAPRuleMappingObj.UpdatedUser = EnvironmentHelper.CurrentOperator;
+					l_SAPRuleMappingObj.CreationUser = l_SAPRuleMappingObj.UpdatedUser = PropertyAdapterHelper.CurrentDomainUser;
 					l_SAPRuleMappingObj.CreationDate = l_SAPRuleMappingObj.UpdatedDate = DateTime.UtcNow;
 					l_SAPRuleMapping.Add(l_SAPRuleMappingObj);
 				}
@@ -912,7 +910,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 						l_SAPSystemLandscape.LandscapeDescription,
 						l_UID.ToUpper(),
 						l_SAPSystemLandscape.SAPSystemLandscapeStatusID,
-						EnvironmentHelper.CurrentOperator,
+						PropertyAdapterHelper.CurrentDomainUser,
 						(l_SAPSystemLandscape.LocationPath == string.Empty ? null : l_SAPSystemLandscape.LocationID),
 						(l_SAPSystemLandscape.BusinessUnitPath == string.Empty ? null : l_SAPSystemLandscape.BusinessUnitID),
 						(l_SAPSystemLandscape.CostCenterPath == string.Empty ? null : l_SAPSystemLandscape.CostCenterID),
@@ -921,7 +919,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 					l_SAPSystemLandscape = xpoSession.EnsureObjectByKey<Edit_SAPSystemLandscape>(l_SAPSystemLandscapeID.Value);
 					p_ChangeSet.PopulateObjectWithUpdatedValues(l_SAPSystemLandscape, true);
 					l_SAPSystemLandscape.SAPSystemLandscapeID = l_SAPSystemLandscapeID;
-					l_SAPSystemLandscape.CreationUser = EnvironmentHelper.CurrentOperator;
+					l_SAPSystemLandscape.CreationUser = PropertyAdapterHelper.CurrentDomainUser;
 					l_SAPSystemLandscape.CreationDate = DateTime.UtcNow;
 				}
 				// ensure null paths don't leave ID behind
@@ -983,7 +981,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 				l_LicenseType.LongName = p_LongName;
 				l_LicenseType.Active = p_Active;
 				l_LicenseType.SAPSystemLandscapeID = p_SAPSystemLandscapeID;
-				l_LicenseType.CreationUser = l_LicenseType.UpdatedUser = EnvironmentHelper.CurrentOperator;
+				l_LicenseType.CreationUser = l_LicenseType.UpdatedUser = PropertyAdapterHelper.CurrentDomainUser;
 				l_LicenseType.CreationDate = l_LicenseType.UpdatedDate = DateTime.UtcNow;
 
 				if (!IsLicenseTypeUnique(l_LicenseType))
@@ -1119,7 +1117,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 		{
 			XpoSession xpoSession = Logic.Xpo.CreateSession();
 			List<List_SAPSystemLandscapeLicenseType> l_SAPSystemLandscapeLicenseType =
-				xpoSession.GetObjectsByKey<List_SAPSystemLandscapeLicenseType>(
+				xpoSession.GetObjectsByField<List_SAPSystemLandscapeLicenseType>(
 					"SAPSystemLandscapeID", p_SAPSystemLandscapeID,
 					"Identifier", "ShortName", "LongName", "Active", "SAPSystemLandscapeLicenseTypeID");
 			
@@ -1151,7 +1149,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 				HashSet<int> l_ChildSAPSystemLandscapeLicenseTypeIDs = new HashSet<int>();
 
 				List<SAPSystemLandscapeLicenseTypeHierarchy> l_DbList =
-					xpoSession.GetObjectsByKey<SAPSystemLandscapeLicenseTypeHierarchy>(
+					xpoSession.GetObjectsByField<SAPSystemLandscapeLicenseTypeHierarchy>(
 					"SAPSystemLandscapeLicenseTypeID", l_SAPSystemLandscapeLicenseTypeID,
 					"ChildSAPSystemLandscapeLicenseTypeID");
 				foreach (SAPSystemLandscapeLicenseTypeHierarchy l_LTH in l_DbList)
@@ -1204,7 +1202,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 		public Edit_SAPSystemLandscapeLicenseTypeImport GetSAPSystemLandscapeLicenseTypeImportBySystemLandscapeIDForEdit(int p_SAPSystemLandscapeID)
 		{
 			XpoSession xpoSession = Logic.Xpo.CreateSession();
-			Edit_SAPSystemLandscapeLicenseTypeImport l_Result = xpoSession.GetObjectByKey<Edit_SAPSystemLandscapeLicenseTypeImport>("SAPSystemLandscapeID", p_SAPSystemLandscapeID);
+			Edit_SAPSystemLandscapeLicenseTypeImport l_Result = xpoSession.GetObjectByField<Edit_SAPSystemLandscapeLicenseTypeImport>("SAPSystemLandscapeID", p_SAPSystemLandscapeID);
 			return l_Result;
 		}
 
@@ -1215,7 +1213,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 		public void LoadSAPSystemLandscapeLicenseTypeHierarchyFromSystem(int p_SystemID)
 		{
 			XpoSession xpoSession = Logic.Xpo.CreateSession();
-			xpoSession.ExecuteProcedure("LoadSystemLandscapeLicenseTypeHierarchy", p_SystemID, EnvironmentHelper.CurrentOperator);
+			xpoSession.ExecuteProcedure("LoadSystemLandscapeLicenseTypeHierarchy", p_SystemID, PropertyAdapterHelper.CurrentDomainUser);
 		}
 
 		/// <summary>
@@ -1227,7 +1225,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 		{
 			XpoSession xpoSession = Logic.Xpo.CreateSession();
 			List<SAPSystemGroup> l_SAPSystemGroupList =
-				xpoSession.GetObjectsByKey<SAPSystemGroup>(
+				xpoSession.GetObjectsByField<SAPSystemGroup>(
 					"SAPSystemLandscapeID", p_SAPSystemLandscapeID,
 					"ParentSAPSystemGroupID", "GroupName");
 			return l_SAPSystemGroupList;
@@ -1471,7 +1469,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 			Edit_SAPTransactionProfile l_EditSAPTransactionProfile = GetSAPTransactionProfileByIDForEdit((int)l_PCI.OriginalValue);
 			p_ChangeSet.CheckConcurrencyAgainstCurrentValues(l_EditSAPTransactionProfile, DatabaseLayer);
 			p_ChangeSet.PopulateObjectWithUpdatedValues(l_EditSAPTransactionProfile, false);
-			l_EditSAPTransactionProfile.UpdatedUser = EnvironmentHelper.CurrentOperator;
+			l_EditSAPTransactionProfile.UpdatedUser = PropertyAdapterHelper.CurrentDomainUser;
 			l_EditSAPTransactionProfile.UpdatedDate = DateTime.UtcNow;
 
 			EnsureSAPSystemLandscapeAccess(xpoSession, (int)l_EditSAPTransactionProfile.SAPSystemLandscapeID, SecuredResource.SAPOptimization, SecuredActionClass.Modify);
@@ -1494,7 +1492,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 			foreach (SAPTransactionProfileObject l_SAPTransactionProfileObject in p_Coll)
 			{
 				l_SAPTransactionProfileObject.UpdatedDate = l_SAPTransactionProfileObject.CreationDate = DateTime.UtcNow;
-				l_SAPTransactionProfileObject.UpdatedUser = l_SAPTransactionProfileObject.CreationUser = EnvironmentHelper.CurrentOperator;
+				l_SAPTransactionProfileObject.UpdatedUser = l_SAPTransactionProfileObject.CreationUser = PropertyAdapterHelper.CurrentDomainUser;
 			}
 			xpoSession.Save(p_Coll);
 		}
@@ -1564,7 +1562,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 			Edit_SAPTransactionProfileObject l_SAPTransactionProfileObject = GetSAPTransactionProfileObjectByIDForEdit((int)l_PCI.OriginalValue);
 			p_ChangeSet.CheckConcurrencyAgainstCurrentValues(l_SAPTransactionProfileObject, DatabaseLayer);
 			p_ChangeSet.PopulateObjectWithUpdatedValues(l_SAPTransactionProfileObject, false);
-			l_SAPTransactionProfileObject.UpdatedUser = EnvironmentHelper.CurrentOperator;
+			l_SAPTransactionProfileObject.UpdatedUser = PropertyAdapterHelper.CurrentDomainUser;
 			l_SAPTransactionProfileObject.UpdatedDate = DateTime.UtcNow;
 
 			l_SAPTransactionProfileObject.Save();
@@ -1582,7 +1580,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 		public List<List_TransactionProfile> GetTransactionProfileListBySAPSystemLandscapeID(int p_SAPSystemLandscapeID, bool p_AddEmptyTransactionProfile)
 		{
 			XpoSession xpoSession = Logic.Xpo.CreateSession();
-			List<List_TransactionProfile> l_TransactionProfile = xpoSession.GetObjectsByKey<List_TransactionProfile>("SAPSystemLandscapeID", p_SAPSystemLandscapeID, "TransactionProfileName", "SAPTransactionProfileID");
+			List<List_TransactionProfile> l_TransactionProfile = xpoSession.GetObjectsByField<List_TransactionProfile>("SAPSystemLandscapeID", p_SAPSystemLandscapeID, "TransactionProfileName", "SAPTransactionProfileID");
 			if (p_AddEmptyTransactionProfile)
 			{
 				List_TransactionProfile l_Empty = new List_TransactionProfile(xpoSession);
@@ -2421,7 +2419,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 		public void CheckSAPBusinessSuiteLicenseTerm()
 		{
 			SAPBusinessSuiteOptionLicenseTerm l_Term = SAPBusinessSuiteOptionLicenseTerm.GetTerm(DatabaseLayer, true);
-			if (l_Term.Status == LicenseCountStatus.Unlicensed)
+			if (l_Term.Status == LicenseCountStatus.NotLicensed)
 			{
 				throw new Exception(Exceptions.SAPBusinessSuiteOption_Unlicensed);
 			}
@@ -2639,7 +2637,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 					p_SetName,
 					p_SetDescription,
 					p_SAPRecommendationSetStatusID,
-					EnvironmentHelper.CurrentOperator);
+					PropertyAdapterHelper.CurrentDomainUser);
 				
 				int l_SAPRecommendationSetID = (int)s_SelectedData.ResultSet[0].Rows[0].Values[0];
 				SAPRecommendationSet l_SavedRecomendationSet = xpoSession.EnsureObjectByKey<SAPRecommendationSet>(l_SAPRecommendationSetID);
@@ -2720,7 +2718,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 			l_NewSAPPackage.ConsumptionUnit = l_SAPContentEngine.ConsumptionUnit;
 			l_NewSAPPackage.DefaultConsumptionUnit = l_SAPContentEngine.ConsumptionUnit;
 			l_NewSAPPackage.DefaultEngineName = l_SAPContentEngine.EngineName;
-			List<List_SAPContentEngineRule> l_EngineRuleList = xpoSession.GetObjectsByKey<List_SAPContentEngineRule>("SAPContentEngineID", p_SAPContentEngineID);
+			List<List_SAPContentEngineRule> l_EngineRuleList = xpoSession.GetObjectsByField<List_SAPContentEngineRule>("SAPContentEngineID", p_SAPContentEngineID);
 			l_NewSAPPackage.RuleList = new SAPPackageRuleList(l_EngineRuleList);
 			return l_NewSAPPackage;
 		}
@@ -2808,7 +2806,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
         public List<SAPSystemLandscapeEngineMapping> GetSAPPackageMappingBySAPSystemLandscapeEngineID(int p_SAPSystemLandscapeEngineID)
         {
             XpoSession xpoSession = Logic.Xpo.CreateSession();
-            List<SAPSystemLandscapeEngineMapping> l_SAPSystemLandscapeEngineMapping = xpoSession.GetObjectsByKey<SAPSystemLandscapeEngineMapping>("SAPSystemLandscapeEngineID", p_SAPSystemLandscapeEngineID);
+            List<SAPSystemLandscapeEngineMapping> l_SAPSystemLandscapeEngineMapping = xpoSession.GetObjectsByField<SAPSystemLandscapeEngineMapping>("SAPSystemLandscapeEngineID", p_SAPSystemLandscapeEngineID);
             return l_SAPSystemLandscapeEngineMapping;
         }
 
@@ -2846,7 +2844,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 		/// <param name="p_SAPSystemIDs">Array of system IDs.</param>
 		public void AssignSAPSystemLandscapeEngine(XpoSession p_Session, int p_SAPSystemLandscapeEngineID, int[] p_SystemLandscapeIDs, int[] p_SystemGroupIDs, int[] p_SAPSystemIDs)
 		{
-			List<SAPSystemLandscapeEngineMapping> l_SAPPackageMapping = p_Session.GetObjectsByKey<SAPSystemLandscapeEngineMapping>("SAPSystemLandscapeEngineID", p_SAPSystemLandscapeEngineID);
+			List<SAPSystemLandscapeEngineMapping> l_SAPPackageMapping = p_Session.GetObjectsByField<SAPSystemLandscapeEngineMapping>("SAPSystemLandscapeEngineID", p_SAPSystemLandscapeEngineID);
 			p_Session.Delete(l_SAPPackageMapping);
 			l_SAPPackageMapping.Clear();
 
@@ -2857,7 +2855,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 				l_SAPPackageMappingObj.SAPSystemLandscapeID = l_LandscapeID;
 				l_SAPPackageMappingObj.IsSAPSystemGroupIDNull = true;
 				l_SAPPackageMappingObj.IsSAPSystemIDNull = true;
-				l_SAPPackageMappingObj.CreationUser = l_SAPPackageMappingObj.UpdatedUser = EnvironmentHelper.CurrentOperator;
+				l_SAPPackageMappingObj.CreationUser = l_SAPPackageMappingObj.UpdatedUser = PropertyAdapterHelper.CurrentDomainUser;
 				l_SAPPackageMappingObj.CreationDate = l_SAPPackageMappingObj.UpdatedDate = DateTime.UtcNow;
 				l_SAPPackageMapping.Add(l_SAPPackageMappingObj);
 			}
@@ -2869,7 +2867,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 				l_SAPPackageMappingObj.SAPSystemGroupID = l_GroupID;
 				l_SAPPackageMappingObj.IsSAPSystemLandscapeIDNull = true;
 				l_SAPPackageMappingObj.IsSAPSystemIDNull = true;
-				l_SAPPackageMappingObj.CreationUser = l_SAPPackageMappingObj.UpdatedUser = EnvironmentHelper.CurrentOperator;
+				l_SAPPackageMappingObj.CreationUser = l_SAPPackageMappingObj.UpdatedUser = PropertyAdapterHelper.CurrentDomainUser;
 				l_SAPPackageMappingObj.CreationDate = l_SAPPackageMappingObj.UpdatedDate = DateTime.UtcNow;
 				l_SAPPackageMapping.Add(l_SAPPackageMappingObj);
 			}
@@ -2881,7 +2879,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 				l_SAPPackageMappingObj.SAPSystemID = l_SystemID;
 				l_SAPPackageMappingObj.IsSAPSystemGroupIDNull = true;
 				l_SAPPackageMappingObj.IsSAPSystemLandscapeIDNull = true;
-				l_SAPPackageMappingObj.CreationUser = l_SAPPackageMappingObj.UpdatedUser = EnvironmentHelper.CurrentOperator;
+				l_SAPPackageMappingObj.CreationUser = l_SAPPackageMappingObj.UpdatedUser = PropertyAdapterHelper.CurrentDomainUser;
 				l_SAPPackageMappingObj.CreationDate = l_SAPPackageMappingObj.UpdatedDate = DateTime.UtcNow;
 				l_SAPPackageMapping.Add(l_SAPPackageMappingObj);
 			}

@@ -163,7 +163,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
                 {
                     var accessType = (ContractSecurityAccessType)csAccessType;
                     // Only if the current user has the Administer access type for this operator
-                    hasAccess = (accessType == ContractSecurityAccessType.Administer);
+                    hasAccess = (accessType == ContractSecurityAccessType.AdministratorAccess);
                 }
             }
 

@@ -2,17 +2,10 @@ using System;
 using System.Data;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
-using Welrotec.Portal.Common;
-using Welrotec.Portal.Common.Data;
 using Welrotec.Portal.Data;
-#if !COMPLIANCE
-using Welrotec.Portal.Objects;
-#endif
 using Welrotec.Portal.Services;
-using GalveTix.Compliance.Data.Impl;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Compliance.Logic.Core.API;
-using GalveTix.Compliance.Portal.Common;
 using GalveTix.Compliance.Portal.Logic.API;
 using GalveTix.Compliance.Portal.Logic.Impl.Properties;
 using System.Linq;

@@ -5,6 +5,7 @@ using DevExpress.Xpo.DB;
 using DevExpress.Xpo.Helpers;
 using DevExpress.Xpo.Metadata;
 using GalveTix.Compliance.Database.API;
+using GalveTix.Compliance.Database.API.Xpo;
 using GalveTix.Compliance.Portal.Logic.API;
 using GalveTix.Database.API;
 using IDatabaseLayer = GalveTix.Database.API.IDatabaseLayer;
@@ -33,7 +34,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
         /// <returns></returns>
         public XpoSession CreateSession()
         {
-            return new XpoSession(this);
+            return new ComplianceXpoSession(this);
         }
 
         /// <summary>

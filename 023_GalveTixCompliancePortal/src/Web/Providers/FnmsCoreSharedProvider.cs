@@ -77,7 +77,7 @@ namespace GalveTix.Compliance.Portal.Web.Providers {
                     p_Value = p_DatabaseObject[p_FieldName];
                 }
                 else if (((p_EditObject != null) 
-                            && p_EditObject.ExistsProperty(p_FieldName))) {
+                            && p_EditObject.HasProperty(p_FieldName))) {
                     p_Value = p_EditObject.GetPropertyValue(p_FieldName);
                 }
                 else {
@@ -135,7 +135,7 @@ namespace GalveTix.Compliance.Portal.Web.Providers {
                 return;
             }
             if (((p_EditObject != null) 
-                        && p_EditObject.ExistsProperty(p_FieldName))) {
+                        && p_EditObject.HasProperty(p_FieldName))) {
                 p_EditObject.SetPropertyValue(p_FieldName, ConcurrencyLogicHelper.Convert(p_Value, p_EditObject.GetPropertyType(p_FieldName)));
                 return;
             }

@@ -1,7 +1,5 @@
-using Welrotec.Portal.Logic;
 using Welrotec.Portal.Providers;
 using GalveTix.Compliance.Portal.Web.Controls;
-using Welrotec.Portal.Web.MasterPages;
 
 namespace GalveTix.Compliance.Portal.Web.Providers
 {

@@ -6,6 +6,7 @@ using DevExpress.Data.Filtering;
 using DevExpress.Xpo.DB;
 
 using GalveTix.Compliance.Database.API;
+using GalveTix.Compliance.Database.API.Xpo;
 using GalveTix.Compliance.Portal.Logic.API;
 using GalveTix.Compliance.Portal.Logic.Impl;
 using GalveTix.Database.API;
@@ -25,7 +26,7 @@ namespace GalveTix.Compliance.Portal.Web.Providers {
     /// static DevExpress.Xpo.XpoDefault.ConnectionString property</remarks>
     public override DevExpress.Xpo.Session CreateSession() {
       // Every data-bound page gets an XpoSession, which carries the custom criteria handling.
-      return new XpoSession(this);
+      return new ComplianceXpoSession(this);
     }
 
     /// <summary>
@@ -94,7 +95,7 @@ namespace GalveTix.Compliance.Portal.Web.Providers {
         // before transferring it to the target.
         t_TargetEditObject.CommitChangedProperties();
 
-        foreach (var t_SourcePropertyName in t_SourceEditObject.AllProperties) {
+        foreach (var t_SourcePropertyName in t_SourceEditObject.PropertyNames) {
 
           string t_TargetPropertyName = t_SourcePropertyName;
           var t_TargetTypeName = t_TargetEditObject.GetType().Name;
@@ -105,7 +106,7 @@ namespace GalveTix.Compliance.Portal.Web.Providers {
           }
 
           // Do not transfer properties that are not present in the target object
-          if (t_TargetEditObject.ExistsProperty(t_TargetPropertyName)) {
+          if (t_TargetEditObject.HasProperty(t_TargetPropertyName)) {
             t_TargetEditObject.SetPropertyValue(t_TargetPropertyName, t_SourceEditObject.GetPropertyValue(t_SourcePropertyName));
           }
         }

@@ -1,0 +1,28 @@
+namespace Welrotec.Portal
+{
+	using System;
+	using System.Globalization;
+
+	/// <summary>
+	/// A fault whose message is meant for the user as it is (e.g. a rule that does not parse); the message is
+	/// the format filled with the arguments.
+	/// </summary>
+	[Serializable]
+	public class PortalFriendlyException : Exception
+	{
+		public PortalFriendlyException(string p_Format, params object[] p_Args)
+			: base(Format(p_Format, p_Args))
+		{
+		}
+
+		public PortalFriendlyException(string p_Format, Exception p_InnerException, params object[] p_Args)
+			: base(Format(p_Format, p_Args), p_InnerException)
+		{
+		}
+
+		private static string Format(string p_Format, object[] p_Args)
+		{
+			return p_Args == null || p_Args.Length == 0 ? p_Format : string.Format(CultureInfo.CurrentCulture, p_Format, p_Args);
+		}
+	}
+}
