@@ -5,12 +5,10 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
-using GalveTix.Compliance.Data.API;
 using GalveTix.Compliance.Logic.Core.API;
 using GalveTix.Compliance.Logic.Core.Impl;
 using AssetType = Welrotec.Compliance.ComplianceAPILogic.AssetType;
 using GalveTix.Compliance.Database.API;
-using GalveTix.Compliance.Data.Impl;
 using GalveTix.Database;
 
 // Interface implementation

@@ -6,11 +6,7 @@ using GalveTix.Compliance.Logic.Core.API;
 using System.Data.SqlClient;
 using GalveTix.Compliance.Database.API;
 using Welrotec.Compliance.ComplianceAPIWebServiceBase;
-using GalveTix.Compliance.Logic.Reports.API;
-using GalveTix.Compliance.Logic.Core.Impl.Calculation;
 using GalveTix.Compliance.Logic.Core.Impl;
-using GalveTix.Compliance.Data.API;
-using GalveTix.Compliance.Logic.Core.Impl.CalculationEngine.State;
 
 namespace Welrotec.Compliance.ComplianceAPILogic
 {
@@ -178,11 +174,11 @@ namespace Welrotec.Compliance.ComplianceAPILogic
 		{
 			CoreLogic.ContractPropertyAdapterSave(ref p_Adapter);
 			DatabaseLayer.Procedures.SoftwareLicense_UpdateInheritProperties(new int[] { p_Adapter.ContractID });
-			// These two counters are filled by the call below through ref, and their results are
+			// These two counters are filled by the call below through out, and their results are
 			// not used here.
 			int foo = 0;
 			int bar = 0;
-			CoreLogic.SoftwareLicenseUpgradeDowngrade_RunByContractID(p_Adapter.ContractID, ref foo, ref bar);
+			CoreLogic.SoftwareLicenseUpgradeDowngrade_RunByContractID(p_Adapter.ContractID, out foo, out bar);
 		}
 
 		/// <summary>
@@ -199,7 +195,7 @@ namespace Welrotec.Compliance.ComplianceAPILogic
 			catch (System.Security.SecurityException ex)
 			{
 				throw new System.ArgumentException(
-					string.Format(Welrotec.Compliance.ComplianceAPIWebServiceBase.ResourceExceptions.ObjectWithIDDoesntExist, p_ID.ToString()) +
+					string.Format(ResourceExceptions.ObjectWithIDDoesntExist, p_ID.ToString()) +
 					ex.Message);
 			}
 		}
@@ -218,7 +214,7 @@ namespace Welrotec.Compliance.ComplianceAPILogic
 			catch (System.Security.SecurityException ex)
 			{
 				throw new System.ArgumentException(
-					string.Format(Welrotec.Compliance.ComplianceAPIWebServiceBase.ResourceExceptions.ObjectsWithIDListDontExist, string.Join(", ", Array.ConvertAll(ids, new Converter<int, string>(delegate(int i) { return i.ToString(); })))) +
+					string.Format(ResourceExceptions.ObjectsWithIDListDontExist, string.Join(", ", Array.ConvertAll(ids, new Converter<int, string>(delegate(int i) { return i.ToString(); })))) +
 					ex.Message);
 			}
 		}
@@ -229,7 +225,7 @@ namespace Welrotec.Compliance.ComplianceAPILogic
 		/// </summary>
 		private void SetAdditionalContractProperties(ContractState p_Contract, GalveTix.Compliance.Logic.Core.API.ContractPropertyAdapter p_Adapter)
 		{
-			p_Contract.ContractTypeID = p_Adapter.ContractType.ID;
+			p_Contract.ContractTypeID = p_Adapter.ContractType.ContractTypeID;
 			p_Contract.ContractStatusID = p_Adapter.ContractStatus.ID;
 			// A missing level, or one with an ID of zero or less, is stored as null and never as
 			// 0.

@@ -303,22 +303,22 @@ namespace Welrotec.Compliance.ComplianceAPILogic
         /// <summary>
         /// A null or empty application name falls back to the default name from resources.
         /// </summary>
-        public ComplianceAPIServiceLogic(string ApplicationName, string TenantUID)
+        public ComplianceAPIServiceLogic(string ApplicationName = null, string tenantUID = null)
         {
             string l_ApplicationName = ApplicationName;
             if (string.IsNullOrEmpty(l_ApplicationName))
             {
                 l_ApplicationName = Welrotec.Compliance.ComplianceAPILogic.Properties.ResourceAPILogic.DefaultApplicationName;
             }
-            DatabaseLayer = GalveTix.Compliance.Database.Impl.ComplianceDatabaseLayerFactory.Create(l_ApplicationName, true);
+            DatabaseLayer = GalveTix.Compliance.Database.Impl.ComplianceDatabaseLayerFactory.Create(null, l_ApplicationName);
             CoreLogic = new CoreImpl(DatabaseLayer);
 
             //implement multi tenant
-            if (!string.IsNullOrEmpty(TenantUID))
+            if (!string.IsNullOrEmpty(tenantUID))
             {
                 // Tenancy is applied before the operator context is read, so the context reflects
                 // the chosen tenant.
-                CoreLogic.ApplyTenancy(TenantUID);
+                CoreLogic.ApplyTenancy(tenantUID);
             }
 
             //create and set Current OperatorContext

@@ -353,9 +353,9 @@ namespace Welrotec.Compliance.ComplianceAPILogic
             int licensesUpdated = 0;
             int allocationsCreated = 0;
             // After licences are unlinked from the contract, the upgrade and downgrade rules are
-            // run again for that contract. The two counters must start at zero and are filled by
-            // reference, but this method discards them and still returns 1.
-            CoreLogic.SoftwareLicenseUpgradeDowngrade_RunByContractID(contractID, ref licensesUpdated, ref allocationsCreated);
+            // run again for that contract. The two counters are filled through out, but this
+            // method discards them and still returns 1.
+            CoreLogic.SoftwareLicenseUpgradeDowngrade_RunByContractID(contractID, out licensesUpdated, out allocationsCreated);
             return 1;
         }
         #endregion
@@ -431,9 +431,9 @@ namespace Welrotec.Compliance.ComplianceAPILogic
             int licensesUpdated = 0;
             int allocationsCreated = 0;
             // After contracts are unlinked from the licence, the upgrade and downgrade rules are
-            // run again for that licence. The counters are filled by reference and discarded.
+            // run again for that licence. The counters are filled through out and discarded.
             // Linking contracts does not trigger this step; only unlinking does.
-            CoreLogic.SoftwareLicenseUpgradeDowngrade_RunByLicenseID(licenseID, ref licensesUpdated, ref allocationsCreated);
+            CoreLogic.SoftwareLicenseUpgradeDowngrade_RunByLicenseID(licenseID, out licensesUpdated, out allocationsCreated);
             return 1;
         }
         #endregion

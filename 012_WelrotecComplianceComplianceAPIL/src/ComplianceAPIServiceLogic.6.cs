@@ -6,8 +6,6 @@ namespace Welrotec.Compliance.ComplianceAPILogic
 
     using Welrotec.Compliance.ComplianceAPIWebServiceBase;
 
-    using GalveTix.Compliance.Data.API;
-    using GalveTix.Compliance.Data.Impl;
     using GalveTix.Compliance.Database.API;
     using GalveTix.Compliance.Logic.Core.API;
     using GalveTix.Compliance.Logic.Core.Impl;

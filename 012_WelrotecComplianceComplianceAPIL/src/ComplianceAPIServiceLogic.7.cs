@@ -5,15 +5,12 @@ using System.Collections.Generic;
 
 using GalveTix.Compliance;
 using GalveTix.Compliance.Logic;
-using GalveTix.Compliance.Exceptions;
 using GalveTix.Compliance.Database;
 using GalveTix.Compliance.Logic.Core;
 using GalveTix.Compliance.Logic.Core.API;
 using GalveTix.Compliance.Logic.Core.Impl;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Compliance.Data;
-using GalveTix.Server.ProcessLogic;
-using GalveTix.Compliance.Configuration;
 
 namespace Welrotec.Compliance.ComplianceAPILogic
 {
@@ -289,10 +286,9 @@ namespace Welrotec.Compliance.ComplianceAPILogic
             p_License.AcquisitionModeID = p_Adapter.AcquisitionModeID;
             p_License.PurchaseOrderNumber = p_Adapter.PurchaseOrderNumber;
             p_License.PurchaseOrderDate = p_Adapter.PurchaseOrderDate;
-            // The adapter prices are cast to decimal; a value out of decimal range would throw
-            // here on read.
-            p_License.PurchasePrice = (decimal) p_Adapter.PurchasePrice;
-            p_License.ChargeBackPrice = (decimal)p_Adapter.ChargeBackPrice;
+            // The adapter prices are currency values; their amounts are read, null when unset.
+            p_License.PurchasePrice = p_Adapter.PurchasePrice.Value;
+            p_License.ChargeBackPrice = p_Adapter.ChargeBackPrice.Value;
             p_License.ChargeBackPeriodID = p_Adapter.ChargeBackPeriodTypeID;
             p_License.ExpiryDate = p_Adapter.ExpiryDate;
             p_License.DeliveryDate = p_Adapter.DeliveryDate;
@@ -304,7 +300,7 @@ namespace Welrotec.Compliance.ComplianceAPILogic
             p_License.LicenseWarrantyTypeID = p_Adapter.WarrantyTypeID;
             p_License.EndOfLifeRecipient = p_Adapter.EndOfLifeRecipient;
             p_License.EndOfLifeReasonID = p_Adapter.EndOfLifeReasonID;
-            p_License.ResalePrice = (decimal)p_Adapter.ResalePrice;
+            p_License.ResalePrice = p_Adapter.ResalePrice.Value;
 
             // A group id of zero or less is passed out as null, so callers see "no location"
             // instead of a placeholder id; the same rule holds for the next three groups.

@@ -323,7 +323,7 @@ namespace Welrotec.Compliance.ComplianceAPILogic
             // Upgrade and downgrade rights are recalculated only after the license is saved,
             // because they are read from the stored license. The cloned and changed counts are not
             // used.
-            CoreLogic.SoftwareLicenseUpgradeDowngrade_RunByLicenseID(p_Adapter.LicenseID, ref cloned, ref changed);
+            CoreLogic.SoftwareLicenseUpgradeDowngrade_RunByLicenseID(p_Adapter.LicenseID, out cloned, out changed);
 
             // Reloads the adapter so the caller gets the state after the upgrade/downgrade run,
             // not the one it passed in.

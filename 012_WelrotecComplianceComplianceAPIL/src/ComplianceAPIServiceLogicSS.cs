@@ -1,4 +1,3 @@
-using GalveTix.Compliance.Data.API;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Compliance.Logic.Core.API;
 using GalveTix.Compliance.Logic.Core.Impl;

@@ -1,0 +1,146 @@
+using System;
+using System.Collections.ObjectModel;
+using System.Linq;
+using GalveTix.Database;
+using Xunit;
+
+namespace Welrotec.Compliance.ComplianceAPILogic.Tests
+{
+    /// <summary>
+    /// The API logic's jobs as the web methods run them, against the SQL Server stand-in (no rows):
+    /// each test checks what the logic sent and what it made of the empty answers.
+    /// </summary>
+    public class ComplianceAPIServiceLogicTests
+    {
+        [Fact]
+        public void ACallForATenantChecksTheTenantBeforeReadingTheOperator()
+        {
+            DatabaseTenantContext.ClearContextTenantID();
+            int mark = StandIn.Mark();
+
+            // The stand-in cannot say whether the database is multi-tenant, so the check fails.
+            Assert.NotNull(Record.Exception(() => new ComplianceAPIServiceLogic(null, "0000000000000002")));
+
+            string[] requests = StandIn.RequestsSince(mark);
+            Assert.Contains(requests, r => r.Contains("IsMultiTenantEnabled"));
+            Assert.DoesNotContain(requests, r => r.Contains("CurrentOperatorGetAll") || r.Contains("TransitiveRight"));
+        }
+
+        [Fact]
+        public void TheLogicReadsTheCallersRightsUnderTheCallsTenant()
+        {
+            StandIn.EnterTenant();
+            int mark = StandIn.Mark();
+
+            // The operator context needs output parameters the stand-in leaves unset; the rights
+            // are read before that.
+            Record.Exception(() => new ComplianceAPIServiceLogic());
+
+            string[] requests = StandIn.RequestsSince(mark);
+            Assert.Contains(requests, r => r.Contains("CurrentOperatorTenantEnsureDefined @TenantID=2"));
+            Assert.Contains(requests, r => r.Contains("TransitiveRightGetAllForCurrentOperator @OperatorLogin=N'" + Environment.UserDomainName + "\\" + Environment.UserName + "'"));
+            Assert.DoesNotContain(requests, r => r.Contains("IsMultiTenantEnabled"));
+        }
+
+        [Fact]
+        public void TheAssetsOfAContractAreLookedUpByTheContract()
+        {
+            ComplianceAPIServiceLogic logic = StandIn.NewLogic();
+            int mark = StandIn.Mark();
+
+            Collection<Asset> assets = logic.GetAssetListByContractID(7);
+
+            Assert.Empty(assets);
+            Assert.Contains(StandIn.RequestsSince(mark), r => r.Contains("AssetContractGetAllByContractID @ContractID=7"));
+        }
+
+        [Fact]
+        public void ANewUserComesFromTheAdapterOfAUserNotYetStoredWithItsSnapshot()
+        {
+            ComplianceAPIServiceLogic logic = StandIn.NewLogic();
+            int mark = StandIn.Mark();
+
+            User user;
+            int result = logic.GetUserForCreate(out user);
+
+            Assert.Equal(1, result);
+            Assert.True(user.OriginalState.IsEqual(user));
+            Assert.NotSame(user.CustomProperties, user.OriginalState.CustomProperties);
+            Assert.Contains(StandIn.RequestsSince(mark), r => r.Contains("ComplianceUserGetAllowedActionClasses @IdList=N'-1 '"));
+        }
+
+        [Fact]
+        public void CreatingAVendorWritesItsFieldsThroughTheAdapter()
+        {
+            ComplianceAPIServiceLogic logic = StandIn.NewLogic();
+            StandIn.Grant("CMVendors/create", "CMVendors/read", "CMVendors/modify");
+            Vendor vendor;
+            logic.GetVendorForCreate(out vendor);
+            vendor.Name = "Acme";
+            vendor.City = "Berlin";
+            int mark = StandIn.Mark();
+
+            // The saved vendor is read back afterwards, which the empty stand-in cannot answer.
+            Record.Exception(() => logic.CreateVendor(ref vendor, "import tool 1.0"));
+
+            string save = StandIn.RequestsSince(mark).Single(r => r.Contains("VendorUpdateByID"));
+            Assert.Contains("@VendorName=N'Acme'", save);
+            Assert.Contains("@Address_City=N'Berlin'", save);
+        }
+
+        [Theory]
+        [InlineData("", "The property Name of the Vendor must not be empty.")]
+        [InlineData("Acme Software Licensing and Compliance Services International Ltd", "is longer than 60 characters.")]
+        public void AVendorNameIsCheckedBeforeAnythingIsSaved(string p_Name, string p_Message)
+        {
+            ComplianceAPIServiceLogic logic = StandIn.NewLogic();
+            StandIn.Grant("CMVendors/create", "CMVendors/read", "CMVendors/modify");
+            Vendor vendor = new Vendor { Name = p_Name };
+            int mark = StandIn.Mark();
+
+            ApplicationException error = Assert.Throws<ApplicationException>(() => logic.CreateVendor(ref vendor, "import tool 1.0"));
+
+            Assert.Contains(p_Message, error.Message);
+            Assert.DoesNotContain(StandIn.RequestsSince(mark), r => r.Contains("VendorUpdateByID"));
+        }
+
+        [Fact]
+        public void AHistoryContextOver128CharactersStopsTheDeleteBeforeTheDatabase()
+        {
+            ComplianceAPIServiceLogic logic = StandIn.NewLogic();
+            int mark = StandIn.Mark();
+
+            Assert.Equal(1, logic.DeleteVendor(5, new string('h', 128)));
+            Assert.Throws<ArgumentOutOfRangeException>(() => logic.DeleteVendor(6, new string('h', 129)));
+
+            string[] requests = StandIn.RequestsSince(mark);
+            Assert.Contains(requests, r => r.Contains("VendorDeleteByVendorID @VendorID=5"));
+            Assert.DoesNotContain(requests, r => r.Contains("@VendorID=6"));
+        }
+
+        [Fact]
+        public void AReservationForAnUnknownComputerIsRefusedAndRolledBack()
+        {
+            ComplianceAPIServiceLogic logic = StandIn.NewLogic();
+            int mark = StandIn.Mark();
+
+            ArgumentException error = Assert.Throws<ArgumentException>(
+                () => logic.CreateLicenseReservationByKeyFields("W-100", null, "pc01", "corp", null, null, "import tool 1.0"));
+
+            Assert.Equal("The computer pc01 does not exist.", error.Message);
+            string[] requests = StandIn.RequestsSince(mark);
+            Assert.Equal("ROLLBACK TRANSACTION", requests.Last());
+            Assert.DoesNotContain(requests, r => r.Contains("SoftwareLicenseReservation") && !r.Contains("Get"));
+        }
+
+        [Fact]
+        public void AnApplicationTheDatabaseCannotNameGetsAnEmptyWelrotecID()
+        {
+            ComplianceAPIServiceLogic logic = StandIn.NewLogic();
+
+            string welrotecID = logic.GetWelrotecIDForApplication("Office", "Contoso", "16.0", null, null, null, null, null, null, null);
+
+            Assert.Equal(string.Empty, welrotecID);
+        }
+    }
+}
