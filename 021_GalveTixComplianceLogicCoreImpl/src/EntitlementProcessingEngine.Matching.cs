@@ -238,6 +238,8 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         private EntitlementTransaction NewDefinitionTransaction(int p_ProcessActionID, AutomationPendingPODetail p_AutoPOD, SoftwareLicenseDefinition p_Definition, MaintenanceDefinition p_MaintenanceDefinition, bool p_OtherCandidates)
         {
             bool stored = p_Definition.SoftwareLicenseDefinitionID > 0;
+            // An inline definition is compared by its XML, read once rather than for every recommendation.
+            string definitionXml = stored ? null : SoftwareLicenseDefinitionXMLHelper.CreateFromEncrypted(p_Definition.LicenseDefinition).CreateXmlString();
             EntitlementRecommendation recommendation = m_RecommendationsQuery.AsEnumerable().FirstOrDefault(rec =>
                 rec.IsSoftwareLicenseIDNull
                 && rec.ProcessActionID == p_ProcessActionID
@@ -246,8 +248,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 && rec.EntitlementRecommendationStateID == EntitlementRecommendationState.Predefined.EntitlementRecommendationStateRecommended
                 && (stored ? rec.SoftwareLicenseDefinitionIDNullable == p_Definition.SoftwareLicenseDefinitionID
                            : rec.IsSoftwareLicenseDefinitionIDNull && rec.SoftwareLicenseDefinitionNullable != null
-                             && SoftwareLicenseDefinitionXMLHelper.CreateFromEncrypted(rec.SoftwareLicenseDefinition).CreateXmlString()
-                                == SoftwareLicenseDefinitionXMLHelper.CreateFromEncrypted(p_Definition.LicenseDefinition).CreateXmlString())
+                             && SoftwareLicenseDefinitionXMLHelper.CreateFromEncrypted(rec.SoftwareLicenseDefinition).CreateXmlString() == definitionXml)
                 && MaintenanceDefinition.CreateFromEncrypted(rec.MaintenanceDefinition).Equals(p_MaintenanceDefinition));
 
             if (recommendation == null)

@@ -24,8 +24,9 @@ namespace GalveTix.Directory.API
 			{
 				return false;
 			}
-			Domain computerDomain = FindDomain(p_ComputerDomain);
-			Domain userDomain = FindDomain(p_UserDomain);
+			DomainCollection domains = m_DatabaseLayer.Domain.GetAll();
+			Domain computerDomain = FindDomain(domains, p_ComputerDomain);
+			Domain userDomain = FindDomain(domains, p_UserDomain);
 			if (computerDomain == null || userDomain == null)
 			{
 				return false;
@@ -93,14 +94,14 @@ namespace GalveTix.Directory.API
 		/// A domain is named by its flat name ("ACME"), its DN ("DC=acme,DC=com") or its DNS name
 		/// ("acme.com"), compared without case.
 		/// </summary>
-		private Domain FindDomain(string p_Name)
+		private static Domain FindDomain(DomainCollection p_Domains, string p_Name)
 		{
 			if (String.IsNullOrEmpty(p_Name))
 			{
 				return null;
 			}
 			string dn = p_Name.Contains("=") ? p_Name : "DC=" + p_Name.Replace(".", ",DC=");
-			foreach (Domain domain in m_DatabaseLayer.Domain.GetAll())
+			foreach (Domain domain in p_Domains)
 			{
 				if (String.Equals(domain.FlatName, p_Name, StringComparison.OrdinalIgnoreCase)
 					|| String.Equals(domain.DN, dn, StringComparison.OrdinalIgnoreCase))

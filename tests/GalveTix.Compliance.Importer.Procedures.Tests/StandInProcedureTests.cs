@@ -12,12 +12,12 @@ namespace GalveTix.Compliance.Importer.Procedures.Tests
 		[Fact]
 		public void TheForestsDomainsAreSavedByQualifiedAndFlatName()
 		{
-			int mark = StandIn.Mark();
+			int mark = SqlStandIn.Mark();
 			string qualifiedName = Domain.ConvertDistinguishedNameToQualifiedName("DC=CHILD,DC=EXAMPLE,DC=ROOT");
 
 			Assert.True(new DomainGlobalCatalogImport().Execute(new List<Domain> { new Domain(qualifiedName, "CHILD") }));
 
-			Assert.Contains(StandIn.RequestsSince(mark), r => r.Contains("ComplianceDomainImportFromGCDomain")
+			Assert.Contains(SqlStandIn.RequestsSince(mark), r => r.Contains("ComplianceDomainImportFromGCDomain")
 				&& r.Contains("@QualifiedName=N'CHILD.EXAMPLE.ROOT'") && r.Contains("@FlatName=N'CHILD'"));
 		}
 	}

@@ -1,70 +1,23 @@
 using System;
-using System.IO;
-using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
-using System.Threading;
-using Microsoft.Win32;
-
-[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 namespace GalveTix.Compliance.Logic.Core.Impl.Tests
 {
 	/// <summary>
-	/// The logic's database as a hosted CoreImpl finds it: Mono's HKLM in a temp folder, the
-	/// Reporter key's DatabaseConnectionString pointed at the SQL Server stand-in (run in-process on
-	/// a free loopback port; its log holds the requests it got, and it answers every one empty).
+	/// The logic's database as a hosted CoreImpl finds it (see SqlStandIn).
 	/// </summary>
-	internal static class StandIn
+	internal class StandIn : SqlStandIn
 	{
-		public const string ReporterKey = @"SOFTWARE\GalveTix Corp\GalveTix\Reporter\CurrentVersion";
-
-		public static readonly string LogFile;
-
 		static StandIn()
 		{
-			string folder = Path.Combine(Path.GetTempPath(), "core-logic-tests-" + Guid.NewGuid().ToString("N"));
-			Directory.CreateDirectory(folder);
-			Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(folder, "registry"));
-			string logFile = Path.Combine(folder, "sql.log");
-			LogFile = logFile;
-
-			TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-			probe.Start();
-			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-			probe.Stop();
-			new Thread(() => SqlServer.Program.Main(new[] { port.ToString(), logFile })) { IsBackground = true }.Start();
-			while (!File.Exists(logFile))
-				Thread.Sleep(20);
-
-			using (RegistryKey key = Registry.LocalMachine.CreateSubKey(ReporterKey))
-				key.SetValue("DatabaseConnectionString", "Data Source=127.0.0.1," + port + ";Initial Catalog=GalveTix;User ID=sa;Password=x");
+			Use();
 		}
 
 		/// <summary>A CoreImpl on a compliance layer that reaches the stand-in (see StandInLayer).</summary>
 		public static CoreImpl NewCore()
 		{
 			return new CoreImpl(new StandInLayer());
-		}
-
-		public static int Mark()
-		{
-			return Requests().Length;
-		}
-
-		/// <summary>The requests logged since the mark.</summary>
-		public static string[] RequestsSince(int p_Mark)
-		{
-			return Requests().Skip(p_Mark).ToArray();
-		}
-
-		private static string[] Requests()
-		{
-			using (FileStream stream = new FileStream(LogFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
-			using (StreamReader reader = new StreamReader(stream))
-				return reader.ReadToEnd().Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
 		}
 	}
 

@@ -1,74 +1,19 @@
 using System;
-using System.IO;
-using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
-using System.Threading;
 using GalveTix.Database.API;
 using GalveTix.Discovery.Impl;
-using Microsoft.Win32;
 using Moq;
-
-[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 namespace GalveTix.Discovery.Impl.Tests
 {
 	/// <summary>
-	/// Settings and database for the default layer the discovery logic builds itself: Mono's HKLM
-	/// in a temp folder, with DatabaseConnectionString pointed at the SQL Server stand-in, run
-	/// in-process on a free loopback port; its log holds the requests it got.
+	/// Settings and database for the default layer the discovery logic builds itself (see SqlStandIn).
 	/// </summary>
-	internal static class StandIn
+	internal class StandIn : SqlStandIn
 	{
-		public static readonly string LogFile;
-
 		static StandIn()
 		{
-			string folder = Path.Combine(Path.GetTempPath(), "discovery-impl-tests-" + Guid.NewGuid().ToString("N"));
-			System.IO.Directory.CreateDirectory(folder);
-			Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(folder, "registry"));
-			string logFile = Path.Combine(folder, "sql.log");
-			LogFile = logFile;
-
-			TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-			probe.Start();
-			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-			probe.Stop();
-			new Thread(() => SqlServer.Program.Main(new[] { port.ToString(), logFile })) { IsBackground = true }.Start();
-			// The thread reads only locals: a static field would wait for this constructor.
-			while (!File.Exists(logFile))
-				Thread.Sleep(20);
-
-			using (RegistryKey key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\GalveTix Corp\GalveTix\Reporter\CurrentVersion"))
-				key.SetValue("DatabaseConnectionString", "Data Source=127.0.0.1," + port + ";Initial Catalog=GalveTix;User ID=sa;Password=x");
-		}
-
-		/// <summary>
-		/// Runs the settings above before a test reads any.
-		/// </summary>
-		public static void Use()
-		{
-		}
-
-		/// <summary>
-		/// The requests logged since the mark.
-		/// </summary>
-		public static string[] RequestsSince(int p_Mark)
-		{
-			return Requests().Skip(p_Mark).ToArray();
-		}
-
-		public static int Mark()
-		{
-			return Requests().Length;
-		}
-
-		private static string[] Requests()
-		{
-			using (FileStream stream = new FileStream(LogFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
-			using (StreamReader reader = new StreamReader(stream))
-				return reader.ReadToEnd().Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
+			Use();
 		}
 
 		/// <summary>

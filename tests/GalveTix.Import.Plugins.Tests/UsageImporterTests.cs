@@ -15,7 +15,7 @@ namespace GalveTix.Import.Plugins.Tests
         public void UsageOfAMachineOutsideTheDirectoryIsRolledBack()
         {
             string requests;
-            int outcome = StandIn.Import("usagedata", c_Usage, out requests);
+            int outcome = ImportStandIn.Import("usagedata", c_Usage, out requests);
 
             // The name's trailing version agrees with the reported one, so it is cut off (loose matching).
             Assert.Contains("EXEC UpdateSoftwareVersion @SoftwareName=N'Acme Editor', @Version=N'2.1.0'", requests);
@@ -29,7 +29,7 @@ namespace GalveTix.Import.Plugins.Tests
         public void UsageOutsideAMachineIsAnImporterException()
         {
             string requests;
-            Assert.Equal(ImportOutcomeCodes.IMPORTER_EXCEPTION, StandIn.Import("usagedata", "<USAGELOG><USAGE DOMAIN='ACME' USER='asmith'/></USAGELOG>", out requests));
+            Assert.Equal(ImportOutcomeCodes.IMPORTER_EXCEPTION, ImportStandIn.Import("usagedata", "<USAGELOG><USAGE DOMAIN='ACME' USER='asmith'/></USAGELOG>", out requests));
             Assert.Equal("", requests);
         }
     }

@@ -9,7 +9,7 @@ namespace GalveTix.Import.Plugins.Tests
         public void GroupScanIsBulkCopiedProcessedAndRecorded()
         {
             string requests;
-            int outcome = StandIn.Import("vdiaccess",
+            int outcome = ImportStandIn.Import("vdiaccess",
                 "<vdiGroups siteName='Site1' brokerType='XenDesktop' scanTime='20240131T120000Z'>" +
                 "<vdiGroup name='Finance'><object Sid='S-1-5-21-1001'/><object Sid='S-1-5-21-1002'/></vdiGroup></vdiGroups>", out requests);
 
@@ -23,7 +23,7 @@ namespace GalveTix.Import.Plugins.Tests
         public void AccessFromAnEndpointOutsideTheDirectoryIsNotSaved()
         {
             string requests;
-            int outcome = StandIn.Import("vdiaccess",
+            int outcome = ImportStandIn.Import("vdiaccess",
                 "<vdiAccess endPointClientName='THIN01' endPointDomain='ACME' userName='asmith' userDomain='ACME' vdiTemplateName='Pool' type='Pooled' logonTime='20240131T081500Z'/>", out requests);
 
             Assert.Equal(ImportOutcomeCodes.IMPORTER_EXCEPTION, outcome);
@@ -37,7 +37,7 @@ namespace GalveTix.Import.Plugins.Tests
         public void UnknownRootOrMissingAttributeIsRefusedUntouched(string p_Content, int p_Outcome)
         {
             string requests;
-            Assert.Equal(p_Outcome, StandIn.Import("vdiaccess", p_Content, out requests));
+            Assert.Equal(p_Outcome, ImportStandIn.Import("vdiaccess", p_Content, out requests));
             Assert.Equal("", requests);
         }
     }

@@ -1,30 +1,20 @@
-using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
-using System.Threading;
 using GalveTix.Inventory.Importer;
 using GalveTix.Inventory.Importer.Implementation;
 using GalveTix.InventorySettingsHandler.Helper;
-using Microsoft.Win32;
-
-[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 namespace GalveTix.Inventory.Importer.Tests
 {
     /// <summary>
-    /// Mono's HKLM in a temp folder with DatabaseConnectionString pointed at the SQL Server stand-in
-    /// (run in-process on a free loopback port, logging to LogFile), and the inventory server
-    /// settings file the settings handler would have fetched for this tenant.
+    /// The database at the SQL Server stand-in (see SqlStandIn), and the inventory server settings
+    /// file the settings handler would have fetched for this tenant.
     /// </summary>
-    internal static class Setting
+    internal class Setting : SqlStandIn
     {
-        public static readonly string LogFile;
-
         private const string c_ServerSettings = @"<InventoryServerSettings>
   <ServerConfiguration>
     <NDIResolverConfig Enabled=""1""><Paths><Path Key=""AcmeServer"" Value=""HKLM\SOFTWARE\Acme\Server"" /></Paths></NDIResolverConfig>
@@ -49,37 +39,14 @@ namespace GalveTix.Inventory.Importer.Tests
 
         static Setting()
         {
-            string folder = Path.Combine(Path.GetTempPath(), "inventory-importer-tests-" + Guid.NewGuid().ToString("N"));
-            System.IO.Directory.CreateDirectory(folder);
-            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(folder, "registry"));
-            string logFile = Path.Combine(folder, "sql.log");
-            LogFile = logFile;
-
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            new Thread(() => SqlServer.Program.Main(new[] { port.ToString(), logFile })) { IsBackground = true }.Start();
-            while (!File.Exists(logFile))
-                Thread.Sleep(20);
-            using (Microsoft.Win32.RegistryKey key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\GalveTix Corp\GalveTix\Reporter\CurrentVersion"))
-                key.SetValue("DatabaseConnectionString", "Data Source=127.0.0.1," + port + ";Initial Catalog=GalveTix;User ID=sa;Password=x");
-
             // The file the handler keeps per tenant (no tenant here) once it has fetched it.
-            string settingsFile = Path.Combine(folder, "InventoryServerSettings.xml");
+            string settingsFile = Path.Combine(Folder, "InventoryServerSettings.xml");
             File.WriteAllText(settingsFile, c_ServerSettings);
             ((ConcurrentDictionary<string, string>)typeof(InventoryReader).GetField("SettingsFileFromTenant", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null))[""] = settingsFile;
         }
 
         public static void Ready()
         {
-        }
-
-        public static string[] Requests()
-        {
-            using (FileStream stream = new FileStream(LogFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
-            using (StreamReader reader = new StreamReader(stream))
-                return reader.ReadToEnd().Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
         }
     }
 

@@ -2,26 +2,21 @@ using System;
 using System.Collections;
 using System.Collections.Concurrent;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Security.Cryptography;
 using System.Text;
-using System.Threading;
 using System.Xml.Linq;
 using GalveTix.Compliance.Database.Impl;
 using GalveTix.InventorySettingsHandler;
 using GalveTix.InventorySettingsHandler.Helper;
 using Xunit;
 
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace GalveTix.InventorySettingsHandler.Tests
 {
     /// <summary>
     /// The settings handler: recognition rules on a package, the resolver paths, reading protected
     /// values, and fetching the settings file from the compliance database (the SQL Server
-    /// stand-in, in-process, logging to a file).
+    /// stand-in, see SqlStandIn).
     /// </summary>
     public class InventorySettingsHandlerTests
     {
@@ -73,12 +68,10 @@ namespace GalveTix.InventorySettingsHandler.Tests
   </RecognitionRules>
 </InventoryServerSettings>";
 
-        private static readonly string s_Folder = Path.Combine(Path.GetTempPath(), "inventory-settings-tests-" + Guid.NewGuid().ToString("N"));
+        private static readonly string s_Folder = SqlStandIn.Folder;
 
         static InventorySettingsHandlerTests()
         {
-            Directory.CreateDirectory(s_Folder);
-            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(s_Folder, "registry"));
             // The file the handler keeps per tenant (no tenant here) once it has fetched it.
             string settingsFile = Path.Combine(s_Folder, "InventoryServerSettings.xml");
             File.WriteAllText(settingsFile, c_ServerSettings);
@@ -138,21 +131,12 @@ namespace GalveTix.InventorySettingsHandler.Tests
         [Fact]
         public void SettingsFileIsFetchedFromTheComplianceDatabase()
         {
-            string log = Path.Combine(s_Folder, "sql.log");
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            new Thread(() => SqlServer.Program.Main(new[] { port.ToString(), log })) { IsBackground = true }.Start();
-            while (!File.Exists(log))
-                Thread.Sleep(20);
             string target = Path.Combine(s_Folder, "download");
 
-            DownloadHelper.DownloadInventorySettings(new ComplianceDatabaseLayer(() => "Data Source=127.0.0.1," + port + ";Initial Catalog=GalveTix;User ID=sa;Password=x"),
+            DownloadHelper.DownloadInventorySettings(new ComplianceDatabaseLayer(() => SqlStandIn.ConnectionString),
                 target, "InventoryServerSettings.xml", "T1");
 
-            using (StreamReader reader = new StreamReader(new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
-                Assert.Contains("EXEC ConfigurationFileGetAllByTypeID @ConfigurationFileTypeID=5", reader.ReadToEnd());
+            Assert.Contains("EXEC ConfigurationFileGetAllByTypeID @ConfigurationFileTypeID=5", string.Join("\n", SqlStandIn.Requests()));
             // The database holds no such file, so none is written.
             Assert.False(Directory.Exists(target));
         }

@@ -1,74 +1,20 @@
 using System;
 using System.Collections;
-using System.IO;
-using System.Linq;
 using System.Reflection;
-using System.Threading;
 using GalveTix.Compliance.Database.API;
-using Microsoft.Win32;
 using Moq;
 using Welrotec.Discovery.Impl;
-
-[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Welrotec.Discovery.Impl.Tests
 {
 	/// <summary>
-	/// The settings and database the discovery logic finds by itself: Mono's HKLM in a temp folder
-	/// with DatabaseConnectionString pointed at the SQL Server stand-in, run in this process on a
-	/// free port (port 0); its log holds the requests it got.
+	/// The settings and database the discovery logic finds by itself (see SqlStandIn).
 	/// </summary>
-	internal static class StandIn
+	internal class StandIn : SqlStandIn
 	{
-		public static readonly string LogFile;
-
 		static StandIn()
 		{
-			string folder = Path.Combine(Path.GetTempPath(), "welrotec-discovery-tests-" + Guid.NewGuid().ToString("N"));
-			Directory.CreateDirectory(folder);
-			Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(folder, "registry"));
-			LogFile = Path.Combine(folder, "sql.log");
-
-			// Run in this process on port 0; the port is read from the line it prints at start.
-			TextWriter console = Console.Out;
-			StringWriter started = new StringWriter();
-			Console.SetOut(TextWriter.Synchronized(started));
-			try
-			{
-				string[] args = { "0", LogFile };
-				new Thread(() => SqlServer.Program.Main(args)) { IsBackground = true }.Start();
-				// "SQL Server stand-in listening on 127.0.0.1:<port>, logging to ..."
-				while (!started.ToString().Contains(", logging"))
-					Thread.Sleep(20);
-			}
-			finally
-			{
-				Console.SetOut(console);
-			}
-			string port = started.ToString().Split(':')[1].Split(',')[0];
-
-			using (RegistryKey key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\GalveTix Corp\GalveTix\Reporter\CurrentVersion"))
-				key.SetValue("DatabaseConnectionString", "Data Source=127.0.0.1," + port + ";Initial Catalog=GalveTix;User ID=sa;Password=x");
-		}
-
-		public static int Mark()
-		{
-			return Requests().Length;
-		}
-
-		/// <summary>
-		/// The requests logged since the mark.
-		/// </summary>
-		public static string[] RequestsSince(int p_Mark)
-		{
-			return Requests().Skip(p_Mark).ToArray();
-		}
-
-		private static string[] Requests()
-		{
-			using (FileStream stream = new FileStream(LogFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
-			using (StreamReader reader = new StreamReader(stream))
-				return reader.ReadToEnd().Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
+			Use();
 		}
 
 		/// <summary>

@@ -9,7 +9,7 @@ namespace Welrotec.Status.Import.Tests
         public void EachActivityIsWrittenWithItsEventsAndParametersInOneTransaction()
         {
             string requests;
-            int outcome = StandIn.Import("ActivityStatus",
+            int outcome = ImportStandIn.Import("ActivityStatus",
                 "<Activities><Activity ActivityUID='0f8fad5b-d9cb-469f-a165-70867728950e' ActivityTypeID='3' SourceTypeID='2' SourceTypeName='beacon01' DateCreated='2024-05-01T10:00:00'>" +
                 "<Event EventUID='7c9e6679-7425-40de-944b-e07fc1f90ae7' EventTypeID='12' CreationDate='2024-05-01T10:00:05' NewerField='x'><Parameter TypeID='4' Value='Discovery task 7'/></Event>" +
                 "</Activity></Activities>", out requests);
@@ -26,7 +26,7 @@ namespace Welrotec.Status.Import.Tests
         public void ContentThatIsNotAnActivityReportFailsUnwritten()
         {
             string requests;
-            Assert.Equal(ImportOutcomeCodes.IMPORTER_FAILURE, StandIn.Import("ActivityStatus", "not xml", out requests));
+            Assert.Equal(ImportOutcomeCodes.IMPORTER_FAILURE, ImportStandIn.Import("ActivityStatus", "not xml", out requests));
             Assert.Equal("", requests);
         }
     }

@@ -29,7 +29,7 @@ namespace Welrotec.Status.Import.Tests
         public void ABeaconUnknownToTheDatabaseIsLookedUpUnderTheLockAndSkipped()
         {
             string requests;
-            int outcome = StandIn.Import("BeaconStatus", c_Report.Replace("PARENT", c_Parent), out requests);
+            int outcome = ImportStandIn.Import("BeaconStatus", c_Report.Replace("PARENT", c_Parent), out requests);
 
             Assert.Equal(ImportOutcomeCodes.INVALID_DATA, outcome);
             string[] lines = requests.Split('\n');
@@ -44,7 +44,7 @@ namespace Welrotec.Status.Import.Tests
         public void ContentThatIsNotAStatusReportIsAnInvalidFormatUntouched()
         {
             string requests;
-            Assert.Equal(ImportOutcomeCodes.INVALID_FORMAT, StandIn.Import("BeaconStatus", "<Activities/>", out requests));
+            Assert.Equal(ImportOutcomeCodes.INVALID_FORMAT, ImportStandIn.Import("BeaconStatus", "<Activities/>", out requests));
             Assert.Equal("", requests);
         }
 

@@ -57,15 +57,6 @@ namespace GalveTix.Database.API
         }
 
         /// <summary>
-        /// Returns a data reader over the specified fields, using the factory for the schema of an
-        /// empty collection.
-        /// </summary>
-        public virtual IDataReader GetDataReader(IDatabaseObjectFactory<T> p_Factory, params string[] p_Fields)
-        {
-            return base.GetDataReader(p_Factory, p_Fields);
-        }
-
-        /// <summary>
         /// Creates a new object of the collection's type.
         /// </summary>
         public virtual T CreateObjectGeneric()

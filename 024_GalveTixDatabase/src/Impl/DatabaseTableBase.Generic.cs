@@ -142,10 +142,7 @@ namespace GalveTix.Database.Impl
 
     protected virtual void ResyncObjects(DatabaseObjectCollection<T> p_Objects)
     {
-      foreach (T resyncObject in p_Objects)
-      {
-        ResyncObject(resyncObject);
-      }
+      base.ResyncObjects(p_Objects);
     }
 
     /// <summary>

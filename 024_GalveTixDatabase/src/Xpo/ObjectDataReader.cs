@@ -66,7 +66,7 @@ namespace GalveTix.Database.Xpo
 			DataTable table = new DataTable(p_ClassInfo.TableName);
 			foreach (XPMemberInfo mi in members)
 			{
-				table.Columns.Add(mi.Name, Nullable.GetUnderlyingType(mi.MemberType) ?? mi.MemberType);
+				table.Columns.Add(mi.Name, mi.StorageType);
 			}
 			foreach (object obj in p_Objects)
 			{

@@ -527,16 +527,8 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
     private VendorContactEditBundle NewVendorContactEditBundle()
     {
       VendorContactEditBundle bundle = new VendorContactEditBundle();
-      bundle.UserTitleList = new NameIDInfoI18NCollection();
-      foreach (UserTitle title in DatabaseLayer.UserTitle.GetAll())
-      {
-        bundle.UserTitleList.Add(new NameIDInfoI18N(title.UserTitleID, title.ResourceString, title.DefaultString));
-      }
-      bundle.UserSuffixList = new NameIDInfoI18NCollection();
-      foreach (UserSuffix suffix in DatabaseLayer.UserSuffix.GetAll())
-      {
-        bundle.UserSuffixList.Add(new NameIDInfoI18N(suffix.UserSuffixID, suffix.ResourceString, suffix.DefaultString));
-      }
+      bundle.UserTitleList = new NameIDInfoI18NCollection(DatabaseLayer.UserTitle.GetAll());
+      bundle.UserSuffixList = new NameIDInfoI18NCollection(DatabaseLayer.UserSuffix.GetAll());
       bundle.IsReadOnly = !Logic.Security.Vendor_HasOperatorWritableAccess();
       return bundle;
     }
@@ -772,12 +764,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 
     public NameIDInfoI18NCollection GetAllResponsibilitiesTypes()
     {
-      NameIDInfoI18NCollection types = new NameIDInfoI18NCollection();
-      foreach (ResponsibilityType type in DatabaseLayer.ResponsibilityType.GetAll())
-      {
-        types.Add(new NameIDInfoI18N(type.ResponsibilityTypeID, type.ResourceString, type.DefaultValue));
-      }
-      return types;
+      return new NameIDInfoI18NCollection(DatabaseLayer.ResponsibilityType.GetAll());
     }
 
     #endregion
