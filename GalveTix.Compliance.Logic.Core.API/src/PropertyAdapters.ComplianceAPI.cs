@@ -56,23 +56,29 @@ public class CheckedNumericValue
 [Serializable]
 public class InheritFromContract
 {
-    private readonly bool m_IsInheritFromContract;
-    private readonly int? m_ContractID;
+    /// <summary>For XML serialization (the licence adapter's web methods carry it).</summary>
+    public InheritFromContract()
+    {
+    }
 
     public InheritFromContract(bool p_IsInheritFromContract, int? p_ContractID)
     {
-        m_IsInheritFromContract = p_IsInheritFromContract;
-        m_ContractID = p_ContractID;
+        IsInheritFromContract = p_IsInheritFromContract;
+        ContractID = p_ContractID;
     }
+
+    public bool IsInheritFromContract { get; set; }
+
+    public int? ContractID { get; set; }
 
     public bool GetIsInheritFromContract()
     {
-        return m_IsInheritFromContract;
+        return IsInheritFromContract;
     }
 
     public int? GetContractID()
     {
-        return m_ContractID;
+        return ContractID;
     }
 }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Web.Services.Description;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Compliance.Logic.Core.API;
 using Xunit;
@@ -13,6 +14,16 @@ namespace GalveTix.Compliance.Logic.Core.Impl.Tests
 	/// </summary>
 	public class CoreImplTests
 	{
+		[Fact]
+		public void TheServiceDescriptionCoversEveryWebMethodWithTheLicenceAdapter()
+		{
+			ServiceDescriptionReflector reflector = new ServiceDescriptionReflector();
+
+			reflector.Reflect(typeof(CoreImpl), "http://localhost/CoreImpl.asmx");
+
+			Assert.Contains(reflector.ServiceDescriptions[0].PortTypes[0].Operations.Cast<Operation>(), o => o.Name == "LicensePropertyAdapterGet");
+		}
+
 		[Fact]
 		public void TheInventorySearchAsksEveryStatusBucketForAny()
 		{
