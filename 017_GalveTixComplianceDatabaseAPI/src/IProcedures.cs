@@ -2888,6 +2888,7 @@ string SoftwareLicenseBreachReasonSingleStringGetByLicenseID(int p_SoftwareLicen
 		/// </summary>
 		void DiscoveredDeviceUpdateBatch(IncomingDiscoveredDevicesCollection incomingDevices,KnownOracleListenerCollection oracleListeners,
 					KnownOracleServiceCollection oracleServices,System.Collections.ArrayList discoveryCategories,
+					string brokerType,string VDISiteName,
 					DiscoveredDeviceVDIBrokerInfoCollection vdiBrokers,
 					DiscoveredDeviceVDIInfoCollection vdiInfos,
 					DiscoveredDeviceTaskStatusCollection deviceTaskStatus,

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Database;
 using GalveTix.Database.API;
@@ -919,23 +920,23 @@ namespace GalveTix.Compliance.Database.Impl
         public NetworkDeviceWithDiscoveredByCountsCollection NetworkDeviceGetAllWithDiscoveredByCounts(bool p_IgnoreDuplicates, string p_FilterString)
         {
             return new NetworkDeviceWithDiscoveredByCountsCollection(DatabaseLayer.GetResults("NetworkDeviceGetAllWithDiscoveredByCounts",
-                DatabaseLayer.CreateParameter("@ignoreDuplicates", p_IgnoreDuplicates, DbType.Boolean, ParameterDirection.Input),
-                NonEmptyParameter("@filterString", p_FilterString)));
+                DatabaseLayer.CreateParameter("@IncludeNetworkDeviceParams", p_IgnoreDuplicates, DbType.Boolean, ParameterDirection.Input),
+                NonEmptyParameter("@DNLexicalPattern", p_FilterString)));
         }
 
         public NetworkDeviceWithDiscoveredByCountsCollection NetworkDeviceGetByNTDomainNameWithDiscoveredByCounts(bool p_IgnoreDuplicates, string p_FilterString, string p_DomainName)
         {
             return new NetworkDeviceWithDiscoveredByCountsCollection(DatabaseLayer.GetResults("NetworkDeviceGetByNTDomainNameWithDiscoveredByCounts",
-                DatabaseLayer.CreateParameter("@ignoreDuplicates", p_IgnoreDuplicates, DbType.Boolean, ParameterDirection.Input),
-                NonEmptyParameter("@filterString", p_FilterString),
-                NonEmptyParameter("@domainName", p_DomainName)));
+                DatabaseLayer.CreateParameter("@IncludeNetworkDeviceParams", p_IgnoreDuplicates, DbType.Boolean, ParameterDirection.Input),
+                NonEmptyParameter("@DNLexicalPattern", p_FilterString),
+                NonEmptyParameter("@NTDomainNamePartialName", p_DomainName)));
         }
 
         public NetworkDeviceWithDiscoveredByCountsCollection NetworkDeviceGetByDistributionServerWithDiscoveredByCounts(bool p_IgnoreDuplicates, Guid p_DiscoveringGUID)
         {
             // The procedure of NetworkDeviceGetAllWithDiscoveredByCounts, filtered by the discovering server.
             return new NetworkDeviceWithDiscoveredByCountsCollection(DatabaseLayer.GetResults("NetworkDeviceGetAllWithDiscoveredByCounts",
-                DatabaseLayer.CreateParameter("@ignoreDuplicates", p_IgnoreDuplicates, DbType.Boolean, ParameterDirection.Input),
+                DatabaseLayer.CreateParameter("@IncludeNetworkDeviceParams", p_IgnoreDuplicates, DbType.Boolean, ParameterDirection.Input),
                 DatabaseLayer.CreateParameter("@discoveringGUID", DatabaseConvert.GuidToByteArray(p_DiscoveringGUID), DbType.Binary, ParameterDirection.Input)));
         }
 
@@ -994,12 +995,24 @@ namespace GalveTix.Compliance.Database.Impl
         }
 
         /// <summary>
+        /// The sources an Oracle scan covered, comma-separated (e.g. "RemoteDiscovery,TNSNames").
+        /// </summary>
+        private static string ScanScopeSources(GalveTix.Compliance.Database.API.Discovery.OracleScanScope p_Scope)
+        {
+            return String.Join(",", new[] { p_Scope.ManualEntry ? "ManualEntry" : null, p_Scope.RemoteDiscovery ? "RemoteDiscovery" : null,
+                p_Scope.LocalDiscovery ? "LocalDiscovery" : null, p_Scope.TNSNames ? "TNSNames" : null }.Where(source => source != null));
+        }
+
+        /// <summary>
         /// Writes one discovery batch in a single transaction: the incoming devices are copied into
-        /// the connection's temporary table and merged by ProcessIncomingDiscoveredDevices, then the
-        /// rows that go with them are applied through their tables. A null collection is skipped.
+        /// the connection's temporary table and merged by ProcessIncomingDiscoveredDevices (told the
+        /// discovery categories, broker type, VDI site and Oracle scan scope; categories and scope
+        /// comma-separated), then the rows that go with them are applied through their tables. A
+        /// null collection is skipped.
         /// </summary>
         public void DiscoveredDeviceUpdateBatch(IncomingDiscoveredDevicesCollection incomingDevices, KnownOracleListenerCollection oracleListeners,
                     KnownOracleServiceCollection oracleServices, System.Collections.ArrayList discoveryCategories,
+                    string brokerType, string VDISiteName,
                     DiscoveredDeviceVDIBrokerInfoCollection vdiBrokers,
                     DiscoveredDeviceVDIInfoCollection vdiInfos,
                     DiscoveredDeviceTaskStatusCollection deviceTaskStatus,
@@ -1014,7 +1027,11 @@ namespace GalveTix.Compliance.Database.Impl
             {
                 DiscoveredDeviceCreateIncomingTempTable();
                 DatabaseLayer.BulkCopy("#IncomingDiscoveredDevices", incomingDevices.Count, incomingDevices.GetDataReader());
-                DatabaseLayer.Execute("dbo.ProcessIncomingDiscoveredDevices");
+                DatabaseLayer.Execute("dbo.ProcessIncomingDiscoveredDevices",
+                    discoveryCategories == null ? null : DatabaseLayer.CreateParameter("@discoveryCategories", String.Join(",", discoveryCategories.ToArray()), DbType.String, ParameterDirection.Input),
+                    DatabaseLayer.CreateParameter("@brokerType", brokerType, DbType.String, ParameterDirection.Input),
+                    DatabaseLayer.CreateParameter("@VDISiteName", VDISiteName, DbType.String, ParameterDirection.Input),
+                    oracleScanScope == null ? null : DatabaseLayer.CreateParameter("@oracleScanScope", ScanScopeSources(oracleScanScope), DbType.String, ParameterDirection.Input));
                 if (oracleListeners != null) DatabaseLayer.KnownOracleListener.ApplyAll(ref oracleListeners);
                 if (oracleServices != null) DatabaseLayer.KnownOracleService.ApplyAll(ref oracleServices);
                 if (vdiBrokers != null) DatabaseLayer.DiscoveredDeviceVDIBrokerInfo.ApplyAll(ref vdiBrokers);

@@ -48,10 +48,10 @@ namespace Welrotec.Discovery.Impl.Tests
 			taskTypes.Add(new DiscoveredDeviceTaskType("Inventory") { TaskTypeID = 3 });
 			m_Layer.Setup(l => l.DiscoveredDeviceTaskType.GetAll()).Returns(taskTypes);
 			m_Layer.Setup(l => l.Procedures.DiscoveredDeviceUpdateBatch(It.IsAny<IncomingDiscoveredDevicesCollection>(), It.IsAny<KnownOracleListenerCollection>(),
-					It.IsAny<KnownOracleServiceCollection>(), It.IsAny<ArrayList>(), It.IsAny<DiscoveredDeviceVDIBrokerInfoCollection>(), It.IsAny<DiscoveredDeviceVDIInfoCollection>(),
+					It.IsAny<KnownOracleServiceCollection>(), It.IsAny<ArrayList>(), It.IsAny<string>(), It.IsAny<string>(), It.IsAny<DiscoveredDeviceVDIBrokerInfoCollection>(), It.IsAny<DiscoveredDeviceVDIInfoCollection>(),
 					It.IsAny<DiscoveredDeviceTaskStatusCollection>(), It.IsAny<BeaconDiscoveryStatus>(), It.IsAny<BeaconDiscoveryTaskSummaryStatusCollection>(), It.IsAny<OracleScanScope>(),
 					It.IsAny<List<DiscoveredDeviceDiscoveryStatusCollection>>(), It.IsAny<List<DiscoveredDeviceInventoryStatusCollection>>()))
-				.Callback((IncomingDiscoveredDevicesCollection d, KnownOracleListenerCollection l, KnownOracleServiceCollection s, ArrayList c, DiscoveredDeviceVDIBrokerInfoCollection b,
+				.Callback((IncomingDiscoveredDevicesCollection d, KnownOracleListenerCollection l, KnownOracleServiceCollection s, ArrayList c, string broker, string site, DiscoveredDeviceVDIBrokerInfoCollection b,
 					DiscoveredDeviceVDIInfoCollection v, DiscoveredDeviceTaskStatusCollection t, BeaconDiscoveryStatus bs, BeaconDiscoveryTaskSummaryStatusCollection bt, OracleScanScope o,
 					List<DiscoveredDeviceDiscoveryStatusCollection> ds, List<DiscoveredDeviceInventoryStatusCollection> inv) =>
 					m_Batches.Add(new Batch { Devices = d, Listeners = l, Services = s, Categories = c, Tasks = t, Scope = o }));

@@ -345,8 +345,8 @@ namespace Welrotec.Discovery.Impl
             }
 
             // The devices go in as incoming rows (with their SNMP, virtualization and discovered-by
-            // data); broker type and VDI site travel in the VDI rows.
-            DatabaseLayer.Procedures.DiscoveredDeviceUpdateBatch(DeviceConverter.ToIncomingDiscoveredDevices(devices, snmpInfos, virtualizationInfos, discoveredBy), oracleListeners, oracleServices, discoveryCategories, vdiBrokers, vdiInfos, deviceTasks, beaconDiscoveryStatus, beaconTaskSummaryCollection, oracleScanScope, null, null);
+            // data).
+            DatabaseLayer.Procedures.DiscoveredDeviceUpdateBatch(DeviceConverter.ToIncomingDiscoveredDevices(devices, snmpInfos, virtualizationInfos, discoveredBy), oracleListeners, oracleServices, discoveryCategories, brokerType, VDISiteName, vdiBrokers, vdiInfos, deviceTasks, beaconDiscoveryStatus, beaconTaskSummaryCollection, oracleScanScope, null, null);
         }
 
         [WebMethod]
