@@ -1,14 +1,28 @@
 // Stands in for Microsoft SQL Server. A plain TDS 7.4 listener on 127.0.0.1 that speaks as much of the
 // protocol as Mono's System.Data.SqlClient uses (pre-login without encryption, login, SQL batches, RPC,
-// transaction-manager requests, attention, SqlBulkCopy's bulk load) and computes nothing: every batch and
-// procedure completes with no result set, return status 0, output parameters unchanged (sent back as the
-// client sent them), rows affected 0; a bulk load is accepted. Each request is written, one line each, to the log file named on the command line.
+// transaction-manager requests, attention, SqlBulkCopy's bulk load). It runs no T-SQL and computes nothing:
+// it serves the rows a person puts in its data folder, and accepts everything else. Each request is written,
+// one line each, to the log file named on the command line.
 //
-//   mono SqlServer.exe <port> <logfile> [<table>=<column>,<column>,... ...]
+//   mono SqlServer.exe <port> <logfile> [<table>=<column>,<column>,... ...] [--data <folder>]
 //
-// SqlBulkCopy first asks for the destination table's columns. A table named on the command line answers with
-// those columns; any other table answers with 1024 columns c1..c1024, which fits a copy mapped by ordinal.
-// All columns are sql_variant, so any value the client sends is taken as it is.
+// The data folder holds one tab-separated file per database object, <name>.tsv (the name without schema or
+// brackets), read anew on each request. First line: the columns as Name:type (int, bigint, smallint, tinyint,
+// bit, float, real, decimal, money, nvarchar, varchar, ntext, uniqueidentifier, datetime, date, varbinary as
+// hex); each further line a row; NULL for a null.
+// - A procedure call (RPC) whose name has a file answers with the file's rows whose columns named like an
+//   input parameter (without @, any case) hold that parameter's value. Output parameters take the value of
+//   the same-named column of the first such row, the return status that of a RETURN_VALUE column (else 0);
+//   those columns are not sent, and a file with no other columns sends no result set. Further result sets
+//   come from <name>.2.tsv, <name>.3.tsv, ...
+// - A SQL batch or sp_executesql that isn't a write answers with the rows of the first object its text names
+//   ([dbo].[X], dbo.X, [X] or X) that has a file; sp_executesql's parameters filter them as above.
+// - Anything else (writes, procedures without a file) completes with no result set, return status 0, output
+//   parameters as the client sent them, rows affected 0; a bulk load is accepted. Nothing is stored.
+//
+// SqlBulkCopy first asks for the destination table's columns. A table with a data file answers with its
+// header's columns, a table named on the command line with those columns; any other table answers with 1024
+// columns c1..c1024, which fits a copy mapped by ordinal. All are sql_variant, so any value is taken as it is.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -26,15 +40,23 @@ public static class Program
 {
     static TextWriter s_Log;
     internal static readonly Dictionary<string, string[]> Tables = new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase);
+    internal static string DataFolder;
 
     public static int Main(string[] args)
     {
         if (args.Length < 2)
         {
-            Console.Error.WriteLine("usage: SqlServer.exe <port> <logfile> [<table>=<column>,<column>,...]");
+            Console.Error.WriteLine("usage: SqlServer.exe <port> <logfile> [<table>=<column>,<column>,...] [--data <folder>]");
             return 1;
         }
-        foreach (string table in args.Skip(2))
+        List<string> tables = args.Skip(2).ToList();
+        int data = tables.IndexOf("--data");
+        if (data >= 0 && data + 1 < tables.Count)
+        {
+            DataFolder = tables[data + 1];
+            tables.RemoveRange(data, 2);
+        }
+        foreach (string table in tables)
         {
             string[] parts = table.Split(new[] { '=' }, 2);
             Tables[Session.ShortName(parts[0])] = parts[1].Split(',').Select(c => c.Trim()).ToArray();
@@ -42,7 +64,8 @@ public static class Program
         s_Log = TextWriter.Synchronized(new StreamWriter(args[1], true, new UTF8Encoding(false)) { AutoFlush = true });
         var listener = new TcpListener(IPAddress.Loopback, int.Parse(args[0]));
         listener.Start();
-        Console.WriteLine("SQL Server stand-in listening on 127.0.0.1:{0}, logging to {1}", ((IPEndPoint)listener.LocalEndpoint).Port, args[1]);
+        Console.WriteLine("SQL Server stand-in listening on 127.0.0.1:{0}, logging to {1}, data folder {2}",
+            ((IPEndPoint)listener.LocalEndpoint).Port, args[1], DataFolder ?? "(none)");
         while (true)
         {
             TcpClient client = listener.AcceptTcpClient();
@@ -57,13 +80,14 @@ public static class Program
 sealed class Session
 {
     const byte Done = 0xFD, DoneProc = 0xFE, EnvChange = 0xE3, ColMetadata = 0x81, Row = 0xD1;
-    const ushort DoneMore = 0x01, DoneCount = 0x10, DoneAttn = 0x20;
+    const byte DoneInProc = 0xFF;
+    const ushort DoneMore = 0x01, DoneError = 0x02, DoneCount = 0x10, DoneAttn = 0x20;
 
     static readonly string[] s_ProcIds = { null, "sp_cursor", "sp_cursoropen", "sp_cursorprepare", "sp_cursorexecute",
         "sp_cursorprepexec", "sp_cursorunprepare", "sp_cursorfetch", "sp_cursoroption", "sp_cursorclose",
         "sp_executesql", "sp_prepare", "sp_execute", "sp_prepexec", "sp_prepexecrpc", "sp_unprepare" };
     static long s_LastTransaction;
-    static readonly byte[] s_Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 }; // SQL_Latin1_General_CP1_CI_AS
+    internal static readonly byte[] s_Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 }; // SQL_Latin1_General_CP1_CI_AS
 
     readonly TcpClient m_Client;
     readonly Stream m_Stream;
@@ -92,6 +116,14 @@ sealed class Session
                 try
                 {
                     Handle(type, new Reader(message));
+                }
+                catch (InvalidDataException e)
+                {
+                    // A data file the stand-in can't read: the client gets an error that names it.
+                    Program.Log("DATA ERROR " + e.Message);
+                    m_Out.SetLength(0);
+                    WriteError(e.Message);
+                    WriteDone(Done, DoneError, 0);
                 }
                 catch (Exception e)
                 {
@@ -250,7 +282,13 @@ sealed class Session
         {
             m_BulkTable = insertBulk.Groups[1].Value;
         }
-        WriteDone(Done, DoneCount, 0);
+        Dictionary<string, string> files = DataFile.List();
+        DataFile file;
+        WriteResults(files, DataFile.Named(sql, files), new List<Parameter>(), Done, out file);
+        if (m_Out.Length == 0)
+        {
+            WriteDone(Done, DoneCount, 0);
+        }
     }
 
     /// <summary>
@@ -260,7 +298,12 @@ sealed class Session
     void BulkCopyMetadata(string table)
     {
         string[] columns;
-        if (!Program.Tables.TryGetValue(ShortName(table), out columns))
+        DataFile file = DataFile.Load(DataFile.List(), ShortName(table));
+        if (file != null)
+        {
+            columns = file.Columns.Select(c => c.Name).ToArray();
+        }
+        else if (!Program.Tables.TryGetValue(ShortName(table), out columns))
         {
             Console.Error.WriteLine("Table {0} is not named on the command line: answering columns c1..c1024 (a bulk copy " +
                 "mapped by column name fails in the client).", table);
@@ -304,7 +347,7 @@ sealed class Session
             string name = nameLength == 0xFFFF ? s_ProcIds[r.U16()] : r.Chars(nameLength);
             r.U16(); // option flags
             var line = new StringBuilder("EXEC " + name);
-            var outputs = new MemoryStream();
+            var parameters = new List<Parameter>();
             for (ushort ordinal = 0; r.Remaining > 0 && r.Peek() != 0xFF && r.Peek() != 0x80; ordinal++)
             {
                 string parameter = r.BVarchar();
@@ -323,13 +366,11 @@ sealed class Session
                     break;
                 }
                 line.Append(ordinal == 0 ? " " : ", ").Append(parameter.Length > 0 ? parameter + "=" : "").Append(value);
-                if ((status & 0x01) != 0)
+                var p = new Parameter { Name = parameter, Value = Unquote(value), Output = (status & 0x01) != 0, Ordinal = ordinal, Sent = r.Slice(start) };
+                parameters.Add(p);
+                if (p.Output)
                 {
-                    // Output parameters come back unchanged: the type and value the client sent.
                     line.Append(" OUTPUT");
-                    var rv = new BinaryWriter(outputs);
-                    rv.Write((byte)0xAC); rv.Write(ordinal); rv.Write(BVarchar(parameter)); rv.Write((byte)1);
-                    rv.Write(0); rv.Write((ushort)1); rv.Write(r.Slice(start));
                 }
             }
             Program.Log(line.ToString());
@@ -338,10 +379,92 @@ sealed class Session
             {
                 r.U8();
             }
-            W.Write((byte)0x79); W.Write(0); // return status 0
-            W.Write(outputs.ToArray());
+            Dictionary<string, string> files = DataFile.List();
+            bool executeSql = name == "sp_executesql";
+            DataFile file;
+            string[] first = WriteResults(files, executeSql ? DataFile.Named(parameters.FirstOrDefault()?.Value, files) : ShortName(name),
+                executeSql ? parameters.Skip(2).ToList() : parameters, DoneInProc, out file);
+            // Return status and output parameters from the first row, else 0 and the type and value the client sent.
+            int returnValue = first == null ? -1 : file.Index("RETURN_VALUE");
+            W.Write((byte)0x79); W.Write(returnValue < 0 || first[returnValue] == null ? 0 : int.Parse(first[returnValue], CultureInfo.InvariantCulture));
+            foreach (Parameter p in parameters.Where(p => p.Output))
+            {
+                W.Write((byte)0xAC); W.Write(p.Ordinal); W.Write(BVarchar(p.Name)); W.Write((byte)1);
+                W.Write(0); W.Write((ushort)1);
+                int i = first == null ? -1 : file.Index(p.Name.TrimStart('@'));
+                if (i < 0)
+                {
+                    W.Write(p.Sent);
+                }
+                else
+                {
+                    file.Columns[i].WriteType(W, null);
+                    file.WriteValue(W, first, i);
+                }
+            }
             WriteDone(DoneProc, (ushort)(DoneCount | (more ? DoneMore : 0)), 0);
         }
+    }
+
+    /// <summary>A parameter of a procedure call: its value as text (null for NULL) and its type and value as sent.</summary>
+    sealed class Parameter
+    {
+        public string Name, Value;
+        public bool Output;
+        public ushort Ordinal;
+        public byte[] Sent;
+    }
+
+    /// <summary>The text of a logged literal (N'..', '..', NULL, 12, 0x..).</summary>
+    static string Unquote(string p_Literal) => p_Literal == "NULL" ? null
+        : Regex.Replace(p_Literal, "^N?'(.*)'$", m => m.Groups[1].Value.Replace("''", "'"), RegexOptions.Singleline);
+
+    /// <summary>
+    /// Writes the result sets of an object's data files (name.tsv, name.2.tsv, ...): the rows whose columns named
+    /// like an input parameter hold its value, without the columns of output parameters and RETURN_VALUE (a file
+    /// with no other columns sends no result set). Returns the first file's first such row, and that file.
+    /// </summary>
+    string[] WriteResults(Dictionary<string, string> p_Files, string p_Name, List<Parameter> p_Parameters, byte p_Done, out DataFile p_File)
+    {
+        var files = new List<DataFile>();
+        for (DataFile next; (next = DataFile.Load(p_Files, files.Count == 0 ? p_Name : p_Name + "." + (files.Count + 1))) != null;)
+        {
+            files.Add(next);
+        }
+        string[] first = null;
+        foreach (DataFile file in files)
+        {
+            List<string[]> rows = file.Rows.Where(row => p_Parameters.Where(p => !p.Output).All(p =>
+            {
+                int i = file.Index(p.Name.TrimStart('@'));
+                return i < 0 || DataFile.Same(p.Value, file.Text(row, i));
+            })).ToList();
+            first = file == files[0] ? rows.FirstOrDefault() : first;
+            int[] sent = Enumerable.Range(0, file.Columns.Length).Where(i => !string.Equals(file.Columns[i].Name, "RETURN_VALUE", StringComparison.OrdinalIgnoreCase)
+                && !p_Parameters.Any(p => p.Output && string.Equals(p.Name.TrimStart('@'), file.Columns[i].Name, StringComparison.OrdinalIgnoreCase))).ToArray();
+            if (sent.Length == 0)
+            {
+                continue;
+            }
+            W.Write(ColMetadata); W.Write((ushort)sent.Length);
+            foreach (int i in sent)
+            {
+                W.Write(0); W.Write((ushort)0x0001); // nullable
+                file.Columns[i].WriteType(W, p_Name);
+                W.Write(BVarchar(file.Columns[i].Name));
+            }
+            foreach (string[] row in rows)
+            {
+                W.Write(Row);
+                foreach (int i in sent)
+                {
+                    file.WriteValue(W, row, i);
+                }
+            }
+            WriteDone(p_Done, (ushort)(DoneCount | (p_Done == DoneInProc || file != files.Last() ? DoneMore : 0)), rows.Count, 0xC1);
+        }
+        p_File = files.FirstOrDefault();
+        return first;
     }
 
     void TransactionManager(Reader r)
@@ -428,9 +551,132 @@ sealed class Session
         W.Write(count);
     }
 
-    static byte[] BVarchar(string s) => new[] { (byte)s.Length }.Concat(Encoding.Unicode.GetBytes(s)).ToArray();
+    /// <summary>An ERROR token (severity 16) with the message.</summary>
+    void WriteError(string p_Message)
+    {
+        var error = new MemoryStream();
+        var w = new BinaryWriter(error);
+        w.Write(50000); w.Write((byte)1); w.Write((byte)16);
+        w.Write((ushort)p_Message.Length); w.Write(Encoding.Unicode.GetBytes(p_Message));
+        w.Write(BVarchar("SqlServer")); w.Write((byte)0); w.Write(0);
+        W.Write((byte)0xAA); W.Write((ushort)error.Length); W.Write(error.ToArray());
+    }
+
+    internal static byte[] BVarchar(string s) => new[] { (byte)s.Length }.Concat(Encoding.Unicode.GetBytes(s)).ToArray();
 
     static byte[] BVarbyte(byte[] b) => new[] { (byte)b.Length }.Concat(b).ToArray();
+}
+
+/// <summary>A file of the data folder: its header's columns and its rows (null for NULL).</summary>
+sealed class DataFile
+{
+    public Column[] Columns;
+    public List<string[]> Rows;
+    string m_Path;
+
+    /// <summary>The data folder's files by object name, any case (listed anew for each request).</summary>
+    public static Dictionary<string, string> List()
+    {
+        var files = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        if (Program.DataFolder != null && Directory.Exists(Program.DataFolder))
+        {
+            foreach (string path in Directory.GetFiles(Program.DataFolder, "*.tsv"))
+            {
+                files[Path.GetFileNameWithoutExtension(path)] = path;
+            }
+        }
+        return files;
+    }
+
+    /// <summary>The first object that a statement names and that has a file; none for a write.</summary>
+    public static string Named(string p_Sql, Dictionary<string, string> p_Files)
+    {
+        if (p_Sql == null || Regex.IsMatch(p_Sql, @"^\s*(insert|update|delete|merge)\b", RegexOptions.IgnoreCase))
+        {
+            return null;
+        }
+        string part = @"(?:\[(?<n>[^\]]+)\]|(?<n>[A-Za-z_#][\w$#]*))";
+        foreach (Match name in Regex.Matches(Regex.Replace(p_Sql, "'(?:[^']|'')*'", "''"), @"(?<![\w@#$\]])" + part + @"(?:\s*\.\s*" + part + ")*"))
+        {
+            CaptureCollection parts = name.Groups["n"].Captures;
+            if (p_Files.ContainsKey(parts[parts.Count - 1].Value))
+            {
+                return parts[parts.Count - 1].Value;
+            }
+        }
+        return null;
+    }
+
+    /// <summary>The object's file, or null when there is none.</summary>
+    public static DataFile Load(Dictionary<string, string> p_Files, string p_Name)
+    {
+        string path;
+        if (p_Name == null || !p_Files.TryGetValue(p_Name, out path))
+        {
+            return null;
+        }
+        string[] lines = File.ReadAllLines(path).Where(l => l.Length > 0).ToArray();
+        if (lines.Length == 0)
+        {
+            throw new InvalidDataException(path + " has no header line");
+        }
+        var file = new DataFile { m_Path = path, Columns = lines[0].Split('\t').Select(h => Column.Parse(h, path)).ToArray() };
+        file.Rows = lines.Skip(1).Select(l => l.Split('\t').Select(v => v == "NULL" ? null : v).ToArray()).ToList();
+        foreach (Column decimalColumn in file.Columns.Where(c => c.Type == 0x6A))
+        {
+            int i = Array.IndexOf(file.Columns, decimalColumn);
+            decimalColumn.Scale = (byte)file.Rows.Select(row => file.Text(row, i)?.Split('.')).Max(v => v != null && v.Length > 1 ? v[1].Length : 0);
+        }
+        return file;
+    }
+
+    public int Index(string p_Name) => Array.FindIndex(Columns, c => string.Equals(c.Name, p_Name, StringComparison.OrdinalIgnoreCase));
+
+    /// <summary>A cell as text, bit as 1 or 0 and varbinary as 0x..., as the log shows a parameter's value.</summary>
+    public string Text(string[] p_Row, int p_Column)
+    {
+        string value = p_Column < p_Row.Length ? p_Row[p_Column] : null;
+        switch (value == null ? 0 : Columns[p_Column].Type)
+        {
+            case 0x68: return value == "1" || value.Equals("true", StringComparison.OrdinalIgnoreCase) ? "1" : "0";
+            case 0xA5: return value.StartsWith("0x", StringComparison.OrdinalIgnoreCase) ? value : "0x" + value;
+            default: return value;
+        }
+    }
+
+    /// <summary>Whether a parameter's value and a cell are equal: as numbers, as times, else as text in any case.</summary>
+    public static bool Same(string p_Value, string p_Cell)
+    {
+        CultureInfo inv = CultureInfo.InvariantCulture;
+        decimal a, b;
+        DateTime x, y;
+        if (p_Value == null || p_Cell == null)
+        {
+            return p_Value == p_Cell;
+        }
+        if (decimal.TryParse(p_Value, NumberStyles.Float, inv, out a) && decimal.TryParse(p_Cell, NumberStyles.Float, inv, out b))
+        {
+            return a == b;
+        }
+        if (DateTime.TryParse(p_Value, inv, DateTimeStyles.None, out x) && DateTime.TryParse(p_Cell, inv, DateTimeStyles.None, out y))
+        {
+            return x == y;
+        }
+        return string.Equals(p_Value.TrimEnd(' '), p_Cell.TrimEnd(' '), StringComparison.OrdinalIgnoreCase);
+    }
+
+    public void WriteValue(BinaryWriter w, string[] p_Row, int p_Column)
+    {
+        string value = Text(p_Row, p_Column);
+        try
+        {
+            Columns[p_Column].WriteValue(w, value);
+        }
+        catch (Exception e) when (e is FormatException || e is OverflowException || e is ArgumentException)
+        {
+            throw new InvalidDataException(string.Format("{0}: column {1}: {2} ({3})", m_Path, Columns[p_Column].Name, e.Message, value));
+        }
+    }
 }
 
 /// <summary>Reads the little-endian fields of one client message.</summary>
@@ -492,6 +738,116 @@ sealed class Column
     public string Name;
 
     const int Plp = -1;
+
+    /// <summary>A data file's column from its header field "Name:type".</summary>
+    public static Column Parse(string p_Header, string p_Path)
+    {
+        int colon = p_Header.LastIndexOf(':');
+        var c = new Column { Name = colon < 0 ? p_Header : p_Header.Substring(0, colon).Trim() };
+        switch (colon < 0 ? "" : p_Header.Substring(colon + 1).Split('(')[0].Trim().ToLowerInvariant()) // a size, as in nvarchar(50), is left aside
+        {
+            case "int": c.Type = 0x26; c.Length = 4; break;
+            case "bigint": c.Type = 0x26; c.Length = 8; break;
+            case "smallint": c.Type = 0x26; c.Length = 2; break;
+            case "tinyint": c.Type = 0x26; c.Length = 1; break;
+            case "bit": c.Type = 0x68; c.Length = 1; break;
+            case "float": c.Type = 0x6D; c.Length = 8; break;
+            case "real": c.Type = 0x6D; c.Length = 4; break;
+            case "decimal": c.Type = 0x6A; c.Length = 17; break;
+            case "money": c.Type = 0x6E; c.Length = 8; break;
+            case "nvarchar": c.Type = 0xE7; c.Length = Plp; break;
+            case "varchar": c.Type = 0xA7; c.Length = Plp; break;
+            case "varbinary": c.Type = 0xA5; c.Length = Plp; break;
+            case "ntext": c.Type = 0x63; c.Length = int.MaxValue; break;
+            case "uniqueidentifier": c.Type = 0x24; c.Length = 16; break;
+            case "datetime": c.Type = 0x6F; c.Length = 8; break;
+            case "date": c.Type = 0x28; c.Length = 3; break;
+            default: throw new InvalidDataException(p_Path + ": column " + p_Header + " is not Name:type with a type the stand-in knows");
+        }
+        return c;
+    }
+
+    /// <summary>The TYPE_INFO of a data file's column; ntext names its table (in column metadata only).</summary>
+    public void WriteType(BinaryWriter w, string p_Table)
+    {
+        w.Write(Type);
+        switch (Type)
+        {
+            case 0x6A: w.Write((byte)Length); w.Write((byte)38); w.Write(Scale); break;
+            case 0xE7: case 0xA7: w.Write(ushort.MaxValue); w.Write(Session.s_Collation); break;
+            case 0xA5: w.Write(ushort.MaxValue); break;
+            case 0x63:
+                w.Write(Length); w.Write(Session.s_Collation);
+                if (p_Table != null)
+                {
+                    w.Write((byte)1); w.Write((ushort)p_Table.Length); w.Write(Encoding.Unicode.GetBytes(p_Table));
+                }
+                break;
+            case 0x28: break;
+            default: w.Write((byte)Length); break;
+        }
+    }
+
+    /// <summary>A data file's cell (null for NULL) as a value of this column's type.</summary>
+    public void WriteValue(BinaryWriter w, string p_Value)
+    {
+        CultureInfo inv = CultureInfo.InvariantCulture;
+        byte[] bytes;
+        if (p_Value == null)
+        {
+            if (Length == Plp) w.Write(ulong.MaxValue); else w.Write((byte)0);
+            return;
+        }
+        switch (Type)
+        {
+            case 0x26:
+                w.Write((byte)Length);
+                if (Length == 1) w.Write(byte.Parse(p_Value, inv));
+                else if (Length == 2) w.Write(short.Parse(p_Value, inv));
+                else if (Length == 4) w.Write(int.Parse(p_Value, inv));
+                else w.Write(long.Parse(p_Value, inv));
+                return;
+            case 0x68: w.Write((byte)1); w.Write((byte)(p_Value == "1" ? 1 : 0)); return;
+            case 0x6D:
+                w.Write((byte)Length);
+                if (Length == 4) w.Write(float.Parse(p_Value, NumberStyles.Float, inv)); else w.Write(double.Parse(p_Value, NumberStyles.Float, inv));
+                return;
+            case 0x6A:
+                // The digits without the point, the fraction padded to the column's scale, as a 128-bit magnitude.
+                string[] parts = p_Value.Trim().TrimStart('-', '+').Split('.');
+                int[] bits = decimal.GetBits(decimal.Parse(parts[0] + (parts.Length > 1 ? parts[1] : "").PadRight(Scale, '0'), NumberStyles.None, inv));
+                w.Write((byte)Length); w.Write((byte)(p_Value.Trim().StartsWith("-") ? 0 : 1));
+                w.Write(bits[0]); w.Write(bits[1]); w.Write(bits[2]); w.Write(0);
+                return;
+            case 0x6E:
+                long money = (long)(decimal.Parse(p_Value, NumberStyles.Float, inv) * 10000);
+                w.Write((byte)8); w.Write((int)(money >> 32)); w.Write((int)money);
+                return;
+            case 0x24: w.Write((byte)16); w.Write(Guid.Parse(p_Value).ToByteArray()); return;
+            case 0x6F:
+                DateTime time = DateTime.Parse(p_Value, inv);
+                w.Write((byte)8); w.Write((time.Date - new DateTime(1900, 1, 1)).Days); w.Write((int)Math.Round(time.TimeOfDay.Ticks * 300.0 / TimeSpan.TicksPerSecond));
+                return;
+            case 0x28:
+                int days = (DateTime.Parse(p_Value, inv).Date - DateTime.MinValue).Days;
+                w.Write((byte)3); w.Write((byte)days); w.Write((byte)(days >> 8)); w.Write((byte)(days >> 16));
+                return;
+            case 0x63:
+                bytes = Encoding.Unicode.GetBytes(p_Value);
+                w.Write((byte)16); w.Write(new byte[16]); w.Write(new byte[8]); w.Write(bytes.Length); w.Write(bytes);
+                return;
+            default:
+                bytes = Type == 0xE7 ? Encoding.Unicode.GetBytes(p_Value) : Type == 0xA7 ? Encoding.GetEncoding(1252).GetBytes(p_Value)
+                    : Enumerable.Range(0, (p_Value.Length - 2) / 2).Select(i => Convert.ToByte(p_Value.Substring(2 + 2 * i, 2), 16)).ToArray();
+                w.Write((ulong)bytes.Length);
+                if (bytes.Length > 0)
+                {
+                    w.Write(bytes.Length); w.Write(bytes);
+                }
+                w.Write(0);
+                return;
+        }
+    }
 
     public static Column ReadType(Reader r, bool inRow)
     {

@@ -13,9 +13,9 @@ using Microsoft.Win32;
 
 /// <summary>
 /// Mono's HKLM in a temp folder, the Reporter key's DatabaseConnectionString pointed at the SQL
-/// Server stand-in (run in-process on a free loopback port; it answers every request empty and logs
-/// it, one a line). All set up on the first use of a member of this class, before anything reads the
-/// registry. A test project's StandIn derives from it: a derived class with members of its own
+/// Server stand-in (run in-process on a free loopback port; it serves the rows of the files in
+/// DataFolder, answers everything else empty and logs every request, one a line). All set up on the
+/// first use of a member of this class, before anything reads the registry. A test project's StandIn derives from it: a derived class with members of its own
 /// calls Use() in its static constructor, so those members find the stand-in too.
 /// </summary>
 internal class SqlStandIn
@@ -25,6 +25,8 @@ internal class SqlStandIn
 	/// <summary>The temp folder holding the registry, the log and what the tests write.</summary>
 	public static readonly string Folder;
 	public static readonly string LogFile;
+	/// <summary>The stand-in's data folder: one file per database object (see Data).</summary>
+	public static readonly string DataFolder;
 	public static readonly string ConnectionString;
 
 	static SqlStandIn()
@@ -34,6 +36,9 @@ internal class SqlStandIn
 		Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Folder, "registry"));
 		string logFile = Path.Combine(Folder, "sql.log");
 		LogFile = logFile;
+		string dataFolder = Path.Combine(Folder, "data");
+		DataFolder = dataFolder;
+		Directory.CreateDirectory(dataFolder);
 
 		TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
 		probe.Start();
@@ -41,7 +46,7 @@ internal class SqlStandIn
 		probe.Stop();
 		// The thread is given the local, not the static field: reading a field of this class would
 		// wait for this static constructor, which waits for the log file.
-		new Thread(() => SqlServer.Program.Main(new[] { port.ToString(), logFile })) { IsBackground = true }.Start();
+		new Thread(() => SqlServer.Program.Main(new[] { port.ToString(), logFile, "--data", dataFolder })) { IsBackground = true }.Start();
 		while (!File.Exists(logFile))
 			Thread.Sleep(20);
 
@@ -53,6 +58,15 @@ internal class SqlStandIn
 	/// <summary>Sets the above up, if that is not done yet.</summary>
 	public static void Use()
 	{
+	}
+
+	/// <summary>
+	/// Writes the data file of a database object (name without schema): the header "Name:type" columns,
+	/// then the rows, columns separated by tabs, NULL for a null. The stand-in reads it on each request.
+	/// </summary>
+	public static void Data(string p_Name, string p_Header, params string[] p_Rows)
+	{
+		File.WriteAllLines(Path.Combine(DataFolder, p_Name + ".tsv"), new[] { p_Header }.Concat(p_Rows));
 	}
 
 	public static int Mark()
