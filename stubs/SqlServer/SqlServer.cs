@@ -638,7 +638,7 @@ sealed class DataFile
         string value = p_Column < p_Row.Length ? p_Row[p_Column] : null;
         switch (value == null ? 0 : Columns[p_Column].Type)
         {
-            case 0x68: return value == "1" || value.Equals("true", StringComparison.OrdinalIgnoreCase) ? "1" : "0";
+            case 0x68: return value.Equals("true", StringComparison.OrdinalIgnoreCase) ? "1" : value.Equals("false", StringComparison.OrdinalIgnoreCase) ? "0" : value;
             case 0xA5: return value.StartsWith("0x", StringComparison.OrdinalIgnoreCase) ? value : "0x" + value;
             default: return value;
         }
@@ -807,7 +807,10 @@ sealed class Column
                 else if (Length == 4) w.Write(int.Parse(p_Value, inv));
                 else w.Write(long.Parse(p_Value, inv));
                 return;
-            case 0x68: w.Write((byte)1); w.Write((byte)(p_Value == "1" ? 1 : 0)); return;
+            case 0x68:
+                if (p_Value != "1" && p_Value != "0") throw new FormatException("a bit is 1, 0, true or false");
+                w.Write((byte)1); w.Write((byte)(p_Value == "1" ? 1 : 0));
+                return;
             case 0x6D:
                 w.Write((byte)Length);
                 if (Length == 4) w.Write(float.Parse(p_Value, NumberStyles.Float, inv)); else w.Write(double.Parse(p_Value, NumberStyles.Float, inv));
