@@ -4,8 +4,8 @@ using System.Collections.Generic;
 namespace Welrotec.Compliance.SAPRFC
 {
     /// <summary>
-    /// Release, database and installation data of an SAP system; the values that no RFC read fills
-    /// stay empty.
+    /// Release, database and installation data of an SAP system as RFC_SYSTEM_INFO reports them, and
+    /// the release of the reader (FNMSAPReleaseVersion).
     /// </summary>
     public class SAPSystemInfo
     {

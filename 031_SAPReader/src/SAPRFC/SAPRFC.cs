@@ -74,6 +74,11 @@ namespace Welrotec.Compliance.SAPRFC
             SAPSystemInfo result = new SAPSystemInfo();
             result.ReleaseVersion = info.GetString("RFCSAPRL").Trim();
             result.DBSystem = info.GetString("RFCDBSYS").Trim();
+            result.InstallationNumber = info.GetString("RFCINSTNO").Trim();
+            result.HardwareKey = info.GetString("RFCHWKEY").Trim();
+            result.LawVersion = info.GetString("RFCLAWVERS").Trim();
+            // The release of this reader, which wrote the inventory.
+            result.FNMSAPReleaseVersion = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
 
             // The support package level of the basis component.
             DataTable basis = ReadTable("CVERS", new[] { "EXTRELEASE" }, "COMPONENT = 'SAP_BASIS'");
