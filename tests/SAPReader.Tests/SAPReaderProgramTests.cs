@@ -9,8 +9,8 @@ using Xunit;
 namespace SAPReader.Tests;
 
 /// <summary>
-/// Runs SAPReader's Main with command lines as a user gives them. No SAP system can be reached
-/// here; the connector service is a local listener.
+/// Runs SAPReader's Main with command lines as a user gives them, against SAP systems of the SAP NCo
+/// stand-in whose data files each test writes; the connector service is a local listener.
 /// </summary>
 public sealed class SAPReaderProgramTests : IDisposable
 {
@@ -26,6 +26,7 @@ public sealed class SAPReaderProgramTests : IDisposable
     public SAPReaderProgramTests()
     {
         Directory.CreateDirectory(m_Folder);
+        Environment.SetEnvironmentVariable("SAP_STANDIN_FOLDER", Path.Combine(m_Folder, "sap"));
     }
 
     public void Dispose()
@@ -71,28 +72,71 @@ public sealed class SAPReaderProgramTests : IDisposable
         Assert.Contains("Encrypted passwords in file", output);
     }
 
-    [Fact]
-    public void TestConnectionOfSelectedSystemFailsPlainlyWhenSAPCannotBeReached()
+    /// <summary>Writes a data file of the SAP stand-in: table p_Table of system folder p_System.</summary>
+    private void Sap(string p_System, string p_Table, string p_Header, params string[] p_Rows)
     {
-        string connections = WriteFile("connections.xml", c_Connections);
+        Directory.CreateDirectory(Path.Combine(m_Folder, "sap", p_System));
+        File.WriteAllLines(Path.Combine(m_Folder, "sap", p_System, p_Table + ".tsv"), new[] { p_Header }.Concat(p_Rows));
+    }
 
-        Assert.Equal(1, Run(out string output, "--connections", connections, "--test-connection", "-s", "sap2"));
+    private void SapSystem(string p_Folder, string p_SystemID, params string[] p_Users)
+    {
+        Sap(p_Folder, "RFCSI_EXPORT", "RFCSYSID\tRFCSAPRL\tRFCDBSYS\tRFCINSTNO\tRFCHWKEY\tRFCLAWVERS", p_SystemID + "\t750\tHDB\t0020123456\tH1234\t2.0");
+        Sap(p_Folder, "CVERS", "COMPONENT\tEXTRELEASE", "SAP_APPL\t0008", "SAP_BASIS\t0012");
+        Sap(p_Folder, "USR02", "BNAME\tUSTYP\tCLASS\tGLTGV\tGLTGB\tTRDAT\tUFLAG", p_Users.Select(user => user + "\tA\t\t00000000\t99991231\t20240310\t0").ToArray());
+    }
 
-        Assert.Contains("Testing connection with 1 SAP system(s)", output);
-        Assert.Contains("sap2/01/200: Error connecting to SAP system.", output);
-        Assert.DoesNotContain("sap1/00/100", output);
+    private static string Entry(string p_Object, string p_Details, string p_Type)
+    {
+        return p_Object.PadRight(40) + p_Details.PadRight(32) + p_Type;
     }
 
     [Fact]
-    public void ReadingInventoryReportsEachUnreachableOnlineSystem()
+    public void TestConnectionPassesForASystemWithDataAndFailsPlainlyForOneWithout()
     {
         string connections = WriteFile("connections.xml", c_Connections);
+        SapSystem("sap1_00", "DEV", "ALICE");
 
-        Assert.Equal(1, Run(out string output, "-c", connections, "-o", Path.Combine(m_Folder, "out"), "-p", "202403", "-m", "2"));
+        Assert.Equal(1, Run(out string output, "--connections", connections, "--test-connection"));
 
-        Assert.Contains("Reading RFC data from SAP system 2", output);
-        Assert.Contains("sap1/00/100: Error gathering SAP inventory:", output);
-        Assert.Contains("sap2/01/200: Error gathering SAP inventory:", output);
+        Assert.Contains("Testing connection with 2 SAP system(s)", output);
+        Assert.Contains("sap1/00/100: Success in checking", output);
+        Assert.Contains("sap2/01/200: Error connecting to SAP system.", output);
+    }
+
+    [Fact]
+    public void ReadingWritesTheInventoryOfEachSystemFromItsData()
+    {
+        string connections = WriteFile("connections.xml", c_Connections);
+        SapSystem("sap1_00", "DEV", "ALICE");
+        Sap("sap1_00", "USERTCODE", "PERIODSTRT\tACCOUNT\tENTRY_ID\tTASKTYPE\tCPUTI\tUSEDBYTES\tPRIVSUM",
+            "20240301\tALICE\t" + Entry("FB01", "", "T") + "\t01\t1200\t4096\t0",
+            "20240301\tBOB\t" + Entry("SE38", "", "T") + "\t01\t0\t10\t0",
+            "20240201\tBOB\t" + Entry("RFC_READ_TABLE", "SDTX", "R") + "\tFE\t50\t100\t64",
+            "20240101\tBOB\t" + Entry("FB01", "", "T") + "\t01\t70\t100\t0");
+        Sap("sap1_00", "TSTC", "TCODE\tPGMNA", "FB01\tSAPMF05A");
+        Sap("sap1_00", "TADIR", "PGMID\tOBJECT\tOBJ_NAME\tDEVCLASS", "R3TR\tPROG\tSAPMF05A\tFBAS");
+        Sap("sap1_00", "TDEVC", "DEVCLASS\tCOMPONENT", "FBAS\tHLA0009500");
+        Sap("sap1_00", "DF14L", "FCTR_ID\tPS_POSID", "HLA0009500\tFI-GL-GL");
+        SapSystem("sap2_01", "QAS", "CAROL");
+        string output = Path.Combine(m_Folder, "out");
+
+        Assert.Equal(1, Run(out string console, "-c", connections, "-o", output, "-p", "202403", "-m", "2"));
+
+        XmlDocument system = new XmlDocument();
+        system.Load(Directory.GetFiles(output, "sap1-100 System*.xml").Single());
+        Assert.Equal("DEV|0012|0020123456|H1234|2.0|" + typeof(global::SAPReader.SAPReader).Assembly.GetName().Version,
+            string.Join("|", new[] { "sap_systemid", "sap_patch_release_version", "sap_installation_number", "sap_hardware_key", "sap_law_version", "fnm_sap_version" }
+                .Select(name => system.SelectSingleNode("//header/" + name).InnerText)));
+        Assert.Equal("<row bname=\"ALICE\" ustyp=\"A\" gltgb=\"99991231\" trdat=\"20240310\" uflag=\"0\" />", system.SelectSingleNode("//table[@name='usr02']").InnerXml);
+        XmlDocument consumption = new XmlDocument();
+        consumption.Load(Directory.GetFiles(output, "sap1-100 Consumption*.xml").Single());
+        Assert.Equal(new[] { "ALICE FB01  T 1200 20240301", "BOB RFC_READ_TABLE SDTX J 50 20240201" },
+            consumption.SelectNodes("//consumption").Cast<XmlElement>().Select(c => string.Join(" ",
+                c.GetAttribute("username"), c.GetAttribute("object"), c.GetAttribute("object_details"), c.GetAttribute("entry_type"), c.GetAttribute("cpu_time"), c.GetAttribute("period_start_date"))));
+        Assert.Equal("<module acctext=\"FB01\" module1=\"FI\" module2=\"FI-GL\" />", consumption.SelectSingleNode("//modulelist").InnerXml);
+        Assert.Contains("The SAP system ID reported by the SAP Server 'QAS'", console);
+        Assert.Empty(Directory.GetFiles(output, "sap2*"));
     }
 
     [Fact]
