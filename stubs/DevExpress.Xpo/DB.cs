@@ -1,7 +1,9 @@
 // Stands in for DevExpress XPO (DevExpress.Xpo.DB): data stores, statements and results.
-// ConnectionProviderSql does real work for the command channel only: SQL text, stored procedures,
-// scalar queries and explicit transactions go to the ADO.NET connection it was made on. Statement
-// based reads and writes need XPO's ORM engine, which the stand-in does not have.
+// ConnectionProviderSql hands SQL text, stored procedures, scalar queries and explicit transactions
+// to the ADO.NET connection it was made on, and runs the statements the object layer makes: a plain
+// SELECT of a table's columns (no WHERE; result columns are mapped by name), INSERT (reading back
+// the identity), UPDATE and DELETE by key, all values as parameters, inside the open transaction.
+// A DataSetDataStore serves a table's rows from its DataSet. No schema is created.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -71,17 +73,21 @@ namespace DevExpress.Xpo.DB
 		public SelectStatement(string tableName) : base(tableName) { }
 	}
 
+	/// <summary>Writes the columns (Operands, as OperandProperty) with the values in Parameters.</summary>
 	public abstract class ModificationStatement : BaseStatement
 	{
 		protected ModificationStatement() { }
 		protected ModificationStatement(string tableName) : base(tableName) { }
 		public int RecordsAffected { get; set; }
+		public QueryParameterCollection Parameters { get; } = new QueryParameterCollection();
 	}
 
 	public class InsertStatement : ModificationStatement
 	{
 		public InsertStatement() { }
 		public InsertStatement(string tableName) : base(tableName) { }
+		/// <summary>The identity column whose new value is read back, or null.</summary>
+		public string IdentityColumn { get; set; }
 	}
 
 	public class UpdateStatement : ModificationStatement
@@ -96,8 +102,11 @@ namespace DevExpress.Xpo.DB
 		public DeleteStatement(string tableName) : base(tableName) { }
 	}
 
+	/// <summary>The identity each insert read back (null for other statements), in statement order.</summary>
 	public class ModificationResult
 	{
+		public ModificationResult(params object[] identities) { Identities = identities; }
+		public object[] Identities { get; }
 	}
 
 	public class SelectStatementResultRow
@@ -202,14 +211,52 @@ namespace DevExpress.Xpo.DB
 
 		protected virtual int GetSafeNameTableMaxLength() => 128;
 
+		/// <summary>
+		/// INSERT (then SELECT SCOPE_IDENTITY() where an identity column is named), UPDATE or DELETE; the
+		/// condition of an update or delete is one column equal to a value (the key).
+		/// </summary>
 		public ModificationResult ModifyData(params ModificationStatement[] dmlStatements)
 		{
-			throw new NotSupportedException("Statement-based writes need the XPO ORM engine, which the stand-in does not have.");
+			return new ModificationResult(dmlStatements.Select(statement =>
+			{
+				List<OperandValue> values = statement.Parameters.ToList();
+				string[] columns = statement.Operands.Select(o => FormatColumn(((OperandProperty)o).PropertyName)).ToArray();
+				string table = FormatTable(null, statement.TableName);
+				InsertStatement insert = statement as InsertStatement;
+				string sql = insert != null
+					? "INSERT INTO " + table + " (" + string.Join(", ", columns) + ") VALUES (" + string.Join(", ", columns.Select((c, i) => "@p" + i)) + ")"
+						+ (insert.IdentityColumn != null ? "; SELECT SCOPE_IDENTITY()" : string.Empty)
+					: (statement is UpdateStatement ? "UPDATE " + table + " SET " + string.Join(", ", columns.Select((c, i) => c + " = @p" + i)) : "DELETE FROM " + table)
+						+ WhereKey(statement.Condition, values);
+				if (insert?.IdentityColumn != null)
+				{
+					return Run(sql, values, null, c => NullIfDBNull(c.ExecuteScalar()));
+				}
+				statement.RecordsAffected = (int)Run(sql, values, null, c => c.ExecuteNonQuery());
+				return null;
+			}).ToArray());
 		}
 
+		private string WhereKey(CriteriaOperator condition, List<OperandValue> values)
+		{
+			BinaryOperator key = condition as BinaryOperator;
+			if (key == null || key.OperatorType != BinaryOperatorType.Equal || !(key.LeftOperand is OperandProperty) || !(key.RightOperand is OperandValue))
+			{
+				throw new NotSupportedException("The XPO stand-in updates and deletes by key only.");
+			}
+			values.Add((OperandValue)key.RightOperand);
+			return " WHERE " + FormatColumn(((OperandProperty)key.LeftOperand).PropertyName) + " = @p" + (values.Count - 1);
+		}
+
+		/// <summary>One plain SELECT of the columns (Operands, as OperandProperty) per statement; each row's values in that order.</summary>
 		public SelectedData SelectData(params SelectStatement[] selects)
 		{
-			throw new NotSupportedException("Statement-based reads need the XPO ORM engine, which the stand-in does not have.");
+			return new SelectedData(selects.Select(select =>
+			{
+				string[] columns = select.Operands.Select(o => ((OperandProperty)o).PropertyName).ToArray();
+				string sql = FormatSelect(string.Join(", ", columns.Select(FormatColumn)), FormatTable(null, select.TableName), null, null, null, null, select.TopSelectedRecords);
+				return (SelectStatementResult)Run(sql, null, null, c => ReadRows(c, columns));
+			}).ToArray());
 		}
 
 		public UpdateSchemaResult UpdateSchema(bool dontCreateIfFirstTableNotExist, params DBTable[] tables)
@@ -327,7 +374,25 @@ namespace DevExpress.Xpo.DB
 			return new SelectedData(results.ToArray());
 		}
 
-		private static object NullIfDBNull(object value) => value is DBNull ? null : value;
+		/// <summary>The rows with the named columns' values (found by name; null where the result has no such column).</summary>
+		private SelectStatementResult ReadRows(IDbCommand command, string[] columns)
+		{
+			var rows = new List<SelectStatementResultRow>();
+			using (IDataReader reader = command.ExecuteReader())
+			{
+				var names = Enumerable.Range(0, reader.FieldCount).Select(reader.GetName).ToList();
+				int[] ordinals = columns.Select(c => names.FindIndex(n => string.Equals(n, c, StringComparison.OrdinalIgnoreCase))).ToArray();
+				var values = new object[reader.FieldCount];
+				while (reader.Read())
+				{
+					GetValues(reader, null, values);
+					rows.Add(new SelectStatementResultRow(ordinals.Select(i => i < 0 ? null : NullIfDBNull(values[i])).ToArray()));
+				}
+			}
+			return new SelectStatementResult(rows.ToArray());
+		}
+
+		internal static object NullIfDBNull(object value) => value is DBNull ? null : value;
 
 		#region ISqlGeneratorFormatter
 
@@ -374,7 +439,7 @@ namespace DevExpress.Xpo.DB
 		}
 	}
 
-	/// <summary>A data store over an in-memory DataSet; its tables are read directly by the callers.</summary>
+	/// <summary>A data store over an in-memory DataSet: selects read the table of the statement's name.</summary>
 	public class DataSetDataStore : IDataStore
 	{
 		public DataSetDataStore(DataSet data, AutoCreateOption autoCreateOption, bool caseSensitive)
@@ -393,9 +458,16 @@ namespace DevExpress.Xpo.DB
 			throw new NotSupportedException("Statement-based writes need the XPO ORM engine, which the stand-in does not have.");
 		}
 
+		/// <summary>Each row's values of the named columns (null where the table has no such column); no table gives no rows.</summary>
 		public SelectedData SelectData(params SelectStatement[] selects)
 		{
-			throw new NotSupportedException("Statement-based reads need the XPO ORM engine, which the stand-in does not have.");
+			return new SelectedData(selects.Select(select =>
+			{
+				DataTable table = Data.Tables[select.TableName];
+				string[] columns = select.Operands.Select(o => ((OperandProperty)o).PropertyName).ToArray();
+				return new SelectStatementResult(table == null ? new SelectStatementResultRow[0] : table.Rows.Cast<DataRow>()
+					.Select(row => new SelectStatementResultRow(columns.Select(c => table.Columns.Contains(c) ? ConnectionProviderSql.NullIfDBNull(row[c]) : null).ToArray())).ToArray());
+			}).ToArray());
 		}
 
 		public UpdateSchemaResult UpdateSchema(bool dontCreateIfFirstTableNotExist, params DBTable[] tables)

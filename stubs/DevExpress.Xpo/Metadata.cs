@@ -1,5 +1,6 @@
 // Stands in for DevExpress XPO (DevExpress.Xpo.Metadata): class and member metadata read by reflection
-// from the mapping attributes; attributes can be added and removed at run time.
+// from the mapping attributes; attributes can be added and removed at run time; values read from the
+// data store are converted to a member's type.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -175,6 +176,29 @@ namespace DevExpress.Xpo.Metadata
 		public bool IsPersistent => !HasAttribute(typeof(NonPersistentAttribute)) && !HasAttribute(typeof(PersistentAliasAttribute));
 
 		public object GetValue(object theObject) => m_Property != null ? m_Property.GetValue(theObject, null) : m_Field.GetValue(theObject);
+
+		/// <summary>
+		/// Sets a value read from the data store, converted to the member's type (enums from their number);
+		/// null leaves a member that can't hold it as it is.
+		/// </summary>
+		public void SetStoredValue(object theObject, object value)
+		{
+			Type type = StorageType;
+			if (value == null)
+			{
+				if (!MemberType.IsValueType || type != MemberType)
+				{
+					SetValue(theObject, null);
+				}
+				return;
+			}
+			if (!type.IsInstanceOfType(value))
+			{
+				value = type.IsEnum ? Enum.ToObject(type, value)
+					: type == typeof(Guid) ? new Guid(value.ToString()) : Convert.ChangeType(value, type, System.Globalization.CultureInfo.InvariantCulture);
+			}
+			SetValue(theObject, value);
+		}
 
 		public void SetValue(object theObject, object value)
 		{

@@ -1,6 +1,6 @@
 // Stands in for DevExpress XPO (DevExpress.Xpo, .Xpo.Metadata, .Xpo.Helpers): reading and writing members of a
 // persistent object by name (a change calls OnChanged), members added to a class at run time (their values are
-// kept per object), member paths. Plain behaviour, no ORM engine: nothing here loads or saves objects.
+// kept per object), member paths. Nothing here loads or saves objects (see SimpleObjectLayer).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -34,7 +34,7 @@ namespace DevExpress.Xpo
 		}
 
 		/// <summary>Called once the object's members were loaded from the data store.</summary>
-		protected virtual void OnLoaded()
+		protected internal virtual void OnLoaded()
 		{
 		}
 	}

@@ -1,8 +1,11 @@
 // Stands in for DevExpress XPO (DevExpress.Xpo): sessions and their object and data layers.
 // A session hands SQL text, stored procedure calls, scalar queries and explicit transactions through
-// the command channel down to its data store (see ConnectionProviderSql). Loading, saving and querying
-// persistent objects need XPO's ORM engine, which the stand-in does not have: those calls throw
-// NotSupportedException at the layer that would run them.
+// the command channel down to its data store (see ConnectionProviderSql). The object layer loads a
+// class's objects with one plain SELECT of its mapped table's persistent columns, materialises them
+// (Session set, registered in the session's identity map, an object already there kept as it is) and
+// filters and sorts them in memory; it saves with INSERT (identity key read back) or UPDATE by key and
+// deletes by key. LINQ queries (XPQuery) run as LINQ to objects over the loaded objects. Nothing is
+// cached beyond the identity map; SelectData with properties and groups is not supported.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -152,13 +155,113 @@ namespace DevExpress.Xpo
 		public AutoCreateOption AutoCreateOption
 			=> ((DataLayer as SimpleDataLayer)?.ConnectionProvider as IDataStore)?.AutoCreateOption ?? AutoCreateOption.None;
 
-		public ICollection[] LoadObjects(Session session, ObjectsQuery[] queries) => throw NoEngine();
+		/// <summary>Each query's objects: the class's loaded objects that fit the criteria, sorted, the first TopSelectedRecords (when above 0).</summary>
+		public ICollection[] LoadObjects(Session session, ObjectsQuery[] queries)
+		{
+			return queries.Select(query =>
+			{
+				IEnumerable<object> objects = Load(session, query.ClassInfo).Where(o => CriteriaOperator.Fits(query.Criteria, o, query.ClassInfo));
+				IOrderedEnumerable<object> sorted = null;
+				foreach (SortProperty sort in query.Sorting ?? new SortingCollection())
+				{
+					XPMemberInfo member = query.ClassInfo.GetMember(sort.PropertyName);
+					Comparer<object> comparer = Comparer<object>.Create((a, b) => a == null ? (b == null ? 0 : -1) : b == null ? 1 : CriteriaOperator.Compare(a, b).Value);
+					sorted = sort.Direction == SortingDirection.Ascending
+						? (sorted == null ? objects.OrderBy(member.GetValue, comparer) : sorted.ThenBy(member.GetValue, comparer))
+						: (sorted == null ? objects.OrderByDescending(member.GetValue, comparer) : sorted.ThenByDescending(member.GetValue, comparer));
+				}
+				objects = sorted ?? objects;
+				return (ICollection)(query.TopSelectedRecords > 0 ? objects.Take(query.TopSelectedRecords) : objects).ToList();
+			}).ToArray();
+		}
 
-		public ICollection[] GetObjectsByKey(Session session, ObjectsByKeyQuery[] queries) => throw NoEngine();
+		public ICollection[] GetObjectsByKey(Session session, ObjectsByKeyQuery[] queries)
+			=> LoadObjects(session, queries.Select(q => new ObjectsQuery(q.ClassInfo, new InOperator(q.ClassInfo.KeyProperty.Name, q.IdCollection), null, 0)).ToArray());
 
-		public List<object[]> SelectData(Session session, ObjectsQuery query, CriteriaOperatorCollection properties, CriteriaOperatorCollection groupProperties, CriteriaOperator groupCriteria) => throw NoEngine();
+		public List<object[]> SelectData(Session session, ObjectsQuery query, CriteriaOperatorCollection properties, CriteriaOperatorCollection groupProperties, CriteriaOperator groupCriteria)
+			=> throw new NotSupportedException("Selecting properties and groups is not part of the XPO stand-in.");
 
-		public void CommitChanges(Session session, ICollection fullListForDelete, ICollection completeListForSave) => throw NoEngine();
+		/// <summary>
+		/// Deletes each object by key, then saves each object: a new one (not in the identity map) with an
+		/// INSERT that reads back an auto-generated key and registers it, any other with an UPDATE by key of
+		/// the members the session lists (nothing when it lists none).
+		/// </summary>
+		public void CommitChanges(Session session, ICollection fullListForDelete, ICollection completeListForSave)
+		{
+			foreach (object theObject in fullListForDelete)
+			{
+				XPClassInfo classInfo = session.GetClassInfo(theObject);
+				DataLayer.ModifyData(new DeleteStatement(classInfo.TableName) { Condition = KeyCondition(classInfo, theObject) });
+				SessionIdentityMap.UnregisterObject(session, theObject);
+			}
+			foreach (object theObject in completeListForSave)
+			{
+				XPClassInfo classInfo = session.GetClassInfo(theObject);
+				XPMemberInfo key = classInfo.KeyProperty;
+				bool isNew = session.IsNewObject(theObject);
+				bool autoKey = key != null && ((KeyAttribute)key.FindAttributeInfo(typeof(KeyAttribute))).AutoGenerate;
+				List<XPMemberInfo> members = session.GetPropertiesListForUpdateInsert(theObject, !isNew, false)
+					.Where(m => m.IsPersistent && (m != key || (isNew && !autoKey))).ToList();
+				ModificationStatement statement = isNew
+					? new InsertStatement(classInfo.TableName) { IdentityColumn = autoKey ? key.MappingField : null }
+					: (ModificationStatement)new UpdateStatement(classInfo.TableName) { Condition = KeyCondition(classInfo, theObject) };
+				if (!isNew && members.Count == 0)
+				{
+					continue;
+				}
+				statement.Operands.AddRange(members.Select(m => new OperandProperty(m.MappingField)));
+				statement.Parameters.AddRange(members.Select(m => new OperandValue(m.GetValue(theObject))));
+				object identity = DataLayer.ModifyData(statement).Identities[0];
+				if (isNew && key != null)
+				{
+					if (identity != null)
+					{
+						key.SetStoredValue(theObject, identity);
+					}
+					SessionIdentityMap.RegisterObject(session, theObject, key.GetValue(theObject));
+				}
+			}
+		}
+
+		/// <summary>
+		/// The class's objects from one plain SELECT of its persistent columns; a row whose key is in the
+		/// session's identity map gives the object there, any other a new object registered there.
+		/// </summary>
+		private List<object> Load(Session session, XPClassInfo classInfo)
+		{
+			List<XPMemberInfo> members = classInfo.PersistentProperties.Cast<XPMemberInfo>().ToList();
+			SelectStatement select = new SelectStatement(classInfo.TableName);
+			select.Operands.AddRange(members.Select(m => new OperandProperty(m.MappingField)));
+			XPMemberInfo key = classInfo.KeyProperty;
+			var objects = new List<object>();
+			foreach (SelectStatementResultRow row in DataLayer.SelectData(select).ResultSet[0].Rows)
+			{
+				object theObject = classInfo.CreateNewObject(session);
+				(theObject as PersistentBase)?.Init(session, classInfo);
+				for (int i = 0; i < members.Count; i++)
+				{
+					members[i].SetStoredValue(theObject, row.Values[i]);
+				}
+				object keyValue = key?.GetValue(theObject);
+				object loaded = keyValue == null ? null : SessionIdentityMap.GetLoadedObjectByKey(session, classInfo, keyValue);
+				if (loaded == null && keyValue != null)
+				{
+					SessionIdentityMap.RegisterObject(session, theObject, keyValue);
+				}
+				if (loaded == null)
+				{
+					(theObject as PersistentBase)?.OnLoaded();
+				}
+				objects.Add(loaded ?? theObject);
+			}
+			return objects;
+		}
+
+		private static CriteriaOperator KeyCondition(XPClassInfo classInfo, object theObject)
+		{
+			XPMemberInfo key = classInfo.KeyProperty ?? throw new NotSupportedException(classInfo.FullName + " has no key: the XPO stand-in updates and deletes by key only.");
+			return new BinaryOperator(key.MappingField, key.GetValue(theObject));
+		}
 
 		public object Do(string command, object args)
 		{
@@ -169,9 +272,6 @@ namespace DevExpress.Xpo
 			}
 			return channel.Do(command, args);
 		}
-
-		private static Exception NoEngine()
-			=> new NotSupportedException("Loading and saving persistent objects needs the XPO ORM engine, which the stand-in does not have.");
 	}
 
 	/// <summary>The objects a session has loaded or registered, by key.</summary>
@@ -334,7 +434,7 @@ namespace DevExpress.Xpo
 		}
 
 		/// <summary>The members an insert (or update) of the object writes.</summary>
-		protected virtual MemberInfoCollection GetPropertiesListForUpdateInsert(object theObject, bool isUpdate, bool addDelayedReference)
+		protected internal virtual MemberInfoCollection GetPropertiesListForUpdateInsert(object theObject, bool isUpdate, bool addDelayedReference)
 		{
 			XPClassInfo classInfo = GetClassInfo(theObject);
 			return new MemberInfoCollection(classInfo, classInfo.PersistentProperties.Cast<XPMemberInfo>());
@@ -419,7 +519,7 @@ namespace DevExpress.Xpo
 		IEnumerator<T> IEnumerable<T>.GetEnumerator() => ((IEnumerable)this).Cast<T>().GetEnumerator();
 	}
 
-	/// <summary>A LINQ query over a session; it carries its criteria but cannot run without the ORM engine.</summary>
+	/// <summary>A LINQ query over a session: the class's objects that fit its criteria, queried as LINQ to objects.</summary>
 	public abstract class XPQueryBase
 	{
 		protected XPQueryBase(Session session, CriteriaOperator criteria)
@@ -433,6 +533,30 @@ namespace DevExpress.Xpo
 
 		/// <summary>This query with the criteria ANDed to its own.</summary>
 		public abstract System.Linq.IQueryable WithCriteria(CriteriaOperator criteria);
+
+		/// <summary>The objects of the query's class that fit its criteria, as an in-memory query.</summary>
+		internal abstract System.Linq.IQueryable Load();
+
+		/// <summary>The expression with each query over a session replaced by its loaded objects.</summary>
+		internal static Expression InMemory(Expression expression) => new Loader().Visit(expression);
+
+		private sealed class Loader : ExpressionVisitor
+		{
+			protected override Expression VisitConstant(ConstantExpression node)
+			{
+				if (!(node.Value is XPQueryBase query))
+				{
+					return node;
+				}
+				Expression own = ((System.Linq.IQueryable)query).Expression;
+				if (own is ConstantExpression constant && constant.Value == query)
+				{
+					System.Linq.IQueryable loaded = query.Load();
+					return Expression.Constant(loaded, typeof(IQueryable<>).MakeGenericType(loaded.ElementType));
+				}
+				return Visit(own);
+			}
+		}
 	}
 
 	public class XPQuery<T> : XPQueryBase, IOrderedQueryable<T>, IQueryProvider
@@ -449,8 +573,15 @@ namespace DevExpress.Xpo
 		public Expression Expression { get; }
 		public IQueryProvider Provider => this;
 
+		/// <summary>On the query of a class itself (not one made from it by an operator); a derived query keeps its root's criteria.</summary>
 		public override System.Linq.IQueryable WithCriteria(CriteriaOperator criteria)
-			=> new XPQuery<T>(Session, Expression, GroupOperator.And(Criteria, criteria));
+			=> new XPQuery<T>(Session, Expression is ConstantExpression ? null : Expression, GroupOperator.And(Criteria, criteria));
+
+		internal override System.Linq.IQueryable Load()
+		{
+			XPClassInfo classInfo = Session.GetClassInfo(typeof(T));
+			return Session.GetObjects(classInfo, Criteria, new SortingCollection(), 0, false, false).Cast<T>().AsQueryable();
+		}
 
 		public System.Linq.IQueryable CreateQuery(Expression expression)
 		{
@@ -462,15 +593,13 @@ namespace DevExpress.Xpo
 
 		public IQueryable<TElement> CreateQuery<TElement>(Expression expression) => new XPQuery<TElement>(Session, expression, Criteria);
 
-		public object Execute(Expression expression) => throw NoEngine();
+		public object Execute(Expression expression)
+			=> Expression.Lambda<Func<object>>(Expression.Convert(InMemory(expression), typeof(object))).Compile()();
 
-		public TResult Execute<TResult>(Expression expression) => throw NoEngine();
+		public TResult Execute<TResult>(Expression expression) => (TResult)Execute(expression);
 
-		public IEnumerator<T> GetEnumerator() => throw NoEngine();
+		public IEnumerator<T> GetEnumerator() => Execute<IEnumerable<T>>(Expression).GetEnumerator();
 
 		IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
-
-		private static Exception NoEngine()
-			=> new NotSupportedException("Running LINQ queries needs the XPO ORM engine, which the stand-in does not have.");
 	}
 }

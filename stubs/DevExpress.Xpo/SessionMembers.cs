@@ -1,6 +1,6 @@
 // Stands in for DevExpress XPO (DevExpress.Xpo, .Xpo.Metadata, .Data.Filtering): a nested unit of work,
 // generic load by key, delete and save of persistent objects, criteria joined with And, whether a member
-// is public. Loading, saving and deleting go to the session's object layer, which has no ORM engine here.
+// is public. Loading, saving and deleting go to the session's object layer (see SimpleObjectLayer).
 using System;
 using System.Collections;
 using System.Linq;
