@@ -6,7 +6,7 @@
 //   meet OPTIONS (FIELD = 'value' conditions joined by AND), at most ROWCOUNT (0: all), as fixed-width
 //   DATA lines of the FIELDS asked for (all when none); each field is as wide as its longest value.
 // - SWNC_COLLECTOR_GET_AGGREGATES: table USERTCODE from the rows of USERTCODE.tsv whose COMPONENT,
-//   PERIODTYPE and PERIODSTRT columns (those it has) equal the imports.
+//   PERIODTYPE and PERIODSTRT columns (those it has) equal the imports; none (or no file) is NO_DATA_FOUND.
 // ABAP exceptions (TABLE_NOT_AVAILABLE, FIELD_NOT_VALID, OPTION_NOT_VALID, NO_DATA_FOUND, ...) are
 // raised as RfcAbapException, as by a system. Nothing else is computed.
 using System;
@@ -112,7 +112,8 @@ namespace SAP.Middleware.Connector
                     ReadTable(folder, destination.Get("CLIENT"));
                     break;
                 case "SWNC_COLLECTOR_GET_AGGREGATES":
-                    List<Dictionary<string, string>> rows = DataFile.Read(Path.Combine(folder, "USERTCODE.tsv")).Where(row =>
+                    string file = Path.Combine(folder, "USERTCODE.tsv");
+                    List<Dictionary<string, string>> rows = (File.Exists(file) ? DataFile.Read(file) : new List<Dictionary<string, string>>()).Where(row =>
                         new[] { "COMPONENT", "PERIODTYPE", "PERIODSTRT" }.All(name => !row.ContainsKey(name) || row[name] == GetString(name))).ToList();
                     if (rows.Count == 0)
                     {

@@ -10,7 +10,8 @@ namespace SAPReader.Tests;
 
 /// <summary>
 /// Runs SAPReader's Main with command lines as a user gives them, against SAP systems of the SAP NCo
-/// stand-in whose data files each test writes; the connector service is a local listener.
+/// stand-in whose data files each test writes, and the connector logic in-process over the SQL Server
+/// stand-in, or a local listener as the connector service.
 /// </summary>
 public sealed class SAPReaderProgramTests : IDisposable
 {
@@ -148,6 +149,87 @@ public sealed class SAPReaderProgramTests : IDisposable
 
         Assert.Contains("Invalid consumption end date: 2024-3", output);
         Assert.DoesNotContain("Reading RFC data", output);
+    }
+
+    /// <summary>
+    /// The compliance database in the SQL Server stand-in: the README's sample rows (031_SAPReader/sample/sql):
+    /// tenant T-1 (multi-tenancy on), landscape 1 with systems DEV/100 (11, on sap1, with a stored password)
+    /// and PRD/200 (12), users ALICE and BOB of DEV, module FI/FI-GL of FB01; no file stored yet.
+    /// </summary>
+    private static void Database()
+    {
+        foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../031_SAPReader/sample/sql")))
+        {
+            File.Copy(file, Path.Combine(SqlStandIn.DataFolder, Path.GetFileName(file)), true);
+        }
+        SqlStandIn.Data("SAPImportedInventoryFileDigest", "SAPImportedInventoryFileDigestID:int\tLandscapeUID:nvarchar\tSystemID:nvarchar\tClientID:nvarchar\tMD5Hash:nvarchar");
+    }
+
+    private string Inventory(string p_SystemID, string p_Client)
+    {
+        return WriteFile(p_SystemID + " Consumption.xml", "<?xml version=\"1.0\" encoding=\"utf-8\"?><fnmp_sap_import><header>" +
+            "<sap_systemnumber>00</sap_systemnumber><sap_systemid>" + p_SystemID + "</sap_systemid><sap_clientid>" + p_Client + "</sap_clientid>" +
+            "<sap_release_version>750</sap_release_version><sap_installation_number>0020123456</sap_installation_number><extract_time>2024-04-02T10:00:00Z</extract_time>" +
+            "<access_to_module_data>True</access_to_module_data><systemlandscapeid>1</systemlandscapeid><tenant_uid>T-1</tenant_uid></header>" +
+            "<tables><table name=\"usr02\"><row bname=\"ALICE\" /><row bname=\"CAROL\" /></table></tables>" +
+            "<consumptionlist><consumption username=\"ALICE\" object=\"FB01\" entry_type=\"T\" task_type=\"01\" cpu_time=\"1200\" memory_used=\"4096\" period_start_date=\"20240301\" /></consumptionlist>" +
+            "<modulelist><module acctext=\"FB01\" module1=\"FI\" module2=\"FI-GL\" /></modulelist></fnmp_sap_import>");
+    }
+
+    [Fact]
+    public void ImportStoresTheFileInTheTenantsLandscapeThenTheLicensePositionNeedsCreateAccessToIt()
+    {
+        Database();
+        File.Delete(Path.Combine(SqlStandIn.DataFolder, "TableSAPSystemLandscapeCurrentUser.tsv"));
+        string inventory = Inventory("DEV", "100");
+        int mark = SqlStandIn.Mark();
+
+        Assert.Equal(1, Run(out string output, "-i", inventory, "-l"));
+
+        string[] requests = SqlStandIn.RequestsSince(mark);
+        Assert.Contains(requests, r => r.Contains("CurrentOperatorTenantEnsureDefined @TenantID=1"));
+        Assert.Contains(requests, r => r.StartsWith("EXEC sp_executesql N'UPDATE [dbo].[SAPSystem] SET") && r.Contains("N'0020123456'") && r.Contains("'2024-04-02 10:00:00.000'") && r.EndsWith("=11"));
+        Assert.Contains(requests, r => r.Contains("INSERT INTO [dbo].[SAPUser]") && r.EndsWith("@p0=11, @p1=N'CAROL'"));
+        Assert.Contains(requests, r => r.Contains("INSERT INTO [dbo].[SAPConsumption]") && r.Contains("@p0=101, @p1='2024-03-01 00:00:00.000', @p2=N'FB01'") && r.Contains("@p6=1200, @p7=4096"));
+        Assert.Contains(requests, r => r.Contains("INSERT INTO [dbo].[SAPSystemModule]") && r.EndsWith("@p0=11, @p1=201"));
+        Assert.Contains(requests, r => r.Contains("INSERT INTO [dbo].[SAPImportedInventoryFileDigest]") && r.Contains("@p0=N'L-1', @p1=N'DEV', @p2=N'100'"));
+        Assert.Contains("SAP inventory upload succeeded", output);
+        Assert.Contains(requests, r => r.Contains("TableSAPSystemLandscapeCurrentUser") && r.EndsWith("@P2=1"));
+        Assert.Contains("DBConcurrencyException", output);
+    }
+
+    [Fact]
+    public void ImportRefusesASystemOutsideTheLandscapeAndSkipsAFileAlreadyStored()
+    {
+        Database();
+        Assert.Equal(1, Run(out string output, "-i", Inventory("QAS", "300")));
+        Assert.Contains("No SAP system QAS with client 300 in landscape 1.", output);
+
+        string inventory = Inventory("DEV", "100");
+        string digest = string.Concat(System.Security.Cryptography.MD5.Create().ComputeHash(System.Text.Encoding.UTF8.GetBytes(File.ReadAllText(inventory))).Select(b => b.ToString("x2")));
+        SqlStandIn.Data("SAPImportedInventoryFileDigest", "SAPImportedInventoryFileDigestID:int\tLandscapeUID:nvarchar\tSystemID:nvarchar\tClientID:nvarchar\tMD5Hash:nvarchar", "1\tL-1\tDEV\t100\t" + digest);
+        int mark = SqlStandIn.Mark();
+
+        Assert.Equal(0, Run(out output, "-i", inventory));
+
+        Assert.DoesNotContain(SqlStandIn.RequestsSince(mark), r => r.Contains("INSERT") || r.Contains("UPDATE"));
+    }
+
+    [Fact]
+    public void WithoutConnectionFileTheTenantsSAPSystemsAreReadWithTheirStoredPasswords()
+    {
+        Database();
+        SapSystem("sap1_00", "DEV", "ALICE");
+        string output = Path.Combine(m_Folder, "out");
+        int mark = SqlStandIn.Mark();
+
+        Assert.Equal(0, Run(out string console, "-n", "T-1", "-s", "sap1", "-o", output, "-p", "202403", "-m", "1"));
+
+        XmlDocument system = new XmlDocument();
+        system.Load(Directory.GetFiles(output, "sap1-100 System*.xml").Single());
+        Assert.Equal("1 T-1", system.SelectSingleNode("//systemlandscapeid").InnerText + " " + system.SelectSingleNode("//tenant_uid").InnerText);
+        Assert.Contains(SqlStandIn.RequestsSince(mark), r => r.Contains("DECRYPTBYKEY(0x0102)"));
+        Assert.Contains("Reading RFC data from SAP system 1", console);
     }
 
     [Fact]

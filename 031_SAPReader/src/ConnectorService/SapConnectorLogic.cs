@@ -11,6 +11,7 @@ using DevExpress.Xpo;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Compliance.Database.Impl;
 using GalveTix.Compliance.Portal.Logic.Impl;
+using GalveTix.Database;
 using GalveTix.Database.Xpo;
 using SAPReader.Properties;
 
@@ -41,13 +42,25 @@ namespace Welrotec.Compliance.ConnectorService
             {
                 throw new InvalidDataException(Resources.ErrorSAPImport_InvalidFile);
             }
-            string systemID = header["sap_systemid"].InnerText;
-            string clientID = header["sap_clientid"].InnerText;
 
             IComplianceDatabaseLayer databaseLayer = ComplianceDatabaseLayerFactory.Create();
             databaseLayer.ApplyTenancy(tenantUID);
-            XpoSession session = databaseLayer.CreateXpoSession();
+            try
+            {
+                Store(databaseLayer.CreateXpoSession(), document, header, landscapeID, sapXml);
+            }
+            finally
+            {
+                // The tenant applies to this call only.
+                DatabaseTenantContext.ClearContextTenant();
+            }
+            return landscapeID;
+        }
 
+        private static void Store(XpoSession session, XmlDocument document, XmlNode header, int landscapeID, string sapXml)
+        {
+            string systemID = header["sap_systemid"].InnerText;
+            string clientID = header["sap_clientid"].InnerText;
             SAPSystemLandscape landscape = session.GetObjectByKey<SAPSystemLandscape>(landscapeID);
             SAPSystem system = session.GetObjects<SAPSystem>(CriteriaOperator.And(
                 new BinaryOperator("SAPSystemLandscapeID", landscapeID),
@@ -70,7 +83,7 @@ namespace Welrotec.Compliance.ConnectorService
                 new BinaryOperator("ClientID", clientID),
                 new BinaryOperator("MD5Hash", digest))).Count > 0)
             {
-                return landscapeID;
+                return;
             }
 
             session.ExplicitBeginTransaction();
@@ -153,8 +166,6 @@ namespace Welrotec.Compliance.ConnectorService
                 session.ExplicitRollbackTransaction();
                 throw;
             }
-
-            return landscapeID;
         }
 
         /// <summary>
@@ -168,48 +179,60 @@ namespace Welrotec.Compliance.ConnectorService
             {
                 IComplianceDatabaseLayer databaseLayer = ComplianceDatabaseLayerFactory.Create();
                 databaseLayer.ApplyTenancy(tenantUID);
-                XpoSession session = databaseLayer.CreateXpoSession();
-                PortalLogic logic = new PortalLogic(databaseLayer);
-
-                XmlDocument document = new XmlDocument();
-                XmlElement landscapes = (XmlElement)document.AppendChild(document.CreateElement("system_landscapes"));
-                List<SAPSystem> systems = session.GetAllObjects<SAPSystem>("SAPSystemID");
-                foreach (SAPSystemLandscape landscape in session.GetAllObjects<SAPSystemLandscape>("SAPSystemLandscapeID"))
+                try
                 {
-                    XmlElement landscapeElement = (XmlElement)landscapes.AppendChild(document.CreateElement("system_landscape"));
-                    landscapeElement.SetAttribute("id", landscape.SAPSystemLandscapeID.ToString(CultureInfo.InvariantCulture));
-                    foreach (SAPSystem system in systems.Where(s => s.SAPSystemLandscapeID == landscape.SAPSystemLandscapeID))
-                    {
-                        XmlElement systemElement = (XmlElement)landscapeElement.AppendChild(document.CreateElement("sap_system"));
-                        if (!system.IsServerNameNull)
-                        {
-                            systemElement.SetAttribute("server_name", system.ServerName);
-                        }
-                        systemElement.SetAttribute("system_id", system.SystemID);
-                        if (!system.IsSystemNumberNull)
-                        {
-                            systemElement.SetAttribute("system_number", system.SystemNumber);
-                        }
-                        systemElement.SetAttribute("client_id", system.ClientID);
-                        if (!system.IsUsernameNull)
-                        {
-                            systemElement.SetAttribute("user_name", system.Username);
-                        }
-                        if (!system.IsPasswordNull)
-                        {
-                            systemElement.SetAttribute("password", logic.Sap.DecryptRFCPassword(system.Password));
-                        }
-                        if (tenantUID != null)
-                        {
-                            systemElement.SetAttribute("tenant_uid", tenantUID);
-                        }
-                        systemElement.SetAttribute("offline_system", system.IsOfflineSystem ? "true" : "false");
-                        systemElement.SetAttribute("portal_system", system.IsPortalSystem ? "true" : "false");
-                    }
+                    result.Add(Connections(databaseLayer, tenantUID));
                 }
-                result.Add(document.OuterXml);
+                finally
+                {
+                    DatabaseTenantContext.ClearContextTenant();
+                }
             }
             return result.ToArray();
+        }
+
+        private static string Connections(IComplianceDatabaseLayer databaseLayer, string tenantUID)
+        {
+            XpoSession session = databaseLayer.CreateXpoSession();
+            PortalLogic logic = new PortalLogic(databaseLayer);
+
+            XmlDocument document = new XmlDocument();
+            XmlElement landscapes = (XmlElement)document.AppendChild(document.CreateElement("system_landscapes"));
+            List<SAPSystem> systems = session.GetAllObjects<SAPSystem>("SAPSystemID");
+            foreach (SAPSystemLandscape landscape in session.GetAllObjects<SAPSystemLandscape>("SAPSystemLandscapeID"))
+            {
+                XmlElement landscapeElement = (XmlElement)landscapes.AppendChild(document.CreateElement("system_landscape"));
+                landscapeElement.SetAttribute("id", landscape.SAPSystemLandscapeID.ToString(CultureInfo.InvariantCulture));
+                foreach (SAPSystem system in systems.Where(s => s.SAPSystemLandscapeID == landscape.SAPSystemLandscapeID))
+                {
+                    XmlElement systemElement = (XmlElement)landscapeElement.AppendChild(document.CreateElement("sap_system"));
+                    if (!system.IsServerNameNull)
+                    {
+                        systemElement.SetAttribute("server_name", system.ServerName);
+                    }
+                    systemElement.SetAttribute("system_id", system.SystemID);
+                    if (!system.IsSystemNumberNull)
+                    {
+                        systemElement.SetAttribute("system_number", system.SystemNumber);
+                    }
+                    systemElement.SetAttribute("client_id", system.ClientID);
+                    if (!system.IsUsernameNull)
+                    {
+                        systemElement.SetAttribute("user_name", system.Username);
+                    }
+                    if (!system.IsPasswordNull)
+                    {
+                        systemElement.SetAttribute("password", logic.Sap.DecryptRFCPassword(system.Password));
+                    }
+                    if (tenantUID != null)
+                    {
+                        systemElement.SetAttribute("tenant_uid", tenantUID);
+                    }
+                    systemElement.SetAttribute("offline_system", system.IsOfflineSystem ? "true" : "false");
+                    systemElement.SetAttribute("portal_system", system.IsPortalSystem ? "true" : "false");
+                }
+            }
+            return document.OuterXml;
         }
 
         /// <summary>
