@@ -5,18 +5,18 @@ using GalveTix.Compliance.Database.API;
 using GalveTix.Compliance.Logic.Core.API;
 using GalveTix.Compliance.Portal.Logic.API;
 using GalveTix.Compliance.Portal.Logic.Impl;
+using GalveTix.Compliance.Portal.Web.Providers;
 using Moq;
 using Welrotec.Portal.Data;
+using Welrotec.Portal.Services;
 using Xunit;
-
-// The operator context the rights checks read is process-wide.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace GalveTix.Compliance.Portal.Logic.Impl.Tests
 {
 	/// <summary>
-	/// The portal logic's services (023) as the portal reaches them through PortalLogic, on a database layer
-	/// whose tables and procedures are mocked.
+	/// The portal logic's services (023) as the portal reaches them through PortalLogic: on a database layer
+	/// whose tables and procedures are mocked, or (tenants) on the SQL Server stand-in's data files.
+	/// The operator context the rights checks read is process-wide; SqlStandIn runs the tests one by one.
 	/// </summary>
 	public class PortalServiceTests : IDisposable
 	{
@@ -33,6 +33,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl.Tests
 		public void Dispose()
 		{
 			CurrentOperatorContext.SetDefaultContext(null);
+			XpoSharedService.Instance = null;
 		}
 
 		private static void OperatorHolds(params RightInfo[] p_Rights)
@@ -51,13 +52,47 @@ namespace GalveTix.Compliance.Portal.Logic.Impl.Tests
 			return changeSet;
 		}
 
-		[Fact]
-		public void TenantSaveWithoutTheTenantKeyIsRefused()
+		/// <summary>Tenant 3 "Gamma" in the Tenant table (and the Edit_Tenant view); the portal logic as the portal host makes it.</summary>
+		private static PortalLogic TenantGamma()
 		{
-			var changeSet = ChangeSet(false, new PropertyChangeItem { FieldName = "TenantName", OriginalValue = "A", UpdatedValue = "B" });
+			const string header = "TenantID:int\tTenantUID:varchar\tTenantName:nvarchar\tComments:ntext\tCreationUser:nvarchar\tCreationDate:datetime\tUpdatedUser:nvarchar\tUpdatedDate:datetime";
+			SqlStandIn.Data("Edit_Tenant", header, "3\t0000000000000003\tGamma\tNULL\tadmin\t2024-01-02\tNULL\tNULL");
+			SqlStandIn.Data("Tenant", header, "3\t0000000000000003\tGamma\tNULL\tadmin\t2024-01-02\tNULL\tNULL");
+			XpoSharedService.Instance = new FnmsXpoSharedProvider();
+			return new PortalLogic();
+		}
 
-			var error = Assert.Throws<ArgumentException>(() => m_Logic.Tenant.TenantPropertiesSave(changeSet));
-			Assert.Contains("TenantID", error.Message);
+		[Fact]
+		public void ATenantIsLoadedByKeyAndItsChangedNameSavedAsAnUpdate()
+		{
+			var logic = TenantGamma();
+			Func<string, PropertyChangeSet> rename = p_From => ChangeSet(false,
+				new PropertyChangeItem { FieldName = "TenantID", OriginalValue = 3, UpdatedValue = 3 },
+				new PropertyChangeItem { FieldName = "TenantName", OriginalValue = p_From, UpdatedValue = "Gamma Ltd" });
+
+			Assert.Equal("0000000000000003 Gamma", logic.Tenant.TenantGetByTenantID(3).TenantUID + " " + logic.Tenant.TenantGetByTenantID(3).TenantName);
+			Assert.Contains("TenantID", Assert.Throws<ArgumentException>(() => logic.Tenant.TenantPropertiesSave(ChangeSet(false))).Message);
+			Assert.Throws<DBConcurrencyException>(() => logic.Tenant.TenantPropertiesSave(rename("Beta")));
+			int mark = SqlStandIn.Mark();
+
+			Assert.Equal(3, logic.Tenant.TenantPropertiesSave(rename("Gamma")));
+			Assert.Contains(SqlStandIn.RequestsSince(mark), r => r.Contains("UPDATE [dbo].[Tenant] SET") && r.Contains("[TenantName] = @p") && r.Contains("N'Gamma Ltd'") && r.Contains("WHERE [TenantID] = @p"));
+		}
+
+		[Fact]
+		public void ANewTenantIsInsertedWithoutItsKeyUnlessItsNameIsTaken()
+		{
+			var logic = TenantGamma();
+			SqlStandIn.Data("GenerateTenantUID", "UID:varchar", "0000000000000004");
+			Func<string, PropertyChangeSet> create = p_Name => ChangeSet(true,
+				new PropertyChangeItem { FieldName = "TenantID" }, new PropertyChangeItem { FieldName = "TenantName", UpdatedValue = p_Name });
+
+			Assert.Throws<ComplianceDuplicateRecordException>(() => logic.Tenant.TenantPropertiesSave(create("gamma")));
+			int mark = SqlStandIn.Mark();
+
+			logic.Tenant.TenantPropertiesSave(create("Delta"));
+			Assert.Contains(SqlStandIn.RequestsSince(mark), r => r.Contains("INSERT INTO [dbo].[Tenant] (") && !r.Contains("[TenantID]")
+				&& r.Contains("N'Delta'") && r.Contains("N'0000000000000004'") && r.Contains("; SELECT SCOPE_IDENTITY()"));
 		}
 
 		[Fact]

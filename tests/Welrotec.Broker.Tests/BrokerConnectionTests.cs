@@ -1,12 +1,13 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
+using System.Linq;
 using System.Reflection;
 using Microsoft.Win32;
 using GalveTix.Database;
 using Welrotec.Broker.Connections;
 using Welrotec.Broker.Connections.Impl;
 using Welrotec.Broker.Connections.Messaging;
+using Welrotec.Broker.Database;
 using Welrotec.MessageQueue;
 using Welrotec.MessageQueue.Common;
 using Xunit;
@@ -14,18 +15,16 @@ using Xunit;
 namespace Welrotec.Broker.Tests
 {
     /// <summary>
-    /// The broker's connection choices, on paths that reach no database server. Mono keeps HKLM in
-    /// files under MONO_REGISTRY_PATH, pointed here at a temp folder before anything reads it.
+    /// The broker's connection choices and its tenant and group lookups, the latter against the SQL
+    /// Server stand-in's data files (see SqlStandIn, which also points Mono's HKLM at a temp folder).
     /// </summary>
     public class BrokerConnectionTests : IDisposable
     {
-        const string ReporterKey = @"SOFTWARE\GalveTix Corp\GalveTix\Reporter\CurrentVersion";
+        const string ReporterKey = SqlStandIn.ReporterKey;
 
         static BrokerConnectionTests()
         {
-            var registryPath = Path.Combine(Path.GetTempPath(), "Welrotec.Broker.Tests.registry");
-            Directory.CreateDirectory(registryPath);
-            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", registryPath);
+            SqlStandIn.Use();
         }
 
         public void Dispose()
@@ -81,6 +80,41 @@ namespace Welrotec.Broker.Tests
 
             Assert.False(ConnectionFactory.IsDefaultInstance);
             Assert.Equal("Server=localhost;Database=FNMP_Env", ConnectionFactory.Instance.GetConnectionString(null, ConnectionType.Snapshot));
+        }
+
+        [Fact]
+        public void TheBrokerListsTheTenantsOfItsDatabaseAndRefusesOneThatIsNotThere()
+        {
+            SetRegistry("DatabaseConnectionString", SqlStandIn.ConnectionString);
+            SqlStandIn.Data("IsMultiTenantEnabled", "Enabled:bit", "1");
+            SqlStandIn.Data("TenantActiveAll", "TenantName:nvarchar\tCreationDate:datetime\tTenantUID:varchar\tTenantID:smallint",
+                "North\t2024-01-02\t0000000000000001\t1", "South\t2024-01-03\t0000000000000002\t2");
+            ConnectionFactory.ResetConnectionFactory();
+            ActionsFactory.Reset();
+
+            var tenants = ActionsFactory.TenantActions.GetAllTenants(ConnectionType.FNMP);
+
+            Assert.Equal(new[] { "1 North", "2 South" }, tenants.Select(t => t.TenantID + " " + t.TenantName));
+            Assert.Throws<TenantNotFoundException>(() => ActionsFactory.TenantActions.ApplyTenancyContext("0000000000000009"));
+        }
+
+        [Fact]
+        public void TheBrokerFindsATenantsGroupAndAGroupByNameThroughTheirJoins()
+        {
+            SetRegistry("BrokerDatabaseConnectionString", SqlStandIn.ConnectionString);
+            SqlStandIn.Data("Group", "GroupID:int\tGroupName:nvarchar", "1\tEurope", "2\tAsia");
+            SqlStandIn.Data("GroupTenant", "GroupTenantID:int\tGroupID:int\tTenantUID:varchar", "5\t2\tT-ASIA");
+            SqlStandIn.Data("GroupConnection", "GroupConnectionID:int\tGroupID:int\tGroupConnectionTypeID:int\tServerName:nvarchar\tDatabaseName:nvarchar\tCustomConnectionOptions:nvarchar",
+                "7\t1\t1\tdb-eu\tEuropeDB\tNULL", "8\t2\t1\tdb-asia\tAsiaDB\tNULL");
+            ConnectionFactory.ResetConnectionFactory();
+
+            using (var layer = BrokerDatabaseLayerFactory.Create())
+            {
+                Assert.Equal("Asia", layer.GroupOperations.GetByTenantUID("T-ASIA").GroupName);
+                Assert.Throws<GroupNotFoundException>(() => layer.GroupOperations.AddTenant("Africa", "T-NEW"));
+            }
+            Assert.Contains("Initial Catalog=AsiaDB", ConnectionFactory.Instance.GetConnectionStringByGroup("Asia", ConnectionType.FNMP));
+            Assert.Throws<GroupNotFoundException>(() => ConnectionFactory.Instance.GetConnectionStringByGroup("Africa", ConnectionType.FNMP));
         }
 
         [Fact]
