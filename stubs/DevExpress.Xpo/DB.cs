@@ -3,7 +3,8 @@
 // to the ADO.NET connection it was made on, and runs the statements the object layer makes: a plain
 // SELECT of a table's columns (no WHERE; result columns are mapped by name), INSERT (reading back
 // the identity), UPDATE and DELETE by key, all values as parameters, inside the open transaction.
-// A DataSetDataStore serves a table's rows from its DataSet. No schema is created.
+// A DataSetDataStore serves a table's rows from its DataSet (and takes no writes). No schema is created
+// and no criteria become SQL.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -248,7 +249,7 @@ namespace DevExpress.Xpo.DB
 			return " WHERE " + FormatColumn(((OperandProperty)key.LeftOperand).PropertyName) + " = @p" + (values.Count - 1);
 		}
 
-		/// <summary>One plain SELECT of the columns (Operands, as OperandProperty) per statement; each row's values in that order.</summary>
+		/// <summary>One plain SELECT of the columns (Operands, as OperandProperty) per statement; each row's values in that order, null for NULL.</summary>
 		public SelectedData SelectData(params SelectStatement[] selects)
 		{
 			return new SelectedData(selects.Select(select =>
@@ -374,7 +375,7 @@ namespace DevExpress.Xpo.DB
 			return new SelectedData(results.ToArray());
 		}
 
-		/// <summary>The rows with the named columns' values (found by name; null where the result has no such column).</summary>
+		/// <summary>The rows with the named columns' values, found by name (DBNull where the result has no such column).</summary>
 		private SelectStatementResult ReadRows(IDbCommand command, string[] columns)
 		{
 			var rows = new List<SelectStatementResultRow>();
@@ -386,7 +387,7 @@ namespace DevExpress.Xpo.DB
 				while (reader.Read())
 				{
 					GetValues(reader, null, values);
-					rows.Add(new SelectStatementResultRow(ordinals.Select(i => i < 0 ? null : NullIfDBNull(values[i])).ToArray()));
+					rows.Add(new SelectStatementResultRow(ordinals.Select(i => i < 0 ? DBNull.Value : NullIfDBNull(values[i])).ToArray()));
 				}
 			}
 			return new SelectStatementResult(rows.ToArray());
@@ -455,10 +456,10 @@ namespace DevExpress.Xpo.DB
 
 		public ModificationResult ModifyData(params ModificationStatement[] dmlStatements)
 		{
-			throw new NotSupportedException("Statement-based writes need the XPO ORM engine, which the stand-in does not have.");
+			throw new NotSupportedException("Writes to a DataSet are not part of the XPO stand-in.");
 		}
 
-		/// <summary>Each row's values of the named columns (null where the table has no such column); no table gives no rows.</summary>
+		/// <summary>Each row's values of the named columns (DBNull where the table has no such column); no table gives no rows.</summary>
 		public SelectedData SelectData(params SelectStatement[] selects)
 		{
 			return new SelectedData(selects.Select(select =>
@@ -466,7 +467,7 @@ namespace DevExpress.Xpo.DB
 				DataTable table = Data.Tables[select.TableName];
 				string[] columns = select.Operands.Select(o => ((OperandProperty)o).PropertyName).ToArray();
 				return new SelectStatementResult(table == null ? new SelectStatementResultRow[0] : table.Rows.Cast<DataRow>()
-					.Select(row => new SelectStatementResultRow(columns.Select(c => table.Columns.Contains(c) ? ConnectionProviderSql.NullIfDBNull(row[c]) : null).ToArray())).ToArray());
+					.Select(row => new SelectStatementResultRow(columns.Select(c => table.Columns.Contains(c) ? ConnectionProviderSql.NullIfDBNull(row[c]) : DBNull.Value).ToArray())).ToArray());
 			}).ToArray());
 		}
 

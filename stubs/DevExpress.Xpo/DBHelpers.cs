@@ -1,5 +1,6 @@
-// Stands in for DevExpress XPO (DevExpress.Xpo.DB.Helpers, DevExpress.Xpo.Generators): SQL generation
-// from statements is XPO's ORM engine, which the stand-in does not have; only literal formatting is real.
+// Stands in for DevExpress XPO (DevExpress.Xpo.DB.Helpers, DevExpress.Xpo.Generators): these generators
+// make no SQL (ConnectionProviderSql writes the few statements the object layer makes); only literal
+// formatting is real.
 using System;
 using System.Collections.Generic;
 using System.Globalization;

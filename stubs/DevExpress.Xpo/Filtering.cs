@@ -96,7 +96,7 @@ namespace DevExpress.Data.Filtering
 		private static Exception Unreadable(string criteria) => new ArgumentException("Criteria the XPO stand-in cannot read: " + criteria);
 
 		/// <summary>Whether the object fits the criteria (no criteria: every object fits).</summary>
-		public static bool Fits(CriteriaOperator criteria, object theObject, XPClassInfo classInfo)
+		internal static bool Fits(CriteriaOperator criteria, object theObject, XPClassInfo classInfo)
 			=> ReferenceEquals(criteria, null) || Equals(criteria.Evaluate(theObject, classInfo), true);
 
 		/// <summary>The criteria's value for the object; criteria the stand-in cannot evaluate throw.</summary>
@@ -105,13 +105,14 @@ namespace DevExpress.Data.Filtering
 
 		/// <summary>
 		/// Null when only one side is null; numbers (bool and enums among them) as numbers, strings
-		/// without case, other values of one type by their own order, else by their invariant text.
+		/// without case, other values of one type by their own order (without one: equal or not), else
+		/// by their invariant text.
 		/// </summary>
 		internal static int? Compare(object left, object right)
 		{
 			if (left == null || right == null) return left == right ? 0 : (int?)null;
 			if (IsNumber(left) && IsNumber(right)) return Convert.ToDecimal(left).CompareTo(Convert.ToDecimal(right));
-			if (left.GetType() == right.GetType() && !(left is string) && left is IComparable comparable) return comparable.CompareTo(right);
+			if (left.GetType() == right.GetType() && !(left is string)) return left is IComparable comparable ? comparable.CompareTo(right) : Equals(left, right) ? 0 : (int?)null;
 			return string.Compare(Convert.ToString(left, CultureInfo.InvariantCulture), Convert.ToString(right, CultureInfo.InvariantCulture), StringComparison.OrdinalIgnoreCase);
 		}
 

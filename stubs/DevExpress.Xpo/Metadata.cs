@@ -1,6 +1,7 @@
 // Stands in for DevExpress XPO (DevExpress.Xpo.Metadata): class and member metadata read by reflection
 // from the mapping attributes; attributes can be added and removed at run time; values read from the
-// data store are converted to a member's type.
+// data store are converted to a member's type (a struct member of persistent fields, a compound key,
+// takes one column per field).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -177,27 +178,45 @@ namespace DevExpress.Xpo.Metadata
 
 		public object GetValue(object theObject) => m_Property != null ? m_Property.GetValue(theObject, null) : m_Field.GetValue(theObject);
 
+		/// <summary>The member's columns: its own, or for a struct of persistent fields (a compound key) each field's.</summary>
+		internal string[] Columns
+			=> IsCompound ? Fields.Select(f => ((PersistentAttribute)f.GetCustomAttributes(typeof(PersistentAttribute), false)[0]).MapTo ?? f.Name).ToArray() : new[] { MappingField };
+
+		internal bool IsCompound => Fields.Length > 0;
+
+		private FieldInfo[] Fields
+			=> MemberType.GetFields(BindingFlags.Public | BindingFlags.Instance).Where(f => f.IsDefined(typeof(PersistentAttribute), false)).ToArray();
+
 		/// <summary>
-		/// Sets a value read from the data store, converted to the member's type (enums from their number);
-		/// null leaves a member that can't hold it as it is.
+		/// Sets the values read from the data store for the member's columns, converted to their types (enums
+		/// from their number). DBNull (a column the result lacks) leaves a value as it is, and so does null
+		/// where the type can't hold it.
 		/// </summary>
-		public void SetStoredValue(object theObject, object value)
+		internal void SetStoredValues(object theObject, params object[] values)
 		{
-			Type type = StorageType;
-			if (value == null)
+			if (!IsCompound)
 			{
-				if (!MemberType.IsValueType || type != MemberType)
-				{
-					SetValue(theObject, null);
-				}
+				SetStored(v => SetValue(theObject, v), MemberType, values[0]);
 				return;
 			}
-			if (!type.IsInstanceOfType(value))
+			FieldInfo[] fields = Fields;
+			object compound = GetValue(theObject);
+			for (int i = 0; i < fields.Length; i++)
 			{
-				value = type.IsEnum ? Enum.ToObject(type, value)
-					: type == typeof(Guid) ? new Guid(value.ToString()) : Convert.ChangeType(value, type, System.Globalization.CultureInfo.InvariantCulture);
+				SetStored(v => fields[i].SetValue(compound, v), fields[i].FieldType, values[i]);
 			}
-			SetValue(theObject, value);
+			SetValue(theObject, compound);
+		}
+
+		private static void SetStored(Action<object> p_Set, Type p_Type, object p_Value)
+		{
+			Type type = Nullable.GetUnderlyingType(p_Type) ?? p_Type;
+			if (p_Value is DBNull || (p_Value == null && p_Type.IsValueType && type == p_Type))
+			{
+				return;
+			}
+			p_Set(p_Value == null || type.IsInstanceOfType(p_Value) ? p_Value : type.IsEnum ? Enum.ToObject(type, p_Value)
+				: type == typeof(Guid) ? new Guid(p_Value.ToString()) : Convert.ChangeType(p_Value, type, System.Globalization.CultureInfo.InvariantCulture));
 		}
 
 		public void SetValue(object theObject, object value)

@@ -184,7 +184,7 @@ namespace DevExpress.Xpo
 		/// <summary>
 		/// Deletes each object by key, then saves each object: a new one (not in the identity map) with an
 		/// INSERT that reads back an auto-generated key and registers it, any other with an UPDATE by key of
-		/// the members the session lists (nothing when it lists none).
+		/// the members the session lists (nothing when it lists none). Compound keys are only read.
 		/// </summary>
 		public void CommitChanges(Session session, ICollection fullListForDelete, ICollection completeListForSave)
 		{
@@ -201,7 +201,7 @@ namespace DevExpress.Xpo
 				bool isNew = session.IsNewObject(theObject);
 				bool autoKey = key != null && ((KeyAttribute)key.FindAttributeInfo(typeof(KeyAttribute))).AutoGenerate;
 				List<XPMemberInfo> members = session.GetPropertiesListForUpdateInsert(theObject, !isNew, false)
-					.Where(m => m.IsPersistent && (m != key || (isNew && !autoKey))).ToList();
+					.Where(m => m.IsPersistent && !m.IsCompound && (m != key || (isNew && !autoKey))).ToList();
 				ModificationStatement statement = isNew
 					? new InsertStatement(classInfo.TableName) { IdentityColumn = autoKey ? key.MappingField : null }
 					: (ModificationStatement)new UpdateStatement(classInfo.TableName) { Condition = KeyCondition(classInfo, theObject) };
@@ -216,7 +216,7 @@ namespace DevExpress.Xpo
 				{
 					if (identity != null)
 					{
-						key.SetStoredValue(theObject, identity);
+						key.SetStoredValues(theObject, identity);
 					}
 					SessionIdentityMap.RegisterObject(session, theObject, key.GetValue(theObject));
 				}
@@ -224,23 +224,28 @@ namespace DevExpress.Xpo
 		}
 
 		/// <summary>
-		/// The class's objects from one plain SELECT of its persistent columns; a row whose key is in the
-		/// session's identity map gives the object there, any other a new object registered there.
+		/// The class's objects from one plain SELECT of its persistent columns (a compound key's fields
+		/// each by its own column; a column the result lacks leaves its member as the constructor set it);
+		/// a row whose key is in the session's identity map gives the object there, any other a new object
+		/// registered there.
 		/// </summary>
 		private List<object> Load(Session session, XPClassInfo classInfo)
 		{
 			List<XPMemberInfo> members = classInfo.PersistentProperties.Cast<XPMemberInfo>().ToList();
+			List<string[]> columns = members.Select(m => m.Columns).ToList();
 			SelectStatement select = new SelectStatement(classInfo.TableName);
-			select.Operands.AddRange(members.Select(m => new OperandProperty(m.MappingField)));
+			select.Operands.AddRange(columns.SelectMany(c => c).Select(c => new OperandProperty(c)));
 			XPMemberInfo key = classInfo.KeyProperty;
 			var objects = new List<object>();
 			foreach (SelectStatementResultRow row in DataLayer.SelectData(select).ResultSet[0].Rows)
 			{
 				object theObject = classInfo.CreateNewObject(session);
 				(theObject as PersistentBase)?.Init(session, classInfo);
+				int at = 0;
 				for (int i = 0; i < members.Count; i++)
 				{
-					members[i].SetStoredValue(theObject, row.Values[i]);
+					members[i].SetStoredValues(theObject, row.Values.Skip(at).Take(columns[i].Length).ToArray());
+					at += columns[i].Length;
 				}
 				object keyValue = key?.GetValue(theObject);
 				object loaded = keyValue == null ? null : SessionIdentityMap.GetLoadedObjectByKey(session, classInfo, keyValue);
@@ -259,7 +264,11 @@ namespace DevExpress.Xpo
 
 		private static CriteriaOperator KeyCondition(XPClassInfo classInfo, object theObject)
 		{
-			XPMemberInfo key = classInfo.KeyProperty ?? throw new NotSupportedException(classInfo.FullName + " has no key: the XPO stand-in updates and deletes by key only.");
+			XPMemberInfo key = classInfo.KeyProperty;
+			if (key == null || key.IsCompound)
+			{
+				throw new NotSupportedException(classInfo.FullName + " has no single-column key: the XPO stand-in updates and deletes by such a key only.");
+			}
 			return new BinaryOperator(key.MappingField, key.GetValue(theObject));
 		}
 

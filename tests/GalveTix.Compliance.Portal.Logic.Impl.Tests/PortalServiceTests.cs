@@ -96,6 +96,20 @@ namespace GalveTix.Compliance.Portal.Logic.Impl.Tests
 		}
 
 		[Fact]
+		public void ARecommendationSetInReviewIsFoundByItsLandscapesUIDAndStatus()
+		{
+			SqlStandIn.Data("TableSAPSystemLandscapeCurrentUser", "SAPSystemLandscapeID:int", "5", "6");
+			SqlStandIn.Data("SAPSystemLandscape", "SAPSystemLandscapeID:int\tLandscapeName:nvarchar\tLandscapeUID:varchar", "5\tProduction\tLS-PROD", "6\tTest\tLS-TEST");
+			SqlStandIn.Data("SAPRecommendationSet", "SAPRecommendationSetID:int\tLandscapeUID:varchar\tSAPRecommendationSetStatusID:int\tCreationDate:datetime",
+				"1\tLS-PROD\t1\t2024-01-01", "2\tLS-TEST\t4\t2024-02-01");
+			var logic = new PortalLogic();
+
+			Assert.True(logic.Sap.SAPRecommendationSetInReviewExists(5));
+			Assert.False(logic.Sap.SAPRecommendationSetInReviewExists(6));
+			Assert.Throws<DBConcurrencyException>(() => logic.Sap.SAPRecommendationSetInReviewExists(7));
+		}
+
+		[Fact]
 		public void ComplianceSectionIsOpenToAConfigurationAdministratorOnly()
 		{
 			OperatorHolds(new RightInfo("EcmConfiguration", "modify"));
