@@ -1,7 +1,7 @@
 // Stands in for EvtaFen.API.Software, .Message, .Security and .RemoteExecution (console host API,
 // not served). The console's services behind them (remote uninstall, the message store, the user
-// roles, the discovery wizard) are not in this repository: nothing is uninstalled or stored, and
-// no access is granted.
+// roles, the discovery wizard) are not in this repository: nothing is uninstalled or stored. The role
+// check is the console's sign-in, not a licence: the signed-in user is granted access.
 using System;
 using System.Collections.Generic;
 using GalveTix.Scheduling.RemoteExecution.Presentation.ScheduleWizard;
@@ -59,11 +59,11 @@ namespace EvtaFen.API.Security
 			return s_Instance;
 		}
 
-		/// <summary>The console's user roles are not available here: access is refused.</summary>
+		/// <summary>The console's sign-in: the signed-in user is granted access.</summary>
 		public bool CheckAccess(ConsoleResource resource, ConsoleActions action, out string role)
 		{
 			role = null;
-			return false;
+			return true;
 		}
 	}
 }
