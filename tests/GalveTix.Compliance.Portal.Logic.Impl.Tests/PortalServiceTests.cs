@@ -1,11 +1,12 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Compliance.Logic.Core.API;
 using GalveTix.Compliance.Portal.Logic.API;
 using GalveTix.Compliance.Portal.Logic.Impl;
+using GalveTix.Compliance.Portal.Web.Controls;
 using GalveTix.Compliance.Portal.Web.Providers;
+using GalveTix.Database;
 using Moq;
 using Welrotec.Portal.Data;
 using Welrotec.Portal.Services;
@@ -139,14 +140,25 @@ namespace GalveTix.Compliance.Portal.Logic.Impl.Tests
 			table.Verify(t => t.Save(removed), Times.Never());
 		}
 
+		/// <summary>As the portal host starts it: the tenant set, PortalContext.Default loading the operator, a service by its interface.</summary>
 		[Fact]
-		public void AContractIsReadOnlyUnlessItsSecurityGrantsModify()
+		public void ThePortalsContextLoadsTheOperatorAndAContractIsReadOnlyUnlessItsSecurityGrantsModify()
 		{
-			m_Procedures.Setup(p => p.ContractGetAllowedActionClasses(It.Is<int[]>(ids => ids[0] == 1))).Returns(new List<string> { "list", "read" });
-			m_Procedures.Setup(p => p.ContractGetAllowedActionClasses(It.Is<int[]>(ids => ids[0] == 2))).Returns(new List<string> { "list", "read", "Modify" });
+			SqlStandIn.Data("SoftwareRecognitionImportGetLatestSuccessfulUpdate", "TableExists:bit", "1");
+			SqlStandIn.Data("SoftwareRecognitionImportGetLatestFailedUpdate", "TableExists:bit", "1");
+			SqlStandIn.Data("CurrentOperatorGetAll", "ComplianceOperatorID:int", "4");
+			SqlStandIn.Data("ComplianceOperatorGetByID", "ComplianceOperatorID:int", "4");
+			SqlStandIn.Data("ContractGetAllowedActionClasses", "IdList:int\tActionClassName:nvarchar", "1\tlist", "1\tread", "2\tread", "2\tModify");
+			XpoSharedService.Instance = new FnmsXpoSharedProvider();
+			using (DatabaseTenantContext.ImpersonateApplicationTenant(1, null, null))
+			{
+				PortalContext portal = PortalContext.Default;
+				var contracts = (IContractService)portal.Logic.GetService(typeof(IContractService));
 
-			Assert.True(m_Logic.Contract.ContractIsReadOnly(1));
-			Assert.False(m_Logic.Contract.ContractIsReadOnly(2));
+				Assert.Equal(4, portal.CurrentOperatorID);
+				Assert.True(contracts.ContractIsReadOnly(1));
+				Assert.False(contracts.ContractIsReadOnly(2));
+			}
 		}
 
 		[Fact]
