@@ -14,9 +14,13 @@ public class MatcherDirectory : ImporterDirectoryBase
 {
   private readonly XmlSerializer m_Serializer = new(typeof(MatcherCollection));
 
+  /// <summary>
+  /// A folder not set (the custom import XML folder is optional) leaves DirectoryPathExists false.
+  /// </summary>
   public MatcherDirectory(string p_ProcedureDirectory)
   {
-    SetProcedureDirectory(p_ProcedureDirectory);
+    if (!string.IsNullOrEmpty(p_ProcedureDirectory))
+      SetProcedureDirectory(p_ProcedureDirectory);
   }
 
   protected override string DirectoryTypePath => "Matcher";

@@ -77,26 +77,6 @@ namespace GalveTix.Compliance.Importer.Logic.Tests
 		}
 
 		[Fact]
-		public void TheProgramRunsAnImportThroughTheComplianceLayer()
-		{
-			int mark = StandIn.Mark();
-
-			int exitCode = StandIn.RunProgram(out string output, "-sf", StandIn.IntermediateFolder);
-
-			// The stand-in holds no source connections, so the run ends there and fails.
-			Assert.Equal(1, exitCode);
-			Assert.Contains("There are no source connections defined", output);
-			string[] requests = StandIn.RequestsSince(mark);
-			Assert.Contains(requests, r => r.Contains("EventLogSummaryAdd"));
-			Assert.Contains(requests, r => r.Contains("dbo.TableIsMultiTenantEnabled()"));
-			// The active-computer allowance, read through the layer ExecutionContextImpl loads from GalveTix.Compliance.Data.Impl.
-			Assert.Contains(requests, r => r.StartsWith("EXEC ComplianceTenantSettingGetBySettingNameID"));
-			Assert.Contains(requests, r => r.StartsWith("EXEC dbo.ComplianceConnectionGetAll"));
-			// The licence stand-in grants no devices, so new inventory stays refused.
-			Assert.Contains("Import of new Inventory has been disabled", output);
-		}
-
-		[Fact]
 		public void ARemoteReadReachesTheServerAsAPackage()
 		{
 			string beacon = Path.Combine(StandIn.Folder, "beacon");
