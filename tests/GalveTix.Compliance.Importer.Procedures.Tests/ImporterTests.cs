@@ -22,7 +22,6 @@ namespace GalveTix.Compliance.Importer.Procedures.Tests
 			using (RegistryKey key = Registry.LocalMachine.CreateSubKey(c_ComplianceKey))
 			{
 				key.SetValue("", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ImportXML"));
-				key.SetValue("FNMSAPPDATA", SqlStandIn.Folder);
 				key.SetValue("BeaconDataPath", SqlStandIn.Folder);
 			}
 			SqlStandIn.Data("IsMultiTenantEnabled", "Value:bit", "0");
@@ -34,7 +33,8 @@ namespace GalveTix.Compliance.Importer.Procedures.Tests
 		private static bool Execute(out string p_Output, params string[] p_Args)
 		{
 			StringWriter output = new StringWriter();
-			bool result = new ComplianceImporter().Execute(p_Args, output, output);
+			// Null makes the importer read its folders from the registry again (other tests set them).
+			bool result = new ComplianceImporter { ImportXMLDirectory = null, CustomImportXMLDirectory = null }.Execute(p_Args, output, output);
 			p_Output = output.ToString();
 			return result;
 		}
@@ -43,10 +43,13 @@ namespace GalveTix.Compliance.Importer.Procedures.Tests
 		public void AFullImportRunsTheEnabledProceduresInOrder()
 		{
 			SqlStandIn.Data("ComplianceConnectionGetAll", c_Connections, "1\tLocal\tGalveTix\t1\t1\t0");
+			// No custom import XML folder (FNMSAPPDATA): a FullImport without packages needs none.
+			using (RegistryKey key = Registry.LocalMachine.CreateSubKey(c_ComplianceKey))
+				key.DeleteValue("FNMSAPPDATA", false);
 			int mark = SqlStandIn.Mark();
 
 			// The licence reconcile needs more rows than the stand-in holds, so the run ends there.
-			Assert.False(Execute(out string output, "-sf", s_Packages, "-d", "DomainImport"));
+			Assert.False(Execute(out string output, "-sf", Path.Combine(SqlStandIn.Folder, "intermediate"), "-d", "DomainImport"));
 
 			Assert.DoesNotContain("'DomainImport'", output);
 			int position = 0;
@@ -68,6 +71,8 @@ namespace GalveTix.Compliance.Importer.Procedures.Tests
 				"<RemoteConfiguration><Connections><Connection><ConnectionName>Local</ConnectionName><SourceType>GalveTix</SourceType>" +
 				"<ConnectionString>" + SqlStandIn.ConnectionString + "</ConnectionString></Connection></Connections></RemoteConfiguration>");
 			SqlStandIn.Data("ComplianceConnectionGetAll", c_Connections, "1\tLocal\tGalveTix\t1\t1\t1");
+			using (RegistryKey key = Registry.LocalMachine.CreateSubKey(c_ComplianceKey))
+				key.SetValue("FNMSAPPDATA", SqlStandIn.Folder);
 
 			Assert.True(Execute(out string output, "-sf", s_Packages, "-importtype", "ReadersSource", "-d", "LicenseReconcile"));
 			Assert.Contains("Running automation engine", output);
