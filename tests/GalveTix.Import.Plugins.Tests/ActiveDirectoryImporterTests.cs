@@ -71,32 +71,41 @@ namespace GalveTix.Import.Plugins.Tests
             ActiveDirectoryImporter.SaveActiveDirectoryData(export, m_Layer.Object);
         }
 
+        /// <summary>
+        /// Through the Dispatcher, on the pump's data: the database knows the same domain (ID 7, last
+        /// reconciled on 2024-01-01), OU=Sales and site HQ.
+        /// </summary>
         [Fact]
-        public void NewerExportIsLoadedReconciledAndHandedToTheScheduler()
+        public void NewerExportIsBulkCopiedReconciledAndRecorded()
         {
-            Save("2024-01-26 03:19:30.990");
+            string requests;
+            int outcome = ImportStandIn.Import("ActiveDirectory", string.Format(c_Export, "2024-01-26 03:19:30.990"), out requests);
 
-            Assert.Equal(new[] { "#ADSDOU", "#ADUser", "#ADComputer", "#NetworkLocation", "#Subnet", "#ADGroup", "#ADGroupMember" }, m_BulkCopies.Keys);
-            DatabaseObject subnet = Assert.Single(m_BulkCopies["#Subnet"]);
-            Assert.Equal(new object[] { "10.1.0.0", "255.255.0.0", 55 }, new[] { subnet["IPSubnet"], subnet["IPSubnetMask"], subnet["NetworkLocationID"] });
-            Assert.Equal(new object[] { 2, 1 }, m_BulkCopies["#ADGroupMember"].Select(r => r["TargetTypeID"]));
-            m_Layer.Verify(l => l.Procedures.ReconcileOrganizations(7));
-            m_Layer.Verify(l => l.Procedures.ReconcileDomainNow(7, 0, true, null, true, true));
-            m_Layer.Verify(l => l.Procedures.ADResolveGroupsAndMembers());
-            m_Layer.Verify(l => l.Procedures.DomainRename(7, "DC=acme,DC=com", "ACME"));
-            m_Layer.Verify(l => l.DomainConfiguration.Save(m_LastReconcile));
-            Assert.Equal(new DateTime(2024, 1, 26, 3, 19, 30, 990), m_LastReconcile.DateValue);
-            Assert.Equal(6, Assert.Single(m_Messages).TaskTypeID);
+            Assert.Equal(ImportOutcomeCodes.OK_SUCCESS, outcome);
+            Assert.Equal(new[] { "#ADSDOU (DomainID, RDN, GUID, BlockInheritance) 1", "#ADUser (DomainID, UserCN, UserOURDN, GUID, SAMAccountName, Sid) 1",
+                "#ADComputer (DomainID, ComputerCN, ComputerOURDN, GUID, Sid) 1", "#NetworkLocation (NetworkLocationID, Name, DN, AutoPopulated, Enabled, DomainID) 1",
+                "#Subnet (SubnetID, IPSubnet, IPSubnetMask, NetworkLocationID, AutoPopulated, Enabled) 1", "#ADGroup (DomainID, GroupRDN, GroupGUID, GroupSID) 1",
+                "#ADGroupMember (DomainID, GroupGUID, MemberObjectGUID, TargetTypeID) 2" },
+                requests.Split('\n').Where(l => l.StartsWith("BULK ")).Select(l => l.Substring(5, l.Length - 10)));
+            Assert.Contains("EXEC ReconcileDomainNow @DomainID=7, @OrganizationID=0, @Organizations=1, @RDN=NULL, @Users=1, @Computers=1", requests);
+            Assert.Contains("EXEC ADResolveGroupsAndMembers", requests);
+            Assert.Contains("EXEC DomainConfigurationUpdateByDomainIDProperty @DomainID=7, @Property=N'LastADReconcile', @Value=NULL, @DateValue='2024-01-26 03:19:30.990'", requests);
         }
 
         [Fact]
-        public void UsersKeepTrailingSpacesAndOverlongAccountNamesAreLeftOut()
+        public void BulkRowsCarryWhatTheImporterComputesAndAChangedFlatNameRenamesTheDomain()
         {
             Save("2024-01-26 03:19:30.990");
 
+            DatabaseObject subnet = Assert.Single(m_BulkCopies["#Subnet"]);
+            Assert.Equal(new object[] { "10.1.0.0", "255.255.0.0", 55 }, new[] { subnet["IPSubnet"], subnet["IPSubnetMask"], subnet["NetworkLocationID"] });
+            Assert.Equal(new object[] { 2, 1 }, m_BulkCopies["#ADGroupMember"].Select(r => r["TargetTypeID"]));
+            // Trailing spaces are kept as no-break spaces; an account name over 20 letters is left out.
             DatabaseObject user = Assert.Single(m_BulkCopies["#ADUser"]);
             Assert.Equal("Ann\u00A0\u00A0", user["UserCN"]);
             Assert.Equal("asmith", user["SAMAccountName"]);
+            m_Layer.Verify(l => l.Procedures.DomainRename(7, "DC=acme,DC=com", "ACME"));
+            Assert.Equal(6, Assert.Single(m_Messages).TaskTypeID);
         }
 
         [Fact]
@@ -112,9 +121,9 @@ namespace GalveTix.Import.Plugins.Tests
         [Fact]
         public void MalformedExportFailsTheImportBeforeTheDatabase()
         {
-            ImportProcessingStats stats;
-            Assert.Throws<InvalidOperationException>(() => new ActiveDirectoryImporter().Import("ActiveDirectory",
-                new MemoryStream(Encoding.UTF8.GetBytes("<Domain Name='x'><OrganizationalUnits>")), false, "agent-1", "ad.xml", null, out stats));
+            string requests;
+            Assert.Equal(ImportOutcomeCodes.UNEXPECTED_EXCEPTION_RUNNING_IMPORTER, ImportStandIn.Import("ActiveDirectory", "<Domain Name='x'><OrganizationalUnits>", out requests));
+            Assert.DoesNotContain("Domain", requests);
         }
     }
 }

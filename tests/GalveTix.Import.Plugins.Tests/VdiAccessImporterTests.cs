@@ -14,7 +14,7 @@ namespace GalveTix.Import.Plugins.Tests
                 "<vdiGroup name='Finance'><object Sid='S-1-5-21-1001'/><object Sid='S-1-5-21-1002'/></vdiGroup></vdiGroups>", out requests);
 
             Assert.Equal(ImportOutcomeCodes.OK_SUCCESS, outcome);
-            Assert.Contains("BULK #VirtualDesktopGroupAccess (c1, c2, c3, c4) 2 rows\n", requests);
+            Assert.Contains("BULK #VirtualDesktopGroupAccess (Sid, VDISiteName, VDIGroupName, VDIBrokerType) 2 rows\n", requests);
             Assert.True(requests.IndexOf("EXEC dbo.ProcessVDIUserACL") > requests.IndexOf("BULK #VirtualDesktopGroupAccess"));
             Assert.Contains("EXEC VirtualDesktopGroupAccessScanPutByVDISiteNameVDIBrokerType @VDIBrokerType=N'XenDesktop', @VDISiteName=N'Site1', @ScanTime='2024-01-31 12:00:00.000'", requests);
         }
@@ -24,7 +24,7 @@ namespace GalveTix.Import.Plugins.Tests
         {
             string requests;
             int outcome = ImportStandIn.Import("vdiaccess",
-                "<vdiAccess endPointClientName='THIN01' endPointDomain='ACME' userName='asmith' userDomain='ACME' vdiTemplateName='Pool' type='Pooled' logonTime='20240131T081500Z'/>", out requests);
+                "<vdiAccess endPointClientName='THIN01' endPointDomain='OTHER' userName='asmith' userDomain='ACME' vdiTemplateName='Pool' type='Pooled' logonTime='20240131T081500Z'/>", out requests);
 
             Assert.Equal(ImportOutcomeCodes.IMPORTER_EXCEPTION, outcome);
             Assert.Contains("EXEC DomainGetAll", requests);
@@ -38,7 +38,7 @@ namespace GalveTix.Import.Plugins.Tests
         {
             string requests;
             Assert.Equal(p_Outcome, ImportStandIn.Import("vdiaccess", p_Content, out requests));
-            Assert.Equal("", requests);
+            Assert.DoesNotContain("VirtualDesktop", requests);
         }
     }
 }

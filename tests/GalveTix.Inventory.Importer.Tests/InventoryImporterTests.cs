@@ -1,4 +1,3 @@
-using System.Collections;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -35,12 +34,24 @@ namespace GalveTix.Inventory.Importer.Tests
             return new InventoryImporter().Import(new MemoryStream(Encoding.UTF8.GetBytes(p_Inventory)), new FENLERENLicenseTermCheckResult(), p_Writer);
         }
 
+        /// <summary>
+        /// Through the Dispatcher, on the pump's data: PC01 is computer 301 in domain ACME, SYSTEM is
+        /// user 402; the hardware class and property and the package's software, details and property
+        /// are known.
+        /// </summary>
         [Fact]
-        public void FrameworkLoadsTheImporterForInventories()
+        public void WindowsInventoryIsWrittenForItsComputer()
         {
-            ArrayList plugins = PluginLoader.LoadAllForImportType(System.AppDomain.CurrentDomain.BaseDirectory, "inventories");
+            string requests;
+            int outcome = ImportStandIn.Import("inventories", c_WindowsInventory.Replace("pc7.", "pc01."), out requests);
 
-            Assert.IsType<InventoryImporter>(Assert.Single(plugins));
+            Assert.Equal(ImportOutcomeCodes.OK_SUCCESS, outcome);
+            Assert.Contains("EXEC sp_getapplock @Resource=N'GalveTix.Inventory.Importer.ComputerSync:301'", requests);
+            Assert.Contains("EXEC HardwareObjectPutByComputerIDHardwareNameOccurrenceHardwareClassID @ComputerID=301, @HardwareName=N'Microsoft Windows 10 Pro', @Occurrence=1, @HardwareClassID=11", requests);
+            Assert.Contains("EXEC HardwareValuePutByHardwareObjectIDHardwarePropertyID @HardwareObjectID=16, @HardwarePropertyID=12, @Value=N'10.0.19045'", requests);
+            Assert.Contains("EXEC SoftwareOccurrencePutByComputerIDUserIDSoftwareIDSoftwareDetailsID @ComputerID=301, @UserID=402, @SoftwareID=13, @SoftwareDetailsID=14, @Evidence=N'MSI'", requests);
+            Assert.Contains("EXEC SoftwareValuePutBySoftwareOccurrenceIDSoftwarePropertyID @SoftwareOccurrenceID=17, @SoftwarePropertyID=15, @Value=N'7-Zip 19.00'", requests);
+            Assert.Contains("EXEC InventoryReportPutByComputerIDUserID @ComputerID=301, @UserID=402, @SWDate='2024-01-05 10:15:00.000', @HWDate='2024-01-05 10:15:00.000'", requests);
         }
 
         [Fact]
@@ -83,21 +94,21 @@ namespace GalveTix.Inventory.Importer.Tests
         [Fact]
         public void FileThatIsNotAnInventoryIsInvalidFormat()
         {
-            ImportProcessingStats stats;
+            string requests;
 
-            Assert.Equal(ImportOutcomeCodes.INVALID_FORMAT, new InventoryImporter().Import("inventories", new MemoryStream(Encoding.UTF8.GetBytes("<Inventory Scope=")), false, "agent", "pc7.xml", new FENLERENLicenseTermCheckResult(), out stats));
+            Assert.Equal(ImportOutcomeCodes.INVALID_FORMAT, ImportStandIn.Import("inventories", "<Inventory Scope=", out requests));
         }
 
         [Fact]
         public void InventoryOfAComputerTheDirectoryCannotBindIsNotCommitted()
         {
-            ImportProcessingStats stats;
+            string requests;
 
-            int outcome = new InventoryImporter().Import("inventories", new MemoryStream(Encoding.UTF8.GetBytes(c_WindowsInventory)), false, "agent", "pc7.xml", new FENLERENLicenseTermCheckResult(), out stats);
+            int outcome = ImportStandIn.Import("inventories", c_WindowsInventory.Replace("pc7.acme.com", "pc7.other.com"), out requests);
 
             Assert.Equal(ImportOutcomeCodes.IMPORTER_EXCEPTION, outcome);
-            Assert.Contains(Setting.Requests(), r => r.Contains("DomainGetAll"));
-            Assert.DoesNotContain(Setting.Requests(), r => r.Contains("InventoryReport"));
+            Assert.Contains("EXEC DomainGetAll", requests);
+            Assert.DoesNotContain("InventoryReport", requests);
         }
     }
 }

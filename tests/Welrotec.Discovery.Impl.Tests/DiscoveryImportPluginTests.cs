@@ -10,26 +10,27 @@ using Xunit;
 namespace Welrotec.Discovery.Impl.Tests
 {
 	/// <summary>
-	/// The discovery plug-in as the import framework runs it, on the SQL Server stand-in. The
-	/// stand-in's tables are empty, so only discoveries whose devices need no reference data get
-	/// through: these carry administration accounts and no devices.
+	/// The discovery plug-in as the import framework runs it, on the SQL Server stand-in.
 	/// </summary>
 	public class DiscoveryImportPluginTests
 	{
 		private const string c_Discovery = "<Discovery><AdministrationAccounts><AdministrationAccount><LogicalAccountName>{0}</LogicalAccountName></AdministrationAccount></AdministrationAccounts><Devices /></Discovery>";
 
+		/// <summary>
+		/// Through the Dispatcher, on the pump's data (device roles, OIDs, the temporary tables' schemas).
+		/// </summary>
 		[Fact]
-		public void TheImportFrameworkLoadsThePluginWhichWritesTheDiscoverysAccounts()
+		public void ADiscoveredDeviceAndItsAccountAreWrittenInOneBatch()
 		{
-			string pluginDir = Path.GetDirectoryName(typeof(DiscoveryImportPlugin).Assembly.Location);
-			IImporterPlugin plugin = (IImporterPlugin)Assert.Single(PluginLoader.LoadAllForImportType(pluginDir, "discovery"));
-			int mark = StandIn.Mark();
-			ImportProcessingStats stats;
+			string requests;
+			int outcome = ImportStandIn.Import("discovery", string.Format(c_Discovery, "corp\\scanner").Replace("<Devices />",
+				"<Devices><Device><DeviceName>srv1</DeviceName><IPAddress>10.1.2.3</IPAddress><DeviceRole>1</DeviceRole><AdministrationAccountName>corp\\scanner</AdministrationAccountName></Device></Devices>"), out requests);
 
-			int result = plugin.Import("discovery", new MemoryStream(Encoding.UTF8.GetBytes(string.Format(c_Discovery, "corp\\loaded"))), false, "src", "discovery.xml", null, out stats);
-
-			Assert.Equal(0, result);
-			Assert.Contains(@"EXEC AdministrationAccountPutByAccountName @AccountName=N'corp\loaded'", StandIn.RequestsSince(mark));
+			Assert.Equal(ImportOutcomeCodes.OK_SUCCESS, outcome);
+			Assert.Contains(@"EXEC AdministrationAccountPutByAccountName @AccountName=N'corp\scanner'", requests);
+			Assert.Matches(@"BULK #IncomingDiscoveredDevices \(.*\) 1 rows", requests);
+			Assert.Contains("EXEC dbo.ProcessIncomingDiscoveredDevices", requests);
+			Assert.EndsWith("EXEC DiscoveredDeviceVDIInfoGetByDeviceID @DeviceID=0\nCOMMIT TRANSACTION", requests);
 		}
 
 		[Fact]
@@ -54,10 +55,9 @@ namespace Welrotec.Discovery.Impl.Tests
 		[Fact]
 		public void AFileThatIsNoDiscoveryFailsTheImport()
 		{
-			ImportProcessingStats stats;
+			string requests;
 
-			Assert.ThrowsAny<InvalidOperationException>(() =>
-				new DiscoveryImportPlugin().Import("discovery", new MemoryStream(Encoding.UTF8.GetBytes("<Inventory />")), false, "src", "x.xml", null, out stats));
+			Assert.Equal(ImportOutcomeCodes.UNEXPECTED_EXCEPTION_RUNNING_IMPORTER, ImportStandIn.Import("discovery", "<Inventory />", out requests));
 		}
 	}
 }

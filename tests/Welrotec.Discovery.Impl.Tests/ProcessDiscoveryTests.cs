@@ -7,6 +7,7 @@ using System.Text;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Compliance.Database.API.Discovery;
 using GalveTix.Discovery.Import;
+using GalveTix.Implementation.Configuring.ConfApi;
 using Moq;
 using Xunit;
 
@@ -148,8 +149,8 @@ namespace Welrotec.Discovery.Impl.Tests
 		[Fact]
 		public void ABlacklistedPhysicalAddressIsNotImported()
 		{
-			using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\GalveTix Corp\GalveTix\Discovery\CurrentVersion"))
-				key.SetValue("PhysicalAddressBlackList", "00:00:00:00:00:01, 0050568C0000");
+			// Set through the setting, whose cached value an earlier import may have read.
+			Adminconf.ADiscoveryPhysicalAddressBlackList.Value = "00:00:00:00:00:01, 0050568C0000";
 			try
 			{
 				Import(c_Head + "<Devices><Device><DeviceRole>1</DeviceRole><PhysicalAddress>00:50:56:8c:00:00</PhysicalAddress></Device>"
@@ -157,8 +158,7 @@ namespace Welrotec.Discovery.Impl.Tests
 			}
 			finally
 			{
-				using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\GalveTix Corp\GalveTix\Discovery\CurrentVersion"))
-					key.DeleteValue("PhysicalAddressBlackList");
+				Adminconf.ADiscoveryPhysicalAddressBlackList.Value = "";
 			}
 
 			IncomingDiscoveredDevices[] rows = m_Batches[0].Devices.Cast<IncomingDiscoveredDevices>().ToArray();

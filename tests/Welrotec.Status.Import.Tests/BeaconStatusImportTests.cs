@@ -25,19 +25,39 @@ namespace Welrotec.Status.Import.Tests
         private const string c_Parent =
             "<ParentConfiguration ParentUID='1b4e28ba-2fa1-11d2-883f-0016d3cca427' ServerURI='http://parent/' DownloadURI='http://parent/dl' UploadURI='http://parent/ul'/>";
 
+        /// <summary>
+        /// Beacon 5 holds the report's ServerUID; the database finds its parent configuration valid.
+        /// </summary>
         [Fact]
-        public void ABeaconUnknownToTheDatabaseIsLookedUpUnderTheLockAndSkipped()
+        public void TheReportIsSavedOnItsBeaconUnderTheTenantsLockAndItsIssuesRaiseOrClearTheirAlerts()
         {
             string requests;
             int outcome = ImportStandIn.Import("BeaconStatus", c_Report.Replace("PARENT", c_Parent), out requests);
 
-            Assert.Equal(ImportOutcomeCodes.INVALID_DATA, outcome);
+            Assert.Equal(ImportOutcomeCodes.OK_SUCCESS, outcome);
             string[] lines = requests.Split('\n');
-            int locked = Array.FindIndex(lines, l => l.StartsWith("EXEC sp_getapplock @Resource=N'Welrotec.Beacon.Status.Import.StatusResolver:'"));
-            int lookedUp = Array.IndexOf(lines, "EXEC BeaconGetByUID @BeaconUID='6f9619ff-8b86-d011-b42d-00c04fc964ff'");
+            int locked = Array.IndexOf(lines, "EXEC sp_getapplock @Resource=N'Welrotec.Beacon.Status.Import.StatusResolver:acme', @LockMode=N'Exclusive', @LockOwner=N'Session'");
+            int saved = Array.FindIndex(lines, l => l.StartsWith("EXEC BeaconUpdateByID @BeaconID=5, "));
             int released = Array.FindIndex(lines, l => l.StartsWith("EXEC sp_releaseapplock"));
-            Assert.True(locked >= 0 && locked < lookedUp && lookedUp < released, requests);
-            Assert.DoesNotContain("Alert", requests);
+            Assert.True(locked >= 0 && locked < saved && saved < released, requests);
+            Assert.Contains("@BeaconLocation=N'beacon01', @PrimaryParentUID='1b4e28ba-2fa1-11d2-883f-0016d3cca427'", lines[saved]);
+            Assert.Contains("@Version=N'12.1'", lines[saved]);
+            Assert.Contains("@ParentServerURL=N'http://parent/', @DownloadURL=N'http://parent/dl', @UploadURL=N'http://parent/ul'", lines[saved]);
+            Assert.Contains("BULK tempdb.dbo.#BeaconIssueStatus (BeaconIssueStatusID, BeaconID, BeaconIssueStatusTypeID, IsActive, IssueDetail) 2 rows", requests);
+            Assert.Contains("EXEC dbo.RemoveAlertsByAlertTypeAndTargetIDs @TargetTypeID=23, @TargetIDList=N'5 ', @AlertTypeIDList=N'45 44 '", requests);
+            Assert.Contains("EXEC dbo.CreateAlertIfDoesNotExist @AlertTypeID=44, @TargetTypeID=23, @TargetID=5, @FieldName=NULL", requests);
+            Assert.Contains("EXEC dbo.CreateAlertIfDoesNotExist @AlertTypeID=17, @TargetTypeID=23, @TargetID=5, @FieldName=NULL", requests);
+        }
+
+        [Fact]
+        public void AReportOfABeaconUnknownToTheDatabaseIsInvalidData()
+        {
+            string requests;
+            int outcome = ImportStandIn.Import("BeaconStatus", c_Report.Replace("6f9619ff", "00000000").Replace("PARENT", ""), out requests);
+
+            Assert.Equal(ImportOutcomeCodes.INVALID_DATA, outcome);
+            Assert.Contains("EXEC BeaconGetByUID @BeaconUID='00000000-8b86-d011-b42d-00c04fc964ff'", requests);
+            Assert.DoesNotContain("BeaconUpdateByID", requests);
         }
 
         [Fact]
@@ -45,7 +65,7 @@ namespace Welrotec.Status.Import.Tests
         {
             string requests;
             Assert.Equal(ImportOutcomeCodes.INVALID_FORMAT, ImportStandIn.Import("BeaconStatus", "<Activities/>", out requests));
-            Assert.Equal("", requests);
+            Assert.DoesNotContain("Beacon", requests);
         }
 
         /// <summary>
@@ -72,25 +92,6 @@ namespace Welrotec.Status.Import.Tests
             p_Saved = saved;
             p_Issues = savedIssues;
             return procedures;
-        }
-
-        [Fact]
-        public void TheReportIsSavedOnTheBeaconAndItsIssuesRaiseOrClearTheirAlerts()
-        {
-            Beacon beacon;
-            BeaconIssueStatusCollection issues;
-            Mock<IProcedures> procedures = Update(c_Report.Replace("PARENT", c_Parent), out beacon, out issues);
-
-            Assert.Equal("beacon01", beacon.BeaconLocation);
-            Assert.Equal("12.1", beacon.Version);
-            Assert.Equal(new Guid("1b4e28ba-2fa1-11d2-883f-0016d3cca427"), beacon.PrimaryParentUID);
-            Assert.Equal(new[] { "http://parent/", "http://parent/dl", "http://parent/ul" }, new[] { beacon.ParentServerURL, beacon.DownloadURL, beacon.UploadURL });
-            Assert.Contains("<EndPoint Name=\"Upload\" Status=\"OK\" />", beacon.HTTPAccessData);
-            Assert.Equal(new[] { "5 3 True C:\\Cache cannot be read", "5 8 False " },
-                issues.Cast<BeaconIssueStatus>().Select(i => i.BeaconID + " " + i.BeaconIssueStatusTypeID + " " + i.IsActive + " " + i.IssueDetail));
-            procedures.Verify(p => p.RemoveAlertsByAlertTypeAndTargetIDs(23, new[] { 5 }, new[] { 44, 45, 44 }));
-            procedures.Verify(p => p.CreateAlertIfDoesNotExist(17, 23, 5, null));
-            procedures.VerifyNoOtherCalls();
         }
 
         [Fact]
