@@ -18,7 +18,7 @@
 // - A SQL batch or sp_executesql that isn't a write answers with the rows of the first object its text names
 //   ([dbo].[X], dbo.X, [X] or X) that has a file; sp_executesql's parameters filter them as above.
 // - Anything else (writes, procedures without a file) completes with no result set, return status 0, output
-//   parameters as the client sent them, rows affected 0; a bulk load is accepted. Nothing is stored.
+//   parameters as the client sent them, rows affected 0; a bulk load is accepted and its rows logged. Nothing is stored.
 //
 // SqlBulkCopy first asks for the destination table's columns. A table with a data file answers with its
 // header's columns, a table named on the command line with those columns; any other table answers with 1024
@@ -501,7 +501,7 @@ sealed class Session
     /// <summary>The rows of a bulk load: the client's column metadata, then ROW tokens, then DONE.</summary>
     void BulkLoad(Reader r)
     {
-        int rows = 0;
+        var rows = new List<string>();
         Column[] columns = new Column[0];
         for (byte token; r.Remaining > 0 && (token = r.U8()) != Done;)
         {
@@ -517,19 +517,15 @@ sealed class Session
             }
             else if (token == Row)
             {
-                foreach (Column column in columns)
-                {
-                    column.ReadValue(r, true);
-                }
-                rows++;
+                rows.Add("(" + string.Join(", ", columns.Select(column => column.ReadValue(r, true))) + ")");
             }
             else
             {
                 throw new NotSupportedException("bulk load token " + token);
             }
         }
-        Program.Log("BULK " + m_BulkTable + " (" + string.Join(", ", columns.Select(c => c.Name)) + ") " + rows + " rows");
-        WriteDone(Done, DoneCount, rows);
+        Program.Log("BULK " + m_BulkTable + " (" + string.Join(", ", columns.Select(c => c.Name)) + ") " + rows.Count + " rows: " + string.Join(", ", rows));
+        WriteDone(Done, DoneCount, rows.Count);
     }
 
     internal static string ShortName(string table) => table.Split('.').Last().Trim('[', ']', '"', ' ');

@@ -86,7 +86,7 @@ namespace GalveTix.Import.Plugins.Tests
                 "#ADComputer (DomainID, ComputerCN, ComputerOURDN, GUID, Sid) 1", "#NetworkLocation (NetworkLocationID, Name, DN, AutoPopulated, Enabled, DomainID) 1",
                 "#Subnet (SubnetID, IPSubnet, IPSubnetMask, NetworkLocationID, AutoPopulated, Enabled) 1", "#ADGroup (DomainID, GroupRDN, GroupGUID, GroupSID) 1",
                 "#ADGroupMember (DomainID, GroupGUID, MemberObjectGUID, TargetTypeID) 2" },
-                requests.Split('\n').Where(l => l.StartsWith("BULK ")).Select(l => l.Substring(5, l.Length - 10)));
+                requests.Split('\n').Where(l => l.StartsWith("BULK ")).Select(l => l.Substring(5, l.IndexOf(" rows") - 5)));
             Assert.Contains("EXEC ReconcileDomainNow @DomainID=7, @OrganizationID=0, @Organizations=1, @RDN=NULL, @Users=1, @Computers=1", requests);
             Assert.Contains("EXEC ADResolveGroupsAndMembers", requests);
             Assert.Contains("EXEC DomainConfigurationUpdateByDomainIDProperty @DomainID=7, @Property=N'LastADReconcile', @Value=NULL, @DateValue='2024-01-26 03:19:30.990'", requests);

@@ -14,7 +14,8 @@ namespace GalveTix.Import.Plugins.Tests
                 "<vdiGroup name='Finance'><object Sid='S-1-5-21-1001'/><object Sid='S-1-5-21-1002'/></vdiGroup></vdiGroups>", out requests);
 
             Assert.Equal(ImportOutcomeCodes.OK_SUCCESS, outcome);
-            Assert.Contains("BULK #VirtualDesktopGroupAccess (Sid, VDISiteName, VDIGroupName, VDIBrokerType) 2 rows\n", requests);
+            Assert.Contains("BULK #VirtualDesktopGroupAccess (Sid, VDISiteName, VDIGroupName, VDIBrokerType) 2 rows: " +
+                "(N'S-1-5-21-1001', N'Site1', N'Finance', N'XenDesktop'), (N'S-1-5-21-1002', N'Site1', N'Finance', N'XenDesktop')\n", requests);
             Assert.True(requests.IndexOf("EXEC dbo.ProcessVDIUserACL") > requests.IndexOf("BULK #VirtualDesktopGroupAccess"));
             Assert.Contains("EXEC VirtualDesktopGroupAccessScanPutByVDISiteNameVDIBrokerType @VDIBrokerType=N'XenDesktop', @VDISiteName=N'Site1', @ScanTime='2024-01-31 12:00:00.000'", requests);
         }
