@@ -286,7 +286,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
                 }
                 catch (Exception ex)
                 {
-                    throw new PortalFriendlyException(Exceptions.RulesEngineBase_BadSyntax, ex, GetRuleName(rule), GetRuleDefinition(rule));
+                    throw new PortalFriendlyException(Exceptions.RulesEngineBase_BadSyntax, ex, GetRuleName(rule), GetRuleDefinition(rule), ex.Message);
                 }
             }
             try
@@ -337,7 +337,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 
         protected void ExecuteRules(RuleEngine p_RuleEngine, TObject p_Object, IRulesEngineExecutionContext p_ExecutionContext, WindowsIdentity p_Identity)
         {
-            if (System.Security.Principal.WindowsIdentity.GetCurrent().User != p_Identity.User)
+            if (System.Security.Principal.WindowsIdentity.GetCurrent().Name != p_Identity.Name) // by name: Mono has no SIDs (User)
             {
                 using (p_Identity.Impersonate())
                 {
@@ -418,7 +418,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
                 Exceptions.RulesEngineBase_FriendlyError,
                 new PortalInternalException(
                     Exceptions.RulesEngineBase_ExecutionError,
-                    innerMostError, rulesString),
+                    innerMostError, innerMostError.GetType(), innerMostError.Message, rulesString),
                 innerMostError.Message);
         }
 
