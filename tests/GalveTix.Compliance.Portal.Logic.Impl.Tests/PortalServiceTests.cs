@@ -210,5 +210,18 @@ namespace GalveTix.Compliance.Portal.Logic.Impl.Tests
 			Assert.Same(blocked, error.ItemsNoAccess);
 			m_Procedures.Verify(p => p.ProjectRemoveManyByProjectID(It.IsAny<int[]>()), Times.Never());
 		}
+
+		/// <summary>A SAP rule's condition, as the rule editor checks it: over the user's members, naming only authorized types.</summary>
+		[Theory]
+		[InlineData("IsUserLocked && HasUserNameMatch(\"B*\", \"C*\")", null)]
+		[InlineData("UserName ==", "Invalid Operation")]
+		[InlineData("Guid.NewGuid() != Guid.Empty", "Unknown identifier 'Guid'")]
+		public void ARuleConditionIsValidOnlyIfItParsesOverTheUserWithAuthorizedTypes(string p_Condition, string p_Error)
+		{
+			var engine = new SAPUserRulesEngine(new PortalLogic().Xpo.CreateSession());
+
+			Assert.Equal(p_Error == null, engine.ValidateCondition(p_Condition, out string error));
+			Assert.StartsWith(p_Error ?? string.Empty, error ?? string.Empty);
+		}
 	}
 }

@@ -198,6 +198,27 @@ public sealed class SAPReaderProgramTests : IDisposable
         Assert.Contains("DBConcurrencyException", output);
     }
 
+    /// <summary>
+    /// The sample's rule 5 (if IsUserLocked then RecommendLicenseType("CB", ...) else ...("CA", ...)) runs on its
+    /// three users, its engine formula on both systems: each branch looks its message up, and the recommendations
+    /// and system consumptions are bulk-loaded.
+    /// </summary>
+    [Fact(Skip = "XPO stand-in: CreateNewObject finds no constructor taking the XpoSession (SAPUserRuleData, SAPEngineRuleData)")]
+    public void TheLicensePositionRunsTheLandscapesRulesOnItsUsersAndSystems()
+    {
+        Database();
+        int mark = SqlStandIn.Mark();
+
+        new Welrotec.Compliance.ConnectorService.SapConnectorLogic().CalculateLicensePosition(new[] { 1 });
+
+        string[] requests = SqlStandIn.RequestsSince(mark);
+        Assert.Contains(requests, r => r.Contains("ComplianceTranslation") && r.EndsWith("@P1=N'Locked user {0}'"));
+        Assert.Contains(requests, r => r.Contains("ComplianceTranslation") && r.EndsWith("@P1=N'Active user'"));
+        Assert.Contains(requests, r => r.StartsWith("BULK SAPLicenseRecommendation_MT (") && r.EndsWith(" 3 rows"));
+        Assert.Contains(requests, r => r.StartsWith("BULK SAPEngineSystemConsumption_MT (") && r.EndsWith(" 2 rows"));
+        Assert.Contains(requests, r => r.Contains("EXEC dbo.CreateSAPRecommendationSetSummary"));
+    }
+
     [Fact]
     public void ImportRefusesASystemOutsideTheLandscapeAndSkipsAFileAlreadyStored()
     {
