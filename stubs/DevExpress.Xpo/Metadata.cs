@@ -100,14 +100,17 @@ namespace DevExpress.Xpo.Metadata
 
 		public object CreateNewObject(Session session)
 		{
-			ConstructorInfo withSession = ClassType.GetConstructor(new[] { typeof(Session) });
+			// The constructor that takes the session: (Session) or one taking the session's own type.
+			ConstructorInfo withSession = ClassType.GetConstructors().FirstOrDefault(c => c.GetParameters().Length == 1
+				&& typeof(Session).IsAssignableFrom(c.GetParameters()[0].ParameterType) && c.GetParameters()[0].ParameterType.IsInstanceOfType(session));
 			return withSession != null ? withSession.Invoke(new object[] { session }) : Activator.CreateInstance(ClassType);
 		}
 	}
 
 	/// <summary>
 	/// Members are the public read/write properties and public fields declared on the class and on its
-	/// base classes that carry a PersistentAttribute; indexers are left out.
+	/// base classes that carry a PersistentAttribute or a NonPersistentAttribute (whose members are stored
+	/// with the class); indexers are left out.
 	/// </summary>
 	public class ReflectionClassInfo : XPClassInfo
 	{
@@ -119,7 +122,7 @@ namespace DevExpress.Xpo.Metadata
 			LoadAttributes(classType);
 			for (Type type = classType; type != null && type != typeof(object); type = type.BaseType)
 			{
-				if (type != classType && !type.IsDefined(typeof(PersistentAttribute), false))
+				if (type != classType && !type.IsDefined(typeof(PersistentAttribute), false) && !type.IsDefined(typeof(NonPersistentAttribute), false))
 				{
 					break;
 				}

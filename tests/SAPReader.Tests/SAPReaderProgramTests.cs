@@ -203,7 +203,7 @@ public sealed class SAPReaderProgramTests : IDisposable
     /// three users, its engine formula on both systems: each branch looks its message up, and the recommendations
     /// and system consumptions are bulk-loaded.
     /// </summary>
-    [Fact(Skip = "XPO stand-in: CreateNewObject finds no constructor taking the XpoSession (SAPUserRuleData, SAPEngineRuleData)")]
+    [Fact]
     public void TheLicensePositionRunsTheLandscapesRulesOnItsUsersAndSystems()
     {
         Database();
@@ -214,8 +214,9 @@ public sealed class SAPReaderProgramTests : IDisposable
         string[] requests = SqlStandIn.RequestsSince(mark);
         Assert.Contains(requests, r => r.Contains("ComplianceTranslation") && r.EndsWith("@P1=N'Locked user {0}'"));
         Assert.Contains(requests, r => r.Contains("ComplianceTranslation") && r.EndsWith("@P1=N'Active user'"));
-        Assert.Contains(requests, r => r.StartsWith("BULK SAPLicenseRecommendation_MT (") && r.EndsWith(" 3 rows"));
-        Assert.Contains(requests, r => r.StartsWith("BULK SAPEngineSystemConsumption_MT (") && r.EndsWith(" 2 rows"));
+        Assert.Contains(requests, r => r.StartsWith("BULK SAPLicenseRecommendation_MT (") && r.Contains(" 3 rows: ")
+            && r.Contains("102, N'BOB', N'DEV', N'100', N'CA', N'CB'") && r.Contains("101, N'ALICE', N'DEV', N'100', N'CA', N'CA'"));
+        Assert.Contains(requests, r => r.StartsWith("BULK SAPEngineSystemConsumption_MT (") && r.Contains(" 2 rows: ") && r.Contains("12, N'PRD', N'200', 1,"));
         Assert.Contains(requests, r => r.Contains("EXEC dbo.CreateSAPRecommendationSetSummary"));
     }
 
