@@ -288,11 +288,11 @@ namespace Welrotec.Discovery.Impl
 				DiscoveredDeviceVirtualizationInfo v = virtualizationInfos[i];
 				DiscoveredDeviceDiscoveredBy b = (discoveredBys == null || discoveredBys[i].DeviceID == -1) ? null : discoveredBys[i];
 
-				rows.Add(new IncomingDiscoveredDevices(d.DeviceID, null, d.ComputerIDNullable, null,
+				rows.Add(new IncomingDiscoveredDevices(d.DeviceID, null, d.ComputerIDNullable, d.DeviceUID,
 					d.DeviceNameNullable, d.DNSFullNameNullable, d.NTDomainNameNullable, d.IPAddressNullable, d.IPSubnetNullable,
 					d.IPSubnetMaskNullable, d.PhysicalAddressNullable, d.DeviceRoleNullable, d.OperatingSystemNullable,
 					d.IsManagedNullable, d.DescriptionNullable, d.SystemDescriptionNullable, d.SystemLocationNullable,
-					d.SystemContactNullable, null, d.LastUpdate, d.LastDataSourceNameNullable, d.LastDataSourceTypeNullable,
+					d.SystemContactNullable, d.FirstDiscovered, d.LastUpdate, d.LastDataSourceNameNullable, d.LastDataSourceTypeNullable,
 					d.OpenPortsTCPNullable, d.OpenPortsUDPNullable, d.ScannedOperatingSystemNullable, d.ScannedOsTypeNullable,
 					d.ScannedOsVendorNullable, d.ScannedOsFamilyNullable, d.ScannedOsGenNullable, d.ScannedMacAddressNullable,
 					d.ScannedMacVendorNullable, null, d.SQLDiscoveredByNullable, d.SQLPortsNullable,
