@@ -701,7 +701,7 @@ public class PurchaseOrderRelatedHistoryPropertyAdapter : PropertyAdapter
 public partial class LicensePropertyAdapter : PropertyAdapter
 {
     public SoftwareLicense License = new SoftwareLicense();
-    public int LicenseTypeID;
+    public int LicenseTypeID { get => License.LicenseTypeID; set => License.LicenseTypeID = value; }
     public SoftwareLicenseType SoftwareLicenseType;
     public SoftwareLicenseTypePropertyInfoCollection SoftwareLicenseTypePropertyInfoCollection;
     public SoftwareLicensePropertyValueCollection SoftwareLicensePropertyValueCollection;
@@ -928,7 +928,7 @@ public class LicensePointsRuleSetPropertyAdapter : PropertyAdapter
     public SoftwareLicensePointsRuleSet LicensePointsRuleSet = new SoftwareLicensePointsRuleSet();
     public SoftwareLicensePointsRuleCollection PointsRules;
     public SoftwareLicenseType SoftwareLicenseType;
-    public int LicenseTypeID;
+    public int LicenseTypeID { get => LicensePointsRuleSet.SoftwareLicenseTypeID; set => LicensePointsRuleSet.SoftwareLicenseTypeID = value; }
     public int SetID;
     public string XMLFile;
 }

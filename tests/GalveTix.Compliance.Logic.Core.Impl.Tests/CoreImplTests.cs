@@ -151,5 +151,21 @@ namespace GalveTix.Compliance.Logic.Core.Impl.Tests
 		{
 			Assert.Equal(0, StandIn.NewCore().ComplianceComputerGetAllMatchedForSearchResultCount("pc01", (int)ComputerStatus.HasAssetRecord));
 		}
+
+		[Fact]
+		public void AStoredLicenceIsReadForItsStoredType()
+		{
+			StandIn.Data("SoftwareLicenseConcurrencySafeGetMany", "IdList:nvarchar\tSoftwareLicenseID:int\tName:nvarchar\tLicenseTypeID:int", "5 \t5\tOffice\t1");
+			StandIn.Data("GroupTypeGetByID", "GroupTypeID:int\tResourceName:nvarchar", "1\tLocation", "2\tBusinessUnit", "3\tCostCenter");
+			StandIn.Data("SoftwareLicenseBreachGetSingleString", "SoftwareLicenseID:int\tBreachReasons:nvarchar", "5\t");
+			int mark = StandIn.Mark();
+
+			LicensePropertyAdapter adapter = StandIn.NewCore().LicensePropertyAdapterGet(5);
+
+			Assert.Equal(1, adapter.LicenseTypeID);
+			string[] requests = StandIn.RequestsSince(mark);
+			Assert.Contains(requests, r => r.Contains("SoftwareLicenseTypePropertyInfoGetAllBySoftwareLicenseTypeID @SoftwareLicenseTypeID=1"));
+			Assert.Contains(requests, r => r.Contains("SoftwareLicenseTypeGetByID @SoftwareLicenseTypeID=1"));
+		}
 	}
 }
