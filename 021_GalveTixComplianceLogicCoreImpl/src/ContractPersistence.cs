@@ -750,6 +750,11 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 
                 bool isNew = p_PropertyAdapter.IsNew;
                 
+                // A new contract, stamped above like an existing one, is saved as the new contract it is.
+                if (isNew)
+                {
+                    contractCollection[0].ModifyState = DatabaseObject.ModifyStates.New;
+                }
                 p_PropertyAdapter.ContractID = this.DatabaseLayer.Contract.Save(contractCollection[0]);
 
                 // Set the new ID

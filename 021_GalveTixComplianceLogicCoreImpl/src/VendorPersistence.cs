@@ -127,6 +127,9 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                     DatabaseLayer.Vendor.SaveAll(vendors);
                 else
                 {
+                    // A new vendor, stamped above like an existing one, is saved as the new vendor it is.
+                    if (p_PropertyAdapter.VendorID <= 0)
+                        vendors[0].ModifyState = DatabaseObject.ModifyStates.New;
                     p_PropertyAdapter.VendorID = DatabaseLayer.Vendor.Save(vendors[0]);
                     // The new ID is written back into the caller's array so SaveVendorProperties
                     // and the child adapters target the record just inserted rather than the

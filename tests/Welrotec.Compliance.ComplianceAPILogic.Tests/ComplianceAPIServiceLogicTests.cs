@@ -7,8 +7,8 @@ using Xunit;
 namespace Welrotec.Compliance.ComplianceAPILogic.Tests
 {
     /// <summary>
-    /// The API logic's jobs as the web methods run them, against the SQL Server stand-in (no rows):
-    /// each test checks what the logic sent and what it made of the empty answers.
+    /// The API logic's jobs as the web methods run them, against the SQL Server stand-in (no rows
+    /// unless a test writes them): each test checks what the logic sent and what it made of the answers.
     /// </summary>
     public class ComplianceAPIServiceLogicTests
     {
@@ -70,22 +70,28 @@ namespace Welrotec.Compliance.ComplianceAPILogic.Tests
         }
 
         [Fact]
-        public void CreatingAVendorWritesItsFieldsThroughTheAdapter()
+        public void CreatingAVendorInsertsItAndReturnsTheNewID()
         {
             ComplianceAPIServiceLogic logic = StandIn.NewLogic();
             StandIn.Grant("CMVendors/create", "CMVendors/read", "CMVendors/modify");
+            // The insert procedure's return status is the new ID; the saved vendor is read back by it.
+            StandIn.Data("VendorPutByName", "VendorName:nvarchar\tRETURN_VALUE:int", "Acme\t12");
+            StandIn.Data("VendorGetMany", "IdList:nvarchar\tVendorID:int\tVendorName:nvarchar\tAddress_City:nvarchar", "12 \t12\tAcme\tBerlin");
             Vendor vendor;
             logic.GetVendorForCreate(out vendor);
             vendor.Name = "Acme";
             vendor.City = "Berlin";
             int mark = StandIn.Mark();
 
-            // The saved vendor is read back afterwards, which the empty stand-in cannot answer.
-            Record.Exception(() => logic.CreateVendor(ref vendor, "import tool 1.0"));
+            Assert.Equal(12, logic.CreateVendor(ref vendor, "import tool 1.0"));
 
-            string save = StandIn.RequestsSince(mark).Single(r => r.Contains("VendorUpdateByID"));
-            Assert.Contains("@VendorName=N'Acme'", save);
-            Assert.Contains("@Address_City=N'Berlin'", save);
+            Assert.Equal(12, vendor.VendorID);
+            string[] requests = StandIn.RequestsSince(mark);
+            string insert = requests.Single(r => r.Contains("VendorPutByName"));
+            Assert.Contains("@VendorName=N'Acme'", insert);
+            Assert.Contains("@Address_City=N'Berlin'", insert);
+            Assert.DoesNotContain("@UpdatedUser=NULL", insert);
+            Assert.DoesNotContain(requests, r => r.Contains("VendorUpdateByID"));
         }
 
         [Theory]
@@ -101,7 +107,7 @@ namespace Welrotec.Compliance.ComplianceAPILogic.Tests
             ApplicationException error = Assert.Throws<ApplicationException>(() => logic.CreateVendor(ref vendor, "import tool 1.0"));
 
             Assert.Contains(p_Message, error.Message);
-            Assert.DoesNotContain(StandIn.RequestsSince(mark), r => r.Contains("VendorUpdateByID"));
+            Assert.DoesNotContain(StandIn.RequestsSince(mark), r => r.Contains("VendorPutByName"));
         }
 
         [Fact]
