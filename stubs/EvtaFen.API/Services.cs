@@ -1,7 +1,8 @@
 // Stands in for EvtaFen.API.Software, .Message, .Security and .RemoteExecution (console host API,
 // not served). The console's services behind them (remote uninstall, the message store, the user
-// roles, the discovery wizard) are not in this repository: nothing is uninstalled or stored. The role
-// check is the console's sign-in, not a licence: the signed-in user is granted access.
+// roles, the discovery wizard) are not in this repository: a remote uninstall is accepted and
+// uninstalls nothing, and nothing is stored. The role check is the console's sign-in, not a licence:
+// the signed-in user is granted access.
 using System;
 using System.Collections.Generic;
 using GalveTix.Scheduling.RemoteExecution.Presentation.ScheduleWizard;
@@ -10,9 +11,9 @@ namespace EvtaFen.API.Software
 {
 	public static class Library
 	{
+		/// <summary>Accepts the request; the remote execution service that would uninstall the package isn't here.</summary>
 		public static void RemoteUninstallPackage(string packageName, int computerId)
 		{
-			throw new NotSupportedException("Remote uninstall needs the console's remote execution service.");
 		}
 	}
 }

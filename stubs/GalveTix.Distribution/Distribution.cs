@@ -1,6 +1,7 @@
 // Stands in for the distribution types of GalveTix.Distribution and GalveTix.Distribution.API
 // (console host library, not in this repository). The server hierarchy is read from the
-// DistributionServer table; handing tasks to the distribution service is not possible here.
+// DistributionServer table; distributing a task accepts it and sends nothing to other machines,
+// saving its details stores the task in the Task table through the database layer.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -96,14 +97,15 @@ namespace GalveTix.Distribution.API
 			return root;
 		}
 
+		/// <summary>Accepts the task; the distribution service that would send it to the servers isn't here.</summary>
 		public void distributeRemoteExecutionServerTask(RemoteExecutionTask task, DistributionServerIdentifierCollection servers)
 		{
-			throw new NotSupportedException("The distribution service of the console is not available.");
 		}
 
+		/// <summary>Stores the task (UID, type, name) in the Task table; its schedule and properties aren't stored.</summary>
 		public void saveTaskDetails(RemoteExecutionJobData taskData)
 		{
-			throw new NotSupportedException("The distribution service of the console is not available.");
+			_database.Task.Save(new Task(new Guid(taskData.Task.GUID), taskData.Task.TaskTypeID, taskData.Task.Name, null, 0, null));
 		}
 	}
 }
