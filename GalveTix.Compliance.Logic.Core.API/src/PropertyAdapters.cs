@@ -704,11 +704,11 @@ public partial class LicensePropertyAdapter : PropertyAdapter
     public int LicenseTypeID { get => License.LicenseTypeID; set => License.LicenseTypeID = value; }
     public SoftwareLicenseType SoftwareLicenseType;
     public SoftwareLicenseTypePropertyInfoCollection SoftwareLicenseTypePropertyInfoCollection;
-    public SoftwareLicensePropertyValueCollection SoftwareLicensePropertyValueCollection;
+    public SoftwareLicensePropertyValueCollection SoftwareLicensePropertyValueCollection = new SoftwareLicensePropertyValueCollection();
     public SoftwareLicenseUseRight UseRight;
     public SoftwareLicenseUseRightIBM UseRightIBM;
     public SAPSoftwareLicense SAPSoftwareLicense = new SAPSoftwareLicense();
-    public SoftwareLicenseMetricInfo SoftwareLicenseMetric;
+    public SoftwareLicenseMetricInfo SoftwareLicenseMetric = new SoftwareLicenseMetricInfo();
     public NameIDInfoI18NCollection SoftwareLicenseMetricList;
     public SoftwareLicensePointsRuleSet SoftwareLicensePointsRuleSet;
     public SoftwareLicensePointsCollection SoftwareLicensePoints;
@@ -1343,7 +1343,7 @@ public partial class UserPropertyAdapter : PropertyAdapter
     public ComplianceUserTypePropertyInfoCollection ComplianceUserTypePropertyInfoCollection;
     public ComplianceUserPropertyValueCollection ComplianceUserPropertyValueCollection;
     public bool UpdateFullName;
-    public string[] ModifiedProperties;
+    public string[] ModifiedProperties = new string[0];
 
     public UserPropertyAdapter()
     {

@@ -94,6 +94,40 @@ namespace Welrotec.Compliance.ComplianceAPILogic.Tests
             Assert.DoesNotContain(requests, r => r.Contains("VendorUpdateByID"));
         }
 
+        [Fact]
+        public void CreatingAUserInsertsItAndReturnsTheNewID()
+        {
+            ComplianceAPIServiceLogic logic = StandIn.NewLogic();
+            StandIn.Data("ComplianceUserAdd", "UserName:nvarchar\tRETURN_VALUE:int", "Jane Doe\t8");
+            StandIn.Data("ComplianceUserGetAllByManyUserIDs", "IdList:nvarchar\tComplianceUserID:int\tUserName:nvarchar", "8 \t8\tJane Doe");
+            User user = new User { UserName = "Jane Doe", Account = "jdoe", CustomProperties = new Collection<CustomProperty>() };
+            int mark = StandIn.Mark();
+
+            Assert.Equal(8, logic.CreateUser(ref user, "import tool 1.0"));
+
+            Assert.Contains(StandIn.RequestsSince(mark), r => r.Contains("ComplianceUserAdd @UserName=N'Jane Doe', @SAMAccountName=N'jdoe'"));
+        }
+
+        [Fact]
+        public void CreatingALicenseInsertsItAndReturnsTheNewID()
+        {
+            ComplianceAPIServiceLogic logic = StandIn.NewLogic();
+            // The group types, the operator's currency, the insert's new ID and the new licence read back in its groups, with its breach reasons.
+            StandIn.Data("GroupTypeGetByID", "GroupTypeID:int", "1", "2", "3");
+            StandIn.Data("CurrentOperatorGetAll", "ComplianceOperatorID:int", "1");
+            StandIn.Data("ComplianceOperatorGetByID", "ComplianceOperatorID:int\tCurrencyID:int", "1\t1");
+            StandIn.Data("SoftwareLicenseAdd", "Name:nvarchar\tRETURN_VALUE:int", "Office Pro\t9");
+            StandIn.Data("SoftwareLicenseConcurrencySafeGetMany", "IdList:nvarchar\tSoftwareLicenseID:int\tName:nvarchar\tLicenseTypeID:int\tLocationID:nvarchar\tBusinessUnitID:nvarchar\tCostCenterID:nvarchar\tCategoryID:nvarchar", "9 \t9\tOffice Pro\t1\t21\t22\t23\t24");
+            StandIn.Data("GroupExGetByID", "GroupExID:nvarchar\tGroupID:int\tGroupTypeID:int", "21\t21\t1", "22\t22\t2", "23\t23\t3", "24\t24\t4");
+            StandIn.Data("SoftwareLicenseBreachGetSingleString", "SoftwareLicenseID:int\tBreachReasons:nvarchar", "9\t");
+            License license = new License { Name = "Office Pro", LicenseTypeID = 1, CustomProperties = new Collection<CustomProperty>() };
+            int mark = StandIn.Mark();
+
+            Assert.Equal(9, logic.CreateLicense(ref license, "import tool 1.0"));
+
+            Assert.Contains(StandIn.RequestsSince(mark), r => r.Contains("SoftwareLicenseAdd @ParentLicenseID=NULL, @Name=N'Office Pro'"));
+        }
+
         [Theory]
         [InlineData("", "The property Name of the Vendor must not be empty.")]
         [InlineData("Acme Software Licensing and Compliance Services International Ltd", "is longer than 60 characters.")]
