@@ -210,15 +210,15 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 			return GetDefaultGroup(defaults, p_GroupTypeID) ?? new GroupEx();
 		}
 
-		/// <summary>The group with that ID when it is of the given type; null otherwise or without an ID.</summary>
+		/// <summary>The group with that ID when it is of the given type; otherwise or without an ID an empty group (GroupID 0).</summary>
 		public GroupEx GetTypedGroupExByID(string p_GroupExID, EGroupType p_GroupType)
 		{
 			if (string.IsNullOrEmpty(p_GroupExID))
 			{
-				return null;
+				return new GroupEx();
 			}
 			GroupEx group = DatabaseLayer.GroupEx.GetByID(p_GroupExID);
-			return group != null && group.GroupTypeID == (int)p_GroupType ? group : null;
+			return group != null && group.GroupTypeID == (int)p_GroupType ? group : new GroupEx();
 		}
 
 		#endregion

@@ -112,13 +112,12 @@ namespace Welrotec.Compliance.ComplianceAPILogic.Tests
         public void CreatingALicenseInsertsItAndReturnsTheNewID()
         {
             ComplianceAPIServiceLogic logic = StandIn.NewLogic();
-            // The group types, the operator's currency, the insert's new ID and the new licence read back in its groups, with its breach reasons.
+            // The group types, the operator's currency, the insert's new ID and the new licence read back (in no group), with its breach reasons.
             StandIn.Data("GroupTypeGetByID", "GroupTypeID:int", "1", "2", "3");
             StandIn.Data("CurrentOperatorGetAll", "ComplianceOperatorID:int", "1");
             StandIn.Data("ComplianceOperatorGetByID", "ComplianceOperatorID:int\tCurrencyID:int", "1\t1");
             StandIn.Data("SoftwareLicenseAdd", "Name:nvarchar\tRETURN_VALUE:int", "Office Pro\t9");
-            StandIn.Data("SoftwareLicenseConcurrencySafeGetMany", "IdList:nvarchar\tSoftwareLicenseID:int\tName:nvarchar\tLicenseTypeID:int\tLocationID:nvarchar\tBusinessUnitID:nvarchar\tCostCenterID:nvarchar\tCategoryID:nvarchar", "9 \t9\tOffice Pro\t1\t21\t22\t23\t24");
-            StandIn.Data("GroupExGetByID", "GroupExID:nvarchar\tGroupID:int\tGroupTypeID:int", "21\t21\t1", "22\t22\t2", "23\t23\t3", "24\t24\t4");
+            StandIn.Data("SoftwareLicenseConcurrencySafeGetMany", "IdList:nvarchar\tSoftwareLicenseID:int\tName:nvarchar\tLicenseTypeID:int", "9 \t9\tOffice Pro\t1");
             StandIn.Data("SoftwareLicenseBreachGetSingleString", "SoftwareLicenseID:int\tBreachReasons:nvarchar", "9\t");
             License license = new License { Name = "Office Pro", LicenseTypeID = 1, CustomProperties = new Collection<CustomProperty>() };
             int mark = StandIn.Mark();
