@@ -184,7 +184,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 
 		#region Enterprise groups
 
-		/// <summary>The group of the given group type among the defaults; null when there is none.</summary>
+		/// <summary>The group of the given group type among the defaults; an empty group (GroupID 0) when there is none.</summary>
 		public GroupEx GetDefaultGroup(GroupExCollection p_DefaultGroups, int p_GroupTypeID)
 		{
 			if (p_DefaultGroups != null)
@@ -197,7 +197,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 					}
 				}
 			}
-			return null;
+			return new GroupEx();
 		}
 
 		/// <summary>
@@ -207,7 +207,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 		public GroupEx GetDefaultGroup(int p_GroupTypeID, string p_Resource)
 		{
 			GroupExCollection defaults = DatabaseLayer.Procedures.GetDefaultEnterpriseGroupsForSecurityRights(p_Resource, SecurityRightActionClass.modify, p_GroupTypeID);
-			return GetDefaultGroup(defaults, p_GroupTypeID) ?? new GroupEx();
+			return GetDefaultGroup(defaults, p_GroupTypeID);
 		}
 
 		/// <summary>The group with that ID when it is of the given type; otherwise or without an ID an empty group (GroupID 0).</summary>

@@ -127,6 +127,24 @@ namespace Welrotec.Compliance.ComplianceAPILogic.Tests
             Assert.Contains(StandIn.RequestsSince(mark), r => r.Contains("SoftwareLicenseAdd @ParentLicenseID=NULL, @Name=N'Office Pro'"));
         }
 
+        [Fact]
+        public void CreatingAContractWithoutGroupsTakesTheDefaultGroupsThereAre()
+        {
+            ComplianceAPIServiceLogic logic = StandIn.NewLogic();
+            StandIn.Grant("CMContracts/create", "CMContracts/read", "CMContracts/modify");
+            // The defaults hold a location only; the insert's new ID and the new contract read back.
+            StandIn.Data("GetDefaultEnterpriseGroupForSecurityRights", "ResourceName:nvarchar\tGroupTypeID:int\tGroupID:int\tGroupExID:nvarchar", "CMContracts\t1\t11\tL-11");
+            StandIn.Data("ContractTypeGetByID", "ContractTypeID:int", "1");
+            StandIn.Data("ContractAdd", "ContractName:nvarchar\tRETURN_VALUE:int", "Office EA\t15");
+            StandIn.Data("ContractGetAllByManyContractID", "IdList:nvarchar\tContractID:int\tContractName:nvarchar\tContractTypeID:int", "15 \t15\tOffice EA\t1");
+            Contract contract = new Contract { ContractName = "Office EA", ContractNumber = "EA-1", ContractTypeID = 1, CustomProperties = new Collection<CustomProperty>() };
+            int mark = StandIn.Mark();
+
+            Assert.Equal(15, logic.CreateContract(ref contract, "import tool 1.0"));
+
+            Assert.Contains(StandIn.RequestsSince(mark), r => r.Contains("ContractAdd @ContractNo=N'EA-1'") && r.Contains("@LocationID=N'L-11'"));
+        }
+
         [Theory]
         [InlineData("", "The property Name of the Vendor must not be empty.")]
         [InlineData("Acme Software Licensing and Compliance Services International Ltd", "is longer than 60 characters.")]
