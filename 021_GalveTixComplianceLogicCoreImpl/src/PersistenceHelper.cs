@@ -184,7 +184,10 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 
 		#region Enterprise groups
 
-		/// <summary>The group of the given group type among the defaults; an empty group (GroupID 0) when there is none.</summary>
+		/// <summary>
+		/// The group of the given group type among the defaults; when there is none, the placeholder of that type
+		/// (GroupID -1), which the adapter saves write as no group.
+		/// </summary>
 		public GroupEx GetDefaultGroup(GroupExCollection p_DefaultGroups, int p_GroupTypeID)
 		{
 			if (p_DefaultGroups != null)
@@ -197,12 +200,14 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 					}
 				}
 			}
-			return new GroupEx();
+			GroupEx placeholder = new GroupEx(-1);
+			placeholder.GroupTypeID = p_GroupTypeID;
+			return placeholder;
 		}
 
 		/// <summary>
 		/// The operator's default group of the given type for modifying the resource (e.g.
-		/// "CMLicenses"); an empty group (GroupID 0) when there is none.
+		/// "CMLicenses"); the placeholder (GroupID -1) when there is none.
 		/// </summary>
 		public GroupEx GetDefaultGroup(int p_GroupTypeID, string p_Resource)
 		{

@@ -132,7 +132,7 @@ namespace Welrotec.Compliance.ComplianceAPILogic.Tests
         {
             ComplianceAPIServiceLogic logic = StandIn.NewLogic();
             StandIn.Grant("CMContracts/create", "CMContracts/read", "CMContracts/modify");
-            // The defaults hold a location only; the insert's new ID and the new contract read back.
+            // The defaults hold a location only, the other types are saved as no group; the insert's new ID and the new contract read back.
             StandIn.Data("GetDefaultEnterpriseGroupForSecurityRights", "ResourceName:nvarchar\tGroupTypeID:int\tGroupID:int\tGroupExID:nvarchar", "CMContracts\t1\t11\tL-11");
             StandIn.Data("ContractTypeGetByID", "ContractTypeID:int", "1");
             StandIn.Data("ContractAdd", "ContractName:nvarchar\tRETURN_VALUE:int", "Office EA\t15");
@@ -142,7 +142,7 @@ namespace Welrotec.Compliance.ComplianceAPILogic.Tests
 
             Assert.Equal(15, logic.CreateContract(ref contract, "import tool 1.0"));
 
-            Assert.Contains(StandIn.RequestsSince(mark), r => r.Contains("ContractAdd @ContractNo=N'EA-1'") && r.Contains("@LocationID=N'L-11'"));
+            Assert.Contains(StandIn.RequestsSince(mark), r => r.Contains("ContractAdd @ContractNo=N'EA-1'") && r.Contains("@LocationID=N'L-11'") && r.Contains("@BusinessUnitID=NULL"));
         }
 
         [Theory]
