@@ -71,6 +71,23 @@ public class PropertyAdapter
         return member;
     }
 
+    /// <summary>
+    /// Sets a reference to another record whose ID the adapter's main record holds. When it names
+    /// another record than before, p_SetRow puts that record's ID into the main record, given null
+    /// when it names none (null, or an empty one with ID 0 or less, as the reads give where the
+    /// record has none). So a read, which sets the references from the record, leaves it as it is.
+    /// </summary>
+    protected static void SetReference<T>(ref T p_Field, T p_Value, Func<T, int> p_ID, Action<T> p_SetRow) where T : class
+    {
+        int id = p_Value == null ? 0 : Math.Max(p_ID(p_Value), 0);
+        if (id != (p_Field == null ? 0 : Math.Max(p_ID(p_Field), 0)))
+        {
+            p_SetRow(id > 0 ? p_Value : null);
+        }
+
+        p_Field = p_Value;
+    }
+
     /// <summary>Lowers the access to the given level; a higher level leaves it as it is.</summary>
     public void AccessAllowed_AttemptSet(PropertyAdapterAccess p_Access)
     {

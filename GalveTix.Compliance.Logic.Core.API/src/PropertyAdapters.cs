@@ -9,6 +9,8 @@ using GalveTix.Database.API;
 
 // The property adapters: the data the property pages get and save, one class per page or tab.
 // Fields carry the data; members that stand for a field of the main record read and write it.
+// A reference to another record whose ID the save takes from the main record (a vendor, user,
+// group, type) puts that ID there when it is set (see PropertyAdapter.SetReference).
 
 #region Asset
 
@@ -22,21 +24,25 @@ public partial class AssetPropertyAdapter : PropertyAdapter
     public NameIDInfoI18NCollection AssetComplianceStatusCollection;
     public NameIDInfoI18NCollection AssetStatusCollection;
     public NameIDInfoI18NCollection AssetWarrantyTypeList;
-    public GroupEx Location;
-    public GroupEx Department;
-    public GroupEx CostCenter;
-    public GroupEx Category;
+    private GroupEx m_Location, m_Department, m_CostCenter, m_Category;
+    public GroupEx Location { get => m_Location; set => SetReference(ref m_Location, value, g => g.GroupID, g => Asset.LocationIDNullable = g?.GroupExID); }
+    public GroupEx Department { get => m_Department; set => SetReference(ref m_Department, value, g => g.GroupID, g => Asset.BusinessUnitIDNullable = g?.GroupExID); }
+    public GroupEx CostCenter { get => m_CostCenter; set => SetReference(ref m_CostCenter, value, g => g.GroupID, g => Asset.CostCenterIDNullable = g?.GroupExID); }
+    public GroupEx Category { get => m_Category; set => SetReference(ref m_Category, value, g => g.GroupID, g => Asset.CategoryIDNullable = g?.GroupExID); }
     public NameIDInfoI18NCollection EndOfLifeReasonList;
     public NameIDInfoI18NCollection ChargeBackPeriodList;
     public NameIDInfoI18NCollection LeaseEndReasonList;
     public NameIDInfoI18NCollection AcquisitionModeList;
     public NameIDInfoI18NCollection DepreciationMethodList;
-    public Vendor Vendor;
-    public UserInfo AssignedUser;
+    private Vendor m_Vendor;
+    public Vendor Vendor { get => m_Vendor; set => SetReference(ref m_Vendor, value, r => r.VendorID, r => Asset.VendorIDNullable = r?.VendorID); }
+    private UserInfo m_AssignedUser;
+    public UserInfo AssignedUser { get => m_AssignedUser; set => SetReference(ref m_AssignedUser, value, r => r.ComplianceUserID, r => Asset.AssignToUserIDNullable = r?.ComplianceUserID); }
     public UserInfo CalculatedUser;
     public UserInfo LastLoggedOnUser;
     public ComplianceComputerExInfo ComputerProperties;
-    public AssetInfo ParentAsset;
+    private AssetInfo m_ParentAsset;
+    public AssetInfo ParentAsset { get => m_ParentAsset; set => SetReference(ref m_ParentAsset, value, r => r.AssetID, r => Asset.ParentAssetIDNullable = r?.AssetID); }
     public DictionarySerializable<string, NameIDInfoI18NCollection> LicensesReferenceData;
     public VirtualMachineInfoCollection VirtualMachineList;
     public int ComplianceComputerID;
@@ -157,14 +163,17 @@ public class SubAssetsPropertyAdapter : PropertyAdapter
 public partial class ContractPropertyAdapter : PropertyAdapter
 {
     public Contract Contract = new Contract();
-    public ContractInfo MasterContract;
-    public ContractInfo PreviousContract;
+    private ContractInfo m_MasterContract, m_PreviousContract;
+    public ContractInfo MasterContract { get => m_MasterContract; set => SetReference(ref m_MasterContract, value, r => r.ContractID, r => Contract.MasterContractIDNullable = r?.ContractID); }
+    public ContractInfo PreviousContract { get => m_PreviousContract; set => SetReference(ref m_PreviousContract, value, r => r.ContractID, r => Contract.PreviousContractIDNullable = r?.ContractID); }
     public string ReplacementContractName;
-    public ContractType ContractType;
+    private ContractType m_ContractType;
+    public ContractType ContractType { get => m_ContractType; set => SetReference(ref m_ContractType, value, t => t.ContractTypeID, t => Contract.ContractTypeID = t?.ContractTypeID ?? 0); }
     public ContractPropertyInfoCollection ContractPropertyInfoCollection;
     public ContractPropertyValueCollection ContractPropertyValueCollection;
     public SoftwareLicenseInfoCollection RelatedSoftwareLicenses;
-    public Vendor Vendor;
+    private Vendor m_Vendor;
+    public Vendor Vendor { get => m_Vendor; set => SetReference(ref m_Vendor, value, r => r.VendorID, r => Contract.VendorIDNullable = r?.VendorID); }
     public NameIDInfoI18N CurrentContractType;
     public NameIDInfoI18NCollection ContractStatusCollection;
     public NameIDInfoI18NCollection PeriodTypeCollection;
@@ -718,9 +727,11 @@ public partial class LicensePropertyAdapter : PropertyAdapter
     public GroupEx CostCenter;
     public GroupEx Category;
     public GroupExtendedCollection ScopeGroups;
-    public Vendor Publisher;
-    public Vendor Vendor;
-    public UserInfo Manager;
+    private Vendor m_Publisher, m_Vendor;
+    public Vendor Publisher { get => m_Publisher; set => SetReference(ref m_Publisher, value, r => r.VendorID, r => License.PublisherIDNullable = r?.VendorID); }
+    public Vendor Vendor { get => m_Vendor; set => SetReference(ref m_Vendor, value, r => r.VendorID, r => License.VendorIDNullable = r?.VendorID); }
+    private UserInfo m_Manager;
+    public UserInfo Manager { get => m_Manager; set => SetReference(ref m_Manager, value, r => r.ComplianceUserID, r => License.ManagerIDNullable = r?.ComplianceUserID); }
     public int? CurrentSoftwareTitleID;
     public SoftwareTitleInfo CurrentSoftwareTitle;
     public string CurrentApplicationName;
@@ -1329,11 +1340,13 @@ public partial class UserPropertyAdapter : PropertyAdapter
     public ComplianceUser ComplianceUser = new ComplianceUser();
     public ComplianceDomain Domain;
     public string XMLFile;
-    public GroupEx Location;
-    public GroupEx Department;
-    public GroupEx CostCenter;
-    public GroupEx Category;
-    public UserInfo Manager;
+    private GroupEx m_Location, m_Department, m_CostCenter, m_Category;
+    public GroupEx Location { get => m_Location; set => SetReference(ref m_Location, value, g => g.GroupID, g => ComplianceUser.LocationIDNullable = g?.GroupExID); }
+    public GroupEx Department { get => m_Department; set => SetReference(ref m_Department, value, g => g.GroupID, g => ComplianceUser.BusinessUnitIDNullable = g?.GroupExID); }
+    public GroupEx CostCenter { get => m_CostCenter; set => SetReference(ref m_CostCenter, value, g => g.GroupID, g => ComplianceUser.CostCenterIDNullable = g?.GroupExID); }
+    public GroupEx Category { get => m_Category; set => SetReference(ref m_Category, value, g => g.GroupID, g => ComplianceUser.CategoryIDNullable = g?.GroupExID); }
+    private UserInfo m_Manager;
+    public UserInfo Manager { get => m_Manager; set => SetReference(ref m_Manager, value, r => r.ComplianceUserID, r => ComplianceUser.ManagerIDNullable = r?.ComplianceUserID); }
     public NameIDInfoI18NCollection UserStatuses;
     public NameIDInfoI18NCollection UserTitles;
     public NameIDInfoI18NCollection UserSuffixes;

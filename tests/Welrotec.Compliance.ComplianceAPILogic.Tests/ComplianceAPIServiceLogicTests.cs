@@ -127,6 +127,27 @@ namespace Welrotec.Compliance.ComplianceAPILogic.Tests
             Assert.Contains(StandIn.RequestsSince(mark), r => r.Contains("SoftwareLicenseAdd @ParentLicenseID=NULL, @Name=N'Office Pro'"));
         }
 
+        [Fact]
+        public void CreatingAContractInsertsItWithItsTypeAndVendor()
+        {
+            ComplianceAPIServiceLogic logic = StandIn.NewLogic();
+            StandIn.Grant("CMContracts/create");
+            // The contract type, the groups and the vendor sent, the insert's new ID and the new contract read back.
+            StandIn.Data("ContractTypeGetByID", "ContractTypeID:int\tContractTypeDefaultValue:nvarchar", "1\tMaintenance");
+            StandIn.Data("GroupExGetByGroupID", "GroupID:int\tGroupExID:nvarchar\tGroupTypeID:int", "31\tL31\t1", "32\tD32\t2", "33\tC33\t3", "34\tK34\t4");
+            StandIn.Data("VendorGetByID", "VendorID:int\tVendorName:nvarchar", "21\tContoso");
+            StandIn.Data("ContractAdd", "ContractName:nvarchar\tRETURN_VALUE:int", "Support\t6");
+            StandIn.Data("ContractGetAllByManyContractID", "IdList:nvarchar\tContractID:int\tContractName:nvarchar\tContractNo:nvarchar\tContractTypeID:int\tVendorID:int", "6 \t6\tSupport\tC-1\t1\t21");
+            Contract contract = new Contract { ContractName = "Support", ContractNumber = "C-1", ContractTypeID = 1, VendorID = 21, LocationID = 31, CorporateStructureID = 32, CostCenterID = 33, CategoryID = 34, CustomProperties = new Collection<CustomProperty>() };
+            int mark = StandIn.Mark();
+
+            Assert.Equal(6, logic.CreateContract(ref contract, "import tool 1.0"));
+
+            string insert = StandIn.RequestsSince(mark).Single(r => r.Contains("ContractAdd"));
+            Assert.Contains("@ContractTypeID=1,", insert);
+            Assert.Contains("@VendorID=21,", insert);
+        }
+
         [Theory]
         [InlineData("", "The property Name of the Vendor must not be empty.")]
         [InlineData("Acme Software Licensing and Compliance Services International Ltd", "is longer than 60 characters.")]
