@@ -128,21 +128,26 @@ namespace Welrotec.Compliance.ComplianceAPILogic.Tests
         }
 
         [Fact]
-        public void CreatingAContractWithoutGroupsTakesTheDefaultGroupsThereAre()
+        public void CreatingAContractInsertsItWithItsTypeVendorAndTheDefaultGroupsThereAre()
         {
             ComplianceAPIServiceLogic logic = StandIn.NewLogic();
             StandIn.Grant("CMContracts/create", "CMContracts/read", "CMContracts/modify");
-            // The defaults hold a location only, the other types are saved as no group; the insert's new ID and the new contract read back.
+            // The contract type and vendor sent, no groups: the defaults hold a location only, the other types are
+            // saved as no group; the insert's new ID and the new contract read back.
             StandIn.Data("GetDefaultEnterpriseGroupForSecurityRights", "ResourceName:nvarchar\tGroupTypeID:int\tGroupID:int\tGroupExID:nvarchar", "CMContracts\t1\t11\tL-11");
-            StandIn.Data("ContractTypeGetByID", "ContractTypeID:int", "1");
+            StandIn.Data("ContractTypeGetByID", "ContractTypeID:int\tContractTypeDefaultValue:nvarchar", "1\tMaintenance");
+            StandIn.Data("VendorGetByID", "VendorID:int\tVendorName:nvarchar", "21\tContoso");
             StandIn.Data("ContractAdd", "ContractName:nvarchar\tRETURN_VALUE:int", "Office EA\t15");
-            StandIn.Data("ContractGetAllByManyContractID", "IdList:nvarchar\tContractID:int\tContractName:nvarchar\tContractTypeID:int", "15 \t15\tOffice EA\t1");
-            Contract contract = new Contract { ContractName = "Office EA", ContractNumber = "EA-1", ContractTypeID = 1, CustomProperties = new Collection<CustomProperty>() };
+            StandIn.Data("ContractGetAllByManyContractID", "IdList:nvarchar\tContractID:int\tContractName:nvarchar\tContractTypeID:int\tVendorID:int", "15 \t15\tOffice EA\t1\t21");
+            Contract contract = new Contract { ContractName = "Office EA", ContractNumber = "EA-1", ContractTypeID = 1, VendorID = 21, CustomProperties = new Collection<CustomProperty>() };
             int mark = StandIn.Mark();
 
             Assert.Equal(15, logic.CreateContract(ref contract, "import tool 1.0"));
 
-            Assert.Contains(StandIn.RequestsSince(mark), r => r.Contains("ContractAdd @ContractNo=N'EA-1'") && r.Contains("@LocationID=N'L-11'") && r.Contains("@BusinessUnitID=NULL"));
+            string insert = StandIn.RequestsSince(mark).Single(r => r.Contains("ContractAdd @ContractNo=N'EA-1'"));
+            Assert.Contains("@ContractTypeID=1,", insert);
+            Assert.Contains("@VendorID=21,", insert);
+            Assert.Contains("@LocationID=N'L-11', @BusinessUnitID=NULL", insert);
         }
 
         [Theory]
