@@ -11,9 +11,10 @@
 // bit, float, real, decimal, money, nvarchar, varchar, ntext, uniqueidentifier, datetime, date, varbinary as
 // hex); each further line a row; NULL for a null.
 // - A procedure call (RPC) whose name has a file answers with the file's rows whose columns named like an
-//   input parameter (without @, any case) hold that parameter's value (one sent as NULL doesn't filter).
-//   Output parameters take the value of the same-named column of the first such row, the return status that
-//   of a RETURN_VALUE column (else 0); those columns are not sent, and a file with no other columns sends no
+//   input parameter (without @, any case) hold that parameter's value, NULL matching NULL; a column named with
+//   its @ (e.g. @GroupTypeID) only filters, before a column without it, and is not sent. Output parameters take
+//   the value of the same-named column of the first such row, the return status that of a RETURN_VALUE column
+//   (else 0); those columns are not sent, and a file with no other columns sends no
 //   result set. Further result sets come from <name>.2.tsv, <name>.3.tsv, ...
 // - A SQL batch or sp_executesql that isn't a write answers with the rows of the first object its text names
 //   ([dbo].[X], dbo.X, [X] or X) that has a file; sp_executesql's parameters filter them as above.
@@ -421,8 +422,8 @@ sealed class Session
 
     /// <summary>
     /// Writes the result sets of an object's data files (name.tsv, name.2.tsv, ...): the rows whose columns named
-    /// like an input parameter hold its value (one sent as NULL doesn't filter), without the columns of output
-    /// parameters and RETURN_VALUE (a file with no other columns sends no result set). Returns the first file's
+    /// like an input parameter (a column named with its @ first, which only filters) hold its value, NULL matching NULL,
+    /// without the columns of output parameters, RETURN_VALUE and @ (a file with no other columns sends no result set). Returns the first file's
     /// first such row, and that file.
     /// </summary>
     string[] WriteResults(Dictionary<string, string> p_Files, string p_Name, List<Parameter> p_Parameters, byte p_Done, out DataFile p_File)
@@ -437,11 +438,12 @@ sealed class Session
         {
             List<string[]> rows = file.Rows.Where(row => p_Parameters.Where(p => !p.Output).All(p =>
             {
-                int i = file.Index(p.Name.TrimStart('@'));
-                return i < 0 || p.Value == null || DataFile.Same(p.Value, file.Text(row, i));
+                int i = file.Index("@" + p.Name.TrimStart('@'));
+                i = i < 0 ? file.Index(p.Name.TrimStart('@')) : i;
+                return i < 0 || DataFile.Same(p.Value, file.Text(row, i));
             })).ToList();
             first = file == files[0] ? rows.FirstOrDefault() : first;
-            int[] sent = Enumerable.Range(0, file.Columns.Length).Where(i => !string.Equals(file.Columns[i].Name, "RETURN_VALUE", StringComparison.OrdinalIgnoreCase)
+            int[] sent = Enumerable.Range(0, file.Columns.Length).Where(i => !string.Equals(file.Columns[i].Name, "RETURN_VALUE", StringComparison.OrdinalIgnoreCase) && !file.Columns[i].Name.StartsWith("@")
                 && !p_Parameters.Any(p => p.Output && string.Equals(p.Name.TrimStart('@'), file.Columns[i].Name, StringComparison.OrdinalIgnoreCase))).ToArray();
             if (sent.Length == 0)
             {

@@ -70,6 +70,21 @@ namespace Welrotec.Compliance.ComplianceAPILogic.Tests
         }
 
         [Fact]
+        public void AUserWhoseRowHasNoGroupsReadsBackInNoGroup()
+        {
+            ComplianceAPIServiceLogic logic = StandIn.NewLogic();
+            // A group the database has; the user's row names none, so no group is looked up by a NULL key.
+            StandIn.Data("GroupExGetByID", "GroupExID:nvarchar\tGroupID:int\tGroupTypeID:int", "L31\t31\t1");
+            StandIn.Data("ComplianceUserGetAllByManyUserIDs", "IdList:nvarchar\tComplianceUserID:int\tUserName:nvarchar", "45 \t45\tJane Doe");
+
+            User user = logic.GetUserByID(45);
+
+            Assert.Equal("Jane Doe", user.UserName);
+            Assert.Null(user.LocationID);
+            Assert.Null(user.CostCenterID);
+        }
+
+        [Fact]
         public void CreatingAVendorInsertsItAndReturnsTheNewID()
         {
             ComplianceAPIServiceLogic logic = StandIn.NewLogic();
@@ -133,8 +148,8 @@ namespace Welrotec.Compliance.ComplianceAPILogic.Tests
             ComplianceAPIServiceLogic logic = StandIn.NewLogic();
             StandIn.Grant("CMContracts/create", "CMContracts/read", "CMContracts/modify");
             // The contract type and vendor sent, no groups: the defaults hold a location only, the other types are
-            // saved as no group; the insert's new ID and the new contract read back.
-            StandIn.Data("GetDefaultEnterpriseGroupForSecurityRights", "ResourceName:nvarchar\tGroupTypeID:int\tGroupID:int\tGroupExID:nvarchar", "CMContracts\t1\t11\tL-11");
+            // saved as no group (the defaults are asked for with @GroupTypeID NULL, every type); the insert's new ID and the new contract read back.
+            StandIn.Data("GetDefaultEnterpriseGroupForSecurityRights", "@GroupTypeID:int\tResourceName:nvarchar\tGroupTypeID:int\tGroupID:int\tGroupExID:nvarchar", "NULL\tCMContracts\t1\t11\tL-11");
             StandIn.Data("ContractTypeGetByID", "ContractTypeID:int\tContractTypeDefaultValue:nvarchar", "1\tMaintenance");
             StandIn.Data("VendorGetByID", "VendorID:int\tVendorName:nvarchar", "21\tContoso");
             StandIn.Data("ContractAdd", "ContractName:nvarchar\tRETURN_VALUE:int", "Office EA\t15");
