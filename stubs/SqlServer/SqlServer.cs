@@ -14,8 +14,8 @@
 //   input parameter (without @, any case) hold that parameter's value, NULL matching NULL; a column named with
 //   its @ (e.g. @GroupTypeID) only filters, before a column without it, and is not sent. Output parameters take
 //   the value of the same-named column of the first such row, the return status that of a RETURN_VALUE column
-//   (else 0); those columns are not sent, and a file with no other columns sends no
-//   result set. Further result sets come from <name>.2.tsv, <name>.3.tsv, ...
+//   (else 0); those columns are not sent, and a file with no other columns sends no result set. Further result
+//   sets come from <name>.2.tsv, <name>.3.tsv, ...
 // - A SQL batch or sp_executesql that isn't a write answers with the rows of the first object its text names
 //   ([dbo].[X], dbo.X, [X] or X) that has a file; sp_executesql's parameters filter them as above.
 // - Anything else (writes, procedures without a file) completes with no result set, return status 0, output
@@ -422,9 +422,9 @@ sealed class Session
 
     /// <summary>
     /// Writes the result sets of an object's data files (name.tsv, name.2.tsv, ...): the rows whose columns named
-    /// like an input parameter (a column named with its @ first, which only filters) hold its value, NULL matching NULL,
-    /// without the columns of output parameters, RETURN_VALUE and @ (a file with no other columns sends no result set). Returns the first file's
-    /// first such row, and that file.
+    /// like an input parameter (a column named with its @ first, which only filters) hold its value, NULL matching
+    /// NULL, without the columns of output parameters, RETURN_VALUE and @ (a file with no other columns sends no
+    /// result set). Returns the first file's first such row, and that file.
     /// </summary>
     string[] WriteResults(Dictionary<string, string> p_Files, string p_Name, List<Parameter> p_Parameters, byte p_Done, out DataFile p_File)
     {
@@ -436,12 +436,8 @@ sealed class Session
         string[] first = null;
         foreach (DataFile file in files)
         {
-            List<string[]> rows = file.Rows.Where(row => p_Parameters.Where(p => !p.Output).All(p =>
-            {
-                int i = file.Index("@" + p.Name.TrimStart('@'));
-                i = i < 0 ? file.Index(p.Name.TrimStart('@')) : i;
-                return i < 0 || DataFile.Same(p.Value, file.Text(row, i));
-            })).ToList();
+            var filters = p_Parameters.Where(p => !p.Output).Select(p => new { p.Value, Column = file.FilterIndex(p.Name) }).Where(f => f.Column >= 0).ToList();
+            List<string[]> rows = file.Rows.Where(row => filters.All(f => DataFile.Same(f.Value, file.Text(row, f.Column)))).ToList();
             first = file == files[0] ? rows.FirstOrDefault() : first;
             int[] sent = Enumerable.Range(0, file.Columns.Length).Where(i => !string.Equals(file.Columns[i].Name, "RETURN_VALUE", StringComparison.OrdinalIgnoreCase) && !file.Columns[i].Name.StartsWith("@")
                 && !p_Parameters.Any(p => p.Output && string.Equals(p.Name.TrimStart('@'), file.Columns[i].Name, StringComparison.OrdinalIgnoreCase))).ToArray();
@@ -630,6 +626,13 @@ sealed class DataFile
     }
 
     public int Index(string p_Name) => Array.FindIndex(Columns, c => string.Equals(c.Name, p_Name, StringComparison.OrdinalIgnoreCase));
+
+    /// <summary>The column a parameter filters: the one named with its @ (which only filters), else the one named like it.</summary>
+    public int FilterIndex(string p_Parameter)
+    {
+        int i = Index("@" + p_Parameter.TrimStart('@'));
+        return i < 0 ? Index(p_Parameter.TrimStart('@')) : i;
+    }
 
     /// <summary>A cell as text, bit as 1 or 0 and varbinary as 0x..., as the log shows a parameter's value.</summary>
     public string Text(string[] p_Row, int p_Column)
