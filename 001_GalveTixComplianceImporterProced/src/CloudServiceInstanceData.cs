@@ -210,9 +210,14 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
                 }
                 catch
                 {
-                    // A conversion failure leaves the column unset, and the Mandatory check for
-                    // that column is skipped.
+                    // A conversion failure leaves the column unset; for a mandatory column the
+                    // record is left out.
                     Trace.VerboseNode.Write("Failed to convert {0} to type {1} for ExternalID={2}, ComplianceConnectionID={3}", map.JsonToken, map.DataType, record.ExternalID, record.ComplianceConnectionID);
+                    if (map.Mandatory)
+                    {
+                        instance = null;
+                        break;
+                    }
                 }
             }
             return instance;
