@@ -19,7 +19,10 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix.ILMT
             this.PoolName = poolName;
         }
 
-        public PoolConsumptionNode(PoolConsumptionNode src) : base(src) { }
+        public PoolConsumptionNode(PoolConsumptionNode src) : base(src)
+        {
+            this.PoolName = src.PoolName;
+        }
 
         public override object Clone()
         {
