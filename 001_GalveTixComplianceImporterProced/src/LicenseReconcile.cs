@@ -712,10 +712,10 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
 
                 // This code is needed because any exemption(s) need to be updated.
                 AddExemptionReasonForLink(link.SoftwareLicenseID, 
-                    link.ComplianceComputerID.Value,
-                    link.ComplianceUserID.Value, 
+                    link.ComplianceComputerID,
+                    link.ComplianceUserID, 
                     link.ExemptionReasonID, 
-                    link.AccessingUserID.Value);
+                    link.AccessingUserID);
             }
         }
 
