@@ -211,6 +211,7 @@ namespace GalveTix.Database.API
                 {
                     this.SaveOriginal();
                     this.m_DeviceID = value;
+                    this.Key.DeviceID = value;
                 }
             }
         }
@@ -237,6 +238,7 @@ namespace GalveTix.Database.API
                     }
 
                     this.m_Agent = value;
+                    this.Key.Agent = value;
                 }
             }
         }
@@ -263,6 +265,7 @@ namespace GalveTix.Database.API
                     }
 
                     this.m_Version = value;
+                    this.Key.Version = value;
                 }
             }
         }
@@ -277,6 +280,7 @@ namespace GalveTix.Database.API
                 {
                     this.SaveOriginal();
                     this.m_Reported = value;
+                    this.Key.Reported = value;
                 }
             }
         }
