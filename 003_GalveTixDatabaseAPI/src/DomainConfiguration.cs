@@ -300,7 +300,7 @@ namespace GalveTix.Database.API
 			}
 			set
 			{
-				if (this.m_Value != value)
+				if (this.m_Value != value || this.m_IsValueNull != (value == null))
 				{
 					this.SaveOriginal();
 					// null is allowed and marks the field null. The limit of 256 must match
