@@ -154,7 +154,7 @@ namespace GalveTix.Database.API
 				ArrayList values = new ArrayList();
 				values.Add(m_HardwareClassID);
 				values.Add(m_Class);
-				values.Add(m_SuperClassID);
+				values.Add(m_IsSuperClassIDNull ? null : (object)m_SuperClassID);
 				// The base values are appended after this class's three, matching the order in
 				// Fields.
 				values.AddRange(base.Values);
