@@ -130,9 +130,9 @@ public class InstallationPostponement : DatabaseObject, ICloneable
             values.Add(m_PackagePathID);
             values.Add(m_PolicyGUID);
             values.Add(m_AllocationDetailsID);
-            // This adds the raw stored DateTime even when the start is null. Only the indexer and
-            // PostponePeriodStartNullable report null.
-            values.Add(m_PostponePeriodStart);
+            // This adds null while the start is null, as the indexer and
+            // PostponePeriodStartNullable do.
+            values.Add(m_IsPostponePeriodStartNull ? null : (object)m_PostponePeriodStart);
             values.AddRange(base.Values);
             return values;
         }
