@@ -192,7 +192,7 @@ namespace GalveTix.Database.API
 					case "KnownOracleListenerID":
 						// This is the only field of this type that accepts null: null sets the
 						// null flag instead of throwing. Any other value must be a boxed int.
-						if (value == null) IsKnownOracleListenerIDNull = true;
+						if (value == null || value is DBNull) IsKnownOracleListenerIDNull = true;
 						else KnownOracleListenerID = (int)value;
 						break;
 					case "DeviceID":
