@@ -288,6 +288,8 @@ namespace GalveTix.Database.API
                     this.m_IsDescriptionNull = value == null;
                     if (value != null)
                         this.m_Description = value;
+                    else
+                        this.m_Description = null;
                 }
             }
         }
