@@ -279,6 +279,10 @@ namespace GalveTix.Database.API
                     {
                         m_Name = value;
                     }
+                    else
+                    {
+                        m_Name = null;
+                    }
                 }
             }
         }
@@ -337,6 +341,10 @@ namespace GalveTix.Database.API
                     if (value != null)
                     {
                         m_Description = value;
+                    }
+                    else
+                    {
+                        m_Description = null;
                     }
                 }
             }
