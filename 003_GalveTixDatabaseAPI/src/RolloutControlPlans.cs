@@ -233,7 +233,8 @@ namespace GalveTix.Database.API
 		{
 			get
 			{
-				// Reads the backing fields directly and mirrors the order in Fields.
+				// Reads the backing fields, or null for a nullable field whose flag is set, and
+				// mirrors the order in Fields.
 				ArrayList l_Values	= new ArrayList();
 				l_Values.Add(m_RolloutPlanId);
 				l_Values.Add(m_RolloutName);
@@ -241,9 +242,9 @@ namespace GalveTix.Database.API
 				l_Values.Add(m_RolloutTypeTargetTypeId);
 				l_Values.Add(m_RolloutTypeTarget);
 				l_Values.Add(m_RolloutControlPlanTypeId);
-				l_Values.Add(m_EmergencyStop);
+				l_Values.Add(EmergencyStopNullable);
 				l_Values.Add(m_RolloutTargetNestedGroups);
-				l_Values.Add(m_OnFailureActionEnabled);
+				l_Values.Add(OnFailureActionEnabledNullable);
 				l_Values.AddRange(base.Values);
 				return l_Values;
 			}
