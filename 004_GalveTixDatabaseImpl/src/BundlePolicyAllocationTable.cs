@@ -146,6 +146,10 @@ namespace GalveTix.Database.Impl
         protected override void AddObjects (DatabaseObjectCollection p_Objects, bool p_Resync) {
             BuildTempTable( p_Objects );
             DatabaseLayer.Execute("BundlePolicyAllocationAddBatch");
+
+            if( p_Resync ) {
+                ResyncObjects(p_Objects);
+            }
             
         }
         
