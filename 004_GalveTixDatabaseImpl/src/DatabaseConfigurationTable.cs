@@ -347,6 +347,9 @@ namespace GalveTix.Database.Impl
 			DatabaseObject _databaseObject = 
 				(DatabaseObject)this.DatabaseLayer.GetResult(this, "DatabaseConfigurationGetByProperty", _params);
 
+			if (_databaseObject == null)
+				return;
+
 			// All four columns are copied back, so any unsaved local changes to Value or the dates
 			// are lost.
 			p_Object["Property"] = _databaseObject["Property"];
