@@ -101,7 +101,7 @@ namespace GalveTix.Database.Impl
                         (p_Objects[idx1].DiscoveryHintOperatingSystem != p_OldObjects[idx2].DiscoveryHintOperatingSystem) ||
                         (p_Objects[idx1].DiscoveryHintServicePack != p_OldObjects[idx2].DiscoveryHintServicePack)) {
                         ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).Execute("DiscoveryHintRegistryUpdateByID", 
-                                        ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@DiscoveryHintRegistryID", p_Objects[idx1].DiscoveryHintRegistryID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input), 
+                                        ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@DiscoveryHintRegistryID", p_OldObjects[idx2].DiscoveryHintRegistryID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input), 
                                         ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@SoftwareDetailsID", p_Objects[idx1].SoftwareDetailsID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input), 
                                         ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Name", p_Objects[idx1].Name, System.Data.DbType.String, System.Data.ParameterDirection.Input), 
                                         ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@DiscoveryHintRegistryValue", p_Objects[idx1].IsDiscoveryHintRegistryValueNull ? null : p_Objects[idx1].DiscoveryHintRegistryValue, System.Data.DbType.String, System.Data.ParameterDirection.Input), 
@@ -143,7 +143,11 @@ namespace GalveTix.Database.Impl
                 Save(p_Objects[idx1]);
                 idx1 += 1;
             }
-            if (tempTableCreated) {
+            if (tempTableCreated || (idx2 < p_OldObjects.Count)) {
+                if (!tempTableCreated) {
+                    ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).ExecuteFromSQL(((string)(((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).GetResult("DiscoveryHintRegistrySchema", new GalveTix.Database.DatabaseParameter[0])["SQL"])), new GalveTix.Database.DatabaseParameter[0]);
+                    tempTableCreated = true;
+                }
                 while (idx2 < p_OldObjects.Count) {
                     ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).Execute("DiscoveryHintRegistryTempAdd", 
                                 ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@DiscoveryHintRegistryID", p_OldObjects[idx2].DiscoveryHintRegistryID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input), 
