@@ -195,8 +195,7 @@ namespace GalveTix.Database.Impl
                             mergeLogic = storedMergeLogic;
                     }
 
-                    // This is the caller's own ID for the device. It becomes the key that maps to
-                    // the ID the database returns.
+                    // This is the caller's own ID for the device.
                     deviceID = device.DeviceID;
 
                     NetworkDeviceSNMPInfo snmpInfo = snmpInfos[index];
@@ -288,10 +287,9 @@ namespace GalveTix.Database.Impl
                     if (theDeviceIDParameter != null && theDeviceIDParameter.Value != null)
                     {
                         theDeviceID = (int)theDeviceIDParameter.Value;
-                        // Hashtable.Add throws on a duplicate key. Two devices in one batch with
-                        // the same DeviceID would abort the batch partway, after the earlier
-                        // devices were already written, because nothing here opens a transaction.
-                        deviceIDMap.Add(deviceID, theDeviceID);
+                        // The map is keyed by the returned ID, so devices sharing a caller DeviceID,
+                        // or merging into one stored device, are each recorded once.
+                        deviceIDMap[theDeviceID] = theDeviceID;
 
                         // Contains compares by object equality, so the category must be the string
                         // "Oracle" exactly.
@@ -313,8 +311,7 @@ namespace GalveTix.Database.Impl
                 {
 
                     // Memberships are recalculated only after every device in the batch has been
-                    // written. Each returned ID is visited once per input device that mapped to
-                    // it.
+                    // written. Each returned ID is visited once.
                     DatabaseLayer.Procedures.NetworkDeviceCalculateMembers(uDeviceID);
                 }
             }
