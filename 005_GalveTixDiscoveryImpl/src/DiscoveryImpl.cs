@@ -1269,6 +1269,7 @@ namespace GalveTix.Discovery.Impl
 					snmpInfo = null;
 					amtInfo = null;
 					discoveredBy = null;
+					inferredMergeLogicsDict.Clear();
 				}
 			}
 
