@@ -417,6 +417,11 @@ namespace GalveTix.Discovery.Impl
 			TracingHelper.traceLine("Mapping domains to sites");
 			Trace.Indent();
 			NetworkDeviceCollection allDevices = m_Data.NetworkDevice.GetAll();
+			if (allDevices == null)
+			{
+				Trace.Unindent();
+				return;
+			}
 			Site unmappedSite = null;
 			DeviceMapper deviceMapper = new DeviceMapper(sites);
 
