@@ -403,9 +403,8 @@ namespace GalveTix.Implementation.Configuring.ConfApi
 			{
 				if ( null != Parent )
 				{
-					// This is a reference comparison with string.Empty, so a null migrate_from
-					// counts as set and null is used as the name.
-					if ( string.Empty != RegMigName )
+					// A null or empty migrate_from falls back to the registry name.
+					if ( !string.IsNullOrEmpty ( RegMigName ) )
 					{
 						return Parent.FullRegMigKey + '\\' + RegMigName;
 					} // if
@@ -416,7 +415,7 @@ namespace GalveTix.Implementation.Configuring.ConfApi
 				} // if
 				else
 				{
-					if ( string.Empty != RegMigName )
+					if ( !string.IsNullOrEmpty ( RegMigName ) )
 					{
 						return RegMigName;
 					} // if
@@ -911,8 +910,8 @@ namespace GalveTix.Implementation.Configuring.ConfApi
 						"\"" + Parent.FullRegKey + "\"" + ":" + ExOpenSubKey );
 				}
 
-				// Reconnects once and retries; if that also fails the write is only traced and not
-				// reported to the caller.
+				// Reconnects once and retries; if that also fails the write is traced and an
+				// exception is thrown to the caller.
 				if ( key == null )
 				{
 					try
@@ -955,6 +954,9 @@ namespace GalveTix.Implementation.Configuring.ConfApi
 				{
 					Trace.WriteLine ( "Failed to write registry value to \"HKEY_REMOTE_MACHINE\\" +
 						this.Parent.FullRegKey + "\\" + this.RegName + "\"." );
+
+					throw new System.Exception ( "Failed to access " +
+						remote_server + " windows registry." );
 				} // else
 			} // else if
 		} // SetRegistryValue
