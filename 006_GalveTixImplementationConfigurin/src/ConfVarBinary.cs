@@ -95,7 +95,7 @@ namespace GalveTix.Implementation.Configuring.ConfApi
 
 				Trace.WriteLine ( "Getting cached binary ConfVar value" );
 				Trace.Indent();
-				Trace.WriteLine ( "Registry value " + RegName + "=" + actual_value.ToString() );
+				Trace.WriteLine ( "Registry value " + RegName + "=" + actual_value );
 				Trace.Unindent();
 
 				return actual_value;
@@ -138,7 +138,7 @@ namespace GalveTix.Implementation.Configuring.ConfApi
 					actual_value = def_value;
 
 					Trace.WriteLine ( "Default registry value " + RegName +
-						"=" + actual_value.ToString() );
+						"=" + actual_value );
 				} // catch
 
 				// A read counts as population even when it fell back to the default, so the
