@@ -2640,13 +2640,13 @@ namespace GalveTix.Implementation.Configuring.ConfApi
         );
 
         /// <summary>
-        /// The default contains the token $(DataTime). The other rules use $(DateTime), and the Log
+        /// The default contains the token $(DateTime), as the other rules do, and the Log
         /// rule below uses $(Datetime).
         /// </summary>
         public static ConfVarString CCommonRulesSecurityAnalysis = new ConfVarString
         (
           CCommonRules, null, @"SecurityAnalysis", null, 218, null, null, 
-          @"$(ServerLocation)/SecurityAnalysis/$(MachineId) at $(DataTime).msa"
+          @"$(ServerLocation)/SecurityAnalysis/$(MachineId) at $(DateTime).msa"
         );
 
         public static ConfVarString CCommonRulesUsageData = new ConfVarString
