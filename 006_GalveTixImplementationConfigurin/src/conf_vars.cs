@@ -14,6 +14,11 @@ namespace GalveTix.Implementation.Configuring.ConfApi
         private string def_value;
         private string actual_value;
 
+        private string TraceText(string s)
+        {
+            return (this is ConfVarPassword) ? "********" : s;
+        }
+
         public ConfVarString(ConfVar _parent,
 
                      string _cmdline_name,
@@ -68,8 +73,8 @@ namespace GalveTix.Implementation.Configuring.ConfApi
             }
             set
             {
-                // The new value is written to the trace as given.
-                Trace.WriteLine("Setting string ConfVar " + RegName + "=" + value);
+                // The new value is written to the trace, masked for passwords.
+                Trace.WriteLine("Setting string ConfVar " + RegName + "=" + TraceText(value));
                 Trace.Indent();
                 // The registry write happens before the cache is updated, so if it throws, the
                 // cached value and timestamp stay as they were.
@@ -93,7 +98,7 @@ namespace GalveTix.Implementation.Configuring.ConfApi
                 }
                 Trace.WriteLine("Getting cached string ConfVar value");
                 Trace.Indent();
-                Trace.WriteLine("Registry value " + RegName + "=" + actual_value);
+                Trace.WriteLine("Registry value " + RegName + "=" + TraceText(actual_value));
                 Trace.Unindent();
                 return actual_value;
             }
@@ -111,13 +116,13 @@ namespace GalveTix.Implementation.Configuring.ConfApi
                 try
                 {
                     actual_value = (string)GetRegistryValue();
-                    Trace.WriteLine("Registry value " + RegName + "=" + actual_value);
+                    Trace.WriteLine("Registry value " + RegName + "=" + TraceText(actual_value));
                 }
                 catch {
                     // Any read or cast failure yields the default string, and it is cached as if
                     // it had been read.
                     actual_value = def_value;
-                    Trace.WriteLine("Default registry value " + RegName + "=" + actual_value);
+                    Trace.WriteLine("Default registry value " + RegName + "=" + TraceText(actual_value));
                 }
                 // Marking populated and stamping last_read happens on both success and fallback,
                 // so the next read within the freshness window is served from the cache.
