@@ -64,12 +64,18 @@ namespace Welrotec.ActiveDirectoryImporter
                 Welrotec.ActiveDirectoryImporter.Domain activDirData = DeserializeXmlStream(inStream);
 
                 IGalveTixDatabaseLayer directoryTables = GalveTixDatabaseLayerFactory.Create();
-                // The connection is closed only on success; after an exception the catch traces
+                // The connection is closed whether or not saving succeeds; after an exception the catch traces
                 // it, sets an outcome code and rethrows, so outcomeCode is only ever returned as
                 // 0.
                 directoryTables.ConnectionOpen();
-                SaveActiveDirectoryData(activDirData, directoryTables);
-                directoryTables.ConnectionClose();
+                try
+                {
+                    SaveActiveDirectoryData(activDirData, directoryTables);
+                }
+                finally
+                {
+                    directoryTables.ConnectionClose();
+                }
             }
             catch (Exception importException)
             {
