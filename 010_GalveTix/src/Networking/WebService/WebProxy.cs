@@ -380,6 +380,7 @@ namespace GalveTix.Networking.WebService
                 {
                     // invoke with all other Urls starting with the one after the current one
                     int index = GetIndexOfUri(this.Urls, this.Url);
+                    string originalUrl = this.Url;
                     for (int count = index + 1; count < this.Urls.Count; count++)
                     {
                         this.Url = this.Urls[count];
@@ -408,7 +409,7 @@ namespace GalveTix.Networking.WebService
                     }
 
                     // return original URI
-                    this.Url = this.Urls[Math.Max(index, 0)];
+                    this.Url = originalUrl;
                 }
 
                 // still failed
