@@ -65,9 +65,8 @@ namespace Welrotec.Compliance.ComplianceAPILogic
             foreach (GalveTix.Compliance.Database.API.CurrencyRate rate in currencyData.Rates)
             {
                 // Throws if currencyData.Snapshots is empty, since snapshot is still null here.
-                // Only the first rate of the chosen snapshot is returned, whatever its currency;
-                // currencyID is not used in the match.
-                if (rate.SnapshotID == snapshot.CurrencyRateSnapshotID)
+                // The first rate of the chosen snapshot in the operator's currency is returned.
+                if (rate.SnapshotID == snapshot.CurrencyRateSnapshotID && rate.CurrencyID == currencyID)
                 {
                     defaultCurrencyRateID = rate.CurrencyRateID;
                     break;
