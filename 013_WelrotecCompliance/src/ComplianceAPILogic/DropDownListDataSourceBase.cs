@@ -5,6 +5,7 @@ namespace Welrotec.Compliance.ComplianceAPILogic
    /// <summary>
    /// Contains the id and display values of combos.
    /// </summary>
+   [Serializable()]
    public abstract class DropDownListDataSourceBase
    {
       /// <summary>
