@@ -178,9 +178,9 @@ namespace Welrotec.Discovery.Impl
 				// precedence once an existing site is hit.
 				for (int subnetSize = 32; subnetSize >= 0; subnetSize--)
 				{
-					// For subnetSize 24 this gives 0xFFFFFF00; for 0 the shift is 32, which C#
-					// masks to 0, so 1<<32 is 1 and the mask becomes all ones rather than zero.
-					UInt32 mask = (UInt32) ~((1 << (32 - subnetSize)) - 1);
+					// For subnetSize 24 this gives 0xFFFFFF00; for 0 the shift is 32, done in
+					// 64 bits so 1<<32 is not wrapped and the mask becomes zero.
+					UInt32 mask = (UInt32) ~((1UL << (32 - subnetSize)) - 1);
 					if (existingMasks[subnetSize] != null)
 					{
 						// Address is stored in network order; converting to host order lets the
