@@ -127,9 +127,9 @@ namespace Welrotec.Discovery.Impl
             string folder = Path.GetFullPath(string.IsNullOrEmpty(p_Folder) ? "." : p_Folder);
             if (!folder.EndsWith(Path.DirectorySeparatorChar.ToString()))
                 folder += Path.DirectorySeparatorChar;
-            // The raw folder string is concatenated without a separator, so a folder setting
-            // without a trailing separator joins directly onto the file name before resolution.
-            string fullPath = Path.GetFullPath(p_Folder + p_FileName);
+            // The file name is combined with the resolved folder, which always ends with a
+            // separator, before resolution.
+            string fullPath = Path.GetFullPath(Path.Combine(folder, p_FileName));
             if (!fullPath.StartsWith(folder, StringComparison.OrdinalIgnoreCase) || fullPath.Length == folder.Length)
                 throw new ArgumentException("The log file name must refer to a file inside the log folder.", "p_LogFileName");
             return fullPath;
@@ -1325,8 +1325,8 @@ namespace Welrotec.Discovery.Impl
                         TrcDiscoveryImplTracing.Details.Trace("Discovery Import: Administration account name: {0}", administrationAccount.AccountName);
                     }
                     // If the device's account name is unknown and no "FENLERENAccountNone" account
-                    // exists, administrationAccount is null here and reading AccountID throws.
-                    discoveredBy.Add(new DiscoveredDeviceDiscoveredBy(0, serverUID, discovery.RuleID, bCanAdminister, DateTime.Now, administrationAccount.AccountID, null));
+                    // exists, the entry is added without an account.
+                    discoveredBy.Add(new DiscoveredDeviceDiscoveredBy(0, serverUID, discovery.RuleID, bCanAdminister, DateTime.Now, administrationAccount == null ? null : (object)administrationAccount.AccountID, null));
                 }
                 else
                 {
