@@ -257,7 +257,7 @@ namespace Welrotec.Discovery.Impl
 		}
 		/// <summary>
 		/// Input is one row per subnet joined to its site. Rows are grouped by SiteID into sites
-		/// and by NetworkLocationID into subnet lists, and each site then takes the subnet list
+		/// and by SiteID into subnet lists, and each site then takes the subnet list
 		/// stored under its own SiteID.
 		/// </summary>
 		public SiteModelCollection PopulateSitesAndSubnets(DatabaseObjectCollection p_ObjColl)
@@ -280,7 +280,7 @@ namespace Welrotec.Discovery.Impl
 				}
 
 				// Next, create subnets in network locations
-				if (!networkLocations.Contains((int)dbObj["NetworkLocationID"]))
+				if (!networkLocations.Contains((int)dbObj["SiteID"]))
 				{
 					IPSubnetCollection subnets = new IPSubnetCollection();
 					IPSubnet subnet = new IPSubnet();
@@ -295,8 +295,8 @@ namespace Welrotec.Discovery.Impl
 					catch
 					{
 						// An unparseable subnet row is skipped whole. If it is the first row for
-						// its location, no list is created, and a later valid row for that
-						// location creates it.
+						// its site, no list is created, and a later valid row for that
+						// site creates it.
 						continue;
 						// invalid subnet info in database, ignore it
 					}
@@ -306,7 +306,7 @@ namespace Welrotec.Discovery.Impl
 					subnet.SubnetID = (int) dbObj["SubnetID"];
 					
 					subnets.Add(subnet);
-					networkLocations.Add((int) dbObj["NetworkLocationID"], subnets);
+					networkLocations.Add((int) dbObj["SiteID"], subnets);
 				}
 				else
 				{
@@ -325,7 +325,7 @@ namespace Welrotec.Discovery.Impl
 					subnet.AutoPopulated = (bool) dbObj["AutoPopulated"];
 					subnet.Enabled = (bool) dbObj["SubnetEnabled"];
 					subnet.SubnetID = (int) dbObj["SubnetID"];
-					((IPSubnetCollection)networkLocations[(int) dbObj["NetworkLocationID"]]).Add(subnet);
+					((IPSubnetCollection)networkLocations[(int) dbObj["SiteID"]]).Add(subnet);
 				}
 			}
 
@@ -335,9 +335,8 @@ namespace Welrotec.Discovery.Impl
 			foreach (object key in sites.Keys)
 			{
 				SiteModel site = sites[key] as SiteModel;
-				// Sites are keyed by SiteID while subnet lists are keyed by NetworkLocationID, so
-				// the lookup only finds a list when the two IDs are equal; otherwise IPSubnets is
-				// null.
+				// Sites and subnet lists are both keyed by SiteID; a site with no valid subnet
+				// rows gets a null IPSubnets.
 				site.IPSubnets = networkLocations[key] as IPSubnetCollection;
 				result.Add(site);
 			}
