@@ -369,7 +369,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsActivityMessageNull = value == null;
-                    if (value != null) { m_ActivityMessage = value; }
+                    m_ActivityMessage = value;
                 }
             }
         }
