@@ -57,17 +57,20 @@ namespace GalveTix.Compliance.Database.API
 		{
 			get 
 			{ 
-				// The assert fires only in debug builds. A release build returns whatever
-				// m_LeaseName holds, even when the flag marks it null.
+				// The assert fires only in debug builds. A release build returns null when the
+				// flag marks the value null.
 				Debug.Assert(!m_IsLeaseNameNull, "Value of the LeaseName must be not null");
+				if (m_IsLeaseNameNull)
+				{
+					return null;
+				}
 				return m_LeaseName;
 			}
 			set 
 			{ 
-				// The plain and Nullable setters test different things. This one compares the
-				// field, so after LeaseNameNullable = null, assigning the old text back returns
-				// here and the flag stays set.
-				if (m_LeaseName == value)
+				// This setter compares through the Nullable getter, so after LeaseNameNullable =
+				// null, assigning the old text back clears the flag and stores the value.
+				if (LeaseNameNullable == value)
 				{
 					return;
 				}
