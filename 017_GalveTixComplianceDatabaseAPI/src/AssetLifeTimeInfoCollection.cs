@@ -266,7 +266,7 @@ namespace GalveTix.Compliance.Database.API
 			foreach (ContractLinkedAssetInfo assetInfo in p_AssetInfoCollection)
 			{
 				collection.Add( 
-					AssetLifeTimeInfo.Create(assetInfo, p_nextTempAssetContractPaymentScheduleID));
+					AssetLifeTimeInfo.Create(assetInfo, p_nextTempAssetContractPaymentScheduleID--));
 			}
 			return collection;
 		}
