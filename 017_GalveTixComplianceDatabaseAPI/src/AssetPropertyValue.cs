@@ -193,8 +193,8 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList l_Values = new ArrayList();
 				// The raw fields are read here, so a null CreationUser or UpdatedUser appears as
-				// null. UpdatedDate, however, appears as its stored DateTime even when its flag
-				// marks it null.
+				// null. UpdatedDate is read through its flag, so it also appears as null when its
+				// flag marks it null.
 				l_Values.Add(m_AssetPropertyValueID);
 				l_Values.Add(m_AssetTypePropertyID);
 				l_Values.Add(m_AssetID);
@@ -202,7 +202,7 @@ namespace GalveTix.Compliance.Database.API
 				l_Values.Add(m_CreationUser);
 				l_Values.Add(m_CreationDate);
 				l_Values.Add(m_UpdatedUser);
-				l_Values.Add(m_UpdatedDate);
+				l_Values.Add(m_IsUpdatedDateNull ? null : (object)m_UpdatedDate);
 				l_Values.AddRange(base.Values);
 				return l_Values;
 			}
