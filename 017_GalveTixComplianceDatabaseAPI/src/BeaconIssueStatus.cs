@@ -319,10 +319,12 @@ namespace GalveTix.Compliance.Database.API
 				{ 
 					SaveOriginal(); 
 					m_IsIssueDetailNull = (value == null); 
-					// Assigning null only raises the flag. The old text stays in m_IssueDetail,
-					// but no getter exposes it while the flag is set.
+					// Assigning null raises the flag and drops the old text, so IssueDetail
+					// reads null.
 					if (value != null) 
 						m_IssueDetail = value; 
+					else
+						m_IssueDetail = null;
 				} 
 			} 
 		}
