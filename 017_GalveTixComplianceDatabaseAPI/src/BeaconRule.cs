@@ -920,8 +920,8 @@ namespace GalveTix.Compliance.Database.API
 			switch (p_Field)
 			{
 				case FieldNames.BeaconRuleID:
-					// These names are SQL type labels for each field. Unknown names return null
-					// here instead of falling through to the base class.
+					// These names are SQL type labels for each field. Unknown names fall
+					// through to the base class.
 					return "autoinc";
 				case FieldNames.BeaconRuleActionID:
 					return "autoref";
@@ -942,7 +942,7 @@ namespace GalveTix.Compliance.Database.API
 				case FieldNames.NameResourceName:
 					return "nvarchar";
 				default:
-					return null;
+					return base.GetSqlFieldType(p_Field);
 			}
 		}
 
