@@ -259,6 +259,9 @@ namespace GalveTix.Compliance.Database.API
                     if ((value != null)) {
                         this.m_Description = value;
                     }
+                    else {
+                        this.m_Description = null;
+                    }
                 }
             }
         }
