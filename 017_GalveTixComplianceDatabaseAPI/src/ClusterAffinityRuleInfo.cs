@@ -592,8 +592,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsAffinityRuleInventorySourceNull = (value == null);
-					if (value != null)
-						this.m_AffinityRuleInventorySource = value;
+					this.m_AffinityRuleInventorySource = value;
 				}
 			}
 		} 
