@@ -321,7 +321,7 @@ namespace GalveTix.Compliance.Database.API
 			get { return m_ComputerName; }
 			set
 			{
-				if (m_ComputerName != value)
+				if (m_ComputerName != value || m_IsComputerNameNull != (value == null))
 				{
 					SaveOriginal();
 					// The length check runs after SaveOriginal, so a rejected value still leaves
