@@ -114,7 +114,7 @@ namespace GalveTix.Compliance.Database.API
                     (string)p_DatabaseObject["ComputerCN"] ?? string.Empty,
                     (string)p_DatabaseObject["OperatingSystem"] ?? string.Empty,
                     (string)p_DatabaseObject["IPAddress"] ?? string.Empty,
-                    (p_DatabaseObject["InventoryDate"] != null) ? (DateTime)p_DatabaseObject["InventoryDate"] : DateTime.Now,
+                    (p_DatabaseObject["InventoryDate"] != null) ? (DateTime)p_DatabaseObject["InventoryDate"] : DateTime.MinValue,
 					// convert the domain name format from the DN= CN= O= style of names to DNS name format (example: a.b.c.d)
 					ConvertDomainNameFromDNFormatToDotFormat((string)p_DatabaseObject["DN"] ?? string.Empty),
 					System.Convert.ToBoolean(p_DatabaseObject["Used"]),
