@@ -182,9 +182,7 @@ namespace GalveTix.Compliance.Database.API
 					// Unlike the plain setter, this path has no length check. A string of any
 					// length is stored here, and the limit is enforced only when the plain
 					// property is assigned.
-					if (value != null) {
-						m_VMType = value;
-					}
+					m_VMType = value;
 				}
 			}
 		}
