@@ -217,9 +217,9 @@ namespace GalveTix.Compliance.Database.API
 		System.Collections.Generic.IEnumerator<ComplianceComputerSummary> System.Collections.Generic.IEnumerable<ComplianceComputerSummary>.GetEnumerator()
 		{
 			// Enumerates through the base collection's non-generic enumerator and casts each item.
-			foreach (var item in this)
+			foreach (object item in ((System.Collections.IEnumerable)(this)))
 			{
-				yield return item;
+				yield return ((ComplianceComputerSummary)(item));
 			}
 		}
 	}
