@@ -2378,6 +2378,7 @@ namespace GalveTix.Compliance.Database.API
         private bool? m_isRemoteMode;
 
         public ComplianceConnection(bool? isRemoteMode)
+            : this()
         {
             this.m_isRemoteMode = isRemoteMode;
         }
