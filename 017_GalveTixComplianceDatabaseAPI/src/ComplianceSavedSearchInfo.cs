@@ -699,13 +699,17 @@ namespace GalveTix.Compliance.Database.API
 				if (this.SearchNameNullable != value)
 				{
 					SaveOriginal();
-					// Setting null only raises the flag and keeps the previous text in
-					// m_SearchName. No length check is made on this path, so a longer string can
-					// be stored here than through SearchName.
+					// Setting null raises the flag and clears m_SearchName. No length check is
+					// made on this path, so a longer string can be stored here than through
+					// SearchName.
 					m_IsSearchNameNull = ReferenceEquals(value, null);
 					if (!ReferenceEquals(value, null))
 					{
 						m_SearchName = value;
+					}
+					else
+					{
+						m_SearchName = null;
 					}
 				}
 			}
