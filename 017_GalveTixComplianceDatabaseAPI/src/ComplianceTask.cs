@@ -237,7 +237,7 @@ namespace GalveTix.Compliance.Database.API {
         public System.DateTime TaskDate {
             get {
                 
-                if (m_IsTaskDateNull) return System.DateTime.Now;
+                if (m_IsTaskDateNull) return default(System.DateTime);
                 return m_TaskDate;
             }
             set {
