@@ -168,8 +168,7 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList	l_Values = new ArrayList();
 				l_Values.Add(m_LookupName);
-				// This adds the raw field, so a stale value may appear if only the flag was
-				// changed through ResourceStringNullable.
+				// This adds the raw field, which is null whenever the flag is set.
 				l_Values.Add(m_ResourceString);
 				l_Values.Add(m_ResourceValue);
 
@@ -331,11 +330,14 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 					this.m_IsResourceStringNull = value == null;
 
-					// With null, the old string is kept and only the flag hides it; Values and
-					// Optimize still see the old string.
+					// With null, the stored string is cleared along with setting the flag.
 					if (value != null)
 					{
 						this.m_ResourceString = value;
+					}
+					else
+					{
+						this.m_ResourceString = null;
 					}
 				}
 			}
