@@ -309,10 +309,10 @@ namespace GalveTix.Compliance.Database.API
 				valueList.Add(m_IsActive);
 				valueList.Add(m_Comments);
 				valueList.Add(m_Countries);
-				valueList.Add(m_ActivationDate);
-				valueList.Add(m_RetirementDate);
+				valueList.Add(ActivationDateNullable);
+				valueList.Add(RetirementDateNullable);
 				valueList.Add(m_UpdatedUser);
-				valueList.Add(m_UpdatedDate);
+				valueList.Add(UpdatedDateNullable);
 
 				valueList.AddRange(base.Values);
 
@@ -1721,6 +1721,10 @@ namespace GalveTix.Compliance.Database.API
 			{
 				return GetEmptyFormatString();
 			}
+			else if (p_Currency.IsLongFormatNull)
+			{
+				return GetFormatString(p_Currency.LongPrefix, p_Currency.LongSuffix);
+			}
 			else
 			{
 				return p_Currency.LongFormat;
@@ -1735,6 +1739,10 @@ namespace GalveTix.Compliance.Database.API
 			if (p_Currency == null)
 			{
 				return GetEmptyFormatString();
+			}
+			else if (p_Currency.IsShortFormatNull)
+			{
+				return String.Format("{0}###,###,###,##0{1}", EscapeFormatString(p_Currency.ShortPrefix), EscapeFormatString(p_Currency.ShortSuffix));
 			}
 			else
 			{
