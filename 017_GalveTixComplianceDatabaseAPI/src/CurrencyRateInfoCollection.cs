@@ -284,7 +284,7 @@ namespace GalveTix.Compliance.Database.API
                 if ( rate.IsDefault )
                 {
                     if ( retVal == null ||
-                         ( snapshotDate >= minSnapshotDate && snapshotDate <= today ) )
+                         ( snapshotDate <= today && ( snapshotDate >= minSnapshotDate || minSnapshotDate > today ) ) )
                     {
                         retVal = rate;
                         minSnapshotDate = snapshotDate;
