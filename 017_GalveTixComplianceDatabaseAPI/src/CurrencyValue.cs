@@ -807,7 +807,7 @@ namespace GalveTix.Compliance.Database.API
 					// rate may stand without one.
 					m_Parent[m_RateField] = m_CurrentRateID != null && (m_Value != null || m_IsMultiEdit) ? (object)m_CurrentRateID.Value : null;
 				} else if (m_IsMultiEdit) {
-					m_Parent[m_RateField] = m_CurrentRateID != null ? (object)m_CurrentRateID.Value : (object)(-1m);
+					m_Parent[m_RateField] = m_CurrentRateID != null ? (object)m_CurrentRateID.Value : (object)(-1);
 				} else {
 					m_Parent[m_RateField] = m_CurrentRateID ?? 0;
 				}
@@ -851,9 +851,10 @@ namespace GalveTix.Compliance.Database.API
 		}
 
 		public int CompareTo(object obj) {
-			int result = -1;
+			CurrencyValue otherValue = obj as CurrencyValue;
+			int result = (otherValue != null && otherValue.IsEmpty) ? 0 : -1;
 
-			// An empty value always sorts first, whatever it is compared with.
+			// An empty value sorts first, except against another empty value.
 			if (!this.IsEmpty) {
 				CurrencyValue other = obj as CurrencyValue;
 
