@@ -57,6 +57,9 @@ namespace GalveTix.Compliance.Database.API
         {
             StringBuilder Results = new StringBuilder("Select ");
 
+            int RemovedCountIndex = -1;
+            CriteriaOperator RemovedCountOperand = null;
+
             // A setting name takes precedence over TopSelectedRecords and a plain MaxRows cap.
             if (!object.ReferenceEquals(CustomSqlGenParameters, null) && !object.ReferenceEquals(CustomSqlGenParameters.MaxRowsSettingName, null))
             {
@@ -81,7 +84,9 @@ namespace GalveTix.Compliance.Database.API
                 {
                     // The Count operand is taken out so it is not emitted twice, once wrapped and
                     // once plain.
-                    Operands.Remove(AggregateCountBase);
+                    RemovedCountIndex = Operands.IndexOf(AggregateCountBase);
+                    RemovedCountOperand = Operands[RemovedCountIndex];
+                    Operands.RemoveAt(RemovedCountIndex);
 
                     // A null MaxRows is passed as -1, so MaxRows 500 gives '500' and null gives
                     // '-1'.
@@ -103,6 +108,11 @@ namespace GalveTix.Compliance.Database.API
             }
 
             Results.Append(Operands.ToString());
+
+            if (RemovedCountIndex >= 0)
+            {
+                Operands.Insert(RemovedCountIndex, RemovedCountOperand);
+            }
 
             Results.Append("\n  from \"" + TableName + "\" " + Alias + "\n" + SubNodes.ToString());
 
