@@ -251,7 +251,7 @@ namespace GalveTix.Compliance.Database.API
 				case FieldNames.ObjectID: 
 					return "autoinc";
 			}
-			return null;
+			return base.GetSqlFieldType( p_Field ) ;
 		}
 
 
