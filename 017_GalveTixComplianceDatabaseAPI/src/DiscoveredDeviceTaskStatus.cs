@@ -788,9 +788,13 @@ namespace GalveTix.Compliance.Database.API
 					m_IsCredentialNull = value == null;
 					if (value != null)
 					{
-						// Null leaves the old string in storage with the flag set. The Credential
-						// getter returns m_Credential directly, so it can still show that string.
+						// Null clears the stored string along with raising the flag, so the
+						// Credential getter also returns null.
 						m_Credential = value;
+					}
+					else
+					{
+						m_Credential = null;
 					}
 				}
 			}
@@ -871,6 +875,10 @@ namespace GalveTix.Compliance.Database.API
 					if (value != null)
 					{
 						m_DetailedStatus = value;
+					}
+					else
+					{
+						m_DetailedStatus = null;
 					}
 				}
 			}
