@@ -94,6 +94,7 @@ namespace GalveTix.Compliance.Database.API
 			sink.Language = this.Language; ;
 			sink.Description = this.Description;
 
+			sink.FilePath = this.FilePath;
 			sink.FileSize = this.FileSize;
 
 			sink.SoftwareTitleID = this.SoftwareTitleID;
