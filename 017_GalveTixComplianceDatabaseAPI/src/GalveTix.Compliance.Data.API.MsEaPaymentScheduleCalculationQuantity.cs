@@ -348,7 +348,7 @@ namespace GalveTix.Compliance.Database.API
 				case FieldNames.AddedForEaQuantity: return "int";
 				case FieldNames.CurrentPeriodAddedQuantity: return "int";
 				case FieldNames.TotalCurrentQuantity: return "int";
-				default: return null;
+				default: return base.GetSqlFieldType(p_Field);
 			}
 		}
 
