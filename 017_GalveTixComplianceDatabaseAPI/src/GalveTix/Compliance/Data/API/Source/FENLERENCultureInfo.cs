@@ -81,8 +81,8 @@ namespace GalveTix.Compliance.Data.API.Source
         }
 
         /// <summary>
-        /// Equality compares the LCID string and the display text. GetHashCode is still the
-        /// reference hash, so equal instances may hash differently in a dictionary.
+        /// Equality compares the LCID string and the display text. GetHashCode is built from the
+        /// same two values, so equal instances hash alike in a dictionary.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -96,7 +96,7 @@ namespace GalveTix.Compliance.Data.API.Source
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return LCID.GetHashCode() ^ ToString().GetHashCode();
         }
 
         /// <summary>
