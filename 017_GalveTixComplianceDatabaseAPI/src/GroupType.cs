@@ -211,7 +211,7 @@ namespace GalveTix.Compliance.Database.API
 		[PersistentAliasAttribute("ResourceNameNullable"), XmlAttribute]
 		public string ResourceName
 		{
-			get { return m_ResourceName; }
+			get { return m_IsResourceNameNull ? null : m_ResourceName; }
 			set
 			{
 				if (m_ResourceName != value)
