@@ -123,12 +123,23 @@ namespace GalveTix.Compliance.Database.API
 			}
 			// Runs from the end so RemoveAt does not skip the element after each removal.
 			for (int i = Count - 1; i >= 0; i--) {
-				// Removal matches IDs, not ResourceName; unsaved types that all have ID 0 would
-				// match each other.
-				if (p_Objects.LookupByID(CreateIDKey(this[i])) != null) {
+				// Removal matches IDs, not ResourceName; unsaved types that all have ID 0 are
+				// matched by reference instead.
+				int id = CreateIDKey(this[i]);
+				if (id == 0 ? ContainsReference(p_Objects, this[i]) : p_Objects.LookupByID(id) != null) {
 					RemoveAt(i);
 				}
 			}
+		}
+
+		private static bool ContainsReference(ImporterStepValidationIssueTypeCollection p_Objects, ImporterStepValidationIssueType p_Item)
+		{
+			foreach (ImporterStepValidationIssueType item in p_Objects)
+			{
+				if (object.ReferenceEquals(item, p_Item))
+					return true;
+			}
+			return false;
 		}
 
 		public virtual ImporterStepValidationIssueType LookupByID(int p_ImporterStepValidationIssueTypeID)
