@@ -584,10 +584,10 @@ namespace GalveTix.Compliance.Database.API
 		[XmlAttribute(), DevExpress.Xpo.PersistentAliasAttribute("LastUsedDateNullable")]
 		public System.DateTime LastUsedDate
 		{
-			// While the null flag is set this getter returns the current clock time, so two reads
-			// can differ and the value never matches what is stored. Read LastUsedDateNullable or
+			// While the null flag is set this getter returns DateTime.MinValue, so that value here
+			// cannot be told apart from a stored one. Read LastUsedDateNullable or
 			// IsLastUsedDateNull to tell a real date from an absent one.
-			get { return this.m_IsLastUsedDateNull ? System.DateTime.Now : this.m_LastUsedDate; }
+			get { return this.m_IsLastUsedDateNull ? System.DateTime.MinValue : this.m_LastUsedDate; }
 			set
 			{
 				// The null flag counts as a change, so assigning a date equal to the hidden stored
