@@ -243,10 +243,8 @@ namespace GalveTix.Compliance.Database.API
             if (p_InstallerEvidenceInfo is InstallerEvidenceInfo)
             {
                 InstallerEvidenceInfo installerEvidenceInfo = (InstallerEvidenceInfo) p_InstallerEvidenceInfo;
-                // The target now shares this object's inner InstallerEvidence instance. The
-                // property assignments that follow therefore write into that shared object as
-                // well.
-                installerEvidenceInfo.InstallerEvidence = this.InstallerEvidence;
+                // The target keeps its own inner InstallerEvidence instance, so the property
+                // assignments that follow write only into the target's object.
 				installerEvidenceInfo.DisplayName = this.DisplayName;
 				installerEvidenceInfo.Version = this.Version;
                 installerEvidenceInfo.Publisher = this.Publisher;
@@ -254,8 +252,8 @@ namespace GalveTix.Compliance.Database.API
                 installerEvidenceInfo.InstallerEvidenceType = this.InstallerEvidenceType;
                 installerEvidenceInfo.InstallerEvidenceTypeID = this.InstallerEvidenceTypeID;
 				installerEvidenceInfo.SoftwareTitleID = this.SoftwareTitleID;
-				// Because the inner object is shared, the target's PreviousIgnoredValue is already
-				// this object's current Ignored value.
+				// The target's PreviousIgnoredValue records the target's own Ignored value from
+				// before this copy.
 				installerEvidenceInfo.Ignored = this.Ignored;
 				installerEvidenceInfo.OperatorManageStateID = this.OperatorManageStateID;
 				installerEvidenceInfo.Extended = this.Extended;
