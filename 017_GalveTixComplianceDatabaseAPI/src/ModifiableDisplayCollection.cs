@@ -90,8 +90,8 @@ namespace GalveTix.Compliance.Database.API {
 		public void Show(TItem item) {
 			TItem visibleItem = LookupByPrimaryKey(VisibleCollection, item);
 
-			// When the item is already visible it is only marked unmodified, which undoes an
-			// earlier hide.
+			// When the item is already visible it is marked unmodified and its hidden copy is
+			// dropped, which undoes an earlier hide.
 			if(visibleItem == null) {
 				SetAdded(item);
 
@@ -103,6 +103,11 @@ namespace GalveTix.Compliance.Database.API {
 				}
 			} else {
 				SetAdded(visibleItem);
+
+				TItem hiddenCopy = LookupByPrimaryKey(m_HiddenItems, item);
+				if(hiddenCopy != null) {
+					Remove(m_HiddenItems, hiddenCopy);
+				}
 			}
 		}
 
