@@ -430,7 +430,7 @@ namespace GalveTix.Compliance.Database.API
 						}
 						
 					}
-					else if (tempCollection.Count > 0 && requireBlank == true) // there is **NO** a consolidated rate
+					else if (requireBlank == true) // there is **NO** a consolidated rate
 					{
 						currencyValue.CurrentRateID = null;
 						currencyValue.CurrencyID = -1;
@@ -438,8 +438,7 @@ namespace GalveTix.Compliance.Database.API
 					}
 					else
 					{
-						// Reached when no rates were found or when blanks are required, for
-						// example because the first record had no rate. Zero is used here rather
+						// Reached when no rates were found. Zero is used here rather
 						// than -1.
 						currencyValue.CurrentRateID = null;
 						currencyValue.CurrencyID = 0;
