@@ -248,7 +248,7 @@ namespace GalveTix.Compliance.Database.API
 			{
 				if ((m_IsCandidateMsSelectContractCountNull == true))
 				{
-					return 1;
+					return 0;
 				}
 				return m_CandidateMsSelectContractCount;
 			}
