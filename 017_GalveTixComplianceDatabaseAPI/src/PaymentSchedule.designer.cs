@@ -867,8 +867,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsLeaseTerminationReasonNull = value == null;
-					if (value != null)
-						m_LeaseTerminationReason = value;
+					m_LeaseTerminationReason = value;
 				}
 			}
 		}		
