@@ -158,9 +158,9 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList results = new ArrayList();
 				results.Add(m_QuerySnapshotID);
 				results.Add(m_QueryContext);
-				// Adds the raw field, which still holds the last ID (0 in a new object) when the
-				// link is null; the indexer returns null instead.
-				results.Add(m_ComplianceSavedSearchID);
+				// Adds null when no saved search is linked, as the indexer does, rather than the
+				// raw field, which still holds the last ID (0 in a new object).
+				results.Add(m_IsComplianceSavedSearchIDNull ? null : (object)m_ComplianceSavedSearchID);
 				results.Add(m_ComplianceOperatorID);
 				results.Add(m_SnapshotName);
 				results.Add(m_SnapshotSchema);
