@@ -35,7 +35,7 @@ namespace GalveTix.Compliance.Database.API
             // index.
             for (int rightIndex = Count - 1; rightIndex >= 0; rightIndex--)
             {
-                if (this[rightIndex].IsRight(p_ActionClass))
+                if (this[rightIndex].IsRight(p_Resource, p_ActionClass))
                 {
                     RemoveAt(rightIndex);
                 }
