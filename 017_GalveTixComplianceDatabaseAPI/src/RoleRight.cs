@@ -151,9 +151,9 @@ namespace GalveTix.Compliance.Database.API
                 tempValues.Add(this.m_ResourceID);
                 tempValues.Add(this.m_ActionClassID);
                 tempValues.Add(this.m_Denied);
-                // This adds the raw field even when the scope is null, so an unscoped right shows
-                // 0 here, or whatever scope value it held before, and not null.
-                tempValues.Add(this.m_ScopeGroupID);
+                // Null stands for no scope here, so an unscoped right shows null and not 0 or
+                // whatever scope value it held before.
+                tempValues.Add(this.m_IsScopeGroupIDNull ? null : (object)this.m_ScopeGroupID);
 
                 tempValues.AddRange(base.Values);
 
@@ -358,8 +358,8 @@ namespace GalveTix.Compliance.Database.API
                             || !(this.ScopeGroupIDNullable.HasValue == value.HasValue)))
                 {
                     this.SaveOriginal();
-                    // Setting null clears only the flag. The old m_ScopeGroupID stays and shows up
-                    // again in Values.
+                    // Setting null clears only the flag. The old m_ScopeGroupID stays, but Values
+                    // shows null while the flag is set.
                     this.m_IsScopeGroupIDNull = !value.HasValue;
                     if (value.HasValue)
                     {
