@@ -485,11 +485,15 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsRuleDefinitionNull = value == null;
-                    // A null value keeps the old string but sets the flag, so reads through this
-                    // property and the string indexer return null.
+                    // A null value clears the stored string and sets the flag, so every read
+                    // returns null.
                     if(value != null)
                     {
                         this.m_RuleDefinition = value;
+                    }
+                    else
+                    {
+                        this.m_RuleDefinition = null;
                     }
                 }
             }
