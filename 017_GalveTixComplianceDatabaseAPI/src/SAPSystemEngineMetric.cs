@@ -565,13 +565,13 @@ namespace GalveTix.Compliance.Database.API
                     v_Result = this.SAPEnginePeriodTypeID.CompareTo(v_Object.SAPEnginePeriodTypeID);
 
                 if (v_Result == 0)
-                    v_Result = this.PeriodStartDate.CompareTo(v_Object.PeriodStartDate);
+                    v_Result = Nullable.Compare(this.PeriodStartDateNullable, v_Object.PeriodStartDateNullable);
 
                 if (v_Result == 0)
-                    v_Result = this.PeriodEndDate.CompareTo(v_Object.PeriodEndDate);
+                    v_Result = Nullable.Compare(this.PeriodEndDateNullable, v_Object.PeriodEndDateNullable);
 
                 if (v_Result == 0)
-                    v_Result = this.CalculationDate.CompareTo(v_Object.CalculationDate);
+                    v_Result = Nullable.Compare(this.CalculationDateNullable, v_Object.CalculationDateNullable);
 
             }
             return v_Result;
