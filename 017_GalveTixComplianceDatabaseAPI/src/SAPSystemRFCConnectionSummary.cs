@@ -611,11 +611,26 @@ namespace GalveTix.Compliance.Database.API
             }
             for (int m_Index = (base.Count - 1); (m_Index >= 0); m_Index = (m_Index - 1))
             {
-                if ((p_Objects.LookupByID(this.CreateIDKey(this[m_Index])) != null))
+                if (ContainsReference(p_Objects, this[m_Index]))
                 {
                     this.RemoveAt(m_Index);
                 }
             }
+        }
+        
+        /// <summary>
+        /// Determines whether the given collection holds the given object by reference.
+        /// </summary>
+        private static bool ContainsReference(SAPSystemRFCConnectionSummaryCollection p_Objects, SAPSystemRFCConnectionSummary p_Object)
+        {
+            foreach (SAPSystemRFCConnectionSummary m_Object in p_Objects)
+            {
+                if (object.ReferenceEquals(m_Object, p_Object))
+                {
+                    return true;
+                }
+            }
+            return false;
         }
         
         /// <summary>
