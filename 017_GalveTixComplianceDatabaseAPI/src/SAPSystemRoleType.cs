@@ -346,6 +346,10 @@ namespace GalveTix.Compliance.Database.API
                     {
                         this.m_ResourceName = (String)value;
                     }
+                    else
+                    {
+                        this.m_ResourceName = null;
+                    }
                 }
             }
         }
