@@ -141,11 +141,14 @@ namespace GalveTix.Compliance.Database.API
         {
             get
             {
+                if (m_IsVersionNull)
+                    return null;
+
                 return m_Version;
             }
             set
             {
-                if (m_Version != value)
+                if (this.Version != value)
                 {
                     SaveOriginal();
 
