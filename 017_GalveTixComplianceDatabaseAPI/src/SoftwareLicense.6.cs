@@ -368,7 +368,7 @@ namespace GalveTix.Compliance.Database.API
 		{
 			get
 			{
-				return m_DowngradeOnlyToVersionLegacy;
+				return m_IsDowngradeOnlyToVersionLegacyNull ? null : m_DowngradeOnlyToVersionLegacy;
 			}
 			// This setter compares against the raw field, not the nullable view. While the null
 			// flag is set, the field can still hold old text, so assigning that same text changes
@@ -403,9 +403,8 @@ namespace GalveTix.Compliance.Database.API
 		{
 			get
 			{
-				// The plain property returns the raw field, but this one returns null whenever the
-				// flag is set, even if the field still holds text. The two views can therefore
-				// differ after a null is assigned here.
+				// This and the plain property both return null whenever the flag is set, even if
+				// the field still holds text.
 				return m_IsDowngradeOnlyToVersionLegacyNull ? null : m_DowngradeOnlyToVersionLegacy;
 			}
 			set
@@ -415,8 +414,8 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					// Assigning null here keeps the previous text in the backing field.
-					// DowngradeOnlyToVersionLegacy will keep returning that text, while this
-					// property returns null.
+					// DowngradeOnlyToVersionLegacy and this property both return null while the
+					// flag is set.
 					m_IsDowngradeOnlyToVersionLegacyNull = (value == null);
 					if(value != null)
 					{
