@@ -241,7 +241,7 @@ namespace GalveTix.Compliance.Database.API
 					{
 						this.m_SoftwareLicenseID,
 						this.m_ComplianceComputerID,
-						this.m_ComplianceUserID,
+						this.IsComplianceUserIDNull ? null : (object) this.m_ComplianceUserID,
 						this.m_SoftwareLicenseExemptionReasonID,
 					};
 				l_Values.AddRange( base.Values ) ;
