@@ -128,9 +128,8 @@ namespace GalveTix.Compliance.Database.API
         ArrayList _values = new ArrayList();
         _values.Add(m_ParentSoftwareTitleID);
         _values.Add(m_ChildSoftwareTitleID);
-        // The raw backing value is added even when the flag is null, so this entry reads false
-        // rather than null for an unset flag.
-        _values.Add(m_IsMandatory);
+        // The nullable view is added, so this entry reads null rather than false for an unset flag.
+        _values.Add(IsMandatoryNullable);
         _values.AddRange(base.Values);
         return _values;
       }
