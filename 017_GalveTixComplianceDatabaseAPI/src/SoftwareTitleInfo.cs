@@ -2657,13 +2657,15 @@ namespace GalveTix.Compliance.Database.API
             return base.GetFieldLength(p_Field);
         }
        
-       public SoftwareTitleInfo(SoftwareTitleSummary p_Value)
+       public SoftwareTitleInfo(SoftwareTitleSummary p_Value) : 
+                this()
         {
           m_SoftwareTitleID = p_Value.SoftwareTitleID;
           m_SoftwareTitleName = p_Value.SoftwareTitleName;
           m_SoftwareTitleVersion = p_Value.SoftwareTitleVersion;
           this.Publisher = p_Value.Publisher;
           m_SKU = p_Value.SKU;
+          m_IsSKUNull = (p_Value.SKU == null);
           this.SoftwareTitleActionID = p_Value.SoftwareTitleActionID;
         }
         
