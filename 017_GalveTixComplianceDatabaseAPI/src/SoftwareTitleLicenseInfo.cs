@@ -800,7 +800,7 @@ namespace GalveTix.Compliance.Database.API
                 (string)this[c_ClassificationResourceName],
                 (string)this[c_ClassificationDefaultValue],
                 (Int32)this["SoftwareLicenseID"],
-                (Int32?)this["CompliancePriority"],
+                this.IsCompliancePriorityNull ? (Int32?)null : (Int32?)this["CompliancePriority"],
                 (string)this["LicenseKeyValue"],
                 (string)this[c_SoftwareTitleLicenseReasonName],
                 (int)this[c_SoftwareTitleLicenseReasonID],
