@@ -1815,7 +1815,8 @@ OperatorManageStateID = 1;
         /// <param name="p_EditionName">The edition finalized name</param>
         /// <param name="p_EditionWeight">The editions finalized weighting</param>
         /// <param name="p_VersionWeight">The versions finalized weighting</param>
-        public SoftwareTitleSummary(SoftwareTitle p_Title, Int32 p_SoftwareTitleActionID, String p_PublisherName, String p_ProductName, String p_VersionName, String p_EditionName, Nullable<Int32> p_EditionWeight, Int32 p_VersionWeight)
+        public SoftwareTitleSummary(SoftwareTitle p_Title, Int32 p_SoftwareTitleActionID, String p_PublisherName, String p_ProductName, String p_VersionName, String p_EditionName, Nullable<Int32> p_EditionWeight, Int32 p_VersionWeight) :
+            this()
         {
             SoftwareTitleID = p_Title.SoftwareTitleID;
             SoftwareTitleTypeID = p_Title.SoftwareTitleTypeID;
@@ -1838,6 +1839,7 @@ OperatorManageStateID = 1;
             IsCategoryIDNull = p_Title.IsCategoryIDNull;
             IsLicensable = p_Title.IsLicensable;
             ReleaseDate = p_Title.ReleaseDate;
+            IsReleaseDateNull = p_Title.IsReleaseDateNull;
             ProductName = p_ProductName;
             EditionName = p_EditionName;
             if(p_EditionName == null)
@@ -1847,8 +1849,8 @@ OperatorManageStateID = 1;
             VersionWeight = p_VersionWeight;
             if(!p_EditionWeight.HasValue)
             {
-                IsEditionWeightNull = true;
                 EditionWeight = 0;
+                IsEditionWeightNull = true;
             }
             else
             {
