@@ -454,10 +454,10 @@ namespace GalveTix.Compliance.Database.API
 		
 		public void MakeNewIfShared()
 		{
-			if ((int)SoftwareTitleVersionID < 0 && ModifyState == ModifyStates.New)
+			if ((int)SoftwareTitleVersionID < 0 && ModifyState == ModifyStates.Unchanged)
 			{
 				SoftwareTitleVersionID = 0;
-				ModifyState = ModifyStates.Unchanged;
+				ModifyState = ModifyStates.New;
 			}
 		}
 
