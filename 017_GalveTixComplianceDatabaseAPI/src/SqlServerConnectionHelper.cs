@@ -25,6 +25,10 @@ namespace GalveTix.Compliance.Database.API
                 {
                     returnValue = p_ConnectionString.Remove(driverStart, driverEnd - driverStart + 1);
                 }
+                else
+                {
+                    returnValue = p_ConnectionString.Remove(driverStart);
+                }
             }
             return returnValue;
         }
@@ -60,7 +64,7 @@ namespace GalveTix.Compliance.Database.API
             }
             else
             {
-                throw new ArgumentException(String.Format("Connection string must '{0}' be for SQL Server", p_ConnectionString));
+                throw new ArgumentException("Connection string must be for SQL Server", "p_ConnectionString");
             }
             return sqlConnection;
         }
