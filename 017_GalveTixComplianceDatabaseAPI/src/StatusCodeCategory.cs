@@ -141,7 +141,7 @@ namespace GalveTix.Compliance.Database.API
                 ArrayList l_Values = new ArrayList();
                 l_Values.Add(m_StatusCodeCategoryID);
                 l_Values.Add(m_StatusCode);
-                l_Values.Add(m_ErrorCategoryID);
+                l_Values.Add((m_IsErrorCategoryIDNull) ? null : (object)m_ErrorCategoryID);
                 l_Values.AddRange(base.Values);
 
                 return l_Values;
