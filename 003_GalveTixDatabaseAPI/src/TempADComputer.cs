@@ -476,7 +476,7 @@ namespace GalveTix.Database.API {
 				case "DomainID": return 4;
 				case "ComputerCN": return 64;
 				case "ComputerOURDN": return 400;
-				case "GUID": return 8;
+				case "GUID": return 16;
 				case "Sid": return 256;
                 default: return base.GetFieldLength(p_Field);
             }
