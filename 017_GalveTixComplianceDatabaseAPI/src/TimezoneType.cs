@@ -286,6 +286,10 @@ namespace GalveTix.Compliance.Database.API
             		{
             			this.m_ResourceName = value;
             		}
+            		else
+            		{
+            			this.m_ResourceName = null;
+            		}
                 }
             }
         }
