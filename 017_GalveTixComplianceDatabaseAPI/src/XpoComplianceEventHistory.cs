@@ -317,9 +317,9 @@ using DevExpress.Xpo;	// PersistentAttribute etc. (defined in DevExpress.Xpo.dll
 					SaveOriginal();
 
 					m_IsFieldNameNull = ( value == null );
-					// A null value only raises the flag and leaves m_FieldName as it was. Readers
-					// must go through the flag, not the field, to see the null.
-					if ( value != null ) m_FieldName = value;
+					// A null value raises the flag and also drops the held text, so FieldName
+					// reads null as well.
+					m_FieldName = value;
 				}
 			}
 		}
