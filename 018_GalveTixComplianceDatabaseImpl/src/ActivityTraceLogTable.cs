@@ -121,6 +121,10 @@ namespace GalveTix.Compliance.Database.Impl
             DatabaseLayer.Execute("ActivityTraceLogAdd", lActivityTraceLogAddParams);
             int lSyntheticKey = (int) lActivityTraceLogAddParams[Convert.ToInt32(0, System.Globalization.CultureInfo.InvariantCulture)].Value;
             p_Object["TraceID"] = lSyntheticKey;
+            if (p_Resync)
+            {
+                ResyncObject(lActivityTraceLog);
+            }
             return lSyntheticKey;
         }
 
