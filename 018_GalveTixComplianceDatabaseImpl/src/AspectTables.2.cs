@@ -89,6 +89,10 @@ namespace GalveTix.Compliance.Database.Impl
         {
             this.BuildTempTable(p_Objects);
             DatabaseLayer.Execute("VDIAddBatch");
+            if (p_Resync)
+            {
+                this.ResyncObjects(p_Objects);
+            }
         }
         
         protected override int UpdateObject(DatabaseObject p_Object, bool p_Resync)
