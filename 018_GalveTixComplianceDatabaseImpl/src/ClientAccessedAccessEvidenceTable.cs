@@ -160,7 +160,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             
             if (p_Object["ClientAccessedAccessEvidenceID"] != null)
-                return (int) p_Object["ClientAccessedAccessEvidenceID"];
+                return Convert.ToInt32(p_Object["ClientAccessedAccessEvidenceID"]);
             return 0;
         }
 
