@@ -126,8 +126,8 @@ namespace GalveTix.Compliance.Database.Impl
             {
                 OpenSymmetricKey();
 
-                string l_CommandText = "SELECT ENCRYPTBYKEY(KEY_GUID('FNMSAPPortalKey'), CONVERT(VARCHAR(MAX), @Value)) ";
-                DevExpress.Xpo.DB.SelectedData l_SelectedData = l_XpoSession.ExecuteQuery(l_CommandText, new string[] { "@Value" }, new object[] { p_Value ?? string.Empty });
+                string l_CommandText = "SELECT ENCRYPTBYKEY(KEY_GUID(@KeyName), CONVERT(VARCHAR(MAX), @Value)) ";
+                DevExpress.Xpo.DB.SelectedData l_SelectedData = l_XpoSession.ExecuteQuery(l_CommandText, new string[] { "@KeyName", "@Value" }, new object[] { this.SymmetricKeyName, p_Value ?? string.Empty });
                 return (byte[])(l_SelectedData.ResultSet[0].Rows[0].Values[0]);
             }
             catch (Exception ex)
