@@ -561,7 +561,7 @@ namespace GalveTix.Compliance.Database.Impl
 
         if (p_Object["ComplianceHistoryID"] != null)
         {
-            return (System.Int32)p_Object["ComplianceHistoryID"];
+            return Convert.ToInt32(p_Object["ComplianceHistoryID"]);
         }
         
       return 0;
