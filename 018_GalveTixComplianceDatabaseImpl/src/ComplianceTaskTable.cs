@@ -92,6 +92,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			BuildTempTable(p_Objects);
 			DatabaseLayer.Execute("ComplianceTaskAddBatch");
+			if (p_Resync) ResyncObjects(p_Objects);
 		}
 
 		protected override int UpdateObject(DatabaseObject p_Object, Boolean p_Resync)
