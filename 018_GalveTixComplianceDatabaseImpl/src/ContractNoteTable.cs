@@ -98,6 +98,10 @@ namespace GalveTix.Compliance.Database.Impl
         {
             BuildTempTable(p_Objects);
             ((GalveTix.Database.API.IDatabaseLayer)DatabaseLayer).Execute("ContractNoteAddBatch");
+            if (p_Resync)
+            {
+                ResyncObjects(p_Objects);
+            }
         }
 
         protected override int UpdateObject(DatabaseObject p_Object, bool p_Resync)
