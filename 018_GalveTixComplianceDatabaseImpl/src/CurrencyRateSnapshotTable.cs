@@ -332,6 +332,9 @@ namespace GalveTix.Compliance.Database.Impl
             int intReturnValue = (int)parameters[0].Value;
             // Writing the key back lets the same object be updated or deleted later.
             p_Object["CurrencyRateSnapshotID"] = intReturnValue;
+            if (p_Resync) {
+                ResyncObject(doCurrencyRateSnapshot);
+            }
             return intReturnValue;
         }
 
