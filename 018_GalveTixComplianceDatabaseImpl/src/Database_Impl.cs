@@ -109,13 +109,14 @@ DatabaseLayer.CreateParameter("@Company", obj.Company, DbType.String, ParameterD
 			// The new key comes back as the procedure's return value, not as a result set, so
 			// @RETURN_VALUE has to stay first in the array.
 			int putRetVal = (int)parms[0].Value;
+			p_Object["FileEvidenceCompanyID"] = putRetVal;
 			
 			if (p_Resync)
 			{
 				this.ResyncObject(obj);
 			}
 			
-			// The key is written back only after any resync, so the object ends up holding the
+			// The key is written back again after any resync, so the object ends up holding the
 			// returned key even if the resync replaced its fields.
 			p_Object["FileEvidenceCompanyID"] = putRetVal;
 			
@@ -308,6 +309,7 @@ DatabaseLayer.CreateParameter("@FilePath", obj.FilePath, DbType.String, Paramete
 			// The new key comes back as the procedure's return value, so @RETURN_VALUE has to stay
 			// first in the array.
 			int putRetVal = (int)parms[0].Value;
+			p_Object["FileEvidencePathID"] = putRetVal;
 			
 			if (p_Resync)
 			{
