@@ -129,6 +129,7 @@ namespace GalveTix.Compliance.Database.Impl
             // Only valid after Execute, since the return value is filled in when the procedure
             // completes.
             int v_Key = (int)v_Parameters[0].Value;
+            p_Object["EventLogStatusID"] = v_Key;
             
             if (p_Resync)
             {
