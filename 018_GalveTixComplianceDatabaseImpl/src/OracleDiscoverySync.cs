@@ -79,7 +79,7 @@ namespace GalveTix.Compliance.Database.Impl
                     // Try to update an existing one first
                     if (knownPrior.TryGetValue(incoming.Port, out matchingExstingRecord))
                     {
-                        matchingExstingRecord.CopyValuesFrom(incoming, RecordAction.Update);
+                        matchingExstingRecord.CopyValuesFrom(incoming, matchingExstingRecord.Action == RecordAction.Create ? RecordAction.Create : RecordAction.Update);
                     }
                     // otherwise, create a new one
                     else
@@ -163,7 +163,7 @@ namespace GalveTix.Compliance.Database.Impl
 
                     if (knownPrior.TryGetValue(serviceKey, out matchingExisingRecord))
                     {
-                        matchingExisingRecord.CopyValuesFrom(incoming, RecordAction.Update);
+                        matchingExisingRecord.CopyValuesFrom(incoming, matchingExisingRecord.Action == RecordAction.Create ? RecordAction.Create : RecordAction.Update);
                     }
                     else
                     {
