@@ -134,6 +134,7 @@ namespace GalveTix.Compliance.Database.Impl
 			// The return value is read by position, so it must stay first in the parameter array.
 			// It must come back as an Int32, or the unboxing cast throws.
 			int l_Key = (int) l_Parameters[0].Value;
+			p_Object["RegistryEvidenceHiveID"] = l_Key;
 
 			if (p_Resync)
 			{
