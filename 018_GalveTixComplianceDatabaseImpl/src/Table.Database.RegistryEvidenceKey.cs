@@ -137,6 +137,7 @@ namespace GalveTix.Compliance.Database.Impl
 
 			if (p_Resync)
 			{
+				p_Object["RegistryEvidenceKeyID"] = l_Key;
 				this.ResyncObject(l_RegistryEvidenceKey);
 			}
 
