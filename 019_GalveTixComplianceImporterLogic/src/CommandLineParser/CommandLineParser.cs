@@ -207,7 +207,7 @@ namespace GalveTix.Compliance.Importer.Logic.CommandLineParser
             // The first token is either a quoted string or a run of non-spaces. The remainder
             // needs at least one character, so a line holding only the program name leaves
             // nothing.
-            string programRegexString = "^(?<commandLine>(\".+\"|(\\S)+))(?<remainder>.+)";
+            string programRegexString = "^\\s*(?<commandLine>(\".+\"|(\\S)+))(?<remainder>.+)";
             Regex programRegex = new Regex(programRegexString, RegexOptions.ExplicitCapture);
             Match match = programRegex.Match(commandLine);
             string retVal;
