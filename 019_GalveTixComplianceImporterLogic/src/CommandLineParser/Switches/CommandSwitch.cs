@@ -356,12 +356,12 @@ namespace GalveTix.Compliance.Importer.Logic.CommandLineParser.Switches
 
 		private void initialise()
 		{
-			// The value group takes ".+", everything after the separator up to the end of the
-			// line.
-			valuePattern = ")((?<value>.+))";
-			// Assigning Value goes through the setter, which sets used, so every integer switch
+			// The value group takes "\S+", the run of non-whitespace text after the separator.
+			valuePattern = ")((?<value>\\S+))";
+			// The cached value starts at 0 and used is set, so every integer switch
 			// reports Explicit from construction onwards.
-			Value = 0;
+			switchValue = 0;
+			used = true;
 			typeName = "Integer";
 		}
 
