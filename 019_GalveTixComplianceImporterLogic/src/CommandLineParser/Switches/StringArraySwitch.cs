@@ -26,7 +26,7 @@ namespace GalveTix.Compliance.Importer.Logic.CommandLineParser.Switches
 			// The pattern begins with ")" because the base class opens the group with the switch
 			// name before this text. A quoted value may contain spaces; otherwise the value ends
 			// at whitespace; {0,1} makes the value optional.
-			this.valuePattern = ")(((?:\")(?<value>.+)(?:\"))|(?<value>\\S+)){0,1}";
+			this.valuePattern = ")(((?:\")(?<value>.+?)(?:\"))|(?<value>\\S+)){0,1}";
 			//add our own case insensitive key comparer
 			this.switchValue = new Dictionary<string,string>(StringComparer.CurrentCultureIgnoreCase);
 			this.typeName = this.valueLabel;
