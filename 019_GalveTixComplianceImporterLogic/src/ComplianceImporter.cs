@@ -711,6 +711,11 @@ namespace GalveTix.Compliance.Importer.Logic
 
                     if (this.EnableCalculateActiveComputers)
                     {
+                        if (activeComputerCounter == null)
+                        {
+                            activeComputerCounter = new ActiveComputerCounter(context.GetDatabaseLayer());
+                        }
+
                         activeComputerCounter.CalculateActiveComputers();
                     }
                 }
