@@ -316,8 +316,10 @@ namespace GalveTix.Compliance.Importer.Logic
             cmd.CommandTimeout = this.CommandTimeout;
             cmd.CommandType = CommandType.Text;
             cmd.CommandText = string.Format(p_Query, p_Params);
-            // A SqlDataAdapter is used whatever the provider, so this path assumes a SqlCommand.
-            DbDataAdapter da = new SqlDataAdapter();
+            // The data adapter is chosen to match the provider of the connection.
+            DbDataAdapter da = this.connection is OdbcConnection ? (DbDataAdapter)new OdbcDataAdapter()
+                             : this.connection is OleDbConnection ? (DbDataAdapter)new OleDbDataAdapter()
+                             : new SqlDataAdapter();
             da.SelectCommand = cmd;
             var ds = new DataSet();
             da.Fill(ds);
