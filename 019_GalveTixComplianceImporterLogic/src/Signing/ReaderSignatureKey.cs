@@ -67,7 +67,7 @@ namespace GalveTix.Compliance.Importer.Logic.Signing
             // For example, seed 17 gives 17*29 + hash(version), then that result times 29 plus
             // hash(name), with overflow wrapping as unchecked.
             newProduct = newProduct * 29 + version.GetHashCode();
-            newProduct = newProduct * 29 + adapterName.GetHashCode();
+            newProduct = newProduct * 29 + StringComparer.InvariantCultureIgnoreCase.GetHashCode(adapterName);
 
             return newProduct;
         }
