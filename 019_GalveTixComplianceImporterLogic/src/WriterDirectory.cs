@@ -62,7 +62,7 @@ public class WriterDirectory : ImporterDirectoryBase
     var filteredList = new List<string>();
 
     foreach (var aFile in totalList)
-      if (Configuration.Writers.ContainsByFileNameProcedureName(new DirectoryInfo(aFile).Name, p_ProcedureName))
+      if (Configuration?.Writers.ContainsByFileNameProcedureName(new DirectoryInfo(aFile).Name, p_ProcedureName) == true)
         filteredList.Add(aFile);
 
     return filteredList.ToArray();
