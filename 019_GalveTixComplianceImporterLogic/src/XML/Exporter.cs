@@ -110,7 +110,7 @@ namespace GalveTix.Compliance.Importer.Logic.XML
                         {
                             Trace.NormalNode.Write(Properties.Resources.TraceMsgExporterRetryingExecution, Name, deadlockCount, this.DeadlockRetries);
                         }
-                        else if (retryCount < Retries)
+                        else if (!isDeadlock && retryCount < Retries)
                         {
                             Trace.NormalNode.Write(Properties.Resources.TraceMsgExporterRetryingExecution, Name, retryCount, Retries);
                         }
@@ -122,13 +122,13 @@ namespace GalveTix.Compliance.Importer.Logic.XML
                             throw;
                         }
 
-                        // Goes to the loop condition. A deadlock retry never raises retryCount, so
-                        // it always passes the condition.
+                        // Goes to the loop condition, which always passes; the loop ends only by
+                        // break or throw.
                         continue;
                     }
                     // Reached only on success.
                     break;
-                } while (retryCount < Retries);
+                } while (true);
             }
             else
             {
