@@ -126,6 +126,8 @@ namespace GalveTix.Compliance.Importer.Logic.XML
                         if (isDeadlock)         // This is a deadlock.
                         {
                             numDeadlocks ++;
+                            if (numDeadlocks > DeadlockRetries)
+                                attempt ++;
                             Trace.NormalNode.Write(Resources.TraceMsgReaderDeadlockError, Name, FileName, e.Message); 
                         }
                         else
@@ -142,9 +144,8 @@ namespace GalveTix.Compliance.Importer.Logic.XML
                         {
                             // Retry running this reader
                             Trace.NormalNode.Write(Resources.TraceMsgReaderRetryingExecution, Name, numDeadlocks, DeadlockRetries);
-                            // continue jumps to the while condition, so a deadlock retry still
-                            // needs attempt < Retries; when Retries is 0 the loop exits without
-                            // rethrowing.
+                            // continue jumps to the while condition, which always repeats the
+                            // loop; only success, or a rethrow, leaves it.
                             continue;
                         }
                         else if (attempt < Retries)
@@ -164,7 +165,7 @@ namespace GalveTix.Compliance.Importer.Logic.XML
                     }
                     // Success leaves the loop at once.
                     break;
-                } while (attempt < Retries);
+                } while (true);
 			}
 		}		
 
