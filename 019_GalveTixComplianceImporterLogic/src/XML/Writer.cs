@@ -225,7 +225,7 @@ namespace GalveTix.Compliance.Importer.Logic.XML
 
                     // No exception so finish method.
                     break;
-                } while (numRetries < Retries);
+                } while (true);
             }
             else
             {
