@@ -272,7 +272,7 @@ namespace GalveTix.Compliance.Importer.Tracing
         {
             if (TracingEnabled)
             {
-                if (consoleOutput != null)
+                if (consoleOutput != null && Enabled)
                 {
                     string indentation = "";
                     for (int level = 0; level < indentLevel; level++)
@@ -743,8 +743,8 @@ namespace GalveTix.Compliance.Importer.Tracing
                     cmd.Parameters.Add(CreateSQLParameter("@EventLogSummaryID", s_eventlogsummaryid, DbType.Int32, ParameterDirection.Input));
                     cmd.Parameters.Add(CreateSQLParameter("@EndTime", System.DateTime.Now, DbType.DateTime, ParameterDirection.Input));
                     // Status 3 if any error or fatal message was stored during the run, otherwise
-                    // 2. The flag is never cleared, so a later run in the same process is also
-                    // marked 3.
+                    // 2. The flag is cleared once the summary is closed, so a later run starts
+                    // clean.
                     cmd.Parameters.Add(CreateSQLParameter("@EventLogStatusID", (s_errorlodged ? 3 : 2), DbType.Int32, ParameterDirection.Input));
                     cmd.ExecuteNonQuery();
 
@@ -761,6 +761,7 @@ namespace GalveTix.Compliance.Importer.Tracing
                     // kept and s_continuelogging is set to false.
                     s_eventlogsummaryid = 0;
                     s_eventlogsummaryinitialised = false;
+                    s_errorlodged = false;
                 }
             }
             catch
