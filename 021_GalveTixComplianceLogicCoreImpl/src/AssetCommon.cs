@@ -285,7 +285,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                         // Sync with VMware
                         if (ToSyncVMGroups() || member.RelationTypeID != 1)
                         {
-                            if (ToSyncCostCenter(member) || member.RelationTypeID != 1)
+                            if (member.RelationTypeID != 1 || ToSyncCostCenter(member))
                             {
                                 if (member.RelationTypeID != 1)
                                 {
@@ -299,7 +299,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                                 costIds.Add(member.GroupMemberID);
                             }
 
-                            if (ToSyncBusinessUnit(member) || member.RelationTypeID != 1)
+                            if (member.RelationTypeID != 1 || ToSyncBusinessUnit(member))
                             {
                                 if (member.RelationTypeID != 1)
                                 {
