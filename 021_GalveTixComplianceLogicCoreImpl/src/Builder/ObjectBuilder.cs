@@ -164,8 +164,9 @@ namespace GalveTix.Compliance.Logic.Core.Impl.Builder
 						baseObjects.AddRange(clonedObjectBuilder.CreatedObjects);
 					}
 
-					// Clear out the created objects collection before we start.
+					// Reset the created objects collection to the objects built by the clone.
 					m_CreatedObjects.Clear();
+					m_CreatedObjects.AddRange(baseObjects);
 
 					ObjectBuilderScope objectBuilderScope = new ObjectBuilderScope(baseObjects);
 					// Only the children of the root element are processed. The root's own name is
