@@ -201,11 +201,11 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 throw new ArgumentNullException();
             }
 
-            // The concurrency check only runs for saved top-level clusters (parent 0, positive ID)
+            // The concurrency check only runs for saved top-level clusters (parent 0 or -1, positive ID)
             // when the caller has not set InvalidateDBHash; it re-reads the cluster and throws if
             // the content hash differs.
             if (!p_PropertyAdapter.InvalidateDBHash
-                && p_PropertyAdapter.ParentClusterID == 0
+                && p_PropertyAdapter.ParentClusterID <= 0
                 && p_PropertyAdapter.ClusterID > 0
                 && p_PropertyAdapter.ContentHash != GetPropertyAdapter(p_PropertyAdapter.ClusterID, p_PropertyAdapter.ParentClusterID).ContentHash)
             {
