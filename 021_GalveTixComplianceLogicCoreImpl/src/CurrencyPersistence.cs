@@ -150,15 +150,17 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                         {
                             int v_FakeID = v_FakeIDs[v_Currency.CurrencyCode];
 
-                            // Snapshot IDs are swapped only when the currency also has rates with
-                            // the temporary ID. A new currency with snapshots but no rates keeps
-                            // its temporary snapshot reference.
-                            if (v_FakeIDs.ContainsKey(v_Currency.CurrencyCode) && v_FakeRateIDs.ContainsKey(v_FakeID))
+                            // Rates and snapshots that carry the temporary ID are each moved to
+                            // the saved currency ID, whether or not the other kind exists.
+                            if (v_FakeIDs.ContainsKey(v_Currency.CurrencyCode))
                             {
                                 // update the fake currency rates with the saved currency ID
-                                foreach (CurrencyRate v_NewRate in v_FakeRateIDs[v_FakeID])
+                                if (v_FakeRateIDs.ContainsKey(v_FakeID))
                                 {
-                                    v_NewRate.CurrencyID = v_Currency.CurrencyID;
+                                    foreach (CurrencyRate v_NewRate in v_FakeRateIDs[v_FakeID])
+                                    {
+                                        v_NewRate.CurrencyID = v_Currency.CurrencyID;
+                                    }
                                 }
                                 // update the fake snapshot with the saved currency ID
                                 if (v_FakeSnapshotIDs.ContainsKey(v_FakeID))
