@@ -35,6 +35,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         public void Save(DocumentInfoCollection InfoCollection)
         {
             DatabaseLayer.BeginTransaction();
+            List<KeyValuePair<DocumentInfo, int>> l_NewDocumentIDs = new List<KeyValuePair<DocumentInfo, int>>();
 
             try
             {
@@ -52,8 +53,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                     {
                         Document l_Document = l_DocumentInfo.CreateNewDocument();
                         l_Document.IsDocumentSizeNull = false;
-                        l_DocumentInfo.DocumentID = DatabaseLayer.Document.Save(l_Document);
-                        DeleteFile(l_DocumentInfo.DocumentPath);
+                        l_NewDocumentIDs.Add(new KeyValuePair<DocumentInfo, int>(l_DocumentInfo, DatabaseLayer.Document.Save(l_Document)));
                         l_Document = null;
                         // Document content can be large. The reference is dropped and a collection
                         // forced so the buffer does not stay in memory across the loop.
@@ -73,6 +73,12 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             {
                 m_DatabaseLayer.RollbackTransaction();
                 throw new ComplianceException(ex, Exceptions.DocumentCollectionSaveFailed);
+            }
+
+            foreach (KeyValuePair<DocumentInfo, int> l_NewDocument in l_NewDocumentIDs)
+            {
+                l_NewDocument.Key.DocumentID = l_NewDocument.Value;
+                DeleteFile(l_NewDocument.Key.DocumentPath);
             }
         }
 
