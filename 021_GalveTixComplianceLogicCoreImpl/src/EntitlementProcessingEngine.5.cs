@@ -151,7 +151,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 						);
 					//then order the list by depth of entitlement group (enterprise group) (how deep in the tree is the match)
 					IQueryable<AutomationAvailableSoftwareLicense> depthicatedCandidates =
-						matchingGroups.OrderByDescending
+						matchingGroups.ThenByDescending
 						(
 							lic => SumEnterpriseGroupDepths(lic, p_AutoPOD)
 						);
