@@ -106,12 +106,11 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                                           (!lic1.IsBusinessUnitIDNull && !p_AutoPOD.IsBusinessUnitIDNull && p_AutoPOD.BusinessUnitID.StartsWith(lic1.BusinessUnitID)) ||
                                           (!lic1.IsCostCenterIDNull && !p_AutoPOD.IsCostCenterIDNull && p_AutoPOD.CostCenterID.StartsWith(lic1.CostCenterID)) ||
                                           (!lic1.IsLocationIDNull && !p_AutoPOD.IsLocationIDNull && p_AutoPOD.LocationID.StartsWith(lic1.LocationID))
-                                          orderby NumMatchingEntGroupTypes(lic1, p_AutoPOD) descending
-                                          orderby SumEnterpriseGroupDepths(lic1, p_AutoPOD) descending
+                                          orderby NumMatchingEntGroupTypes(lic1, p_AutoPOD) descending,
+                                                  SumEnterpriseGroupDepths(lic1, p_AutoPOD) descending
                                           select lic1;
-                // Consecutive orderby clauses become two separate OrderBy calls, so the depth sum
-                // is the primary sort key. Because LINQ to Objects sorting is stable, the match
-                // count only breaks ties between equal depths.
+                // The match count is the primary sort key, and the depth sum only breaks ties
+                // between equal match counts.
                 List<AutomationAvailableSoftwareLicense> entPriorityList = licListEntsPriority.ToList();
                 if (entPriorityList.Count > 0)
                 {
