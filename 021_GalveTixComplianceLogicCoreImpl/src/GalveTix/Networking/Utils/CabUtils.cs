@@ -33,14 +33,15 @@ namespace GalveTix.Networking.Utils
 			// The archive is copied aside first, because it may be gone after running it, and the
 			// copy is put back if so.
 			string lTempFile = pFileName + ".tmp";
+			int lExitCode = -1;
 			File.Copy(pFileName, lTempFile, true);
 			try
 			{
 				ProcessStartInfo lStartInfo = lProcess.StartInfo;
 				lStartInfo.FileName = pFileName;
 				// /Q runs quietly, /C extracts only, and /T: names the target folder; the folder
-				// is not quoted, so a path with spaces is passed as several arguments.
-				lStartInfo.Arguments = String.Format("/Q /C /T:{0}", pDirName);
+				// is quoted, so a path with spaces is passed as one argument.
+				lStartInfo.Arguments = String.Format("/Q /C /T:\"{0}\"", pDirName);
 				lStartInfo.UseShellExecute = false;
 				lStartInfo.RedirectStandardOutput = true;
 				lStartInfo.CreateNoWindow = true;
@@ -52,6 +53,7 @@ namespace GalveTix.Networking.Utils
 				// This waits with no time limit, and the redirected output is never read, so a
 				// child that fills the output pipe can block here.
 				lProcess.WaitForExit();
+				lExitCode = lProcess.ExitCode;
 				if (!File.Exists(pFileName))
 				{
 					File.Copy(lTempFile, pFileName, true);
@@ -66,9 +68,9 @@ namespace GalveTix.Networking.Utils
 				}
 			}
 
-			// Returns true whatever the exit code; only an exception from the copy or the start
-			// reports failure.
-			return true;
+			// Returns true only when the extractor exits with code 0; an exception from the copy
+			// or the start also reports failure.
+			return (lExitCode == 0);
 		}
 
 		/// <summary>
