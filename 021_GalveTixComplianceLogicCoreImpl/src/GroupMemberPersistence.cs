@@ -331,14 +331,14 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 					}
 
 					// The membership procedure has already run at this point. Returning here when
-					// the group is missing skips the entity update and also skips
-					// CommitTransaction, so the open transaction is neither committed nor rolled
-					// back on this path.
+					// the group is missing skips the entity update, and the open transaction is
+					// rolled back first on this path.
 					GroupEx newGroup = DatabaseLayer.GroupEx.GetByGroupID(p_NewGroupID);
 
 					//will not assign if it is invalid
 					if (newGroup == null)
 					{
+						((IDatabaseTransaction)DatabaseLayer).RollbackTransaction();
 						return;
 					}
 
