@@ -83,13 +83,14 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 // duplicates.
                 if (parent != null)
                 {
-                    if (this.DoesChildGroupNameAlreadyExist(parent.GroupID, p_NewGroupCN))
+                    Group existingChild = DatabaseLayer.Procedures.GroupGetChildByParentGroupIDNonCaseSensitiveGroupName(parent.GroupID, p_NewGroupCN);
+                    if (existingChild != null && existingChild.GroupID != p_GroupID)
                     {
                         throw new Exception(String.Format(Properties.Exceptions.EntepriseGroupNameAlreadyExists, p_NewGroupCN));
                     }
                 }
 
-                // A rename to the group's current name still throws when the lookup finds the
+                // A rename to the group's current name is allowed when the lookup finds the
                 // group itself as an existing child.
                 DatabaseLayer.Procedures.GroupExRename(p_GroupID, p_NewGroupCN);
 
