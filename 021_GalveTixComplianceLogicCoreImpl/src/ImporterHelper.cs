@@ -40,6 +40,17 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 
         private static readonly object s_OutputLock = new object();
 
+        private sealed class LockedStringWriter : StringWriter
+        {
+            public LockedStringWriter(StringBuilder sb) : base(sb) { }
+
+            public override void Write(char value) { lock (s_OutputLock) { base.Write(value); } }
+
+            public override void Write(string value) { lock (s_OutputLock) { base.Write(value); } }
+
+            public override void Write(char[] buffer, int index, int count) { lock (s_OutputLock) { base.Write(buffer, index, count); } }
+        }
+
         public ImporterHelper(IComplianceDatabaseLayer p_DatabaseLayer)
         {
             this.m_DatabaseLayer = p_DatabaseLayer;
@@ -92,8 +103,8 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         /// <returns></returns>
         public static ComplianceImportResult RunningResult()
         {
-            // The builder is replaced per run and written by the importer without this lock, so
-            // the text returned is a snapshot only.
+            // The builder is replaced per run and written by the importer under this lock, so
+            // the text returned is a consistent snapshot.
             lock (s_OutputLock)
             {
                 ComplianceImportResult importResult = new ComplianceImportResult()
@@ -120,20 +131,28 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             GalveTix.Compliance.Importer.Tracing.Trace.Reset();
 
 
-            s_RunningStringResult = new StringBuilder();
-            s_outputWriter = new StringWriter(s_RunningStringResult);
+            StringBuilder runResult = new StringBuilder();
+            StringWriter runWriter = new LockedStringWriter(runResult);
+            lock (s_OutputLock)
+            {
+                s_RunningStringResult = runResult;
+                s_outputWriter = runWriter;
+            }
             // Runs of spaces or tabs produce empty entries in the options array.
             string[] options = commandLineOptions.Split(new char[] { ' ', '\t' });
 
 
             ComplianceImportResult importResult = new ComplianceImportResult();
 
-            importResult.ImportProcessResult = importer.Execute(options, s_outputWriter, s_outputWriter)
+            importResult.ImportProcessResult = importer.Execute(options, runWriter, runWriter)
                 ? ComplianceImportResult.EImportResult.Success
                 : ComplianceImportResult.EImportResult.Failure;
 
 
-            importResult.StandardOutput = s_RunningStringResult.ToString();
+            lock (s_OutputLock)
+            {
+                importResult.StandardOutput = runResult.ToString();
+            }
 
 
             try
