@@ -143,18 +143,21 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 			DatabaseObjectCollection l_Collection = new DatabaseObjectCollection();					
 			InstancePropertyAdapter l_MultiAdapter;
 
+			_DatabaseLayer.BeginTrackingHash();
 			foreach (int l_ID in p_IDValues)
 			{
-				// Each record is loaded without hash tracking; only the consolidated adapter is
-				// returned to the caller.
+				// Every record is loaded under one hash tracking pass; only the consolidated adapter
+				// is returned to the caller.
 				l_MultiAdapter = GetPropertyAdapterDataOnly(l_ID, p_TypeID);
 				l_MultiAdapter.IsMultiEdit = true;
 				ConsolidateDataMultiEdit(l_MultiAdapter, ref l_Collection);
 			}
+			var l_Hash = _DatabaseLayer.FinishTrackingHash();
 
 			// Merges the per-record data into one adapter for a bulk edit; the type for the XML
 			// lookup below comes from this merge.
 			_PersistenceHelper.ConsolidatePropertyAdapter(l_Adapter, l_Collection, false);
+			l_Adapter.ContentHash = l_Hash;
 			l_Adapter.XMLFile = _DatabaseLayer.InstanceType.GetByID(l_Adapter.InstanceTypeID).XMLFile;
 			l_Adapter.IsMultiEdit = true;
 			// Runs after consolidation so that subclasses fill lookups on the merged adapter.
