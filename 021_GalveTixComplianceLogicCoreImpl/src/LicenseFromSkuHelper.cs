@@ -127,8 +127,12 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             if (writeConfiguration.BuildSkuConfiguration(out skuConfiguration, secret))
             {
                // The built configuration is stored on the process info only when the writer
-               // reports success. results.Add still receives skuConfiguration either way.
+               // reports success. Otherwise this SKU is skipped and not added to the results.
                m_processInfo.SetSkuConfigurationString(skuConfiguration);
+            }
+            else
+            {
+              continue;
             }
           }
           results.Add(m_processInfo, skuConfiguration, secret);
