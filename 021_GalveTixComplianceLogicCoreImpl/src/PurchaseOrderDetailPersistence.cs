@@ -274,6 +274,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 						v_PropertyAdapter.PurchaseOrderID = p_PurchaseOrderID;
 
 						Save(ref v_PropertyAdapter);
+						p_PropertyAdapterCollection[i] = v_PropertyAdapter;
 					}
 				}
 
