@@ -189,13 +189,21 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                     // install directory, and only then the sqlcmd script fallback.
                     if (File.Exists(importPurlExePath))
                     {
-                        // The tool's exit code is discarded on this path, so a failing ImportPURL
-                        // does not raise an exception here, unlike the script path.
-                        this.ExecuteCommand(importPurlExePath, arguments);
+                        // The tool's exit code is checked on this path, so a failing ImportPURL
+                        // raises an exception here, as on the script path.
+                        int returnCode = this.ExecuteCommand(importPurlExePath, arguments);
+                        if (returnCode != 0)
+                        {
+                            throw new ImportRecognitionExecuteException(returnCode, scriptPath, String.Format("{0} {1}", importPurlExePath, arguments), Path.GetFileName(fullLogFileName));
+                        }
                     }
                     else if (File.Exists(importPurlDefaultExePath))
                     {
-                        this.ExecuteCommand(importPurlDefaultExePath, arguments);
+                        int returnCode = this.ExecuteCommand(importPurlDefaultExePath, arguments);
+                        if (returnCode != 0)
+                        {
+                            throw new ImportRecognitionExecuteException(returnCode, scriptPath, String.Format("{0} {1}", importPurlDefaultExePath, arguments), Path.GetFileName(fullLogFileName));
+                        }
                     }
                     else
                     {
