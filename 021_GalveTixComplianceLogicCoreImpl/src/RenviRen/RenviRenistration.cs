@@ -152,8 +152,7 @@ namespace RenviRen
                 if (sr != null) sr.Close();
             }
 
-            // On failure this returns an empty string and sets ErrorMessage, and the proxy is
-            // still sent with that empty definition.
+            // On failure this returns an empty string and sets ErrorMessage.
             return wsdlLines;
         }
 
@@ -185,6 +184,7 @@ namespace RenviRen
                           " </endpoint>", serviceUrl);
 
             proxyData.wsdlDef = GetWsdlString(wsdlUrl);
+            if (!string.IsNullOrEmpty(ErrorMessage)) return false;
 
             ProxyServiceAdmin service = new ProxyServiceAdmin();
             service.CookieContainer = _cookie;
