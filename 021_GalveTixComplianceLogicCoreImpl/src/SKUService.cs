@@ -353,8 +353,14 @@ namespace GalveTix.Compliance.Logic.Core.Impl {
 		public static bool IsSoftwareSkuMsSelect(SoftwareSku p_SKU) {
 			SoftwareSkuCollection l_SkuCollection = null;
 			if (p_SKU != null) {
-				l_SkuCollection =
-					SearchSkuDefinitionGetAllMsSelect(new SoftwareSkuCollection() { p_SKU });
+				string l_OriginalDefinition = p_SKU.SKUDefinition;
+				try {
+					l_SkuCollection =
+						SearchSkuDefinitionGetAllMsSelect(new SoftwareSkuCollection() { p_SKU });
+				}
+				finally {
+					p_SKU.SKUDefinition = l_OriginalDefinition;
+				}
 			}
 			if (l_SkuCollection != null && l_SkuCollection.Count != 0) {
 				return true;
