@@ -189,9 +189,13 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                     {
                         //Save searches creation state for this folder
                         l_Folder.PredefinedSearchesCreated = true;
-                        // Saving goes through SetAccessTypeAttributes, which reapplies the
-                        // operator ID and, for a private folder, the name suffix.
+                        // SetAccessTypeAttributes refreshes the access type; the stored name
+                        // and creator are kept as they are.
+                        string l_StoredName = l_Folder.Name;
+                        int l_StoredCreatorID = l_Folder.CreatedByOperatorID;
                         SetAccessTypeAttributes(l_Folder, p_FolderID);
+                        l_Folder.Name = l_StoredName;
+                        l_Folder.CreatedByOperatorID = l_StoredCreatorID;
                         m_DatabaseLayer.ComplianceSearchFolder.Save(l_Folder);
                     }
 
