@@ -219,9 +219,13 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             {
                 l_PrivacyOption = 2;
                 // The operator ID is appended to names in private folders, e.g. "Report" by
-                // operator 7 becomes "Report_7". It changes the adapter's name as well, so saving
-                // the same adapter twice adds the suffix again.
-                p_Adapter.SearchName = p_Adapter.SearchName + '_' + l_ComplianceOperatorID.ToString();
+                // operator 7 becomes "Report_7". It changes the adapter's name as well; a name
+                // that already ends with the suffix is left as it is.
+                string l_Suffix = "_" + l_ComplianceOperatorID.ToString();
+                if (p_Adapter.SearchName == null || !p_Adapter.SearchName.EndsWith(l_Suffix, StringComparison.Ordinal))
+                {
+                    p_Adapter.SearchName = p_Adapter.SearchName + l_Suffix;
+                }
             }
             ComplianceSavedSearch l_Entity = new ComplianceSavedSearch(
                 p_Adapter.SearchName,
