@@ -850,8 +850,6 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                                                        "SoftwareTitleID",
                                                        "RemovalOfChild",
                                                        p_SoftwareTitleIDs));
-
-            p_PropertyAdapter.SoftwareTitleRemovesInfoForAllTitles = returnedInfo;
         }
 
         /// <summary>
@@ -1236,7 +1234,8 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                     // in this case we have valid productids through the hashtables set above.
                     if( p_PropertyAdapter.IsSoftwareTitleEditionModified == true && 
                         p_PropertyAdapter.IsSoftwareTitlePublisherModified == false &&
-                        p_PropertyAdapter.IsSoftwareTitleProductModified == false )
+                        p_PropertyAdapter.IsSoftwareTitleProductModified == false &&
+                        p_PropertyAdapter.SoftwareTitleEdition != null )
                     {
                         // using the product cross reference fill the 
                         foreach( int id in p_SoftwareTitleIDs )
