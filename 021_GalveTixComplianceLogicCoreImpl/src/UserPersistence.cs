@@ -233,6 +233,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 			if (!p_PropertyAdapter.IsMultiEdit)
 				p_UserIDs = new int[] { p_PropertyAdapter.UserID };
 
+			bool committed = false;
 			DatabaseLayer.BeginTransaction();
 			try
 			{
@@ -257,8 +258,9 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 				SaveGroups(p_PropertyAdapter, p_UserIDs);
 
 				DatabaseLayer.CommitTransaction();
+				committed = true;
 				// This runs after the commit, so it is not part of the user transaction. A failure
-				// here still reaches the generic catch below.
+				// here still reaches the catch blocks below, which then skip the rollback.
 				this.PersistenceHelper.SaveChildPropertyAdapters(p_PropertyAdapter, p_UserIDs);
 
 				// Reload property adapter to ensure all changes (onSave) are applied!
@@ -269,17 +271,20 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 			}
 			catch (System.Data.DBConcurrencyException)
 			{
-				DatabaseLayer.RollbackTransaction();
+				if (!committed)
+					DatabaseLayer.RollbackTransaction();
 				throw;
 			}
 			catch (ComplianceDuplicateRecordException)
 			{
-				DatabaseLayer.RollbackTransaction();
+				if (!committed)
+					DatabaseLayer.RollbackTransaction();
 				throw;
 			}
 			catch (System.Exception ex)
 			{
-				DatabaseLayer.RollbackTransaction();
+				if (!committed)
+					DatabaseLayer.RollbackTransaction();
 				// Concurrency and duplicate-operator errors are rethrown unchanged above, so
 				// callers can tell them apart. Every other error is wrapped with the user ID.
 				throw new ComplianceException(ex, GalveTix.Compliance.Logic.Core.Impl.Properties.Exceptions.UserPropertyAdapterSaveFailed, p_PropertyAdapter.UserID);
