@@ -643,7 +643,9 @@ namespace GalveTix.Compliance.Portal.Logic.API
 			if (l_Equal == true && this.FileAttachment != null && l_Other.FileAttachment != null)
 			{
 				// Compare reference properties (File Attachment)
-				l_Equal = (this.FileAttachment.Content == l_Other.FileAttachment.Content
+				l_Equal = ((this.FileAttachment.Content == l_Other.FileAttachment.Content
+						|| (this.FileAttachment.Content != null && l_Other.FileAttachment.Content != null
+							&& this.FileAttachment.Content.SequenceEqual(l_Other.FileAttachment.Content)))
 					&& this.FileAttachment.ContentType == l_Other.FileAttachment.ContentType
 					&& this.FileAttachment.FileName == l_Other.FileAttachment.FileName
 					&& this.FileAttachment.Length == l_Other.FileAttachment.Length);
