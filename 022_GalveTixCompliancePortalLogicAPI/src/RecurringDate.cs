@@ -157,6 +157,19 @@ namespace GalveTix.Compliance.Portal.Logic.API
                 && this.IsOneTimeDate == recurringDateOther.IsOneTimeDate;
         }
 
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + StartDate.GetHashCode();
+                hash = hash * 31 + EndDate.GetHashCode();
+                hash = hash * 31 + RepeatIntervalTypeID.GetHashCode();
+                hash = hash * 31 + RepeatInterval.GetHashCode();
+                return hash;
+            }
+        }
+
         public static bool operator ==(RecurringDate p_Me, RecurringDate p_Other)
         {
             if (ReferenceEquals(p_Me, p_Other)) return true;
