@@ -118,14 +118,19 @@ namespace GalveTix.Compliance.Portal.Logic.API
 				var valueType = p_NewValue.GetType();
 				if (valueType.IsPrimitive || valueType == typeof(string))
 				{
+					element.RemoveAttribute("type");
 					element.InnerText = p_NewValue.ToString();
 				}
 				else
 				{
 					var sw = new System.IO.StringWriter();
 					var typeSerializer = new XmlSerializer(valueType);
-					typeSerializer.Serialize(sw, p_NewValue);
+					using (var xw = XmlWriter.Create(sw, new XmlWriterSettings { OmitXmlDeclaration = true }))
+					{
+						typeSerializer.Serialize(xw, p_NewValue);
+					}
 					
+					element.SetAttribute("type", valueType.AssemblyQualifiedName);
 					element.InnerXml = sw.ToString();
 				}
 			}
