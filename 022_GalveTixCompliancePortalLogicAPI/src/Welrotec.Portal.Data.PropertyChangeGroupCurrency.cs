@@ -90,9 +90,12 @@ namespace GalveTix.Compliance.Portal.Logic.API
             if (CurrencyRateIDChangeItem != null)
             {
                 UpdatedCurrencyRateInfo = l_db.CurrencyRateInfo.GetByCurrencyRateID(CurrencyRateIDChangeItem.UpdatedValueAs<int>());
-                // CurrentValue is cast straight to int, so a null or non-int current value throws
-                // here.
-                CurrentCurrencyRateInfo = l_db.CurrencyRateInfo.GetByCurrencyRateID( (int) CurrencyRateIDChangeItem.CurrentValue);
+                // CurrentValue is cast straight to int when present, so a non-int current value throws
+                // here; a null current value loads no current rate.
+                if (CurrencyRateIDChangeItem.CurrentValue != null)
+                {
+                    CurrentCurrencyRateInfo = l_db.CurrencyRateInfo.GetByCurrencyRateID( (int) CurrencyRateIDChangeItem.CurrentValue);
+                }
             }
         }
     }
