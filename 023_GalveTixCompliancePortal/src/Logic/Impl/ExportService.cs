@@ -124,7 +124,8 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
             // Mappings are kept only for rule sets that were exported from the target landscape,
             // and only when the file's owner landscape exists here. Mappings from any other
             // landscape are discarded.
-            maps = maps.Where(map => sameLandscapeIDs.Contains(map.SAPRuleSetID)).ToList();
+            maps = maps.Where(map => sameLandscapeIDs.Contains(map.SAPRuleSetID)
+                && ruleSetIDs.ContainsKey(map.SAPRuleSetID)).ToList();
             ForEach(maps, map => map.SAPRuleSetID = ruleSetIDs[map.SAPRuleSetID]);
             ImportCommit(session, maps, errors);
 
@@ -487,15 +488,15 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
                 try
                 {
                     p_Session.Save(item);
+                    // The key is read again after Save because saving assigns the new database key.
+                    // The pair is recorded only when Save succeeded, so a failed item gets no entry
+                    // in the map.
+                    idMap[oldKey] = (TKey)p_Session.GetKeyValue(item);
                 }
                 catch (Exception exception)
                 {
                     errors.Add(exception);
                 }
-                // The key is read again after Save because saving assigns the new database key.
-                // The pair is recorded even when Save threw, so a failed item still gets an entry
-                // in the map.
-                idMap[oldKey] = (TKey)p_Session.GetKeyValue(item);
             }
 
             // If there are errors and no error container was provided, throw
