@@ -347,13 +347,17 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
             }
             DataRow[] rows = dataTable.Select(string.Format("{0} = {1}", keyName, filterExpression));
             // The list is typed to the column's data type so callers can cast it to a typed list;
-            // adding a null from a DBNull cell to a value-type list throws.
-            Type listGenericType = typeof(List<>).MakeGenericType(dataTable.Columns[column].DataType);
+            // a DBNull cell in a value-type column is added as the type's default value.
+            Type columnType = dataTable.Columns[column].DataType;
+            Type listGenericType = typeof(List<>).MakeGenericType(columnType);
             var values = (IList)Activator.CreateInstance(listGenericType);
 
             foreach (DataRow row in rows)
             {
-                values.Add(GetSafeValue(row[column]));
+                object cellValue = GetSafeValue(row[column]);
+                if (cellValue == null && columnType.IsValueType)
+                    cellValue = Activator.CreateInstance(columnType);
+                values.Add(cellValue);
             }
 
             return values;
