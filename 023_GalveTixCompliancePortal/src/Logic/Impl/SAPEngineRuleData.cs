@@ -204,8 +204,8 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
       DataTable metricRows = Session.GetQueryResultsCached(
         "SELECT MetricValueID, SAPSystemID, MetricValue, CalculationDate, PeriodEndDate FROM " +
         "SAPEngine_MetricValues(@P0, @P1) WHERE SAPSystemLandscapeID = @P2 " +
-        "AND MetricValueID = @P3", SharedData.MaxMetricDate, numMonths, this.SAPSystemLandscapeID,
-        GetMetricID(metricID, periodType));
+        "AND MetricValueID LIKE @P3", SharedData.MaxMetricDate, numMonths, this.SAPSystemLandscapeID,
+        GetAnySystemMetricPattern(metricID, periodType));
 
       var result = new List<double>();
       foreach (DataRow metric in metricRows.Rows)
@@ -393,7 +393,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
     {
       // The period type has to be a single character from the allowed set; null means non-period
       // and is written as "?".
-      if (periodType != null && (periodType.Length != 1 || !"YCTMQ6U".Contains(periodType)))
+      if (periodType != null && (periodType.Length != 1 || !"YCTMQ6U?".Contains(periodType)))
       {
         throw new PortalFriendlyException(
           Properties.Exceptions.SAPEngineRuleData_InvalidMetricPeriod, periodType ?? String.Empty);
@@ -401,6 +401,13 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
       // Key format "system;metric;period", for example "12;40;M", or "-1;40;?" for the all-systems
       // record.
       return String.Format("{0};{1};{2}", SAPSystemID, metricID, periodType ?? "?");
+    }
+
+    private string GetAnySystemMetricPattern(int metricID, string periodType)
+    {
+      // Same key as GetMetricID, but matching the metric and period for any system.
+      string key = GetMetricID(metricID, periodType);
+      return "%" + key.Substring(key.IndexOf(';'));
     }
 
     private void SetMaxMectricDate(DataRow p_MetricRow)
