@@ -917,8 +917,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsLeaseNumberNull = value == null;
-					if (value != null)
-						m_LeaseNumber = value;
+					m_LeaseNumber = value;
 				}
 			}
 		}		
@@ -1115,8 +1114,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCommentNull = value == null;
-					if (value != null)
-						m_Comment = value;
+					m_Comment = value;
 				}
 			}
 		}		
@@ -1166,8 +1164,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCreationUserNull = value == null;
-					if (value != null)
-						m_CreationUser = value;
+					m_CreationUser = value;
 				}
 			}
 		}		
@@ -1234,8 +1231,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsUpdatedUserNull = value == null;
-					if (value != null)
-						m_UpdatedUser = value;
+					m_UpdatedUser = value;
 				}
 			}
 		}		
