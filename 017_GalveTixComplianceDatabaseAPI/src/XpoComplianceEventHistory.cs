@@ -350,7 +350,7 @@ using DevExpress.Xpo;	// PersistentAttribute etc. (defined in DevExpress.Xpo.dll
 					SaveOriginal();
 
 					m_IsOldValueNull = ( value == null );
-					if ( value != null ) m_OldValue = value;
+					m_OldValue = value;
 				}
 			}
 		}
@@ -381,7 +381,7 @@ using DevExpress.Xpo;	// PersistentAttribute etc. (defined in DevExpress.Xpo.dll
 					SaveOriginal();
 
 					m_IsNewValueNull = ( value == null );
-					if ( value != null ) m_NewValue = value;
+					m_NewValue = value;
 				}
 			}
 		}
