@@ -240,11 +240,10 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
 
-					// A null assignment raises the flag but keeps the old m_Edition text.
+					// A null assignment raises the flag and clears the m_Edition text.
 					m_IsEditionNull = value == null;
         			
-           			if (value != null)
-           				m_Edition = value;
+           			m_Edition = value;
                 }
             }
         }
@@ -639,11 +638,10 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
 
-					// Null only raises the flag and keeps the previous m_PartNo text.
+					// Null raises the flag and clears the m_PartNo text.
 					m_IsPartNoNull = value == null;
         			
-           			if (value != null)
-           				m_PartNo = value;
+           			m_PartNo = value;
                 }
             }
         }
@@ -695,8 +693,7 @@ namespace GalveTix.Compliance.Database.API
 
 					m_IsSerialNumberNull = value == null;
         			
-           			if (value != null)
-           				m_SerialNumber = value;
+           			m_SerialNumber = value;
                 }
             }
         }
@@ -770,8 +767,7 @@ namespace GalveTix.Compliance.Database.API
 
 					m_IsLicenseKeyNull = value == null;
         			
-           			if (value != null)
-           				m_LicenseKey = value;
+           			m_LicenseKey = value;
                 }
             }
         }
@@ -822,8 +818,7 @@ namespace GalveTix.Compliance.Database.API
 
 					m_IsRequestNoNull = value == null;
         			
-           			if (value != null)
-           				m_RequestNo = value;
+           			m_RequestNo = value;
                 }
             }
         }
@@ -894,8 +889,7 @@ namespace GalveTix.Compliance.Database.API
 
 					m_IsPurchaseOrderNumberNull = value == null;
         			
-           			if (value != null)
-           				m_PurchaseOrderNumber = value;
+           			m_PurchaseOrderNumber = value;
                 }
             }
         }
