@@ -443,11 +443,15 @@ namespace GalveTix.Compliance.Database.API {
                 {
                     this.SaveOriginal();
                     this.m_IsConfigurationNull = value == null;
-                    // A null value leaves the old string in place but sets the flag, so readers
+                    // A null value discards the stored string and sets the flag, so readers
                     // through this property and the string indexer see null.
                     if(value != null)
                     {
                         this.m_Configuration = value;
+                    }
+                    else
+                    {
+                        this.m_Configuration = null;
                     }
                 }
             }
