@@ -34,6 +34,19 @@ namespace GalveTix.Compliance.Portal.Logic.Tests
 		}
 
 		[Fact]
+		public void ADateRulePropertyIsStoredAndReloadedAsADate()
+		{
+			var rule = new Edit_SAPRule(Session());
+			rule.RuleDefinition = "<ruleDefinition><LastLogon>x</LastLogon></ruleDefinition>";
+
+			rule.SetPropertyValue("LastLogon", new System.DateTime(2024, 3, 1));
+			var reloaded = new Edit_SAPRule(Session());
+			reloaded.RuleDefinition = rule.RuleDefinition;
+
+			Assert.Equal(new System.DateTime(2024, 3, 1), reloaded.GetPropertyValue("LastLogon"));
+		}
+
+		[Fact]
 		public void AChangeSetAppliedToAnEditObjectMarksOnlyThoseFieldsChanged()
 		{
 			var tenant = new Edit_Tenant(Session()) { TenantName = "Old" };
