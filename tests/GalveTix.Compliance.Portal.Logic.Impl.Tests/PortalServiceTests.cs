@@ -211,6 +211,23 @@ namespace GalveTix.Compliance.Portal.Logic.Impl.Tests
 			m_Procedures.Verify(p => p.ProjectRemoveManyByProjectID(It.IsAny<int[]>()), Times.Never());
 		}
 
+		/// <summary>An engine's preview: its formula reads each system's non-period metric, named by "?" as the formula help says.</summary>
+		[Fact]
+		public void AnEnginePreviewReadsANonPeriodMetricNamedByAQuestionMark()
+		{
+			SqlStandIn.Data("GetSAPEngineRuleData", "SAPEngineRuleDataID:int\tSAPSystemID:int\tSAPSystemLandscapeID:int\tSystemID:nvarchar\tClientID:nvarchar",
+				"1\t11\t5\tPRD\t100", "2\t12\t5\tQAS\t100");
+			SqlStandIn.Data("GetSAPEngineToSystemData", "SAPSystemID:int\tSAPSystemLandscapeEngineID:int", "11\t7", "12\t7");
+			SqlStandIn.Data("SAPEngine_MetricValueTotals", "MetricValueID:varchar\tMetricValue:float\tCalculationDate:datetime\tPeriodEndDate:datetime",
+				"11;40;?\t3\t2024-01-31\tNULL", "12;40;?\t4\t2024-01-31\tNULL");
+			var session = new PortalLogic().Xpo.CreateSession();
+			var formula = new SAPEngineFormula(session) { SAPSystemLandscapeEngineID = 7, SAPSystemLandscapeID = 5, EngineName = "Users", Formula = "Metric(40, 12, \"?\")" };
+
+			var preview = SAPLicensePositionCalculator.CalculateEnginePreview(session, formula);
+
+			Assert.Equal(new double?[] { 3, 4 }, preview.ConvertAll(p => p.Consumed));
+		}
+
 		/// <summary>A SAP rule's condition, as the rule editor checks it: over the user's members, naming only authorized types.</summary>
 		[Theory]
 		[InlineData("IsUserLocked && HasUserNameMatch(\"B*\", \"C*\")", null)]
