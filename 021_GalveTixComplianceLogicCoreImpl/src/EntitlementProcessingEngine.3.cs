@@ -70,7 +70,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl {
                         !lic.IsBusinessUnitIDNull && !p_AutoPOD.IsBusinessUnitIDNull && p_AutoPOD.BusinessUnitID.StartsWith(lic.BusinessUnitID)
                     || !lic.IsCostCenterIDNull && !p_AutoPOD.IsCostCenterIDNull && p_AutoPOD.CostCenterID.StartsWith(lic.CostCenterID)
                     || !lic.IsLocationIDNull && !p_AutoPOD.IsLocationIDNull && p_AutoPOD.LocationID.StartsWith(lic.LocationID));
-                    List<AutomationAvailableSoftwareLicense> tmpAALICS = newQuery.OrderByDescending(lic => this.NumMatchingEntGroupTypes(lic, p_AutoPOD)).OrderByDescending(lic => this.SumEnterpriseGroupDepths(lic, p_AutoPOD)).ToList();
+                    List<AutomationAvailableSoftwareLicense> tmpAALICS = newQuery.OrderByDescending(lic => this.NumMatchingEntGroupTypes(lic, p_AutoPOD)).ThenByDescending(lic => this.SumEnterpriseGroupDepths(lic, p_AutoPOD)).ToList();
                     if (tmpAALICS.Count > 0) {
                         AALIC = tmpAALICS.First();
                         p_OtherCandidates = tmpAALICS.Count > 1;
