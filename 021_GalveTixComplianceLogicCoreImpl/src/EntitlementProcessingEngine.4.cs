@@ -42,13 +42,12 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                                             (!lic.IsCostCenterIDNull && !p_AutoPOD.IsCostCenterIDNull && p_AutoPOD.CostCenterID.StartsWith(lic.CostCenterID)) ||
                                             (!lic.IsLocationIDNull && !p_AutoPOD.IsLocationIDNull && p_AutoPOD.LocationID.StartsWith(lic.LocationID))
                                           )
-                                        orderby NumMatchingEntGroupTypes(lic, p_AutoPOD) descending
-                                        orderby SumEnterpriseGroupDepths(lic, p_AutoPOD) descending
+                                        orderby NumMatchingEntGroupTypes(lic, p_AutoPOD) descending,
+                                                SumEnterpriseGroupDepths(lic, p_AutoPOD) descending
                                         select lic;
 
-                    // Consecutive orderby clauses each re-sort, and LINQ ordering is stable, so
-                    // SumEnterpriseGroupDepths is the primary key and NumMatchingEntGroupTypes
-                    // only breaks ties. Swapping the two clauses changes which license wins.
+                    // NumMatchingEntGroupTypes is the primary key and SumEnterpriseGroupDepths
+                    // only breaks ties.
                     List<AutomationAvailableSoftwareLicense> l_Candidates = l_LicWithName.ToList();
 
                     //we are still considering maintenance purchases over possibly inactive licenses, so if we didn't find one, let's dive for a new maintenance SKU for the same license
@@ -178,11 +177,11 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                                                      )
                                                select lic;
 
-                            // The same ordering rule applies as in the name search: depth is the
-                            // primary key and matching group types are the tie-break.
+                            // The same ordering rule applies as in the name search: matching group
+                            // types are the primary key and depth is the tie-break.
                             List<AutomationAvailableSoftwareLicense> l_FilteredLics = (from lic in l_SameGroupCandidates
-                                                                                       orderby NumMatchingEntGroupTypes(lic, p_AutoPOD) descending
-                                                                                       orderby SumEnterpriseGroupDepths(lic, p_AutoPOD) descending
+                                                                                       orderby NumMatchingEntGroupTypes(lic, p_AutoPOD) descending,
+                                                                                               SumEnterpriseGroupDepths(lic, p_AutoPOD) descending
                                                                                        select lic).ToList();
 
                             // Only licenses whose business unit, cost center or location ID is a
