@@ -48,6 +48,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
       }
 
       ClusterSaver clusterSaver = ClusterSaver.GetClusterSaver(p_PropertyAdapter.ClusterTypeID, DatabaseLayer, p_PropertyAdapter.ParentClusterID);
+      bool committed = false;
       DatabaseLayer.BeginTransaction();
       try
       {
@@ -55,9 +56,10 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         p_PropertyAdapter.Cluster = cluster;
 
         // The commit happens before the child adapters are saved and the adapter is reloaded. A
-        // failure in either of those still reaches the catch blocks, which call
-        // RollbackTransaction after the commit.
+        // failure in either of those still reaches the catch blocks, which then skip the
+        // rollback.
         DatabaseLayer.CommitTransaction();
+        committed = true;
 
         this.PersistenceHelper.SaveChildPropertyAdapters(p_PropertyAdapter, new int[] { p_PropertyAdapter.ClusterID });
 
@@ -66,29 +68,34 @@ namespace GalveTix.Compliance.Logic.Core.Impl
     }
       catch (ComplianceDuplicateRecordException ex)
       {
-        DatabaseLayer.RollbackTransaction();
+        if (!committed)
+          DatabaseLayer.RollbackTransaction();
         throw;
       }
       catch (DBConcurrencyException ex)
       {
-        DatabaseLayer.RollbackTransaction();
+        if (!committed)
+          DatabaseLayer.RollbackTransaction();
         throw;
       }
       catch (ComplianceException ex)
       {
-        DatabaseLayer.RollbackTransaction();
+        if (!committed)
+          DatabaseLayer.RollbackTransaction();
         throw;
       }
       catch (ClusterComputerAlreadyInMobilityClusterException ex)
       {
-        DatabaseLayer.RollbackTransaction();
+        if (!committed)
+          DatabaseLayer.RollbackTransaction();
         // This exception is rewrapped as ComplianceException with the same message, so callers
         // catch only the compliance type.
         throw new ComplianceException(ex, ex.Message);
       }
       catch (Exception e)
       {
-        DatabaseLayer.RollbackTransaction();
+        if (!committed)
+          DatabaseLayer.RollbackTransaction();
         throw new ComplianceException(e, Exceptions.ClusterPropertyAdapterSaveFailed, p_PropertyAdapter.ClusterID);
       }
 
