@@ -72,6 +72,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 
 			ComputerSaver l_ComputerSaver = ComputerSaver.GetComputerSaver(p_PropertyAdapter.ComputerTypeID, DatabaseLayer);
 
+			bool committed = false;
 			DatabaseLayer.BeginTransaction();
 			try
 			{
@@ -98,9 +99,10 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 
 				// Commit before saving child property adapters, as several fail if not committed.
 				DatabaseLayer.CommitTransaction();
+				committed = true;
 
-				// This runs after the commit, so a failure here still reaches the rollback and
-				// rethrow below even though the main record is already committed.
+				// This runs after the commit, so a failure here still reaches the rethrow below,
+				// which then skips the rollback of the committed main record.
 				PersistenceHelper.SaveChildPropertyAdapters(p_PropertyAdapter, new int[] { p_PropertyAdapter.ComplianceComputerID });
 
 				// The adapter is reloaded through the ref parameter, so the caller gets fresh
@@ -111,12 +113,14 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 			{
 				// Concurrency exceptions are rethrown unchanged so callers can tell them apart
 				// from other save failures.
-				DatabaseLayer.RollbackTransaction();
+				if (!committed)
+					DatabaseLayer.RollbackTransaction();
 				throw;
 			}
 			catch (Exception e)
 			{
-				DatabaseLayer.RollbackTransaction();
+				if (!committed)
+					DatabaseLayer.RollbackTransaction();
 				// Every other failure is wrapped with the computer-save message and the computer
 				// ID.
 				throw new ComplianceException(e, Logic.Core.Impl.Properties.Exceptions.ComputerPropertyAdapterSaveFailed, p_PropertyAdapter.ComplianceComputerID);
