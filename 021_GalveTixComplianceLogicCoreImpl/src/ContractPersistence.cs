@@ -623,6 +623,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 p_ContractIDs = new int[] { p_PropertyAdapter.ContractID };
             }
 
+            bool committed = false;
             this.DatabaseLayer.BeginTransaction();
             try
             {
@@ -679,6 +680,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 
                 // Child adapters are saved after the commit, outside this transaction.
                 this.DatabaseLayer.CommitTransaction();
+                committed = true;
                 
                 // Persist Child Adapters
                 this.PersistenceHelper.SaveChildPropertyAdapters(p_PropertyAdapter, p_ContractIDs);
@@ -693,12 +695,14 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             }
             catch (DBConcurrencyException)
             {
-                this.DatabaseLayer.RollbackTransaction();
+                if (!committed)
+                    this.DatabaseLayer.RollbackTransaction();
                 throw;
             }
             catch (Exception e)
             {
-                this.DatabaseLayer.RollbackTransaction();
+                if (!committed)
+                    this.DatabaseLayer.RollbackTransaction();
                 throw new ComplianceException(e, Properties.Exceptions.ContractPropertyAdapterSaveFailed, p_PropertyAdapter.ContractID);
             }
 
