@@ -83,6 +83,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             }
 
             //One transaction to save the main tables.
+            bool committed = false;
             DatabaseLayer.BeginTransaction();
             try
             {
@@ -99,6 +100,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 // Main tables are committed before child adapters are saved, and the record is
                 // reloaded so children can find their parent's ID.
                 DatabaseLayer.CommitTransaction();
+                committed = true;
 
                 //now the adapter needs to contain correct values for 
                 //reloading and for children to lookup their parents.
@@ -116,14 +118,16 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             }
             catch (DBConcurrencyException)
             {
-                DatabaseLayer.RollbackTransaction();
+                if (!committed)
+                    DatabaseLayer.RollbackTransaction();
                 throw;
             }
             catch (Exception ex)
             {
-                // A failure after the commit still runs RollbackTransaction, though the main
-                // record has already been committed.
-                DatabaseLayer.RollbackTransaction();
+                // A failure after the commit skips RollbackTransaction, as the main record has
+                // already been committed.
+                if (!committed)
+                    DatabaseLayer.RollbackTransaction();
                 //Need to rethrow in environment where exception unknown to UI
                 throw new ApplicationException(Properties.ResourceLicensing.FileEvidence_AdapterSaveFail, ex);
             }
