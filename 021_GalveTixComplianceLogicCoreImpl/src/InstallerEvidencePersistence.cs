@@ -142,6 +142,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 			}
 
 			// Start a save transaction
+			bool committed = false;
 			DatabaseLayer.BeginTransaction();
 
 			try
@@ -163,6 +164,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 
 				// Commit the transaction
 				DatabaseLayer.CommitTransaction();
+				committed = true;
 
 				// Get a new contenthash.
 				p_PropertyAdapter.ContentHash = GetPropertyAdapter(p_InstallerEvidenceIDs).ContentHash;
@@ -175,17 +177,20 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 			}
 			catch (DBConcurrencyException)
 			{
-				DatabaseLayer.RollbackTransaction();
+				if (!committed)
+					DatabaseLayer.RollbackTransaction();
 				throw;
 			}
 			catch (ComplianceDuplicateRecordException)
 			{
-				DatabaseLayer.RollbackTransaction();
+				if (!committed)
+					DatabaseLayer.RollbackTransaction();
 				throw;
 			}
 			catch (Exception ex)
 			{
-				DatabaseLayer.RollbackTransaction();
+				if (!committed)
+					DatabaseLayer.RollbackTransaction();
 				// The original exception is wrapped; concurrency and duplicate errors are rethrown
 				// unchanged above so callers can tell them apart.
 				throw new ComplianceException(ex, Exceptions.InstallerEvidencePropertyAdapterSaveFailed, p_PropertyAdapter.InstallerEvidence.DisplayName ?? string.Empty);
