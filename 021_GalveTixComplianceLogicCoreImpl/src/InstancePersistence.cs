@@ -80,15 +80,17 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             // logic runs.
             InstanceSaver saver = InstanceSaver.GetInstanceSaver(p_PropertyAdapter.InstanceTypeID, DatabaseLayer);
 
+            bool committed = false;
             DatabaseLayer.BeginTransaction();
 
             try
             {
                 saver.Save(p_PropertyAdapter, p_IDValues); //instances have this.
                 // The commit happens before the children are saved and the adapter is reloaded. A
-                // failure after this point still reaches the RollbackTransaction calls below,
-                // after the instance itself is committed.
+                // failure after this point still reaches the catch blocks below, which then skip
+                // the RollbackTransaction calls, as the instance itself is committed.
                 DatabaseLayer.CommitTransaction();
+                committed = true;
 
                 //save children
                 if (p_PropertyAdapter.IsMultiEdit)
@@ -109,12 +111,14 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             {
                 // Concurrency conflicts are rethrown unchanged so callers can tell them apart from
                 // other save failures.
-                DatabaseLayer.RollbackTransaction();
+                if (!committed)
+                    DatabaseLayer.RollbackTransaction();
                 throw;
             }
             catch (Exception ex)
             {
-                DatabaseLayer.RollbackTransaction();
+                if (!committed)
+                    DatabaseLayer.RollbackTransaction();
                 // Any other failure is wrapped with the instance ID so the message says which
                 // instance failed.
                 throw new ComplianceException(ex, Exceptions.InstancePropertyAdapterSaveFailed, p_PropertyAdapter.InstanceID);
