@@ -382,6 +382,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 {
                     p_SoftwareLicenseIDs = new int[] { p_PropertyAdapter.LicenseID };
                 }
+                bool committed = false;
                 DatabaseLayer.BeginTransaction();
                 try
                 {
@@ -444,12 +445,14 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                     // The reload then replaces the caller's adapter, so a reference taken before
                     // the call still holds the pre-save object.
                     DatabaseLayer.CommitTransaction();
+                    committed = true;
                     PersistenceHelper.SaveChildPropertyAdapters(p_PropertyAdapter, p_SoftwareLicenseIDs);
                     p_PropertyAdapter = GetPropertyAdapter(p_PropertyAdapter.LicenseTypeID, p_SoftwareLicenseIDs);
                 }
                 catch (Exception e)
                 {
-                    DatabaseLayer.RollbackTransaction();
+                    if (!committed)
+                        DatabaseLayer.RollbackTransaction();
                     // DBConcurrencyException passes through unwrapped so callers can tell a
                     // concurrent edit apart from other failures. An IO error in the inner
                     // exception gets a message that includes the inner text. Anything else is
