@@ -132,6 +132,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 throw new ArgumentNullException();
             }
 
+            bool committed = false;
             DatabaseLayer.BeginTransaction();
             try
             {
@@ -161,6 +162,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 this.DatabaseLayer.SoftwareLicensePointsRule.SaveAll(l_Rules);
 
                 DatabaseLayer.CommitTransaction();
+                committed = true;
 
                 // Reloads after the commit so the caller gets fresh data and a new content hash
                 // for its next save; the ref parameter is replaced.
@@ -170,13 +172,15 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             {
                 // Concurrency errors keep their type so callers can tell them apart from other
                 // save failures.
-                DatabaseLayer.RollbackTransaction();
+                if (!committed)
+                    DatabaseLayer.RollbackTransaction();
                 throw;
             }
 
             catch (Exception e)
             {
-                DatabaseLayer.RollbackTransaction();
+                if (!committed)
+                    DatabaseLayer.RollbackTransaction();
                 // Any other failure is wrapped and carries the set ID, which is still 0 or less if
                 // a new set failed before getting one.
                 throw new ComplianceException(e, Exceptions.LicensePointsRuleSetPropertyAdapterSaveFailed, p_PropertyAdapter.SetID);
