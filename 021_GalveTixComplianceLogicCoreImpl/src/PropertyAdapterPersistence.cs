@@ -28,6 +28,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 
             #endregion
 
+            bool committed = false;
             DatabaseLayer.BeginTransaction();
             try
             {
@@ -44,18 +45,21 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 SaveNonMultiEditableItems(p_PropertyAdapter.IDValue, p_PropertyAdapter);
 
                 DatabaseLayer.CommitTransaction();
+                committed = true;
                 // Child adapters are saved after the commit, outside this transaction, so a
                 // failure here cannot undo the main save.
                 PersistenceHelper.SaveChildPropertyAdapters(p_PropertyAdapter, p_PropertyAdapter.IDValue);
             }
             catch (DBConcurrencyException)
             {
-                DatabaseLayer.RollbackTransaction();
+                if (!committed)
+                    DatabaseLayer.RollbackTransaction();
                 throw;
             }
             catch (Exception ex)
             {
-                DatabaseLayer.RollbackTransaction();
+                if (!committed)
+                    DatabaseLayer.RollbackTransaction();
                 throw GetGeneralSaveException(ex, p_PropertyAdapter);
             }
 
