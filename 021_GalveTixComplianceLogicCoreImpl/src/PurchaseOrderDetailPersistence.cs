@@ -150,6 +150,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 				p_PurchaseOrderDetailIDs = new int[] { p_PropertyAdapter.PurchaseOrderDetailID };
 			}
 
+			bool committed = false;
 			DatabaseLayer.BeginTransaction();
 
 			try
@@ -200,6 +201,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 				#endregion
 
 				DatabaseLayer.CommitTransaction();
+				committed = true;
 
 				// Child adapters are saved only after the commit, so a failure there leaves the
 				// line itself saved.
@@ -211,12 +213,14 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 			}
             catch (DBConcurrencyException e)
             {
-                DatabaseLayer.RollbackTransaction();
+                if (!committed)
+                    DatabaseLayer.RollbackTransaction();
                 throw e;
             }
 			catch(Exception ex)
 			{
-				DatabaseLayer.RollbackTransaction();
+				if (!committed)
+					DatabaseLayer.RollbackTransaction();
 				// The order number may be null for a new line, so an empty string is passed to the
 				// message instead.
 				throw new ComplianceException(ex, Exceptions.PurchaseOrderPropertyAdapterSaveFailed, p_PropertyAdapter.PurchaseOrderNo ?? string.Empty);
