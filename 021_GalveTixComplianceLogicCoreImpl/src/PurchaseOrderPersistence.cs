@@ -132,6 +132,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             if (!p_PropertyAdapter.IsMultiEdit)
                 p_PurchaseOrderIDs = new int[] { p_PropertyAdapter.PurchaseOrderID };
 
+            bool committed = false;
             DatabaseLayer.BeginTransaction();
 
             try
@@ -156,9 +157,10 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 }
 
                 // Child adapters are saved after the commit, so a failure there does not undo the
-                // order itself. It still falls into the catch below, which rolls back a
-                // transaction that was already committed.
+                // order itself. It still falls into the catch below, which then skips the
+                // rollback of the committed transaction.
                 DatabaseLayer.CommitTransaction();
+                committed = true;
 
                 PersistenceHelper.SaveChildPropertyAdapters(p_PropertyAdapter, p_PurchaseOrderIDs);
 
@@ -166,12 +168,14 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             }
             catch (DBConcurrencyException ex)
             {
-                DatabaseLayer.RollbackTransaction();
+                if (!committed)
+                    DatabaseLayer.RollbackTransaction();
                 throw ex;
             }
             catch (Exception e)
             {
-                DatabaseLayer.RollbackTransaction();
+                if (!committed)
+                    DatabaseLayer.RollbackTransaction();
                 // Any failure other than a concurrency conflict is wrapped with the order number,
                 // using an empty string when the number is null.
                 throw new ComplianceException(e, Properties.Exceptions.PurchaseOrderPropertyAdapterSaveFailed, new object[] { p_PropertyAdapter.PurchaseOrderNo ?? String.Empty });
