@@ -312,6 +312,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             }
 
             // Start transaction
+            bool committed = false;
             DatabaseLayer.BeginTransaction();
 
             try
@@ -353,6 +354,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 
                 // Commit transaction
                 DatabaseLayer.CommitTransaction();
+                committed = true;
 
                 // save child property adaptors
                 this.PersistenceHelper.SaveChildPropertyAdapters(p_PropertyAdapter, p_SoftwareTitleIDs);
@@ -369,21 +371,24 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             }
             catch (DBConcurrencyException)
             {
-                DatabaseLayer.RollbackTransaction();
+                if (!committed)
+                    DatabaseLayer.RollbackTransaction();
                 throw;
             }
 
             catch (ComplianceDuplicateRecordException)
             {
                 // On error, rollback transaction
-                DatabaseLayer.RollbackTransaction();
+                if (!committed)
+                    DatabaseLayer.RollbackTransaction();
                 // Rethrow
                 throw;
             }
 
             catch (Exception exception)
             {
-                DatabaseLayer.RollbackTransaction();
+                if (!committed)
+                    DatabaseLayer.RollbackTransaction();
                 // Throw new, encapsulated exception
                 throw new ComplianceException(exception, Exceptions.SoftwareTitlePropertyAdapterSaveFailed,
                                               p_PropertyAdapter.SoftwareTitleName ?? String.Empty);
