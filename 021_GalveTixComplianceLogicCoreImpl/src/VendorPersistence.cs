@@ -40,6 +40,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                     throw new ComplianceDuplicateRecordException(Properties.Exceptions.DuplicateVendorError);
             }
 
+            bool committed = false;
             DatabaseLayer.BeginTransaction();
 
 			try
@@ -57,8 +58,9 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 				SaveVendorProperties(p_PropertyAdapter, p_VendorIDs);
 
 				DatabaseLayer.CommitTransaction();
-				// Child adapters are saved after the commit, so a failure here is caught below and
-				// triggers a rollback on a transaction that has already been committed.
+				committed = true;
+				// Child adapters are saved after the commit, so a failure here is caught below,
+				// which skips the rollback of the committed transaction.
 				PersistenceHelper.SaveChildPropertyAdapters(p_PropertyAdapter, p_VendorIDs);
 
                 if (p_IncludeConcurrencyChecks)
@@ -69,19 +71,22 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 			}
 			catch (DBConcurrencyException)
 			{
-				DatabaseLayer.RollbackTransaction();
+				if (!committed)
+					DatabaseLayer.RollbackTransaction();
 
 				// simply rethrow.
 				throw;
 			}
 			catch (ComplianceDuplicateRecordException)
 			{
-				DatabaseLayer.RollbackTransaction();
+				if (!committed)
+					DatabaseLayer.RollbackTransaction();
 				throw;
 			}
 			catch (Exception ex)
 			{
-				DatabaseLayer.RollbackTransaction();
+				if (!committed)
+					DatabaseLayer.RollbackTransaction();
 
 				throw new ComplianceException(ex, Properties.Exceptions.VendorPropertyAdapterSaveFailed, p_PropertyAdapter.VendorID);
 			}
