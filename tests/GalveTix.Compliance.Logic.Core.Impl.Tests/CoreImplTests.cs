@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Web.Services.Description;
 using GalveTix.Compliance.Database.API;
@@ -166,6 +167,20 @@ namespace GalveTix.Compliance.Logic.Core.Impl.Tests
 			string[] requests = StandIn.RequestsSince(mark);
 			Assert.Contains(requests, r => r.Contains("SoftwareLicenseTypePropertyInfoGetAllBySoftwareLicenseTypeID @SoftwareLicenseTypeID=1"));
 			Assert.Contains(requests, r => r.Contains("SoftwareLicenseTypeGetByID @SoftwareLicenseTypeID=1"));
+		}
+
+		[Fact]
+		public void AFailedDocumentBatchKeepsTheUploadOfItsNewDocument()
+		{
+			string upload = Path.Combine(StandIn.Folder, "contract.pdf");
+			File.WriteAllText(upload, "scan");
+			DocumentInfo saved = new DocumentInfo { DocumentID = -1, DocumentTypeID = DocumentType.Predefined.DocumentTypeDocument, DocumentName = "contract.pdf", DocumentPath = upload, AttachDate = DateTime.Now, UserName = "tester" };
+			DocumentInfo failing = new DocumentInfo { DocumentID = -1, DocumentTypeID = DocumentType.Predefined.DocumentTypeDocument, DocumentName = "invoice.pdf", DocumentPath = Path.Combine(StandIn.Folder, "invoice.pdf"), AttachDate = DateTime.Now, UserName = "tester" };
+
+			Assert.Throws<ComplianceException>(() => new DocumentPersistence(new StandInLayer()).Save(new DocumentInfoCollection { saved, failing }));
+
+			Assert.True(File.Exists(upload));
+			Assert.Equal(-1, saved.DocumentID);
 		}
 	}
 }
