@@ -69,5 +69,20 @@ namespace GalveTix.Compliance.Database.API.Tests
 
             Assert.Null(rows[0]["PriceRateID"]);
         }
+
+        [Fact]
+        public void InitCurrencyValues_FutureDefaultRate_GivesWayToThePastDefault()
+        {
+            var rates = new CurrencyRateInfoCollection
+            {
+                new CurrencyRateInfo(1) { IsDefault = true, SnapshotDate = System.DateTime.UtcNow.Date.AddDays(30) },
+                new CurrencyRateInfo(2) { IsDefault = true, SnapshotDate = System.DateTime.UtcNow.Date.AddDays(-30) }
+            };
+            var value = new CurrencyValue(100m, null, rates);
+
+            CurrencyHelper.InitCurrencyValues(value);
+
+            Assert.Equal(2, value.CurrentRateID);
+        }
     }
 }
