@@ -41,13 +41,9 @@ namespace GalveTix.Compliance.Database.API
 				// nothing.
 				SaveOriginal();
 
-				// Setting null only raises the flag. The old text stays in m_LeaseNo, and this
-				// getter hides it behind the flag.
+				// Setting null raises the flag and clears m_LeaseNo as well.
 				m_IsLeaseNoNull = (value == null);
-				if (value != null)
-				{
-					m_LeaseNo = value;
-				}
+				m_LeaseNo = value;
 			}
 		}
 
@@ -738,10 +734,7 @@ namespace GalveTix.Compliance.Database.API
 				SaveOriginal();
 
 				m_IsLeaseCommentsNull = (value == null);
-				if (value != null)
-				{
-					m_LeaseComments = value;
-				}
+				m_LeaseComments = value;
 			}
 		}
 
@@ -855,10 +848,7 @@ namespace GalveTix.Compliance.Database.API
 				SaveOriginal();
 
 				m_IsCommentsNull = (value == null);
-				if (value != null)
-				{
-					m_Comments = value;
-				}
+				m_Comments = value;
 			}
 		}
 
@@ -1046,10 +1036,7 @@ namespace GalveTix.Compliance.Database.API
 				SaveOriginal();
 
 				m_IsEndOfLifeRecipientNull = (value == null);
-				if (value != null)
-				{
-					m_EndOfLifeRecipient = value;
-				}
+				m_EndOfLifeRecipient = value;
 			}
 		}
 
@@ -1239,10 +1226,7 @@ namespace GalveTix.Compliance.Database.API
 				SaveOriginal();
 
 				m_IsCreationUserNull = (value == null);
-				if (value != null)
-				{
-					m_CreationUser = value;
-				}
+				m_CreationUser = value;
 			}
 		}
 
@@ -1320,10 +1304,7 @@ namespace GalveTix.Compliance.Database.API
 				SaveOriginal();
 
 				m_IsUpdatedUserNull = (value == null);
-				if (value != null)
-				{
-					m_UpdatedUser = value;
-				}
+				m_UpdatedUser = value;
 			}
 		}
 
@@ -1441,10 +1422,7 @@ namespace GalveTix.Compliance.Database.API
 				SaveOriginal();
 
 				m_IsLocationIDNull = (value == null);
-				if (value != null)
-				{
-					m_LocationID = value;
-				}
+				m_LocationID = value;
 			}
 		}
 	}
