@@ -243,9 +243,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsComputerTypeNull = value == null;
-					if (value != null) {
-						m_ComputerType = value;
-					}
+					m_ComputerType = value;
 				}
 			}
 		}
@@ -303,9 +301,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsComputerInventorySourceNull = value == null;
-					if (value != null) {
-						m_ComputerInventorySource = value;
-					}
+					m_ComputerInventorySource = value;
 				}
 			}
 		}
@@ -481,9 +477,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsHostComputerNameNull = value == null;
-					if (value != null) {
-						m_HostComputerName = value;
-					}
+					m_HostComputerName = value;
 				}
 			}
 		}
@@ -1094,9 +1088,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsProcessorTypeDefaultNull = value == null;
-					if (value != null) {
-						m_ProcessorTypeDefault = value;
-					}
+					m_ProcessorTypeDefault = value;
 				}
 			}
 		}
@@ -1214,9 +1206,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsModelNoDefaultNull = value == null;
-					if (value != null) {
-						m_ModelNoDefault = value;
-					}
+					m_ModelNoDefault = value;
 				}
 			}
 		}
@@ -1276,9 +1266,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsIMEINull = value == null;
-					if (value != null) {
-						m_IMEI = value;
-					}
+					m_IMEI = value;
 				}
 			}
 		}
@@ -1338,9 +1326,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsPhoneNoNull = value == null;
-					if (value != null) {
-						m_PhoneNo = value;
-					}
+					m_PhoneNo = value;
 				}
 			}
 		}
@@ -1400,9 +1386,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsEmailAddressNull = value == null;
-					if (value != null) {
-						m_EmailAddress = value;
-					}
+					m_EmailAddress = value;
 				}
 			}
 		}
