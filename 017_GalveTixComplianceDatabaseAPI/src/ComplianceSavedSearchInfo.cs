@@ -762,13 +762,10 @@ namespace GalveTix.Compliance.Database.API
 				if (this.DescriptionNullable != value)
 				{
 					SaveOriginal();
-					// Setting null raises the flag and keeps the old text. This path does not
+					// Setting null raises the flag and clears the old text. This path does not
 					// enforce MaxLengthOfDescription.
 					m_IsDescriptionNull = ReferenceEquals(value, null);
-					if (!ReferenceEquals(value, null))
-					{
-						m_Description = value;
-					}
+					m_Description = value;
 				}
 			}
 		}
@@ -820,12 +817,9 @@ namespace GalveTix.Compliance.Database.API
 				if (this.SearchGridLayoutNullable != value)
 				{
 					SaveOriginal();
-					// Null raises the flag and keeps the old text. There is no length check here.
+					// Null raises the flag and clears the old text. There is no length check here.
 					m_IsSearchGridLayoutNull = ReferenceEquals(value, null);
-					if (!ReferenceEquals(value, null))
-					{
-						m_SearchGridLayout = value;
-					}
+					m_SearchGridLayout = value;
 				}
 			}
 		}
@@ -876,12 +870,9 @@ namespace GalveTix.Compliance.Database.API
 				if (this.SearchMappingNullable != value)
 				{
 					SaveOriginal();
-					// Null raises the flag and keeps the old text. There is no length check here.
+					// Null raises the flag and clears the old text. There is no length check here.
 					m_IsSearchMappingNull = ReferenceEquals(value, null);
-					if (!ReferenceEquals(value, null))
-					{
-						m_SearchMapping = value;
-					}
+					m_SearchMapping = value;
 				}
 			}
 		}
@@ -994,13 +985,10 @@ namespace GalveTix.Compliance.Database.API
 				if (this.ModifiedByNullable != value)
 				{
 					SaveOriginal();
-					// Null raises the flag and keeps the old text. There is no
+					// Null raises the flag and clears the old text. There is no
 					// MaxLengthOfModifiedBy check here.
 					m_IsModifiedByNull = ReferenceEquals(value, null);
-					if (!ReferenceEquals(value, null))
-					{
-						m_ModifiedBy = value;
-					}
+					m_ModifiedBy = value;
 				}
 			}
 		}
@@ -1368,12 +1356,9 @@ namespace GalveTix.Compliance.Database.API
 				if (this.SearchNameResourceNameNullable != value)
 				{
 					SaveOriginal();
-					// Null raises the flag and keeps the old text. There is no length check here.
+					// Null raises the flag and clears the old text. There is no length check here.
 					m_IsSearchNameResourceNameNull = ReferenceEquals(value, null);
-					if (!ReferenceEquals(value, null))
-					{
-						m_SearchNameResourceName = value;
-					}
+					m_SearchNameResourceName = value;
 				}
 			}
 		}
@@ -1424,12 +1409,9 @@ namespace GalveTix.Compliance.Database.API
 				if (this.DescriptionResourceNameNullable != value)
 				{
 					SaveOriginal();
-					// Null raises the flag and keeps the old text. There is no length check here.
+					// Null raises the flag and clears the old text. There is no length check here.
 					m_IsDescriptionResourceNameNull = ReferenceEquals(value, null);
-					if (!ReferenceEquals(value, null))
-					{
-						m_DescriptionResourceName = value;
-					}
+					m_DescriptionResourceName = value;
 				}
 			}
 		}
