@@ -213,6 +213,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_PolicyGuid = value;
+					Key.PolicyGuid = value;
 				}
 			}
 		}
@@ -230,6 +231,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_UserID = value;
+					Key.UserID = value;
 				}
 			}
 		}
