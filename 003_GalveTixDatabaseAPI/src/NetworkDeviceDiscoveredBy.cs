@@ -220,6 +220,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_DeviceID = value;
+					Key.DeviceID = value;
 				}
 			}
 		}
@@ -237,6 +238,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_ServerUID = value;
+					Key.ServerUID = value;
 				}
 			}
 		}
