@@ -522,7 +522,7 @@ namespace GalveTix.Database.API {
 				case "DomainID": return 4;
 				case "UserCN": return 64;
 				case "UserOURDN": return 400;
-				case "GUID": return 8;
+				case "GUID": return 16;
 				case "SAMAccountName": return 20;
 				case "Sid": return 256;
                 default: return base.GetFieldLength(p_Field);
