@@ -576,7 +576,7 @@ namespace GalveTix.Database.API
 				return 400;
 
 			case "GroupGUID":
-				return 8;
+				return 16;
 
 			case "GroupSID":
 				return 256;
@@ -1146,10 +1146,10 @@ namespace GalveTix.Database.API
 				return 4;
 
 			case "GroupGUID":
-				return 8;
+				return 16;
 
 			case "MemberObjectGUID":
-				return 8;
+				return 16;
 
 			case "TargetTypeID":
 				return 4;
