@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using GalveTix.Database.API;
 using GalveTix.Database.Impl;
@@ -107,6 +108,27 @@ namespace GalveTix.Discovery.Impl.Tests
 
 			Assert.Equal(1000, m_Devices.Last().Cast<NetworkDevice>().Single().DeviceID);
 			Assert.Equal(2, m_Devices.Count);
+		}
+
+		[Fact]
+		public void NewDevicesOfABatchThatMergeIntoOneStoredDeviceAreAllSavedAndItIsRecalculatedOnce()
+		{
+			int mark = StandIn.Mark();
+			StandIn.Data("AddNetworkDevice", "DeviceID_OUT:int", "7");
+			try
+			{
+				new DiscoveryImpl().NetworkDeviceUpdateBatch(new NetworkDeviceCollection { new NetworkDevice(0), new NetworkDevice(0) },
+					new NetworkDeviceSNMPInfoCollection { new NetworkDeviceSNMPInfo(0), new NetworkDeviceSNMPInfo(0) },
+					new NetworkDeviceAMTInfoCollection { new NetworkDeviceAMTInfo(0), new NetworkDeviceAMTInfo(0) }, null, new ArrayList(), new ArrayList());
+			}
+			finally
+			{
+				File.Delete(Path.Combine(StandIn.DataFolder, "AddNetworkDevice.tsv"));
+			}
+
+			string[] requests = StandIn.RequestsSince(mark);
+			Assert.Equal(2, requests.Count(r => r.StartsWith("EXEC AddNetworkDevice ")));
+			Assert.Single(requests, r => r.StartsWith("EXEC NetworkDeviceCalculateMembers ") && r.Contains("=7"));
 		}
 
 		[Fact]
