@@ -73,6 +73,49 @@ namespace GalveTix.Compliance.Importer.Procedures.Tests
 			procedures.Verify(p => p.UpdateImportedCloudServiceInstanceTable(5));
 		}
 
+		[Fact]
+		public void MetadataWhoseMandatoryValueDoesNotConvertIsLeftOut()
+		{
+			string xmlFolder = Path.Combine(Path.GetTempPath(), "csp-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(Path.Combine(xmlFolder, "Reader", "azure"));
+			File.WriteAllText(Path.Combine(xmlFolder, "Reader", "azure", "csp.xml"),
+				"<CSPJsonMappers><CSPJsonMapper CloudServiceProvider=\"Azure\">" +
+				"<Column Name=\"NumberOfCores\" JsonToken=\"properties.cores\" DataType=\"System.Int32\" Mandatory=\"true\" />" +
+				"</CSPJsonMapper></CSPJsonMappers>");
+			ImporterXml.ImportXMLDirectoryFullName = xmlFolder;
+
+			DataTable computers = new DataTable();
+			computers.Columns.Add("ComplianceConnectionID", typeof(int));
+			computers.Columns.Add("ExternalID", typeof(long));
+			computers.Columns.Add("CloudServiceProvider", typeof(string));
+			computers.Columns.Add("CSPMetadataJsonBlob", typeof(string));
+			computers.Rows.Add(5, 11L, "Azure", Blob("{\"properties\":{\"cores\":4}}"));
+			computers.Rows.Add(5, 12L, "Azure", Blob("{\"properties\":{\"cores\":\"four\"}}"));
+
+			Mock<IComplianceDatabaseLayer> layer = new Mock<IComplianceDatabaseLayer>();
+			Mock<IProcedures> procedures = new Mock<IProcedures>();
+			layer.Setup(l => l.Procedures).Returns(procedures.Object);
+			DatabaseObject schema = new DatabaseObject();
+			schema["SQL"] = "CREATE TABLE #ImportedCloudServiceInstance (x int)";
+			layer.Setup(l => l.GetResult("ImportedCloudServiceInstanceSchema")).Returns(schema);
+			procedures.Setup(p => p.ImportedComputerForCSPMetadataGetAllByComplianceConnectionIDCloudServiceProvider(5, "Azure"))
+				.Returns(new DatabaseDataReader(layer.Object, computers.CreateDataReader()));
+			List<object> copied = new List<object>();
+			layer.Setup(l => l.BulkCopy("tempdb.dbo.#ImportedCloudServiceInstance", It.IsAny<int>(), It.IsAny<IDataReader>()))
+				.Callback<string, int, IDataReader>((table, batch, reader) =>
+				{
+					while (reader.Read())
+						copied.Add(reader["ExternalComputerID"]);
+				});
+
+			Mock<IExecutionContext> context = new Mock<IExecutionContext>();
+			context.Setup(c => c.Source).Returns(new SourceConnection { SourceDataType = "azure", ComplianceConnectionId = 5 });
+
+			new CloudServiceInstanceData(layer.Object).Process("csp.xml", context.Object);
+
+			Assert.Equal(11L, Assert.Single(copied));
+		}
+
 		private static string Blob(string p_Json)
 		{
 			return Convert.ToBase64String(Encoding.UTF8.GetBytes(p_Json));
