@@ -741,7 +741,7 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
                 {
                     CreateOrUpdateUserLink(p_UserLink);
                 }
-                AddExemptionReasonForLink(p_UserLink.SoftwareLicenseID, p_UserLink.ComplianceComputerID.Value,p_UserLink.ComplianceUserID,p_UserLink.ExemptionReasonID, null);
+                AddExemptionReasonForLink(p_UserLink.SoftwareLicenseID, p_UserLink.ComplianceComputerID,p_UserLink.ComplianceUserID,p_UserLink.ExemptionReasonID, null);
             }
         }
         
