@@ -321,7 +321,7 @@ namespace GalveTix.Implementation.Configuring.ConfApi
 
                 Trace.WriteLine("Getting multi-string cached ConfVar value");
                 Trace.Indent();
-                Trace.WriteLine("Registry value " + RegName + "=" + actual_value.ToString());
+                Trace.WriteLine("Registry value " + RegName + "=" + actual_value);
                 Trace.Unindent();
                 return actual_value;
             }
@@ -366,7 +366,7 @@ namespace GalveTix.Implementation.Configuring.ConfApi
                     // The default collection instance itself is cached and returned, not a copy,
                     // so callers changing the returned list change the default too.
                     actual_value = def_value;
-                    Trace.WriteLine("Default registry value " + RegName + "=" + actual_value.ToString());
+                    Trace.WriteLine("Default registry value " + RegName + "=" + actual_value);
                 }
                 is_populated = true;
                 last_read = DateTime.Now;
