@@ -102,6 +102,20 @@ namespace Welrotec.Discovery.Impl.Tests
 		}
 
 		[Fact]
+		public void ADeviceWithAnUnknownAccountIsImportedWithoutAnAccountWhenNoNoneAccountExists()
+		{
+			m_Layer.Setup(l => l.AdministrationAccount.GetAll()).Returns(new AdministrationAccountCollection());
+
+			Import(c_Head + "<Devices><Device><DeviceName>srv2</DeviceName><DeviceRole>1</DeviceRole><LastDataSourceType>GalveTix Port Scanning</LastDataSourceType>"
+				+ "<AdministrationAccountName>corp\\other</AdministrationAccountName></Device></Devices></Discovery>");
+
+			IncomingDiscoveredDevices row = m_Batches[0].Devices.Cast<IncomingDiscoveredDevices>().Single();
+			Assert.Equal("srv2", row.DeviceName);
+			Assert.Equal(Guid.Empty, row.DiscoveringServerUID);
+			Assert.True(row.IsAccountIDNull);
+		}
+
+		[Fact]
 		public void DevicesAreWrittenInBatchesOfAThousand()
 		{
 			string device = "<Device><DeviceRole>1</DeviceRole><IPAddress>10.0.0.1</IPAddress></Device>";
