@@ -60,6 +60,20 @@ namespace Welrotec.Discovery.Impl.Tests
 		}
 
 		[Fact]
+		public void ASiteWhoseLocationIDDiffersKeepsItsSubnets()
+		{
+			DatabaseObjectCollection rows = new DatabaseObjectCollection();
+			DatabaseObject row = SubnetRow(3, "Branch", 31, "172.16.0.0", "255.255.0.0");
+			row["NetworkLocationID"] = 30;
+			rows.Add(row);
+			m_Layer.Setup(l => l.Procedures.NetworkLocationAndSubnetGetByPartialName(string.Empty)).Returns(rows);
+
+			SiteModel site = DiscoveryOn.Layer(m_Layer).GetSiteByIPAddress("172.16.1.2");
+
+			Assert.Equal("Branch", site == null ? null : site.PrettyName);
+		}
+
+		[Fact]
 		public void RemovingASubnetMovesItsDevicesToTheNextBroaderSite()
 		{
 			NetworkDeviceWithDiscoveredByCountsCollection devices = new NetworkDeviceWithDiscoveredByCountsCollection(new DatabaseObjectCollection());
