@@ -1218,8 +1218,7 @@ namespace GalveTix.Discovery.Impl
 					Database.API.AdministrationAccount account = administrationAccounts[currentDevice.AdministrationAccountName] as Database.API.AdministrationAccount;
 
 					// An account name that was not found falls back to "FENLERENAccountNone". If that
-					// account is also missing, account stays null and the AccountID read below
-					// throws.
+					// account is also missing, the entry is added without an account.
 					if (account == null)
 					{
 						account = accountNone;
@@ -1230,9 +1229,7 @@ namespace GalveTix.Discovery.Impl
 						TrcDiscoveryImplTracing.Details.Trace("Discovery Import: Administration account name: {0}", account.AccountName);
 					}
 
-					// This throws if both the device's account and the fallback account were not
-					// found.
-					discoveredBy.Add(new NetworkDeviceDiscoveredBy(0, server, administratorAccess, DateTime.Now, account.AccountID, null));
+					discoveredBy.Add(new NetworkDeviceDiscoveredBy(0, server, administratorAccess, DateTime.Now, account == null ? null : (object)account.AccountID, null));
 				}
 				else
 				{
