@@ -208,7 +208,7 @@ namespace GalveTix.Compliance.Importer.Logic.XML
 
                         // The general count rises only on errors other than deadlocks. With
                         // Retries = 3, the third such error is rethrown.
-                        if (numRetries < Retries)
+                        if (!deadlockVictim && numRetries < Retries)
                         {
                             Trace.NormalNode.Write(Resources.TraceMsgWriterRetryingExecution, Name, numRetries, Retries);
                             continue;
