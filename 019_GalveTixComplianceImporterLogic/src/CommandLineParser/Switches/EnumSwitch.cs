@@ -28,7 +28,7 @@ namespace GalveTix.Compliance.Importer.Logic.CommandLineParser.Switches
 			//Default value is the first enum value
 			switchValue = Enum.GetValues(type).GetValue(0);
 			// Unlike the string switches, the value here is required, with no {0,1}.
-			valuePattern = ")((?:\")(?<value>.+)(?:\")|(?<value>\\S+))";
+			valuePattern = ")((?:\")(?<value>.+?)(?:\")|(?<value>\\S+))";
 			typeName = "Enum";
 		}
 
