@@ -54,6 +54,17 @@ namespace GalveTix.Compliance.Importer.Logic.Tests
 		}
 
 		[Fact]
+		public void AQuotedProcedureNameLeavesTheFollowingSwitches()
+		{
+			ImporterCommandLineSwitches switches = new ImporterCommandLineSwitches();
+
+			Assert.True(switches.ParseCommandLine(new[] { "-e", "Inventory Import", "-sf", "my packages" }));
+
+			Assert.Equal(new[] { "Inventory Import" }, switches.EnabledProcedures.Keys.ToArray());
+			Assert.Equal("my packages", switches.SourceIntermediateFolder);
+		}
+
+		[Fact]
 		public void AnUnknownSwitchFailsWithTheUsageAndImportsNothing()
 		{
 			int mark = StandIn.Mark();
