@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using GalveTix.Compliance.Importer.Logic.XML;
@@ -145,6 +146,20 @@ namespace GalveTix.Compliance.Importer.Logic.Tests
 			Assert.False(Execute(out string output, "-sf", StandIn.IntermediateFolder));
 
 			Assert.Contains(@"Registry key 'SOFTWARE\GalveTix Corp\GalveTix\Reporter\CurrentVersion' does not exist", output);
+		}
+
+		[Fact]
+		public void AWriterFolderWithoutItsConfigLoadsNoWriters()
+		{
+			string folder = Path.Combine(StandIn.Folder, "nowriterconfig");
+			Directory.CreateDirectory(Path.Combine(folder, "Writer"));
+			File.WriteAllText(Path.Combine(folder, "ImportSchema.xml"), "<ComplianceReader><Procedure Name=\"Inventory\" Order=\"1\" /></ComplianceReader>");
+			File.WriteAllText(Path.Combine(folder, "Writer", "Inventory.xml"), "<Writers><Writer Name=\"Update\">SELECT 1</Writer></Writers>");
+			ComplianceReader reader = new ComplianceReader();
+
+			ImporterXml.readImportXmlFiles(folder, reader, new Dictionary<string, string>(), new Dictionary<string, string>());
+
+			Assert.Empty(reader.Procedures.Single().Writers);
 		}
 
 		[Fact]
