@@ -107,9 +107,9 @@ namespace GalveTix.Compliance.Importer.Logic
             List<string> tableFileNames = new List<string>();
             foreach (string tableFileName in fileNames)
             {
-                // Only the file name part is matched against the configuration. Needs a
-                // table.config, because Configuration is null without one.
-                if (this.Configuration.Tables.ContainsByFileNameProcedureName(new DirectoryInfo(tableFileName).Name, p_ProcedureName))
+                // Only the file name part is matched against the configuration. Without a
+                // table.config, Configuration is null and no file is taken.
+                if (this.Configuration?.Tables.ContainsByFileNameProcedureName(new DirectoryInfo(tableFileName).Name, p_ProcedureName) == true)
                 {
                     tableFileNames.Add(tableFileName);
                 }
