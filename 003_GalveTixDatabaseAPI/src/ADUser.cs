@@ -387,10 +387,7 @@ namespace GalveTix.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsSAMAccountNameNull = (value == null);
-                    if ((value != null))
-                    {
-                        this.m_SAMAccountName = value;
-                    }
+                    this.m_SAMAccountName = value;
                 }
             }
         }

@@ -481,9 +481,7 @@ namespace GalveTix.Database.API {
 				if (FailureReasonNullable != value) {
 					SaveOriginal();
 					m_IsFailureReasonNull = value == null;
-					if (value != null) {
-						m_FailureReason = value; 
-					}
+					m_FailureReason = value;
 				}
 			}
 		}
@@ -550,9 +548,7 @@ namespace GalveTix.Database.API {
 				if (DSVersionNullable != value) {
 					SaveOriginal();
 					m_IsDSVersionNull = value == null;
-					if (value != null) {
-					m_DSVersion = value;
-					}	
+					m_DSVersion = value;	
 				}
 			}
 		}

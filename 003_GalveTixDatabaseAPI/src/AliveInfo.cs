@@ -421,10 +421,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsRoutingNull = ( value == null );
-					if ( value != null ) 
-					{
-						this.m_Routing = value;
-					}
+					this.m_Routing = value;
 				}
 			}
 		}
@@ -628,10 +625,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsDeliveryTimeSpanNull = ( value == null );
-					if ( value != null ) 
-					{
-						this.m_DeliveryTimeSpan = value;
-					}
+					this.m_DeliveryTimeSpan = value;
 				}
 			}
 		}

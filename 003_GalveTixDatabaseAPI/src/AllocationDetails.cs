@@ -445,8 +445,7 @@ namespace GalveTix.Database.API
 				SaveOriginal();
 
 				m_IsActionNull = (value == null);
-				if (value != null)
-					m_Action = value;
+				m_Action = value;
 			}
 		}
 		/// <summary>

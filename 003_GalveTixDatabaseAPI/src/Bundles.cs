@@ -116,10 +116,7 @@ public class Bundles : DatabaseObject, ICloneable
             {
                 this.SaveOriginal();
                 this.m_IsBundleExternalIdentifierNull = (value == null);
-                if (value != null)
-                {
-                    this.m_BundleExternalIdentifier = value;
-                }
+                this.m_BundleExternalIdentifier = value;
             }
         }
     }
@@ -154,10 +151,7 @@ public class Bundles : DatabaseObject, ICloneable
             {
                 this.SaveOriginal();
                 this.m_IsBundleNameNull = (value == null);
-                if (value != null)
-                {
-                    this.m_BundleName = value;
-                }
+                this.m_BundleName = value;
             }
         }
     }
@@ -192,10 +186,7 @@ public class Bundles : DatabaseObject, ICloneable
             {
                 this.SaveOriginal();
                 this.m_IsBundleDescriptionNull = (value == null);
-                if (value != null)
-                {
-                    this.m_BundleDescription = value;
-                }
+                this.m_BundleDescription = value;
             }
         }
     }
@@ -230,10 +221,7 @@ public class Bundles : DatabaseObject, ICloneable
             {
                 this.SaveOriginal();
                 this.m_IsBundleVersionNull = (value == null);
-                if (value != null)
-                {
-                    this.m_BundleVersion = value;
-                }
+                this.m_BundleVersion = value;
             }
         }
     }

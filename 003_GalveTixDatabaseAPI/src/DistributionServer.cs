@@ -414,11 +414,9 @@ namespace GalveTix.Database.API
                 if (DNSNameNullable != value)
                 {
                     this.SaveOriginal();
-                    // The assignment inside the test sets the null flag and then branches on it.
-                    // On null only the flag changes and m_DNSName keeps its earlier text. This
-                    // path applies no length check; the 128 limit is enforced only in DNSName.
-                    if ((m_IsDNSNameNull = (value==null)) == false)
-                        m_DNSName = value;
+                    // This path applies no length check; the 128 limit is enforced only in DNSName.
+                    m_IsDNSNameNull = (value==null);
+                    m_DNSName = value;
                 }
             }
         }
@@ -537,10 +535,9 @@ namespace GalveTix.Database.API
                 if (ConfigStateNullable != value)
                 {
                     this.SaveOriginal();
-                    // The flag is set and tested in one expression; on null only the flag changes,
-                    // and no length check is applied here.
-                    if ((m_IsConfigStateNull = (value==null)) == false)
-                        m_ConfigState = value;
+                    // No length check is applied here.
+                    m_IsConfigStateNull = (value==null);
+                    m_ConfigState = value;
                 }
             }
         }
@@ -623,10 +620,9 @@ namespace GalveTix.Database.API
                 if (LastConfigJobIdNullable != value)
                 {
                     this.SaveOriginal();
-                    // The flag is set and tested in one expression; on null only the flag changes,
-                    // and no length check is applied here.
-                    if ((m_IsLastConfigJobIdNull = (value==null)) == false)
-                        m_LastConfigJobId = value;
+                    // No length check is applied here.
+                    m_IsLastConfigJobIdNull = (value==null);
+                    m_LastConfigJobId = value;
                 }
             }
         }
@@ -667,9 +663,8 @@ namespace GalveTix.Database.API
                 if (ConfigFailReasonNullable != value)
                 {
                     this.SaveOriginal();
-                    // The flag is set and tested in one expression; on null only the flag changes.
-                    if ((m_IsConfigFailReasonNull = (value==null)) == false)
-                        m_ConfigFailReason = value;
+                    m_IsConfigFailReasonNull = (value==null);
+                    m_ConfigFailReason = value;
                 }
             }
         }

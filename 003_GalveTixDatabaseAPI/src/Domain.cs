@@ -354,7 +354,7 @@ namespace GalveTix.Database.API
             if (DNNullable != value) {
                SaveOriginal();
                m_IsDNNull = (value == null);
-               if(value != null) { m_DN = value; }
+               m_DN = value;
             }
          }
       }
@@ -387,7 +387,7 @@ namespace GalveTix.Database.API
             if (DomainTypeNullable != value) {
                SaveOriginal();
                m_IsDomainTypeNull = (value == null);
-               if(value != null) { m_DomainType = value; }
+               m_DomainType = value;
             }
          }
       }
@@ -420,7 +420,7 @@ namespace GalveTix.Database.API
             if (FlatNameNullable != value) {
                SaveOriginal();
                m_IsFlatNameNull = (value == null);
-               if(value != null) { m_FlatName = value; }
+               m_FlatName = value;
             }
          }
       }
@@ -453,7 +453,7 @@ namespace GalveTix.Database.API
             if (PreferredDomainControllerNullable != value) {
                SaveOriginal();
                m_IsPreferredDomainControllerNull = (value == null);
-               if(value != null) { m_PreferredDomainController = value; }
+               m_PreferredDomainController = value;
             }
          }
       }
@@ -654,7 +654,7 @@ namespace GalveTix.Database.API
             if (DNReverseNullable != value) {
                SaveOriginal();
                m_IsDNReverseNull = (value == null);
-               if(value != null) { m_DNReverse = value; }
+               m_DNReverse = value;
             }
          }
       }

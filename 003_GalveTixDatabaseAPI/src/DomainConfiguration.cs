@@ -331,13 +331,10 @@ namespace GalveTix.Database.API
 				if (this.ValueNullable != value)
 				{
 					this.SaveOriginal();
-					// Setting null only raises the flag and leaves m_Value in place. The Value
-					// getter reads m_Value without checking the flag.
+					// Setting null raises the flag and clears m_Value, which the Value getter reads
+					// without checking the flag.
 					this.m_IsValueNull = value == null;
-					if (value != null)
-					{
-						this.m_Value = value;
-					}
+					this.m_Value = value;
 				}
 			}
 		}

@@ -352,10 +352,7 @@ namespace GalveTix.Database.API
                 {
                     SaveOriginal();
                     m_IsComputerNameNull = (value == null);
-                    if (value != null)
-                    {
-                        m_ComputerName = value;
-                    }
+                    m_ComputerName = value;
                 }
             }
         }
@@ -404,10 +401,7 @@ namespace GalveTix.Database.API
                 {
                     SaveOriginal();
                     m_IsMessageNull = (value == null);
-                    if (value != null)
-                    {
-                        m_Message = value;
-                    }
+                    m_Message = value;
                 }
             }
         }
@@ -456,10 +450,7 @@ namespace GalveTix.Database.API
                 {
                     SaveOriginal();
                     m_IsRoutingNull = (value == null);
-                    if (value != null)
-                    {
-                        m_Routing = value;
-                    }
+                    m_Routing = value;
                 }
             }
         }
@@ -508,10 +499,7 @@ namespace GalveTix.Database.API
                 {
                     SaveOriginal();
                     m_IsDeliveryTimeSpanNull = (value == null);
-                    if (value != null)
-                    {
-                        m_DeliveryTimeSpan = value;
-                    }
+                    m_DeliveryTimeSpan = value;
                 }
             }
         }
@@ -560,10 +548,7 @@ namespace GalveTix.Database.API
                 {
                     SaveOriginal();
                     m_IsSentNull = (value == null);
-                    if (value != null)
-                    {
-                        m_Sent = value;
-                    }
+                    m_Sent = value;
                 }
             }
         }

@@ -261,7 +261,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsSAMAccountNameNull = (value == null);
-					if (value != null) m_SAMAccountName = value;
+					m_SAMAccountName = value;
 				}
 			}
 		}

@@ -383,17 +383,13 @@ namespace GalveTix.Database.API
             }
             set
             {
-                // A null here only raises the NULL flag and leaves m_GroupCN holding its old text,
-                // so GroupCN can still return that text while GroupCNNullable, the indexer and
-                // IsGroupCNNull report NULL.
+                // A null here raises the NULL flag and clears m_GroupCN, so GroupCN returns null
+                // as GroupCNNullable, the indexer and IsGroupCNNull report NULL.
                 if ((this.GroupCNNullable != value))
                 {
                     this.SaveOriginal();
                     this.m_IsGroupCNNull = ((null == value));
-                    if ((value != null))
-                    {
-                        this.m_GroupCN = value;
-                    }
+                    this.m_GroupCN = value;
                 }
             }
         }

@@ -196,9 +196,7 @@ namespace GalveTix.Database.API {
                 if ((this.ValueNullable != value)) {
                     this.SaveOriginal();
                     this.m_IsValueNull = (value == null);
-                    if ((value != null)) {
-                        m_Value = value;
-                    }
+                    m_Value = value;
                 }
             }
         }

@@ -561,12 +561,7 @@ namespace GalveTix.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsResultNull = value == null;
-                    // Setting null leaves the old text in the field, but the null flag hides it
-                    // from ResultNullable.
-                    if (value != null)
-                    {
-                        this.m_Result = value;
-                    }
+                    this.m_Result = value;
                 }
             }
         }

@@ -2160,9 +2160,7 @@ namespace GalveTix.Database.API {
 				if (LangCode2Nullable != value) {
 					SaveOriginal();
 					m_IsLangCode2Null = value == null;
-					if (value  != null) {
-						m_LangCode2 = value;
-					}
+					m_LangCode2 = value;
 				}
 			}
 		}
@@ -2217,9 +2215,7 @@ namespace GalveTix.Database.API {
 				if (LocalNameNullable != value) {
 					SaveOriginal();
 					m_IsLocalNameNull = value == null;
-					if (value  != null) {
-						m_LocalName = value;
-					}
+					m_LocalName = value;
 				}
 			}
 		}

@@ -427,16 +427,13 @@ namespace GalveTix.Database.API {
     [Persistent("Name")]
     public string NameNullable {
       // XPO stores this property in the Name column, and Name reaches the database only through
-      // this alias. Setting null only raises the flag, so m_Name keeps its previous text and the
-      // Name getter still returns it.
+      // this alias. Setting null raises the flag and clears m_Name, so the Name getter returns null.
       get { return this.m_IsNameNull ? null : this.m_Name; }
       set {
         if(this.NameNullable != value) {
           this.SaveOriginal();
           this.m_IsNameNull = value == null;
-          if(value != null) {
-            this.m_Name = value;
-          }
+          this.m_Name = value;
         }
       }
     }
@@ -644,16 +641,13 @@ namespace GalveTix.Database.API {
     [XmlIgnore]
     [Persistent("Publisher")]
     public string PublisherNullable {
-      // XPO stores this property in the Publisher column. Setting null keeps the previous
-      // m_Publisher text.
+      // XPO stores this property in the Publisher column. Setting null clears m_Publisher.
       get { return this.m_IsPublisherNull ? null : this.m_Publisher; }
       set {
         if(this.PublisherNullable != value) {
           this.SaveOriginal();
           this.m_IsPublisherNull = value == null;
-          if(value != null) {
-            this.m_Publisher = value;
-          }
+          this.m_Publisher = value;
         }
       }
     }

@@ -411,10 +411,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsLicenseCountingPropertyNameNull = (value == null);
-					if ((value != null))
-					{
-						this.m_LicenseCountingPropertyName = value;
-					}
+					this.m_LicenseCountingPropertyName = value;
 				}
 			}
 		}
@@ -461,10 +458,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsLicenseCountingPropertyTypeNull = (value == null);
-					if ((value != null))
-					{
-						this.m_LicenseCountingPropertyType = value;
-					}
+					this.m_LicenseCountingPropertyType = value;
 				}
 			}
 		}
@@ -619,10 +613,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsLicenseCountingPropertyRegularExpressionNull = (value == null);
-					if ((value != null))
-					{
-						this.m_LicenseCountingPropertyRegularExpression = value;
-					}
+					this.m_LicenseCountingPropertyRegularExpression = value;
 				}
 			}
 		}
@@ -669,10 +660,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsLicenseCountingPropertyExpressionErrorNull = (value == null);
-					if ((value != null))
-					{
-						this.m_LicenseCountingPropertyExpressionError = value;
-					}
+					this.m_LicenseCountingPropertyExpressionError = value;
 				}
 			}
 		}

@@ -328,12 +328,9 @@ namespace GalveTix.Database.API
 				if (LicenseCountingPropertyDataValueNullable != value)
 				{
 					SaveOriginal();
-					// Null only raises the flag; the stored string is left in place.
+					// Null raises the flag and clears the stored string.
 					m_IsLicenseCountingPropertyDataValueNull = (value == null);
-					if (value != null)
-					{
-						m_LicenseCountingPropertyDataValue = value;
-					}
+					m_LicenseCountingPropertyDataValue = value;
 				}
 			}
 		}

@@ -205,10 +205,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsLicenseCountingPropertyDataValueNull = value == null;
-					if (value != null)
-					{
-						this.m_LicenseCountingPropertyDataValue = value;
-					}
+					this.m_LicenseCountingPropertyDataValue = value;
 				}
 			}
 		}

@@ -206,10 +206,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsLicenseCountingPropertyTypeValueNull = value == null;
-					if (value != null)
-					{
-						this.m_LicenseCountingPropertyTypeValue = value;
-					}
+					this.m_LicenseCountingPropertyTypeValue = value;
 				}
 			}
 		}

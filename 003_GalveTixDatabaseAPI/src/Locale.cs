@@ -879,9 +879,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsCountryCodeNull = (value == null);
-					if (value != null) {
-						m_CountryCode = value;
-					}
+					m_CountryCode = value;
 				}
 			}
 		}

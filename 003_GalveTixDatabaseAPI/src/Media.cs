@@ -306,9 +306,7 @@ namespace GalveTix.Database.API
                 if ((this.LocationNullable != value)) {
                     this.SaveOriginal();
                     m_IsLocationNull = (value == null);
-                    if ((value != null)) {
-                        m_Location = value;
-                    }
+                    m_Location = value;
                 }
             }
         }

@@ -1200,10 +1200,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsDeviceNameNull	=		value == null;
-					if (value != null)
-					{
-						this.m_DeviceName	=		value;
-					}
+					this.m_DeviceName	=		value;
 				}
 			}
 		}
@@ -1244,10 +1241,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsDNSFullNameNull	=		value == null;
-					if (value != null)
-					{
-						this.m_DNSFullName		=		value;
-					}
+					this.m_DNSFullName		=		value;
 				}
 			}
 		}
@@ -1288,10 +1282,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsNTDomainNameNull	=		value == null;
-					if (value != null)
-					{
-						this.m_NTDomainName		=		value;
-					}
+					this.m_NTDomainName		=		value;
 				}
 			}
 		}
@@ -1332,10 +1323,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsIPAddressNull	=		value == null;
-					if (value != null)
-					{
-						this.m_IPAddress	=		value;
-					}
+					this.m_IPAddress	=		value;
 				}
 			}
 		}
@@ -1376,10 +1364,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsIPSubnetNull	=		value == null;
-					if (value != null)
-					{
-						this.m_IPSubnet		=		value;
-					}
+					this.m_IPSubnet		=		value;
 				}
 			}
 		}
@@ -1420,10 +1405,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsIPSubnetMaskNull	=		value == null;
-					if (value != null)
-					{
-						this.m_IPSubnetMask		=		value;
-					}
+					this.m_IPSubnetMask		=		value;
 				}
 			}
 		}
@@ -1464,10 +1446,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsPhysicalAddressNull	=		value == null;
-					if (value != null)
-					{
-						this.m_PhysicalAddress		=		value;
-					}
+					this.m_PhysicalAddress		=		value;
 				}
 			}
 		}
@@ -1550,10 +1529,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsOperatingSystemNull	=		value == null;
-					if (value != null)
-					{
-						this.m_OperatingSystem		=		value;
-					}
+					this.m_OperatingSystem		=		value;
 				}
 			}
 		}
@@ -1678,10 +1654,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsDescriptionNull	=		value == null;
-					if (value != null)
-					{
-						this.m_Description		=		value;
-					}
+					this.m_Description		=		value;
 				}
 			}
 		}
@@ -1722,10 +1695,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsSystemDescriptionNull	=		value == null;
-					if (value != null)
-					{
-						this.m_SystemDescription	=		value;
-					}
+					this.m_SystemDescription	=		value;
 				}
 			}
 		}
@@ -1766,10 +1736,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsSystemLocationNull	=		value == null;
-					if (value != null)
-					{
-						this.m_SystemLocation	=		value;
-					}
+					this.m_SystemLocation	=		value;
 				}
 			}
 		}
@@ -1810,10 +1777,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsSystemContactNull	=		value == null;
-					if (value != null)
-					{
-						this.m_SystemContact	=		value;
-					}
+					this.m_SystemContact	=		value;
 				}
 			}
 		}
@@ -1888,10 +1852,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsLastDataSourceNameNull	=		value == null;
-					if (value != null)
-					{
-						this.m_LastDataSourceName	=		value;
-					}
+					this.m_LastDataSourceName	=		value;
 				}
 			}
 		}
@@ -1932,10 +1893,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsLastDataSourceTypeNull	=		value == null;
-					if (value != null)
-					{
-						this.m_LastDataSourceType	=		value;
-					}
+					this.m_LastDataSourceType	=		value;
 				}
 			}
 		}
@@ -1976,10 +1934,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsOpenPortsTCPNull	=		value == null;
-					if (value != null)
-					{
-						this.m_OpenPortsTCP		=		value;
-					}
+					this.m_OpenPortsTCP		=		value;
 				}
 			}
 		}
@@ -2020,10 +1975,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsOpenPortsUDPNull	=		value == null;
-					if (value != null)
-					{
-						this.m_OpenPortsUDP		=		value;
-					}
+					this.m_OpenPortsUDP		=		value;
 				}
 			}
 		}
@@ -2064,10 +2016,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsScannedOperatingSystemNull	=		value == null;
-					if (value != null)
-					{
-						this.m_ScannedOperatingSystem	=		value;
-					}
+					this.m_ScannedOperatingSystem	=		value;
 				}
 			}
 		}
@@ -2108,10 +2057,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsScannedOsTypeNull	=		value == null;
-					if (value != null)
-					{
-						this.m_ScannedOsType	=		value;
-					}
+					this.m_ScannedOsType	=		value;
 				}
 			}
 		}
@@ -2152,10 +2098,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsScannedOsVendorNull	=		value == null;
-					if (value != null)
-					{
-						this.m_ScannedOsVendor		=		value;
-					}
+					this.m_ScannedOsVendor		=		value;
 				}
 			}
 		}
@@ -2196,10 +2139,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsScannedOsFamilyNull	=		value == null;
-					if (value != null)
-					{
-						this.m_ScannedOsFamily		=		value;
-					}
+					this.m_ScannedOsFamily		=		value;
 				}
 			}
 		}
@@ -2240,10 +2180,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsScannedOsGenNull	=		value == null;
-					if (value != null)
-					{
-						this.m_ScannedOsGen		=		value;
-					}
+					this.m_ScannedOsGen		=		value;
 				}
 			}
 		}
@@ -2284,10 +2221,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsScannedMacAddressNull	=		value == null;
-					if (value != null)
-					{
-						this.m_ScannedMacAddress	=		value;
-					}
+					this.m_ScannedMacAddress	=		value;
 				}
 			}
 		}
@@ -2328,10 +2262,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsScannedMacVendorNull	=		value == null;
-					if (value != null)
-					{
-						this.m_ScannedMacVendor		=		value;
-					}
+					this.m_ScannedMacVendor		=		value;
 				}
 			}
 		}
@@ -2372,10 +2303,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsSQLDiscoveredByNull	=		value == null;
-					if (value != null)
-					{
-						this.m_SQLDiscoveredBy		=		value;
-					}
+					this.m_SQLDiscoveredBy		=		value;
 				}
 			}
 		}
@@ -2416,10 +2344,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsSQLPortsNull	=		value == null;
-					if (value != null)
-					{
-						this.m_SQLPorts		=		value;
-					}
+					this.m_SQLPorts		=		value;
 				}
 			}
 		}

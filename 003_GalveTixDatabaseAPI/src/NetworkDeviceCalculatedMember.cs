@@ -364,8 +364,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsOracleListenersNull = value == null;
-					if ((object)value != null)
-						this.m_OracleListeners = value;
+					this.m_OracleListeners = value;
 				}
 			}
 		}
@@ -411,8 +410,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsOracleServicesNull = value == null;
-					if ((object)value != null)
-						this.m_OracleServices = value;
+					this.m_OracleServices = value;
 				}
 			}
 		}

@@ -434,10 +434,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsSNMP_snmpCommunityStringNull = value == null;
-					if (value != null)
-					{
-						this.m_SNMP_snmpCommunityString = value;
-					}
+					this.m_SNMP_snmpCommunityString = value;
 				}
 			}
 		} //SNMP_snmpCommunityStringNullable
@@ -479,10 +476,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsSNMP_sysDescrNull = value == null;
-					if (value != null)
-					{
-						this.m_SNMP_sysDescr = value;
-					}
+					this.m_SNMP_sysDescr = value;
 				}
 			}
 		} //SNMP_sysDescrNullable
@@ -524,10 +518,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsSNMP_sysObjectIDNull = value == null;
-					if (value != null)
-					{
-						this.m_SNMP_sysObjectID = value;
-					}
+					this.m_SNMP_sysObjectID = value;
 				}
 			}
 		} //SNMP_sysObjectIDNullable
@@ -569,10 +560,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsSNMP_sysObjectIDSymbolicNull = value == null;
-					if (value != null)
-					{
-						this.m_SNMP_sysObjectIDSymbolic = value;
-					}
+					this.m_SNMP_sysObjectIDSymbolic = value;
 				}
 			}
 		} //SNMP_sysObjectIDSymbolicNullable
@@ -655,10 +643,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsSNMP_sysContactNull = value == null;
-					if (value != null)
-					{
-						this.m_SNMP_sysContact = value;
-					}
+					this.m_SNMP_sysContact = value;
 				}
 			}
 		} //SNMP_sysContactNullable
@@ -700,10 +685,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsSNMP_sysNameNull = value == null;
-					if (value != null)
-					{
-						this.m_SNMP_sysName = value;
-					}
+					this.m_SNMP_sysName = value;
 				}
 			}
 		} //SNMP_sysNameNullable
@@ -745,10 +727,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsSNMP_sysLocationNull = value == null;
-					if (value != null)
-					{
-						this.m_SNMP_sysLocation = value;
-					}
+					this.m_SNMP_sysLocation = value;
 				}
 			}
 		} //SNMP_sysLocationNullable

@@ -235,8 +235,7 @@ namespace GalveTix.Database.API
 					SaveOriginal();
 	
 					m_IsProtocolNull = (value == null);
-					if (value != null)
-						m_Protocol = value;
+					m_Protocol = value;
 				}
 			}
 		}	
@@ -287,8 +286,7 @@ namespace GalveTix.Database.API
 					SaveOriginal();
 	
 					m_IsAPITypeNull = (value == null);
-					if (value != null)
-						m_APIType = value;
+					m_APIType = value;
 				}
 			}
 		}	
@@ -326,8 +324,7 @@ namespace GalveTix.Database.API
 					SaveOriginal();
 	
 					m_IsAPIVersionNull = (value == null);
-					if (value != null)
-						m_APIVersion = value;
+					m_APIVersion = value;
 				}
 			}
 		}	
@@ -378,8 +375,7 @@ namespace GalveTix.Database.API
 					SaveOriginal();
 	
 					m_IsProductVersionNull = (value == null);
-					if (value != null)
-						m_ProductVersion = value;
+					m_ProductVersion = value;
 				}
 			}
 		}	

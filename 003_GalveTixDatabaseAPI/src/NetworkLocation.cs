@@ -309,9 +309,7 @@ set {
 if ((this.DNNullable != value)) {
 SaveOriginal();
 this.m_IsDNNull = (value == null);
-if ((value != null)) {
 this.m_DN = value;
-}
 }
 }
 }

@@ -368,10 +368,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsRDNNull = (value == null);
-					if (value != null)
-					{
-						this.m_RDN = value;
-					}
+					this.m_RDN = value;
 				}
 			}
 		}
@@ -497,10 +494,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsRDNReverseNull = (value == null);
-					if (value != null)
-					{
-						this.m_RDNReverse = value;
-					}
+					this.m_RDNReverse = value;
 				}
 			}
 		}

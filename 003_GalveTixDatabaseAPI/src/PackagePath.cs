@@ -269,8 +269,7 @@ namespace GalveTix.Database.API
                 {
                     SaveOriginal();
                     m_IsPackageFullNameNull = (value == null);
-					if (value != null) 
-						this.m_PackageFullName = value;
+					this.m_PackageFullName = value;
                 }
 			}
 		}

@@ -414,7 +414,7 @@ namespace GalveTix.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsTitleNull = value == null;
-                    if(value != null) this.m_Title = value;
+                    this.m_Title = value;
                 }
             }
         }
@@ -453,7 +453,7 @@ namespace GalveTix.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsMD5Null = value == null;
-                    if(value != null) this.m_MD5 = value;
+                    this.m_MD5 = value;
                 }
             }
         }
@@ -530,7 +530,7 @@ namespace GalveTix.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsCategoryNull = value == null;
-                    if(value != null) this.m_Category = value;
+                    this.m_Category = value;
                 }
             }
         }

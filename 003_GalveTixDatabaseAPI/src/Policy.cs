@@ -334,10 +334,7 @@ namespace GalveTix.Database.API
                 {
                     SaveOriginal();
                     m_IsDisplayNameNull = (null == value);
-                    if (null != value)
-                    {
-                        m_DisplayName = value;
-                    }
+                    m_DisplayName = value;
                 }
             }
         }

@@ -214,9 +214,7 @@ namespace GalveTix.Database.API {
                     SaveOriginal();
                     this.m_IsValueNull = ((value == null) 
                                 || false);
-                    if ((value != null)) {
-                        this.m_Value = value;
-                    }
+                    this.m_Value = value;
                 }
             }
         }

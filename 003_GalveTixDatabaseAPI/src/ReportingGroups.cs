@@ -215,10 +215,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					m_IsTermNull = (value == null);
-					if (value != null)
-					{
-						this.m_Term = value;
-					}
+					this.m_Term = value;
 				}
 			}
 		}

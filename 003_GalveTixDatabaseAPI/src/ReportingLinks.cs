@@ -444,15 +444,12 @@ namespace GalveTix.Database.API
             }
             set
             {
-                // A null value only sets the flag and leaves m_Term as it was.
+                // A null value sets the flag and clears m_Term.
                 if (TermNullable != value)
                 {
                     this.SaveOriginal();
 					this.m_IsTermNull = (value == null);
-                    if ((value != null))
-                    {
-                        this.m_Term = value;
-                    }
+                    this.m_Term = value;
                 }
             }
         }
@@ -495,15 +492,12 @@ namespace GalveTix.Database.API
             }
             set
             {
-                // A null value only sets the flag and leaves m_LinkContent as it was.
+                // A null value sets the flag and clears m_LinkContent.
                 if (LinkContentNullable != value)
                 {
                     this.SaveOriginal();
 					this.m_IsLinkContentNull = (value == null);
-                    if ((value != null))
-                    {
-                        this.m_LinkContent = value;
-                    }
+                    this.m_LinkContent = value;
                 }
             }
         }
@@ -668,15 +662,12 @@ namespace GalveTix.Database.API
             }
             set
             {
-                // A null value only sets the flag and leaves m_CustomColor as it was.
+                // A null value sets the flag and clears m_CustomColor.
                 if (CustomColorNullable != value)
                 {
                     this.SaveOriginal();
 					this.m_IsCustomColorNull = (value == null);
-                    if ((value != null))
-                    {
-                        this.m_CustomColor = value;
-                    }
+                    this.m_CustomColor = value;
                 }
             }
         }

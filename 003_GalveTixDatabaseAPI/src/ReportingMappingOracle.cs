@@ -309,13 +309,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsVersionNull = value == null;
-					if (value == null)
-					{
-					}
-					else
-					{
-						m_Version = value;
-					}
+					m_Version = value;
 				}
 			}
 		}
@@ -357,13 +351,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsApplicationNameNull = value == null;
-					if (value == null)
-					{
-					}
-					else
-					{
-						m_ApplicationName = value;
-					}
+					m_ApplicationName = value;
 				}
 			}
 		}
@@ -405,13 +393,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsApplicationEditionNull = value == null;
-					if (value == null)
-					{
-					}
-					else
-					{
-						m_ApplicationEdition = value;
-					}
+					m_ApplicationEdition = value;
 				}
 			}
 		}
@@ -453,13 +435,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsApplicationVersionNull = value == null;
-					if (value == null)
-					{
-					}
-					else
-					{
-						m_ApplicationVersion = value;
-					}
+					m_ApplicationVersion = value;
 				}
 			}
 		}

@@ -309,10 +309,7 @@ namespace GalveTix.Database.API
                 {
                     SaveOriginal();
                     m_IsMachineIDNull = value == null;
-                    if (value != null)
-                    {
-                        m_MachineID = value;
-                    }
+                    m_MachineID = value;
                 }
             }
         }
@@ -368,10 +365,7 @@ namespace GalveTix.Database.API
                 {
                     SaveOriginal();
                     m_IsCommandNull = value == null;
-                    if (value != null)
-                    {
-                        m_Command = value;
-                    }
+                    m_Command = value;
                 }
             }
         }

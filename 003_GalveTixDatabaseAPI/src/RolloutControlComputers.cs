@@ -367,10 +367,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsDistinguishedNameNull = (value == null);
-					if (value != null)
-					{
-						m_DistinguishedName = value;
-					}
+					m_DistinguishedName = value;
 				}
 			}
 		}

@@ -194,8 +194,7 @@ namespace GalveTix.Database.API
                 {
                     SaveOriginal();
                     m_IsTypeNameNull = (value == null);
-                    if (value != null)
-                        m_TypeName = value;
+                    m_TypeName = value;
                 }
             }
         }

@@ -186,10 +186,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsRolloutWaveStatusNameNull = (value == null);
-					if (value != null)
-					{
-						m_RolloutWaveStatusName = value;
-					}
+					m_RolloutWaveStatusName = value;
 				}
 			}
 		}

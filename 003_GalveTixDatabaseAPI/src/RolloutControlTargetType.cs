@@ -186,9 +186,7 @@ namespace GalveTix.Database.API {
                 if (RolloutTargetTypeNullable != value) {
                     SaveOriginal();
                     m_IsRolloutTargetTypeNull = (value == null);
-                    if (value != null) {
-                        m_RolloutTargetType = value;
-                    }
+                    m_RolloutTargetType = value;
                 }
             }
         }

@@ -390,10 +390,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsRolloutWaveNameNull = (value == null);
-					if (value != null)
-					{
-						m_RolloutWaveName = value;
-					}
+					m_RolloutWaveName = value;
 				}
 			}
 		}
@@ -530,10 +527,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsCompletedNull = (value == null);
-					if (value != null)
-					{
-						m_Completed = value;
-					}
+					m_Completed = value;
 				}
 			}
 		}

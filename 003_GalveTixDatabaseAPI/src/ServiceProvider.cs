@@ -390,10 +390,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsLastInventoryErrorNull = (value == null);
-					if (value != null)
-					{
-						m_LastInventoryError = value;
-					}
+					m_LastInventoryError = value;
 				}
 			}
 		}

@@ -367,7 +367,6 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsDescriptionNull = (value == null);
-					if (value != null)
 					m_Description = value;
 				}
 			}
@@ -417,7 +416,6 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsEMailNull = (value == null);
-					if (value != null)
 					m_EMail = value;
 				}
 			}

@@ -269,7 +269,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsValueNull = (value == null);
-					if (value != null) m_Value = value;
+					m_Value = value;
 				}
 	    	}
 		}

@@ -348,10 +348,7 @@ namespace GalveTix.Database.API
                     SaveOriginal();
 
                     this.m_IsValueNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_Value = value;
-                    }
+                    this.m_Value = value;
                 }
             }
         }

@@ -290,9 +290,7 @@ namespace GalveTix.Database.API {
                 if ((this.DescriptionNullable != value)) {
                     this.SaveOriginal();
                     this.m_IsDescriptionNull = (value == null);
-                    if ((value != null)) {
-                        this.m_Description = value;
-                    }
+                    this.m_Description = value;
                 }
             }
         }
@@ -326,9 +324,7 @@ namespace GalveTix.Database.API {
                 if ((this.AccountStatusNullable != value)) {
                     this.SaveOriginal();
                     this.m_IsAccountStatusNull = (value == null);
-                    if ((value != null)) {
-                        this.m_AccountStatus = value;
-                    }
+                    this.m_AccountStatus = value;
                 }
             }
         }

@@ -240,10 +240,7 @@ namespace GalveTix.Database.API
                 {
                     SaveOriginal();
                     m_IsDefaultTablespaceNull = (value == null);
-                    if (value != null)
-                    {
-                        m_DefaultTablespace = value;
-                    }
+                    m_DefaultTablespace = value;
                 }
             }
         }
@@ -278,10 +275,7 @@ namespace GalveTix.Database.API
                 {
                     SaveOriginal();
                     m_IsTempTablespaceNull = (value == null);
-                    if (value != null)
-                    {
-                        m_TempTablespace = value;
-                    }
+                    m_TempTablespace = value;
                 }
             }
         }

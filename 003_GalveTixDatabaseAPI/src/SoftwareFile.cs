@@ -587,7 +587,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					m_IsVersionNull = (value == null);
-					if(value != null){m_Version = (string) value;}
+					m_Version = (string) value;
 				}
 			}
 		}
@@ -728,7 +728,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					m_IsFileVersionNull = (value == null);
-					if(value != null){m_FileVersion = (string) value;}
+					m_FileVersion = (string) value;
 				}
 			}
 		}
@@ -776,7 +776,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					m_IsFileDescriptionNull = (value == null);
-					if(value != null){m_FileDescription = (string) value;}
+					m_FileDescription = (string) value;
 				}
 			}
 		}
@@ -822,7 +822,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					m_IsLanguageNull = (value == null);
-					if(value != null){m_Language = (string) value;}
+					m_Language = (string) value;
 				}
 			}
 		}
@@ -870,7 +870,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					m_IsCompanyNameNull = (value == null);
-					if(value != null){m_CompanyName = (string) value;}
+					m_CompanyName = (string) value;
 				}
 			}
 		}

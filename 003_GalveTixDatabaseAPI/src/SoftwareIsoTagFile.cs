@@ -1157,10 +1157,7 @@ namespace GalveTix.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsOriginalArpGuidNull = (null == value);
-                    if ((null != value))
-                    {
-                        this.m_OriginalArpGuid = value;
-                    }
+                    this.m_OriginalArpGuid = value;
                 }
             }
         }
@@ -1215,10 +1212,7 @@ namespace GalveTix.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsOriginalArpPublisherNull = (null == value);
-                    if ((null != value))
-                    {
-                        this.m_OriginalArpPublisher = value;
-                    }
+                    this.m_OriginalArpPublisher = value;
                 }
             }
         }
@@ -1273,10 +1267,7 @@ namespace GalveTix.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsOriginalArpDisplayNameNull = (null == value);
-                    if ((null != value))
-                    {
-                        this.m_OriginalArpDisplayName = value;
-                    }
+                    this.m_OriginalArpDisplayName = value;
                 }
             }
         }
@@ -1331,10 +1322,7 @@ namespace GalveTix.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsOriginalArpDisplayVersionNull = (null == value);
-                    if ((null != value))
-                    {
-                        this.m_OriginalArpDisplayVersion = value;
-                    }
+                    this.m_OriginalArpDisplayVersion = value;
                 }
             }
         }
@@ -1389,10 +1377,7 @@ namespace GalveTix.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsCurrentArpGuidNull = (null == value);
-                    if ((null != value))
-                    {
-                        this.m_CurrentArpGuid = value;
-                    }
+                    this.m_CurrentArpGuid = value;
                 }
             }
         }
@@ -1447,10 +1432,7 @@ namespace GalveTix.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsCurrentArpPublisherNull = (null == value);
-                    if ((null != value))
-                    {
-                        this.m_CurrentArpPublisher = value;
-                    }
+                    this.m_CurrentArpPublisher = value;
                 }
             }
         }
@@ -1505,10 +1487,7 @@ namespace GalveTix.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsCurrentArpDisplayNameNull = (null == value);
-                    if ((null != value))
-                    {
-                        this.m_CurrentArpDisplayName = value;
-                    }
+                    this.m_CurrentArpDisplayName = value;
                 }
             }
         }
@@ -1563,10 +1542,7 @@ namespace GalveTix.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsCurrentArpDisplayVersionNull = (null == value);
-                    if ((null != value))
-                    {
-                        this.m_CurrentArpDisplayVersion = value;
-                    }
+                    this.m_CurrentArpDisplayVersion = value;
                 }
             }
         }
@@ -1621,10 +1597,7 @@ namespace GalveTix.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsAdminStudioAppCatalogIDNull = (null == value);
-                    if ((null != value))
-                    {
-                        this.m_AdminStudioAppCatalogID = value;
-                    }
+                    this.m_AdminStudioAppCatalogID = value;
                 }
             }
         }
@@ -1793,10 +1766,7 @@ namespace GalveTix.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsActivationStatusNull = (null == value);
-                    if ((null != value))
-                    {
-                        this.m_ActivationStatus = value;
-                    }
+                    this.m_ActivationStatus = value;
                 }
             }
         }
@@ -1851,10 +1821,7 @@ namespace GalveTix.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsChannelTypeNull = (null == value);
-                    if ((null != value))
-                    {
-                        this.m_ChannelType = value;
-                    }
+                    this.m_ChannelType = value;
                 }
             }
         }
@@ -1909,10 +1876,7 @@ namespace GalveTix.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsSerialNumberNull = (null == value);
-                    if ((null != value))
-                    {
-                        this.m_SerialNumber = value;
-                    }
+                    this.m_SerialNumber = value;
                 }
             }
         }
@@ -1967,10 +1931,7 @@ namespace GalveTix.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsParseErrorMessageNull = (null == value);
-                    if ((null != value))
-                    {
-                        this.m_ParseErrorMessage = value;
-                    }
+                    this.m_ParseErrorMessage = value;
                 }
             }
         }

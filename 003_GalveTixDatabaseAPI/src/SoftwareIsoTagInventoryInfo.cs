@@ -530,11 +530,9 @@ namespace GalveTix.Database.API
 				if( ProductTitleNullable != value )
 				{
 					SaveOriginal();
-					// Only non-null text is stored; assigning null raises the flag and does not
-					// write the field.
+					// Assigning null raises the flag and clears the field.
 					m_IsProductTitleNull = (value == null);
-					if( value != null )
-						m_ProductTitle = value;
+					m_ProductTitle = value;
 				}
 			}
 		}
@@ -570,8 +568,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsProductVersionNameNull = (value == null);
-					if( value != null )
-						m_ProductVersionName = value;
+					m_ProductVersionName = value;
 				}
 			}
 		}
@@ -753,8 +750,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsSoftwareCreatorNameNull = (value == null);
-					if( value != null )
-						m_SoftwareCreatorName = value;
+					m_SoftwareCreatorName = value;
 				}
 			}
 		}
@@ -790,8 +786,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsSoftwareCreatorRegIDNull = (value == null);
-					if( value != null )
-						m_SoftwareCreatorRegID = value;
+					m_SoftwareCreatorRegID = value;
 				}
 			}
 		}
@@ -827,8 +822,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsSoftwareLicensorNameNull = (value == null);
-					if( value != null )
-						m_SoftwareLicensorName = value;
+					m_SoftwareLicensorName = value;
 				}
 			}
 		}
@@ -864,8 +858,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsSoftwareLicensorRegIDNull = (value == null);
-					if( value != null )
-						m_SoftwareLicensorRegID = value;
+					m_SoftwareLicensorRegID = value;
 				}
 			}
 		}
@@ -901,8 +894,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsSoftwareIDUniqueIDNull = (value == null);
-					if( value != null )
-						m_SoftwareIDUniqueID = value;
+					m_SoftwareIDUniqueID = value;
 				}
 			}
 		}
@@ -938,8 +930,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsSoftwareIDTagCreatorRegIDNull = (value == null);
-					if( value != null )
-						m_SoftwareIDTagCreatorRegID = value;
+					m_SoftwareIDTagCreatorRegID = value;
 				}
 			}
 		}
@@ -975,8 +966,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsTagCreatorNameNull = (value == null);
-					if( value != null )
-						m_TagCreatorName = value;
+					m_TagCreatorName = value;
 				}
 			}
 		}
@@ -1012,8 +1002,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsTagCreatorRegIDNull = (value == null);
-					if( value != null )
-						m_TagCreatorRegID = value;
+					m_TagCreatorRegID = value;
 				}
 			}
 		}
@@ -1049,8 +1038,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsOriginalArpGuidNull = (value == null);
-					if( value != null )
-						m_OriginalArpGuid = value;
+					m_OriginalArpGuid = value;
 				}
 			}
 		}
@@ -1086,8 +1074,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsOriginalArpPublisherNull = (value == null);
-					if( value != null )
-						m_OriginalArpPublisher = value;
+					m_OriginalArpPublisher = value;
 				}
 			}
 		}
@@ -1123,8 +1110,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsOriginalArpDisplayNameNull = (value == null);
-					if( value != null )
-						m_OriginalArpDisplayName = value;
+					m_OriginalArpDisplayName = value;
 				}
 			}
 		}
@@ -1160,8 +1146,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsOriginalArpDisplayVersionNull = (value == null);
-					if( value != null )
-						m_OriginalArpDisplayVersion = value;
+					m_OriginalArpDisplayVersion = value;
 				}
 			}
 		}
@@ -1197,8 +1182,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsCurrentArpGuidNull = (value == null);
-					if( value != null )
-						m_CurrentArpGuid = value;
+					m_CurrentArpGuid = value;
 				}
 			}
 		}
@@ -1234,8 +1218,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsCurrentArpPublisherNull = (value == null);
-					if( value != null )
-						m_CurrentArpPublisher = value;
+					m_CurrentArpPublisher = value;
 				}
 			}
 		}
@@ -1271,8 +1254,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsCurrentArpDisplayNameNull = (value == null);
-					if( value != null )
-						m_CurrentArpDisplayName = value;
+					m_CurrentArpDisplayName = value;
 				}
 			}
 		}
@@ -1308,8 +1290,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsCurrentArpDisplayVersionNull = (value == null);
-					if( value != null )
-						m_CurrentArpDisplayVersion = value;
+					m_CurrentArpDisplayVersion = value;
 				}
 			}
 		}
@@ -1345,8 +1326,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsAdminStudioAppCatalogIDNull = (value == null);
-					if( value != null )
-						m_AdminStudioAppCatalogID = value;
+					m_AdminStudioAppCatalogID = value;
 				}
 			}
 		}
@@ -1458,8 +1438,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsActivationStatusNull = (value == null);
-					if( value != null )
-						m_ActivationStatus = value;
+					m_ActivationStatus = value;
 				}
 			}
 		}
@@ -1495,8 +1474,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsSerialNumberNull = (value == null);
-					if( value != null )
-						m_SerialNumber = value;
+					m_SerialNumber = value;
 				}
 			}
 		}
@@ -1532,8 +1510,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsChannelTypeNull = (value == null);
-					if( value != null )
-						m_ChannelType = value;
+					m_ChannelType = value;
 				}
 			}
 		}
@@ -1570,8 +1547,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsParseErrorMessageNull = (value == null);
-					if( value != null )
-						m_ParseErrorMessage = value;
+					m_ParseErrorMessage = value;
 				}
 			}
 		}

@@ -462,10 +462,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsEvidenceNull = (value == null);
-					if (value != null) 
-					{
-						m_Evidence = value;
-					}
+					m_Evidence = value;
 				}
 			}
 		}

@@ -627,8 +627,7 @@ namespace GalveTix.Database.API
 					// Save the original value
 					SaveOriginal();
 					m_IsMinimumVersionNull = (value == null);
-					if (value != null)
-						m_MinimumVersion = value;
+					m_MinimumVersion = value;
 				}
 			}
 		}

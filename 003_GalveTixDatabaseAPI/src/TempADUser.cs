@@ -337,9 +337,7 @@ namespace GalveTix.Database.API {
 				if ((SidNullable != value)) {
 					SaveOriginal();
 					m_IsSidNull = (value == null);
-					if ((value != null)) {
-						m_Sid = value;
-					}
+					m_Sid = value;
 				}
 			}
 		}

@@ -270,10 +270,7 @@ namespace GalveTix.Database.API
                 {
                     SaveOriginal();
                     m_IsSidNull = (value == null);
-                    if (value != null)
-                    {
-                        m_Sid = value;
-                    }
+                    m_Sid = value;
                 }
             }
         }

@@ -401,8 +401,7 @@ namespace GalveTix.Database.API
                 if (this.RequestStateNullable == value) return;
 				SaveOriginal();
                 m_IsRequestStateNull = (value == null);
-                if (value != null)
-                    m_RequestState = value;
+                m_RequestState = value;
             }
         }
 
@@ -502,8 +501,7 @@ namespace GalveTix.Database.API
                 if (this.ConfirmedStateNullable == value) return;
 				SaveOriginal();
                 m_IsConfirmedStateNull = (value == null);
-                if (value != null)
-                    m_ConfirmedState = value;
+                m_ConfirmedState = value;
             }
         }
 
@@ -570,8 +568,7 @@ namespace GalveTix.Database.API
                 if (this.ConfirmedReasonNullable == value) return;
 				SaveOriginal();
                 m_IsConfirmedReasonNull = (value == null);
-                if (value != null)
-                    m_ConfirmedReason = value;
+                m_ConfirmedReason = value;
             }
         }
 

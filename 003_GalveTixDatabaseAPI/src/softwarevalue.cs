@@ -427,10 +427,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsValueNull = (value == null);
-					if (value != null)
-					{
-						m_Value = value;
-					}
+					m_Value = value;
 				}
 			}
 		}
