@@ -121,8 +121,8 @@ namespace GalveTix.Database.API
                 v_Values.Add(this.m_DomainID);
                 v_Values.Add(this.m_UserCN);
                 v_Values.Add(this.m_UserOURDN);
-                v_Values.Add(this.m_GUID);
-                v_Values.Add(this.m_SAMAccountName);
+                v_Values.Add(this.m_IsGUIDNull ? null : (object)this.m_GUID);
+                v_Values.Add(this.m_IsSAMAccountNameNull ? null : (object)this.m_SAMAccountName);
                 v_Values.AddRange(base.Values);
                 return v_Values;
             }

@@ -359,8 +359,8 @@ namespace GalveTix.Database.API
 				ArrayList arlValues = new ArrayList();
 				arlValues.Add(m_OID);
 				arlValues.Add(m_Description);
-				arlValues.Add(m_ObjectRole);
-				arlValues.Add(m_MergeLogic);
+				arlValues.Add(m_IsObjectRoleNull ? null : (object)m_ObjectRole);
+				arlValues.Add(m_IsMergeLogicNull ? null : (object)m_MergeLogic);
 				arlValues.AddRange(base.Values);
 				return arlValues;
 			}

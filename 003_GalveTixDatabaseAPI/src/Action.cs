@@ -137,13 +137,13 @@ namespace GalveTix.Database.API {
 				ArrayList s_Values = new ArrayList();
 				s_Values.Add(m_ActionUID);
 				s_Values.Add(m_TaskID);
-				s_Values.Add(m_ServerUID);
-				s_Values.Add(m_JobUID);
+				s_Values.Add(m_IsServerUIDNull ? null : (object)m_ServerUID);
+				s_Values.Add(m_IsJobUIDNull ? null : (object)m_JobUID);
 				s_Values.Add(m_ActionStateID);
-				s_Values.Add(m_PackageVersionID);
-				s_Values.Add(m_FailureReason);
+				s_Values.Add(m_IsPackageVersionIDNull ? null : (object)m_PackageVersionID);
+				s_Values.Add(m_IsFailureReasonNull ? null : (object)m_FailureReason);
 				s_Values.Add(m_LastUpdate);
-				s_Values.Add(m_DSVersion);
+				s_Values.Add(m_IsDSVersionNull ? null : (object)m_DSVersion);
 				s_Values.AddRange(base.Values);
 				return s_Values;
 			}

@@ -45,7 +45,7 @@ namespace GalveTix.Database.API
 				l_Values.Add(m_ObjectId);
 				l_Values.Add(m_ExternalOccurrenceId);
 				l_Values.Add(m_ObjectType);
-				l_Values.Add(m_DateTime);
+				l_Values.Add(m_IsDateTimeNull ? null : (object)m_DateTime);
 				l_Values.Add(m_OccurrenceId);
 				l_Values.AddRange(base.Values);
 				return l_Values;

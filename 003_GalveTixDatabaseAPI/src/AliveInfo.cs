@@ -186,11 +186,11 @@ namespace GalveTix.Database.API
 				_valueList.Add( m_AliveId );
 				_valueList.Add( m_ComputerName );
 				_valueList.Add( m_LastReported );
-				_valueList.Add( m_Routing );
-				_valueList.Add( m_LastWrite );
-				_valueList.Add( m_MissingPackages );
-				_valueList.Add( m_ExtraPackages );
-				_valueList.Add( m_DeliveryTimeSpan );
+				_valueList.Add( m_IsRoutingNull ? null : (object)m_Routing );
+				_valueList.Add( m_IsLastWriteNull ? null : (object)m_LastWrite );
+				_valueList.Add( m_IsMissingPackagesNull ? null : (object)m_MissingPackages );
+				_valueList.Add( m_IsExtraPackagesNull ? null : (object)m_ExtraPackages );
+				_valueList.Add( m_IsDeliveryTimeSpanNull ? null : (object)m_DeliveryTimeSpan );
 				_valueList.AddRange( base.Values );
 				return _valueList;
 			}

@@ -238,14 +238,14 @@ namespace GalveTix.Database.API
 			{
 				ArrayList v_List = new ArrayList();
 				v_List.Add(m_AllocationDetailsID);
-				v_List.Add(m_Action);
-				v_List.Add(m_EffectiveFrom);
-				v_List.Add(m_EffectiveFromIsLocal);
-				v_List.Add(m_EffectiveUntil);
-				v_List.Add(m_Wake);
-				v_List.Add(m_PostponeNoLaterThan);
+				v_List.Add(m_IsActionNull ? null : (object)m_Action);
+				v_List.Add(m_IsEffectiveFromNull ? null : (object)m_EffectiveFrom);
+				v_List.Add(m_IsEffectiveFromIsLocalNull ? null : (object)m_EffectiveFromIsLocal);
+				v_List.Add(m_IsEffectiveUntilNull ? null : (object)m_EffectiveUntil);
+				v_List.Add(m_IsWakeNull ? null : (object)m_Wake);
+				v_List.Add(m_IsPostponeNoLaterThanNull ? null : (object)m_PostponeNoLaterThan);
 				v_List.Add(m_PostponeNoLaterThanIsLocal);
-				v_List.Add(m_PostponePeriod);
+				v_List.Add(m_IsPostponePeriodNull ? null : (object)m_PostponePeriod);
 				v_List.Add(m_PostponeLatest);
 				v_List.Add(m_PostponeOKForLowBandwidth);
 				v_List.Add(m_PostponeOKForAnyReason);

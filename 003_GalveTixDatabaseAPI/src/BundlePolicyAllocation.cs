@@ -104,7 +104,7 @@ namespace GalveTix.Database.API
 				ArrayList values = new ArrayList();
 				values.Add(m_AllocationId);
 				values.Add(m_BundleId);
-				values.Add(m_PolicyGUID);
+				values.Add(m_IsPolicyGUIDNull ? null : (object)m_PolicyGUID);
 				values.Add(m_Context);
 				values.AddRange(base.Values);
 				return values;

@@ -414,11 +414,11 @@ public class Bundles : DatabaseObject, ICloneable
         {
             var arr = new ArrayList();
             arr.Add(this.m_BundleId);
-            arr.Add(this.m_BundleExternalIdentifier);
-            arr.Add(this.m_BundleName);
-            arr.Add(this.m_BundleDescription);
-            arr.Add(this.m_BundleVersion);
-            arr.Add(this.m_BundleOrder);
+            arr.Add(this.m_IsBundleExternalIdentifierNull ? null : (object)this.m_BundleExternalIdentifier);
+            arr.Add(this.m_IsBundleNameNull ? null : (object)this.m_BundleName);
+            arr.Add(this.m_IsBundleDescriptionNull ? null : (object)this.m_BundleDescription);
+            arr.Add(this.m_IsBundleVersionNull ? null : (object)this.m_BundleVersion);
+            arr.Add(this.m_IsBundleOrderNull ? null : (object)this.m_BundleOrder);
             arr.AddRange(base.Values);
             return arr;
         }

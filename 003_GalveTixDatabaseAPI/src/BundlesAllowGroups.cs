@@ -71,7 +71,7 @@ namespace GalveTix.Database.API
 				ArrayList l_Values = new ArrayList();
 				l_Values.Add(m_Group);
 				l_Values.Add(m_BundleId);
-				l_Values.Add(m_GroupID);
+				l_Values.Add(m_IsGroupIDNull ? null : (object)m_GroupID);
 				l_Values.AddRange(base.Values);
 				return l_Values;
 			}

@@ -155,7 +155,7 @@ namespace GalveTix.Database.API {
 				ArrayList l_List = new ArrayList();
 				l_List.Add(m_Group);
 				l_List.Add(m_BundleId);
-				l_List.Add(m_GroupID);
+				l_List.Add(m_IsGroupIDNull ? null : (object)m_GroupID);
 				l_List.AddRange(base.Values);
 				return l_List;
 			}

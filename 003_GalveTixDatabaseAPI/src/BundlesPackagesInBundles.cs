@@ -77,8 +77,8 @@ namespace GalveTix.Database.API
 				ArrayList l_Values = new ArrayList();
 				l_Values.Add(m_BundleId);
 				l_Values.Add(m_PackagePathId);
-				l_Values.Add(m_PackageOrder);
-				l_Values.Add(m_IsIgnorePackage);
+				l_Values.Add(m_IsPackageOrderNull ? null : (object)m_PackageOrder);
+				l_Values.Add(m_IsIsIgnorePackageNull ? null : (object)m_IsIgnorePackage);
 				l_Values.AddRange(base.Values);
 				return l_Values;
 			}

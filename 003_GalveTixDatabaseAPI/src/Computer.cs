@@ -129,8 +129,8 @@ namespace GalveTix.Database.API
 				l_Values.Add(this.m_ComputerID);
 				l_Values.Add(this.m_ComputerOUID);
 				l_Values.Add(this.m_ComputerCN);
-				l_Values.Add(this.m_OperatingSystemID);
-				l_Values.Add(this.m_GUID);
+				l_Values.Add(this.m_IsOperatingSystemIDNull ? null : (object)this.m_OperatingSystemID);
+				l_Values.Add(this.m_IsGUIDNull ? null : (object)this.m_GUID);
 				l_Values.AddRange(base.Values);
 				return l_Values;
 			}

@@ -125,8 +125,8 @@ public class ComputerDetails : DatabaseObject, ICloneable
         {
             ArrayList list = new ArrayList();
             list.Add(this.m_ComputerID);
-            list.Add(this.m_ComputerEmengencyActive);
-            list.Add(this.m_ComputerEmengencyStateLastChange);
+            list.Add(this.m_IsComputerEmengencyActiveNull ? null : (object)this.m_ComputerEmengencyActive);
+            list.Add(this.m_IsComputerEmengencyStateLastChangeNull ? null : (object)this.m_ComputerEmengencyStateLastChange);
             list.AddRange(base.Values);
 
             return list;

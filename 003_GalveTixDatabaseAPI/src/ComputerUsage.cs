@@ -71,7 +71,7 @@ namespace GalveTix.Database.API
 				ArrayList l_Values = new ArrayList();
 				l_Values.Add(m_ComputerID);
 				l_Values.Add(m_UserID);
-				l_Values.Add(m_LastReported);
+				l_Values.Add(m_IsLastReportedNull ? null : (object)m_LastReported);
 				l_Values.AddRange(base.Values);
 				return l_Values;
 			}

@@ -114,13 +114,12 @@ namespace GalveTix.Database.API
         {
             get
             {
-                // Reads the backing fields directly, so DomainID appears as its stored int
-                // whatever IsDomainIDNull says.
+                // Reads the backing fields, or null for DomainID while IsDomainIDNull is set.
                 ArrayList values = new ArrayList();
                 values.Add(this.m_CredentialManagerID);
                 values.Add(this.m_LogicalName);
                 values.Add(this.m_Login);
-                values.Add(this.m_DomainID);
+                values.Add(this.m_IsDomainIDNull ? null : (object)this.m_DomainID);
                 values.Add(this.m_Password);
                 values.Add(this.m_IsActive);
                 values.AddRange(base.Values);

@@ -200,12 +200,12 @@ namespace GalveTix.Database.API
 				System.Collections.ArrayList values = new System.Collections.ArrayList();
 				values.Add(m_DeviceEventID);
 				values.Add(m_ComputerID);
-				values.Add(m_UserID);
+				values.Add(m_IsUserIDNull ? null : (object)m_UserID);
 				values.Add(m_DateTime);
 				values.Add(m_DeviceName);
 				values.Add(m_DeviceClass);
 				values.Add(m_DeviceID);
-				values.Add(m_Enabled);
+				values.Add(m_IsEnabledNull ? null : (object)m_Enabled);
 				values.Add(m_EventID);
 				values.Add(m_EventDescription);
 				values.AddRange(base.Values);

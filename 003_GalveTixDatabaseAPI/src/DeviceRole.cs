@@ -190,8 +190,8 @@ namespace GalveTix.Database.API
 				ArrayList values = new ArrayList();
 				values.Add(this.m_DeviceRoleID);
 				values.Add(this.m_Description);
-				values.Add(this.m_MergeLogic);
-				values.Add(this.m_SnmpEnabled);
+				values.Add(this.m_IsMergeLogicNull ? null : (object)this.m_MergeLogic);
+				values.Add(this.m_IsSnmpEnabledNull ? null : (object)this.m_SnmpEnabled);
 				values.AddRange(base.Values);
 				return values;
 			}

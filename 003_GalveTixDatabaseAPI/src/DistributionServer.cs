@@ -287,11 +287,10 @@ namespace GalveTix.Database.API
         {
             get
             {
-                // Values come from the backing fields and ignore the null flags. A null
-                // PrimaryParentUID or LastConfigStart appears here as whatever Guid or DateTime is
-                // stored, not as null. Entries pair with Fields by position, so both lists must
-                // keep the same order, own columns before the base ones.
-                ArrayList valueList = new ArrayList(){m_ServerUID, m_DNSName, m_ServerType, m_ServerName, m_PrimaryParentUID, m_ConfigState, m_LastConfigStart, m_LastConfigJobId, m_ConfigFailReason, m_PolicyQuarantined};
+                // Values come from the backing fields, or null where a null flag is set. Entries
+                // pair with Fields by position, so both lists must keep the same order, own
+                // columns before the base ones.
+                ArrayList valueList = new ArrayList(){m_ServerUID, m_IsDNSNameNull ? null : (object)m_DNSName, m_ServerType, m_ServerName, m_IsPrimaryParentUIDNull ? null : (object)m_PrimaryParentUID, m_IsConfigStateNull ? null : (object)m_ConfigState, m_IsLastConfigStartNull ? null : (object)m_LastConfigStart, m_IsLastConfigJobIdNull ? null : (object)m_LastConfigJobId, m_IsConfigFailReasonNull ? null : (object)m_ConfigFailReason, m_PolicyQuarantined};
 
                 valueList.AddRange(base.Values);
                 

@@ -199,20 +199,20 @@ namespace GalveTix.Database.API
          get { 
          ArrayList values = new ArrayList();
          values.Add(m_OrganizationID);
-         values.Add(m_DN);
-         values.Add(m_DomainType);
-         values.Add(m_FlatName);
-         values.Add(m_PreferredDomainController);
+         values.Add(m_IsDNNull ? null : (object)m_DN);
+         values.Add(m_IsDomainTypeNull ? null : (object)m_DomainType);
+         values.Add(m_IsFlatNameNull ? null : (object)m_FlatName);
+         values.Add(m_IsPreferredDomainControllerNull ? null : (object)m_PreferredDomainController);
          values.Add(m_PreferredDomainControllerOnly);
          values.Add(m_ADReconcile);
          values.Add(m_ADLoadLatency);
          values.Add(m_MergePolicies);
-         values.Add(m_LastADReconcile);
+         values.Add(m_IsLastADReconcileNull ? null : (object)m_LastADReconcile);
          values.Add(m_LastADReconcileStatus);
-         values.Add(m_LastADLoad);
-         values.Add(m_LastPolicyMerge);
+         values.Add(m_IsLastADLoadNull ? null : (object)m_LastADLoad);
+         values.Add(m_IsLastPolicyMergeNull ? null : (object)m_LastPolicyMerge);
          values.Add(m_LastPolicyMergeStatus);
-         values.Add(m_DNReverse);
+         values.Add(m_IsDNReverseNull ? null : (object)m_DNReverse);
          values.AddRange(base.Values);
             return values;
          }

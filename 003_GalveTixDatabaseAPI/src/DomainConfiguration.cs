@@ -137,10 +137,9 @@ namespace GalveTix.Database.API
 				ArrayList valueItems = new ArrayList();
 				valueItems.Add(this.m_DomainID);
 				valueItems.Add(this.m_Property);
-				// Backing fields are read directly, so a null DateValue appears here as the stored
-				// DateTime, not null. Only the string indexer maps the null flags.
-				valueItems.Add(this.m_Value);
-				valueItems.Add(this.m_DateValue);
+				// Backing fields are read, or null where the null flag is set, as the indexer does.
+				valueItems.Add(this.m_IsValueNull ? null : (object)this.m_Value);
+				valueItems.Add(this.m_IsDateValueNull ? null : (object)this.m_DateValue);
 				valueItems.Add(this.m_LastUpdate);
 				valueItems.AddRange(base.Values);
 				return valueItems;

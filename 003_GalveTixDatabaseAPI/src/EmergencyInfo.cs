@@ -144,11 +144,11 @@ namespace GalveTix.Database.API
             {
                 ArrayList list = new ArrayList();
                 list.Add(m_EmergencyId);
-                list.Add(m_ComputerName);
-                list.Add(m_Message);
-                list.Add(m_Routing);
-                list.Add(m_DeliveryTimeSpan);
-                list.Add(m_Sent);
+                list.Add(m_IsComputerNameNull ? null : (object)m_ComputerName);
+                list.Add(m_IsMessageNull ? null : (object)m_Message);
+                list.Add(m_IsRoutingNull ? null : (object)m_Routing);
+                list.Add(m_IsDeliveryTimeSpanNull ? null : (object)m_DeliveryTimeSpan);
+                list.Add(m_IsSentNull ? null : (object)m_Sent);
                 list.AddRange(base.Values);
         
                 return list;

@@ -89,7 +89,7 @@ namespace GalveTix.Database.API
 				l_Values.Add(m_ComputerID);
 				l_Values.Add(m_UserID);
 				l_Values.Add(m_DateTime);
-				l_Values.Add(m_Allowed);
+				l_Values.Add(m_IsAllowedNull ? null : (object)m_Allowed);
 				l_Values.Add(m_Setting);
 				l_Values.Add(m_EventID);
 				l_Values.Add(m_EventDescription);

@@ -107,8 +107,8 @@ namespace GalveTix.Database.API
 				values.Add(m_UserID);
 				values.Add(m_UserOUID);
 				values.Add(m_UserCN);
-				values.Add(m_GUID);
-				values.Add(m_SAMAccountName);
+				values.Add(m_IsGUIDNull ? null : (object)m_GUID);
+				values.Add(m_IsSAMAccountNameNull ? null : (object)m_SAMAccountName);
 				values.AddRange(base.Values);
 				return values;
 			}

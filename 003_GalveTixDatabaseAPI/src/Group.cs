@@ -169,15 +169,14 @@ namespace GalveTix.Database.API
         {
             get
             {
-                // This reads the backing fields directly. A NULL GroupType therefore appears as
-                // its stored int, and a NULL GroupCN as whatever m_GroupCN holds, whereas the
-                // indexer returns null for both.
+                // This reads the backing fields, or null for a NULL GroupCN or GroupType, as the
+                // indexer does.
                 System.Collections.ArrayList values = new System.Collections.ArrayList();
                 values.Add(this.m_GroupID);
                 values.Add(this.m_GUID);
-                values.Add(this.m_GroupCN);
+                values.Add(this.m_IsGroupCNNull ? null : (object)this.m_GroupCN);
                 values.Add(this.m_GroupOUID);
-                values.Add(this.m_GroupType);
+                values.Add(this.m_IsGroupTypeNull ? null : (object)this.m_GroupType);
                 values.AddRange(base.Values);
                 return values;
             }

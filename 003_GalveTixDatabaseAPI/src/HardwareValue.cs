@@ -96,7 +96,7 @@ namespace GalveTix.Database.API {
                 System.Collections.ArrayList rv = new System.Collections.ArrayList();
                 rv.Add(this.m_HardwareObjectID);
                 rv.Add(this.m_HardwarePropertyID);
-                rv.Add(this.m_Value);
+                rv.Add(this.m_IsValueNull ? null : (object)this.m_Value);
                 rv.AddRange(base.Values);
                 return rv;
             }

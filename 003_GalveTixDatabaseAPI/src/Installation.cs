@@ -99,10 +99,10 @@ namespace GalveTix.Database.API
 				l_Values.Add(m_PackageVersionID);
 				l_Values.Add(m_OrganizationID);
 				l_Values.Add(m_Action);
-				l_Values.Add(m_Reported);
-				l_Values.Add(m_Received);
-				l_Values.Add(m_FailReasonID);
-				l_Values.Add(m_Result);
+				l_Values.Add(m_IsReportedNull ? null : (object)m_Reported);
+				l_Values.Add(m_IsReceivedNull ? null : (object)m_Received);
+				l_Values.Add(m_IsFailReasonIDNull ? null : (object)m_FailReasonID);
+				l_Values.Add(m_IsResultNull ? null : (object)m_Result);
 				l_Values.AddRange(base.Values);
 				return l_Values;
 			}

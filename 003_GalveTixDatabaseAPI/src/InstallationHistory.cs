@@ -689,9 +689,9 @@ namespace GalveTix.Database.API
                 list.Add(this.m_PackageVersionID);
                 list.Add(this.m_Reported);
                 list.Add(this.m_Action);
-                list.Add(this.m_Received);
-                list.Add(this.m_FailReasonID);
-                list.Add(this.m_Result);
+                list.Add(this.m_IsReceivedNull ? null : (object)this.m_Received);
+                list.Add(this.m_IsFailReasonIDNull ? null : (object)this.m_FailReasonID);
+                list.Add(this.m_IsResultNull ? null : (object)this.m_Result);
                 list.AddRange(base.Values);
                 return list;
             }

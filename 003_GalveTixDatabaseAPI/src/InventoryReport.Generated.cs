@@ -155,11 +155,11 @@ namespace GalveTix.Database.API
 				ArrayList list = new ArrayList();
 				list.Add(this.m_ComputerID);
 				list.Add(this.m_UserID);
-				list.Add(this.m_SWDate);
-				list.Add(this.m_HWDate);
-				list.Add(this.m_FilesDate);
-				list.Add(this.m_ServicesDate);
-				list.Add(this.m_SequenceNumber);
+				list.Add(this.m_IsSWDateNull ? null : (object)this.m_SWDate);
+				list.Add(this.m_IsHWDateNull ? null : (object)this.m_HWDate);
+				list.Add(this.m_IsFilesDateNull ? null : (object)this.m_FilesDate);
+				list.Add(this.m_IsServicesDateNull ? null : (object)this.m_ServicesDate);
+				list.Add(this.m_IsSequenceNumberNull ? null : (object)this.m_SequenceNumber);
 				list.AddRange(base.Values);
 				return list;
 			}

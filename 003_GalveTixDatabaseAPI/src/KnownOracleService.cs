@@ -147,7 +147,7 @@ namespace GalveTix.Database.API
 			{
 				ArrayList l_Values = new ArrayList();
 				l_Values.Add(m_KnownOracleServiceID);
-				l_Values.Add(m_KnownOracleListenerID);
+				l_Values.Add(m_IsKnownOracleListenerIDNull ? null : (object)m_KnownOracleListenerID);
 				l_Values.Add(m_DeviceID);
 				l_Values.Add(m_Name);
 				l_Values.Add(m_ManuallyAdded);

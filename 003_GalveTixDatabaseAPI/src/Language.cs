@@ -2039,10 +2039,10 @@ namespace GalveTix.Database.API {
 			get {
 				ArrayList values = new ArrayList();
 				values.Add(m_LangCode3);
-				values.Add(m_LangCode2);
+				values.Add(m_IsLangCode2Null ? null : (object)m_LangCode2);
 				values.Add(m_EnglishName);
-				values.Add(m_LocalName);
-				values.Add(m_MSLanguageID);
+				values.Add(m_IsLocalNameNull ? null : (object)m_LocalName);
+				values.Add(m_IsMSLanguageIDNull ? null : (object)m_MSLanguageID);
 				values.AddRange(base.Values);
 				return values;
 			}

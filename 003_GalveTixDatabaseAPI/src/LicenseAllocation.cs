@@ -74,8 +74,8 @@ namespace GalveTix.Database.API
 				l_Values.Add(m_AllocationID);
 				l_Values.Add(m_SoftwareProductID);
 				l_Values.Add(m_OrganizationID);
-				l_Values.Add(m_UnitsAllocated);
-				l_Values.Add(m_Expiry);
+				l_Values.Add(m_IsUnitsAllocatedNull ? null : (object)m_UnitsAllocated);
+				l_Values.Add(m_IsExpiryNull ? null : (object)m_Expiry);
 				l_Values.AddRange(base.Values);
 				return l_Values;
 			}

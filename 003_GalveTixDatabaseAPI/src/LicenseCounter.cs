@@ -285,20 +285,18 @@ namespace GalveTix.Database.API {
     public override ICollection Values {
       get {
         ArrayList dynList = new ArrayList();
-        // Raw fields are added with no null check. A flagged Expiration or PurchaseDate still
-        // shows its stored date here. Name and Publisher show null only when their setters or
-        // flags cleared the text.
+        // Raw fields are added, or null where the field's null flag is set.
         dynList.Add(this.m_LicenseId);
-        dynList.Add(this.m_Name);
+        dynList.Add(this.m_IsNameNull ? null : (object)this.m_Name);
         dynList.Add(this.m_TargetType);
         dynList.Add(this.m_MethodType);
         dynList.Add(this.m_Factor);
         dynList.Add(this.m_TargetId);
         dynList.Add(this.m_Quantity);
-        dynList.Add(this.m_Expiration);
+        dynList.Add(this.m_IsExpirationNull ? null : (object)this.m_Expiration);
         dynList.Add(this.m_Mode);
-        dynList.Add(this.m_PurchaseDate);
-        dynList.Add(this.m_Publisher);
+        dynList.Add(this.m_IsPurchaseDateNull ? null : (object)this.m_PurchaseDate);
+        dynList.Add(this.m_IsPublisherNull ? null : (object)this.m_Publisher);
         dynList.AddRange(base.Values);
         return dynList;
       }

@@ -186,14 +186,14 @@ namespace GalveTix.Database.API
 			{
 				ArrayList v_Result = new ArrayList();
 				v_Result.Add(this.m_LicenseCountingPropertyID);
-				v_Result.Add(this.m_LicenseCountingPropertyName);
-				v_Result.Add(this.m_LicenseCountingPropertyType);
-				v_Result.Add(this.m_LicenseCountingPropertyOrder);
-				v_Result.Add(this.m_LicenseCountingPropertyWidth);
-				v_Result.Add(this.m_LicenseCountingPropertyRegularExpression);
-				v_Result.Add(this.m_LicenseCountingPropertyExpressionError);
-				v_Result.Add(this.m_LicenseCountingPropertyEditable);
-				v_Result.Add(this.m_IsActive);
+				v_Result.Add(this.m_IsLicenseCountingPropertyNameNull ? null : (object)this.m_LicenseCountingPropertyName);
+				v_Result.Add(this.m_IsLicenseCountingPropertyTypeNull ? null : (object)this.m_LicenseCountingPropertyType);
+				v_Result.Add(this.m_IsLicenseCountingPropertyOrderNull ? null : (object)this.m_LicenseCountingPropertyOrder);
+				v_Result.Add(this.m_IsLicenseCountingPropertyWidthNull ? null : (object)this.m_LicenseCountingPropertyWidth);
+				v_Result.Add(this.m_IsLicenseCountingPropertyRegularExpressionNull ? null : (object)this.m_LicenseCountingPropertyRegularExpression);
+				v_Result.Add(this.m_IsLicenseCountingPropertyExpressionErrorNull ? null : (object)this.m_LicenseCountingPropertyExpressionError);
+				v_Result.Add(this.m_IsLicenseCountingPropertyEditableNull ? null : (object)this.m_LicenseCountingPropertyEditable);
+				v_Result.Add(this.m_IsIsActiveNull ? null : (object)this.m_IsActive);
 				v_Result.Add(this.m_LicenseCountingPropertyBound);
 				v_Result.AddRange(base.Values);
 				return v_Result;

@@ -132,12 +132,12 @@ namespace GalveTix.Database.API
 		{
 			get 
 			{
-				// Same order as Fields; the value slot holds the stored string field directly.
+				// Same order as Fields; the value slot holds the stored string, or null while its flag is set.
 				ArrayList l = new ArrayList();
 				l.Add(m_LicenseCountingPropertyDataID);
 				l.Add(m_LicenseCountingPropertyID);
 				l.Add(m_LicenseID);
-				l.Add(m_LicenseCountingPropertyDataValue);
+				l.Add(m_IsLicenseCountingPropertyDataValueNull ? null : (object)m_LicenseCountingPropertyDataValue);
 				l.Add(m_LicenseCountingPropertyDataValueID);
 				l.AddRange(base.Values);
 				return l;

@@ -83,7 +83,7 @@ namespace GalveTix.Database.API
 				ArrayList values = new ArrayList
 									{
 										this.m_LicenseCountingPropertyDataValueID,
-										this.m_LicenseCountingPropertyDataValue,
+										this.m_IsLicenseCountingPropertyDataValueNull ? null : (object)this.m_LicenseCountingPropertyDataValue,
 										this.m_LicenseCountingPropertyId
 									};
 

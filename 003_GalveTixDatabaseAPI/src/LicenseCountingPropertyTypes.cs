@@ -84,7 +84,7 @@ namespace GalveTix.Database.API
 				ArrayList values = new ArrayList
 									{
 										this.m_LicenseCountingPropertyTypeID,
-										this.m_LicenseCountingPropertyTypeValue,
+										this.m_IsLicenseCountingPropertyTypeValueNull ? null : (object)this.m_LicenseCountingPropertyTypeValue,
 										this.m_LicenseCountingPropertyIsMulti
 									};
 

@@ -181,8 +181,8 @@ namespace GalveTix.Database.API
 				aValues.Add(this.m_ResellerID);
 				aValues.Add(this.m_OrganizationID);
 				aValues.Add(this.m_Purchased);
-				aValues.Add(this.m_Expires);
-				aValues.Add(this.m_Price);
+				aValues.Add(this.m_IsExpiresNull ? null : (object)this.m_Expires);
+				aValues.Add(this.m_IsPriceNull ? null : (object)this.m_Price);
 				aValues.Add(this.m_Quantity);
 				aValues.Add(this.m_OrderNumber);
 				aValues.AddRange(base.Values);

@@ -680,9 +680,9 @@ namespace GalveTix.Database.API
 				ArrayList tmp_Values = new ArrayList();
 				tmp_Values.Add(this.m_LocaleCode);
 				tmp_Values.Add(this.m_LangCode3);
-				tmp_Values.Add(this.m_CountryCode);
+				tmp_Values.Add(this.m_IsCountryCodeNull ? null : (object)this.m_CountryCode);
 				tmp_Values.Add(this.m_LocaleName);
-				tmp_Values.Add(this.m_MSLocaleID);
+				tmp_Values.Add(this.m_IsMSLocaleIDNull ? null : (object)this.m_MSLocaleID);
 		
 				tmp_Values.AddRange(base.Values);
     

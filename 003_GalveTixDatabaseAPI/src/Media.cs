@@ -142,7 +142,7 @@ namespace GalveTix.Database.API
                 v.Add(m_MediaID);
                 v.Add(m_Title);
                 v.Add(m_MediaTypeID);
-                v.Add(m_Location);
+                v.Add(m_IsLocationNull ? null : (object)m_Location);
                 v.AddRange(base.Values);
                 return v;
             }

@@ -124,8 +124,8 @@ namespace GalveTix.Database.API
             {
                 ArrayList l_values = new ArrayList();
                 l_values.Add(this.m_DeviceID);
-                l_values.Add(this.m_Secure);
-                l_values.Add(this.m_Description);
+                l_values.Add(this.m_IsSecureNull ? null : (object)this.m_Secure);
+                l_values.Add(this.m_IsDescriptionNull ? null : (object)this.m_Description);
                 l_values.AddRange(base.Values);
                 return l_values;
             }

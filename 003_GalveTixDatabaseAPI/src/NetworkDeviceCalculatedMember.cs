@@ -157,14 +157,13 @@ namespace GalveTix.Database.API
 		{
 			get
 			{
-				// The raw backing fields are listed, so a boolean column that is null shows its
-				// stored bool here. The indexer is the read that honours the null flags.
+				// The backing fields are listed, or null for a column whose null flag is set.
 				ArrayList _values = new ArrayList();
 				_values.Add(m_DeviceID);
-				_values.Add(m_IsOracle);
-				_values.Add(m_OracleListeners);
-				_values.Add(m_OracleServices);
-				_values.Add(m_IsSQL);
+				_values.Add(m_IsIsOracleNull ? null : (object)m_IsOracle);
+				_values.Add(m_IsOracleListenersNull ? null : (object)m_OracleListeners);
+				_values.Add(m_IsOracleServicesNull ? null : (object)m_OracleServices);
+				_values.Add(m_IsIsSQLNull ? null : (object)m_IsSQL);
 				_values.AddRange(base.Values);
 				return _values;
 			}

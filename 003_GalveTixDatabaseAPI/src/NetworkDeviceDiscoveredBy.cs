@@ -120,15 +120,14 @@ namespace GalveTix.Database.API
 			get
 			{
 				// Items must stay in the same order as Fields, since callers pair them by index.
-				// These are raw backing fields, so a missing optional value shows its last stored
-				// value or default, not null.
+				// These are the backing fields, or null for a missing optional value.
 				ArrayList alValues = new ArrayList();
 				alValues.Add(m_DeviceID);
 				alValues.Add(m_ServerUID);
-				alValues.Add(m_CanAdminister);
+				alValues.Add(m_IsCanAdministerNull ? null : (object)m_CanAdminister);
 				alValues.Add(m_LastUpdate);
-				alValues.Add(m_AccountID);
-				alValues.Add(m_AccountIDOverride);
+				alValues.Add(m_IsAccountIDNull ? null : (object)m_AccountID);
+				alValues.Add(m_IsAccountIDOverrideNull ? null : (object)m_AccountIDOverride);
 				alValues.AddRange(base.Values);
 				return (ICollection)alValues;
 			}

@@ -207,16 +207,16 @@ namespace GalveTix.Database.API
 			{
 				ArrayList l_Fields = new ArrayList();
 				l_Fields.Add(m_DeviceID);
-				l_Fields.Add(m_SNMP_snmpCommunityString);
-				l_Fields.Add(m_SNMP_sysDescr);
-				l_Fields.Add(m_SNMP_sysObjectID);
-				l_Fields.Add(m_SNMP_sysObjectIDSymbolic);
-				l_Fields.Add(m_SNMP_sysUpTime);
-				l_Fields.Add(m_SNMP_sysContact);
-				l_Fields.Add(m_SNMP_sysName);
-				l_Fields.Add(m_SNMP_sysLocation);
-				l_Fields.Add(m_SNMP_sysServices);
-				l_Fields.Add(m_SNMP_ipForwarding);
+				l_Fields.Add(m_IsSNMP_snmpCommunityStringNull ? null : (object)m_SNMP_snmpCommunityString);
+				l_Fields.Add(m_IsSNMP_sysDescrNull ? null : (object)m_SNMP_sysDescr);
+				l_Fields.Add(m_IsSNMP_sysObjectIDNull ? null : (object)m_SNMP_sysObjectID);
+				l_Fields.Add(m_IsSNMP_sysObjectIDSymbolicNull ? null : (object)m_SNMP_sysObjectIDSymbolic);
+				l_Fields.Add(m_IsSNMP_sysUpTimeNull ? null : (object)m_SNMP_sysUpTime);
+				l_Fields.Add(m_IsSNMP_sysContactNull ? null : (object)m_SNMP_sysContact);
+				l_Fields.Add(m_IsSNMP_sysNameNull ? null : (object)m_SNMP_sysName);
+				l_Fields.Add(m_IsSNMP_sysLocationNull ? null : (object)m_SNMP_sysLocation);
+				l_Fields.Add(m_IsSNMP_sysServicesNull ? null : (object)m_SNMP_sysServices);
+				l_Fields.Add(m_IsSNMP_ipForwardingNull ? null : (object)m_SNMP_ipForwarding);
 				l_Fields.AddRange(base.Values);
 				return l_Fields;
 			}

@@ -134,12 +134,12 @@ namespace GalveTix.Database.API
 			{
 				ArrayList l_Result = new ArrayList();
 				l_Result.Add( m_DeviceID );
-				l_Result.Add( m_Protocol );
+				l_Result.Add( m_IsProtocolNull ? null : (object)m_Protocol );
 				l_Result.Add( m_Port );
-				l_Result.Add( m_APIType );
-				l_Result.Add( m_APIVersion );
+				l_Result.Add( m_IsAPITypeNull ? null : (object)m_APIType );
+				l_Result.Add( m_IsAPIVersionNull ? null : (object)m_APIVersion );
 				l_Result.Add( m_ProductNameID );
-				l_Result.Add( m_ProductVersion );
+				l_Result.Add( m_IsProductVersionNull ? null : (object)m_ProductVersion );
 				l_Result.AddRange( base.Values );
 				return l_Result;
 			}

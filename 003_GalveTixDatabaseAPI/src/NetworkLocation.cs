@@ -124,7 +124,7 @@ get {
 ArrayList aValues = new ArrayList();
 aValues.Add(this.m_NetworkLocationID);
 aValues.Add(this.m_Name);
-aValues.Add(this.m_DN);
+aValues.Add(this.m_IsDNNull ? null : (object)this.m_DN);
 aValues.Add(this.m_AutoPopulated);
 aValues.Add(this.m_Enabled);
 aValues.Add(this.m_DomainID);

@@ -81,7 +81,7 @@ namespace GalveTix.Database.API {
                 ArrayList As = new ArrayList();
                 As.Add(m_OperatingSystemID);
                 As.Add(m_OperatingSystemName);
-                As.Add(m_Category);
+                As.Add(m_IsCategoryNull ? null : (object)m_Category);
                 As.AddRange(base.Values);
                 return As;
             }

@@ -185,10 +185,10 @@ namespace GalveTix.Database.API
 			{
 				ArrayList values = new ArrayList();
 				values.Add(this.m_OrganizationID);
-				values.Add(this.m_RDN);
-				values.Add(this.m_GUID);
+				values.Add(this.m_IsRDNNull ? null : (object)this.m_RDN);
+				values.Add(this.m_IsGUIDNull ? null : (object)this.m_GUID);
 				values.Add(this.m_DomainID);
-				values.Add(this.m_RDNReverse);
+				values.Add(this.m_IsRDNReverseNull ? null : (object)this.m_RDNReverse);
 				values.Add(this.m_IsUnknown);
 				values.Add(this.m_IsDomain);
 				values.Add(this.m_BlockInheritance);

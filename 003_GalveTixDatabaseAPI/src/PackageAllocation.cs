@@ -108,7 +108,7 @@ namespace GalveTix.Database.API
                 ArrayList valueArrayList = new ArrayList();
                 valueArrayList.Add( m_PolicyGUID );
 				valueArrayList.Add( m_PackagePathID );
-                valueArrayList.Add( m_AccessGroupID );
+                valueArrayList.Add( m_IsAccessGroupIDNull ? null : (object)m_AccessGroupID );
 				valueArrayList.Add( m_TargetTypeID );
 				valueArrayList.Add( m_Precedence );
 				valueArrayList.Add( m_AllocationDetailsID );

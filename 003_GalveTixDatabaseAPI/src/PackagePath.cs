@@ -154,8 +154,8 @@ namespace GalveTix.Database.API
             {
                 ArrayList col = new ArrayList();
                 col.Add(this.m_PackagePathID);
-                col.Add(this.m_PackageFullName);
-                col.Add(this.m_ParentPathID);
+                col.Add(this.m_IsPackageFullNameNull ? null : (object)this.m_PackageFullName);
+                col.Add(this.m_IsParentPathIDNull ? null : (object)this.m_ParentPathID);
                 col.Add(this.m_PackagePathTypeID);
                 col.AddRange(base.Values);
                 return col;

@@ -65,7 +65,7 @@ namespace GalveTix.Database.API
 				l_Values.Add(m_PackageProvidesID);
 				l_Values.Add(m_PackageVersionID);
 				l_Values.Add(m_PackageFamilyID);
-				l_Values.Add(m_Version);
+				l_Values.Add(m_IsVersionNull ? null : (object)m_Version);
 				l_Values.AddRange(base.Values);
 				return l_Values;
 			}

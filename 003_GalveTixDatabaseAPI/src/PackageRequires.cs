@@ -86,9 +86,9 @@ namespace GalveTix.Database.API
 				l_Values.Add(m_PackageVersionID);
 				l_Values.Add(m_RequiredType);
 				l_Values.Add(m_RequiredObject);
-				l_Values.Add(m_Strength);
-				l_Values.Add(m_Property);
-				l_Values.Add(m_Value);
+				l_Values.Add(m_IsStrengthNull ? null : (object)m_Strength);
+				l_Values.Add(m_IsPropertyNull ? null : (object)m_Property);
+				l_Values.Add(m_IsValueNull ? null : (object)m_Value);
 				l_Values.Add(m_Match);
 				l_Values.AddRange(base.Values);
 				return l_Values;

@@ -176,11 +176,11 @@ namespace GalveTix.Database.API
                 values.Add(this.m_Version);
                 values.Add(this.m_Update);
                 values.Add(this.m_PackageFamilyID);
-                values.Add(this.m_Title);
-                values.Add(this.m_MD5);
-                values.Add(this.m_Size);
-                values.Add(this.m_Category);
-                values.Add(this.m_IsActive);
+                values.Add(this.m_IsTitleNull ? null : (object)this.m_Title);
+                values.Add(this.m_IsMD5Null ? null : (object)this.m_MD5);
+                values.Add(this.m_IsSizeNull ? null : (object)this.m_Size);
+                values.Add(this.m_IsCategoryNull ? null : (object)this.m_Category);
+                values.Add(this.m_IsIsActiveNull ? null : (object)this.m_IsActive);
                 values.AddRange (base.Values);
                 return values;
             }

@@ -103,7 +103,7 @@ namespace GalveTix.Database.API {
             get {
                 ArrayList lr_Values = new ArrayList();
                 lr_Values.Add(this.m_Property);
-                lr_Values.Add(this.m_Value);
+                lr_Values.Add(this.m_IsValueNull ? null : (object)this.m_Value);
                 lr_Values.Add(this.m_Created);
                 lr_Values.Add(this.m_LastUpdate);
                 lr_Values.AddRange(base.Values);

@@ -93,7 +93,7 @@ namespace GalveTix.Database.API
 				values.Add(m_ReportingGroupsId);
 				values.Add(m_Name);
 				values.Add(m_TabOrder);
-				values.Add(m_Term);
+				values.Add(m_IsTermNull ? null : (object)m_Term);
 				values.AddRange(base.Values);
 				return values;
 			}

@@ -84,16 +84,16 @@ namespace GalveTix.Database.API
 			{
 				ArrayList l_Values = new ArrayList();
 				l_Values.Add(m_ReportingHelpID);
-				l_Values.Add(m_Report);
+				l_Values.Add(m_IsReportNull ? null : (object)m_Report);
 				l_Values.Add(m_Class);
-				l_Values.Add(m_HardwareName);
-				l_Values.Add(m_Property);
-				l_Values.Add(m_Value);
-				l_Values.Add(m_Language);
-				l_Values.Add(m_ToolTip);
-				l_Values.Add(m_Description);
-				l_Values.Add(m_Comment);
-				l_Values.Add(m_Other);
+				l_Values.Add(m_IsHardwareNameNull ? null : (object)m_HardwareName);
+				l_Values.Add(m_IsPropertyNull ? null : (object)m_Property);
+				l_Values.Add(m_IsValueNull ? null : (object)m_Value);
+				l_Values.Add(m_IsLanguageNull ? null : (object)m_Language);
+				l_Values.Add(m_IsToolTipNull ? null : (object)m_ToolTip);
+				l_Values.Add(m_IsDescriptionNull ? null : (object)m_Description);
+				l_Values.Add(m_IsCommentNull ? null : (object)m_Comment);
+				l_Values.Add(m_IsOtherNull ? null : (object)m_Other);
 				l_Values.AddRange(base.Values);
 				return l_Values;
 			}

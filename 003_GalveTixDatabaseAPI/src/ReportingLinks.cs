@@ -183,18 +183,17 @@ namespace GalveTix.Database.API
         {
             get
             {
-                // This list reads the raw backing fields, so a null Color or Type still appears as
-                // its stored number. Check the Is*Null flags or use the indexer to see nulls.
+                // This list reads the backing fields, or null where the Is*Null flag is set.
                 ArrayList valueList = new ArrayList();
                 valueList.Add(this.m_ReportingLinksId);
                 valueList.Add(this.m_Name);
                 valueList.Add(this.m_ParentId);
                 valueList.Add(this.m_LinkOrder);
-                valueList.Add(this.m_Term);
-                valueList.Add(this.m_LinkContent);
-                valueList.Add(this.m_Color);
-                valueList.Add(this.m_Type);
-                valueList.Add(this.m_CustomColor);
+                valueList.Add(this.m_IsTermNull ? null : (object)this.m_Term);
+                valueList.Add(this.m_IsLinkContentNull ? null : (object)this.m_LinkContent);
+                valueList.Add(this.m_IsColorNull ? null : (object)this.m_Color);
+                valueList.Add(this.m_IsTypeNull ? null : (object)this.m_Type);
+                valueList.Add(this.m_IsCustomColorNull ? null : (object)this.m_CustomColor);
                 valueList.AddRange(base.Values);
                 return valueList;
             }

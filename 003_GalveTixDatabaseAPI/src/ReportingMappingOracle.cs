@@ -124,10 +124,10 @@ namespace GalveTix.Database.API
 				ArrayList l_Values = new ArrayList();
 				l_Values.Add(m_ReportingMappingOracleID);
 				l_Values.Add(m_DisplayName);
-				l_Values.Add(m_Version);
-				l_Values.Add(m_ApplicationName);
-				l_Values.Add(m_ApplicationEdition);
-				l_Values.Add(m_ApplicationVersion);
+				l_Values.Add(m_IsVersionNull ? null : (object)m_Version);
+				l_Values.Add(m_IsApplicationNameNull ? null : (object)m_ApplicationName);
+				l_Values.Add(m_IsApplicationEditionNull ? null : (object)m_ApplicationEdition);
+				l_Values.Add(m_IsApplicationVersionNull ? null : (object)m_ApplicationVersion);
 				l_Values.AddRange(base.Values);
 				return l_Values;
 			}

@@ -108,7 +108,7 @@ namespace GalveTix.Database.API
                 ArrayList v_List = new ArrayList();
 				v_List.Add(m_ResourceID);
 				v_List.Add(m_ResourceName);
-				v_List.Add(m_PartitionTypeID);
+				v_List.Add(m_IsPartitionTypeIDNull ? null : (object)m_PartitionTypeID);
 				v_List.AddRange(base.Values);
                 return v_List;
             }

@@ -204,7 +204,7 @@ namespace GalveTix.Database.API
                 list.Add(m_ResourceID);
                 list.Add(m_ActionClassID);
                 list.Add(m_Denied);
-                list.Add(m_Value);
+                list.Add(m_IsValueNull ? null : (object)m_Value);
 				                list.AddRange(base.Values);
 				return list; 
             }

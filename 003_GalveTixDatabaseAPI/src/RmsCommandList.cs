@@ -138,8 +138,8 @@ namespace GalveTix.Database.API
             {
                 System.Collections.ArrayList valuesCol = new System.Collections.ArrayList();
                 valuesCol.Add(m_RmsCommandListId);
-                valuesCol.Add(m_Name);
-                valuesCol.Add(m_Description);
+                valuesCol.Add(m_IsNameNull ? null : (object)m_Name);
+                valuesCol.Add(m_IsDescriptionNull ? null : (object)m_Description);
                 valuesCol.AddRange(base.Values);
                 return valuesCol;
             }

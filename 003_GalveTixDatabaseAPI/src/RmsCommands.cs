@@ -154,10 +154,10 @@ namespace GalveTix.Database.API
             {
                 System.Collections.ArrayList valuesCol = new System.Collections.ArrayList();
                 valuesCol.Add(m_RecordID);
-                valuesCol.Add(m_MachineID);
-                valuesCol.Add(m_Command);
-                valuesCol.Add(m_Sent);
-                valuesCol.Add(m_Received);
+                valuesCol.Add(m_IsMachineIDNull ? null : (object)m_MachineID);
+                valuesCol.Add(m_IsCommandNull ? null : (object)m_Command);
+                valuesCol.Add(m_IsSentNull ? null : (object)m_Sent);
+                valuesCol.Add(m_IsReceivedNull ? null : (object)m_Received);
                 valuesCol.AddRange(base.Values);
                 return valuesCol;
             }

@@ -112,8 +112,8 @@ namespace GalveTix.Database.API
 				values.Add(m_RolloutPlanId);
 				values.Add(m_ComputerID);
 				values.Add(m_Status);
-				values.Add(m_RolloutWaveId);
-				values.Add(m_DistinguishedName);
+				values.Add(m_IsRolloutWaveIdNull ? null : (object)m_RolloutWaveId);
+				values.Add(m_IsDistinguishedNameNull ? null : (object)m_DistinguishedName);
 				values.Add(m_LastUpdate);
 				values.AddRange(base.Values);
 				return values;

@@ -91,7 +91,7 @@ namespace GalveTix.Database.API
             {
                 ArrayList values = new ArrayList();
                 values.Add(m_RolloutControlPlanTypeId);
-                values.Add(m_TypeName);
+                values.Add(m_IsTypeNameNull ? null : (object)m_TypeName);
                 values.AddRange(base.Values);
                 return values;
             }

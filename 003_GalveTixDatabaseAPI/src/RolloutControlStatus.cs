@@ -82,7 +82,7 @@ namespace GalveTix.Database.API
 			{
 				ArrayList values = new ArrayList();
 				values.Add(m_RolloutWaveStatusId);
-				values.Add(m_RolloutWaveStatusName);
+				values.Add(m_IsRolloutWaveStatusNameNull ? null : (object)m_RolloutWaveStatusName);
 				values.AddRange(base.Values);
 				return values;
 			}

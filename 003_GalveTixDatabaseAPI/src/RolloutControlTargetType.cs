@@ -96,7 +96,7 @@ namespace GalveTix.Database.API {
             get {
                 ArrayList list = new ArrayList();
                 list.Add(m_RolloutTargetTypeId);
-                list.Add(m_RolloutTargetType);
+                list.Add(m_IsRolloutTargetTypeNull ? null : (object)m_RolloutTargetType);
                 list.AddRange(base.Values); return list;
             }
         }

@@ -146,16 +146,16 @@ namespace GalveTix.Database.API
 			{
 				ArrayList values = new ArrayList();
 				values.Add(this.m_RolloutWaveId);
-				values.Add(this.m_RolloutWaveName);
+				values.Add(this.m_IsRolloutWaveNameNull ? null : (object)this.m_RolloutWaveName);
 				values.Add(this.m_RolloutPlanId);
 				values.Add(this.m_SuccessRatio);
 				values.Add(this.m_SuccessThreshold);
 				values.Add(this.m_FailureRatio);
 				values.Add(this.m_FailureThreshold);
-				values.Add(this.m_Completed);
-				values.Add(this.m_LastUpdate);
-				values.Add(this.m_ComputersCount);
-				values.Add(this.m_StartDateTime);
+				values.Add(this.m_IsCompletedNull ? null : (object)this.m_Completed);
+				values.Add(this.m_IsLastUpdateNull ? null : (object)this.m_LastUpdate);
+				values.Add(this.m_IsComputersCountNull ? null : (object)this.m_ComputersCount);
+				values.Add(this.m_IsStartDateTimeNull ? null : (object)this.m_StartDateTime);
 
 				values.AddRange(base.Values);
 				return values;

@@ -168,13 +168,13 @@ namespace GalveTix.Database.API
 				ArrayList list = new ArrayList();
 				list.Add(m_ServiceProviderID);
 				list.Add(m_ComputerID);
-				list.Add(m_ParentServiceProviderID);
+				list.Add(m_IsParentServiceProviderIDNull ? null : (object)m_ParentServiceProviderID);
 				list.Add(m_ServiceProviderTypeID);
 				list.Add(m_ServiceProviderNameID);
 				list.Add(m_LastInventoryDate);
-				list.Add(m_LastInventoryResult);
-				list.Add(m_LastInventoryError);
-				list.Add(m_CreationDate);
+				list.Add(m_IsLastInventoryResultNull ? null : (object)m_LastInventoryResult);
+				list.Add(m_IsLastInventoryErrorNull ? null : (object)m_LastInventoryError);
+				list.Add(m_IsCreationDateNull ? null : (object)m_CreationDate);
 				list.AddRange(base.Values);
 				return list;
 			}

@@ -143,8 +143,8 @@ namespace GalveTix.Database.API
 				list.Add(m_ServiceProviderApplicationOracleID);
 				list.Add(m_UserID);
 				list.Add(m_UserName);
-				list.Add(m_Description);
-				list.Add(m_EMail);
+				list.Add(m_IsDescriptionNull ? null : (object)m_Description);
+				list.Add(m_IsEMailNull ? null : (object)m_EMail);
 				list.AddRange(base.Values);
 				return list;
 			}

@@ -120,7 +120,7 @@ namespace GalveTix.Database.API
 				fLst.Add(this.m_ServiceProviderID);
 				fLst.Add(this.m_ServiceComponentID);
 				fLst.Add(this.m_ServiceProviderComponentPropertyID);
-				fLst.Add(this.m_Value);
+				fLst.Add(this.m_IsValueNull ? null : (object)this.m_Value);
 				fLst.AddRange(base.Values);
 				return fLst;
 			}

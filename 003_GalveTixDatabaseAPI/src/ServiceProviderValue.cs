@@ -189,7 +189,7 @@ namespace GalveTix.Database.API
                 // Add the values of this class.
                 values.Add(this.m_ServiceProviderID);
                 values.Add(this.m_ServiceProviderPropertyID);
-                values.Add(this.m_Value);
+                values.Add(this.m_IsValueNull ? null : (object)this.m_Value);
                 // Add the values of the base classes.
                 values.AddRange(base.Values);
                 return values;

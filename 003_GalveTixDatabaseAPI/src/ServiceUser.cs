@@ -117,10 +117,10 @@ namespace GalveTix.Database.API {
                 l_al.Add(m_ServiceUserID);
                 l_al.Add(m_ServiceProviderID);
                 l_al.Add(m_Name);
-                l_al.Add(m_Description);
-                l_al.Add(m_AccountStatus);
-                l_al.Add(m_CreationDate);
-                l_al.Add(m_LastLogonDate);
+                l_al.Add(m_IsDescriptionNull ? null : (object)m_Description);
+                l_al.Add(m_IsAccountStatusNull ? null : (object)m_AccountStatus);
+                l_al.Add(m_IsCreationDateNull ? null : (object)m_CreationDate);
+                l_al.Add(m_IsLastLogonDateNull ? null : (object)m_LastLogonDate);
                 l_al.AddRange(base.Values);
                 return l_al;
             }

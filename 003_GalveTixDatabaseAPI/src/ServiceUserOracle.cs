@@ -105,8 +105,8 @@ namespace GalveTix.Database.API
                 ArrayList values = new ArrayList();
                 values.Add(this.m_ServiceUserOracleID);
                 values.Add(this.m_ServiceUserID);
-                values.Add(this.m_DefaultTablespace);
-                values.Add(this.m_TempTablespace);
+                values.Add(this.m_IsDefaultTablespaceNull ? null : (object)this.m_DefaultTablespace);
+                values.Add(this.m_IsTempTablespaceNull ? null : (object)this.m_TempTablespace);
                 values.AddRange(base.Values);
                 return values;
             }

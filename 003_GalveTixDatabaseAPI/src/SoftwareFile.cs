@@ -239,18 +239,18 @@ namespace GalveTix.Database.API
                 System.Collections.ArrayList values = new System.Collections.ArrayList();
 				values.Add(this.m_SoftwareFileID);
 				values.Add(this.m_ComputerID);
-				values.Add(this.m_SoftwareID);
-				values.Add(this.m_SoftwareIsoTagFileID);
-				values.Add(this.m_Version);
+				values.Add(this.m_IsSoftwareIDNull ? null : (object)this.m_SoftwareID);
+				values.Add(this.m_IsSoftwareIsoTagFileIDNull ? null : (object)this.m_SoftwareIsoTagFileID);
+				values.Add(this.m_IsVersionNull ? null : (object)this.m_Version);
 				values.Add(this.m_MD5);
 				values.Add(this.m_Size);
-				values.Add(this.m_DateTime);
-				values.Add(this.m_FileVersion);
-				values.Add(this.m_FileDescription);
-				values.Add(this.m_Language);
-				values.Add(this.m_CompanyName);
-				values.Add(this.m_SoftwareFilePathID);
-				values.Add(this.m_SoftwareFileNameID);
+				values.Add(this.m_IsDateTimeNull ? null : (object)this.m_DateTime);
+				values.Add(this.m_IsFileVersionNull ? null : (object)this.m_FileVersion);
+				values.Add(this.m_IsFileDescriptionNull ? null : (object)this.m_FileDescription);
+				values.Add(this.m_IsLanguageNull ? null : (object)this.m_Language);
+				values.Add(this.m_IsCompanyNameNull ? null : (object)this.m_CompanyName);
+				values.Add(this.m_IsSoftwareFilePathIDNull ? null : (object)this.m_SoftwareFilePathID);
+				values.Add(this.m_IsSoftwareFileNameIDNull ? null : (object)this.m_SoftwareFileNameID);
                 values.AddRange(base.Values);
                 return values;
             }

@@ -97,7 +97,7 @@ namespace GalveTix.Database.API
 				l_Values.Add(m_UserID);
 				l_Values.Add(m_Version);
 				l_Values.Add(m_SoftwareFileNameID);
-				l_Values.Add(m_LongName);
+				l_Values.Add(m_IsLongNameNull ? null : (object)m_LongName);
 				l_Values.Add(m_CompanyName);
 				l_Values.Add(m_Description);
 				l_Values.Add(m_ProductName);

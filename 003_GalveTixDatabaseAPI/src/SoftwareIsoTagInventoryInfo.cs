@@ -1558,7 +1558,7 @@ namespace GalveTix.Database.API
 		public bool IsEntitlementRequiredIndicatorNull
 		{
 			// Setting this true leaves the stored bool in place. While the flag holds, the getters
-			// return false or null, and Values still lists the old bool.
+			// return false or null, and Values lists null.
 			get	{ return m_IsEntitlementRequiredIndicatorNull; }
 			set
 			{
@@ -1620,8 +1620,8 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					// Unlike the flags of the text columns, this one leaves m_ProductVersionMajor
-					// untouched. The last number stays in the field and still shows up in Values;
-					// only the getters and the indexer hide it while the flag is set.
+					// untouched. The last number stays in the field; the getters, the indexer and
+					// Values hide it while the flag is set.
 					m_IsProductVersionMajorNull = value;
 				}
 			}
@@ -2435,42 +2435,41 @@ namespace GalveTix.Database.API
 			get
 			{
 				ArrayList list = new ArrayList();
-				// Values lists the raw backing fields, not null-aware reads. A column flagged null
-				// shows its last stored value here, or false or 0 for bool and int columns that
-				// were never set. Use the indexer to read values that respect the null flags.
+				// Values lists the backing fields, or null for a column flagged null, as the
+				// indexer does.
 				list.Add( m_SoftwareIsoTagInventoryInfoID );
 				list.Add( m_MD5 );
 				list.Add( m_TagContent );
-				list.Add( m_EntitlementRequiredIndicator );
-				list.Add( m_ProductTitle );
-				list.Add( m_ProductVersionName );
-				list.Add( m_ProductVersionMajor );
-				list.Add( m_ProductVersionMinor );
-				list.Add( m_ProductVersionBuild );
-				list.Add( m_ProductVersionReview );
-				list.Add( m_SoftwareCreatorName );
-				list.Add( m_SoftwareCreatorRegID );
-				list.Add( m_SoftwareLicensorName );
-				list.Add( m_SoftwareLicensorRegID );
-				list.Add( m_SoftwareIDUniqueID );
-				list.Add( m_SoftwareIDTagCreatorRegID );
-				list.Add( m_TagCreatorName );
-				list.Add( m_TagCreatorRegID );
-				list.Add( m_OriginalArpGuid );
-				list.Add( m_OriginalArpPublisher );
-				list.Add( m_OriginalArpDisplayName );
-				list.Add( m_OriginalArpDisplayVersion );
-				list.Add( m_CurrentArpGuid );
-				list.Add( m_CurrentArpPublisher );
-				list.Add( m_CurrentArpDisplayName );
-				list.Add( m_CurrentArpDisplayVersion );
-				list.Add( m_AdminStudioAppCatalogID );
-				list.Add( m_IsValidSchema );
-				list.Add( m_IsValidSignature );
-				list.Add( m_ActivationStatus );
-				list.Add( m_SerialNumber );
-				list.Add( m_ChannelType );
-				list.Add( m_ParseErrorMessage );
+				list.Add( m_IsEntitlementRequiredIndicatorNull ? null : (object)m_EntitlementRequiredIndicator );
+				list.Add( m_IsProductTitleNull ? null : (object)m_ProductTitle );
+				list.Add( m_IsProductVersionNameNull ? null : (object)m_ProductVersionName );
+				list.Add( m_IsProductVersionMajorNull ? null : (object)m_ProductVersionMajor );
+				list.Add( m_IsProductVersionMinorNull ? null : (object)m_ProductVersionMinor );
+				list.Add( m_IsProductVersionBuildNull ? null : (object)m_ProductVersionBuild );
+				list.Add( m_IsProductVersionReviewNull ? null : (object)m_ProductVersionReview );
+				list.Add( m_IsSoftwareCreatorNameNull ? null : (object)m_SoftwareCreatorName );
+				list.Add( m_IsSoftwareCreatorRegIDNull ? null : (object)m_SoftwareCreatorRegID );
+				list.Add( m_IsSoftwareLicensorNameNull ? null : (object)m_SoftwareLicensorName );
+				list.Add( m_IsSoftwareLicensorRegIDNull ? null : (object)m_SoftwareLicensorRegID );
+				list.Add( m_IsSoftwareIDUniqueIDNull ? null : (object)m_SoftwareIDUniqueID );
+				list.Add( m_IsSoftwareIDTagCreatorRegIDNull ? null : (object)m_SoftwareIDTagCreatorRegID );
+				list.Add( m_IsTagCreatorNameNull ? null : (object)m_TagCreatorName );
+				list.Add( m_IsTagCreatorRegIDNull ? null : (object)m_TagCreatorRegID );
+				list.Add( m_IsOriginalArpGuidNull ? null : (object)m_OriginalArpGuid );
+				list.Add( m_IsOriginalArpPublisherNull ? null : (object)m_OriginalArpPublisher );
+				list.Add( m_IsOriginalArpDisplayNameNull ? null : (object)m_OriginalArpDisplayName );
+				list.Add( m_IsOriginalArpDisplayVersionNull ? null : (object)m_OriginalArpDisplayVersion );
+				list.Add( m_IsCurrentArpGuidNull ? null : (object)m_CurrentArpGuid );
+				list.Add( m_IsCurrentArpPublisherNull ? null : (object)m_CurrentArpPublisher );
+				list.Add( m_IsCurrentArpDisplayNameNull ? null : (object)m_CurrentArpDisplayName );
+				list.Add( m_IsCurrentArpDisplayVersionNull ? null : (object)m_CurrentArpDisplayVersion );
+				list.Add( m_IsAdminStudioAppCatalogIDNull ? null : (object)m_AdminStudioAppCatalogID );
+				list.Add( m_IsIsValidSchemaNull ? null : (object)m_IsValidSchema );
+				list.Add( m_IsIsValidSignatureNull ? null : (object)m_IsValidSignature );
+				list.Add( m_IsActivationStatusNull ? null : (object)m_ActivationStatus );
+				list.Add( m_IsSerialNumberNull ? null : (object)m_SerialNumber );
+				list.Add( m_IsChannelTypeNull ? null : (object)m_ChannelType );
+				list.Add( m_IsParseErrorMessageNull ? null : (object)m_ParseErrorMessage );
 				// The base values are appended at the same position that base.Fields takes in
 				// Fields.
 				list.AddRange( base.Values );

@@ -163,13 +163,13 @@ namespace GalveTix.Database.API
 				_values.Add(
 					m_SoftwareDetailsID);
 				_values.Add(
-					m_Evidence);
+					m_IsEvidenceNull ? null : (object)m_Evidence);
 				_values.Add(
-					m_PackagePathID);
+					m_IsPackagePathIDNull ? null : (object)m_PackagePathID);
 				_values.Add(
-					m_PolicyGUID);
+					m_IsPolicyGUIDNull ? null : (object)m_PolicyGUID);
 				_values.Add(
-					m_InstallationDate);
+					m_IsInstallationDateNull ? null : (object)m_InstallationDate);
 				_values.AddRange(base.Values);
 				return _values;
 			}

@@ -82,7 +82,7 @@ namespace GalveTix.Database.API
 				l_Values.Add(m_TrackedByID);
 				l_Values.Add(m_PublisherID);
 				l_Values.Add(m_Agreement);
-				l_Values.Add(m_Comments);
+				l_Values.Add(m_IsCommentsNull ? null : (object)m_Comments);
 				l_Values.AddRange(base.Values);
 				return l_Values;
 			}

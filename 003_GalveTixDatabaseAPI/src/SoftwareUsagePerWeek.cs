@@ -153,12 +153,12 @@ public class SoftwareUsagePerWeek : DatabaseObject, ICloneable {
             l_Values.Add(this.m_ComputerID);
             l_Values.Add(this.m_UserID);
             l_Values.Add(this.m_SoftwareID);
-            l_Values.Add(this.m_SoftwareFileUsageID);
+            l_Values.Add(this.m_IsSoftwareFileUsageIDNull ? null : (object)this.m_SoftwareFileUsageID);
             l_Values.Add(this.m_StartOfWeek);
-            l_Values.Add(this.m_Duration);
-            l_Values.Add(this.m_ActiveTime);
-            l_Values.Add(this.m_Sessions);
-            l_Values.Add(this.m_Days);
+            l_Values.Add(this.m_IsDurationNull ? null : (object)this.m_Duration);
+            l_Values.Add(this.m_IsActiveTimeNull ? null : (object)this.m_ActiveTime);
+            l_Values.Add(this.m_IsSessionsNull ? null : (object)this.m_Sessions);
+            l_Values.Add(this.m_IsDaysNull ? null : (object)this.m_Days);
             l_Values.AddRange(base.Values);
             return l_Values;
         }

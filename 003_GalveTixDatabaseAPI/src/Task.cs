@@ -236,12 +236,12 @@ namespace GalveTix.Database.API
                 
 				// Add current values to the ArrayList
 				Values.Add(m_TaskID);
-				Values.Add(m_TaskUID);
+				Values.Add(m_IsTaskUIDNull ? null : (object)m_TaskUID);
 				Values.Add(m_TaskTypeID);
 				Values.Add(m_TaskName);
-				Values.Add(m_PackagePathID);
+				Values.Add(m_IsPackagePathIDNull ? null : (object)m_PackagePathID);
 				Values.Add(m_TaskScheduleID);
-				Values.Add(m_MinimumVersion);
+				Values.Add(m_IsMinimumVersionNull ? null : (object)m_MinimumVersion);
                 
 				// Add values of baseclass to this list
 				Values.AddRange(base.Values);

@@ -190,13 +190,13 @@ namespace GalveTix.Database.API
       {
         ArrayList v_Fields = new ArrayList();
         v_Fields.Add(m_TaskScheduleID);
-        v_Fields.Add(m_StartTime);
-        v_Fields.Add(m_EndTime);
-        v_Fields.Add(m_RetryCount);
-        v_Fields.Add(m_MinRetryDelay);
-        v_Fields.Add(m_RepeatDelay);
-        v_Fields.Add(m_NumParallelTasks);
-        v_Fields.Add(m_SleepBetweenTasks);
+        v_Fields.Add(m_IsStartTimeNull ? null : (object)m_StartTime);
+        v_Fields.Add(m_IsEndTimeNull ? null : (object)m_EndTime);
+        v_Fields.Add(m_IsRetryCountNull ? null : (object)m_RetryCount);
+        v_Fields.Add(m_IsMinRetryDelayNull ? null : (object)m_MinRetryDelay);
+        v_Fields.Add(m_IsRepeatDelayNull ? null : (object)m_RepeatDelay);
+        v_Fields.Add(m_IsNumParallelTasksNull ? null : (object)m_NumParallelTasks);
+        v_Fields.Add(m_IsSleepBetweenTasksNull ? null : (object)m_SleepBetweenTasks);
         v_Fields.AddRange(base.Values);
         return v_Fields;
       }

@@ -120,7 +120,7 @@ namespace GalveTix.Database.API {
 				al.Add(m_ComputerCN);
 				al.Add(m_ComputerOURDN);
 				al.Add(m_GUID);
-				al.Add(m_Sid);
+				al.Add(m_IsSidNull ? null : (object)m_Sid);
                 al.AddRange(base.Values);
                 return al;
             }

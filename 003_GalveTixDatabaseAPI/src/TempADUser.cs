@@ -126,7 +126,7 @@ namespace GalveTix.Database.API {
 				al.Add(m_UserOURDN);
 				al.Add(m_GUID);
 				al.Add(m_SAMAccountName);
-				al.Add(m_Sid);
+				al.Add(m_IsSidNull ? null : (object)m_Sid);
                 al.AddRange(base.Values);
                 return al;
             }

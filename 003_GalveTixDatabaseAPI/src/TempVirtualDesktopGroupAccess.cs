@@ -138,7 +138,7 @@ namespace GalveTix.Database.API
             get
             {
                 ArrayList l_Values = new ArrayList();
-                l_Values.Add(m_Sid);
+                l_Values.Add(m_IsSidNull ? null : (object)m_Sid);
                 l_Values.Add(m_VDISiteName);
                 l_Values.Add(m_VDIGroupName);
                 l_Values.Add(m_VDIBrokerType);

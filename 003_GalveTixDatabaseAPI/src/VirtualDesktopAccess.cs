@@ -78,7 +78,7 @@ namespace GalveTix.Database.API
 				l_Values.Add(m_ComputerID);
 				l_Values.Add(m_UserID);
 				l_Values.Add(m_MachineName);
-				l_Values.Add(m_MachineDomain);
+				l_Values.Add(m_IsMachineDomainNull ? null : (object)m_MachineDomain);
 				l_Values.Add(m_VDITemplateName);
 				l_Values.Add(m_Type);
 				l_Values.Add(m_LogonTime);

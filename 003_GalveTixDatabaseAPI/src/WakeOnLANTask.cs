@@ -70,7 +70,7 @@ namespace GalveTix.Database.API
 				ArrayList l_Values = new ArrayList();
 				l_Values.Add(m_TaskUID);
 				l_Values.Add(m_FriendlyName);
-				l_Values.Add(m_StartTime);
+				l_Values.Add(m_IsStartTimeNull ? null : (object)m_StartTime);
 				l_Values.AddRange(base.Values);
 				return l_Values;
 			}

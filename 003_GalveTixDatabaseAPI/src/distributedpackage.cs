@@ -191,13 +191,13 @@ namespace GalveTix.Database.API
                 ret.Add(m_ServerUID);
                 
                 // Fields and Nullable Fields
-                ret.Add(m_RequestedVersionID);
-                ret.Add(m_RequestState);
-                ret.Add(m_RequestDate);
-                ret.Add(m_ConfirmedVersionID);
-                ret.Add(m_ConfirmedState);
-                ret.Add(m_ConfirmedDate);
-                ret.Add(m_ConfirmedReason);
+                ret.Add(m_IsRequestedVersionIDNull ? null : (object)m_RequestedVersionID);
+                ret.Add(m_IsRequestStateNull ? null : (object)m_RequestState);
+                ret.Add(m_IsRequestDateNull ? null : (object)m_RequestDate);
+                ret.Add(m_IsConfirmedVersionIDNull ? null : (object)m_ConfirmedVersionID);
+                ret.Add(m_IsConfirmedStateNull ? null : (object)m_ConfirmedState);
+                ret.Add(m_IsConfirmedDateNull ? null : (object)m_ConfirmedDate);
+                ret.Add(m_IsConfirmedReasonNull ? null : (object)m_ConfirmedReason);
                 
                 ret.AddRange(base.Values);
                 return ret;

@@ -295,7 +295,7 @@ namespace GalveTix.Database.API
 				
 				l_arResult.Add(m_SoftwareOccurrenceID);
 				l_arResult.Add(m_SoftwarePropertyID);
-				l_arResult.Add(m_Value);
+				l_arResult.Add(m_IsValueNull ? null : (object)m_Value);
 				
 				l_arResult.AddRange (base.Values);
 				
