@@ -209,10 +209,10 @@ namespace Welrotec.Broker.Database.API
 				values.Add(m_GlobalSettingTypeID);
 				values.Add(m_Name);
 				values.Add(m_Value);
-				values.Add(m_CreationUser);
+				values.Add(m_IsCreationUserNull ? null : (object)m_CreationUser);
 				values.Add(m_CreationDate);
-				values.Add(m_UpdatedUser);
-				values.Add(m_UpdatedDate);
+				values.Add(m_IsUpdatedUserNull ? null : (object)m_UpdatedUser);
+				values.Add(m_IsUpdatedDateNull ? null : (object)m_UpdatedDate);
 				values.AddRange(base.Values);
 				return values;
 			}

@@ -144,7 +144,7 @@ namespace Welrotec.Broker.Database.API
 				list.Add(this.m_GroupConnectionTypeID);
 				list.Add(this.m_ServerName);
 				list.Add(this.m_DatabaseName);
-				list.Add(this.m_CustomConnectionOptions);
+				list.Add(this.m_IsCustomConnectionOptionsNull ? null : (object)this.m_CustomConnectionOptions);
 				list.AddRange(base.Values);
 				return list;
 			}
