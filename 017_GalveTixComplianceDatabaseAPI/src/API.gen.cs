@@ -256,16 +256,16 @@ public class DiscoveredDeviceSNMPInfo : DatabaseObject, ICloneable
 		{
 			ArrayList l_List = new ArrayList();
 			l_List.Add(m_DeviceID);
-			l_List.Add(m_SNMP_snmpCommunityString);
-			l_List.Add(m_SNMP_sysDescr);
-			l_List.Add(m_SNMP_sysObjectID);
-			l_List.Add(m_SNMP_sysObjectIDSymbolic);
-			l_List.Add(m_SNMP_sysUpTime);
-			l_List.Add(m_SNMP_sysContact);
-			l_List.Add(m_SNMP_sysName);
-			l_List.Add(m_SNMP_sysLocation);
-			l_List.Add(m_SNMP_sysServices);
-			l_List.Add(m_SNMP_ipForwarding);
+			l_List.Add(m_IsSNMP_snmpCommunityStringNull ? null : (object)m_SNMP_snmpCommunityString);
+			l_List.Add(m_IsSNMP_sysDescrNull ? null : (object)m_SNMP_sysDescr);
+			l_List.Add(m_IsSNMP_sysObjectIDNull ? null : (object)m_SNMP_sysObjectID);
+			l_List.Add(m_IsSNMP_sysObjectIDSymbolicNull ? null : (object)m_SNMP_sysObjectIDSymbolic);
+			l_List.Add(m_IsSNMP_sysUpTimeNull ? null : (object)m_SNMP_sysUpTime);
+			l_List.Add(m_IsSNMP_sysContactNull ? null : (object)m_SNMP_sysContact);
+			l_List.Add(m_IsSNMP_sysNameNull ? null : (object)m_SNMP_sysName);
+			l_List.Add(m_IsSNMP_sysLocationNull ? null : (object)m_SNMP_sysLocation);
+			l_List.Add(m_IsSNMP_sysServicesNull ? null : (object)m_SNMP_sysServices);
+			l_List.Add(m_IsSNMP_ipForwardingNull ? null : (object)m_SNMP_ipForwarding);
 			l_List.AddRange(base.Values);
 			return l_List;
 		}

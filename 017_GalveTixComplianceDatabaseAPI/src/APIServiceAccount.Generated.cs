@@ -200,15 +200,15 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList values = new ArrayList();
 				
 				values.Add(m_APIServiceAccountID);
-				values.Add(m_ComplianceOperatorID);
-				values.Add(m_AccessThreshold);
+				values.Add(m_IsComplianceOperatorIDNull ? null : (object)m_ComplianceOperatorID);
+				values.Add(m_IsAccessThresholdNull ? null : (object)m_AccessThreshold);
 				values.Add(m_AccessCount);
-				values.Add(m_LastSync);
-				values.Add(m_Description);
-				values.Add(m_CreationUser);
-				values.Add(m_CreationDate);
-				values.Add(m_UpdatedUser);
-				values.Add(m_UpdatedDate);
+				values.Add(m_IsLastSyncNull ? null : (object)m_LastSync);
+				values.Add(m_IsDescriptionNull ? null : (object)m_Description);
+				values.Add(m_IsCreationUserNull ? null : (object)m_CreationUser);
+				values.Add(m_IsCreationDateNull ? null : (object)m_CreationDate);
+				values.Add(m_IsUpdatedUserNull ? null : (object)m_UpdatedUser);
+				values.Add(m_IsUpdatedDateNull ? null : (object)m_UpdatedDate);
 				
 				values.AddRange(base.Values);
 				

@@ -104,7 +104,7 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList values = new ArrayList();
 				values.Add(m_OID);
 				values.Add(m_Description);
-				values.Add(m_ObjectRole);
+				values.Add(m_IsObjectRoleNull ? null : (object)m_ObjectRole);
 				values.AddRange(base.Values);
 				return values;
 			}

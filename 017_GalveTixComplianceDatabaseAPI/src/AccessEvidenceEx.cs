@@ -129,8 +129,8 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList values = new ArrayList();
 				values.Add(this.m_AccessEvidenceID);
-				values.Add(this.m_OperatorManageStateID);
-				values.Add(this.m_Ignored);
+				values.Add(this.m_IsOperatorManageStateIDNull ? null : (object)this.m_OperatorManageStateID);
+				values.Add(this.m_IsIgnoredNull ? null : (object)this.m_Ignored);
 				values.AddRange(base.Values);
 				return values;
 			}

@@ -137,7 +137,7 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList values = new ArrayList();
 				values.Add(this.m_AccessEvidenceMatchCountID);
 				values.Add(this.m_AccessEvidenceID);
-				values.Add(this.m_ComplianceConnectionID);
+				values.Add(this.m_IsComplianceConnectionIDNull ? null : (object)this.m_ComplianceConnectionID);
 				values.Add(this.m_MatchedCount);
 				values.Add(this.m_InstallCount);
 				values.AddRange(base.Values);

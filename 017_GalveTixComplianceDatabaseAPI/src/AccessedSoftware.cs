@@ -252,19 +252,18 @@ namespace GalveTix.Compliance.Database.API
         {
             get
             {
-                // Reads the raw backing fields, so a null field shows its leftover number, not
-                // null. Use the indexer when nulls matter.
+                // A field whose null flag is set is added as null, as the indexer returns it.
                 ArrayList arrayList = new System.Collections.ArrayList();
                 arrayList.Add(m_AccessedSoftwareID);
-                arrayList.Add(m_AccessingUserID);
-                arrayList.Add(m_AccessingDeviceID);
+                arrayList.Add(m_IsAccessingUserIDNull ? null : (object)m_AccessingUserID);
+                arrayList.Add(m_IsAccessingDeviceIDNull ? null : (object)m_AccessingDeviceID);
                 arrayList.Add(m_SoftwareTitleID);
-                arrayList.Add(m_SoftwareLicenseID);
-                arrayList.Add(m_SoftwareLicenseAllocationID);
-                arrayList.Add(m_ConsumedCount);
+                arrayList.Add(m_IsSoftwareLicenseIDNull ? null : (object)m_SoftwareLicenseID);
+                arrayList.Add(m_IsSoftwareLicenseAllocationIDNull ? null : (object)m_SoftwareLicenseAllocationID);
+                arrayList.Add(m_IsConsumedCountNull ? null : (object)m_ConsumedCount);
                 arrayList.Add(m_IsLicensed);
-                arrayList.Add(m_LastAccessDate);
-                arrayList.Add(m_LastInventoryDate);
+                arrayList.Add(m_IsLastAccessDateNull ? null : (object)m_LastAccessDate);
+                arrayList.Add(m_IsLastInventoryDateNull ? null : (object)m_LastInventoryDate);
                 arrayList.Add(m_PointsCalculated);
                 arrayList.AddRange(base.Values);
                 return arrayList;

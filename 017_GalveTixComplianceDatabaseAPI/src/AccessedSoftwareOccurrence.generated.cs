@@ -145,9 +145,8 @@ global::DevExpress.Xpo.Persistent("AccessedSoftwareOccurrence"), global::System.
 				global::System.Collections.ArrayList l_Values = new global::System.Collections.ArrayList();
 				l_Values.Add( m_AccessedSoftwareID );
 				l_Values.Add( m_ServerComputerID );
-				// The raw stored date is listed even when the null flag is set. Check
-				// IsAccessDateNull to tell them apart.
-				l_Values.Add( m_AccessDate );
+				// The date is listed as null while its null flag is set, as the indexer gives it.
+				l_Values.Add( m_IsAccessDateNull ? null : (object)m_AccessDate );
 				l_Values.Add( m_LicenseDate );
 				l_Values.Add( m_InventoryDate );
 				l_Values.Add( m_AccessCount );

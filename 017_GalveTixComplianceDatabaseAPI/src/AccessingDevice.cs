@@ -206,11 +206,11 @@ namespace GalveTix.Compliance.Database.API
 				{
 				ArrayList result = new ArrayList();
 					result.Add(this.m_AccessingDeviceID);
-				result.Add(this.m_ComplianceComputerID);
-				result.Add(this.m_IPAddress);
-				result.Add(this.m_ComputerName);
-				result.Add(this.m_SerialNo);
-				result.Add(this.m_Domain);
+				result.Add(this.m_IsComplianceComputerIDNull ? null : (object)this.m_ComplianceComputerID);
+				result.Add(this.m_IsIPAddressNull ? null : (object)this.m_IPAddress);
+				result.Add(this.m_IsComputerNameNull ? null : (object)this.m_ComputerName);
+				result.Add(this.m_IsSerialNoNull ? null : (object)this.m_SerialNo);
+				result.Add(this.m_IsDomainNull ? null : (object)this.m_Domain);
 				result.AddRange(base.Values);
 				return result;
 				}

@@ -167,13 +167,12 @@ namespace GalveTix.Compliance.Database.API {
             get {
 				ArrayList	l_List = new ArrayList();
 
-                // These are the raw backing fields, not the null-aware values. A NULL
-                // ComplianceComputerID therefore appears here as its stored int (0 unless it was
-                // set earlier), while the indexer returns null for it.
+                // A field whose null flag is set, such as ComplianceComputerID, is added as null, as
+                // the indexer returns it.
                 l_List.Add(m_AccessingDeviceID);
-                l_List.Add(m_ComplianceComputerID);
-                l_List.Add(m_IPAddress);
-                l_List.Add(m_ComputerName);
+                l_List.Add(m_IsComplianceComputerIDNull ? null : (object)m_ComplianceComputerID);
+                l_List.Add(m_IsIPAddressNull ? null : (object)m_IPAddress);
+                l_List.Add(m_IsComputerNameNull ? null : (object)m_ComputerName);
                 l_List.Add(m_LicenseMeasurementID);
                 l_List.AddRange(base.Values);
 				

@@ -108,9 +108,9 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList arrayList = new ArrayList();
 				arrayList.Add(this.m_AccessingUserID);
-				arrayList.Add(this.m_ComplianceUserID);
+				arrayList.Add(this.m_IsComplianceUserIDNull ? null : (object)this.m_ComplianceUserID);
 				arrayList.Add(this.m_UserName);
-				arrayList.Add(this.m_DomainName);
+				arrayList.Add(this.m_IsDomainNameNull ? null : (object)this.m_DomainName);
 				arrayList.AddRange(base.Values);
 				return arrayList;
 			}

@@ -165,9 +165,9 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList l_Array = new ArrayList();
 				l_Array.Add(m_AccessingUserID);
-				l_Array.Add(m_ComplianceUserID);
+				l_Array.Add(m_IsComplianceUserIDNull ? null : (object)m_ComplianceUserID);
 				l_Array.Add(m_UserName);
-				l_Array.Add(m_DomainName);
+				l_Array.Add(m_IsDomainNameNull ? null : (object)m_DomainName);
 				l_Array.Add(m_LicenseMeasurementID);
 				l_Array.AddRange(base.Values);
 				return l_Array;

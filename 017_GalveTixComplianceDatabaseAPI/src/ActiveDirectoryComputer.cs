@@ -199,7 +199,7 @@ namespace GalveTix.Compliance.Database.API
 				values.Add(m_GUID);
 				values.Add(m_ComputerName);
 				values.Add(m_ActiveDirectoryDomainID);
-				values.Add(m_SID);
+				values.Add(m_IsSIDNull ? null : (object)m_SID);
 				values.AddRange(base.Values);
 				return values;
 			}

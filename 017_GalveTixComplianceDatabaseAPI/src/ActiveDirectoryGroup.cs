@@ -167,8 +167,8 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList list = new ArrayList();
 				list.Add(m_ActiveDirectoryGroupID);
 				list.Add(m_GUID);
-				list.Add(m_SID);
-				list.Add(m_Name);
+				list.Add(m_IsSIDNull ? null : (object)m_SID);
+				list.Add(m_IsNameNull ? null : (object)m_Name);
 				list.Add(m_ActiveDirectoryDomainID);
 				// Must stay in the same order as Fields.
 				list.AddRange(base.Values);

@@ -152,11 +152,11 @@ namespace GalveTix.Compliance.Database.API
             {
                 ArrayList list = new ArrayList();
                 list.Add(m_TraceID);
-                list.Add(m_ActivityUID);
-                list.Add(m_DateCreated);
-                list.Add(m_LogMessage);
-                list.Add(m_LogLevel);
-                list.Add(m_EventID);
+                list.Add(m_IsActivityUIDNull ? null : (object)m_ActivityUID);
+                list.Add(m_IsDateCreatedNull ? null : (object)m_DateCreated);
+                list.Add(m_IsLogMessageNull ? null : (object)m_LogMessage);
+                list.Add(m_IsLogLevelNull ? null : (object)m_LogLevel);
+                list.Add(m_IsEventIDNull ? null : (object)m_EventID);
                 list.AddRange(base.Values);
                 return list;
             }

@@ -225,11 +225,10 @@ namespace GalveTix.Compliance.Database.API
                 list.Add(this.m_AlertID);
                 list.Add(this.m_AlertTypeID);
                 list.Add(this.m_Ignored);
-                // Values reads the backing fields directly, so a null IgnoredDate appears as its
-                // stored DateTime and a null operator as null; use the indexer to get null for a
-                // null date.
-                list.Add(this.m_IgnoredDate);
-                list.Add(this.m_IgnoredOperator);
+                // Values reads the backing fields, but a field whose null flag is set, such as
+                // IgnoredDate or the operator, appears as null, as in the indexer.
+                list.Add(this.m_IsIgnoredDateNull ? null : (object)this.m_IgnoredDate);
+                list.Add(this.m_IsIgnoredOperatorNull ? null : (object)this.m_IgnoredOperator);
                 list.Add(this.m_CreationDate);
                 list.AddRange(base.Values);
                 return list;

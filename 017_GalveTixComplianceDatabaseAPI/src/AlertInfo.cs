@@ -172,12 +172,12 @@ namespace GalveTix.Compliance.Database.API
 				values.Add(m_AlertTypeID);
 				values.Add(m_AlertTypeName);
 				values.Add(m_Ignored);
-				values.Add(m_IgnoredDate);
-				values.Add(m_IgnoredOperator);
+				values.Add(m_IsIgnoredDateNull ? null : (object)m_IgnoredDate);
+				values.Add(m_IsIgnoredOperatorNull ? null : (object)m_IgnoredOperator);
 				values.Add(m_CreationDate);
 				values.Add(m_TargetTypeID);
 				values.Add(m_TargetID);
-				values.Add(m_FieldName);
+				values.Add(m_IsFieldNameNull ? null : (object)m_FieldName);
 				values.Add(m_AlertMessage);
 				values.Add(m_AlertCategoryID);
 				values.Add(m_AlertCategory);

@@ -148,7 +148,7 @@ namespace GalveTix.Compliance.Database.API
         l_Result.Add(m_AlertID);
         l_Result.Add(m_TargetTypeID);
         l_Result.Add(m_TargetID);
-        l_Result.Add(m_FieldName);
+        l_Result.Add(m_IsFieldNameNull ? null : (object)m_FieldName);
         l_Result.AddRange(base.Values);
         return l_Result;
       }

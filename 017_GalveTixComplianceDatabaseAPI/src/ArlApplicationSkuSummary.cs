@@ -191,10 +191,10 @@ namespace GalveTix.Compliance.Database.API
                 Values.Add( this.m_SkuSoftwareRecognitionID );
                 Values.Add( this.m_IsFactoryIgnored );
                 Values.Add( this.m_HasSoftwareRecognitionID );
-                Values.Add( this.m_StagingPublisher );
-                Values.Add( this.m_StagingSoftwareTitleName );
-                Values.Add( this.m_StagingSoftwareTitleVersion );
-                Values.Add( this.m_SoftwareTitleID );
+                Values.Add( this.m_IsStagingPublisherNull ? null : (object)this.m_StagingPublisher );
+                Values.Add( this.m_IsStagingSoftwareTitleNameNull ? null : (object)this.m_StagingSoftwareTitleName );
+                Values.Add( this.m_IsStagingSoftwareTitleVersionNull ? null : (object)this.m_StagingSoftwareTitleVersion );
+                Values.Add( this.m_IsSoftwareTitleIDNull ? null : (object)this.m_SoftwareTitleID );
                 Values.Add( this.m_IsOracleDatabaseSoftwareTitle );
                 Values.AddRange( base.Values );
                 return( Values );

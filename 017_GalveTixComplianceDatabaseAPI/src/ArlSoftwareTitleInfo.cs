@@ -321,23 +321,22 @@ namespace GalveTix.Compliance.Database.API
 		{
 			get
 			{
-				// Raw fields are listed, not null-aware values. A nulled optional string shows as
-				// null, but a nulled IsSoftwareSuite or ReleaseDate shows its stale value type, so
-				// check IsFieldNullable together with the null flags.
+				// Fields whose null flag is set, such as IsSoftwareSuite or ReleaseDate, are listed
+				// as null, as the indexer gives them.
 				System.Collections.ArrayList l_List = new System.Collections.ArrayList();
 				l_List.Add(m_SoftwareTitleID);
 				l_List.Add(m_SoftwareTitleName);
 				l_List.Add(m_ProductName);
 				l_List.Add(m_SoftwareTitleVersion);
-				l_List.Add(m_EditionName);
+				l_List.Add(m_IsEditionNameNull ? null : (object)m_EditionName);
 				l_List.Add(m_Publisher);
 				l_List.Add(m_SoftwareTitleActionID);
-				l_List.Add(m_Category);
-				l_List.Add(m_ClassificationResourceName);
-				l_List.Add(m_ClassificationDefaultValue);
-				l_List.Add(m_IsSoftwareSuite);
-				l_List.Add(m_ReleaseDate);
-				l_List.Add(m_Comments);
+				l_List.Add(m_IsCategoryNull ? null : (object)m_Category);
+				l_List.Add(m_IsClassificationResourceNameNull ? null : (object)m_ClassificationResourceName);
+				l_List.Add(m_IsClassificationDefaultValueNull ? null : (object)m_ClassificationDefaultValue);
+				l_List.Add(m_IsIsSoftwareSuiteNull ? null : (object)m_IsSoftwareSuite);
+				l_List.Add(m_IsReleaseDateNull ? null : (object)m_ReleaseDate);
+				l_List.Add(m_IsCommentsNull ? null : (object)m_Comments);
 				l_List.AddRange( base.Values );
 				return l_List;
 			}
@@ -1274,8 +1273,8 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					// Unlike the string flags, this does not clear m_ReleaseDate when set to true.
-					// The old date stays in the field and in Values, and comes back if the flag is
-					// later set to false.
+					// The old date stays in the field, though Values gives null, and comes back if the
+					// flag is later set to false.
 					m_IsReleaseDateNull = value;
 				}
 			}

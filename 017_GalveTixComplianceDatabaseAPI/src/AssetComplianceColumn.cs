@@ -385,7 +385,7 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList l_Values = new ArrayList();
 				l_Values.Add(m_AssetComplianceColumnID);
-				l_Values.Add(m_ColumnNameResourceName);
+				l_Values.Add(m_IsColumnNameResourceNameNull ? null : (object)m_ColumnNameResourceName);
 				l_Values.Add(m_ColumnName);
 				l_Values.Add(m_IsColumnNumeric);
 				l_Values.Add(m_ComplianceAction);

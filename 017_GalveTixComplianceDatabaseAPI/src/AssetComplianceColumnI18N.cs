@@ -162,8 +162,8 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList lValues = new ArrayList();
 				lValues.Add(m_AssetComplianceColumnID);
-				lValues.Add(m_ColumnNameResourceName);
-				lValues.Add(m_ColumnName);
+				lValues.Add(m_IsColumnNameResourceNameNull ? null : (object)m_ColumnNameResourceName);
+				lValues.Add(m_IsColumnNameNull ? null : (object)m_ColumnName);
 				lValues.Add(m_IsColumnNumeric);
 				lValues.Add(m_ComplianceAction);
 				lValues.Add(m_TrackComplianceBitwiseValue);

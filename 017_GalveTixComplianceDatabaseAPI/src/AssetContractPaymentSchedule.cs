@@ -136,7 +136,7 @@ namespace GalveTix.Compliance.Database.API
 				values.Add(this.m_AssetContractID);
 				values.Add(this.m_PaymentScheduleID);
 				values.Add(this.m_ActiveStartDate);
-				values.Add(this.m_ActiveEndDate);
+				values.Add(this.m_IsActiveEndDateNull ? null : (object)this.m_ActiveEndDate);
 
 				values.AddRange( base.Values );
 				return values;

@@ -165,7 +165,7 @@ namespace GalveTix.Compliance.Database.API
 				values.Add(this.m_StatusResourceName);
 				values.Add(this.m_StatusDefaultValue);
 				values.Add(this.m_ActiveStartDate);
-				values.Add(this.m_ActiveEndDate);
+				values.Add(this.m_IsActiveEndDateNull ? null : (object)this.m_ActiveEndDate);
 			
 				// フィールドを登録したオブジェクトを返却する
 				values.AddRange(base.Values);

@@ -192,16 +192,15 @@ namespace GalveTix.Compliance.Database.API
 			get
 			{
 				ArrayList l_Values = new ArrayList();
-				// The raw fields are read here, so a null CreationUser or UpdatedUser appears as
-				// null. UpdatedDate is read through its flag, so it also appears as null when its
-				// flag marks it null.
+				// Each nullable field is read through its flag, so CreationUser, UpdatedUser and
+				// UpdatedDate appear as null when their flag marks them null.
 				l_Values.Add(m_AssetPropertyValueID);
 				l_Values.Add(m_AssetTypePropertyID);
 				l_Values.Add(m_AssetID);
 				l_Values.Add(m_PropertyValue);
-				l_Values.Add(m_CreationUser);
+				l_Values.Add(m_IsCreationUserNull ? null : (object)m_CreationUser);
 				l_Values.Add(m_CreationDate);
-				l_Values.Add(m_UpdatedUser);
+				l_Values.Add(m_IsUpdatedUserNull ? null : (object)m_UpdatedUser);
 				l_Values.Add(m_IsUpdatedDateNull ? null : (object)m_UpdatedDate);
 				l_Values.AddRange(base.Values);
 				return l_Values;

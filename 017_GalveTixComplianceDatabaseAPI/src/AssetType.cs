@@ -219,10 +219,10 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList values = new ArrayList();
 				values.Add(m_AssetTypeID);
-				values.Add(m_AssetTypeResourceName);
+				values.Add(m_IsAssetTypeResourceNameNull ? null : (object)m_AssetTypeResourceName);
 				values.Add(m_AssetTypeName);
-				values.Add(m_XMLFile);
-				values.Add(m_ParentAssetTypeID);
+				values.Add(m_IsXMLFileNull ? null : (object)m_XMLFile);
+				values.Add(m_IsParentAssetTypeIDNull ? null : (object)m_ParentAssetTypeID);
 				values.Add(m_ManagedType);
 				values.Add(m_BitwiseValue);
 				values.AddRange(base.Values);

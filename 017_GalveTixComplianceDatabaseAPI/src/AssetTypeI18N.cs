@@ -203,10 +203,10 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList values = new ArrayList();
 				values.Add(this.m_AssetTypeID);
-				values.Add(this.m_AssetTypeResourceName);
-				values.Add(this.m_AssetTypeName);
-				values.Add(this.m_XMLFile);
-				values.Add(this.m_ParentAssetTypeID);
+				values.Add(this.m_IsAssetTypeResourceNameNull ? null : (object)this.m_AssetTypeResourceName);
+				values.Add(this.m_IsAssetTypeNameNull ? null : (object)this.m_AssetTypeName);
+				values.Add(this.m_IsXMLFileNull ? null : (object)this.m_XMLFile);
+				values.Add(this.m_IsParentAssetTypeIDNull ? null : (object)this.m_ParentAssetTypeID);
 				values.Add(this.m_ManagedType);
 				values.Add(this.m_BitwiseValue);
 				values.AddRange(base.Values);

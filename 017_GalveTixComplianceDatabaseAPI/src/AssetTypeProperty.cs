@@ -169,10 +169,10 @@ namespace GalveTix.Compliance.Database.API {
                 ArrayList list = new ArrayList();
                 list.Add(m_AssetTypePropertyID);
                 list.Add(m_PropertyName);
-                list.Add(m_AssetTypeID);
-                list.Add(m_HardwareClassName);
+                list.Add(m_IsAssetTypeIDNull ? null : (object)m_AssetTypeID);
+                list.Add(m_IsHardwareClassNameNull ? null : (object)m_HardwareClassName);
                 list.Add(m_HardwarePropertyName);
-                list.Add(m_CustomPropertyDisplayXMLID);
+                list.Add(m_IsCustomPropertyDisplayXMLIDNull ? null : (object)m_CustomPropertyDisplayXMLID);
                 list.AddRange(base.Values);
                 return list;
             }

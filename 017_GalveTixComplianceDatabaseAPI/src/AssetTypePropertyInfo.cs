@@ -249,16 +249,16 @@ namespace GalveTix.Compliance.Database.API {
 		{
 			get {
 				System.Collections.ArrayList l_RetVal = new System.Collections.ArrayList();
-				// These are the raw backing fields in Fields order. An int column flagged null
-				// still reports its stored number here, not null.
+				// These are the backing fields in Fields order. A column flagged null is added as
+				// null.
 				l_RetVal.Add(m_AssetTypePropertyID);
 				l_RetVal.Add(m_AssetTypeID);
 				l_RetVal.Add(m_PropertyName);
 				l_RetVal.Add(m_DisplayName);
-				l_RetVal.Add(m_XMLSnippet);
-				l_RetVal.Add(m_InsertXPath);
-				l_RetVal.Add(m_XMLInsertTypeID);
-				l_RetVal.Add(m_InsertOrder);
+				l_RetVal.Add(m_IsXMLSnippetNull ? null : (object)m_XMLSnippet);
+				l_RetVal.Add(m_IsInsertXPathNull ? null : (object)m_InsertXPath);
+				l_RetVal.Add(m_IsXMLInsertTypeIDNull ? null : (object)m_XMLInsertTypeID);
+				l_RetVal.Add(m_IsInsertOrderNull ? null : (object)m_InsertOrder);
 				l_RetVal.AddRange(base.Values);
 				return l_RetVal;
 			}

@@ -336,13 +336,13 @@ namespace GalveTix.Compliance.Database.API {
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         public override System.Collections.ICollection Values {
-            // Reads the backing fields directly and skips the IsResourceNameNull check that the
+            // Reads the backing fields directly, with the same IsResourceNameNull check that the
             // string indexer applies.
             get {
                 System.Collections.ArrayList v = new System.Collections.ArrayList();
                 v.Add(this.m_SAPObjectTypeID);
                 v.Add(this.m_TypeName);
-                v.Add(this.m_ResourceName);
+                v.Add(this.m_IsResourceNameNull ? null : (object)this.m_ResourceName);
                 v.Add(this.m_DefaultValue);
                 v.AddRange(base.Values);
                 return v;

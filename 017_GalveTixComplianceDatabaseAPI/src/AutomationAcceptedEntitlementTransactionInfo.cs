@@ -145,11 +145,11 @@ namespace GalveTix.Compliance.Database.API {
 				lret.Add(this.m_SoftwareLicenseID);
 				lret.Add(this.m_PurchaseOrderDetailID);
 				lret.Add(this.m_LicensedAmount);
-				lret.Add(this.m_LicensedEffectiveDate);
-				lret.Add(this.m_LicensedExpiryDate);
+				lret.Add(this.m_IsLicensedEffectiveDateNull ? null : (object)this.m_LicensedEffectiveDate);
+				lret.Add(this.m_IsLicensedExpiryDateNull ? null : (object)this.m_LicensedExpiryDate);
 				lret.Add(this.m_MaintenanceAmount);
-				lret.Add(this.m_MaintenanceEffectiveDate);
-				lret.Add(this.m_MaintenanceExpiryDate);
+				lret.Add(this.m_IsMaintenanceEffectiveDateNull ? null : (object)this.m_MaintenanceEffectiveDate);
+				lret.Add(this.m_IsMaintenanceExpiryDateNull ? null : (object)this.m_MaintenanceExpiryDate);
 				lret.AddRange(base.Values);
 				return lret;
 			}

@@ -313,16 +313,16 @@ namespace GalveTix.Compliance.Database.API
 				m_Values.Add(this.m_SoftwareLicenseID);
 				m_Values.Add(this.m_LicenseTypeID);
 				m_Values.Add(this.m_Name);
-				m_Values.Add(this.m_BusinessUnitID);
-				m_Values.Add(this.m_CostCenterID);
-				m_Values.Add(this.m_LocationID);
-				m_Values.Add(this.m_TotalPurchasedQuantity);
-				m_Values.Add(this.m_TotalMaintenanceQuantity);
-				m_Values.Add(this.m_SoftwareLicensePurchased);
-				m_Values.Add(this.m_LicenseUpgradableQuantity);
-				m_Values.Add(this.m_DurationID);
-				m_Values.Add(this.m_LicenseLinkedToPerpetualEntitlements);
-				m_Values.Add(this.m_LicenseLinkedToSubscriptionEntitlements);
+				m_Values.Add(this.m_IsBusinessUnitIDNull ? null : (object)this.m_BusinessUnitID);
+				m_Values.Add(this.m_IsCostCenterIDNull ? null : (object)this.m_CostCenterID);
+				m_Values.Add(this.m_IsLocationIDNull ? null : (object)this.m_LocationID);
+				m_Values.Add(this.m_IsTotalPurchasedQuantityNull ? null : (object)this.m_TotalPurchasedQuantity);
+				m_Values.Add(this.m_IsTotalMaintenanceQuantityNull ? null : (object)this.m_TotalMaintenanceQuantity);
+				m_Values.Add(this.m_IsSoftwareLicensePurchasedNull ? null : (object)this.m_SoftwareLicensePurchased);
+				m_Values.Add(this.m_IsLicenseUpgradableQuantityNull ? null : (object)this.m_LicenseUpgradableQuantity);
+				m_Values.Add(this.m_IsDurationIDNull ? null : (object)this.m_DurationID);
+				m_Values.Add(this.m_IsLicenseLinkedToPerpetualEntitlementsNull ? null : (object)this.m_LicenseLinkedToPerpetualEntitlements);
+				m_Values.Add(this.m_IsLicenseLinkedToSubscriptionEntitlementsNull ? null : (object)this.m_LicenseLinkedToSubscriptionEntitlements);
 
 				m_Values.AddRange(base.Values);
 

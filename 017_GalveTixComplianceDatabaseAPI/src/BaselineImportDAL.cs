@@ -99,7 +99,7 @@ namespace GalveTix.Compliance.Database.API
                 l_Values.Add(this.m_BaselineImportID);
                 l_Values.Add(this.m_Type);
                 l_Values.Add(this.m_Date);
-                l_Values.Add(this.m_PurchaseOrderID);
+                l_Values.Add(this.m_IsPurchaseOrderIDNull ? null : (object)this.m_PurchaseOrderID);
                 l_Values.Add(this.m_ComplianceOperatorID);
                 l_Values.AddRange(base.Values);
                 return l_Values;

@@ -1224,18 +1224,18 @@ namespace GalveTix.Compliance.Database.API
 				list.Add(m_GUID);
 				list.Add(m_BatchProcessTypeID);
 				list.Add(m_Submitted);
-				list.Add(m_OperatorLogin);
-				list.Add(m_BeaconID);
-				list.Add(m_BatchProcessorHostname);
+				list.Add(m_IsOperatorLoginNull ? null : (object)m_OperatorLogin);
+				list.Add(m_IsBeaconIDNull ? null : (object)m_BeaconID);
+				list.Add(m_IsBatchProcessorHostnameNull ? null : (object)m_BatchProcessorHostname);
 				list.Add(m_BatchProcessStatusID);
-				list.Add(m_StartTime);
-				list.Add(m_FinishTime);
+				list.Add(m_IsStartTimeNull ? null : (object)m_StartTime);
+				list.Add(m_IsFinishTimeNull ? null : (object)m_FinishTime);
 				list.Add(m_Progress);
-				list.Add(m_ReturnCode);
-				list.Add(m_Output);
-				list.Add(m_GroupName);
-				list.Add(m_TenantUID);
-				list.Add(m_RawMessage);
+				list.Add(m_IsReturnCodeNull ? null : (object)m_ReturnCode);
+				list.Add(m_IsOutputNull ? null : (object)m_Output);
+				list.Add(m_IsGroupNameNull ? null : (object)m_GroupName);
+				list.Add(m_IsTenantUIDNull ? null : (object)m_TenantUID);
+				list.Add(m_IsRawMessageNull ? null : (object)m_RawMessage);
 				list.AddRange(base.Values);
 				return list;
 			}

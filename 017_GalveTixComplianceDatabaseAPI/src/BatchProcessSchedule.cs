@@ -269,12 +269,12 @@ namespace GalveTix.Compliance.Database.API
                 ArrayList values = new ArrayList();
                 values.Add(this.m_BatchProcessScheduleID);
                 values.Add(this.m_BatchProcessTypeID);
-                values.Add(this.m_TenantUID);
+                values.Add(this.m_IsTenantUIDNull ? null : (object)this.m_TenantUID);
                 values.Add(this.m_BatchProcessScheduleData);
-                values.Add(this.m_UpdatedBy);
-                values.Add(this.m_UpdatedDate);
+                values.Add(this.m_IsUpdatedByNull ? null : (object)this.m_UpdatedBy);
+                values.Add(this.m_IsUpdatedDateNull ? null : (object)this.m_UpdatedDate);
                 values.Add(this.m_GUID);
-                values.Add(this.m_LastRun);
+                values.Add(this.m_IsLastRunNull ? null : (object)this.m_LastRun);
                 values.Add(this.m_Enabled);
                 values.AddRange(base.Values);
                 return values;

@@ -248,9 +248,9 @@ namespace GalveTix.Compliance.Database.API {
                 t_Values.Add(this.m_TypeName);
                 t_Values.Add(this.m_ResourceName);
                 t_Values.Add(this.m_DefaultValue);
-                t_Values.Add(this.m_StarvedAt);
-                t_Values.Add(this.m_Timeout);
-                t_Values.Add(this.m_BatchProcessTypeLimitID);
+                t_Values.Add(this.m_IsStarvedAtNull ? null : (object)this.m_StarvedAt);
+                t_Values.Add(this.m_IsTimeoutNull ? null : (object)this.m_Timeout);
+                t_Values.Add(this.m_IsBatchProcessTypeLimitIDNull ? null : (object)this.m_BatchProcessTypeLimitID);
 
                 t_Values.AddRange(base.Values);
                 return t_Values;

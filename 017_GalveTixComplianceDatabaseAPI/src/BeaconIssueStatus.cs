@@ -141,7 +141,7 @@ namespace GalveTix.Compliance.Database.API
 				ht.Add(m_BeaconID);
 				ht.Add(m_BeaconIssueStatusTypeID);
 				ht.Add(m_IsActive);
-								ht.Add(m_IssueDetail);
+								ht.Add(m_IsIssueDetailNull ? null : (object)m_IssueDetail);
 								ht.AddRange(base.Values);
 				return ht;
 			}

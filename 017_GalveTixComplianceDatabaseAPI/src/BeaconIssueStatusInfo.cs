@@ -194,8 +194,7 @@ namespace GalveTix.Compliance.Database.API
 		[XmlIgnore()]
 		public override ICollection Values
 		{
-			// The raw m_IssueDetail is returned, so a null detail appears as null, matching the
-			// indexer getter.
+			// A detail flagged null is added as null, matching the indexer getter.
 			get
 			{
 				ArrayList _values = new ArrayList();
@@ -204,7 +203,7 @@ namespace GalveTix.Compliance.Database.API
 				_values.Add(m_BeaconIssueStatusTypeID);
 				_values.Add(m_BeaconIssueStatusType);
 				_values.Add(m_IsActive);
-				_values.Add(m_IssueDetail);
+				_values.Add(m_IsIssueDetailNull ? null : (object)m_IssueDetail);
 				_values.AddRange(base.Values);
 				return _values;
 			}

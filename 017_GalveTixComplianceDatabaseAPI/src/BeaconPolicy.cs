@@ -158,13 +158,13 @@ set
 				ArrayList _valueList = new ArrayList();
 				_valueList.Add(this.m_BeaconPolicyID);
 				_valueList.Add(this.m_RevisionNumber);
-				_valueList.Add(this.m_AgentScheduleData);
+				_valueList.Add(this.m_IsAgentScheduleDataNull ? null : (object)this.m_AgentScheduleData);
 				_valueList.Add(this.m_CreationDate);
-				_valueList.Add(this.m_LastChangedOn);
-				_valueList.Add(this.m_ApprovedBeaconPackageID);
-				_valueList.Add(this.m_LastDiscoveryFullExportTime);
-				_valueList.Add(this.m_LastDiscoveryFullExportVersion);
-				_valueList.Add(this.m_LastTargetRefreshTime);
+				_valueList.Add(this.m_IsLastChangedOnNull ? null : (object)this.m_LastChangedOn);
+				_valueList.Add(this.m_IsApprovedBeaconPackageIDNull ? null : (object)this.m_ApprovedBeaconPackageID);
+				_valueList.Add(this.m_IsLastDiscoveryFullExportTimeNull ? null : (object)this.m_LastDiscoveryFullExportTime);
+				_valueList.Add(this.m_IsLastDiscoveryFullExportVersionNull ? null : (object)this.m_LastDiscoveryFullExportVersion);
+				_valueList.Add(this.m_IsLastTargetRefreshTimeNull ? null : (object)this.m_LastTargetRefreshTime);
 				_valueList.AddRange(base.Values);
 				return _valueList;
 			}

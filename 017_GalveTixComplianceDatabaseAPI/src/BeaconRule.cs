@@ -243,18 +243,18 @@ namespace GalveTix.Compliance.Database.API
 			get
 			{
 				ArrayList List = new ArrayList();
-				// These are the raw backing fields rather than the indexer results, so an absent
-				// MaximumAge appears here as its stored Int32.
+				// These are the backing fields; an absent MaximumAge is added as null, as the
+				// indexer returns it.
 				List.Add(m_BeaconRuleID);
 				List.Add(m_BeaconRuleActionID);
 				List.Add(m_RuleName);
 				List.Add(m_RulePriority);
-				List.Add(m_MaximumAge);
+				List.Add(m_IsMaximumAgeNull ? null : (object)m_MaximumAge);
 				List.Add(m_ExternalID);
 				List.Add(m_BeaconScheduleData);
 				List.Add(m_Include);
 				List.Add(m_Internal);
-				List.Add(m_NameResourceName);
+				List.Add(m_IsNameResourceNameNull ? null : (object)m_NameResourceName);
 				List.AddRange(base.Values);
 				return List;
 			}

@@ -175,9 +175,9 @@ namespace GalveTix.Compliance.Database.API
 			   System.Collections.ArrayList valueList= new System.Collections.ArrayList();
 			    valueList.Add(m_BeaconRuleActionID);
 			    valueList.Add(m_Name);
-			    valueList.Add(m_Description);
-			    valueList.Add(m_NameResourceName);
-			    valueList.Add(m_DescriptionResourceName);
+			    valueList.Add(m_IsDescriptionNull ? null : (object)m_Description);
+			    valueList.Add(m_IsNameResourceNameNull ? null : (object)m_NameResourceName);
+			    valueList.Add(m_IsDescriptionResourceNameNull ? null : (object)m_DescriptionResourceName);
 			    valueList.Add(m_Internal);
 				valueList.AddRange(base.Values);
 				return valueList;

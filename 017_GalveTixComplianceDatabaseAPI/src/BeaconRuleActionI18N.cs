@@ -133,7 +133,7 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList List = new ArrayList();
 				List.Add(this.m_BeaconRuleActionID); 
 				List.Add(this.m_Name); 
-				List.Add(this.m_Description); 
+				List.Add(this.m_IsDescriptionNull ? null : (object)this.m_Description); 
 				List.Add(this.m_IsBuiltin); 
 				List.Add(this.m_Internal);
 				List.AddRange(base.Values);

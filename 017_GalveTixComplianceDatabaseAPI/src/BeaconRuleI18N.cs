@@ -280,8 +280,8 @@ namespace GalveTix.Compliance.Database.API
 				l_Values.Add(m_BeaconRuleActionID);
 				l_Values.Add(m_RuleName);
 				l_Values.Add(m_RulePriority);
-				l_Values.Add(m_MaximumAge);
-				l_Values.Add(m_ExternalID);
+				l_Values.Add(m_IsMaximumAgeNull ? null : (object)m_MaximumAge);
+				l_Values.Add(m_IsExternalIDNull ? null : (object)m_ExternalID);
 				l_Values.Add(m_BeaconScheduleData);
 				l_Values.Add(m_Include);
 				l_Values.Add(m_IsBuiltin);

@@ -174,8 +174,8 @@ public const string Visible = "Visible";
 				// Add each field value to the list
 				values.Add(this.m_BeaconTargetID);
 				values.Add(this.m_Name);
-				// Holds the raw field, which is null whenever IsDescriptionNull is true.
-				values.Add(this.m_Description);
+				// Adds null whenever IsDescriptionNull is true.
+				values.Add(this.m_IsDescriptionNull ? null : (object)this.m_Description);
 				values.Add(this.m_Internal);
 				values.Add(this.m_Visible);
 

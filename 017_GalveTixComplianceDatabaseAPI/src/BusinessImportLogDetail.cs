@@ -204,12 +204,12 @@ namespace GalveTix.Compliance.Database.API
         ArrayList aFields = new ArrayList();
         aFields.Add(this.m_ImportDetailID);
         aFields.Add(this.m_ImportID);
-        aFields.Add(this.m_RecordNumber);
-        aFields.Add(this.m_Action);
-        aFields.Add(this.m_FENLERENRecordKey);
-        aFields.Add(this.m_ImportObjectID);
-        aFields.Add(this.m_RecordDescription);
-        aFields.Add(this.m_Message);
+        aFields.Add(this.m_IsRecordNumberNull ? null : (object)this.m_RecordNumber);
+        aFields.Add(this.m_IsActionNull ? null : (object)this.m_Action);
+        aFields.Add(this.m_IsFENLERENRecordKeyNull ? null : (object)this.m_FENLERENRecordKey);
+        aFields.Add(this.m_IsImportObjectIDNull ? null : (object)this.m_ImportObjectID);
+        aFields.Add(this.m_IsRecordDescriptionNull ? null : (object)this.m_RecordDescription);
+        aFields.Add(this.m_IsMessageNull ? null : (object)this.m_Message);
         aFields.AddRange(base.Values);
         return aFields;
       }

@@ -263,17 +263,17 @@ namespace GalveTix.Compliance.Database.API
 
 				values.Add(this.m_ImportObjectID);
 				values.Add(this.m_ImportID);
-				values.Add(this.m_ObjectName);
-				values.Add(this.m_ObjectType);
-				values.Add(this.m_StartDate);
-				values.Add(this.m_EndDate);
-				values.Add(this.m_Status);
-				values.Add(this.m_Processed);
-				values.Add(this.m_Matched);
-				values.Add(this.m_Rejected);
-				values.Add(this.m_Updated);
-				values.Add(this.m_Created);
-				values.Add(this.m_Deleted);
+				values.Add(this.m_IsObjectNameNull ? null : (object)this.m_ObjectName);
+				values.Add(this.m_IsObjectTypeNull ? null : (object)this.m_ObjectType);
+				values.Add(this.m_IsStartDateNull ? null : (object)this.m_StartDate);
+				values.Add(this.m_IsEndDateNull ? null : (object)this.m_EndDate);
+				values.Add(this.m_IsStatusNull ? null : (object)this.m_Status);
+				values.Add(this.m_IsProcessedNull ? null : (object)this.m_Processed);
+				values.Add(this.m_IsMatchedNull ? null : (object)this.m_Matched);
+				values.Add(this.m_IsRejectedNull ? null : (object)this.m_Rejected);
+				values.Add(this.m_IsUpdatedNull ? null : (object)this.m_Updated);
+				values.Add(this.m_IsCreatedNull ? null : (object)this.m_Created);
+				values.Add(this.m_IsDeletedNull ? null : (object)this.m_Deleted);
 				// Add super type fields.
 				values.AddRange(base.Values);
 

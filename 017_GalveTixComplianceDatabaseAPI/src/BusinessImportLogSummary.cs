@@ -242,15 +242,15 @@ namespace GalveTix.Compliance.Database.API
 			{
 				System.Collections.ArrayList values = new System.Collections.ArrayList();
 				values.Add(this.m_ImportID);
-				values.Add(this.m_ImportName);
-				values.Add(this.m_ImportType);
-				values.Add(this.m_Action);
-				values.Add(this.m_StartDate);
-				values.Add(this.m_EndDate);
-				values.Add(this.m_Status);
-				values.Add(this.m_Processed);
-				values.Add(this.m_Rejected);
-				values.Add(this.m_SessionUID);
+				values.Add(this.m_IsImportNameNull ? null : (object)this.m_ImportName);
+				values.Add(this.m_IsImportTypeNull ? null : (object)this.m_ImportType);
+				values.Add(this.m_IsActionNull ? null : (object)this.m_Action);
+				values.Add(this.m_IsStartDateNull ? null : (object)this.m_StartDate);
+				values.Add(this.m_IsEndDateNull ? null : (object)this.m_EndDate);
+				values.Add(this.m_IsStatusNull ? null : (object)this.m_Status);
+				values.Add(this.m_IsProcessedNull ? null : (object)this.m_Processed);
+				values.Add(this.m_IsRejectedNull ? null : (object)this.m_Rejected);
+				values.Add(this.m_IsSessionUIDNull ? null : (object)this.m_SessionUID);
 				values.AddRange(base.Values);
 				return values;
 			}

@@ -204,10 +204,10 @@ namespace GalveTix.Compliance.Database.API
 			get
 			{
 				ArrayList v_Values = new ArrayList();
-				// This must stay in step with the order of Fields. The raw m_AccessDate is added
-				// whatever the null flag says.
+				// This must stay in step with the order of Fields. AccessDate is added as null while
+				// its null flag is set.
 				v_Values.Add(m_ClientAccessedAccessEvidenceID);
-				v_Values.Add(m_AccessDate);
+				v_Values.Add(m_IsAccessDateNull ? null : (object)m_AccessDate);
 				v_Values.Add(m_InventoryDate);
 				v_Values.Add(m_LicenseDate);
 				v_Values.Add(m_AccessCount);

@@ -287,20 +287,20 @@ namespace GalveTix.Compliance.Database.API
       {
         ArrayList values = new ArrayList();
         values.Add(m_ClusterID);
-        values.Add(m_ParentClusterID);
-        values.Add(m_ExternalName);
+        values.Add(m_IsParentClusterIDNull ? null : (object)m_ParentClusterID);
+        values.Add(m_IsExternalNameNull ? null : (object)m_ExternalName);
         values.Add(m_Name);
-        values.Add(m_Namespace);
+        values.Add(m_IsNamespaceNull ? null : (object)m_Namespace);
         values.Add(m_ClusterTypeID);
         values.Add(m_ComplianceComputerInventorySourceTypeID);
-        values.Add(m_InventoryDate);
-        values.Add(m_UpdatedUser);
-        values.Add(m_UpdatedDate);
-        values.Add(m_CreationUser);
+        values.Add(m_IsInventoryDateNull ? null : (object)m_InventoryDate);
+        values.Add(m_IsUpdatedUserNull ? null : (object)m_UpdatedUser);
+        values.Add(m_IsUpdatedDateNull ? null : (object)m_UpdatedDate);
+        values.Add(m_IsCreationUserNull ? null : (object)m_CreationUser);
         values.Add(m_CreationDate);
-        values.Add(m_InventoryAgent);
-        values.Add(m_DRS);
-        values.Add(m_DPM);
+        values.Add(m_IsInventoryAgentNull ? null : (object)m_InventoryAgent);
+        values.Add(m_IsDRSNull ? null : (object)m_DRS);
+        values.Add(m_IsDPMNull ? null : (object)m_DPM);
         values.AddRange(base.Values);
         return values;
       }

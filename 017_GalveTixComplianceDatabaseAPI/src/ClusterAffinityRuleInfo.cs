@@ -230,7 +230,7 @@ namespace GalveTix.Compliance.Database.API
 				l_List.Add(m_HostGroupName);
 				l_List.Add(m_VMGroupName);
 				l_List.Add(m_RuleText);
-				l_List.Add(m_AffinityRuleInventorySource);
+				l_List.Add(m_IsAffinityRuleInventorySourceNull ? null : (object)m_AffinityRuleInventorySource);
 				l_List.AddRange(base.Values);
 				return l_List;
 			}

@@ -153,12 +153,11 @@ namespace GalveTix.Compliance.Database.API
             get
             {
                 ArrayList l_Values = new ArrayList();
-                // This reads the raw backing fields, so XMLFile may come out as null or as text
-                // that is hidden while the null flag is set.
+                // XMLFile comes out as null while its null flag is set.
                 l_Values.Add(m_ClusterTypeID);
                 l_Values.Add(m_ResourceName);
                 l_Values.Add(m_DefaultValue);
-                l_Values.Add(m_XMLFile);
+                l_Values.Add(m_IsXMLFileNull ? null : (object)m_XMLFile);
                 l_Values.AddRange(base.Values);
                 return l_Values;
             }

@@ -98,7 +98,7 @@ namespace GalveTix.Compliance.Database.API {
 		public override System.Collections.ICollection Values {
 			get {
 				ArrayList value = new ArrayList();
-				value.Add(m_OperatorLogin);
+				value.Add(m_IsOperatorLoginNull ? null : (object)m_OperatorLogin);
 				value.Add(m_ResourceName);
 				value.AddRange(base.Values);
 				return value;

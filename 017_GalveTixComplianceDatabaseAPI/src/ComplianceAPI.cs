@@ -154,9 +154,9 @@ namespace GalveTix.Compliance.Database.API
                 var a = new ArrayList();
                 a.Add(m_InstallerEvidenceID);
                 a.Add(m_ComplianceComputerID);
-                a.Add(m_InstanceName);
-                a.Add(m_InstallDate);
-                a.Add(m_DiscoveryDate);
+                a.Add(m_IsInstanceNameNull ? null : (object)m_InstanceName);
+                a.Add(m_IsInstallDateNull ? null : (object)m_InstallDate);
+                a.Add(m_IsDiscoveryDateNull ? null : (object)m_DiscoveryDate);
                 a.Add(m_AccessModeID);
                 a.AddRange(base.Values);
                 return a;

@@ -146,10 +146,10 @@ namespace GalveTix.Compliance.Database.API
 				l_Values.Add(m_ComplianceComputerID);
 				l_Values.Add(m_ComplianceComputerTypePropertyID);
 				l_Values.Add(m_PropertyValue);
-				l_Values.Add(m_CreationUser);
+				l_Values.Add(m_IsCreationUserNull ? null : (object)m_CreationUser);
 				l_Values.Add(m_CreationDate);
-				l_Values.Add(m_UpdatedUser);
-				l_Values.Add(m_UpdatedDate);
+				l_Values.Add(m_IsUpdatedUserNull ? null : (object)m_UpdatedUser);
+				l_Values.Add(m_IsUpdatedDateNull ? null : (object)m_UpdatedDate);
 				l_Values.AddRange(base.Values);
 				return l_Values;
 			}

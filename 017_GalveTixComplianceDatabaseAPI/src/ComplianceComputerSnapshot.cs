@@ -148,12 +148,12 @@ public class ComplianceComputerSnapshot : GalveTix.Database.API.DatabaseObject, 
 		get {
 			ArrayList values = new ArrayList();
 			values.Add(m_ComplianceComputerID);
-			values.Add(m_ComputerName);
-			values.Add(m_Domain);
-			values.Add(m_LocationID);
-			values.Add(m_BusinessUnitID);
-			values.Add(m_CostCenterID);
-			values.Add(m_CategoryID);
+			values.Add(m_IsComputerNameNull ? null : (object)m_ComputerName);
+			values.Add(m_IsDomainNull ? null : (object)m_Domain);
+			values.Add(m_IsLocationIDNull ? null : (object)m_LocationID);
+			values.Add(m_IsBusinessUnitIDNull ? null : (object)m_BusinessUnitID);
+			values.Add(m_IsCostCenterIDNull ? null : (object)m_CostCenterID);
+			values.Add(m_IsCategoryIDNull ? null : (object)m_CategoryID);
 			values.Add(m_LicenseMeasurementID);
 			values.AddRange(base.Values);
 			return values;

@@ -166,7 +166,7 @@ namespace GalveTix.Compliance.Database.API
                 a_Values.Add(m_ComplianceComputerTypePropertyID);
 				a_Values.Add(m_PropertyName);
 				a_Values.Add(m_ComplianceComputerTypeID);
-				a_Values.Add(m_CustomPropertyDisplayXMLID);
+				a_Values.Add(m_IsCustomPropertyDisplayXMLIDNull ? null : (object)m_CustomPropertyDisplayXMLID);
 				a_Values.AddRange(base.Values);
 				return a_Values;
 			}

@@ -221,13 +221,13 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList values = new ArrayList();
 				values.Add(m_ComplianceComputerID);
-				values.Add(m_AssetID);
-				values.Add(m_MatchedAssetID);
+				values.Add(m_IsAssetIDNull ? null : (object)m_AssetID);
+				values.Add(m_IsMatchedAssetIDNull ? null : (object)m_MatchedAssetID);
 				values.Add(m_ComplianceComputerStatusID);
-				values.Add(m_AssetTag);
-				values.Add(m_AssetName);
-				values.Add(m_AssetSerialNumber);
-				values.Add(m_HostComplianceComputerID);
+				values.Add(m_IsAssetTagNull ? null : (object)m_AssetTag);
+				values.Add(m_IsAssetNameNull ? null : (object)m_AssetName);
+				values.Add(m_IsAssetSerialNumberNull ? null : (object)m_AssetSerialNumber);
+				values.Add(m_IsHostComplianceComputerIDNull ? null : (object)m_HostComplianceComputerID);
 				values.Add(m_HostComputerName);
 				values.AddRange(base.Values);
 				return values;

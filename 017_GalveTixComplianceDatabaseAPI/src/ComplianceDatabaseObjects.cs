@@ -287,11 +287,11 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList values = new ArrayList();
 				values.Add(this.m_LicenseSimulationLicenseDetailsID);
-				values.Add(this.m_OriginalLicenseSimulationLicenseDetailsID);
+				values.Add(this.m_IsOriginalLicenseSimulationLicenseDetailsIDNull ? null : (object)this.m_OriginalLicenseSimulationLicenseDetailsID);
 				values.Add(this.m_LicenseSimulationScenarioID);
 				values.Add(this.m_SoftwareLicenseID);
-				values.Add(this.m_UnitPrice);
-				values.Add(this.m_UnitPriceRateID);
+				values.Add(this.m_IsUnitPriceNull ? null : (object)this.m_UnitPrice);
+				values.Add(this.m_IsUnitPriceRateIDNull ? null : (object)this.m_UnitPriceRateID);
 				values.Add(this.m_LicenseSimulationChangeTypeID);
 				values.AddRange(base.Values);
 				return values;

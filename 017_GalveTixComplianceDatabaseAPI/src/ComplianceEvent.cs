@@ -236,10 +236,9 @@ namespace GalveTix.Compliance.Database.API
 				System.Collections.ArrayList values = new System.Collections.ArrayList();
 				values.Add(this.m_ComplianceEventID);
 				values.Add(this.m_EventTypeID);
-				// Holds the raw backing value, so a null Priority still shows up here as whatever
-				// integer is stored.
-				values.Add(this.m_Priority);
-				values.Add(this.m_Severity);
+				// A null Priority is added as null, as the indexer returns it.
+				values.Add(this.m_IsPriorityNull ? null : (object)this.m_Priority);
+				values.Add(this.m_IsSeverityNull ? null : (object)this.m_Severity);
 				values.Add(this.m_EventActionID);
 				values.Add(this.m_EventStateID);
 				values.Add(this.m_UpdatedBy);

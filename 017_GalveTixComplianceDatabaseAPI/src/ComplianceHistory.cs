@@ -480,36 +480,35 @@ namespace GalveTix.Compliance.Database.API
     {
       get
       {
-        // These are raw backing fields. An ID flagged as null still appears here as its stored
-        // integer, not as null.
+        // These are the backing fields. An ID flagged as null appears here as null.
         ArrayList values = new ArrayList();
         values.Add(m_ComplianceHistoryID);
-        values.Add(m_AssetID);
-        values.Add(m_ComplianceComputerID);
-        values.Add(m_ContractID);
-        values.Add(m_VendorID);
-        values.Add(m_VirtualMachineID);
-        values.Add(m_PurchaseOrderID);
-        values.Add(m_PurchaseOrderDetailID);
-        values.Add(m_SoftwareLicenseID);
-        values.Add(m_SoftwareTitleID);
-        values.Add(m_PaymentScheduleID);
-        values.Add(m_InstanceID);
-        values.Add(m_ComplianceUserID);
-        values.Add(m_ComplianceOperatorID);
-        values.Add(m_DocumentID);
-        values.Add(m_DocumentNoteID);
-        values.Add(m_ContractNoteID);
-        values.Add(m_ProjectID);
-				values.Add(m_FieldName);
-				values.Add(m_OldValue);
-				values.Add(m_NewValue);
+        values.Add(m_IsAssetIDNull ? null : (object)m_AssetID);
+        values.Add(m_IsComplianceComputerIDNull ? null : (object)m_ComplianceComputerID);
+        values.Add(m_IsContractIDNull ? null : (object)m_ContractID);
+        values.Add(m_IsVendorIDNull ? null : (object)m_VendorID);
+        values.Add(m_IsVirtualMachineIDNull ? null : (object)m_VirtualMachineID);
+        values.Add(m_IsPurchaseOrderIDNull ? null : (object)m_PurchaseOrderID);
+        values.Add(m_IsPurchaseOrderDetailIDNull ? null : (object)m_PurchaseOrderDetailID);
+        values.Add(m_IsSoftwareLicenseIDNull ? null : (object)m_SoftwareLicenseID);
+        values.Add(m_IsSoftwareTitleIDNull ? null : (object)m_SoftwareTitleID);
+        values.Add(m_IsPaymentScheduleIDNull ? null : (object)m_PaymentScheduleID);
+        values.Add(m_IsInstanceIDNull ? null : (object)m_InstanceID);
+        values.Add(m_IsComplianceUserIDNull ? null : (object)m_ComplianceUserID);
+        values.Add(m_IsComplianceOperatorIDNull ? null : (object)m_ComplianceOperatorID);
+        values.Add(m_IsDocumentIDNull ? null : (object)m_DocumentID);
+        values.Add(m_IsDocumentNoteIDNull ? null : (object)m_DocumentNoteID);
+        values.Add(m_IsContractNoteIDNull ? null : (object)m_ContractNoteID);
+        values.Add(m_IsProjectIDNull ? null : (object)m_ProjectID);
+				values.Add(m_IsFieldNameNull ? null : (object)m_FieldName);
+				values.Add(m_IsOldValueNull ? null : (object)m_OldValue);
+				values.Add(m_IsNewValueNull ? null : (object)m_NewValue);
 				values.Add(m_NeedsApproval);
 				values.Add(m_ValuesAreResourceStrings);
 				values.Add(m_ComplianceHistoryTypeID);
 				values.Add(m_UserName);
 				values.Add(m_HistoryDate);
-				values.Add(m_Comments);
+				values.Add(m_IsCommentsNull ? null : (object)m_Comments);
         values.AddRange(base.Values);
         return values;
       }

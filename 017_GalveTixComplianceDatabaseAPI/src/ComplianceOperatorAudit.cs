@@ -263,10 +263,10 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList l_Values = new ArrayList();
 				l_Values.Add(m_ComplianceOperatorID);
-				l_Values.Add(m_LastLogin);
-				l_Values.Add(m_LastLogout);
-				l_Values.Add(m_LastActive);
-				l_Values.Add(m_IsActive);
+				l_Values.Add(m_IsLastLoginNull ? null : (object)m_LastLogin);
+				l_Values.Add(m_IsLastLogoutNull ? null : (object)m_LastLogout);
+				l_Values.Add(m_IsLastActiveNull ? null : (object)m_LastActive);
+				l_Values.Add(m_IsIsActiveNull ? null : (object)m_IsActive);
 				l_Values.Add(m_IsPermanent);
 
 				l_Values.AddRange(base.Values);

@@ -169,11 +169,11 @@ namespace GalveTix.Compliance.Database.API
             {
                 ArrayList v_List = new ArrayList();
                 v_List.Add(m_ComplianceOperatorID);
-                v_List.Add(m_OperatorLogin);
-                v_List.Add(m_OperatorName);
+                v_List.Add(m_IsOperatorLoginNull ? null : (object)m_OperatorLogin);
+                v_List.Add(m_IsOperatorNameNull ? null : (object)m_OperatorName);
                 v_List.Add(m_Enabled);
-                v_List.Add(m_Currency);
-                v_List.Add(m_Email);
+                v_List.Add(m_IsCurrencyNull ? null : (object)m_Currency);
+                v_List.Add(m_IsEmailNull ? null : (object)m_Email);
                 v_List.Add(m_LinkedToUser);
                 v_List.AddRange(base.Values);
                 return v_List;

@@ -148,7 +148,7 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList i_Values = new ArrayList();
 				i_Values.Add(this.m_ComplianceOperatorID);
 				i_Values.Add(this.m_TenantId);
-				i_Values.Add(this.m_CreationUser);
+				i_Values.Add(this.m_IsCreationUserNull ? null : (object)this.m_CreationUser);
 				i_Values.Add(this.m_CreationDate);
 				i_Values.Add(this.m_IsEnabled);
 				// Order must match Fields: ComplianceOperatorID, TenantId, CreationUser,

@@ -202,7 +202,7 @@ namespace GalveTix.Compliance.Database.API
 				values.Add(m_AmberThreshold);
 				values.Add(m_RedThreshold);
 				values.Add(m_DateSearch);
-				values.Add(m_ComplianceSearchType);
+				values.Add(m_IsComplianceSearchTypeNull ? null : (object)m_ComplianceSearchType);
 				values.AddRange(base.Values);
 				return values;
 			}

@@ -158,7 +158,7 @@ namespace GalveTix.Compliance.Database.API
 				t_Values.Add(this.m_ResponsibilityTypeID);
 				t_Values.Add(this.m_ContractID);
 				t_Values.Add(this.m_ComplianceUserID);
-				t_Values.Add(this.m_Comment);
+				t_Values.Add(this.m_IsCommentNull ? null : (object)this.m_Comment);
 
 				t_Values.AddRange(base.Values);
 

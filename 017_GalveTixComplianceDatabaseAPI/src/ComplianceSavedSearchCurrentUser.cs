@@ -288,26 +288,26 @@ namespace GalveTix.Compliance.Database.API
             {
                 ArrayList l_Values = new ArrayList ( ) ;
                 l_Values.Add ( m_ComplianceSavedSearchID ) ;
-                l_Values.Add ( m_SearchName ) ;
-                l_Values.Add ( m_Description ) ;
-                l_Values.Add ( m_SearchGridLayout ) ;
-                l_Values.Add ( m_SearchSQL ) ;
+                l_Values.Add ( m_IsSearchNameNull ? null : (object)m_SearchName ) ;
+                l_Values.Add ( m_IsDescriptionNull ? null : (object)m_Description ) ;
+                l_Values.Add ( m_IsSearchGridLayoutNull ? null : (object)m_SearchGridLayout ) ;
+                l_Values.Add ( m_IsSearchSQLNull ? null : (object)m_SearchSQL ) ;
                 l_Values.Add ( m_SearchSQLConnection ) ;
-                l_Values.Add ( m_SearchMapping ) ;
-                l_Values.Add ( m_SearchXML ) ;
+                l_Values.Add ( m_IsSearchMappingNull ? null : (object)m_SearchMapping ) ;
+                l_Values.Add ( m_IsSearchXMLNull ? null : (object)m_SearchXML ) ;
                 l_Values.Add ( m_CreatedBy ) ;
                 l_Values.Add ( m_CreationDate ) ;
-                l_Values.Add ( m_ModifiedBy ) ;
-                l_Values.Add ( m_ModificationDate ) ;
+                l_Values.Add ( m_IsModifiedByNull ? null : (object)m_ModifiedBy ) ;
+                l_Values.Add ( m_IsModificationDateNull ? null : (object)m_ModificationDate ) ;
                 l_Values.Add ( m_ComplianceSearchTypeID ) ;
                 l_Values.Add ( m_ComplianceSearchFolderID ) ;
-                l_Values.Add ( m_CreatedByOperatorID ) ;
+                l_Values.Add ( m_IsCreatedByOperatorIDNull ? null : (object)m_CreatedByOperatorID ) ;
                 l_Values.Add ( m_RestrictedAccessTypeID ) ;
                 l_Values.Add ( m_CanDelete ) ;
                 l_Values.Add ( m_CanChangeMasterObject ) ;
-                l_Values.Add ( m_ComplianceSavedSearchSystemID ) ;
-                l_Values.Add ( m_SavedSearchLink ) ;
-                l_Values.Add ( m_SavedSearchFilter ) ;
+                l_Values.Add ( m_IsComplianceSavedSearchSystemIDNull ? null : (object)m_ComplianceSavedSearchSystemID ) ;
+                l_Values.Add ( m_IsSavedSearchLinkNull ? null : (object)m_SavedSearchLink ) ;
+                l_Values.Add ( m_IsSavedSearchFilterNull ? null : (object)m_SavedSearchFilter ) ;
                 l_Values.AddRange ( base.Values ) ;
                 return l_Values ;
             }

@@ -317,33 +317,30 @@ namespace GalveTix.Compliance.Database.API
 		{
 			get
 			{
-				// Nullable columns are read from their backing fields, not through the indexer. A
-				// null-flagged string gives null here, but a null-flagged int or date gives
-				// whatever number or date was last stored, not null.
+				// Nullable columns whose flag is set are added as null, as the indexer returns
+				// them, whatever number, date or text was last stored.
 				ArrayList col = new ArrayList();
 				// The order of Values must match the order of Fields entry for entry, because
 				// callers pair the two collections by position.
 				col.Add(this.ComplianceSavedSearchID);
-				col.Add(this.m_SearchName);
-				col.Add(this.m_Description);
-				col.Add(this.m_SearchGridLayout);
-				col.Add(this.m_SearchMapping);
+				col.Add(this.m_IsSearchNameNull ? null : (object)this.m_SearchName);
+				col.Add(this.m_IsDescriptionNull ? null : (object)this.m_Description);
+				col.Add(this.m_IsSearchGridLayoutNull ? null : (object)this.m_SearchGridLayout);
+				col.Add(this.m_IsSearchMappingNull ? null : (object)this.m_SearchMapping);
 				col.Add(this.CreatedBy);
 				col.Add(this.CreationDate);
-				col.Add(this.m_ModifiedBy);
-				// The raw backing date is read here, so a null ModificationDate yields the last
-				// stored date, or DateTime.MinValue if none was ever set, rather than
-				// DateTime.Now.
-				col.Add(this.m_ModificationDate);
+				col.Add(this.m_IsModifiedByNull ? null : (object)this.m_ModifiedBy);
+				// A null ModificationDate is added as null, not as the last stored date.
+				col.Add(this.m_IsModificationDateNull ? null : (object)this.m_ModificationDate);
 				col.Add(this.ComplianceSearchTypeID);
 				col.Add(this.ComplianceSearchFolderID);
-				col.Add(this.m_CreatedByOperatorID);
+				col.Add(this.m_IsCreatedByOperatorIDNull ? null : (object)this.m_CreatedByOperatorID);
 				col.Add(this.RestrictedAccessTypeID);
 				col.Add(this.CanDelete);
 				col.Add(this.CanChangeMasterObject);
-				col.Add(this.m_ComplianceSavedSearchSystemID);
-				col.Add(this.m_SearchNameResourceName);
-				col.Add(this.m_DescriptionResourceName);
+				col.Add(this.m_IsComplianceSavedSearchSystemIDNull ? null : (object)this.m_ComplianceSavedSearchSystemID);
+				col.Add(this.m_IsSearchNameResourceNameNull ? null : (object)this.m_SearchNameResourceName);
+				col.Add(this.m_IsDescriptionResourceNameNull ? null : (object)this.m_DescriptionResourceName);
 				col.AddRange(base.Values);
 				return col;
 			}
@@ -1560,8 +1557,7 @@ namespace GalveTix.Compliance.Database.API
 			set
 			{
 				// Setting this flag to true keeps the old number in m_CreatedByOperatorID. The
-				// indexer returns null and the property returns 0, while Values still reports the
-				// stored number.
+				// indexer and Values return null and the property returns 0.
 				if (m_IsCreatedByOperatorIDNull != value)
 				{
 					SaveOriginal();

@@ -137,11 +137,11 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList values = new ArrayList();
 				values.Add(m_ComplianceScheduleID);
-				values.Add(m_TermAndConditionID);
+				values.Add(m_IsTermAndConditionIDNull ? null : (object)m_TermAndConditionID);
 				values.Add(m_StartDate);
 				values.Add(m_EndDate);
-				values.Add(m_RepeatIntervalTypeID);
-				values.Add(m_RepeatInterval);
+				values.Add(m_IsRepeatIntervalTypeIDNull ? null : (object)m_RepeatIntervalTypeID);
+				values.Add(m_IsRepeatIntervalNull ? null : (object)m_RepeatInterval);
 				values.AddRange(base.Values);
 				return values;
 			}

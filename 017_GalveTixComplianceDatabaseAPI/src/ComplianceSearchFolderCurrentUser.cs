@@ -230,13 +230,13 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList	values = new ArrayList();
 				values.Add(m_ComplianceSearchFolderID);
-				values.Add(m_Name);
-				values.Add(m_ParentFolderID);
+				values.Add(m_IsNameNull ? null : (object)m_Name);
+				values.Add(m_IsParentFolderIDNull ? null : (object)m_ParentFolderID);
 				values.Add(m_ComplianceSearchTypeID);
-				values.Add(m_Path);
-				values.Add(m_PredefinedSearchesCreated);
-				values.Add(m_CanDelete);
-				values.Add(m_CreatedByOperatorID);
+				values.Add(m_IsPathNull ? null : (object)m_Path);
+				values.Add(m_IsPredefinedSearchesCreatedNull ? null : (object)m_PredefinedSearchesCreated);
+				values.Add(m_IsCanDeleteNull ? null : (object)m_CanDelete);
+				values.Add(m_IsCreatedByOperatorIDNull ? null : (object)m_CreatedByOperatorID);
 				values.Add(m_RestrictedAccessTypeID);
 				values.Add(m_ComplianceSearchType);
 				values.AddRange(base.Values);

@@ -219,14 +219,14 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList l_Values = new ArrayList();
 				l_Values.Add(m_ComplianceSearchFolderID);
-				l_Values.Add(m_Name);
-				l_Values.Add(m_NameResourceName);
-				l_Values.Add(m_ParentFolderID);
+				l_Values.Add(m_IsNameNull ? null : (object)m_Name);
+				l_Values.Add(m_IsNameResourceNameNull ? null : (object)m_NameResourceName);
+				l_Values.Add(m_IsParentFolderIDNull ? null : (object)m_ParentFolderID);
 				l_Values.Add(m_ComplianceSearchTypeID);
-				l_Values.Add(m_Path);
-				l_Values.Add(m_PredefinedSearchesCreated);
-				l_Values.Add(m_CanDelete);
-				l_Values.Add(m_CreatedByOperatorID);
+				l_Values.Add(m_IsPathNull ? null : (object)m_Path);
+				l_Values.Add(m_IsPredefinedSearchesCreatedNull ? null : (object)m_PredefinedSearchesCreated);
+				l_Values.Add(m_IsCanDeleteNull ? null : (object)m_CanDelete);
+				l_Values.Add(m_IsCreatedByOperatorIDNull ? null : (object)m_CreatedByOperatorID);
 				l_Values.Add(m_RestrictedAccessTypeID);
 				l_Values.Add(m_HasChildren);
 				l_Values.Add(m_ComplianceSearchType);

@@ -406,10 +406,10 @@ namespace GalveTix.Compliance.Database.API
                 ArrayList returnValue = new ArrayList();
                 returnValue.Add(m_ComplianceSearchTypeID);
                 returnValue.Add(m_TypeName);
-                returnValue.Add(m_TypeNameResourceName);
-                returnValue.Add(m_QuerySetup);
-                returnValue.Add(m_QueryFilter);
-                returnValue.Add(m_QueryTemplate);
+                returnValue.Add(m_IsTypeNameResourceNameNull ? null : (object)m_TypeNameResourceName);
+                returnValue.Add(m_IsQuerySetupNull ? null : (object)m_QuerySetup);
+                returnValue.Add(m_IsQueryFilterNull ? null : (object)m_QueryFilter);
+                returnValue.Add(m_IsQueryTemplateNull ? null : (object)m_QueryTemplate);
                 returnValue.Add(m_IsCustom);
                 
                 returnValue.AddRange(base.Values);

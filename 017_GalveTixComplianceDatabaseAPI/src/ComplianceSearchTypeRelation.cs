@@ -254,7 +254,7 @@ namespace GalveTix.Compliance.Database.API
                 System.Collections.ArrayList values = new System.Collections.ArrayList();
                 values.Add(this.m_ComplianceSearchTypeRelationID);
                 values.Add(this.m_RelationName);
-                values.Add(this.m_DescriptionResourceName);
+                values.Add(this.m_IsDescriptionResourceNameNull ? null : (object)this.m_DescriptionResourceName);
                 values.Add(this.m_DescriptionDefault);
                 values.Add(this.m_FromSearchTypeID);
                 values.Add(this.m_ToSearchTypeID);

@@ -120,8 +120,8 @@ namespace GalveTix.Compliance.Database.API {
                 System.Collections.ArrayList ret = new System.Collections.ArrayList();
             
                 ret.Add (m_ComplianceTaskID);
-                ret.Add (m_ComplianceScheduleID);
-                ret.Add (m_TaskDate);
+                ret.Add (m_IsComplianceScheduleIDNull ? null : (object)m_ComplianceScheduleID);
+                ret.Add (m_IsTaskDateNull ? null : (object)m_TaskDate);
                 ret.AddRange(base.Values);
 
                 return ret;

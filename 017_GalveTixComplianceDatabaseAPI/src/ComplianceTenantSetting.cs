@@ -148,7 +148,7 @@ namespace GalveTix.Compliance.Database.API
             {
                 ArrayList oValues = new ArrayList();
                 oValues.Add(this.m_SettingNameID);
-                oValues.Add(this.m_SettingValue);
+                oValues.Add(this.m_IsSettingValueNull ? null : (object)this.m_SettingValue);
                 oValues.AddRange(base.Values);
                 return oValues;
             }

@@ -168,8 +168,8 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList	l_Values = new ArrayList();
 				l_Values.Add(m_LookupName);
-				// This adds the raw field, which is null whenever the flag is set.
-				l_Values.Add(m_ResourceString);
+				// This adds null whenever the flag is set.
+				l_Values.Add(m_IsResourceStringNull ? null : (object)m_ResourceString);
 				l_Values.Add(m_ResourceValue);
 
 				l_Values.AddRange(base.Values);

@@ -210,10 +210,10 @@ namespace GalveTix.Compliance.Database.API
 				values.Add (m_ComplianceUserTypePropertyID);
 				values.Add (m_ComplianceUserID);
 				values.Add (m_PropertyValue);
-				values.Add (m_CreationUser);
+				values.Add (m_IsCreationUserNull ? null : (object)m_CreationUser);
 				values.Add (m_CreationDate);
-				values.Add (m_UpdatedUser);
-				values.Add (m_UpdatedDate);
+				values.Add (m_IsUpdatedUserNull ? null : (object)m_UpdatedUser);
+				values.Add (m_IsUpdatedDateNull ? null : (object)m_UpdatedDate);
 				values.AddRange(base.Values);
 				return values;
 			}

@@ -293,12 +293,12 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList listOfItems = new ArrayList();
 				listOfItems.Add(m_ComplianceUserID);
-				listOfItems.Add(m_UserName);
-				listOfItems.Add(m_Domain);
-				listOfItems.Add(m_LocationID);
-				listOfItems.Add(m_BusinessUnitID);
-				listOfItems.Add(m_CostCenterID);
-				listOfItems.Add(m_CategoryID);
+				listOfItems.Add(m_IsUserNameNull ? null : (object)m_UserName);
+				listOfItems.Add(m_IsDomainNull ? null : (object)m_Domain);
+				listOfItems.Add(m_IsLocationIDNull ? null : (object)m_LocationID);
+				listOfItems.Add(m_IsBusinessUnitIDNull ? null : (object)m_BusinessUnitID);
+				listOfItems.Add(m_IsCostCenterIDNull ? null : (object)m_CostCenterID);
+				listOfItems.Add(m_IsCategoryIDNull ? null : (object)m_CategoryID);
 				listOfItems.Add(m_LicenseMeasurementID);
 				listOfItems.AddRange(base.Values);
 				return listOfItems;

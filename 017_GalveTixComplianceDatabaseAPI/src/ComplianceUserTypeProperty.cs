@@ -140,7 +140,7 @@ namespace GalveTix.Compliance.Database.API
                 ArrayList a = new ArrayList();
                 a.Add(m_ComplianceUserTypePropertyID);
                 a.Add(m_PropertyName);
-                a.Add(m_CustomPropertyDisplayXMLID);
+                a.Add(m_IsCustomPropertyDisplayXMLIDNull ? null : (object)m_CustomPropertyDisplayXMLID);
                 a.AddRange(base.Values);
                 return a;
             }

@@ -267,7 +267,7 @@ namespace GalveTix.Compliance.Database.API
             {
                 ArrayList l_Values = new ArrayList();
                 l_Values.Add(m_ChassisTypeID);
-                l_Values.Add(m_WMIChassisTypeID);
+                l_Values.Add(m_IsWMIChassisTypeIDNull ? null : (object)m_WMIChassisTypeID);
                 l_Values.Add(m_ResourceName);
                 l_Values.Add(m_DefaultValue);
                 l_Values.Add(m_IncludeInLicenseRecSecondUseDefault);

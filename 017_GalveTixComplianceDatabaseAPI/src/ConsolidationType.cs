@@ -131,7 +131,7 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList l_Values = new ArrayList();
 				l_Values.Add(m_ConsolidationTypeID);
-				l_Values.Add(m_ResourceName);
+				l_Values.Add(m_IsResourceNameNull ? null : (object)m_ResourceName);
 				l_Values.Add(m_DefaultValue);
 				l_Values.AddRange(base.Values);
 				return l_Values;

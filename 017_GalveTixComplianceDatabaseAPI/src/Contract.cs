@@ -810,9 +810,8 @@ namespace GalveTix.Compliance.Database.API {
     /// </summary>
     [XmlIgnore]
     override public ICollection Values { get {
-      // Values reads the raw backing fields, not the null-aware properties. An empty optional
-      // field shows its stored leftover here, e.g. DateTime.MinValue for a never-set date, rather
-      // than null.
+      // Values reads the backing fields, but an empty optional field whose null flag is set
+      // is added as null, as the null-aware properties give it.
       ArrayList list = new ArrayList();
       list.Add(m_ContractID);
       list.Add(m_ContractNo);
@@ -820,25 +819,25 @@ namespace GalveTix.Compliance.Database.API {
       list.Add(m_ContractTypeID);
       list.Add(m_ContractStatusID);
       list.Add(m_NeverExpires);
-      list.Add(m_StartDate);
-      list.Add(m_EndDate);
-      list.Add(m_PreExpiryDate);
-      list.Add(m_RenewalDate);
-      list.Add(m_Price);
-      list.Add(m_PriceRateID);
-      list.Add(m_PeriodTypeID);
-      list.Add(m_BuyoutCost);
-      list.Add(m_BuyoutCostRateID);
-      list.Add(m_ManagerID);
-      list.Add(m_Comments);
-      list.Add(m_PeriodicPayment);
-      list.Add(m_PeriodicPaymentRateID);
-      list.Add(m_VendorID);
-      list.Add(m_MasterContractID);
-      list.Add(m_LocationID);
-      list.Add(m_BusinessUnitID);
-      list.Add(m_CostCenterID);
-      list.Add(m_CategoryID);
+      list.Add(m_IsStartDateNull ? null : (object)m_StartDate);
+      list.Add(m_IsEndDateNull ? null : (object)m_EndDate);
+      list.Add(m_IsPreExpiryDateNull ? null : (object)m_PreExpiryDate);
+      list.Add(m_IsRenewalDateNull ? null : (object)m_RenewalDate);
+      list.Add(m_IsPriceNull ? null : (object)m_Price);
+      list.Add(m_IsPriceRateIDNull ? null : (object)m_PriceRateID);
+      list.Add(m_IsPeriodTypeIDNull ? null : (object)m_PeriodTypeID);
+      list.Add(m_IsBuyoutCostNull ? null : (object)m_BuyoutCost);
+      list.Add(m_IsBuyoutCostRateIDNull ? null : (object)m_BuyoutCostRateID);
+      list.Add(m_IsManagerIDNull ? null : (object)m_ManagerID);
+      list.Add(m_IsCommentsNull ? null : (object)m_Comments);
+      list.Add(m_IsPeriodicPaymentNull ? null : (object)m_PeriodicPayment);
+      list.Add(m_IsPeriodicPaymentRateIDNull ? null : (object)m_PeriodicPaymentRateID);
+      list.Add(m_IsVendorIDNull ? null : (object)m_VendorID);
+      list.Add(m_IsMasterContractIDNull ? null : (object)m_MasterContractID);
+      list.Add(m_IsLocationIDNull ? null : (object)m_LocationID);
+      list.Add(m_IsBusinessUnitIDNull ? null : (object)m_BusinessUnitID);
+      list.Add(m_IsCostCenterIDNull ? null : (object)m_CostCenterID);
+      list.Add(m_IsCategoryIDNull ? null : (object)m_CategoryID);
       list.Add(m_LicenseDowngradeEnabled);
       list.Add(m_LicenseDowngradeToVersion);
       list.Add(m_LicenseDowngradeToEdition);
@@ -851,32 +850,32 @@ namespace GalveTix.Compliance.Database.API {
       list.Add(m_GrantVirtualInstallsToLicense);
       list.Add(m_CoverInstallsOnVirtualMachines);
       list.Add(m_LimitNumberOfVirtualInstalls);
-      list.Add(m_NumberOfAllowedVirtualInstalls);
+      list.Add(m_IsNumberOfAllowedVirtualInstallsNull ? null : (object)m_NumberOfAllowedVirtualInstalls);
       list.Add(m_LimitVirtualInstallsIncludesHost);
       list.Add(m_UseHostProcessorInformation);
       list.Add(m_GrantLimitPointsToLicense);
       list.Add(m_LimitNumberOfApplicationsEachLicensePointCovers);
-      list.Add(m_NumberOfApplicationInstallsAllowedPerLicensePoint);
+      list.Add(m_IsNumberOfApplicationInstallsAllowedPerLicensePointNull ? null : (object)m_NumberOfApplicationInstallsAllowedPerLicensePoint);
       list.Add(m_LimitNumberOfComputersUserLicenseCanBeInstalledOn);
-      list.Add(m_NumberOfComputersAllowedPerUserLicensePoint);
-      list.Add(m_InitialPlatformQuantity);
-      list.Add(m_PurchaseProgramID);
-      list.Add(m_MSSelectApplicationLevelID);
-      list.Add(m_MSSelectSystemLevelID);
-      list.Add(m_MSSelectServerLevelID);
-      list.Add(m_CreationUser);
+      list.Add(m_IsNumberOfComputersAllowedPerUserLicensePointNull ? null : (object)m_NumberOfComputersAllowedPerUserLicensePoint);
+      list.Add(m_IsInitialPlatformQuantityNull ? null : (object)m_InitialPlatformQuantity);
+      list.Add(m_IsPurchaseProgramIDNull ? null : (object)m_PurchaseProgramID);
+      list.Add(m_IsMSSelectApplicationLevelIDNull ? null : (object)m_MSSelectApplicationLevelID);
+      list.Add(m_IsMSSelectSystemLevelIDNull ? null : (object)m_MSSelectSystemLevelID);
+      list.Add(m_IsMSSelectServerLevelIDNull ? null : (object)m_MSSelectServerLevelID);
+      list.Add(m_IsCreationUserNull ? null : (object)m_CreationUser);
       list.Add(m_CreationDate);
-      list.Add(m_UpdatedUser);
-      list.Add(m_UpdatedDate);
-      list.Add(m_TotalValue);
-      list.Add(m_TotalValueRateID);
-      list.Add(m_MonthlyValue);
-      list.Add(m_MonthlyValueRateID);
-      list.Add(m_ProjectID);
-      list.Add(m_SecurityTypeID);
-      list.Add(m_PreviousContractID);
-      list.Add(m_ContractStateID);
-      list.Add(m_LastRenewedDate);
+      list.Add(m_IsUpdatedUserNull ? null : (object)m_UpdatedUser);
+      list.Add(m_IsUpdatedDateNull ? null : (object)m_UpdatedDate);
+      list.Add(m_IsTotalValueNull ? null : (object)m_TotalValue);
+      list.Add(m_IsTotalValueRateIDNull ? null : (object)m_TotalValueRateID);
+      list.Add(m_IsMonthlyValueNull ? null : (object)m_MonthlyValue);
+      list.Add(m_IsMonthlyValueRateIDNull ? null : (object)m_MonthlyValueRateID);
+      list.Add(m_IsProjectIDNull ? null : (object)m_ProjectID);
+      list.Add(m_IsSecurityTypeIDNull ? null : (object)m_SecurityTypeID);
+      list.Add(m_IsPreviousContractIDNull ? null : (object)m_PreviousContractID);
+      list.Add(m_IsContractStateIDNull ? null : (object)m_ContractStateID);
+      list.Add(m_IsLastRenewedDateNull ? null : (object)m_LastRenewedDate);
       list.Add(m_LicenseConsumptionEnabled);
       list.Add(m_LicenseMobilityEnabled);
       list.Add(m_ProcessorLimitsEnabled);

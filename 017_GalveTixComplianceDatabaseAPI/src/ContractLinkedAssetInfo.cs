@@ -305,9 +305,8 @@ namespace GalveTix.Compliance.Database.API
 		}
 
 		/// <summary>
-		/// These are the raw backing fields, not the null-aware accessors. An optional column whose
-		/// flag was set by a null write to its Nullable property can still show its old text here,
-		/// unlike the indexer.
+		/// These are the backing fields in Fields order. An optional column whose null flag is
+		/// set is added as null, as the indexer gives it.
 		/// </summary>
 		[XmlIgnore]
 		public override ICollection Values
@@ -320,16 +319,16 @@ namespace GalveTix.Compliance.Database.API
 				v_ArrList.Add(this.m_AssetID);
 				v_ArrList.Add(this.m_ShortDescription);
 				v_ArrList.Add(this.m_AssetTypeName);
-				v_ArrList.Add(this.m_Location);
-				v_ArrList.Add(this.m_Department);
-				v_ArrList.Add(this.m_CostCenter);
-				v_ArrList.Add(this.m_Category);
-				v_ArrList.Add(this.m_SerialNumber);
-				v_ArrList.Add(this.m_Manufacturer);
-				v_ArrList.Add(this.m_ModelNo);
-				v_ArrList.Add(this.m_AssetTag);
-				v_ArrList.Add(this.m_AssignedUser);
-				v_ArrList.Add(this.m_OperatingSystem);
+				v_ArrList.Add(this.m_IsLocationNull ? null : (object)this.m_Location);
+				v_ArrList.Add(this.m_IsDepartmentNull ? null : (object)this.m_Department);
+				v_ArrList.Add(this.m_IsCostCenterNull ? null : (object)this.m_CostCenter);
+				v_ArrList.Add(this.m_IsCategoryNull ? null : (object)this.m_Category);
+				v_ArrList.Add(this.m_IsSerialNumberNull ? null : (object)this.m_SerialNumber);
+				v_ArrList.Add(this.m_IsManufacturerNull ? null : (object)this.m_Manufacturer);
+				v_ArrList.Add(this.m_IsModelNoNull ? null : (object)this.m_ModelNo);
+				v_ArrList.Add(this.m_IsAssetTagNull ? null : (object)this.m_AssetTag);
+				v_ArrList.Add(this.m_IsAssignedUserNull ? null : (object)this.m_AssignedUser);
+				v_ArrList.Add(this.m_IsOperatingSystemNull ? null : (object)this.m_OperatingSystem);
 				v_ArrList.Add(this.m_StatusResourceName);
 				v_ArrList.Add(this.m_StatusDefaultValue);
 				v_ArrList.AddRange(base.Values);

@@ -240,7 +240,7 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList tmp__0 = new ArrayList();tmp__0.Add(m_ContractNoteID);                
 				tmp__0.Add(m_ContractID);                
 				tmp__0.Add(m_ShortDescription);                
-				tmp__0.Add(m_LongDescription);                
+				tmp__0.Add(m_IsLongDescriptionNull ? null : (object)m_LongDescription);                
 				tmp__0.Add(m_CreationUser);                
 				tmp__0.Add(m_CreationDate);                
 				tmp__0.Add(m_UpdatedUser);                

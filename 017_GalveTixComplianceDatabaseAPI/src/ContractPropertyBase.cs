@@ -312,7 +312,7 @@ namespace GalveTix.Compliance.Database.API
                 l_Values.Add(m_ContractPropertyID);
                 l_Values.Add(m_ContractTypeID);
                 l_Values.Add(m_PropertyName);
-                l_Values.Add(m_CustomPropertyDisplayXMLID);
+                l_Values.Add(m_IsCustomPropertyDisplayXMLIDNull ? null : (object)m_CustomPropertyDisplayXMLID);
                 l_Values.AddRange(base.Values);
                 return l_Values;
             }

@@ -291,13 +291,13 @@ namespace GalveTix.Compliance.Database.API
 				// Get the values.
 				values.Add(this.m_PropertyValue);
 				// Get the values.
-                values.Add(this.m_CreationUser);
+                values.Add(this.m_IsCreationUserNull ? null : (object)this.m_CreationUser);
 				// Get the values.
 				values.Add(this.m_CreationDate);
 				// Get the values.
-                values.Add(this.m_UpdatedUser);
+                values.Add(this.m_IsUpdatedUserNull ? null : (object)this.m_UpdatedUser);
 				// Get the values.
-				values.Add(this.m_UpdatedDate);
+				values.Add(this.m_IsUpdatedDateNull ? null : (object)this.m_UpdatedDate);
 				// Get the values.
 				values.AddRange(base.Values);
 				// Return the values.

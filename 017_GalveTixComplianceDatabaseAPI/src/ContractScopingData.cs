@@ -153,8 +153,8 @@ namespace GalveTix.Compliance.Database.API
           {
             ArrayList t_Values = new ArrayList();
                 t_Values.Add(m_ContractID);
-                t_Values.Add(m_GroupExID);
-                t_Values.Add(m_CategoryID);
+                t_Values.Add(m_IsGroupExIDNull ? null : (object)m_GroupExID);
+                t_Values.Add(m_IsCategoryIDNull ? null : (object)m_CategoryID);
             t_Values.AddRange(base.Values);
             return t_Values;
           }

@@ -215,10 +215,10 @@ namespace GalveTix.Compliance.Database.API
 				values.Add(m_ContractTypeID);
 				values.Add(m_ContractTypeResourceName);
 				values.Add(m_ContractTypeDefaultValue);
-				values.Add(m_XMLFile);
+				values.Add(m_IsXMLFileNull ? null : (object)m_XMLFile);
 				values.Add(m_PathResourceName);
 				values.Add(m_PathDefaultValue);
-				values.Add(m_PurchaseProgramID);
+				values.Add(m_IsPurchaseProgramIDNull ? null : (object)m_PurchaseProgramID);
 				values.Add(m_CanCreate);
 				values.AddRange(base.Values);
 				return (System.Collections.ICollection)values;

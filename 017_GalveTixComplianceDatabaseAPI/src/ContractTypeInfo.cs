@@ -151,11 +151,11 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList ret = new ArrayList();
 				ret.Add(m_ContractTypeID);
-				ret.Add(m_ContractTypeResourceName);
-				ret.Add(m_ContractTypeDefaultValue);
-				ret.Add(m_PathResourceName);
-				ret.Add(m_PathDefaultValue);
-				ret.Add(m_PurchaseProgramID);
+				ret.Add(m_IsContractTypeResourceNameNull ? null : (object)m_ContractTypeResourceName);
+				ret.Add(m_IsContractTypeDefaultValueNull ? null : (object)m_ContractTypeDefaultValue);
+				ret.Add(m_IsPathResourceNameNull ? null : (object)m_PathResourceName);
+				ret.Add(m_IsPathDefaultValueNull ? null : (object)m_PathDefaultValue);
+				ret.Add(m_IsPurchaseProgramIDNull ? null : (object)m_PurchaseProgramID);
 				ret.Add(m_CanCreate);
 				ret.AddRange(base.Values);
 				return ret;

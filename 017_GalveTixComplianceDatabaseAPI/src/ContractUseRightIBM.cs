@@ -149,7 +149,7 @@ namespace GalveTix.Compliance.Database.API
         l_Values.Add(m_ContractUseRightIBMID);
         l_Values.Add(m_ContractID);
         l_Values.Add(m_PVULimitApplies);
-        l_Values.Add(m_PVULimit);
+        l_Values.Add(m_IsPVULimitNull ? null : (object)m_PVULimit);
         l_Values.AddRange(base.Values);
 
         return l_Values;

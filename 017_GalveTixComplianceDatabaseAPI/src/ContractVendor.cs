@@ -114,7 +114,7 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList values = new ArrayList();
 				values.Add(m_ContractVendorID);
 				values.Add(m_ContractID);
-				values.Add(m_VendorID);
+				values.Add(m_IsVendorIDNull ? null : (object)m_VendorID);
 				values.Add(m_ThirdParty);
 				values.AddRange(base.Values);
 				return values;

@@ -298,20 +298,20 @@ namespace GalveTix.Compliance.Database.API
 				
 				valueList.Add(m_CurrencyID);
 				valueList.Add(m_CurrencyName);
-				valueList.Add(m_CurrencyResourceID);
+				valueList.Add(CurrencyResourceIDNullable);
 				valueList.Add(m_CurrencyCode);
 				valueList.Add(m_LongPrefix);
 				valueList.Add(m_LongSuffix);
-				valueList.Add(m_LongFormat);
+				valueList.Add(LongFormatNullable);
 				valueList.Add(m_ShortPrefix);
 				valueList.Add(m_ShortSuffix);
-				valueList.Add(m_ShortFormat);
+				valueList.Add(ShortFormatNullable);
 				valueList.Add(m_IsActive);
-				valueList.Add(m_Comments);
-				valueList.Add(m_Countries);
+				valueList.Add(CommentsNullable);
+				valueList.Add(CountriesNullable);
 				valueList.Add(ActivationDateNullable);
 				valueList.Add(RetirementDateNullable);
-				valueList.Add(m_UpdatedUser);
+				valueList.Add(UpdatedUserNullable);
 				valueList.Add(UpdatedDateNullable);
 
 				valueList.AddRange(base.Values);

@@ -137,8 +137,8 @@ namespace GalveTix.Compliance.Database.API
                 ArrayList l_Values = new ArrayList();
                 
                 l_Values.Add(     m_CurrencyID                        );
-                l_Values.Add(     m_CurrencyResourceID                );
-                l_Values.Add(     m_DefaultValue                      );
+                l_Values.Add(     m_IsCurrencyResourceIDNull ? null : (object)m_CurrencyResourceID                );
+                l_Values.Add(     m_IsDefaultValueNull ? null : (object)m_DefaultValue                      );
                 l_Values.Add(     m_IsActive                          );
                 l_Values.AddRange(base.Values                        );
                 

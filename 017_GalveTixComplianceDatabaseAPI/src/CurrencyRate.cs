@@ -165,8 +165,8 @@ namespace GalveTix.Compliance.Database.API
 				values.Add(this.m_SnapshotID);
 				values.Add(this.m_CurrencyID);
 				values.Add(this.m_Rate);
-				values.Add(this.m_UpdatedUser);
-				values.Add(this.m_UpdatedDate);
+				values.Add(this.m_IsUpdatedUserNull ? null : (object)this.m_UpdatedUser);
+				values.Add(this.m_IsUpdatedDateNull ? null : (object)this.m_UpdatedDate);
 				values.AddRange(base.Values);
 				return values;
 			}

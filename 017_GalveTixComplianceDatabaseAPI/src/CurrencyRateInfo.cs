@@ -316,7 +316,7 @@ namespace GalveTix.Compliance.Database.API
                 values.Add(this.m_CurrencyID);
                 values.Add(this.m_Rate);
                 values.Add(this.m_CurrencyName);
-                values.Add(this.m_CurrencyResourceID);
+                values.Add(this.m_IsCurrencyResourceIDNull ? null : (object)this.m_CurrencyResourceID);
                 values.Add(this.m_CurrencyCode);
                 values.Add(this.m_LongPrefix);
                 values.Add(this.m_LongSuffix);
@@ -326,11 +326,11 @@ namespace GalveTix.Compliance.Database.API
                 values.Add(this.m_ShortFormat);
                 values.Add(this.m_IsActive);
                 values.Add(this.m_SnapshotName);
-                values.Add(this.m_SnapshotResourceID);
-                values.Add(this.m_SnapshotDate);
+                values.Add(this.m_IsSnapshotResourceIDNull ? null : (object)this.m_SnapshotResourceID);
+                values.Add(this.m_IsSnapshotDateNull ? null : (object)this.m_SnapshotDate);
                 values.Add(this.m_IsStandardRateSnapshot);
                 values.Add(this.m_IsDefault);
-                values.Add(this.m_SnapshotReferenceCurrencyID);
+                values.Add(this.m_IsSnapshotReferenceCurrencyIDNull ? null : (object)this.m_SnapshotReferenceCurrencyID);
                 values.AddRange(base.Values);
                 return values;
             }

@@ -286,18 +286,17 @@ namespace GalveTix.Compliance.Database.API {
         [XmlIgnore()]
         public override System.Collections.ICollection Values {
             get {
-                // Raw backing fields are added, not the null-aware properties, so an unset field
-                // shows its leftover stored value here instead of null; check the null flags to
-                // read these correctly.
+                // Backing fields are added, but a field whose null flag is set is added as null, as
+                // the null-aware properties give it.
                 ArrayList values = new ArrayList();
                 values.Add(this.m_CurrencyRateSnapshotID);
                 values.Add(this.m_SnapshotName);
-                values.Add(this.m_SnapshotResourceID);
-                values.Add(this.m_SnapshotDate);
-                values.Add(this.m_SnapshotReferenceCurrencyID);
+                values.Add(this.m_IsSnapshotResourceIDNull ? null : (object)this.m_SnapshotResourceID);
+                values.Add(this.m_IsSnapshotDateNull ? null : (object)this.m_SnapshotDate);
+                values.Add(this.m_IsSnapshotReferenceCurrencyIDNull ? null : (object)this.m_SnapshotReferenceCurrencyID);
                 values.Add(this.m_IsStandardRateSnapshot);
-                values.Add(this.m_UpdatedUser);
-                values.Add(this.m_UpdatedDate);
+                values.Add(this.m_IsUpdatedUserNull ? null : (object)this.m_UpdatedUser);
+                values.Add(this.m_IsUpdatedDateNull ? null : (object)this.m_UpdatedDate);
                 values.AddRange(base.Values);
                 return values;
             }

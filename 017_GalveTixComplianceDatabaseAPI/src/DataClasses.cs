@@ -237,12 +237,12 @@ namespace GalveTix.Compliance.Database.API
             get
             {
                 ArrayList arrayList = new ArrayList();
-                // The raw stored integers are added, so these entries do not show the null flags.
+                // The stored integers are added, or null while their null flag is set.
                 arrayList.Add(m_SoftwareLicenseID);
-                arrayList.Add(m_ComplianceComputerID);
-                arrayList.Add(m_ComplianceUserID);
+                arrayList.Add(m_IsComplianceComputerIDNull ? null : (object)m_ComplianceComputerID);
+                arrayList.Add(m_IsComplianceUserIDNull ? null : (object)m_ComplianceUserID);
                 arrayList.Add(m_SoftwareLicenseExemptionReasonID);
-                arrayList.Add(m_AccessingUserID);
+                arrayList.Add(m_IsAccessingUserIDNull ? null : (object)m_AccessingUserID);
                 arrayList.Add(m_LicenseMeasurementID);
                 arrayList.AddRange(base.Values);
                 return arrayList;

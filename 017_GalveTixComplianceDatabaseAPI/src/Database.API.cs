@@ -350,7 +350,7 @@ namespace GalveTix.Compliance.Database.API
 				l_Values.Add(this.m_SoftwareLicensePointsRuleSetID);
 				l_Values.Add(this.m_SoftwareLicenseTypeID);
 				l_Values.Add(this.m_SoftwareLicenseTypeName);
-				l_Values.Add(this.m_Description);
+				l_Values.Add(this.m_IsDescriptionNull ? null : (object)this.m_Description);
 				l_Values.Add(this.m_NumberOfLicenses);
 				l_Values.Add(this.m_IsCustom);
 				l_Values.Add(this.m_ManagedState);

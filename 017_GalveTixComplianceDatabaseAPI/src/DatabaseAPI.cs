@@ -518,13 +518,13 @@ namespace GalveTix.Compliance.Database.API {
     public override System.Collections.ICollection Values {
       get {
         ArrayList l_Values = new ArrayList();
-        // Values reads the raw fields. A nullable field whose flag is set shows here as null.
+        // Values reads the fields through their flags. A nullable field whose flag is set shows here as null.
         l_Values.Add(m_RuleTypeID);
         l_Values.Add(m_TypeName);
-        l_Values.Add(m_TitleResourceName);
+        l_Values.Add(m_IsTitleResourceNameNull ? null : (object)m_TitleResourceName);
         l_Values.Add(m_TitleDefaultValue);
         l_Values.Add(m_RuleTemplate);
-        l_Values.Add(m_DefaultRuleDefinition);
+        l_Values.Add(m_IsDefaultRuleDefinitionNull ? null : (object)m_DefaultRuleDefinition);
         l_Values.AddRange(base.Values);
         return l_Values;
       }

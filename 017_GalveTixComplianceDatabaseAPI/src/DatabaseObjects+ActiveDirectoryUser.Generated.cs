@@ -145,7 +145,7 @@ namespace GalveTix.Compliance.Database.API
 				list.Add(m_GUID);
 				list.Add(m_SAMAccountName);
 				list.Add(m_ActiveDirectoryDomainID);
-				list.Add(m_Sid);
+				list.Add(m_IsSidNull ? null : (object)m_Sid);
 				list.AddRange(base.Values);
 				return list;
 			}

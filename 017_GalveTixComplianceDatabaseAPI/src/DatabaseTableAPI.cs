@@ -189,14 +189,14 @@ namespace GalveTix.Compliance.Database.API
 				l_List.Add(this.m_SAPTransactionProfileObjectID);
 				l_List.Add(this.m_SAPTransactionProfileID);
 				l_List.Add(this.m_ObjectName);
-				l_List.Add(this.m_Description);
+				l_List.Add(this.m_IsDescriptionNull ? null : (object)this.m_Description);
 				l_List.Add(this.m_IsTransaction);
 				l_List.Add(this.m_IsReport);
 				l_List.Add(this.m_IsJob);
 				l_List.Add(this.m_IsExcludedFromProfile);
-				l_List.Add(this.m_CreationUser);
+				l_List.Add(this.m_IsCreationUserNull ? null : (object)this.m_CreationUser);
 				l_List.Add(this.m_CreationDate);
-				l_List.Add(this.m_UpdatedUser);
+				l_List.Add(this.m_IsUpdatedUserNull ? null : (object)this.m_UpdatedUser);
 				l_List.Add(this.m_UpdatedDate);
 				l_List.Add(this.m_IsNonSAP);
 				l_List.AddRange(base.Values);

@@ -181,12 +181,12 @@ namespace GalveTix.Compliance.Database.API
             {
                 ArrayList values = new ArrayList();
                 values.Add(this.m_DeviceID);
-                values.Add(this.m_IsOracle);
-                values.Add(this.m_OracleListeners);
-                values.Add(this.m_OracleServices);
-                values.Add(this.m_IsSQL);
-                values.Add(this.m_IsVDI);
-                values.Add(this.m_IsVDIBroker);
+                values.Add(this.m_IsIsOracleNull ? null : (object)this.m_IsOracle);
+                values.Add(this.m_IsOracleListenersNull ? null : (object)this.m_OracleListeners);
+                values.Add(this.m_IsOracleServicesNull ? null : (object)this.m_OracleServices);
+                values.Add(this.m_IsIsSQLNull ? null : (object)this.m_IsSQL);
+                values.Add(this.m_IsIsVDINull ? null : (object)this.m_IsVDI);
+                values.Add(this.m_IsIsVDIBrokerNull ? null : (object)this.m_IsVDIBroker);
                 values.AddRange(base.Values);
                 return values;
             }

@@ -231,11 +231,11 @@ namespace GalveTix.Compliance.Database.API {
 				ArrayList res = new ArrayList();
 				res.Add(m_DeviceID);
 				res.Add(m_ServerUID);
-				res.Add(m_RuleID);
-				res.Add(m_CanAdminister);
+				res.Add(m_IsRuleIDNull ? null : (object)m_RuleID);
+				res.Add(m_IsCanAdministerNull ? null : (object)m_CanAdminister);
 				res.Add(m_LastUpdate);
-				res.Add(m_AccountID);
-				res.Add(m_AccountIDOverride);
+				res.Add(m_IsAccountIDNull ? null : (object)m_AccountID);
+				res.Add(m_IsAccountIDOverrideNull ? null : (object)m_AccountIDOverride);
 				res.AddRange(base.Values);
 				return res;
 			}

@@ -147,10 +147,10 @@ namespace GalveTix.Compliance.Database.API {
                 values.Add(m_TaskTypeID);
                 values.Add(m_BeaconRuleID);
                 values.Add(m_BeaconPolicyRevisionNumber);
-                values.Add(m_SessionUID);
-                values.Add(m_DiscoveryDate);
+                values.Add(m_IsSessionUIDNull ? null : (object)m_SessionUID);
+                values.Add(m_IsDiscoveryDateNull ? null : (object)m_DiscoveryDate);
                 values.Add(m_RuleDiscoveryActionSummaryID);
-                values.Add(m_BeaconUID);
+                values.Add(m_IsBeaconUIDNull ? null : (object)m_BeaconUID);
                 values.AddRange(base.Values);
                 return values;
             }

@@ -150,12 +150,12 @@ namespace GalveTix.Compliance.Database.API
 				System.Collections.ArrayList _ret = new System.Collections.ArrayList();
 				_ret.Add(m_DeviceID);
 				_ret.Add(m_TaskTypeID);
-				_ret.Add(m_BeaconRuleID);
-				_ret.Add(m_BeaconPolicyRevisionNumber);
-				_ret.Add(m_SessionUID);
-				_ret.Add(m_InventoryDate);
+				_ret.Add(m_IsBeaconRuleIDNull ? null : (object)m_BeaconRuleID);
+				_ret.Add(m_IsBeaconPolicyRevisionNumberNull ? null : (object)m_BeaconPolicyRevisionNumber);
+				_ret.Add(m_IsSessionUIDNull ? null : (object)m_SessionUID);
+				_ret.Add(m_IsInventoryDateNull ? null : (object)m_InventoryDate);
 				_ret.Add(m_RuleInventoryActionSummaryID);
-				_ret.Add(m_BeaconUID);
+				_ret.Add(m_IsBeaconUIDNull ? null : (object)m_BeaconUID);
 				_ret.AddRange(base.Values);
 				return _ret;
 			}

@@ -151,7 +151,7 @@ namespace GalveTix.Compliance.Database.API
 				v_ArrayList.Add(m_DiscoveredDeviceTaskDetailedErrorID);
 				v_ArrayList.Add(m_DiscoveredDeviceTaskStatusHistoryID);
 				v_ArrayList.Add(m_Status);
-				v_ArrayList.Add(m_DetailedStatus);
+				v_ArrayList.Add(m_IsDetailedStatusNull ? null : (object)m_DetailedStatus);
 				v_ArrayList.AddRange(base.Values);
 				return v_ArrayList;
 			}

@@ -272,22 +272,22 @@ namespace GalveTix.Compliance.Database.API
 		{
 			get
 			{
-				// These are the raw backing fields, not the properties. A field flagged null can
-				// still add a stale Guid or int here, or null for a string.
+				// These are the backing fields. A field flagged null is added as null, not as a stale
+				// Guid, int or string.
 				ArrayList objectValues = new ArrayList();
 				
 					objectValues.Add( m_DiscoveredDeviceTaskStatusID );
 					objectValues.Add( m_DeviceID );
 					objectValues.Add( m_TaskTypeID );
-					objectValues.Add( m_BeaconUID );
-					objectValues.Add( m_BeaconRuleID );
+					objectValues.Add( m_IsBeaconUIDNull ? null : (object)m_BeaconUID );
+					objectValues.Add( m_IsBeaconRuleIDNull ? null : (object)m_BeaconRuleID );
 					objectValues.Add( m_Success );
-					objectValues.Add( m_Credential );
+					objectValues.Add( m_IsCredentialNull ? null : (object)m_Credential );
 					objectValues.Add( m_Status );
-					objectValues.Add( m_DetailedStatus );
+					objectValues.Add( m_IsDetailedStatusNull ? null : (object)m_DetailedStatus );
 					objectValues.Add( m_StartDateTime );
-					objectValues.Add( m_BeaconPolicyRevisionNumber );
-					objectValues.Add( m_SessionUID );
+					objectValues.Add( m_IsBeaconPolicyRevisionNumberNull ? null : (object)m_BeaconPolicyRevisionNumber );
+					objectValues.Add( m_IsSessionUIDNull ? null : (object)m_SessionUID );
 					objectValues.Add( m_IsSkipTask );
 					objectValues.Add( m_IsDiscoveryTask );
 				

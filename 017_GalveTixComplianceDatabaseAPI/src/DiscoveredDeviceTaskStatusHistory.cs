@@ -318,13 +318,13 @@ namespace GalveTix.Compliance.Database.API {
 				values.Add(this.m_TaskTypeID);
 				values.Add(this.m_SessionUID);
 				values.Add(this.m_BeaconUID);
-				values.Add(this.m_BeaconRuleID);
+				values.Add(this.m_IsBeaconRuleIDNull ? null : (object)this.m_BeaconRuleID);
 				values.Add(this.m_Success);
-				values.Add(this.m_Credential);
+				values.Add(this.m_IsCredentialNull ? null : (object)this.m_Credential);
 				values.Add(this.m_Status);
-				values.Add(this.m_DetailedStatus);
+				values.Add(this.m_IsDetailedStatusNull ? null : (object)this.m_DetailedStatus);
 				values.Add(this.m_StartDateTime);
-				values.Add(this.m_BeaconPolicyRevisionNumber);
+				values.Add(this.m_IsBeaconPolicyRevisionNumberNull ? null : (object)this.m_BeaconPolicyRevisionNumber);
 				values.Add(this.m_IsSkipTask);
 				values.Add(this.m_IsDiscoveryTask);
 				values.AddRange(base.Values);

@@ -105,7 +105,7 @@ namespace GalveTix.Compliance.Database.API
             {
                 ArrayList values = new ArrayList();
                 values.Add(this.m_DeviceID);
-                values.Add(this.m_VDISiteName);
+                values.Add(this.m_IsVDISiteNameNull ? null : (object)this.m_VDISiteName);
                 values.Add(this.m_BrokerType);
                 values.AddRange(base.Values);
                 return values;

@@ -228,13 +228,13 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList result = new ArrayList();
 				result.Add(m_DeviceID);
-				result.Add(m_VDIGroupName);
-				result.Add(m_VDITemplateName);
-				result.Add(m_VDISiteName);
-				result.Add(m_BrokerType);
-				result.Add(m_BrokerMachineName);
-				result.Add(m_BrokerDomainName);
-				result.Add(m_BrokerIPAddress);
+				result.Add(m_IsVDIGroupNameNull ? null : (object)m_VDIGroupName);
+				result.Add(m_IsVDITemplateNameNull ? null : (object)m_VDITemplateName);
+				result.Add(m_IsVDISiteNameNull ? null : (object)m_VDISiteName);
+				result.Add(m_IsBrokerTypeNull ? null : (object)m_BrokerType);
+				result.Add(m_IsBrokerMachineNameNull ? null : (object)m_BrokerMachineName);
+				result.Add(m_IsBrokerDomainNameNull ? null : (object)m_BrokerDomainName);
+				result.Add(m_IsBrokerIPAddressNull ? null : (object)m_BrokerIPAddress);
 				result.Add(m_IsPersistent);
 
 				result.AddRange(base.Values);

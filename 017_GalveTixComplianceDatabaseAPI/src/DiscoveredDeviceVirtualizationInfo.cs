@@ -140,12 +140,12 @@ namespace GalveTix.Compliance.Database.API
 			{
 				System.Collections.ArrayList fields = new System.Collections.ArrayList();
 				fields.Add(this.m_DeviceID);
-				fields.Add(this.m_Protocol);
+				fields.Add(this.m_IsProtocolNull ? null : (object)this.m_Protocol);
 				fields.Add(this.m_Port);
-				fields.Add(this.m_APIType);
-				fields.Add(this.m_APIVersion);
+				fields.Add(this.m_IsAPITypeNull ? null : (object)this.m_APIType);
+				fields.Add(this.m_IsAPIVersionNull ? null : (object)this.m_APIVersion);
 				fields.Add(this.m_ProductNameID);
-				fields.Add(this.m_ProductVersion);
+				fields.Add(this.m_IsProductVersionNull ? null : (object)this.m_ProductVersion);
 				fields.AddRange(base.Values);
 				return fields;
 			}

@@ -137,7 +137,7 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList l_Values = new ArrayList();
 				l_Values.Add(m_XMLType);
-				l_Values.Add(m_XMLFile);
+				l_Values.Add(m_IsXMLFileNull ? null : (object)m_XMLFile);
 
 				l_Values.AddRange(base.Values);
 				return l_Values;

@@ -216,15 +216,15 @@ namespace GalveTix.Compliance.Database.API
 				l_DatabaseObjectValues.Add(m_DocumentID );
 				l_DatabaseObjectValues.Add(m_DocumentTypeID );
 				l_DatabaseObjectValues.Add(m_DocumentName );
-				l_DatabaseObjectValues.Add(m_DocumentFile );
-				l_DatabaseObjectValues.Add(m_OpenWith );
+				l_DatabaseObjectValues.Add(m_IsDocumentFileNull ? null : (object)m_DocumentFile );
+				l_DatabaseObjectValues.Add(m_IsOpenWithNull ? null : (object)m_OpenWith );
 				l_DatabaseObjectValues.Add(m_DocumentDescription );
-				l_DatabaseObjectValues.Add(m_PhysicalLocation );
-				l_DatabaseObjectValues.Add(m_DocumentSize );
-				l_DatabaseObjectValues.Add(m_ContentType );
+				l_DatabaseObjectValues.Add(m_IsPhysicalLocationNull ? null : (object)m_PhysicalLocation );
+				l_DatabaseObjectValues.Add(m_IsDocumentSizeNull ? null : (object)m_DocumentSize );
+				l_DatabaseObjectValues.Add(m_IsContentTypeNull ? null : (object)m_ContentType );
 				l_DatabaseObjectValues.Add(m_UserName );
 				l_DatabaseObjectValues.Add(m_AttachDate );
-				l_DatabaseObjectValues.Add(m_FileType );
+				l_DatabaseObjectValues.Add(m_IsFileTypeNull ? null : (object)m_FileType );
 				l_DatabaseObjectValues.AddRange(base.Values);
 				return l_DatabaseObjectValues;
 			}

@@ -148,7 +148,7 @@ namespace GalveTix.Compliance.Database.API
 				values.Add(m_DocumentNoteID);
 				values.Add(m_DocumentID);
 				values.Add(m_ShortDescription);
-				values.Add(m_LongDescription);
+				values.Add(m_IsLongDescriptionNull ? null : (object)m_LongDescription);
 				values.Add(m_CreationUser);
 				values.Add(m_CreationDate);
 				values.Add(m_UpdatedUser);

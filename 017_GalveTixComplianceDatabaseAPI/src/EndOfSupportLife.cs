@@ -182,8 +182,8 @@ namespace GalveTix.Compliance.Database.API
 			list.Add( m_EndOfSupportLifeID ); 
 			list.Add( m_SoftwareLifeCycleID ); 
 			list.Add( m_EndOfSupportLifeNameID ); 
-			list.Add( m_EndDate ); 
-			list.Add( m_Notes ); 
+			list.Add( m_IsEndDateNull ? null : (object)m_EndDate ); 
+			list.Add( m_IsNotesNull ? null : (object)m_Notes ); 
            
 			list.AddRange(base.Values);
 			

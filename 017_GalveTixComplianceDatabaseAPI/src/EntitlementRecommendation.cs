@@ -283,19 +283,19 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList values = new ArrayList();
 
 				values.Add(m_EntitlementRecommendationID);
-				values.Add(m_SoftwareLicenseID);
-				values.Add(m_SoftwareLicenseDefinitionID);
-				values.Add(m_SoftwareLicenseDefinition);
-				values.Add(m_MaintenanceDefinition);
-				values.Add(m_ContractID);
-				values.Add(m_MaintenanceContractID);
-				values.Add(m_ProcessActionID);
-				values.Add(m_EntitlementRecommendationStateID);
-				values.Add(m_CreationUser);
+				values.Add(m_IsSoftwareLicenseIDNull ? null : (object)m_SoftwareLicenseID);
+				values.Add(m_IsSoftwareLicenseDefinitionIDNull ? null : (object)m_SoftwareLicenseDefinitionID);
+				values.Add(m_IsSoftwareLicenseDefinitionNull ? null : (object)m_SoftwareLicenseDefinition);
+				values.Add(m_IsMaintenanceDefinitionNull ? null : (object)m_MaintenanceDefinition);
+				values.Add(m_IsContractIDNull ? null : (object)m_ContractID);
+				values.Add(m_IsMaintenanceContractIDNull ? null : (object)m_MaintenanceContractID);
+				values.Add(m_IsProcessActionIDNull ? null : (object)m_ProcessActionID);
+				values.Add(m_IsEntitlementRecommendationStateIDNull ? null : (object)m_EntitlementRecommendationStateID);
+				values.Add(m_IsCreationUserNull ? null : (object)m_CreationUser);
 				values.Add(m_CreationDate);
-				values.Add(m_UpdatedUser);
-				values.Add(m_UpdatedDate);
-				values.Add(m_DoTransferSoftwareLicenseAllocations);
+				values.Add(m_IsUpdatedUserNull ? null : (object)m_UpdatedUser);
+				values.Add(m_IsUpdatedDateNull ? null : (object)m_UpdatedDate);
+				values.Add(m_IsDoTransferSoftwareLicenseAllocationsNull ? null : (object)m_DoTransferSoftwareLicenseAllocations);
 
 				values.AddRange(base.Values);
 

@@ -1189,18 +1189,18 @@ namespace GalveTix.Compliance.Database.API {
             get {
                 System.Collections.ArrayList values = new System.Collections.ArrayList();
                 values.Add(m_EntitlementTransactionID);
-                values.Add(m_EntitlementRecommendationID);
-                values.Add(m_SoftwareLicenseID);
-                values.Add(m_PurchaseOrderDetailID);
-                values.Add(m_Adjustment);
-                values.Add(m_OtherCandidates);
-                values.Add(m_EntitlementTransactionTypeID);
-                values.Add(m_EntitlementRecommendationStateID);
+                values.Add(m_IsEntitlementRecommendationIDNull ? null : (object)m_EntitlementRecommendationID);
+                values.Add(m_IsSoftwareLicenseIDNull ? null : (object)m_SoftwareLicenseID);
+                values.Add(m_IsPurchaseOrderDetailIDNull ? null : (object)m_PurchaseOrderDetailID);
+                values.Add(m_IsAdjustmentNull ? null : (object)m_Adjustment);
+                values.Add(m_IsOtherCandidatesNull ? null : (object)m_OtherCandidates);
+                values.Add(m_IsEntitlementTransactionTypeIDNull ? null : (object)m_EntitlementTransactionTypeID);
+                values.Add(m_IsEntitlementRecommendationStateIDNull ? null : (object)m_EntitlementRecommendationStateID);
                 values.Add(m_IsDeferred);
-                values.Add(m_TransactionUser);
-                values.Add(m_TransactionDate);
-                values.Add(m_PreviousMaintenanceDefinition);
-                values.Add(m_PreviousMaintenanceContractID);
+                values.Add(m_IsTransactionUserNull ? null : (object)m_TransactionUser);
+                values.Add(m_IsTransactionDateNull ? null : (object)m_TransactionDate);
+                values.Add(m_IsPreviousMaintenanceDefinitionNull ? null : (object)m_PreviousMaintenanceDefinition);
+                values.Add(m_IsPreviousMaintenanceContractIDNull ? null : (object)m_PreviousMaintenanceContractID);
                 values.Add(m_LicenseNameMatched);
                 values.Add(m_PrimaryApplicationMatched);
                 values.Add(m_AnyApplicationMatched);
@@ -1208,7 +1208,7 @@ namespace GalveTix.Compliance.Database.API {
                 values.Add(m_EnterpriseGroupMatched);
                 values.Add(m_NumberOfVersionsDifferent);
                 values.Add(m_EntitlementTransactionStateID);
-                values.Add(m_AdjustmentDefault);
+                values.Add(m_IsAdjustmentDefaultNull ? null : (object)m_AdjustmentDefault);
                 values.Add(m_AllowMaintenanceGap);
                 values.AddRange(base.Values);
                 return values;

@@ -486,28 +486,27 @@ namespace GalveTix.Compliance.Database.API
         {
             get
             {
-                // This reads the raw backing fields, not the properties. A field flagged null
-                // still shows its stored number or date here rather than null. The order must
-                // match Fields.
+                // This reads the backing fields. A field flagged null is added as null rather than
+                // its stored number or date. The order must match Fields.
                 ArrayList list = new ArrayList();
                 list.Add(this.m_EntitlementTransactionID);
-                list.Add(this.m_EntitlementRecommendationID);
-                list.Add(this.m_SoftwareLicenseID);
-                list.Add(this.m_PurchaseOrderDetailID);
-                list.Add(this.m_Adjustment);
-                list.Add(this.m_EntitlementTransactionTypeID);
-                list.Add(this.m_EntitlementRecommendationStateID);
-                list.Add(this.m_TransactionUser);
-                list.Add(this.m_TransactionDate);
-                list.Add(this.m_PreviousMaintenanceDefinition);
-                list.Add(this.m_PreviousMaintenanceContractID);
+                list.Add(this.m_IsEntitlementRecommendationIDNull ? null : (object)this.m_EntitlementRecommendationID);
+                list.Add(this.m_IsSoftwareLicenseIDNull ? null : (object)this.m_SoftwareLicenseID);
+                list.Add(this.m_IsPurchaseOrderDetailIDNull ? null : (object)this.m_PurchaseOrderDetailID);
+                list.Add(this.m_IsAdjustmentNull ? null : (object)this.m_Adjustment);
+                list.Add(this.m_IsEntitlementTransactionTypeIDNull ? null : (object)this.m_EntitlementTransactionTypeID);
+                list.Add(this.m_IsEntitlementRecommendationStateIDNull ? null : (object)this.m_EntitlementRecommendationStateID);
+                list.Add(this.m_IsTransactionUserNull ? null : (object)this.m_TransactionUser);
+                list.Add(this.m_IsTransactionDateNull ? null : (object)this.m_TransactionDate);
+                list.Add(this.m_IsPreviousMaintenanceDefinitionNull ? null : (object)this.m_PreviousMaintenanceDefinition);
+                list.Add(this.m_IsPreviousMaintenanceContractIDNull ? null : (object)this.m_PreviousMaintenanceContractID);
                 list.Add(this.m_PurchaseOrderID);
-                list.Add(this.m_BusinessUnitID);
-                list.Add(this.m_CostCenterID);
-                list.Add(this.m_LocationID);
-                list.Add(this.m_LicensePartNo);
+                list.Add(this.m_IsBusinessUnitIDNull ? null : (object)this.m_BusinessUnitID);
+                list.Add(this.m_IsCostCenterIDNull ? null : (object)this.m_CostCenterID);
+                list.Add(this.m_IsLocationIDNull ? null : (object)this.m_LocationID);
+                list.Add(this.m_IsLicensePartNoNull ? null : (object)this.m_LicensePartNo);
                 list.Add(this.m_ItemDescription);
-                list.Add(this.m_LicenseUpgradableQuantity);
+                list.Add(this.m_IsLicenseUpgradableQuantityNull ? null : (object)this.m_LicenseUpgradableQuantity);
                 list.AddRange(base.Values);
                 return list;
             }

@@ -183,7 +183,7 @@ namespace GalveTix.Compliance.Database.API
                 l_Values.Add(m_EventUID);
                 l_Values.Add(m_EventTypeID);
                 l_Values.Add(m_CreationDate);
-                l_Values.Add(m_SessionUID);
+                l_Values.Add(m_IsSessionUIDNull ? null : (object)m_SessionUID);
                 l_Values.AddRange(base.Values);
 
                 return l_Values;

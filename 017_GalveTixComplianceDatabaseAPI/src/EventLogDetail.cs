@@ -156,8 +156,8 @@ namespace GalveTix.Compliance.Database.API
 				l_Values.Add(m_EventLogLevelID);
 				l_Values.Add(m_MessageTime);
 				l_Values.Add(m_Message);
-				l_Values.Add(m_Details);
-				l_Values.Add(m_ParentEventLogDetailID);
+				l_Values.Add(m_IsDetailsNull ? null : (object)m_Details);
+				l_Values.Add(m_IsParentEventLogDetailIDNull ? null : (object)m_ParentEventLogDetailID);
 				l_Values.AddRange(base.Values);
 				return l_Values;
 			}

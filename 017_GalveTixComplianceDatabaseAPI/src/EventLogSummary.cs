@@ -107,7 +107,7 @@ namespace GalveTix.Compliance.Database.API
                     System.Collections.ArrayList values = new System.Collections.ArrayList();
                     values.Add(m_EventLogSummaryID);
                     values.Add(m_StartTime);
-                    values.Add(m_EndTime);
+                    values.Add(m_IsEndTimeNull ? null : (object)m_EndTime);
                     values.Add(m_EventLogCategoryID);
                     values.Add(m_EventName);
                     values.Add(m_EventLogStatusID);

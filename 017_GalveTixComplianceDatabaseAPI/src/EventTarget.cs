@@ -247,9 +247,9 @@ namespace GalveTix.Compliance.Database.API
         ArrayList v_ArrayList = new ArrayList();
         v_ArrayList.Add(m_EventID);
         v_ArrayList.Add(m_TargetTypeID);
-        v_ArrayList.Add(m_TargetUID);
-        v_ArrayList.Add(m_TargetID);
-        v_ArrayList.Add(m_TargetName);
+        v_ArrayList.Add(m_IsTargetUIDNull ? null : (object)m_TargetUID);
+        v_ArrayList.Add(m_IsTargetIDNull ? null : (object)m_TargetID);
+        v_ArrayList.Add(m_IsTargetNameNull ? null : (object)m_TargetName);
         v_ArrayList.AddRange(base.Values);
 
         return v_ArrayList;

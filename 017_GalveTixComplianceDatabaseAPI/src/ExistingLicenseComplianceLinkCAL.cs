@@ -317,8 +317,8 @@ namespace GalveTix.Compliance.Database.API
         }
 
         /// <summary>
-        /// Raw field values in the order of Fields. A null link still shows its stored int here,
-        /// not null; use the indexer to see null.
+        /// Field values in the order of Fields. A null link is added as null, as the indexer
+        /// gives it.
         /// </summary>
         [XmlIgnore]
         public override ICollection Values
@@ -327,12 +327,12 @@ namespace GalveTix.Compliance.Database.API
             {
                 ArrayList list = new ArrayList();
                 list.Add(this.m_AccessingDeviceID);
-                list.Add(this.m_ComplianceComputerID);
+                list.Add(this.m_IsComplianceComputerIDNull ? null : (object)this.m_ComplianceComputerID);
                 list.Add(this.m_SoftwareLicenseID);
                 list.Add(this.m_LicensesUsed);
                 list.Add(this.m_SoftwareTitleID);
                 list.Add(this.m_SoftwareTitleProductID);
-                list.Add(this.m_SoftwareLicenseAllocationID);
+                list.Add(this.m_IsSoftwareLicenseAllocationIDNull ? null : (object)this.m_SoftwareLicenseAllocationID);
                 list.Add(this.m_LicenseTypeID);
                 list.AddRange(base.Values);
                 return list;
@@ -391,8 +391,7 @@ namespace GalveTix.Compliance.Database.API
                         this.AccessingDeviceID = (int) value;
                         break;
                     case "ComplianceComputerID":
-                        // Null only raises the flag and keeps the old int, which Values still
-                        // reports.
+                        // Null only raises the flag and keeps the old int; Values reports null.
                         if (value == null)
                         {
                             this.IsComplianceComputerIDNull = true;

@@ -254,20 +254,20 @@ namespace GalveTix.Compliance.Database.API
                 values.Add(m_ComplianceComputerRoleID);
                 values.Add(m_SoftwareLicenseID);
                 values.Add(m_SoftwareLicenseExemptionRoleID);
-                values.Add(m_ExemptionLimit);
+                values.Add(m_IsExemptionLimitNull ? null : (object)m_ExemptionLimit);
                 values.Add(m_LicenseTypeID);
                 values.Add(m_CoverInstallsOnVirtualMachines);
                 values.Add(m_LimitNumberOfVirtualInstalls);
-                values.Add(m_NumberOfAllowedVirtualInstalls);
+                values.Add(m_IsNumberOfAllowedVirtualInstallsNull ? null : (object)m_NumberOfAllowedVirtualInstalls);
                 values.Add(m_LimitVirtualInstallsIncludesHost);
-                values.Add(m_NumberOfAllowedProcessorsPerHost);
+                values.Add(m_IsNumberOfAllowedProcessorsPerHostNull ? null : (object)m_NumberOfAllowedProcessorsPerHost);
                 values.Add(m_UseHostProcessorInformation);
                 values.Add(m_LimitNumberOfApplicationsEachLicensePointCovers);
-                values.Add(m_NumberOfApplicationInstallsAllowedPerLicensePoint);
+                values.Add(m_IsNumberOfApplicationInstallsAllowedPerLicensePointNull ? null : (object)m_NumberOfApplicationInstallsAllowedPerLicensePoint);
                 values.Add(m_LimitNumberOfComputersUserLicenseCanBeInstalledOn);
-                values.Add(m_NumberOfComputersAllowedPerUserLicensePoint);
+                values.Add(m_IsNumberOfComputersAllowedPerUserLicensePointNull ? null : (object)m_NumberOfComputersAllowedPerUserLicensePoint);
                 values.Add(m_SecondUsageWorkLaptop);
-                values.Add(m_AllowExternalRoamingUse);
+                values.Add(m_IsAllowExternalRoamingUseNull ? null : (object)m_AllowExternalRoamingUse);
                 values.AddRange(base.Values);
                 return values;
             }

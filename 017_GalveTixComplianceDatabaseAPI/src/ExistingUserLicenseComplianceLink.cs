@@ -338,20 +338,20 @@ namespace GalveTix.Compliance.Database.API
                 array.Add(m_CalculatedConsumption);
                 array.Add(m_ComplianceComputerID);
                 array.Add(m_SoftwareTitleProductID);
-                array.Add(m_SoftwareLicenseAllocationID);
+                array.Add(m_IsSoftwareLicenseAllocationIDNull ? null : (object)m_SoftwareLicenseAllocationID);
                 array.Add(m_LicenseTypeID);
                 array.Add(m_CoverInstallsOnVirtualMachines);
                 array.Add(m_LimitNumberOfVirtualInstalls);
-                array.Add(m_NumberOfAllowedVirtualInstalls);
+                array.Add(m_IsNumberOfAllowedVirtualInstallsNull ? null : (object)m_NumberOfAllowedVirtualInstalls);
                 array.Add(m_LimitVirtualInstallsIncludesHost);
-                array.Add(m_NumberOfAllowedProcessorsPerHost);
+                array.Add(m_IsNumberOfAllowedProcessorsPerHostNull ? null : (object)m_NumberOfAllowedProcessorsPerHost);
                 array.Add(m_UseHostProcessorInformation);
                 array.Add(m_LimitNumberOfApplicationsEachLicensePointCovers);
-                array.Add(m_NumberOfApplicationInstallsAllowedPerLicensePoint);
+                array.Add(m_IsNumberOfApplicationInstallsAllowedPerLicensePointNull ? null : (object)m_NumberOfApplicationInstallsAllowedPerLicensePoint);
                 array.Add(m_LimitNumberOfComputersUserLicenseCanBeInstalledOn);
-                array.Add(m_NumberOfComputersAllowedPerUserLicensePoint);
+                array.Add(m_IsNumberOfComputersAllowedPerUserLicensePointNull ? null : (object)m_NumberOfComputersAllowedPerUserLicensePoint);
                 array.Add(m_SecondUsageWorkLaptop);
-                array.Add(m_AllowExternalRoamingUse);
+                array.Add(m_IsAllowExternalRoamingUseNull ? null : (object)m_AllowExternalRoamingUse);
                 array.AddRange(base.Values);
                 return array;
             }

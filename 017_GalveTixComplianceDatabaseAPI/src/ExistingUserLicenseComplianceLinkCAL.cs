@@ -121,12 +121,12 @@ namespace GalveTix.Compliance.Database.API {
             get {
                 System.Collections.ArrayList values = new System.Collections.ArrayList();
                 values.Add(m_AccessingUserID);
-                values.Add(m_ComplianceUserID);
+                values.Add(m_IsComplianceUserIDNull ? null : (object)m_ComplianceUserID);
                 values.Add(m_SoftwareLicenseID);
                 values.Add(m_SoftwareTitleID);
                 values.Add(m_LicensesUsed);
                 values.Add(m_SoftwareTitleProductID);
-                values.Add(m_SoftwareLicenseAllocationID);
+                values.Add(m_IsSoftwareLicenseAllocationIDNull ? null : (object)m_SoftwareLicenseAllocationID);
                 values.Add(m_LicenseTypeID);
                 values.AddRange(base.Values);
                 return values;

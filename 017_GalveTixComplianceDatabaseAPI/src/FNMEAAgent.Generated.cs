@@ -159,8 +159,8 @@ namespace GalveTix.Compliance.Database.API
 		}
 
         /// <summary>
-        /// Raw backing values in the same order as Fields, so a nulled field still contributes its
-        /// stale stored value.
+        /// Backing values in the same order as Fields; a nulled field contributes null, not
+        /// its stale stored value.
         /// </summary>
         [XmlIgnore]
         public override ICollection Values
@@ -169,11 +169,11 @@ namespace GalveTix.Compliance.Database.API
             {
                 ArrayList t_Values = new ArrayList();
                 t_Values.Add(m_FNMEAAgentID);
-                t_Values.Add(m_BeaconID);
+                t_Values.Add(m_IsBeaconIDNull ? null : (object)m_BeaconID);
                 t_Values.Add(m_AgentIdentifier);
                 t_Values.Add(m_AgentName);
-                t_Values.Add(m_LastReportedLogRotation);
-                t_Values.Add(m_LastReportedAgentStatus);
+                t_Values.Add(m_IsLastReportedLogRotationNull ? null : (object)m_LastReportedLogRotation);
+                t_Values.Add(m_IsLastReportedAgentStatusNull ? null : (object)m_LastReportedAgentStatus);
 				t_Values.AddRange(base.Values);
                 return t_Values;
             }

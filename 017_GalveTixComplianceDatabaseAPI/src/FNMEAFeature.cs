@@ -122,8 +122,8 @@ namespace GalveTix.Compliance.Database.API
                 ArrayList values = new ArrayList();
                 values.Add(this.m_FNMEAFeatureID);
                 values.Add(this.m_Name);
-                values.Add(this.m_Version);
-                values.Add(this.m_PublisherID);
+                values.Add(this.m_IsVersionNull ? null : (object)this.m_Version);
+                values.Add(this.m_IsPublisherIDNull ? null : (object)this.m_PublisherID);
                 values.Add(this.m_NumberPurchased);
                 values.Add(this.m_NumberInstalled);
                 values.Add(this.m_SoftwareLicenseComplianceStatusID);

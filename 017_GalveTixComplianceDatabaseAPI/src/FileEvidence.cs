@@ -196,13 +196,13 @@ namespace GalveTix.Compliance.Database.API {
                 a.Add(this.m_FileEvidenceID);
                 a.Add(this.m_FileName);
                 a.Add(this.m_FileVersion);
-                a.Add(this.m_ProductName);
-                a.Add(this.m_ProductVersion);
-                a.Add(this.m_Language);
+                a.Add(this.m_IsProductNameNull ? null : (object)this.m_ProductName);
+                a.Add(this.m_IsProductVersionNull ? null : (object)this.m_ProductVersion);
+                a.Add(this.m_IsLanguageNull ? null : (object)this.m_Language);
                 a.Add(this.m_Company);
                 a.Add(this.m_Description);
-                a.Add(this.m_FilePath);
-                a.Add(this.m_FileSize);
+                a.Add(this.m_IsFilePathNull ? null : (object)this.m_FilePath);
+                a.Add(this.m_IsFileSizeNull ? null : (object)this.m_FileSize);
                 a.Add(this.m_EvidenceStatusID);
                 a.Add(this.m_Ignored);
                 a.Add(this.m_MatchedCount);

@@ -106,8 +106,8 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList fields = new ArrayList();
         fields.Add(m_FileEvidenceID);
-        fields.Add(m_OperatorManageStateID);
-        fields.Add(m_Ignored);
+        fields.Add(m_IsOperatorManageStateIDNull ? null : (object)m_OperatorManageStateID);
+        fields.Add(m_IsIgnoredNull ? null : (object)m_Ignored);
         fields.AddRange(base.Values);
 				return fields;
 			}

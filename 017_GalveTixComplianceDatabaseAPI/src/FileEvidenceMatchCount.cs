@@ -164,7 +164,7 @@ namespace GalveTix.Compliance.Database.API
 
                 t_Values.Add(m_FileEvidenceMatchCountID);
                 t_Values.Add(m_FileEvidenceID);
-                t_Values.Add(m_ComplianceConnectionID);
+                t_Values.Add(m_IsComplianceConnectionIDNull ? null : (object)m_ComplianceConnectionID);
                 t_Values.Add(m_MatchedCount);
                 t_Values.Add(m_InstallCount);
 

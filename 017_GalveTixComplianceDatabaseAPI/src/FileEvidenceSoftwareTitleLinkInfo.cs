@@ -238,9 +238,8 @@ namespace GalveTix.Compliance.Database.API
 				v_Return.Add(m_FileVersion);
 				v_Return.Add(m_Company);
 				v_Return.Add(m_Description);
-				// This adds the raw backing int, so a NULL size shows here as its stored number,
-				// not as null as the indexer reports it.
-				v_Return.Add(m_FileSize);
+				// A NULL size is added as null, as the indexer reports it.
+				v_Return.Add(m_IsFileSizeNull ? null : (object)m_FileSize);
 				v_Return.Add(m_EvidenceExistenceRuleID);
 				v_Return.Add(m_Ignored);
 				v_Return.Add(m_IsLocalLink);

@@ -240,16 +240,16 @@ namespace GalveTix.Compliance.Database.API
       {
         ArrayList ret = new ArrayList();
         ret.Add(m_FullTextInstalled);
-        ret.Add(m_FullTextEnabled);
-        ret.Add(m_DocumentFulltextPopulateStatus);
-        ret.Add(m_DocumentFulltextPendingChanges);
-        ret.Add(m_DocumentHistoryFulltextPopulateStatus);
-        ret.Add(m_DocumentHistoryFulltextPendingChanges);
-        ret.Add(m_FDHosts);
-        ret.Add(m_CatalogPopulateStatus);
-        ret.Add(m_CatalogStatus);
-        ret.Add(m_LoadOSResources);
-        ret.Add(m_VerifySignature);
+        ret.Add(m_IsFullTextEnabledNull ? null : (object)m_FullTextEnabled);
+        ret.Add(m_IsDocumentFulltextPopulateStatusNull ? null : (object)m_DocumentFulltextPopulateStatus);
+        ret.Add(m_IsDocumentFulltextPendingChangesNull ? null : (object)m_DocumentFulltextPendingChanges);
+        ret.Add(m_IsDocumentHistoryFulltextPopulateStatusNull ? null : (object)m_DocumentHistoryFulltextPopulateStatus);
+        ret.Add(m_IsDocumentHistoryFulltextPendingChangesNull ? null : (object)m_DocumentHistoryFulltextPendingChanges);
+        ret.Add(m_IsFDHostsNull ? null : (object)m_FDHosts);
+        ret.Add(m_IsCatalogPopulateStatusNull ? null : (object)m_CatalogPopulateStatus);
+        ret.Add(m_IsCatalogStatusNull ? null : (object)m_CatalogStatus);
+        ret.Add(m_IsLoadOSResourcesNull ? null : (object)m_LoadOSResources);
+        ret.Add(m_IsVerifySignatureNull ? null : (object)m_VerifySignature);
         ret.Add(m_PdfIFilterConfigured);
         ret.Add(m_DocxIFilterConfigured);
         ret.AddRange(base.Values);

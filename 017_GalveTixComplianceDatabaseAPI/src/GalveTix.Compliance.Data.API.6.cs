@@ -190,8 +190,8 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList values = new ArrayList();
 				values.Add(this.m_PrimaryComplianceConnectionID);
 				values.Add(this.m_PrimaryExternalID);
-				values.Add(this.m_MatchedComplianceConnectionID);
-				values.Add(this.m_MatchedExternalID);
+				values.Add(this.m_IsMatchedComplianceConnectionIDNull ? null : (object)this.m_MatchedComplianceConnectionID);
+				values.Add(this.m_IsMatchedExternalIDNull ? null : (object)this.m_MatchedExternalID);
 				values.Add(this.m_MatchingRule);
 				values.AddRange(base.Values);
 				return values;

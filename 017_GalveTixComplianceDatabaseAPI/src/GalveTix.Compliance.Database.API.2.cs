@@ -754,7 +754,7 @@ namespace GalveTix.Compliance.Database.API {
                 ArrayList values = new ArrayList();
                 values.Add(this.m_EventTypeStatusID);
                 values.Add(this.m_EventTypeStatusResourceName);
-                values.Add(this.m_EventTypeStatusDefaultValue);
+                values.Add(this.m_IsEventTypeStatusDefaultValueNull ? null : (object)this.m_EventTypeStatusDefaultValue);
                 values.AddRange(base.Values);
                 return values;
             }

@@ -138,8 +138,8 @@ using System.ComponentModel;
 			{ 
 				ArrayList values = new ArrayList();
 				values.Add( m_AccessModeID );
-				values.Add( m_ResourceName );
-				values.Add( m_DefaultValue );
+				values.Add( m_IsResourceNameNull ? null : (object)m_ResourceName );
+				values.Add( m_IsDefaultValueNull ? null : (object)m_DefaultValue );
 				values.AddRange( base.Values );
 				return values;
 			}

@@ -214,10 +214,10 @@ namespace GalveTix.Compliance.Database.API
 				v_Values.Add(m_ComplianceUserTypePropertyID);
 				v_Values.Add(m_PropertyName);
 				v_Values.Add(m_DisplayName);
-				v_Values.Add(m_XMLSnippet);
-				v_Values.Add(m_InsertXPath);
-				v_Values.Add(m_XMLInsertTypeID);
-				v_Values.Add(m_InsertOrder);
+				v_Values.Add(m_IsXMLSnippetNull ? null : (object)m_XMLSnippet);
+				v_Values.Add(m_IsInsertXPathNull ? null : (object)m_InsertXPath);
+				v_Values.Add(m_IsXMLInsertTypeIDNull ? null : (object)m_XMLInsertTypeID);
+				v_Values.Add(m_IsInsertOrderNull ? null : (object)m_InsertOrder);
 				v_Values.AddRange(base.Values);
 				return v_Values;
 			}

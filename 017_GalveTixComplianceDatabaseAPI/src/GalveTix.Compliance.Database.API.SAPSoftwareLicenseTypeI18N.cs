@@ -131,7 +131,7 @@ using System.ComponentModel;
 			{ 
 				ArrayList values = new ArrayList();
 				values.Add( m_SAPSoftwareLicenseTypeID );
-				values.Add( m_DescriptionResourceName );
+				values.Add( m_IsDescriptionResourceNameNull ? null : (object)m_DescriptionResourceName );
 				values.Add( m_DescriptionDefaultValue );
 				values.AddRange( base.Values );
 				return values;

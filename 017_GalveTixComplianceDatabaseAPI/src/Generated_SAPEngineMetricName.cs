@@ -162,8 +162,8 @@ namespace GalveTix.Compliance.Database.API
 
 				l_List.Add(m_SAPEngineMetricNameID);
 				l_List.Add(m_SAPEngineMetricID);
-				// Reads the raw field, so a stale string behind a raised null flag appears here.
-				l_List.Add(m_EngineMetricName);
+				// A field behind a raised null flag is added as null, not as its stale string.
+				l_List.Add(m_IsEngineMetricNameNull ? null : (object)m_EngineMetricName);
 				l_List.Add(m_Language);
 
 				l_List.AddRange(base.Values);

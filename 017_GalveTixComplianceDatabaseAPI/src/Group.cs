@@ -148,7 +148,7 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList l_Values = new ArrayList();
 				l_Values.Add(m_GroupID);
-				l_Values.Add(m_GroupCN);
+				l_Values.Add(m_IsGroupCNNull ? null : (object)m_GroupCN);
 				l_Values.AddRange(base.Values);
 				return l_Values;
 			}

@@ -472,9 +472,8 @@ namespace GalveTix.Compliance.Database.API
 		{
 			get
 			{
-				// Holds the raw backing fields, not the flag-aware values. A null ContactID,
-				// ManagerID or TreeLevel appears here as its last int rather than null, so use the
-				// indexer when null matters.
+				// A null ContactID, ManagerID or TreeLevel is added as null, as the indexer returns
+				// it, not as its last int.
 				ArrayList l_Collection = new ArrayList();
 				l_Collection.Add(m_GroupID);
 				l_Collection.Add(m_GroupTypeID);
@@ -482,24 +481,24 @@ namespace GalveTix.Compliance.Database.API
 				l_Collection.Add(m_Path);
 				l_Collection.Add(m_NextChild);
 				l_Collection.Add(m_GroupExID);
-				l_Collection.Add(m_BusinessPhoneNumber);
-				l_Collection.Add(m_FaxPhoneNumber);
-				l_Collection.Add(m_Address_Street);
-				l_Collection.Add(m_Address_City);
-				l_Collection.Add(m_Address_State);
-				l_Collection.Add(m_Address_ZIP);
-				l_Collection.Add(m_Address_Country);
-				l_Collection.Add(m_Email);
-				l_Collection.Add(m_Comments);
+				l_Collection.Add(m_IsBusinessPhoneNumberNull ? null : (object)m_BusinessPhoneNumber);
+				l_Collection.Add(m_IsFaxPhoneNumberNull ? null : (object)m_FaxPhoneNumber);
+				l_Collection.Add(m_IsAddress_StreetNull ? null : (object)m_Address_Street);
+				l_Collection.Add(m_IsAddress_CityNull ? null : (object)m_Address_City);
+				l_Collection.Add(m_IsAddress_StateNull ? null : (object)m_Address_State);
+				l_Collection.Add(m_IsAddress_ZIPNull ? null : (object)m_Address_ZIP);
+				l_Collection.Add(m_IsAddress_CountryNull ? null : (object)m_Address_Country);
+				l_Collection.Add(m_IsEmailNull ? null : (object)m_Email);
+				l_Collection.Add(m_IsCommentsNull ? null : (object)m_Comments);
 				l_Collection.Add(m_IsStockLocation);
-				l_Collection.Add(m_ContactID);
-				l_Collection.Add(m_ManagerID);
-				l_Collection.Add(m_GroupCN);
-				l_Collection.Add(m_NameResourceName);
-				l_Collection.Add(m_DescriptionResourceName);
-				l_Collection.Add(m_ParentGroupExID);
-				l_Collection.Add(m_TreeLevel);
-				l_Collection.Add(m_TreePath);
+				l_Collection.Add(m_IsContactIDNull ? null : (object)m_ContactID);
+				l_Collection.Add(m_IsManagerIDNull ? null : (object)m_ManagerID);
+				l_Collection.Add(m_IsGroupCNNull ? null : (object)m_GroupCN);
+				l_Collection.Add(m_IsNameResourceNameNull ? null : (object)m_NameResourceName);
+				l_Collection.Add(m_IsDescriptionResourceNameNull ? null : (object)m_DescriptionResourceName);
+				l_Collection.Add(m_IsParentGroupExIDNull ? null : (object)m_ParentGroupExID);
+				l_Collection.Add(m_IsTreeLevelNull ? null : (object)m_TreeLevel);
+				l_Collection.Add(m_IsTreePathNull ? null : (object)m_TreePath);
 				l_Collection.Add(m_IsShared);
 				l_Collection.AddRange(base.Values);
 				return l_Collection;

@@ -109,7 +109,7 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList values = new ArrayList();
 				values.Add(m_GroupTypeID);
 				values.Add(m_Description);
-				values.Add(m_ResourceName);
+				values.Add(m_IsResourceNameNull ? null : (object)m_ResourceName);
 				values.AddRange(base.Values);
 
 				return values;

@@ -126,7 +126,7 @@ using System.CodeDom.Compiler;
 				l_Values.Add(this.m_ImportResolverErrorResultID);
 				l_Values.Add(this.m_FileName);
 				l_Values.Add(this.m_DateCreated);
-				l_Values.Add(this.m_ErrorMessage);
+				l_Values.Add(this.m_IsErrorMessageNull ? null : (object)this.m_ErrorMessage);
 				l_Values.Add(this.m_ImportResolverTypeID);
 				l_Values.AddRange(base.Values);
 				return l_Values;

@@ -840,26 +840,26 @@ namespace GalveTix.Compliance.Database.API
 			get
 			{
 				ArrayList values = new ArrayList();
-				values.Add(this.m_ComplianceConnectionID);
-				values.Add(this.m_BundleName);
-				values.Add(this.m_BundlePublisher);
-				values.Add(this.m_EvidenceDisplayName);
-				values.Add(this.m_EvidenceVersion);
-				values.Add(this.m_EvidencePublisher);
+				values.Add(this.m_IsComplianceConnectionIDNull ? null : (object)this.m_ComplianceConnectionID);
+				values.Add(this.m_IsBundleNameNull ? null : (object)this.m_BundleName);
+				values.Add(this.m_IsBundlePublisherNull ? null : (object)this.m_BundlePublisher);
+				values.Add(this.m_IsEvidenceDisplayNameNull ? null : (object)this.m_EvidenceDisplayName);
+				values.Add(this.m_IsEvidenceVersionNull ? null : (object)this.m_EvidenceVersion);
+				values.Add(this.m_IsEvidencePublisherNull ? null : (object)this.m_EvidencePublisher);
 				values.Add(this.m_Supplementary);
 				values.Add(this.m_MeasuredForCompliance);
 				values.Add(this.m_ProductRatio);
 				values.Add(this.m_ParentProductRatio);
 				values.Add(this.m_DowngradeEnabled);
 				values.Add(this.m_DowngradeToVersion);
-				values.Add(this.m_DowngradeToVersionID);
+				values.Add(this.m_IsDowngradeToVersionIDNull ? null : (object)this.m_DowngradeToVersionID);
 				values.Add(this.m_DowngradeToEdition);
-				values.Add(this.m_DowngradeToEditionID);
+				values.Add(this.m_IsDowngradeToEditionIDNull ? null : (object)this.m_DowngradeToEditionID);
 				values.Add(this.m_UpgradeEnabled);
 				values.Add(this.m_UpgradeToVersion);
-				values.Add(this.m_UpgradeToVersionID);
+				values.Add(this.m_IsUpgradeToVersionIDNull ? null : (object)this.m_UpgradeToVersionID);
 				values.Add(this.m_UpgradeUntil);
-				values.Add(this.m_UpgradeUntilDate);
+				values.Add(this.m_IsUpgradeUntilDateNull ? null : (object)this.m_UpgradeUntilDate);
 				values.AddRange(base.Values);
 				return values;
 			}

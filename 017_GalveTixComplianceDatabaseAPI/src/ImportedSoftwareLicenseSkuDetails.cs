@@ -246,15 +246,15 @@ public class ImportedSoftwareLicenseSkuDetails : DatabaseObject, System.ICloneab
                 ArrayList valueCollection = new ArrayList();
                 valueCollection.Add(this.m_ComplianceConnectionID);
                 valueCollection.Add(this.m_ExternalLicenseID);
-                valueCollection.Add(this.m_LicenseName);
-                valueCollection.Add(this.m_SoftwareLicenseTypeID);
-                valueCollection.Add(this.m_EntitlementCount);
+                valueCollection.Add(this.m_IsLicenseNameNull ? null : (object)this.m_LicenseName);
+                valueCollection.Add(this.m_IsSoftwareLicenseTypeIDNull ? null : (object)this.m_SoftwareLicenseTypeID);
+                valueCollection.Add(this.m_IsEntitlementCountNull ? null : (object)this.m_EntitlementCount);
                 valueCollection.Add(this.m_IsSubscription);
-                valueCollection.Add(this.m_ExpiryDate);
-                valueCollection.Add(this.m_PartNo);
-                valueCollection.Add(this.m_SoftwareLicenseID);
-                valueCollection.Add(this.m_SoftwareSkuID);
-                valueCollection.Add(this.m_SoftwareLicenseDefinitionID);
+                valueCollection.Add(this.m_IsExpiryDateNull ? null : (object)this.m_ExpiryDate);
+                valueCollection.Add(this.m_IsPartNoNull ? null : (object)this.m_PartNo);
+                valueCollection.Add(this.m_IsSoftwareLicenseIDNull ? null : (object)this.m_SoftwareLicenseID);
+                valueCollection.Add(this.m_IsSoftwareSkuIDNull ? null : (object)this.m_SoftwareSkuID);
+                valueCollection.Add(this.m_IsSoftwareLicenseDefinitionIDNull ? null : (object)this.m_SoftwareLicenseDefinitionID);
                 valueCollection.AddRange(base.Values);
                 return valueCollection;
             }

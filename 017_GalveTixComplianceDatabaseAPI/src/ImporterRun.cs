@@ -326,15 +326,15 @@ namespace GalveTix.Compliance.Database.API
             {
                 ArrayList list = new ArrayList();
                 list.Add((object) m_ImporterRunID);
-                list.Add((object) m_LicenseMeasurementID);
-                list.Add((object) m_StartDate);
-                list.Add((object) m_EndDate);
-                list.Add((object) m_ImportSourcesAppliedDate);
+                list.Add(m_IsLicenseMeasurementIDNull ? null : (object) m_LicenseMeasurementID);
+                list.Add(m_IsStartDateNull ? null : (object) m_StartDate);
+                list.Add(m_IsEndDateNull ? null : (object) m_EndDate);
+                list.Add(m_IsImportSourcesAppliedDateNull ? null : (object) m_ImportSourcesAppliedDate);
                 list.Add((object) m_Arguments);
                 list.Add((object) m_RunAs);
-                list.Add((object) m_Comment);
-                list.Add((object) m_EventLogSummaryID);
-                list.Add((object) m_Success);
+                list.Add(m_IsCommentNull ? null : (object) m_Comment);
+                list.Add(m_IsEventLogSummaryIDNull ? null : (object) m_EventLogSummaryID);
+                list.Add(m_IsSuccessNull ? null : (object) m_Success);
                 list.AddRange(base.Values);
                 return list;
             }

@@ -185,15 +185,15 @@ namespace GalveTix.Compliance.Database.API {
                 values.Add(this.m_ImporterStepValidationIssueID);
                 values.Add(this.m_ImporterRunID);
                 values.Add(this.m_ComplianceConnectionID);
-                values.Add(this.m_ProcedureName);
-                values.Add(this.m_StepName);
+                values.Add(this.m_IsProcedureNameNull ? null : (object)this.m_ProcedureName);
+                values.Add(this.m_IsStepNameNull ? null : (object)this.m_StepName);
                 values.Add(this.m_RowSkipped);
-                values.Add(this.m_ColErrorReason);
-                values.Add(this.m_ColumnName);
-                values.Add(this.m_RowNumber);
-                values.Add(this.m_AffectedItem);
-                values.Add(this.m_ImporterStepValidationIssueTypeID);
-                values.Add(this.m_OccurrenceDate);
+                values.Add(this.m_IsColErrorReasonNull ? null : (object)this.m_ColErrorReason);
+                values.Add(this.m_IsColumnNameNull ? null : (object)this.m_ColumnName);
+                values.Add(this.m_IsRowNumberNull ? null : (object)this.m_RowNumber);
+                values.Add(this.m_IsAffectedItemNull ? null : (object)this.m_AffectedItem);
+                values.Add(this.m_IsImporterStepValidationIssueTypeIDNull ? null : (object)this.m_ImporterStepValidationIssueTypeID);
+                values.Add(this.m_IsOccurrenceDateNull ? null : (object)this.m_OccurrenceDate);
                 values.AddRange(base.Values);
                 return values;
             }

@@ -168,7 +168,7 @@ namespace GalveTix.Compliance.Database.API
 
                 alValues.Add(m_InstallerEvidenceID);
                 alValues.Add(m_ComplianceComputerID);
-                alValues.Add(m_InstanceName);
+                alValues.Add(m_IsInstanceNameNull ? null : (object)m_InstanceName);
                 alValues.Add(m_AttributeID);
                 alValues.Add(m_Value);
 

@@ -361,22 +361,22 @@ namespace GalveTix.Compliance.Database.API
 				temp.Add(m_InstalledSoftwareID);
 				temp.Add(m_ComplianceComputerID);
 				temp.Add(m_SoftwareTitleID);
-				temp.Add(m_IsUsed);
-				temp.Add(m_SoftwareLicenseID);
-				temp.Add(m_SoftwareLicenseAllocationID);
+				temp.Add(m_IsIsUsedNull ? null : (object)m_IsUsed);
+				temp.Add(m_IsSoftwareLicenseIDNull ? null : (object)m_SoftwareLicenseID);
+				temp.Add(m_IsSoftwareLicenseAllocationIDNull ? null : (object)m_SoftwareLicenseAllocationID);
 				temp.Add(m_ComputerName);
 				temp.Add(m_DomainName);
-				temp.Add(m_AssignedUser);
-				temp.Add(m_CalculatedUser);
+				temp.Add(m_IsAssignedUserNull ? null : (object)m_AssignedUser);
+				temp.Add(m_IsCalculatedUserNull ? null : (object)m_CalculatedUser);
 				temp.Add(m_SoftwareTitleName);
 				temp.Add(m_SoftwareTitleVersion);
-				temp.Add(m_LicenseName);
-				temp.Add(m_InstanceName);
+				temp.Add(m_IsLicenseNameNull ? null : (object)m_LicenseName);
+				temp.Add(m_IsInstanceNameNull ? null : (object)m_InstanceName);
 				temp.Add(m_IsLicensable);
-				temp.Add(m_DiscoveryDate);
-				temp.Add(m_LastUsedDate);
-				temp.Add(m_InstanceID);
-				temp.Add(m_InstanceTypeID);
+				temp.Add(m_IsDiscoveryDateNull ? null : (object)m_DiscoveryDate);
+				temp.Add(m_IsLastUsedDateNull ? null : (object)m_LastUsedDate);
+				temp.Add(m_IsInstanceIDNull ? null : (object)m_InstanceID);
+				temp.Add(m_IsInstanceTypeIDNull ? null : (object)m_InstanceTypeID);
 				temp.AddRange(base.Values);
 
 

@@ -160,12 +160,12 @@ namespace GalveTix.Compliance.Database.API {
                 local.Add(this.m_ComplianceComputerID);
                 local.Add(this.m_SoftwareTitleID);
                 local.Add(this.m_ComplianceUserID);
-                local.Add(this.m_SoftwareLicenseID);
-                local.Add(this.m_SoftwareLicenseAllocationID);
+                local.Add(this.m_IsSoftwareLicenseIDNull ? null : (object)this.m_SoftwareLicenseID);
+                local.Add(this.m_IsSoftwareLicenseAllocationIDNull ? null : (object)this.m_SoftwareLicenseAllocationID);
                 local.Add(this.m_IsLicensed);
                 local.Add(this.m_UsageSessions);
                 local.Add(this.m_UsageActiveTime);
-                local.Add(this.m_LastUsedDate);
+                local.Add(this.m_IsLastUsedDateNull ? null : (object)this.m_LastUsedDate);
                 local.Add(this.m_AccessModeID);
                 local.AddRange(base.Values);
                 return local;

@@ -233,19 +233,18 @@ namespace GalveTix.Compliance.Database.API
 			get
 			{
 				ArrayList l_Result = new ArrayList();
-				// Values come from the backing fields and ignore the null flags, so a null field
-				// shows its hidden number or default date. Pair it with the null flags, or use the
-				// indexer, to get real nulls.
+				// Values come from the backing fields, but a field whose null flag is set is added
+				// as null, as the indexer gives it.
 				l_Result.Add(this.m_InstalledSoftwareUsageID);
-				l_Result.Add(this.m_ComplianceUserID);
-				l_Result.Add(this.m_SoftwareLicenseID);
-				l_Result.Add(this.m_SoftwareLicenseAllocationID);
+				l_Result.Add(this.m_IsComplianceUserIDNull ? null : (object)this.m_ComplianceUserID);
+				l_Result.Add(this.m_IsSoftwareLicenseIDNull ? null : (object)this.m_SoftwareLicenseID);
+				l_Result.Add(this.m_IsSoftwareLicenseAllocationIDNull ? null : (object)this.m_SoftwareLicenseAllocationID);
 				l_Result.Add(this.m_IsLicensed);
 				l_Result.Add(this.m_UsageSessions);
 				l_Result.Add(this.m_UsageActiveTime);
 				l_Result.Add(this.m_ComplianceComputerID);
 				l_Result.Add(this.m_SoftwareTitleID);
-				l_Result.Add(this.m_LastUsedDate);
+				l_Result.Add(this.m_IsLastUsedDateNull ? null : (object)this.m_LastUsedDate);
 				l_Result.Add(this.m_AccessModeID);
 				l_Result.AddRange(base.Values);
 				return l_Result;

@@ -122,7 +122,7 @@ namespace GalveTix.Compliance.Database.API
             get
             {
                 ArrayList list = new ArrayList();
-				list.Add(m_InstallerEvidenceID);				list.Add(m_OperatorManageStateID);				list.Add(m_Ignored);				list.AddRange(base.Values);
+				list.Add(m_InstallerEvidenceID);				list.Add(m_IsOperatorManageStateIDNull ? null : (object)m_OperatorManageStateID);				list.Add(m_IsIgnoredNull ? null : (object)m_Ignored);				list.AddRange(base.Values);
 
                 return list;
             }

@@ -367,7 +367,7 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList values = new ArrayList();
 				values.Add(m_InstallerEvidenceMatchCountID);
 				values.Add(m_InstallerEvidenceID);
-				values.Add(m_ComplianceConnectionID);
+				values.Add(m_IsComplianceConnectionIDNull ? null : (object)m_ComplianceConnectionID);
 				values.Add(m_MatchedCount);
 				values.Add(m_InstallCount);
 				values.AddRange(base.Values);

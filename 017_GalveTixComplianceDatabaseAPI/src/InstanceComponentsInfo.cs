@@ -173,15 +173,15 @@ namespace GalveTix.Compliance.Database.API
                 list.Add(m_InstanceID);
                 list.Add(m_InstanceSoftwareTitleID);
                 list.Add(m_SoftwareTitleID);
-                list.Add(m_LicenseID);
+                list.Add(m_IsLicenseIDNull ? null : (object)m_LicenseID);
                 list.Add(m_ComponentName);
-                list.Add(m_isPurchased);
+                list.Add(m_IsisPurchasedNull ? null : (object)m_isPurchased);
                 list.Add(m_isInstalled);
-                list.Add(m_isUsed);
+                list.Add(m_IsisUsedNull ? null : (object)m_isUsed);
                 list.Add(m_UsedInInventory);
-                list.Add(m_UsedOverride);
+                list.Add(m_IsUsedOverrideNull ? null : (object)m_UsedOverride);
                 list.Add(m_isLicensable);
-                list.Add(m_UsageSource);
+                list.Add(m_IsUsageSourceNull ? null : (object)m_UsageSource);
                 list.AddRange(base.Values);
                 return list;
             }

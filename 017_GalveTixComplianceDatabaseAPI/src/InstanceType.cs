@@ -162,7 +162,7 @@ namespace GalveTix.Compliance.Database.API
 				list.Add(m_InstanceTypeID);
 				list.Add(m_ResourceName);
 				list.Add(m_DefaultValue);
-				list.Add(m_XMLFile);
+				list.Add(m_IsXMLFileNull ? null : (object)m_XMLFile);
 				list.AddRange(base.Values);
 				return list;
 			}

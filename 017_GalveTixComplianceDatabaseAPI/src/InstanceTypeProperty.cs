@@ -232,7 +232,7 @@ namespace GalveTix.Compliance.Database.API
 				_Fields.Add(m_InstanceTypePropertyID);
 				_Fields.Add(m_PropertyName);
 				_Fields.Add(m_InstanceTypeID);
-				_Fields.Add(m_CustomPropertyDisplayXMLID);
+				_Fields.Add(m_IsCustomPropertyDisplayXMLIDNull ? null : (object)m_CustomPropertyDisplayXMLID);
 				_Fields.AddRange(base.Values);
 				return _Fields;
 			}

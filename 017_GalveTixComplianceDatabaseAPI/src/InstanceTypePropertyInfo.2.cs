@@ -275,10 +275,10 @@ namespace GalveTix.Compliance.Database.API
 				_Values.Add(this.m_ComplianceComputerTypeID);
 				_Values.Add(this.m_PropertyName);
 				_Values.Add(this.m_DisplayName);
-				_Values.Add(this.m_XMLSnippet);
-				_Values.Add(this.m_InsertXPath);
-				_Values.Add(this.m_XMLInsertTypeID);
-				_Values.Add(this.m_InsertOrder);
+				_Values.Add(this.m_IsXMLSnippetNull ? null : (object)this.m_XMLSnippet);
+				_Values.Add(this.m_IsInsertXPathNull ? null : (object)this.m_InsertXPath);
+				_Values.Add(this.m_IsXMLInsertTypeIDNull ? null : (object)this.m_XMLInsertTypeID);
+				_Values.Add(this.m_IsInsertOrderNull ? null : (object)this.m_InsertOrder);
 				_Values.AddRange(base.Values);
 				return _Values;
 			}

@@ -286,10 +286,10 @@ namespace GalveTix.Compliance.Database.API
                 arrayList.Add(this.m_InstanceTypeID);
                 arrayList.Add(this.m_PropertyName);
                 arrayList.Add(this.m_DisplayName);
-                arrayList.Add(this.m_XMLSnippet);
-                arrayList.Add(this.m_InsertXPath);
-                arrayList.Add(this.m_XMLInsertTypeID);
-                arrayList.Add(this.m_InsertOrder);
+                arrayList.Add(this.m_IsXMLSnippetNull ? null : (object)this.m_XMLSnippet);
+                arrayList.Add(this.m_IsInsertXPathNull ? null : (object)this.m_InsertXPath);
+                arrayList.Add(this.m_IsXMLInsertTypeIDNull ? null : (object)this.m_XMLInsertTypeID);
+                arrayList.Add(this.m_IsInsertOrderNull ? null : (object)this.m_InsertOrder);
                 arrayList.AddRange(base.Values);
                 return arrayList;
             }

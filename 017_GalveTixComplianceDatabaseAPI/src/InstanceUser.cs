@@ -263,13 +263,12 @@ namespace GalveTix.Compliance.Database.API
                 list.Add(m_InstanceID);
                 list.Add(m_LicenseUserID);
                 list.Add(m_Quantity);
-                // Raw member values are listed, so a null date field appears here as its stored
-                // DateTime, not as null; use the indexer to see nulls.
-                list.Add(m_AccountStatus);
-                list.Add(m_CreationDate);
-                list.Add(m_LastLogonDate);
-                list.Add(m_DefaultTablespace);
-                list.Add(m_TempTablespace);
+                // A null date field is added as null, as the indexer returns it.
+                list.Add(m_IsAccountStatusNull ? null : (object)m_AccountStatus);
+                list.Add(m_IsCreationDateNull ? null : (object)m_CreationDate);
+                list.Add(m_IsLastLogonDateNull ? null : (object)m_LastLogonDate);
+                list.Add(m_IsDefaultTablespaceNull ? null : (object)m_DefaultTablespace);
+                list.Add(m_IsTempTablespaceNull ? null : (object)m_TempTablespace);
                 list.Add(m_IsManualUser);
                 list.AddRange(base.Values);
                 return list;

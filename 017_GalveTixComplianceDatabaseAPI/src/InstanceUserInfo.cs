@@ -162,12 +162,11 @@ fields.AddRange(base.UserFields);
 		public override ICollection Values {
 			get {
 				ArrayList values = new ArrayList();
-				// The raw m_Description is added here, so a description flagged as null may still
-				// show its old text.
+				// A description flagged as null is added as null, never as its old text.
 				values.Add(m_InstanceID);
 				values.Add(m_LicenseUserID);
 				values.Add(m_LicenseUserLogin);
-				values.Add(m_Description);
+				values.Add(m_IsDescriptionNull ? null : (object)m_Description);
 values.Add(m_Quantity);
 values.Add(m_IsManualUser);
 values.AddRange(base.Values);

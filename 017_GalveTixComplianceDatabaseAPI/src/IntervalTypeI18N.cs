@@ -127,7 +127,7 @@ namespace GalveTix.Compliance.Database.API
                 
                 l_Values.Add(m_IntervalTypeID                        );
                 l_Values.Add(m_ResourceName                          );
-                l_Values.Add(m_DefaultValue                          );
+                l_Values.Add(m_IsDefaultValueNull ? null : (object)m_DefaultValue                          );
                 l_Values.AddRange(base.Values                        );
                 
                 return(l_Values);

@@ -154,7 +154,7 @@ namespace GalveTix.Compliance.Database.API {
             get {
                 System.Collections.ArrayList basrList = new System.Collections.ArrayList();
                 basrList.Add(this.m_KnownOracleServiceID);
-                basrList.Add(this.m_KnownOracleListenerID);
+                basrList.Add(this.m_IsKnownOracleListenerIDNull ? null : (object)this.m_KnownOracleListenerID);
                 basrList.Add(this.m_DeviceID);
                 basrList.Add(this.m_Name);
                 basrList.Add(this.m_ManuallyAdded);

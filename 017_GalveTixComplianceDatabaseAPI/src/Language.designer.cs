@@ -207,10 +207,10 @@ namespace GalveTix.Compliance.Database.API
             get {
                 ArrayList valueList = new ArrayList();
                 valueList.Add(this.m_LangCode3);
-                valueList.Add(this.m_LangCode2);
+                valueList.Add(this.m_IsLangCode2Null ? null : (object)this.m_LangCode2);
                 valueList.Add(this.m_EnglishName);
-                valueList.Add(this.m_LocalName);
-                valueList.Add(this.m_MSLanguageID);
+                valueList.Add(this.m_IsLocalNameNull ? null : (object)this.m_LocalName);
+                valueList.Add(this.m_IsMSLanguageIDNull ? null : (object)this.m_MSLanguageID);
                 valueList.AddRange(base.Values);
                 return valueList;
             }

@@ -325,25 +325,25 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList list = new ArrayList();
 				list.Add(m_SoftwareLicenseID);
-				list.Add(m_ComplianceComputerID);
-				list.Add(m_Name);
-				list.Add(m_Domain);
-				list.Add(m_LicensesConsumed);
+				list.Add(m_IsComplianceComputerIDNull ? null : (object)m_ComplianceComputerID);
+				list.Add(m_IsNameNull ? null : (object)m_Name);
+				list.Add(m_IsDomainNull ? null : (object)m_Domain);
+				list.Add(m_IsLicensesConsumedNull ? null : (object)m_LicensesConsumed);
 				list.Add(m_LicensesCalculated);
 				list.Add(m_Installed);
 				list.Add(m_Assigned);
 				list.Add(m_Used);
-				list.Add(m_SoftwareLicenseAllocationUserTypeID);
-				list.Add(m_LicensesUsedCount);
-				list.Add(m_ComplianceUserID);
-				list.Add(m_CreationUser);
-				list.Add(m_NumberOfProcessors);
-				list.Add(m_NumberOfCores);
-				list.Add(m_SoftwareLicenseKeyValue);
+				list.Add(m_IsSoftwareLicenseAllocationUserTypeIDNull ? null : (object)m_SoftwareLicenseAllocationUserTypeID);
+				list.Add(m_IsLicensesUsedCountNull ? null : (object)m_LicensesUsedCount);
+				list.Add(m_IsComplianceUserIDNull ? null : (object)m_ComplianceUserID);
+				list.Add(m_IsCreationUserNull ? null : (object)m_CreationUser);
+				list.Add(m_IsNumberOfProcessorsNull ? null : (object)m_NumberOfProcessors);
+				list.Add(m_IsNumberOfCoresNull ? null : (object)m_NumberOfCores);
+				list.Add(m_IsSoftwareLicenseKeyValueNull ? null : (object)m_SoftwareLicenseKeyValue);
 				list.Add(m_PointsUsed);
 				list.Add(m_NumberAllocated);
-				list.Add(m_SoftwareLicenseExemptionReason);
-				list.Add(m_SoftwareLicenseExemptionReasonID);
+				list.Add(m_IsSoftwareLicenseExemptionReasonNull ? null : (object)m_SoftwareLicenseExemptionReason);
+				list.Add(m_IsSoftwareLicenseExemptionReasonIDNull ? null : (object)m_SoftwareLicenseExemptionReasonID);
 				list.AddRange(base.Values);
 				return list;
 			}

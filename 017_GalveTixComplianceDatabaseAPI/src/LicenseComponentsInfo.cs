@@ -117,12 +117,12 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList all = new ArrayList();
 				all.Add(m_IsLicense);
-				all.Add(m_Name);
-				all.Add(m_LicenseID);
-				all.Add(m_SoftwareTitleID);
+				all.Add(m_IsNameNull ? null : (object)m_Name);
+				all.Add(m_IsLicenseIDNull ? null : (object)m_LicenseID);
+				all.Add(m_IsSoftwareTitleIDNull ? null : (object)m_SoftwareTitleID);
 				all.Add(m_LicenseStatusID);
-				all.Add(m_BreachReason);
-				all.Add(m_Version);
+				all.Add(m_IsBreachReasonNull ? null : (object)m_BreachReason);
+				all.Add(m_IsVersionNull ? null : (object)m_Version);
 				all.AddRange(base.Values);
 				return all;
 			}		

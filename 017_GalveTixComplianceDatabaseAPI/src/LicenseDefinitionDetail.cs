@@ -280,8 +280,7 @@ namespace GalveTix.Compliance.Database.API
 		{
 			get
 			{
-				// These are the raw fields, so a price flagged null still appears here as its
-				// stored number, not as null.
+				// A price flagged null is added as null, not as its stored number.
 				ArrayList list = new ArrayList();
 				list.Add(m_SoftwareLicenseDefinitionID);
 				list.Add(m_Name);
@@ -289,8 +288,8 @@ namespace GalveTix.Compliance.Database.API
 				list.Add(m_Publisher);
 				list.Add(m_IsUpgrade);
 				list.Add(m_NumberPurchased);
-				list.Add(m_PurchasePrice);
-				list.Add(m_PurchasePriceRateID);
+				list.Add(m_IsPurchasePriceNull ? null : (object)m_PurchasePrice);
+				list.Add(m_IsPurchasePriceRateIDNull ? null : (object)m_PurchasePriceRateID);
 				list.Add(m_LicenseTypeID);
 				list.Add(m_LicenseTypeDisplay);
 				list.Add(m_Group);

@@ -139,7 +139,7 @@ namespace GalveTix.Compliance.Database.API
 				Values.Add(this.m_LicenseMeasurementID);
 				Values.Add(this.m_MeasurementCode);
 				Values.Add(this.m_MeasurementTime);
-				Values.Add(this.m_MeasurementEndTime);
+				Values.Add(this.m_IsMeasurementEndTimeNull ? null : (object)this.m_MeasurementEndTime);
 				Values.Add(this.m_Success);
 				Values.Add(this.m_Description);
 				Values.Add(this.m_IsPartial);

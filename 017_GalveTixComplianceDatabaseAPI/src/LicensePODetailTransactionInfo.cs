@@ -531,33 +531,32 @@ namespace GalveTix.Compliance.Database.API {
         [XmlIgnore()]
         public override ICollection Values {
             get {
-                // These are raw backing fields, not the properties. A column flagged null still
-                // contributes its leftover value, such as 0, an old date or an old string, rather
-                // than null, so the null flags must be checked alongside this list.
+                // These are the backing fields. A column flagged null is added as null rather than
+                // its leftover value, such as 0, an old date or an old string.
                 ArrayList list = new ArrayList();                list.Add(this.m_SoftwareLicenseID);
                 list.Add(this.m_PurchaseOrderDetailID);
                 list.Add(this.m_PurchaseOrderDetailName);
                 list.Add(this.m_PurchaseOrderID);
                 list.Add(this.m_PurchaseOrderNo);
-                list.Add(this.m_PurchaseOrderDate);
-                list.Add(this.m_TransactionAdjustment);
-                list.Add(this.m_TransactionDate);
-                list.Add(this.m_Quantity);
-                list.Add(this.m_EffectiveQuantity);
-                list.Add(this.m_TotalPrice);
-                list.Add(this.m_CostCenterPath);
-                list.Add(this.m_BusinessUnitPath);
-                list.Add(this.m_LocationPath);
-                list.Add(this.m_PurchaseOrderDetailType);
-                list.Add(this.m_PurchaseOrderDetailTypeID);
-                list.Add(this.m_SoftwareSkuTypeID);
+                list.Add(this.m_IsPurchaseOrderDateNull ? null : (object)this.m_PurchaseOrderDate);
+                list.Add(this.m_IsTransactionAdjustmentNull ? null : (object)this.m_TransactionAdjustment);
+                list.Add(this.m_IsTransactionDateNull ? null : (object)this.m_TransactionDate);
+                list.Add(this.m_IsQuantityNull ? null : (object)this.m_Quantity);
+                list.Add(this.m_IsEffectiveQuantityNull ? null : (object)this.m_EffectiveQuantity);
+                list.Add(this.m_IsTotalPriceNull ? null : (object)this.m_TotalPrice);
+                list.Add(this.m_IsCostCenterPathNull ? null : (object)this.m_CostCenterPath);
+                list.Add(this.m_IsBusinessUnitPathNull ? null : (object)this.m_BusinessUnitPath);
+                list.Add(this.m_IsLocationPathNull ? null : (object)this.m_LocationPath);
+                list.Add(this.m_IsPurchaseOrderDetailTypeNull ? null : (object)this.m_PurchaseOrderDetailType);
+                list.Add(this.m_IsPurchaseOrderDetailTypeIDNull ? null : (object)this.m_PurchaseOrderDetailTypeID);
+                list.Add(this.m_IsSoftwareSkuTypeIDNull ? null : (object)this.m_SoftwareSkuTypeID);
                 list.Add(this.m_TotalConsumedCount);
                 list.Add(this.m_TotalUpgradedCount);
-                list.Add(this.m_EntitlementTransactionTypeID);
+                list.Add(this.m_IsEntitlementTransactionTypeIDNull ? null : (object)this.m_EntitlementTransactionTypeID);
                 list.Add(this.m_EntitlementTransactionStateID);
-                list.Add(this.m_TransactionAdjustmentDefault);
+                list.Add(this.m_IsTransactionAdjustmentDefaultNull ? null : (object)this.m_TransactionAdjustmentDefault);
                 list.Add(this.m_AllowMaintenanceGap);
-                list.Add(this.m_EntitlementTransactionID);
+                list.Add(this.m_IsEntitlementTransactionIDNull ? null : (object)this.m_EntitlementTransactionID);
                 // The base values are appended last so that position i still matches name i in
                 // Fields.
                 list.AddRange(base.Values);

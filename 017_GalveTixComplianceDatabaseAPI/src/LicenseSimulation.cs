@@ -125,8 +125,8 @@ public class LicenseSimulation : DatabaseObject, ICloneable
             values.Add(m_LicenseSimulationScenarioID);
             values.Add(m_LastModified);
             values.Add(m_ComplianceOperatorID);
-            values.Add(m_DisplayName);
-            values.Add(m_DisplayRateID);
+            values.Add(m_IsDisplayNameNull ? null : (object)m_DisplayName);
+            values.Add(m_IsDisplayRateIDNull ? null : (object)m_DisplayRateID);
             values.AddRange(base.Values);
             return values;
         }

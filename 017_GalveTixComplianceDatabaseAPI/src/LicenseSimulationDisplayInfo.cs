@@ -371,9 +371,8 @@ namespace GalveTix.Compliance.Database.API
 		}
 
 		/// <summary>
-		/// This list reads the backing fields directly, so a numeric column flagged null still
-		/// yields its last stored number instead of null. Use the indexer to get null for empty
-		/// columns.
+		/// This list reads the backing fields, but a column flagged null is added as null,
+		/// as the indexer gives it.
 		/// </summary>
 		[XmlIgnore]
 		public override ICollection Values
@@ -382,34 +381,34 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList values = new ArrayList();
 				values.Add(m_RowID);
-				values.Add(m_ParentRowID);
+				values.Add(m_IsParentRowIDNull ? null : (object)m_ParentRowID);
 				values.Add(m_Name);
 				values.Add(m_LicenseSimulationRowTypeID);
 				values.Add(m_LicenseSimulationRowType);
 				values.Add(m_LicenseSimulationChangeTypeID);
 				values.Add(m_LicenseSimulationChangeType);
-				values.Add(m_Manufacturer);
-				values.Add(m_ModelNo);
-				values.Add(m_ChassisNumber);
-				values.Add(m_SerialNumber);
-				values.Add(m_ProcessorType);
-				values.Add(m_MaxClockSpeed);
-				values.Add(m_NumSockets);
-				values.Add(m_PoolType);
-				values.Add(m_PoolTypeID);
-				values.Add(m_VMType);
-				values.Add(m_VMTypeID);
-				values.Add(m_OperatingSystem);
-				values.Add(m_ClusterName);
+				values.Add(m_IsManufacturerNull ? null : (object)m_Manufacturer);
+				values.Add(m_IsModelNoNull ? null : (object)m_ModelNo);
+				values.Add(m_IsChassisNumberNull ? null : (object)m_ChassisNumber);
+				values.Add(m_IsSerialNumberNull ? null : (object)m_SerialNumber);
+				values.Add(m_IsProcessorTypeNull ? null : (object)m_ProcessorType);
+				values.Add(m_IsMaxClockSpeedNull ? null : (object)m_MaxClockSpeed);
+				values.Add(m_IsNumSocketsNull ? null : (object)m_NumSockets);
+				values.Add(m_IsPoolTypeNull ? null : (object)m_PoolType);
+				values.Add(m_IsPoolTypeIDNull ? null : (object)m_PoolTypeID);
+				values.Add(m_IsVMTypeNull ? null : (object)m_VMType);
+				values.Add(m_IsVMTypeIDNull ? null : (object)m_VMTypeID);
+				values.Add(m_IsOperatingSystemNull ? null : (object)m_OperatingSystem);
+				values.Add(m_IsClusterNameNull ? null : (object)m_ClusterName);
 				values.Add(m_IsCapped);
-				values.Add(m_NumProcessors);
-				values.Add(m_NumCores);
-				values.Add(m_NumThreads);
+				values.Add(m_IsNumProcessorsNull ? null : (object)m_NumProcessors);
+				values.Add(m_IsNumCoresNull ? null : (object)m_NumCores);
+				values.Add(m_IsNumThreadsNull ? null : (object)m_NumThreads);
 				values.Add(m_IsRelevant);
-				values.Add(m_PointsConsumed);
-				values.Add(m_PointsChanged);
-				values.Add(m_LicenseSimulationHWDetailsID);
-				values.Add(m_LicenseSimulationSWDetailsID);
+				values.Add(m_IsPointsConsumedNull ? null : (object)m_PointsConsumed);
+				values.Add(m_IsPointsChangedNull ? null : (object)m_PointsChanged);
+				values.Add(m_IsLicenseSimulationHWDetailsIDNull ? null : (object)m_LicenseSimulationHWDetailsID);
+				values.Add(m_IsLicenseSimulationSWDetailsIDNull ? null : (object)m_LicenseSimulationSWDetailsID);
 				// The base values come last, in the same position as base.Fields in Fields.
 				values.AddRange(base.Values);
 				return values;

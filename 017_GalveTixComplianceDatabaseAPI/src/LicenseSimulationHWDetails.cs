@@ -511,37 +511,37 @@ namespace GalveTix.Compliance.Database.API
         {
             get
             {
-                // This reads backing fields directly. A field flagged null still contributes its
-                // stored raw value (for example 0, or the old date), not null, and the flags
-                // themselves are not included.
+                // This reads backing fields directly. A field flagged null contributes null, not its
+                // stored raw value (for example 0, or the old date); the flags themselves are not
+                // included.
                 ArrayList values = new ArrayList();
                 values.Add(m_LicenseSimulationHWDetailsID);
                 values.Add(m_LicenseSimulationScenarioID);
-                values.Add(m_Name);
+                values.Add(m_IsNameNull ? null : (object)m_Name);
                 values.Add(m_LicenseSimulationRowTypeID);
-                values.Add(m_Manufacturer);
-                values.Add(m_ModelNo);
-                values.Add(m_ChassisNumber);
-                values.Add(m_SerialNo);
-                values.Add(m_ProcessorType);
-                values.Add(m_MaxClockSpeed);
-                values.Add(m_PurchaseDate);
-                values.Add(m_NumSockets);
-                values.Add(m_PoolTypeID);
-                values.Add(m_VMTypeID);
-                values.Add(m_OperatingSystem);
-                values.Add(m_NumProcessors);
-                values.Add(m_NumCores);
-                values.Add(m_NumThreads);
-                values.Add(m_MaxNumberOfLogicalProcessors);
-                values.Add(m_ParentLicenseSimulationHWDetailsID);
-                values.Add(m_HostLicenseSimulationHWDetailsID);
-                values.Add(m_ComplianceComputerID);
-                values.Add(m_VMLayerID);
+                values.Add(m_IsManufacturerNull ? null : (object)m_Manufacturer);
+                values.Add(m_IsModelNoNull ? null : (object)m_ModelNo);
+                values.Add(m_IsChassisNumberNull ? null : (object)m_ChassisNumber);
+                values.Add(m_IsSerialNoNull ? null : (object)m_SerialNo);
+                values.Add(m_IsProcessorTypeNull ? null : (object)m_ProcessorType);
+                values.Add(m_IsMaxClockSpeedNull ? null : (object)m_MaxClockSpeed);
+                values.Add(m_IsPurchaseDateNull ? null : (object)m_PurchaseDate);
+                values.Add(m_IsNumSocketsNull ? null : (object)m_NumSockets);
+                values.Add(m_IsPoolTypeIDNull ? null : (object)m_PoolTypeID);
+                values.Add(m_IsVMTypeIDNull ? null : (object)m_VMTypeID);
+                values.Add(m_IsOperatingSystemNull ? null : (object)m_OperatingSystem);
+                values.Add(m_IsNumProcessorsNull ? null : (object)m_NumProcessors);
+                values.Add(m_IsNumCoresNull ? null : (object)m_NumCores);
+                values.Add(m_IsNumThreadsNull ? null : (object)m_NumThreads);
+                values.Add(m_IsMaxNumberOfLogicalProcessorsNull ? null : (object)m_MaxNumberOfLogicalProcessors);
+                values.Add(m_IsParentLicenseSimulationHWDetailsIDNull ? null : (object)m_ParentLicenseSimulationHWDetailsID);
+                values.Add(m_IsHostLicenseSimulationHWDetailsIDNull ? null : (object)m_HostLicenseSimulationHWDetailsID);
+                values.Add(m_IsComplianceComputerIDNull ? null : (object)m_ComplianceComputerID);
+                values.Add(m_IsVMLayerIDNull ? null : (object)m_VMLayerID);
                 values.Add(m_LicenseSimulationChangeTypeID);
-                values.Add(m_ClusterID);
+                values.Add(m_IsClusterIDNull ? null : (object)m_ClusterID);
                 values.Add(m_AffinityEnabled);
-                values.Add(m_CoreAffinity);
+                values.Add(m_IsCoreAffinityNull ? null : (object)m_CoreAffinity);
                 // The base values come last, matching base.Fields at the end of Fields. Reordering
                 // either list breaks the pairing.
                 values.AddRange(base.Values);

@@ -157,8 +157,8 @@ namespace GalveTix.Compliance.Database.API
 				v_ArrayList.Add(m_LicenseSimulationScenarioID);
 				v_ArrayList.Add(m_LastModified);
 				v_ArrayList.Add(m_ComplianceOperatorID);
-				v_ArrayList.Add(m_DisplayName);
-				v_ArrayList.Add(m_DisplayRateID);
+				v_ArrayList.Add(m_IsDisplayNameNull ? null : (object)m_DisplayName);
+				v_ArrayList.Add(m_IsDisplayRateIDNull ? null : (object)m_DisplayRateID);
 				v_ArrayList.AddRange(base.Values);
 				return v_ArrayList;
 			}	

@@ -282,9 +282,9 @@ namespace GalveTix.Compliance.Database.API
                 values.Add(this.m_CapacityCount);
                 values.Add(this.m_IsCapped);
                 values.Add(this.m_PointsFactor);
-                values.Add(this.m_PointsConsumed);
-                values.Add(this.m_PointsUsed);
-                values.Add(this.m_CapacityPointsConsumed);
+                values.Add(this.m_IsPointsConsumedNull ? null : (object)this.m_PointsConsumed);
+                values.Add(this.m_IsPointsUsedNull ? null : (object)this.m_PointsUsed);
+                values.Add(this.m_IsCapacityPointsConsumedNull ? null : (object)this.m_CapacityPointsConsumed);
                 values.Add(this.m_PointsCalculated);
                 values.Add(this.m_Overridden);
                 values.AddRange(base.Values);

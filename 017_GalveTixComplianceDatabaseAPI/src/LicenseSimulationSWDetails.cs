@@ -269,15 +269,14 @@ public class LicenseSimulationSWDetails : DatabaseObject, ICloneable
 		{
 		    get
 		    {
-  				// The raw fields are read here, so the original ID shows as its stored int even
-  				// when the null flag is set, and not as null.
+  				// The original ID is added as null when its null flag is set, as the indexer gives
+  				// it.
   				ArrayList p_Values = new ArrayList();
   				p_Values.Add(this.m_LicenseSimulationSWDetailsID);
   				p_Values.Add(this.m_LicenseSimulationHWDetailsID);
   				p_Values.Add(this.m_LicenseSimulationScenarioID);
-  				// If the flag is set this is the last assigned value or 0, whereas the indexer
-  				// returns null in that case.
-  				p_Values.Add(this.m_OriginalLicenseSimulationSWDetailsID);
+  				// If the flag is set this is null, as the indexer returns in that case.
+  				p_Values.Add(this.m_IsOriginalLicenseSimulationSWDetailsIDNull ? null : (object)this.m_OriginalLicenseSimulationSWDetailsID);
   				p_Values.Add(this.m_Name);
   				p_Values.Add(this.m_SoftwareTitleID);
   				p_Values.Add(this.m_SoftwareLicenseID);

@@ -158,10 +158,9 @@ namespace GalveTix.Compliance.Database.API
             {
                 ArrayList l_Values = new ArrayList();
                 l_Values.Add( m_LicenseSimulationScenarioID );
-                // This adds the raw field even when the null flag is set, so a value left over
-                // from before the field was nulled can appear here. The indexer and the properties
-                // return null or 0 in that case.
-                l_Values.Add( m_OriginalLicenseSimulationScenarioID );
+                // This adds null while the null flag is set, as the indexer and the Nullable
+                // property do, not a value left over from before the field was nulled.
+                l_Values.Add( m_IsOriginalLicenseSimulationScenarioIDNull ? null : (object)m_OriginalLicenseSimulationScenarioID );
                 l_Values.AddRange( base.Values );
                 return l_Values;
             }

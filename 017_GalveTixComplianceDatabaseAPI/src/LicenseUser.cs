@@ -312,18 +312,18 @@ namespace GalveTix.Compliance.Database.API
 			get
 			{
 				ArrayList values = new ArrayList();
-				// Backing fields are read directly. For an optional field flagged as null through
-				// its null flag or the indexer, the field was cleared, so it appears here as null.
+				// Backing fields are read through their null flags, so an optional field flagged as
+				// null through its null flag or the indexer appears here as null.
 				values.Add(this.m_LicenseUserID);
 				values.Add(this.m_LicenseUserLogin);
 				values.Add(this.m_Description);
-				values.Add(this.m_EmployeeNumber);
-				values.Add(this.m_FirstName);
-				values.Add(this.m_LastName);
-				values.Add(this.m_Email);
-				values.Add(this.m_SAPClientCode);
-				values.Add(this.m_SAPInstallationNumber);
-				values.Add(this.m_CostCenter);
+				values.Add(this.m_IsEmployeeNumberNull ? null : (object)this.m_EmployeeNumber);
+				values.Add(this.m_IsFirstNameNull ? null : (object)this.m_FirstName);
+				values.Add(this.m_IsLastNameNull ? null : (object)this.m_LastName);
+				values.Add(this.m_IsEmailNull ? null : (object)this.m_Email);
+				values.Add(this.m_IsSAPClientCodeNull ? null : (object)this.m_SAPClientCode);
+				values.Add(this.m_IsSAPInstallationNumberNull ? null : (object)this.m_SAPInstallationNumber);
+				values.Add(this.m_IsCostCenterNull ? null : (object)this.m_CostCenter);
 				values.Add(this.m_LicenseUserTypeID);
 				values.AddRange(base.Values);
 				return values;

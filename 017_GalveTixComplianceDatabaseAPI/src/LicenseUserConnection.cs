@@ -221,7 +221,7 @@ namespace GalveTix.Compliance.Database.API
             {
                 System.Collections.ArrayList l_Values = new System.Collections.ArrayList();
                 l_Values.Add(this.m_LicenseUserID);
-                l_Values.Add(this.m_ComplianceConnectionID);
+                l_Values.Add(this.m_IsComplianceConnectionIDNull ? null : (object)this.m_ComplianceConnectionID);
                 l_Values.Add(this.m_ExternalID);
                 l_Values.AddRange(base.Values);
                 return l_Values;

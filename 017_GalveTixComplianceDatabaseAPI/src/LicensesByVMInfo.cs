@@ -179,19 +179,19 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList values = new ArrayList();
 				values.Add(this.m_ID);
-				values.Add(this.m_parentID);
-				values.Add(this.m_Name);
-				values.Add(this.m_LicenseName);
-				values.Add(this.m_LicenseVersion);
-				values.Add(this.m_LicenseEdition);
-				values.Add(this.m_LicenseType);
-				values.Add(this.m_LicensePublisher);
+				values.Add(this.m_IsparentIDNull ? null : (object)this.m_parentID);
+				values.Add(this.m_IsNameNull ? null : (object)this.m_Name);
+				values.Add(this.m_IsLicenseNameNull ? null : (object)this.m_LicenseName);
+				values.Add(this.m_IsLicenseVersionNull ? null : (object)this.m_LicenseVersion);
+				values.Add(this.m_IsLicenseEditionNull ? null : (object)this.m_LicenseEdition);
+				values.Add(this.m_IsLicenseTypeNull ? null : (object)this.m_LicenseType);
+				values.Add(this.m_IsLicensePublisherNull ? null : (object)this.m_LicensePublisher);
 				values.Add(this.m_Allocated);
 				values.Add(this.m_Level);
 				values.Add(this.m_SoftwareLicenseID);
-				values.Add(this.m_HostName);
-				values.Add(this.m_PoolFriendlyName);
-				values.Add(this.m_ComputerName);
+				values.Add(this.m_IsHostNameNull ? null : (object)this.m_HostName);
+				values.Add(this.m_IsPoolFriendlyNameNull ? null : (object)this.m_PoolFriendlyName);
+				values.Add(this.m_IsComputerNameNull ? null : (object)this.m_ComputerName);
 				values.AddRange(base.Values);
 
 				return values;

@@ -153,9 +153,9 @@ namespace GalveTix.Compliance.Database.API
 
 				list.Add (m_LocaleCode);
 				list.Add (m_LangCode3);
-				list.Add (m_CountryCode);
+				list.Add (m_IsCountryCodeNull ? null : (object)m_CountryCode);
 				list.Add (m_LocaleName);
-				list.Add (m_MSLocaleID);
+				list.Add (m_IsMSLocaleIDNull ? null : (object)m_MSLocaleID);
 				list.AddRange ( base.Values );
 
 				return list;

@@ -202,7 +202,7 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList values = new ArrayList();	// Instantiate an array.
 				values.Add(m_LogFileID);
 				values.Add(m_SessionUID);
-				values.Add(m_TaskStepID);
+				values.Add(m_IsTaskStepIDNull ? null : (object)m_TaskStepID);
 				values.Add(m_FileContent);
 				values.Add(m_FileExtension);
 				values.AddRange(base.Values);	// Take on value list from base class.

@@ -144,10 +144,10 @@ namespace GalveTix.Compliance.Database.API
 				l_Values.Add(this.m_SoftwareTitleID);
 				l_Values.Add(this.m_IsPlatform);
 				l_Values.Add(this.m_Quantity);
-				l_Values.Add(this.m_UnitPrice);
-				l_Values.Add(this.m_UnitPriceRateID);
-				l_Values.Add(this.m_SAUnitPrice);
-				l_Values.Add(this.m_SAUnitPriceRateID);
+				l_Values.Add(this.m_IsUnitPriceNull ? null : (object)this.m_UnitPrice);
+				l_Values.Add(this.m_IsUnitPriceRateIDNull ? null : (object)this.m_UnitPriceRateID);
+				l_Values.Add(this.m_IsSAUnitPriceNull ? null : (object)this.m_SAUnitPrice);
+				l_Values.Add(this.m_IsSAUnitPriceRateIDNull ? null : (object)this.m_SAUnitPriceRateID);
 				l_Values.AddRange(base.Values); // Include the ancestor's field
 				return l_Values;
 			}

@@ -137,9 +137,9 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList v_Values = new ArrayList();
 				v_Values.Add(this.m_MobileDeviceID);
 				v_Values.Add(this.m_ComplianceComputerID);
-				v_Values.Add(this.m_IMEI);
-				v_Values.Add(this.m_PhoneNo);
-				v_Values.Add(this.m_EmailAddress);
+				v_Values.Add(this.m_IsIMEINull ? null : (object)this.m_IMEI);
+				v_Values.Add(this.m_IsPhoneNoNull ? null : (object)this.m_PhoneNo);
+				v_Values.Add(this.m_IsEmailAddressNull ? null : (object)this.m_EmailAddress);
 				v_Values.AddRange(base.Values);
 				return v_Values;
 			}

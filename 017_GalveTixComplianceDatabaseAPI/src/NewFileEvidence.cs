@@ -231,13 +231,13 @@ namespace GalveTix.Compliance.Database.API {
                 valueList.Add(this.m_FileEvidenceID);
                 valueList.Add(this.m_FileEvidenceFileID);
                 valueList.Add(this.m_FileEvidenceCompanyID);
-                valueList.Add(this.m_FileEvidencePathID);
-                valueList.Add(this.m_FileEvidenceLanguageID);
+                valueList.Add(this.m_IsFileEvidencePathIDNull ? null : (object)this.m_FileEvidencePathID);
+                valueList.Add(this.m_IsFileEvidenceLanguageIDNull ? null : (object)this.m_FileEvidenceLanguageID);
                 valueList.Add(this.m_FileVersion);
-                valueList.Add(this.m_ProductName);
-                valueList.Add(this.m_ProductVersion);
+                valueList.Add(this.m_IsProductNameNull ? null : (object)this.m_ProductName);
+                valueList.Add(this.m_IsProductVersionNull ? null : (object)this.m_ProductVersion);
                 valueList.Add(this.m_Description);
-                valueList.Add(this.m_FileSize);
+                valueList.Add(this.m_IsFileSizeNull ? null : (object)this.m_FileSize);
                 valueList.Add(this.m_OperatorManageStateID);
                 valueList.Add(this.m_Ignored);
                 valueList.Add(this.m_IsShared);

@@ -199,10 +199,10 @@ namespace GalveTix.Compliance.Database.API {
                 values.Add(this.m_NotificationItemID);
                 values.Add(this.m_NotificationTypeID);
                 values.Add(this.m_NotificationDate);
-                values.Add(this.m_TaskID);
-                values.Add(this.m_ContractID);
+                values.Add(this.m_IsTaskIDNull ? null : (object)this.m_TaskID);
+                values.Add(this.m_IsContractIDNull ? null : (object)this.m_ContractID);
                 values.Add(this.m_ComplianceUserID);
-                values.Add(this.m_SentDate);
+                values.Add(this.m_IsSentDateNull ? null : (object)this.m_SentDate);
                 values.AddRange(base.Values);
                 return values;
             }

@@ -234,14 +234,14 @@ namespace GalveTix.Compliance.Database.API
                 l_Values.Add(this.m_NotificationTypeID);
                 l_Values.Add(this.m_NotificationTypeDefaultValue);
                 l_Values.Add(this.m_NotificationDate);
-                l_Values.Add(this.m_TaskID);
-                l_Values.Add(this.m_TermAndConditionID);
-                l_Values.Add(this.m_TermAndConditionDescription);
-                l_Values.Add(this.m_ContractID);
-                l_Values.Add(this.m_ContractName);
-                l_Values.Add(this.m_ContractNo);
+                l_Values.Add(this.m_IsTaskIDNull ? null : (object)this.m_TaskID);
+                l_Values.Add(this.m_IsTermAndConditionIDNull ? null : (object)this.m_TermAndConditionID);
+                l_Values.Add(this.m_IsTermAndConditionDescriptionNull ? null : (object)this.m_TermAndConditionDescription);
+                l_Values.Add(this.m_IsContractIDNull ? null : (object)this.m_ContractID);
+                l_Values.Add(this.m_IsContractNameNull ? null : (object)this.m_ContractName);
+                l_Values.Add(this.m_IsContractNoNull ? null : (object)this.m_ContractNo);
                 l_Values.Add(this.m_ComplianceOperatorID);
-                l_Values.Add(this.m_ComplianceOperatorName);
+                l_Values.Add(this.m_IsComplianceOperatorNameNull ? null : (object)this.m_ComplianceOperatorName);
                 l_Values.AddRange(base.Values);
                 return l_Values;
             }

@@ -178,7 +178,7 @@ namespace GalveTix.Compliance.Database.API
                 l_Values.Add(this.m_NotificationTemplateID);
                 l_Values.Add(this.m_FileName);
                 // Schema Nullables
-                l_Values.Add(this.m_Content);
+                l_Values.Add(this.m_IsContentNull ? null : (object)this.m_Content);
                 l_Values.AddRange(base.Values);
                 return l_Values;
             }

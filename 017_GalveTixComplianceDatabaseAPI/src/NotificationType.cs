@@ -186,7 +186,7 @@ namespace GalveTix.Compliance.Database.API
                 l_Values.Add(this.m_ResourceName);
                 l_Values.Add(this.m_DefaultValue);
                 // Schema Nullables
-                l_Values.Add(this.m_NotificationTemplateID);
+                l_Values.Add(this.m_IsNotificationTemplateIDNull ? null : (object)this.m_NotificationTemplateID);
                 l_Values.AddRange(base.Values);
                 return l_Values;
             }

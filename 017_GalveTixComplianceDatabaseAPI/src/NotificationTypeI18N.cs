@@ -130,10 +130,8 @@ namespace GalveTix.Compliance.Database.API {
             get {
                 ArrayList values = new ArrayList();
                 values.Add(this.m_NotificationTypeID);
-                // This reads the backing field, not the indexer, so a template ID flagged as null
-                // still shows its stored integer here; check IsNotificationTemplateIDNull to
-                // interpret it.
-                values.Add(this.m_NotificationTemplateID);
+                // A template ID flagged as null is added as null, as the indexer returns it.
+                values.Add(this.m_IsNotificationTemplateIDNull ? null : (object)this.m_NotificationTemplateID);
                 values.Add(this.m_NotificationTypeDefaultValue);
                 values.AddRange(base.Values);
                 return values;

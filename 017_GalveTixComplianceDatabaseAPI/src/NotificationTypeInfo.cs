@@ -134,8 +134,8 @@ namespace GalveTix.Compliance.Database.API
                 values.Add(m_NotificationTypeID);
                 values.Add(m_DefaultValue);
                 values.Add(m_EnabledSending);
-                values.Add(m_NotificationTemplateID);
-                values.Add(m_TemplateDescription);
+                values.Add(m_IsNotificationTemplateIDNull ? null : (object)m_NotificationTemplateID);
+                values.Add(m_IsTemplateDescriptionNull ? null : (object)m_TemplateDescription);
                 values.AddRange(base.Values);
                 return values;
             }

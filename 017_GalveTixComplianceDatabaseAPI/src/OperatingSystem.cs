@@ -117,7 +117,7 @@ namespace GalveTix.Compliance.Database.API
 			ArrayList values = new ArrayList();
 			values.Add(this.m_OperatingSystemID);
 			values.Add(this.m_OperatingSystemName);
-			values.Add(this.m_Category);
+			values.Add(this.m_IsCategoryNull ? null : (object)this.m_Category);
 			
 			values.AddRange(base.Values);
 			return values;

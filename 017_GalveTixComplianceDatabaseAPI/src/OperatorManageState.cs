@@ -271,14 +271,12 @@ namespace GalveTix.Compliance.Database.API
         [XmlIgnore()]
         public override System.Collections.ICollection Values {
             get {
-                // Raw fields are read here instead of properties, so a null resource name appears
-                // as whatever m_DescriptionResourceName holds, which the null-flag setter keeps
-                // null.
+                // A null resource name is added as null, whatever m_DescriptionResourceName holds.
                 ArrayList list = new ArrayList();
                 // Add fields
                 list.Add(this.m_OperatorManageStateID);
                 list.Add(this.m_Name);
-                list.Add(this.m_DescriptionResourceName);
+                list.Add(this.m_IsDescriptionResourceNameNull ? null : (object)this.m_DescriptionResourceName);
                 list.Add(this.m_DescriptionDefaultValue);
                 list.Add(this.m_IsLocked);
                 list.Add(this.m_IsModified);

@@ -132,7 +132,7 @@ namespace GalveTix.Compliance.Database.API
                 l_Values.Add(m_OperatorTenantSettingID);
                 l_Values.Add(m_ComplianceOperatorID);
                 l_Values.Add(m_SettingNameID);
-                l_Values.Add(m_SettingValue);
+                l_Values.Add(m_IsSettingValueNull ? null : (object)m_SettingValue);
                 l_Values.AddRange(base.Values);
                 return l_Values;
             }

@@ -263,16 +263,16 @@ namespace GalveTix.Compliance.Database.API
 				values.Add(this.m_PurchaseOrderDetailID);
 				values.Add(this.m_SoftwareLicenseID);
 				values.Add(this.m_Name);
-				values.Add(this.m_Version);
+				values.Add(this.m_IsVersionNull ? null : (object)this.m_Version);
 				values.Add(this.m_LicenseType);
 				values.Add(this.m_LicenseTypeID);
-				values.Add(this.m_ApplicationPriority);
-				values.Add(this.m_TransactionDate);
-				values.Add(this.m_EntitlementCount);
-				values.Add(this.m_ExtraLicenses);
+				values.Add(this.m_IsApplicationPriorityNull ? null : (object)this.m_ApplicationPriority);
+				values.Add(this.m_IsTransactionDateNull ? null : (object)this.m_TransactionDate);
+				values.Add(this.m_IsEntitlementCountNull ? null : (object)this.m_EntitlementCount);
+				values.Add(this.m_IsExtraLicensesNull ? null : (object)this.m_ExtraLicenses);
 				values.Add(this.m_EntitlementTransactionStateID);
-				values.Add(this.m_EntitlementDefault);
-				values.Add(this.m_EntitlementTransactionID);
+				values.Add(this.m_IsEntitlementDefaultNull ? null : (object)this.m_EntitlementDefault);
+				values.Add(this.m_IsEntitlementTransactionIDNull ? null : (object)this.m_EntitlementTransactionID);
 				values.AddRange(base.Values);
 				return values;
 			}

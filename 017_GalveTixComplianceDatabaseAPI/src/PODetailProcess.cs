@@ -201,8 +201,8 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList values = new ArrayList();
 			
 				values.Add(this.m_PurchaseOrderDetailID);
-				values.Add(this.m_FromSoftwareLicenseID);
-				values.Add(this.m_ToSoftwareLicenseID);
+				values.Add(this.m_IsFromSoftwareLicenseIDNull ? null : (object)this.m_FromSoftwareLicenseID);
+				values.Add(this.m_IsToSoftwareLicenseIDNull ? null : (object)this.m_ToSoftwareLicenseID);
 				values.Add(this.m_ProcessActionID);
 				values.Add(this.m_ProcessStateID);
 				values.Add(this.m_CreationDate);

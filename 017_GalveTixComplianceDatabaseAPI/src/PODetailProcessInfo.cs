@@ -1198,57 +1198,56 @@ namespace GalveTix.Compliance.Database.API
 		{
 			get
 			{
-				// Raw backing fields are returned, not the property values. A null-flagged field
-				// therefore yields its stored default: 0, a stale value or null, never
-				// DateTime.Now. Positions must match Fields.
+				// Backing fields are returned, not the property values. A null-flagged field
+				// therefore yields null, never DateTime.Now. Positions must match Fields.
 				ArrayList Result = new ArrayList();
 				Result.Add(m_PurchaseOrderID);
 				Result.Add(m_PurchaseOrderNo);
 				Result.Add(m_PurchaseOrderDetailID);
-				Result.Add(m_PODetailDescription);
-				Result.Add(m_PurchaseOrderDate);
-				Result.Add(m_PurchaseOrderInvoiceDate);
-				Result.Add(m_InvoiceDate);
+				Result.Add(m_IsPODetailDescriptionNull ? null : (object)m_PODetailDescription);
+				Result.Add(m_IsPurchaseOrderDateNull ? null : (object)m_PurchaseOrderDate);
+				Result.Add(m_IsPurchaseOrderInvoiceDateNull ? null : (object)m_PurchaseOrderInvoiceDate);
+				Result.Add(m_IsInvoiceDateNull ? null : (object)m_InvoiceDate);
 				Result.Add(m_SequenceNumber);
-				Result.Add(m_LicenseQuantity);
-				Result.Add(m_Quantity);
-				Result.Add(m_VendorID);
-				Result.Add(m_VendorName);
-				Result.Add(m_SoftwareSkuID);
-				Result.Add(m_SKU);
-				Result.Add(m_SoftwareLicenseDefinitionID);
-				Result.Add(m_ProcessActionID);
-				Result.Add(m_ProcessActionResourceName);
+				Result.Add(m_IsLicenseQuantityNull ? null : (object)m_LicenseQuantity);
+				Result.Add(m_IsQuantityNull ? null : (object)m_Quantity);
+				Result.Add(m_IsVendorIDNull ? null : (object)m_VendorID);
+				Result.Add(m_IsVendorNameNull ? null : (object)m_VendorName);
+				Result.Add(m_IsSoftwareSkuIDNull ? null : (object)m_SoftwareSkuID);
+				Result.Add(m_IsSKUNull ? null : (object)m_SKU);
+				Result.Add(m_IsSoftwareLicenseDefinitionIDNull ? null : (object)m_SoftwareLicenseDefinitionID);
+				Result.Add(m_IsProcessActionIDNull ? null : (object)m_ProcessActionID);
+				Result.Add(m_IsProcessActionResourceNameNull ? null : (object)m_ProcessActionResourceName);
 				Result.Add(m_InsufficientDataToProcessAction);
-				Result.Add(m_ProcessStateID);
-				Result.Add(m_ProcessStateDefaultValue);
-				Result.Add(m_FromSoftwareLicenseID);
-				Result.Add(m_ToSoftwareLicenseID);
-				Result.Add(m_FromLicenseName);
-				Result.Add(m_ToLicenseName);
+				Result.Add(m_IsProcessStateIDNull ? null : (object)m_ProcessStateID);
+				Result.Add(m_IsProcessStateDefaultValueNull ? null : (object)m_ProcessStateDefaultValue);
+				Result.Add(m_IsFromSoftwareLicenseIDNull ? null : (object)m_FromSoftwareLicenseID);
+				Result.Add(m_IsToSoftwareLicenseIDNull ? null : (object)m_ToSoftwareLicenseID);
+				Result.Add(m_IsFromLicenseNameNull ? null : (object)m_FromLicenseName);
+				Result.Add(m_IsToLicenseNameNull ? null : (object)m_ToLicenseName);
 				Result.Add(m_LicenseTypeID);
-				Result.Add(m_LicenseTypeName);
+				Result.Add(m_IsLicenseTypeNameNull ? null : (object)m_LicenseTypeName);
 				Result.Add(m_IsUpgrade);
-				Result.Add(m_UpgradeQuantity);
-				Result.Add(m_ProductName);
-				Result.Add(m_ProcessDate);
-				Result.Add(m_NumberOfLicensesLinked);
-				Result.Add(m_UpdatedToSoftwareLicenseID);
-				Result.Add(m_UpdatedToLicenseName);
-				Result.Add(m_UpdatedFromSoftwareLicenseID);
-				Result.Add(m_UpdatedFromLicenseName);
-				Result.Add(m_PurchaseOrderDetailTypeID);
-				Result.Add(m_PurchaseOrderDetailType);
-				Result.Add(m_MSSelectPoints);
-				Result.Add(m_CandidateMsSelectContractID);
-				Result.Add(m_CandidateMsSelectContractCount);
-				Result.Add(m_ContractID);
-				Result.Add(m_ContractRenewalDate);
-				Result.Add(m_ContractPreExpiryDate);
+				Result.Add(m_IsUpgradeQuantityNull ? null : (object)m_UpgradeQuantity);
+				Result.Add(m_IsProductNameNull ? null : (object)m_ProductName);
+				Result.Add(m_IsProcessDateNull ? null : (object)m_ProcessDate);
+				Result.Add(m_IsNumberOfLicensesLinkedNull ? null : (object)m_NumberOfLicensesLinked);
+				Result.Add(m_IsUpdatedToSoftwareLicenseIDNull ? null : (object)m_UpdatedToSoftwareLicenseID);
+				Result.Add(m_IsUpdatedToLicenseNameNull ? null : (object)m_UpdatedToLicenseName);
+				Result.Add(m_IsUpdatedFromSoftwareLicenseIDNull ? null : (object)m_UpdatedFromSoftwareLicenseID);
+				Result.Add(m_IsUpdatedFromLicenseNameNull ? null : (object)m_UpdatedFromLicenseName);
+				Result.Add(m_IsPurchaseOrderDetailTypeIDNull ? null : (object)m_PurchaseOrderDetailTypeID);
+				Result.Add(m_IsPurchaseOrderDetailTypeNull ? null : (object)m_PurchaseOrderDetailType);
+				Result.Add(m_IsMSSelectPointsNull ? null : (object)m_MSSelectPoints);
+				Result.Add(m_IsCandidateMsSelectContractIDNull ? null : (object)m_CandidateMsSelectContractID);
+				Result.Add(m_IsCandidateMsSelectContractCountNull ? null : (object)m_CandidateMsSelectContractCount);
+				Result.Add(m_IsContractIDNull ? null : (object)m_ContractID);
+				Result.Add(m_IsContractRenewalDateNull ? null : (object)m_ContractRenewalDate);
+				Result.Add(m_IsContractPreExpiryDateNull ? null : (object)m_ContractPreExpiryDate);
 				Result.Add(m_ContractLicenseUpgradeEnabled);
-				Result.Add(m_EffectiveDate);
-				Result.Add(m_ExpiryDate);
-				Result.Add(m_SoftwareSkuTypeID);
+				Result.Add(m_IsEffectiveDateNull ? null : (object)m_EffectiveDate);
+				Result.Add(m_IsExpiryDateNull ? null : (object)m_ExpiryDate);
+				Result.Add(m_IsSoftwareSkuTypeIDNull ? null : (object)m_SoftwareSkuTypeID);
 				Result.Add(m_MaintenanceTypeID);
 				Result.Add(m_MaintenanceOrServiceAgreement);
 				Result.AddRange(base.Values);

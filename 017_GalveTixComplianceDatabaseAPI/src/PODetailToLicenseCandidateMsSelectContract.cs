@@ -121,7 +121,7 @@ namespace GalveTix.Compliance.Database.API
                 loValues.Add(this.m_PurchaseOrderDetailID);
                 loValues.Add(this.m_SoftwareLicenseID);
                 loValues.Add(this.m_ContractID);
-                loValues.Add(this.m_CandidateMsSelectContractCount);
+                loValues.Add(this.m_IsCandidateMsSelectContractCountNull ? null : (object)this.m_CandidateMsSelectContractCount);
 				loValues.AddRange(base.Values);
 				return loValues;
 			}

@@ -356,7 +356,7 @@ namespace GalveTix.Compliance.Database.API
 				lvar_Result.Add(this.m_PaymentScheduleTypeID);
 				lvar_Result.Add(this.m_ResourceString);
 				lvar_Result.Add(this.m_DefaultValue);
-				lvar_Result.Add(this.m_XMLFile);
+				lvar_Result.Add(this.m_IsXMLFileNull ? null : (object)this.m_XMLFile);
 
 				lvar_Result.AddRange(base.Values);
 				return lvar_Result;

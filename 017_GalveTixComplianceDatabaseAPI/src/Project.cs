@@ -275,11 +275,11 @@ namespace GalveTix.Compliance.Database.API
                 ArrayList t_List = new ArrayList();
 				t_List.Add(m_ProjectID);
 				t_List.Add(m_ProjectName);
-				t_List.Add(m_Comments);
-				t_List.Add(m_CreationUser);
+				t_List.Add(m_IsCommentsNull ? null : (object)m_Comments);
+				t_List.Add(m_IsCreationUserNull ? null : (object)m_CreationUser);
 				t_List.Add(m_CreationDate);
-				t_List.Add(m_UpdatedUser);
-				t_List.Add(m_UpdatedDate);
+				t_List.Add(m_IsUpdatedUserNull ? null : (object)m_UpdatedUser);
+				t_List.Add(m_IsUpdatedDateNull ? null : (object)m_UpdatedDate);
 				t_List.AddRange(base.Values);
 				return t_List;
 			}

@@ -642,45 +642,43 @@ namespace GalveTix.Compliance.Database.API
         {
             get
             {
-                // These are the raw backing fields, not the flag-aware accessors. A null column
-                // shows up as its leftover backing value (for example 0 or an old date), not as
-                // null. Check IsFieldNullable and the flags, or use the indexer, when nulls
-                // matter.
+                // These are the backing fields, read through their null flags: a null column shows
+                // up as null, not as its leftover backing value (for example 0 or an old date).
                 System.Collections.ArrayList l_Values = new System.Collections.ArrayList();
                 l_Values.Add(m_PurchaseOrderID);
                 l_Values.Add(m_PurchaseOrderNo);
-                l_Values.Add(m_ShortDescription);
+                l_Values.Add(m_IsShortDescriptionNull ? null : (object)m_ShortDescription);
                 l_Values.Add(m_PurchaseOrderDate);
-                l_Values.Add(m_PurchaseOrderStatusID);
-                l_Values.Add(m_PurchaseOrderTypeID);
-                l_Values.Add(m_InvoiceNo);
-                l_Values.Add(m_InvoiceDate);
-                l_Values.Add(m_TotalPrice);
-                l_Values.Add(m_TotalPriceRateID);
-                l_Values.Add(m_ShippingAndHandling);
-                l_Values.Add(m_ShippingAndHandlingRateID);
-                l_Values.Add(m_SalesTax);
-                l_Values.Add(m_SalesTaxRateID);
+                l_Values.Add(m_IsPurchaseOrderStatusIDNull ? null : (object)m_PurchaseOrderStatusID);
+                l_Values.Add(m_IsPurchaseOrderTypeIDNull ? null : (object)m_PurchaseOrderTypeID);
+                l_Values.Add(m_IsInvoiceNoNull ? null : (object)m_InvoiceNo);
+                l_Values.Add(m_IsInvoiceDateNull ? null : (object)m_InvoiceDate);
+                l_Values.Add(m_IsTotalPriceNull ? null : (object)m_TotalPrice);
+                l_Values.Add(m_IsTotalPriceRateIDNull ? null : (object)m_TotalPriceRateID);
+                l_Values.Add(m_IsShippingAndHandlingNull ? null : (object)m_ShippingAndHandling);
+                l_Values.Add(m_IsShippingAndHandlingRateIDNull ? null : (object)m_ShippingAndHandlingRateID);
+                l_Values.Add(m_IsSalesTaxNull ? null : (object)m_SalesTax);
+                l_Values.Add(m_IsSalesTaxRateIDNull ? null : (object)m_SalesTaxRateID);
                 l_Values.Add(m_AutoCalculateCostFromChildren);
-                l_Values.Add(m_ShippingMethodID);
-                l_Values.Add(m_ShippingLocationID);
-                l_Values.Add(m_ShippingDate);
-                l_Values.Add(m_RequestNo);
-                l_Values.Add(m_RequestDate);
-                l_Values.Add(m_RequestedByID);
-                l_Values.Add(m_AuthorizedByID);
-                l_Values.Add(m_ProcessedByID);
-                l_Values.Add(m_Comments);
-                l_Values.Add(m_VendorID);
-                l_Values.Add(m_ContractID);
-                l_Values.Add(m_LocationID);
-                l_Values.Add(m_BusinessUnitID);
-                l_Values.Add(m_CostCenterID);
-                l_Values.Add(m_CategoryID);
-                l_Values.Add(m_CreationUser);
+                l_Values.Add(m_IsShippingMethodIDNull ? null : (object)m_ShippingMethodID);
+                l_Values.Add(m_IsShippingLocationIDNull ? null : (object)m_ShippingLocationID);
+                l_Values.Add(m_IsShippingDateNull ? null : (object)m_ShippingDate);
+                l_Values.Add(m_IsRequestNoNull ? null : (object)m_RequestNo);
+                l_Values.Add(m_IsRequestDateNull ? null : (object)m_RequestDate);
+                l_Values.Add(m_IsRequestedByIDNull ? null : (object)m_RequestedByID);
+                l_Values.Add(m_IsAuthorizedByIDNull ? null : (object)m_AuthorizedByID);
+                l_Values.Add(m_IsProcessedByIDNull ? null : (object)m_ProcessedByID);
+                l_Values.Add(m_IsCommentsNull ? null : (object)m_Comments);
+                l_Values.Add(m_IsVendorIDNull ? null : (object)m_VendorID);
+                l_Values.Add(m_IsContractIDNull ? null : (object)m_ContractID);
+                l_Values.Add(m_IsLocationIDNull ? null : (object)m_LocationID);
+                l_Values.Add(m_IsBusinessUnitIDNull ? null : (object)m_BusinessUnitID);
+                l_Values.Add(m_IsCostCenterIDNull ? null : (object)m_CostCenterID);
+                l_Values.Add(m_IsCategoryIDNull ? null : (object)m_CategoryID);
+                l_Values.Add(m_IsCreationUserNull ? null : (object)m_CreationUser);
                 l_Values.Add(m_CreationDate);
-                l_Values.Add(m_UpdatedUser);
-                l_Values.Add(m_UpdatedDate);
+                l_Values.Add(m_IsUpdatedUserNull ? null : (object)m_UpdatedUser);
+                l_Values.Add(m_IsUpdatedDateNull ? null : (object)m_UpdatedDate);
                 // Base values are appended last to stay aligned with base.Fields at the end of
                 // Fields.
                 l_Values.AddRange(base.Values);

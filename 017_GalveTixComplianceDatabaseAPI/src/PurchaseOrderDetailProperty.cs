@@ -127,7 +127,7 @@ namespace GalveTix.Compliance.Database.API
                 ArrayList values = new ArrayList();
                 values.Add(m_PurchaseOrderDetailPropertyID);
                 values.Add(m_PropertyName);
-                values.Add(m_CustomPropertyDisplayXMLID);
+                values.Add(m_IsCustomPropertyDisplayXMLIDNull ? null : (object)m_CustomPropertyDisplayXMLID);
                 values.AddRange(base.Values);
                 return values;
             }

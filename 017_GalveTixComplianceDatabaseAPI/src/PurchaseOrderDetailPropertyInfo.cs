@@ -258,16 +258,15 @@ private Int32 m_PurchaseOrderDetailPropertyID;
 			{
 				ArrayList values = new ArrayList();
 
-				// Raw backing fields, in the same order as Fields. The integer null flags are not
-				// applied here, so a null XMLInsertTypeID or InsertOrder appears as its last
-				// stored number, 0 if never set.
+				// Backing fields, in the same order as Fields. A null XMLInsertTypeID or InsertOrder
+				// is added as null, as its null flag says.
 				values.Add(m_PurchaseOrderDetailPropertyID);
 				values.Add(m_PropertyName);
 				values.Add(m_DisplayName);
-				values.Add(m_XMLSnippet);
-				values.Add(m_InsertXPath);
-				values.Add(m_XMLInsertTypeID);
-				values.Add(m_InsertOrder);
+				values.Add(m_IsXMLSnippetNull ? null : (object)m_XMLSnippet);
+				values.Add(m_IsInsertXPathNull ? null : (object)m_InsertXPath);
+				values.Add(m_IsXMLInsertTypeIDNull ? null : (object)m_XMLInsertTypeID);
+				values.Add(m_IsInsertOrderNull ? null : (object)m_InsertOrder);
 
 
 				values.AddRange(base.Values);

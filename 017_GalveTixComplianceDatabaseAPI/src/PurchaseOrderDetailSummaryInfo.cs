@@ -433,27 +433,26 @@ namespace GalveTix.Compliance.Database.API
 		{
 			get
 			{
-				// Adds the raw backing fields, not the nullable views. A null Quantity therefore
-				// appears as its stored number (0 by default) and not as null. Use IsFieldNullable
-				// and the flags to tell them apart.
+				// Adds the backing fields, or null where the null flag is set, so a null Quantity
+				// appears as null and not as its stored number.
 				ArrayList valueList = new ArrayList();
 
 				valueList.Add(this.m_PurchaseOrderID);
 				valueList.Add(this.m_PurchaseOrderDetailID);
-				valueList.Add(this.m_PurchaseOrderDetailParentID);
+				valueList.Add(this.m_IsPurchaseOrderDetailParentIDNull ? null : (object)this.m_PurchaseOrderDetailParentID);
 				valueList.Add(this.m_ItemDescription);
 				valueList.Add(this.m_SequenceNumber);
-				valueList.Add(this.m_Quantity);
-				valueList.Add(this.m_QuantityPerUnit);
-				valueList.Add(this.m_TotalPrice);
-				valueList.Add(this.m_TotalPriceRateID);
-				valueList.Add(this.m_UnitPrice);
-				valueList.Add(this.m_UnitPriceRateID);
-				valueList.Add(this.m_PurchaseOrderDetailTypeID);
-				valueList.Add(this.m_PurchaseOrderDetailType);
-				valueList.Add(this.m_ContractNo);
-				valueList.Add(this.m_ContractName);
-				valueList.Add(this.m_LicensePartNo);
+				valueList.Add(this.m_IsQuantityNull ? null : (object)this.m_Quantity);
+				valueList.Add(this.m_IsQuantityPerUnitNull ? null : (object)this.m_QuantityPerUnit);
+				valueList.Add(this.m_IsTotalPriceNull ? null : (object)this.m_TotalPrice);
+				valueList.Add(this.m_IsTotalPriceRateIDNull ? null : (object)this.m_TotalPriceRateID);
+				valueList.Add(this.m_IsUnitPriceNull ? null : (object)this.m_UnitPrice);
+				valueList.Add(this.m_IsUnitPriceRateIDNull ? null : (object)this.m_UnitPriceRateID);
+				valueList.Add(this.m_IsPurchaseOrderDetailTypeIDNull ? null : (object)this.m_PurchaseOrderDetailTypeID);
+				valueList.Add(this.m_IsPurchaseOrderDetailTypeNull ? null : (object)this.m_PurchaseOrderDetailType);
+				valueList.Add(this.m_IsContractNoNull ? null : (object)this.m_ContractNo);
+				valueList.Add(this.m_IsContractNameNull ? null : (object)this.m_ContractName);
+				valueList.Add(this.m_IsLicensePartNoNull ? null : (object)this.m_LicensePartNo);
 				valueList.Add(this.m_AutoCalculateTotal);
 				valueList.Add(this.m_MaintenanceOrServiceAgreement);
 				valueList.Add(this.m_NumberOfLicenses);

@@ -110,7 +110,7 @@ namespace GalveTix.Compliance.Database.API {
 				System.Collections.ArrayList myArray = new System.Collections.ArrayList();
 				myArray.Add(this.m_PurchaseOrderPropertyID);
 				myArray.Add(this.m_PropertyName);
-				myArray.Add(this.m_CustomPropertyDisplayXMLID);
+				myArray.Add(this.m_IsCustomPropertyDisplayXMLIDNull ? null : (object)this.m_CustomPropertyDisplayXMLID);
 				myArray.AddRange(base.Values);
 				return myArray;
 			}

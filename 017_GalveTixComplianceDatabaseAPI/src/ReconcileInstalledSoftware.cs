@@ -225,23 +225,21 @@ namespace GalveTix.Compliance.Database.API
 		{
 			get
 			{
-				// This list reads the backing fields directly and ignores the IsXNull flags. A
-				// null SoftwareLicenseID therefore shows up as whatever int is stored, 0 on a
-				// fresh object, and a null LastUsedDate as DateTime.MinValue rather than null. The
-				// order must stay the same as in Fields, because the two lists are matched by
-				// position.
+				// This list reads the backing fields through the IsXNull flags, so a null
+				// SoftwareLicenseID or LastUsedDate shows up as null. The order must stay the same
+				// as in Fields, because the two lists are matched by position.
 				ArrayList result = new ArrayList();
 				result.Add(this.m_InstalledSoftwareID);
 				result.Add(this.m_ComplianceComputerID);
 				result.Add(this.m_SoftwareTitleID);
 				result.Add(this.m_IsUsed);
-				result.Add(this.m_SoftwareLicenseID);
-				result.Add(this.m_SoftwareLicenseAllocationID);
+				result.Add(this.m_IsSoftwareLicenseIDNull ? null : (object)this.m_SoftwareLicenseID);
+				result.Add(this.m_IsSoftwareLicenseAllocationIDNull ? null : (object)this.m_SoftwareLicenseAllocationID);
 				result.Add(this.m_IsLicensed);
-				result.Add(this.m_PointsUsed);
-				result.Add(this.m_RawPointsUsed);
+				result.Add(this.m_IsPointsUsedNull ? null : (object)this.m_PointsUsed);
+				result.Add(this.m_IsRawPointsUsedNull ? null : (object)this.m_RawPointsUsed);
 				result.Add(this.m_AccessModeID);
-				result.Add(this.m_LastUsedDate);
+				result.Add(this.m_IsLastUsedDateNull ? null : (object)this.m_LastUsedDate);
 				result.Add(this.m_PointsCalculated);
 				result.AddRange(base.Values);
 				return result;

@@ -210,13 +210,13 @@ namespace GalveTix.Compliance.Database.API
 				info.Add(m_ComplianceComputerID);
 				info.Add(m_SoftwareTitleID);
 				info.Add(m_IsUsed);
-				info.Add(m_SoftwareLicenseID);
-				info.Add(m_SoftwareLicenseAllocationID);
+				info.Add(m_IsSoftwareLicenseIDNull ? null : (object)m_SoftwareLicenseID);
+				info.Add(m_IsSoftwareLicenseAllocationIDNull ? null : (object)m_SoftwareLicenseAllocationID);
 				info.Add(m_IsLicensed);
-				info.Add(m_PointsUsed);
-				info.Add(m_RawPointsUsed);
+				info.Add(m_IsPointsUsedNull ? null : (object)m_PointsUsed);
+				info.Add(m_IsRawPointsUsedNull ? null : (object)m_RawPointsUsed);
 				info.Add(m_AccessModeID);
-				info.Add(m_LastUsedDate);
+				info.Add(m_IsLastUsedDateNull ? null : (object)m_LastUsedDate);
 				info.Add(m_PointsCalculated);
 				info.AddRange(base.Values);
                return info;

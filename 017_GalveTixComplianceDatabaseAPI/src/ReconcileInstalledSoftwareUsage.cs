@@ -240,8 +240,8 @@ namespace GalveTix.Compliance.Database.API
 		}
 
 		/// <summary>
-		/// Raw backing fields in the same order as Fields, so a null column reports its stale
-		/// stored value, not null. Read through the indexer to honour the null flags.
+		/// Backing fields in the same order as Fields; a null column is added as null, as the
+		/// null flags say.
 		/// </summary>
 		[XmlIgnore()]
 		public override ICollection Values
@@ -250,13 +250,13 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList myList = new ArrayList();
 				myList.Add(m_ComplianceComputerID);
 				myList.Add(m_SoftwareTitleID);
-				myList.Add(m_ComplianceUserID);
-				myList.Add(m_SoftwareLicenseID);
-				myList.Add(m_SoftwareLicenseAllocationID);
+				myList.Add(m_IsComplianceUserIDNull ? null : (object)m_ComplianceUserID);
+				myList.Add(m_IsSoftwareLicenseIDNull ? null : (object)m_SoftwareLicenseID);
+				myList.Add(m_IsSoftwareLicenseAllocationIDNull ? null : (object)m_SoftwareLicenseAllocationID);
 				myList.Add(m_IsLicensed);
 				myList.Add(m_UsageSessions);
 				myList.Add(m_UsageActiveTime);
-				myList.Add(m_LastUsedDate);
+				myList.Add(m_IsLastUsedDateNull ? null : (object)m_LastUsedDate);
 				myList.Add(m_AccessModeID);
 				myList.AddRange(base.Values);
 				return myList;

@@ -244,15 +244,15 @@ namespace GalveTix.Compliance.Database.API
 			get
 			{
 				System.Collections.ArrayList list = new System.Collections.ArrayList();
-				list.Add(this.m_ComplianceUserID);
-				list.Add(this.m_SoftwareLicenseID);
-				list.Add(this.m_SoftwareLicenseAllocationID);
+				list.Add(this.m_IsComplianceUserIDNull ? null : (object)this.m_ComplianceUserID);
+				list.Add(this.m_IsSoftwareLicenseIDNull ? null : (object)this.m_SoftwareLicenseID);
+				list.Add(this.m_IsSoftwareLicenseAllocationIDNull ? null : (object)this.m_SoftwareLicenseAllocationID);
 				list.Add(this.m_IsLicensed);
 				list.Add(this.m_UsageSessions);
 				list.Add(this.m_UsageActiveTime);
 				list.Add(this.m_ComplianceComputerID);
 				list.Add(this.m_SoftwareTitleID);
-				list.Add(this.m_LastUsedDate);
+				list.Add(this.m_IsLastUsedDateNull ? null : (object)this.m_LastUsedDate);
 				list.Add(this.m_AccessModeID);
 				list.AddRange(base.Values);
 				return list;

@@ -117,7 +117,7 @@ namespace GalveTix.Compliance.Database.API
                 ArrayList lFields = new ArrayList();
                 lFields.Add(m_SoftwareLicenseID);
                 lFields.Add(m_ComplianceComputerID);
-                lFields.Add(m_ComplianceUserID);
+                lFields.Add(m_IsComplianceUserIDNull ? null : (object)m_ComplianceUserID);
                 lFields.Add(m_NumProducts);
 
                 lFields.AddRange(base.Values);

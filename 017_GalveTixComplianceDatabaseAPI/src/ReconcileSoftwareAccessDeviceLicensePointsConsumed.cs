@@ -196,9 +196,9 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList values = new ArrayList(); 
 				 
-				 values.Add(m_AccessingDeviceID);
+				 values.Add(m_IsAccessingDeviceIDNull ? null : (object)m_AccessingDeviceID);
 				 
-				 values.Add(m_ComplianceComputerID);
+				 values.Add(m_IsComplianceComputerIDNull ? null : (object)m_ComplianceComputerID);
 				 
 				 values.Add(m_SoftwareLicenseID);
 				 

@@ -183,8 +183,8 @@ namespace GalveTix.Compliance.Database.API
 			get
 			{
 				ArrayList alValues = new ArrayList();
-				alValues.Add(m_AccessingDeviceID);
-				alValues.Add(m_ComplianceComputerID);
+				alValues.Add(m_IsAccessingDeviceIDNull ? null : (object)m_AccessingDeviceID);
+				alValues.Add(m_IsComplianceComputerIDNull ? null : (object)m_ComplianceComputerID);
 				alValues.Add(m_SoftwareLicenseID);
 				alValues.Add(m_LicensesUsed);
 				alValues.Add(m_CalculatedConsumption);

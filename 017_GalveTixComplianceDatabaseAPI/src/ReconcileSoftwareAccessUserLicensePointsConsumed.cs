@@ -170,8 +170,8 @@ namespace GalveTix.Compliance.Database.API
 			{
 				// order has to be the same as the fields array.
 				System.Collections.ArrayList arrayList = new System.Collections.ArrayList();
-				arrayList.Add(this.m_AccessingUserID);
-				arrayList.Add(this.m_ComplianceUserID);
+				arrayList.Add(this.m_IsAccessingUserIDNull ? null : (object)this.m_AccessingUserID);
+				arrayList.Add(this.m_IsComplianceUserIDNull ? null : (object)this.m_ComplianceUserID);
 				arrayList.Add(this.m_SoftwareLicenseID);
 				arrayList.Add(this.m_LicensesUsed);
 				arrayList.Add(this.m_CalculatedConsumption);

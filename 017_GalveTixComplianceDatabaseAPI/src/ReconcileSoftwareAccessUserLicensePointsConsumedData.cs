@@ -183,8 +183,8 @@ namespace GalveTix.Compliance.Database.API {
 		public override ICollection Values {
 			get {
 				ArrayList result = new ArrayList();
-				result.Add(m_AccessingUserID);
-				result.Add(m_ComplianceUserID);
+				result.Add(m_IsAccessingUserIDNull ? null : (object)m_AccessingUserID);
+				result.Add(m_IsComplianceUserIDNull ? null : (object)m_ComplianceUserID);
 				result.Add(m_SoftwareLicenseID);
 				result.Add(m_LicensesUsed);
 				result.Add(m_CalculatedConsumption);

@@ -172,7 +172,7 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList flds = new ArrayList();
 				flds.Add(this.m_SoftwareLicenseID);
 				flds.Add(this.m_GroupTypeID);
-				flds.Add(this.m_GroupExID);
+				flds.Add(this.m_IsGroupExIDNull ? null : (object)this.m_GroupExID);
 				flds.Add(this.m_RolledUpNumberConsumed);
 				flds.Add(this.m_LocalNumberConsumed);
 				flds.Add(this.m_RolledUpNumberCalculated);

@@ -248,7 +248,7 @@ namespace GalveTix.Compliance.Database.API
 
                 l_Values.Add(m_SoftwareLicenseID);
                 l_Values.Add(m_GroupTypeID);
-                l_Values.Add(m_GroupExID);
+                l_Values.Add(m_IsGroupExIDNull ? null : (object)m_GroupExID);
                 l_Values.Add(m_RolledUpNumberConsumed);
                 l_Values.Add(m_LocalNumberConsumed);
                 l_Values.Add(m_RolledUpNumberUsed);

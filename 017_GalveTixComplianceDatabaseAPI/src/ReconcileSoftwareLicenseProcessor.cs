@@ -207,7 +207,7 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList l_Values = new ArrayList();
 				l_Values.Add( m_ComplianceComputerID );
 				l_Values.Add( m_SoftwareLicenseID );
-				l_Values.Add( m_VMLayerID );
+				l_Values.Add( m_IsVMLayerIDNull ? null : (object)m_VMLayerID );
 				l_Values.Add( m_IsHost );
 				l_Values.Add( m_IsCapped );
 				l_Values.Add( m_InstalledCount );

@@ -161,10 +161,10 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList l_Values = new ArrayList();
 				l_Values.Add(m_SoftwareLicenseID);
-				l_Values.Add(m_ComplianceComputerID);
-				l_Values.Add(m_ComplianceUserID);
+				l_Values.Add(m_IsComplianceComputerIDNull ? null : (object)m_ComplianceComputerID);
+				l_Values.Add(m_IsComplianceUserIDNull ? null : (object)m_ComplianceUserID);
 				l_Values.Add(m_SoftwareLicenseExemptionReasonID);
-				l_Values.Add(m_AccessingUserID);
+				l_Values.Add(m_IsAccessingUserIDNull ? null : (object)m_AccessingUserID);
 				l_Values.AddRange(base.Values);
 				return l_Values;
 			}

@@ -156,7 +156,7 @@ namespace GalveTix.Compliance.Database.API
                 l_Values.Add(m_SoftwareLicenseID);
                 l_Values.Add(m_LicensesConsumed);
                 l_Values.Add(m_LicensesUsed);
-                l_Values.Add(m_LicenseMeasurementID);
+                l_Values.Add(m_IsLicenseMeasurementIDNull ? null : (object)m_LicenseMeasurementID);
                 l_Values.Add(m_CalculatedConsumption);
                 l_Values.AddRange(base.Values);
                 return l_Values;

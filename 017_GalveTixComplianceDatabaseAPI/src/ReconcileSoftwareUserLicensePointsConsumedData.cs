@@ -151,7 +151,7 @@ namespace GalveTix.Compliance.Database.API
                  values.Add(m_LicensesConsumed);
                  values.Add(m_LicensesUsed);
                  values.Add(m_CalculatedConsumption);
-                 values.Add(m_LicenseMeasurementID);
+                 values.Add(m_IsLicenseMeasurementIDNull ? null : (object)m_LicenseMeasurementID);
                  values.AddRange(base.Values);
                  return values;
             }

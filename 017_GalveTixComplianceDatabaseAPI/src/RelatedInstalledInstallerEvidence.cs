@@ -160,7 +160,7 @@ namespace GalveTix.Compliance.Database.API
                 values.Add(this.m_ChildComplianceComputerID);
                 values.Add(this.m_ChildAccessModeID);
                 values.Add(this.m_IsCharged);
-                values.Add(this.m_ConfidenceLevel);
+                values.Add(this.m_IsConfidenceLevelNull ? null : (object)this.m_ConfidenceLevel);
                 values.AddRange(base.Values);
                 return values;
             }

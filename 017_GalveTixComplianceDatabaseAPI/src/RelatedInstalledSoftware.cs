@@ -154,7 +154,7 @@ namespace GalveTix.Compliance.Database.API
                 i_Values.Add(this.m_ParentInstalledSoftwareID);
                 i_Values.Add(this.m_ChildInstalledSoftwareID);
                 i_Values.Add(this.m_IsCharged);
-                i_Values.Add(this.m_ConfidenceLevel);
+                i_Values.Add(this.m_IsConfidenceLevelNull ? null : (object)this.m_ConfidenceLevel);
                 i_Values.AddRange(base.Values);
                 return i_Values;
             }

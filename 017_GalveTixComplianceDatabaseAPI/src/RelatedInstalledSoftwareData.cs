@@ -161,7 +161,7 @@ namespace GalveTix.Compliance.Database.API
                 l_FieldValues.Add (m_ParentInstalledSoftwareID);
                 l_FieldValues.Add (m_ChildInstalledSoftwareID);
                 l_FieldValues.Add (m_IsCharged);
-                l_FieldValues.Add (m_ConfidenceLevel);
+                l_FieldValues.Add (m_IsConfidenceLevelNull ? null : (object)m_ConfidenceLevel);
 
                 l_FieldValues.AddRange (base.Values);
 

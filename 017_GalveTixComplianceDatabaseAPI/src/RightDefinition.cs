@@ -210,9 +210,9 @@ namespace GalveTix.Compliance.Database.API
         a.Add(this.m_ActionClassName);
         a.Add(this.m_ParentFeature);
         a.Add(this.m_Title);
-        a.Add(this.m_TitleResourceString);
-        a.Add(this.m_MinAccessType);
-        a.Add(this.m_DisplayIndex);
+        a.Add(this.m_IsTitleResourceStringNull ? null : (object)this.m_TitleResourceString);
+        a.Add(this.m_IsMinAccessTypeNull ? null : (object)this.m_MinAccessType);
+        a.Add(this.m_IsDisplayIndexNull ? null : (object)this.m_DisplayIndex);
         a.AddRange(base.Values);
         return a;
       }

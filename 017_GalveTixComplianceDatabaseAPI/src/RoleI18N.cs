@@ -148,7 +148,7 @@ namespace GalveTix.Compliance.Database.API
 				l_Values.Add(m_GroupID);
 				l_Values.Add(m_GroupExID);
 				l_Values.Add(m_Name);
-				l_Values.Add(m_Description);
+				l_Values.Add(m_IsDescriptionNull ? null : (object)m_Description);
 				l_Values.Add(m_IsBuiltIn);
 				l_Values.Add(m_IsStockLocation);
 				l_Values.AddRange(base.Values);

@@ -86,7 +86,7 @@ public class RolesWithCognos : GalveTix.Database.API.DatabaseObject, System.IClo
         {
             System.Collections.ArrayList v_Values = new System.Collections.ArrayList();
             v_Values.Add(this.m_ResourceName);
-            v_Values.Add(this.m_GroupCN);
+            v_Values.Add(this.m_IsGroupCNNull ? null : (object)this.m_GroupCN);
             v_Values.AddRange(base.Values);
             return v_Values;
         }

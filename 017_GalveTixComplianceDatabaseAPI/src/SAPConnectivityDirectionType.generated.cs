@@ -107,12 +107,12 @@ namespace GalveTix.Compliance.Database.API {
 		///<summary>Collection of values corresponding to <c>Fields</c>.</summary>
 		[XmlIgnore()]
 		public override ICollection Values {
-			// Adds the raw m_ResourceName. The order mirrors Fields.
+			// Adds m_ResourceName, or null while its null flag is set. The order mirrors Fields.
 			get {
 				ArrayList l_Values = new ArrayList();
 				l_Values.Add(m_SAPConnectivityDirectionTypeID);
 				l_Values.Add(m_TypeName);
-				l_Values.Add(m_ResourceName);
+				l_Values.Add(m_IsResourceNameNull ? null : (object)m_ResourceName);
 				l_Values.Add(m_DefaultValue);				
 				l_Values.AddRange(base.Values);
 

@@ -116,13 +116,13 @@ namespace GalveTix.Compliance.Database.API {
 		///<summary>Collection of values corresponding to <c>Fields</c>.</summary>
 		[XmlIgnore()]
 		public override ICollection Values {
-			// The raw m_ResourceName is added, not the null-aware property. The positions match
-			// Fields one to one.
+			// m_ResourceName is added, or null while its null flag is set, as the null-aware
+			// property gives it. The positions match Fields one to one.
 			get {
 				ArrayList l_Values = new ArrayList();
 				l_Values.Add(m_SAPConnectivityTypeID);
 				l_Values.Add(m_TypeName);
-				l_Values.Add(m_ResourceName);
+				l_Values.Add(m_IsResourceNameNull ? null : (object)m_ResourceName);
 				l_Values.Add(m_DefaultValue);				
 				l_Values.AddRange(base.Values);
 

@@ -197,9 +197,9 @@ namespace GalveTix.Compliance.Database.API
 				arrayList.Add(m_SAPUserID);
 				arrayList.Add(m_UserName);
 				arrayList.Add(m_DuplicateGroupNum);
-				arrayList.Add(m_LicenseType);
+				arrayList.Add(m_IsLicenseTypeNull ? null : (object)m_LicenseType);
 				arrayList.Add(m_IsConsolidatedBySAP);
-				arrayList.Add(m_OptimalLicenseType);
+				arrayList.Add(m_IsOptimalLicenseTypeNull ? null : (object)m_OptimalLicenseType);
 				arrayList.AddRange(base.Values);
 				return arrayList;
 			}

@@ -234,10 +234,10 @@ namespace GalveTix.Compliance.Database.API
                 l_Values.Add( m_AccountObjectDetails );
                 l_Values.Add( m_EntryType );
                 l_Values.Add( m_TaskType );
-                l_Values.Add( m_CPUTime );
-                l_Values.Add( m_MemoryUsed );
-                l_Values.Add( m_PrivateMemoryUsed );
-                l_Values.Add( m_AccessCount );
+                l_Values.Add( m_IsCPUTimeNull ? null : (object)m_CPUTime );
+                l_Values.Add( m_IsMemoryUsedNull ? null : (object)m_MemoryUsed );
+                l_Values.Add( m_IsPrivateMemoryUsedNull ? null : (object)m_PrivateMemoryUsed );
+                l_Values.Add( m_IsAccessCountNull ? null : (object)m_AccessCount );
                 
                 l_Values.AddRange(base.Values);
                 

@@ -191,14 +191,13 @@ namespace GalveTix.Compliance.Database.API
         {
             get
             {
-                // Reads the backing fields directly, so Configuration shows up as null when the
-                // null flag is set.
+                // Configuration shows up as null when the null flag is set.
                 ArrayList values = new ArrayList();
                 values.Add(this.m_SAPContentEngineID);
                 values.Add(this.m_EngineContentUID);
                 values.Add(this.m_EngineName);
                 values.Add(this.m_Version);
-                values.Add(this.m_Configuration);
+                values.Add(this.m_IsConfigurationNull ? null : (object)this.m_Configuration);
                 values.Add(this.m_CreationDate);
                 values.Add(this.m_UpdatedDate);
                 values.AddRange(base.Values);

@@ -226,12 +226,12 @@ namespace GalveTix.Compliance.Database.API {
                 _Values.Add(m_SAPContentEngineID);
                 _Values.Add(m_EngineContentUID);
                 _Values.Add(m_EngineName);
-                _Values.Add(m_EngineDescription);
-                _Values.Add(m_Comments);
-                _Values.Add(m_ApplicationID);
-                _Values.Add(m_ConsumptionUnit);
+                _Values.Add(m_IsEngineDescriptionNull ? null : (object)m_EngineDescription);
+                _Values.Add(m_IsCommentsNull ? null : (object)m_Comments);
+                _Values.Add(m_IsApplicationIDNull ? null : (object)m_ApplicationID);
+                _Values.Add(m_IsConsumptionUnitNull ? null : (object)m_ConsumptionUnit);
                 _Values.Add(m_Version);
-                _Values.Add(m_Configuration);
+                _Values.Add(m_IsConfigurationNull ? null : (object)m_Configuration);
                 _Values.Add(m_CreationDate);
                 _Values.Add(m_UpdatedDate);
                 _Values.AddRange(base.Values);

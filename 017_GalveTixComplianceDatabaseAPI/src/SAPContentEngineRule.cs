@@ -196,14 +196,13 @@ namespace GalveTix.Compliance.Database.API
         {
             get
             {
-                // Reads the backing fields directly, so the definition shows up as null when the
-                // null flag is set.
+                // The definition shows up as null when the null flag is set.
                 ArrayList values = new ArrayList();
                 values.Add(this.m_SAPContentEngineRuleID);
                 values.Add(this.m_EngineContentUID);
                 values.Add(this.m_RuleContentUID);
                 values.Add(this.m_RuleName);
-                values.Add(this.m_RuleDefinition);
+                values.Add(this.m_IsRuleDefinitionNull ? null : (object)this.m_RuleDefinition);
                 values.Add(this.m_IsDefault);
                 values.Add(this.m_CreationDate);
                 values.Add(this.m_UpdatedDate);

@@ -291,19 +291,19 @@ namespace GalveTix.Compliance.Database.API {
                 temp.Add(m_RecommendationUID);
                 temp.Add(m_SAPRecommendationSetID);
                 temp.Add(m_DuplicateGroupNum);
-                temp.Add(m_SAPUserID);
+                temp.Add(m_IsSAPUserIDNull ? null : (object)m_SAPUserID);
                 temp.Add(m_UserName);
                 temp.Add(m_SystemID);
                 temp.Add(m_ClientID);
                 temp.Add(m_IsConsolidatedBySAP);
-                temp.Add(m_SAPRuleID);
-                temp.Add(m_RuleSetName);
-                temp.Add(m_RuleName);
-                temp.Add(m_RuleSequenceNumber);
-                temp.Add(m_RuleMessage);
+                temp.Add(m_IsSAPRuleIDNull ? null : (object)m_SAPRuleID);
+                temp.Add(m_IsRuleSetNameNull ? null : (object)m_RuleSetName);
+                temp.Add(m_IsRuleNameNull ? null : (object)m_RuleName);
+                temp.Add(m_IsRuleSequenceNumberNull ? null : (object)m_RuleSequenceNumber);
+                temp.Add(m_IsRuleMessageNull ? null : (object)m_RuleMessage);
                 temp.Add(m_SAPRecommendationProcessedStatusID);
-                temp.Add(m_RuleMessageResourceName);
-                temp.Add(m_RuleMessageParameters);
+                temp.Add(m_IsRuleMessageResourceNameNull ? null : (object)m_RuleMessageResourceName);
+                temp.Add(m_IsRuleMessageParametersNull ? null : (object)m_RuleMessageParameters);
                 temp.AddRange(base.Values);
                 return temp;
             }

@@ -116,7 +116,7 @@ namespace GalveTix.Compliance.Database.API
                 ArrayList values = new ArrayList();
                 values.Add(m_SAPEngineNameID);
                 values.Add(m_SAPEngineID);
-                values.Add(m_EngineName);
+                values.Add(m_IsEngineNameNull ? null : (object)m_EngineName);
                 values.Add(m_Language);
                 values.AddRange( base.Values );
                 return values;

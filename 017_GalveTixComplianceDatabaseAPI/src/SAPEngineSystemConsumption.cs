@@ -203,15 +203,15 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList fields = new ArrayList();
 				fields.Add(this.m_SAPEngineSystemConsumptionID);
 				fields.Add(this.m_SAPRecommendationSetID);
-				fields.Add(this.m_SAPSystemLandscapeEngineID);
+				fields.Add(this.m_IsSAPSystemLandscapeEngineIDNull ? null : (object)this.m_SAPSystemLandscapeEngineID);
 				fields.Add(this.m_EngineUID);
 				fields.Add(this.m_EngineName);
-				fields.Add(this.m_SAPSystemID);
+				fields.Add(this.m_IsSAPSystemIDNull ? null : (object)this.m_SAPSystemID);
 				fields.Add(this.m_SystemID);
 				fields.Add(this.m_ClientID);
-				fields.Add(this.m_Consumed);
-				fields.Add(this.m_ReasonMessage);
-				fields.Add(this.m_SystemMeasurementDate);
+				fields.Add(this.m_IsConsumedNull ? null : (object)this.m_Consumed);
+				fields.Add(this.m_IsReasonMessageNull ? null : (object)this.m_ReasonMessage);
+				fields.Add(this.m_IsSystemMeasurementDateNull ? null : (object)this.m_SystemMeasurementDate);
 				fields.AddRange(base.Values);
 				return fields;
 			}

@@ -209,7 +209,7 @@ namespace GalveTix.Compliance.Database.API
                 l_Values.Add(this.m_LandscapeUID);
                 l_Values.Add(this.m_SystemID);
                 l_Values.Add(this.m_ClientID);
-                l_Values.Add(this.m_SystemNumber);
+                l_Values.Add(this.m_IsSystemNumberNull ? null : (object)this.m_SystemNumber);
                 l_Values.Add(this.m_MD5Hash);
                 l_Values.Add(this.m_CreationDate);
                 l_Values.AddRange(base.Values);

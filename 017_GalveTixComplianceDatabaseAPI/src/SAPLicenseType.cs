@@ -221,15 +221,14 @@ namespace GalveTix.Compliance.Database.API
 			get
 			{
 				ArrayList values = new ArrayList(); 
-				// Raw backing fields are added here, so a null column still appears as 0 or false,
-				// unlike the indexer, which returns null.
+				// A null column is added as null, as the indexer returns it, not as 0 or false.
 				values.Add(this.m_SAPLicenseTypeID); 
 				values.Add(this.m_SAPSystemID); 
 				values.Add(this.m_Identifier); 
-				values.Add(this.m_SAPSpecialVersionID); 
+				values.Add(this.m_IsSAPSpecialVersionIDNull ? null : (object)this.m_SAPSpecialVersionID); 
 				values.Add(this.m_Active); 
-				values.Add(this.m_SpecialVersionAssignment); 
-				values.Add(this.m_SSCR_Allow); 
+				values.Add(this.m_IsSpecialVersionAssignmentNull ? null : (object)this.m_SpecialVersionAssignment); 
+				values.Add(this.m_IsSSCR_AllowNull ? null : (object)this.m_SSCR_Allow); 
 				values.Add(this.m_IsDeleted); 
 				values.AddRange(base.Values);
 		

@@ -127,8 +127,8 @@ namespace GalveTix.Compliance.Database.API {
     			values.Add(m_SAPLicenseTypeNameID);
     			values.Add(m_SAPLicenseTypeID);
     			values.Add(m_Language);
-    			values.Add(m_ShortName);
-    			values.Add(m_LongName);
+    			values.Add(m_IsShortNameNull ? null : (object)m_ShortName);
+    			values.Add(m_IsLongNameNull ? null : (object)m_LongName);
     			values.AddRange(base.Values);
     			return values;
     		}

@@ -173,8 +173,8 @@ namespace GalveTix.Compliance.Database.API
                 ArrayList t_Result = new ArrayList();
                 t_Result.Add(this.m_SAPModuleID);
                 t_Result.Add(this.m_ModuleName);
-                t_Result.Add(this.m_SubModuleName);
-                t_Result.Add(this.m_ObjectName);
+                t_Result.Add(this.m_IsSubModuleNameNull ? null : (object)this.m_SubModuleName);
+                t_Result.Add(this.m_IsObjectNameNull ? null : (object)this.m_ObjectName);
                 t_Result.AddRange(base.Values);
                 return t_Result;
             }

@@ -196,7 +196,7 @@ namespace GalveTix.Compliance.Database.API
 				t_Values.Add(this.m_RemoteSystem);
 				t_Values.Add(this.m_ProgramName);
 				t_Values.Add(this.m_FunctionName);
-				t_Values.Add(this.m_TaskType);
+				t_Values.Add(this.m_IsTaskTypeNull ? null : (object)this.m_TaskType);
 				t_Values.Add(this.m_RFCDestination);
 				t_Values.Add(this.m_TotalExecutionCount);
 				t_Values.Add(this.m_TotalExecutionTime);

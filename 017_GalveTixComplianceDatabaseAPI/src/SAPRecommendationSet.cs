@@ -335,20 +335,20 @@ namespace GalveTix.Compliance.Database.API
                 val.Add(this.m_SAPRecommendationSetID);
                 val.Add(this.m_RecommendationSetUID);
                 val.Add(this.m_RecommendationSetName);
-                val.Add(this.m_RecommendationSetDescription);
+                val.Add(this.m_IsRecommendationSetDescriptionNull ? null : (object)this.m_RecommendationSetDescription);
                 val.Add(this.m_LandscapeUID);
                 val.Add(this.m_SAPRecommendationSetStatusID);
-                val.Add(this.m_CalculationDate);
+                val.Add(this.m_IsCalculationDateNull ? null : (object)this.m_CalculationDate);
                 val.Add(this.m_CreationUser);
                 val.Add(this.m_CreationDate);
                 val.Add(this.m_UpdatedUser);
                 val.Add(this.m_UpdatedDate);
-                val.Add(this.m_ReviewedUser);
-                val.Add(this.m_ReviewedDate);
-                val.Add(this.m_ReleasedUser);
-                val.Add(this.m_ReleasedDate);
+                val.Add(this.m_IsReviewedUserNull ? null : (object)this.m_ReviewedUser);
+                val.Add(this.m_IsReviewedDateNull ? null : (object)this.m_ReviewedDate);
+                val.Add(this.m_IsReleasedUserNull ? null : (object)this.m_ReleasedUser);
+                val.Add(this.m_IsReleasedDateNull ? null : (object)this.m_ReleasedDate);
                 val.Add(this.m_Uploaded);
-                val.Add(this.m_UploadedDate);
+                val.Add(this.m_IsUploadedDateNull ? null : (object)this.m_UploadedDate);
                 val.AddRange(base.Values);
                 return val;
             }

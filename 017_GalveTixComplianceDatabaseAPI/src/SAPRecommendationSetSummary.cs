@@ -225,12 +225,12 @@ namespace GalveTix.Compliance.Database.API {
                 values.Add(this.m_LandscapeUID);
                 values.Add(this.m_RecommendationSetUID);
                 values.Add(this.m_SAPRecommendationSetStatusID);
-                values.Add(this.m_LicenseType);
+                values.Add(this.m_IsLicenseTypeNull ? null : (object)this.m_LicenseType);
                 values.Add(this.m_EntitlementsPurchased);
                 values.Add(this.m_EntitlementsOriginal);
                 values.Add(this.m_EntitlementsRecommended);
-                values.Add(this.m_LicenseTypeUnitPrice);
-                values.Add(this.m_LicenseTypeUnitPriceRateID);
+                values.Add(this.m_IsLicenseTypeUnitPriceNull ? null : (object)this.m_LicenseTypeUnitPrice);
+                values.Add(this.m_IsLicenseTypeUnitPriceRateIDNull ? null : (object)this.m_LicenseTypeUnitPriceRateID);
                 values.Add(this.m_CalculationDate);
                 values.Add(this.m_EntitlementsOptimal);
 				values.AddRange(base.Values);

@@ -142,7 +142,7 @@ namespace GalveTix.Compliance.Database.API
                 values.Add(SAPRoleID);
                 values.Add(SAPSystemID);
                 values.Add(RoleName);
-                values.Add(m_NumberOfTransactionCodes);
+                values.Add(m_IsNumberOfTransactionCodesNull ? null : (object)m_NumberOfTransactionCodes);
                 values.Add(LicenseType);
                 values.AddRange(base.Values);
                 return values;

@@ -198,7 +198,7 @@ namespace GalveTix.Compliance.Database.API
 
                 values.Add(this.m_SAPUserID);
 
-                values.Add(this.m_CompositeRoleID);
+                values.Add(this.m_IsCompositeRoleIDNull ? null : (object)this.m_CompositeRoleID);
 
                 values.Add(this.m_SingleRoleID);
 

@@ -139,8 +139,8 @@ namespace GalveTix.Compliance.Database.API {
                 ArrayList l_Values = new ArrayList();
                 l_Values.Add(this.m_SAPRoleTransactionCodeID);
                 l_Values.Add(this.m_SAPRoleID);
-                l_Values.Add(this.m_TCodeLow);
-                l_Values.Add(this.m_TCodeHigh);
+                l_Values.Add(this.m_IsTCodeLowNull ? null : (object)this.m_TCodeLow);
+                l_Values.Add(this.m_IsTCodeHighNull ? null : (object)this.m_TCodeHigh);
                 l_Values.AddRange(base.Values);
                 return (l_Values);
             }

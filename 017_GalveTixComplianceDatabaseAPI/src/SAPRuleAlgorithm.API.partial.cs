@@ -123,10 +123,10 @@ namespace GalveTix.Compliance.Database.API
 				Values.Add(m_SAPRuleAlgorithmID);
 				Values.Add(m_AlgorithmName);
 				Values.Add(m_SAPRuleCategoryID);
-				Values.Add(m_TitleResourceName);
+				Values.Add(m_IsTitleResourceNameNull ? null : (object)m_TitleResourceName);
 				Values.Add(m_TitleDefaultValue);
 				Values.Add(m_AlgorithmType);
-				Values.Add(m_AlgorithmData);
+				Values.Add(m_IsAlgorithmDataNull ? null : (object)m_AlgorithmData);
 				Values.AddRange(base.Values);
 				return Values; 
 			}

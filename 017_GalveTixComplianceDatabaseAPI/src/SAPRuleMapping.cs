@@ -173,14 +173,14 @@ namespace GalveTix.Compliance.Database.API
         {
             get
             {
-                // Reads the raw fields, so a null optional link appears as its stored int (0 on a
-                // new object) and not as null. Use the indexer when null matters.
+                // A null optional link is added as null, as the indexer returns it, not as its
+                // stored int.
                 ArrayList t_List = new ArrayList();
                 t_List.Add(m_SAPRuleMappingID);
                 t_List.Add(m_SAPRuleID);
-                t_List.Add(m_SAPSystemLandscapeID);
-                t_List.Add(m_SAPSystemGroupID);
-                t_List.Add(m_SAPSystemID);
+                t_List.Add(m_IsSAPSystemLandscapeIDNull ? null : (object)m_SAPSystemLandscapeID);
+                t_List.Add(m_IsSAPSystemGroupIDNull ? null : (object)m_SAPSystemGroupID);
+                t_List.Add(m_IsSAPSystemIDNull ? null : (object)m_SAPSystemID);
                 t_List.Add(m_CreationUser);
                 t_List.Add(m_CreationDate);
                 t_List.Add(m_UpdatedUser);

@@ -210,13 +210,13 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList res = new ArrayList();
 				res.Add(m_SAPRuleSetID);
 				res.Add(m_RuleSetName);
-				res.Add(m_RuleSetDescription);
+				res.Add(m_IsRuleSetDescriptionNull ? null : (object)m_RuleSetDescription);
 				res.Add(m_SAPSystemLandscapeID);
 				res.Add(m_IsActive);
 				res.Add(m_SequenceNumber);
 				res.Add(m_SAPRuleCategoryID);
 				res.Add(m_NumberOfConsumptionMonth);
-				res.Add(m_ConsumptionMonthEndDate);
+				res.Add(m_IsConsumptionMonthEndDateNull ? null : (object)m_ConsumptionMonthEndDate);
 				res.Add(m_CreationUser);
 				res.Add(m_CreationDate);
 				res.Add(m_UpdatedUser);

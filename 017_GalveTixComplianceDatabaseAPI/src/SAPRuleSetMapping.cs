@@ -210,13 +210,13 @@ namespace GalveTix.Compliance.Database.API
 			get
 			{
 				ArrayList lr_Values = new ArrayList();
-				// Raw fields are returned, so a null optional ID appears as its stored int (0 on a
-				// new object), not as null. Use the indexer to get null.
+				// A null optional ID is added as null, as the indexer returns it, not as its stored
+				// int.
 				lr_Values.Add(this.m_SAPRuleSetMappingID);
 				lr_Values.Add(this.m_SAPRuleSetID);
-				lr_Values.Add(this.m_SAPSystemLandscapeID);
-				lr_Values.Add(this.m_SAPSystemGroupID);
-				lr_Values.Add(this.m_SAPSystemID);
+				lr_Values.Add(this.m_IsSAPSystemLandscapeIDNull ? null : (object)this.m_SAPSystemLandscapeID);
+				lr_Values.Add(this.m_IsSAPSystemGroupIDNull ? null : (object)this.m_SAPSystemGroupID);
+				lr_Values.Add(this.m_IsSAPSystemIDNull ? null : (object)this.m_SAPSystemID);
 				lr_Values.Add(this.m_CreationUser);
 				lr_Values.Add(this.m_CreationDate);
 				lr_Values.Add(this.m_UpdatedUser);

@@ -539,10 +539,10 @@ namespace GalveTix.Compliance.Database.API
                 _Values.Add(this.m_SAPRuleTypeID);
                 _Values.Add(this.m_TypeName);
                 _Values.Add(this.m_SAPRuleCategoryID);
-                _Values.Add(this.m_TitleResourceName);
+                _Values.Add(this.m_IsTitleResourceNameNull ? null : (object)this.m_TitleResourceName);
                 _Values.Add(this.m_TitleDefaultValue);
                 _Values.Add(this.m_RuleTemplate);
-                _Values.Add(this.m_DefaultRuleDefinition);
+                _Values.Add(this.m_IsDefaultRuleDefinitionNull ? null : (object)this.m_DefaultRuleDefinition);
                 _Values.AddRange(base.Values);
                 return (ICollection) _Values;
             }

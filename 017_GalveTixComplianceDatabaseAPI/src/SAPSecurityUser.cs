@@ -159,9 +159,9 @@ namespace GalveTix.Compliance.Database.API
                 ArrayList values = new ArrayList();
                 values.Add(m_SAPSecurityUserID);
                 values.Add(m_TargetTypeID);
-                values.Add(m_SAPSystemLandscapeID);
-                values.Add(m_SAPSystemID);
-                values.Add(m_SAPRuleSetID);
+                values.Add(m_IsSAPSystemLandscapeIDNull ? null : (object)m_SAPSystemLandscapeID);
+                values.Add(m_IsSAPSystemIDNull ? null : (object)m_SAPSystemID);
+                values.Add(m_IsSAPRuleSetIDNull ? null : (object)m_SAPRuleSetID);
                 values.Add(m_ResourceID);
                 values.Add(m_ActionClassID);
                 values.Add(m_ComplianceOperatorID);

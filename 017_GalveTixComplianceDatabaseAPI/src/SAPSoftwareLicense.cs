@@ -191,13 +191,13 @@ namespace GalveTix.Compliance.Database.API
             {
                 ArrayList list = new ArrayList();
                 list.Add(this.m_SoftwareLicenseID);
-                list.Add(this.m_SAPServerName);
+                list.Add(this.m_IsSAPServerNameNull ? null : (object)this.m_SAPServerName);
                 list.Add(this.m_SAPBaseLicenseTypeID);
                 list.Add(this.m_SAPSpecialVersionID);
                 list.Add(this.m_SAPSurchargeID);
                 list.Add(this.m_SAPLicenseCode);
                 list.Add(this.m_HasUsage);
-                list.Add(this.m_Description);
+                list.Add(this.m_IsDescriptionNull ? null : (object)this.m_Description);
                 list.AddRange(base.Values);
                 return list;
             }

@@ -180,8 +180,8 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList values = new ArrayList();
 				values.Add(this.m_SAPSoftwareLicenseTypeID);
 				values.Add(this.m_LicenseCode);
-				values.Add(this.m_SAPSpecialVersionID);
-				values.Add(this.m_DescriptionResourceName);
+				values.Add(this.m_IsSAPSpecialVersionIDNull ? null : (object)this.m_SAPSpecialVersionID);
+				values.Add(this.m_IsDescriptionResourceNameNull ? null : (object)this.m_DescriptionResourceName);
 				values.Add(this.m_DescriptionDefaultValue);
 				values.AddRange(base.Values);
 				return values;

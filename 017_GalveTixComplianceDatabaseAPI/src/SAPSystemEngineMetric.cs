@@ -163,9 +163,9 @@ namespace GalveTix.Compliance.Database.API
                 v_List.Add(this.m_SAPSystemID);
                 v_List.Add(this.m_SAPEnginePeriodTypeID);
                 v_List.Add(this.m_MetricValue);
-                v_List.Add(this.m_PeriodStartDate);
-                v_List.Add(this.m_PeriodEndDate);
-                v_List.Add(this.m_CalculationDate);
+                v_List.Add(this.m_IsPeriodStartDateNull ? null : (object)this.m_PeriodStartDate);
+                v_List.Add(this.m_IsPeriodEndDateNull ? null : (object)this.m_PeriodEndDate);
+                v_List.Add(this.m_IsCalculationDateNull ? null : (object)this.m_CalculationDate);
                 v_List.AddRange(base.Values);
                 return v_List;
             }

@@ -195,9 +195,9 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList		l_Values = new ArrayList();
 				l_Values.Add(m_SAPSystemGroupID);
 				l_Values.Add(m_GroupName);
-				l_Values.Add(m_GroupDescription);
+				l_Values.Add(m_IsGroupDescriptionNull ? null : (object)m_GroupDescription);
 				l_Values.Add(m_SAPSystemLandscapeID);
-				l_Values.Add(m_ParentSAPSystemGroupID);
+				l_Values.Add(m_IsParentSAPSystemGroupIDNull ? null : (object)m_ParentSAPSystemGroupID);
 				l_Values.Add(m_CreationUser);
 				l_Values.Add(m_CreationDate);
 				l_Values.Add(m_UpdatedUser);

@@ -211,18 +211,17 @@ namespace GalveTix.Compliance.Database.API
         {
             get
             {
-                // This reads the backing fields directly, so an optional field flagged as null is
-                // returned as null rather than through the property.
+                // An optional field flagged as null is returned as null.
                 System.Collections.ArrayList values = new System.Collections.ArrayList();
                 values.Add(m_SAPSystemLandscapeID);
                 values.Add(m_LandscapeUID);
                 values.Add(m_LandscapeName);
-                values.Add(m_LandscapeDescription);
+                values.Add(m_IsLandscapeDescriptionNull ? null : (object)m_LandscapeDescription);
                 values.Add(m_SAPSystemLandscapeStatusID);
-                values.Add(m_LocationID);
-                values.Add(m_BusinessUnitID);
-                values.Add(m_CostCenterID);
-                values.Add(m_CategoryID);
+                values.Add(m_IsLocationIDNull ? null : (object)m_LocationID);
+                values.Add(m_IsBusinessUnitIDNull ? null : (object)m_BusinessUnitID);
+                values.Add(m_IsCostCenterIDNull ? null : (object)m_CostCenterID);
+                values.Add(m_IsCategoryIDNull ? null : (object)m_CategoryID);
                 values.Add(m_CreationUser);
                 values.Add(m_CreationDate);
                 values.Add(m_UpdatedUser);

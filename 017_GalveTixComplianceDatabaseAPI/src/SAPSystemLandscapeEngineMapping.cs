@@ -161,9 +161,9 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList t_Values = new ArrayList();
 				t_Values.Add(m_SAPSystemLandscapeEngineMappingID);
 				t_Values.Add(m_SAPSystemLandscapeEngineID);
-				t_Values.Add(m_SAPSystemLandscapeID);
-				t_Values.Add(m_SAPSystemGroupID);
-				t_Values.Add(m_SAPSystemID);
+				t_Values.Add(m_IsSAPSystemLandscapeIDNull ? null : (object)m_SAPSystemLandscapeID);
+				t_Values.Add(m_IsSAPSystemGroupIDNull ? null : (object)m_SAPSystemGroupID);
+				t_Values.Add(m_IsSAPSystemIDNull ? null : (object)m_SAPSystemID);
 				t_Values.Add(m_CreationUser);
 				t_Values.Add(m_CreationDate);
 				t_Values.Add(m_UpdatedUser);

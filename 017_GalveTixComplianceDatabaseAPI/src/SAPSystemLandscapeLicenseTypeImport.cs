@@ -165,8 +165,8 @@ namespace GalveTix.Compliance.Database.API
 				l_Values.Add(m_SAPSystemLandscapeLicenseTypeImportID);
 				l_Values.Add(m_SAPSystemLandscapeID);
 				l_Values.Add(m_SAPSystemID);
-				l_Values.Add(m_SystemName);
-				l_Values.Add(m_ImportUser);
+				l_Values.Add(m_IsSystemNameNull ? null : (object)m_SystemName);
+				l_Values.Add(m_IsImportUserNull ? null : (object)m_ImportUser);
 				l_Values.Add(m_ImportDate);
 				l_Values.AddRange(base.Values);
 				return l_Values;

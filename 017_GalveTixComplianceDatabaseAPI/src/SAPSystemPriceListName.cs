@@ -151,7 +151,7 @@ namespace GalveTix.Compliance.Database.API
                 values.Add(this.m_SAPSystemPriceListNameID);
                 values.Add(this.m_SAPSystemPriceListID);
                 values.Add(this.m_Language);
-                values.Add(this.m_PriceListName);
+                values.Add(this.m_IsPriceListNameNull ? null : (object)this.m_PriceListName);
                 values.AddRange(base.Values);
                 return values;
             }

@@ -171,9 +171,8 @@ namespace GalveTix.Compliance.Database.API
 
                 tmpValues.Add(this.m_SAPSystemRoleTypeID);
                 tmpValues.Add(this.m_TypeName);
-                // This adds the raw field, which is already null whenever the flag is set, because
-                // setting the flag to true clears the field.
-                tmpValues.Add(this.m_ResourceName);
+                // This adds null whenever the flag is set.
+                tmpValues.Add(this.m_IsResourceNameNull ? null : (object)this.m_ResourceName);
                 tmpValues.Add(this.m_DefaultValue);
                 tmpValues.AddRange(base.Values);
                 return tmpValues;

@@ -229,7 +229,7 @@ namespace GalveTix.Compliance.Database.API
                 ArrayList list = new ArrayList();
                 list.Add(m_SAPSystemTypeID);
                 list.Add(m_TypeName);
-                list.Add(m_ResourceName);
+                list.Add(m_IsResourceNameNull ? null : (object)m_ResourceName);
                 list.Add(m_DefaultValue);
                 list.AddRange(base.Values);
                 return list;

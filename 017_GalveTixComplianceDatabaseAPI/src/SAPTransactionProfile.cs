@@ -151,10 +151,10 @@ namespace GalveTix.Compliance.Database.API
 				t_Values.Add(this.m_SAPTransactionProfileID);
 				t_Values.Add(this.m_SAPSystemLandscapeID);
 				t_Values.Add(this.m_TransactionProfileName);
-				t_Values.Add(this.m_Description);
-				t_Values.Add(this.m_CreationUser);
+				t_Values.Add(this.m_IsDescriptionNull ? null : (object)this.m_Description);
+				t_Values.Add(this.m_IsCreationUserNull ? null : (object)this.m_CreationUser);
 				t_Values.Add(this.m_CreationDate);
-				t_Values.Add(this.m_UpdatedUser);
+				t_Values.Add(this.m_IsUpdatedUserNull ? null : (object)this.m_UpdatedUser);
 				t_Values.Add(this.m_UpdatedDate);
 				t_Values.AddRange(base.Values);
 				return t_Values;

@@ -123,8 +123,8 @@ public class SAPUserRole : DatabaseObject, ICloneable
 			array.Add(m_SAPUserRoleID);
 			array.Add(m_SAPUserID);
 			array.Add(m_SAPRoleID);
-			array.Add(m_ValidFrom);
-			array.Add(m_ValidTo);
+			array.Add(m_IsValidFromNull ? null : (object)m_ValidFrom);
+			array.Add(m_IsValidToNull ? null : (object)m_ValidTo);
 			array.AddRange(base.Values);
 
 			return array;

@@ -319,8 +319,8 @@ namespace GalveTix.Compliance.Database.API {
                 list.Add(this.m_SAPMultipleLogonID);
                 list.Add(this.m_SAPUserID);
                 list.Add(this.m_Year);
-                list.Add(this.m_NumberOfMultipleLogon);
-                list.Add(this.m_MaxMultipleLogon);
+                list.Add(this.m_IsNumberOfMultipleLogonNull ? null : (object)this.m_NumberOfMultipleLogon);
+                list.Add(this.m_IsMaxMultipleLogonNull ? null : (object)this.m_MaxMultipleLogon);
                 list.AddRange(base.Values);
                 return list;
             }

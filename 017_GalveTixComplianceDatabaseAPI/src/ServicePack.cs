@@ -102,9 +102,9 @@ namespace GalveTix.Compliance.Database.API {
                 values.Add(m_ServicePackID);
                 values.Add(m_ServicePackUID);
                 values.Add(m_ServicePackNameID);
-                values.Add(m_ReleaseDate);
-                values.Add(m_EndOfSupportDate);
-                values.Add(m_Notes);
+                values.Add(m_IsReleaseDateNull ? null : (object)m_ReleaseDate);
+                values.Add(m_IsEndOfSupportDateNull ? null : (object)m_EndOfSupportDate);
+                values.Add(m_IsNotesNull ? null : (object)m_Notes);
                 values.AddRange(base.Values);
                 return values;
             }

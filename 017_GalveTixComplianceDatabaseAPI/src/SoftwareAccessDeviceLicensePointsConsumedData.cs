@@ -222,8 +222,8 @@ namespace GalveTix.Compliance.Database.API
         {
             get {
                 ArrayList values = new ArrayList();
-                values.Add(this.m_AccessingDeviceID);
-                values.Add(this.m_ComplianceComputerID);
+                values.Add(this.m_IsAccessingDeviceIDNull ? null : (object)this.m_AccessingDeviceID);
+                values.Add(this.m_IsComplianceComputerIDNull ? null : (object)this.m_ComplianceComputerID);
                 values.Add(this.m_SoftwareLicenseID);
                 values.Add(this.m_LicensesUsed);
                 values.Add(this.m_LicenseMeasurementID);

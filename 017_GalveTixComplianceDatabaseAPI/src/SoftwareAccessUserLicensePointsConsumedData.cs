@@ -233,8 +233,8 @@ namespace GalveTix.Compliance.Database.API
             get
             {
                 ArrayList v_Values = new ArrayList();
-                v_Values.Add(m_AccessingUserID);
-                v_Values.Add(m_ComplianceUserID);
+                v_Values.Add(m_IsAccessingUserIDNull ? null : (object)m_AccessingUserID);
+                v_Values.Add(m_IsComplianceUserIDNull ? null : (object)m_ComplianceUserID);
                 v_Values.Add(m_SoftwareLicenseID);
                 v_Values.Add(m_LicensesUsed);
                 v_Values.Add(m_LicenseMeasurementID);

@@ -248,24 +248,23 @@ namespace GalveTix.Compliance.Database.API
     {
       get
       {
-        // These are the raw backing fields, not the null-aware properties. A null int column
-        // appears as its backing int (0 unless a value was assigned before it was nulled), so read
-        // it together with the Is...Null flags.
+        // A null int column is added as null, as the null-aware properties give it, not as
+        // its backing int.
         ArrayList values = new ArrayList();
         values.Add(m_SoftwareLicenseAllocationID);
         values.Add(m_SoftwareLicenseID);
-        values.Add(m_ComplianceComputerID);
-        values.Add(m_ComplianceUserID);
-        values.Add(m_InstanceID);
-        values.Add(m_GroupExID);
-        values.Add(m_LicenseUserID);
-        values.Add(m_AccessingUserID);
-        values.Add(m_SoftwareLicenseAllocationUserTypeID);
-        values.Add(m_NumberAllocated);
-        values.Add(m_NumberUsed);
-        values.Add(m_SoftwareLicenseAllocationStatusID);
-        values.Add(m_SoftwareLicenseKeyID);
-        values.Add(m_SoftwareLicenseExemptionReasonID);
+        values.Add(m_IsComplianceComputerIDNull ? null : (object)m_ComplianceComputerID);
+        values.Add(m_IsComplianceUserIDNull ? null : (object)m_ComplianceUserID);
+        values.Add(m_IsInstanceIDNull ? null : (object)m_InstanceID);
+        values.Add(m_IsGroupExIDNull ? null : (object)m_GroupExID);
+        values.Add(m_IsLicenseUserIDNull ? null : (object)m_LicenseUserID);
+        values.Add(m_IsAccessingUserIDNull ? null : (object)m_AccessingUserID);
+        values.Add(m_IsSoftwareLicenseAllocationUserTypeIDNull ? null : (object)m_SoftwareLicenseAllocationUserTypeID);
+        values.Add(m_IsNumberAllocatedNull ? null : (object)m_NumberAllocated);
+        values.Add(m_IsNumberUsedNull ? null : (object)m_NumberUsed);
+        values.Add(m_IsSoftwareLicenseAllocationStatusIDNull ? null : (object)m_SoftwareLicenseAllocationStatusID);
+        values.Add(m_IsSoftwareLicenseKeyIDNull ? null : (object)m_SoftwareLicenseKeyID);
+        values.Add(m_IsSoftwareLicenseExemptionReasonIDNull ? null : (object)m_SoftwareLicenseExemptionReasonID);
         values.AddRange(base.Values);
         return values;
       }

@@ -328,15 +328,15 @@ namespace GalveTix.Compliance.Database.API
 				
 				l_Values.Add(m_SoftwareTitleID);
 				l_Values.Add(m_AllocationID);
-				l_Values.Add(m_LicenseAllocationStatusID);
+				l_Values.Add(m_IsLicenseAllocationStatusIDNull ? null : (object)m_LicenseAllocationStatusID);
 				l_Values.Add(m_SoftwareLicenseID);
-				l_Values.Add(m_ComplianceComputerID);
-				l_Values.Add(m_ComplianceUserID);
-				l_Values.Add(m_AccessingUserID);
-				l_Values.Add(m_GroupExID);
-				l_Values.Add(m_NumberAllocated);
-				l_Values.Add(m_NumberAllocationsUsed);
-				l_Values.Add(m_SoftwareLicenseExemptionReasonID);
+				l_Values.Add(m_IsComplianceComputerIDNull ? null : (object)m_ComplianceComputerID);
+				l_Values.Add(m_IsComplianceUserIDNull ? null : (object)m_ComplianceUserID);
+				l_Values.Add(m_IsAccessingUserIDNull ? null : (object)m_AccessingUserID);
+				l_Values.Add(m_IsGroupExIDNull ? null : (object)m_GroupExID);
+				l_Values.Add(m_IsNumberAllocatedNull ? null : (object)m_NumberAllocated);
+				l_Values.Add(m_IsNumberAllocationsUsedNull ? null : (object)m_NumberAllocationsUsed);
+				l_Values.Add(m_IsSoftwareLicenseExemptionReasonIDNull ? null : (object)m_SoftwareLicenseExemptionReasonID);
 				l_Values.Add(m_Priority);
 				l_Values.Add(m_NumProducts);
 				

@@ -117,7 +117,7 @@ namespace GalveTix.Compliance.Database.API
 				System.Collections.ArrayList x_List = new System.Collections.ArrayList();					
 				x_List.Add(m_SoftwareLicenseAllocationUserTypeID);
 				x_List.Add(m_SoftwareLicenseAllocationUserTypeResourceName);
-				x_List.Add(m_SoftwareLicenseAllocationUserTypeDefaultValue);
+				x_List.Add(m_IsSoftwareLicenseAllocationUserTypeDefaultValueNull ? null : (object)m_SoftwareLicenseAllocationUserTypeDefaultValue);
 				x_List.AddRange( base.Values );
 				return x_List;
 			}

@@ -140,7 +140,7 @@ namespace GalveTix.Compliance.Database.API
                 lc.Add(this.m_SoftwareTitleID);
                 lc.Add(this.m_SoftwareLicenseChangeEventSourceID);
                 lc.Add(this.m_SoftwareLicenseChangeEventReasonID);
-                lc.Add(this.m_SoftwareTitleLicenseReasonID);
+                lc.Add(this.m_IsSoftwareTitleLicenseReasonIDNull ? null : (object)this.m_SoftwareTitleLicenseReasonID);
                 lc.AddRange(base.Values);
                 return lc;
             }

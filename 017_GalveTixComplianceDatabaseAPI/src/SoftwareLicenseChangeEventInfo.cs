@@ -233,7 +233,7 @@ namespace GalveTix.Compliance.Database.API
 				l_Values.Add(this.m_ComplianceEventID);
 				l_Values.Add(this.m_SoftwareLicenseID);
 				l_Values.Add(this.m_LicenseName);
-				l_Values.Add(this.m_LicenseVersion);
+				l_Values.Add(this.m_IsLicenseVersionNull ? null : (object)this.m_LicenseVersion);
 				l_Values.Add(this.m_SoftwareLicenseTypeID);
 				l_Values.Add(this.m_LicenseType);
 				l_Values.Add(this.m_SoftwareLicenseChangeEventReasonID);
@@ -241,7 +241,7 @@ namespace GalveTix.Compliance.Database.API
 				l_Values.Add(this.m_SoftwareTitleID);
 				l_Values.Add(this.m_TitleName);
 				l_Values.Add(this.m_TitleProduct);
-				l_Values.Add(this.m_TitleVersion);
+				l_Values.Add(this.m_IsTitleVersionNull ? null : (object)this.m_TitleVersion);
 				l_Values.Add(this.m_TitleEdition);
 				l_Values.Add(this.m_SoftwareLicenseChangeEventSourceID);
 				l_Values.Add(this.m_ChangeSource);

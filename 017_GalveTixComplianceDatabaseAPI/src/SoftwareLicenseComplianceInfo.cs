@@ -364,7 +364,7 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList m_Values = new ArrayList();
 				m_Values.Add(m_SoftwareLicenseID);
-				m_Values.Add(m_Name);
+				m_Values.Add(m_IsNameNull ? null : (object)m_Name);
 				m_Values.Add(m_LicenseTypeID);
 				m_Values.Add(m_IsOracleLicense);
 				m_Values.Add(m_IsOracleStandard);
@@ -379,22 +379,22 @@ namespace GalveTix.Compliance.Database.API
 				m_Values.Add(m_MinimumNumberOfLicensesPerVM);
 				m_Values.Add(m_CoverInstallsOnVirtualMachines);
 				m_Values.Add(m_LimitNumberOfVirtualInstalls);
-				m_Values.Add(m_NumberOfAllowedVirtualInstalls);
+				m_Values.Add(m_IsNumberOfAllowedVirtualInstallsNull ? null : (object)m_NumberOfAllowedVirtualInstalls);
 				m_Values.Add(m_LimitVirtualInstallsIncludesHost);
-				m_Values.Add(m_NumberOfAllowedProcessorsPerHost);
+				m_Values.Add(m_IsNumberOfAllowedProcessorsPerHostNull ? null : (object)m_NumberOfAllowedProcessorsPerHost);
 				m_Values.Add(m_UseHostProcessorInformation);
 				m_Values.Add(m_ForceFullCapacity);
 				m_Values.Add(m_LimitNumberOfApplicationsEachLicensePointCovers);
-				m_Values.Add(m_NumberOfApplicationInstallsAllowedPerLicensePoint);
+				m_Values.Add(m_IsNumberOfApplicationInstallsAllowedPerLicensePointNull ? null : (object)m_NumberOfApplicationInstallsAllowedPerLicensePoint);
 				m_Values.Add(m_LimitNumberOfComputersUserLicenseCanBeInstalledOn);
-				m_Values.Add(m_NumberOfComputersAllowedPerUserLicensePoint);
+				m_Values.Add(m_IsNumberOfComputersAllowedPerUserLicensePointNull ? null : (object)m_NumberOfComputersAllowedPerUserLicensePoint);
 				m_Values.Add(m_SecondUsageWorkLaptop);
 				m_Values.Add(m_TrueUp);
 				m_Values.Add(m_GroupAllocationTypeID);
 				m_Values.Add(m_GroupAllocationReportingTypeID);
-				m_Values.Add(m_AllowExternalRoamingUse);
+				m_Values.Add(m_IsAllowExternalRoamingUseNull ? null : (object)m_AllowExternalRoamingUse);
 				m_Values.Add(m_DoesLicenseAllowVirtualApplications);
-				m_Values.Add(m_VirtualApplicationAccessMaximumUsagePeriod);
+				m_Values.Add(m_IsVirtualApplicationAccessMaximumUsagePeriodNull ? null : (object)m_VirtualApplicationAccessMaximumUsagePeriod);
 				m_Values.AddRange(base.Values);
 				return m_Values;
 			}

@@ -530,13 +530,12 @@ namespace GalveTix.Compliance.Database.API
             get
             {
                 System.Collections.ArrayList ret = new System.Collections.ArrayList();
-                // These are the raw backing fields, not the properties. An empty optional field
-                // appears as its stored value, for example 0 on a fresh object, rather than as
-                // null, so the null flags must be read alongside.
+                // An empty optional field whose null flag is set is added as null, as the properties
+                // give it, not as its stored value.
                 ret.Add(this.m_SoftwareTitleID);
                 ret.Add(this.m_SoftwareLicenseID);
-                ret.Add(this.m_ParentLicenseID);
-                ret.Add(this.m_Name);
+                ret.Add(this.m_IsParentLicenseIDNull ? null : (object)this.m_ParentLicenseID);
+                ret.Add(this.m_IsNameNull ? null : (object)this.m_Name);
                 ret.Add(this.m_LicenseTypeID);
                 ret.Add(this.m_IsOracleLicense);
                 ret.Add(this.m_IsOracleStandard);
@@ -551,25 +550,25 @@ namespace GalveTix.Compliance.Database.API
                 ret.Add(this.m_MinimumNumberOfLicensesPerVM);
                 ret.Add(this.m_CoverInstallsOnVirtualMachines);
                 ret.Add(this.m_LimitNumberOfVirtualInstalls);
-                ret.Add(this.m_NumberOfAllowedVirtualInstalls);
+                ret.Add(this.m_IsNumberOfAllowedVirtualInstallsNull ? null : (object)this.m_NumberOfAllowedVirtualInstalls);
                 ret.Add(this.m_LimitVirtualInstallsIncludesHost);
-                ret.Add(this.m_NumberOfAllowedProcessorsPerHost);
+                ret.Add(this.m_IsNumberOfAllowedProcessorsPerHostNull ? null : (object)this.m_NumberOfAllowedProcessorsPerHost);
                 ret.Add(this.m_UseHostProcessorInformation);
                 ret.Add(this.m_ForceFullCapacity);
                 ret.Add(this.m_LimitNumberOfApplicationsEachLicensePointCovers);
-                ret.Add(this.m_NumberOfApplicationInstallsAllowedPerLicensePoint);
+                ret.Add(this.m_IsNumberOfApplicationInstallsAllowedPerLicensePointNull ? null : (object)this.m_NumberOfApplicationInstallsAllowedPerLicensePoint);
                 ret.Add(this.m_LimitNumberOfComputersUserLicenseCanBeInstalledOn);
-                ret.Add(this.m_NumberOfComputersAllowedPerUserLicensePoint);
+                ret.Add(this.m_IsNumberOfComputersAllowedPerUserLicensePointNull ? null : (object)this.m_NumberOfComputersAllowedPerUserLicensePoint);
                 ret.Add(this.m_SecondUsageWorkLaptop);
                 ret.Add(this.m_TrueUp);
                 ret.Add(this.m_GroupAllocationTypeID);
                 ret.Add(this.m_GroupAllocationReportingTypeID);
-                ret.Add(this.m_GroupAllocationComplianceLevel);
-                ret.Add(this.m_ScopeGroupExID);
+                ret.Add(this.m_IsGroupAllocationComplianceLevelNull ? null : (object)this.m_GroupAllocationComplianceLevel);
+                ret.Add(this.m_IsScopeGroupExIDNull ? null : (object)this.m_ScopeGroupExID);
                 ret.Add(this.m_CompliancePriority);
-                ret.Add(this.m_AllowExternalRoamingUse);
+                ret.Add(this.m_IsAllowExternalRoamingUseNull ? null : (object)this.m_AllowExternalRoamingUse);
                 ret.Add(this.m_DoesLicenseAllowVirtualApplications);
-                ret.Add(this.m_VirtualApplicationAccessMaximumUsagePeriod);
+                ret.Add(this.m_IsVirtualApplicationAccessMaximumUsagePeriodNull ? null : (object)this.m_VirtualApplicationAccessMaximumUsagePeriod);
                 ret.Add(this.m_Supplementary);
                 // The base values are appended last to line up with base.Fields at the end of
                 // Fields.

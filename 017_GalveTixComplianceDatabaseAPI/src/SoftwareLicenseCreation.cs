@@ -167,7 +167,7 @@ namespace GalveTix.Compliance.Database.API
         ArrayList s_Values = new ArrayList();
         s_Values.Add(m_SoftwareLicenseCreationID);
         s_Values.Add(m_SoftwareLicenseID);
-        s_Values.Add(m_SoftwareSkuID);
+        s_Values.Add(m_IsSoftwareSkuIDNull ? null : (object)m_SoftwareSkuID);
         s_Values.Add(m_SoftwareLicenseDefinitionID);
         s_Values.Add(m_LicenseDefinitionVersion);
         s_Values.AddRange(base.Values);

@@ -263,7 +263,7 @@ namespace GalveTix.Compliance.Database.API {
                 ArrayList temp = new ArrayList();
                 temp.Add(this.m_SoftwareLicenseDefinitionID);
                 temp.Add(this.m_LicenseDefinitionFactoryUID);
-                temp.Add(this.m_NonMaintenanceLicenseDefinitionFactoryUID);
+                temp.Add(this.m_IsNonMaintenanceLicenseDefinitionFactoryUIDNull ? null : (object)this.m_NonMaintenanceLicenseDefinitionFactoryUID);
                 temp.Add(this.m_LicenseDefinitionTypeID);
                 temp.Add(this.m_LicenseDefinition);
                 temp.Add(this.m_ProductName);
@@ -272,9 +272,9 @@ namespace GalveTix.Compliance.Database.API {
                 temp.Add(this.m_LicenseTypeID);
                 temp.Add(this.m_IsUpgrade);
                 temp.Add(this.m_Version);
-                temp.Add(this.m_PreviousVersion);
+                temp.Add(this.m_IsPreviousVersionNull ? null : (object)this.m_PreviousVersion);
                 temp.Add(this.m_CreationDate);
-                temp.Add(this.m_UpdatedDate);
+                temp.Add(this.m_IsUpdatedDateNull ? null : (object)this.m_UpdatedDate);
                 temp.AddRange(base.Values);
                 return temp;
             }

@@ -165,9 +165,8 @@ namespace GalveTix.Compliance.Database.API
                 list.Add(this.m_SoftwareLicenseExemptionRoleID);
                 list.Add(this.m_SoftwareLicenseID);
                 list.Add(this.m_ExemptionRoleID);
-                // Adds the raw stored limit even when IsExemptionLimitNull is true, so a null
-                // limit shows here as 0 or as a stale earlier value rather than null.
-                list.Add(this.m_ExemptionLimit);
+                // Adds null while IsExemptionLimitNull is true, not 0 or a stale earlier value.
+                list.Add(this.m_IsExemptionLimitNull ? null : (object)this.m_ExemptionLimit);
                 list.AddRange(base.Values);
                 return list;
             }

@@ -173,11 +173,11 @@ namespace GalveTix.Compliance.Database.API
 				i_Values.Add(m_SoftwareLicenseGroupAssignmentHistoryID);
 				i_Values.Add(m_SoftwareLicenseID);
 				i_Values.Add(m_GroupExID);
-				i_Values.Add(m_FromGroupExID);
+				i_Values.Add(m_IsFromGroupExIDNull ? null : (object)m_FromGroupExID);
 				i_Values.Add(m_HistoryDate);
 				i_Values.Add(m_UserName);
 				i_Values.Add(m_Action);
-				i_Values.Add(m_Comments);
+				i_Values.Add(m_IsCommentsNull ? null : (object)m_Comments);
 				i_Values.Add(m_NumberAdded);
 				i_Values.Add(m_Total);
 				i_Values.AddRange(base.Values);

@@ -146,7 +146,7 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList l_ArrayList = new ArrayList();
 
 				l_ArrayList.Add(m_SoftwareLicenseGroupAssignmentHistoryTypeID);
-				l_ArrayList.Add(m_ResourceName);
+				l_ArrayList.Add(m_IsResourceNameNull ? null : (object)m_ResourceName);
 				l_ArrayList.Add(m_SoftwareLicenseGroupAssignmentHistoryTypeName);
 				l_ArrayList.Add(m_DefaultValue);
 				l_ArrayList.AddRange(base.Values);

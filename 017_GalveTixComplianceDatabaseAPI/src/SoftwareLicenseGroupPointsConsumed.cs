@@ -229,13 +229,13 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList values = new ArrayList();
 				values.Add(m_SoftwareLicenseID);
 				values.Add(m_GroupTypeID);
-				values.Add(m_GroupExID);
+				values.Add(m_IsGroupExIDNull ? null : (object)m_GroupExID);
 				values.Add(m_RolledUpNumberConsumed);
 				values.Add(m_LocalNumberConsumed);
 				values.Add(m_RolledUpNumberUsed);
 				values.Add(m_LocalNumberUsed);
-				values.Add(m_RolledUpNumberPurchased);
-				values.Add(m_LocalNumberPurchased);
+				values.Add(m_IsRolledUpNumberPurchasedNull ? null : (object)m_RolledUpNumberPurchased);
+				values.Add(m_IsLocalNumberPurchasedNull ? null : (object)m_LocalNumberPurchased);
 				values.Add(m_RolledUpNumberCalculated);
 				values.Add(m_LocalNumberCalculated);
 				values.AddRange(base.Values);

@@ -241,9 +241,8 @@ namespace GalveTix.Compliance.Database.API
                 global::System.Collections.ArrayList v_Values = new global::System.Collections.ArrayList();
                 v_Values.Add(this.m_SoftwareLicenseID);
                 v_Values.Add(this.m_GroupTypeID);
-                // The backing fields are read directly, so GroupExID does not go through the
-                // indexer's null-flag check.
-                v_Values.Add(this.m_GroupExID);
+                // GroupExID goes through the same null-flag check as the indexer.
+                v_Values.Add(this.m_IsGroupExIDNull ? null : (object)this.m_GroupExID);
                 v_Values.Add(this.m_RolledUpNumberConsumed);
                 v_Values.Add(this.m_LocalNumberConsumed);
                 v_Values.Add(this.m_RolledUpNumberUsed);

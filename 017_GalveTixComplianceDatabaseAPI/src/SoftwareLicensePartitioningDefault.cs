@@ -124,8 +124,8 @@ namespace GalveTix.Compliance.Database.API
       {
         ArrayList l_Values = new ArrayList();
         l_Values.Add(this.m_SoftwareLicenseTypeID);
-        l_Values.Add(this.m_VMTypeID);
-        l_Values.Add(this.m_VMPoolTypeID);
+        l_Values.Add(this.m_IsVMTypeIDNull ? null : (object)this.m_VMTypeID);
+        l_Values.Add(this.m_IsVMPoolTypeIDNull ? null : (object)this.m_VMPoolTypeID);
         l_Values.AddRange(base.Values);
         return l_Values;
       }

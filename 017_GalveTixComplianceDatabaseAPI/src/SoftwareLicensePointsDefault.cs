@@ -261,8 +261,7 @@ namespace GalveTix.Compliance.Database.API
         {
             get
             {
-                // Values reads the private fields directly, so a null date or description shows
-                // the stored field value here, not null as the indexer does.
+                // A null date or description is added as null, as the indexer gives it.
                 ArrayList fieldValues = new ArrayList();
 
                 fieldValues.Add(m_SoftwareLicensePointsDefaultID);
@@ -278,8 +277,8 @@ namespace GalveTix.Compliance.Database.API
                 fieldValues.Add(m_MinCoresPerSocket);
                 fieldValues.Add(m_MaxCoresPerSocket);
                 fieldValues.Add(m_Points);
-                fieldValues.Add(m_DateEffective);
-                fieldValues.Add(m_Description);
+                fieldValues.Add(m_IsDateEffectiveNull ? null : (object)m_DateEffective);
+                fieldValues.Add(m_IsDescriptionNull ? null : (object)m_Description);
 
                 // Base values are appended last to keep the same order as Fields.
                 fieldValues.AddRange(base.Values);

@@ -236,7 +236,7 @@ namespace GalveTix.Compliance.Database.API
 				l_ValuesList.Add(this.m_SoftwareLicensePointsRuleID);
 				l_ValuesList.Add(this.m_SoftwareLicensePointsRuleSetID);
 				l_ValuesList.Add(this.m_IsCustom);
-				l_ValuesList.Add(this.m_Description);
+				l_ValuesList.Add(this.m_IsDescriptionNull ? null : (object)this.m_Description);
 				l_ValuesList.Add(this.m_Points);
 				l_ValuesList.Add(this.m_ProcessorType);
 				l_ValuesList.Add(this.m_ComputerModelNo);
@@ -254,8 +254,8 @@ namespace GalveTix.Compliance.Database.API
 				l_ValuesList.Add(this.m_MaxUsers);
 				l_ValuesList.Add(this.m_MinClockSpeed);
 				l_ValuesList.Add(this.m_MaxClockSpeed);
-				l_ValuesList.Add(this.m_MinPurchaseDate);
-				l_ValuesList.Add(this.m_MaxPurchaseDate);
+				l_ValuesList.Add(this.m_IsMinPurchaseDateNull ? null : (object)this.m_MinPurchaseDate);
+				l_ValuesList.Add(this.m_IsMaxPurchaseDateNull ? null : (object)this.m_MaxPurchaseDate);
 				l_ValuesList.Add(this.m_IsShared);
 				l_ValuesList.AddRange(base.Values);
 				return l_ValuesList;

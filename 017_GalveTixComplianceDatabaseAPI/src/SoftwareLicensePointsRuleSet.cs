@@ -201,7 +201,7 @@ namespace GalveTix.Compliance.Database.API
 
 				fields.Add(m_SoftwareLicensePointsRuleSetID);
 				fields.Add(m_SoftwareLicenseTypeID);
-				fields.Add(m_Description);
+				fields.Add(m_IsDescriptionNull ? null : (object)m_Description);
 				fields.Add(m_IsShared);
 
 			fields.AddRange(base.Values);

@@ -170,10 +170,10 @@ namespace GalveTix.Compliance.Database.API
         list.Add(this.m_SoftwareLicenseTypePropertyID);
         list.Add(this.m_SoftwareLicenseID);
         list.Add(this.m_PropertyValue);
-        list.Add(this.m_CreationUser);
+        list.Add(this.m_IsCreationUserNull ? null : (object)this.m_CreationUser);
         list.Add(this.m_CreationDate);
-        list.Add(this.m_UpdatedUser);
-        list.Add(this.m_UpdatedDate);
+        list.Add(this.m_IsUpdatedUserNull ? null : (object)this.m_UpdatedUser);
+        list.Add(this.m_IsUpdatedDateNull ? null : (object)this.m_UpdatedDate);
         list.AddRange(base.Values);
         return list;
       }

@@ -180,11 +180,11 @@ namespace GalveTix.Compliance.Database.API {
                 values.Add(this.m_PurchaseOrderDate);
                 values.Add(this.m_PurchaseOrderDetailQuantity);
                 values.Add(this.m_PurchaseOrderDetailItemDescription);
-                values.Add(this.m_PurchaseOrderDetailLicensePartNo);
-                values.Add(this.m_PurchaseOrderDetailMSSelectPoolID);
-                values.Add(this.m_PurchaseOrderDetailMSSelectPoolDefaultValue);
-                values.Add(this.m_PurchaseOrderDetailMSSelectPoints);
-                values.Add(this.m_PurchaseOrderDetailSoftwareSkuID);
+                values.Add(this.m_IsPurchaseOrderDetailLicensePartNoNull ? null : (object)this.m_PurchaseOrderDetailLicensePartNo);
+                values.Add(this.m_IsPurchaseOrderDetailMSSelectPoolIDNull ? null : (object)this.m_PurchaseOrderDetailMSSelectPoolID);
+                values.Add(this.m_IsPurchaseOrderDetailMSSelectPoolDefaultValueNull ? null : (object)this.m_PurchaseOrderDetailMSSelectPoolDefaultValue);
+                values.Add(this.m_IsPurchaseOrderDetailMSSelectPointsNull ? null : (object)this.m_PurchaseOrderDetailMSSelectPoints);
+                values.Add(this.m_IsPurchaseOrderDetailSoftwareSkuIDNull ? null : (object)this.m_PurchaseOrderDetailSoftwareSkuID);
                 values.AddRange(base.Values);
                 return values;
             }

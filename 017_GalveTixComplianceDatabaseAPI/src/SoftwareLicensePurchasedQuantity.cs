@@ -141,9 +141,9 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList l_list = new ArrayList();
 					
 				l_list.Add(this.m_SoftwareLicenseID);
-				l_list.Add(this.m_NumberPurchased);
-				l_list.Add(this.m_NumberPurchasedFromPO);
-				l_list.Add(this.m_TotalPurchased);
+				l_list.Add(this.m_IsNumberPurchasedNull ? null : (object)this.m_NumberPurchased);
+				l_list.Add(this.m_IsNumberPurchasedFromPONull ? null : (object)this.m_NumberPurchasedFromPO);
+				l_list.Add(this.m_IsTotalPurchasedNull ? null : (object)this.m_TotalPurchased);
 				l_list.AddRange(base.Values);
 				return l_list;
 			}

@@ -154,11 +154,11 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList l_Fields = new ArrayList();
 				l_Fields.Add(m_SoftwareLicenseReservationID);
 				l_Fields.Add(m_SoftwareTitleID);
-				l_Fields.Add(m_SoftwareLicenseID);
+				l_Fields.Add(m_IsSoftwareLicenseIDNull ? null : (object)m_SoftwareLicenseID);
 				l_Fields.Add(m_ComplianceComputerID);
-				l_Fields.Add(m_ComplianceUserID);
+				l_Fields.Add(m_IsComplianceUserIDNull ? null : (object)m_ComplianceUserID);
 				l_Fields.Add(m_PointsReserved);
-				l_Fields.Add(m_CreationUser);
+				l_Fields.Add(m_IsCreationUserNull ? null : (object)m_CreationUser);
 				l_Fields.Add(m_CreationDate);
 				l_Fields.Add(m_SoftwareLicenseReservationTypeID);
 				l_Fields.Add(m_SoftwareLicenseReservationStatusID);

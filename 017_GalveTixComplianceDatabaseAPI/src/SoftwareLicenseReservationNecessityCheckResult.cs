@@ -205,19 +205,17 @@ namespace GalveTix.Compliance.Database.API
         {
             get
             {
-                // Raw backing fields are added here, not the getters. A null ID therefore appears
-                // as its stored number, possibly stale, rather than null; check the Is...Null
-                // flags alongside.
+                // A null ID is added as null, as the Is...Null flags say, not as its stored number.
                 ArrayList a = new ArrayList();
                 a.Add(this.m_SoftwareLicenseReservationNecessityCheckResultID);
                 a.Add(this.m_SoftwareTitleID);
-                a.Add(this.m_SoftwareLicenseID);
+                a.Add(this.m_IsSoftwareLicenseIDNull ? null : (object)this.m_SoftwareLicenseID);
                 a.Add(this.m_ComplianceComputerID);
-                a.Add(this.m_ComplianceUserID);
+                a.Add(this.m_IsComplianceUserIDNull ? null : (object)this.m_ComplianceUserID);
                 a.Add(this.m_HasSecondUseRight);
                 a.Add(this.m_HasUpgradeDowngradeRight);
                 a.Add(this.m_HasExemptionByDeviceRole);
-                a.Add(this.m_CreationUser);
+                a.Add(this.m_IsCreationUserNull ? null : (object)this.m_CreationUser);
                 a.Add(this.m_CreationDate);
                 a.AddRange(base.Values);
                 return a;

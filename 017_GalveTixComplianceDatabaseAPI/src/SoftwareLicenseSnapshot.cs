@@ -240,14 +240,14 @@ namespace GalveTix.Compliance.Database.API {
                 l_Values.Add(m_SoftwareLicenseID);
                 l_Values.Add(m_Name);
                 l_Values.Add(m_LicenseTypeID);
-                l_Values.Add(m_SoftwareLicenseComplianceStatusID);
-                l_Values.Add(m_Consumed);
-                l_Values.Add(m_PurchaseQuantity);
-                l_Values.Add(m_PurchasePrice);
-                l_Values.Add(m_PurchasePriceRateID);
+                l_Values.Add(m_IsSoftwareLicenseComplianceStatusIDNull ? null : (object)m_SoftwareLicenseComplianceStatusID);
+                l_Values.Add(m_IsConsumedNull ? null : (object)m_Consumed);
+                l_Values.Add(m_IsPurchaseQuantityNull ? null : (object)m_PurchaseQuantity);
+                l_Values.Add(m_IsPurchasePriceNull ? null : (object)m_PurchasePrice);
+                l_Values.Add(m_IsPurchasePriceRateIDNull ? null : (object)m_PurchasePriceRateID);
                 l_Values.Add(m_LicenseMeasurementID);
-                l_Values.Add(m_NumberUsed);
-                l_Values.Add(m_LastCalculatedNUPMinimum);
+                l_Values.Add(m_IsNumberUsedNull ? null : (object)m_NumberUsed);
+                l_Values.Add(m_IsLastCalculatedNUPMinimumNull ? null : (object)m_LastCalculatedNUPMinimum);
                 l_Values.Add(m_CalculatedConsumed);
                 l_Values.AddRange(base.Values); // This is dangerous in derived DatabaseObject classes.  Derivors should override Values.
                 return l_Values;

@@ -294,14 +294,13 @@ namespace GalveTix.Compliance.Database.API
 			{
 				const int baseLength = 6;
 				var fields = new ArrayList();
-				// Raw backing fields are returned, so a field flagged null appears as its stored
-				// value, which the flag setters reset to null.
+				// A field flagged null is added as null.
 				fields.Add(m_SoftwareLicenseTierTypeID);
-				fields.Add(m_TierTypeResourceName);
+				fields.Add(m_IsTierTypeResourceNameNull ? null : (object)m_TierTypeResourceName);
 				fields.Add(m_TierTypeDefaultValue);
-				fields.Add(m_TierCodeValidationRegEx);
-				fields.Add(m_TierCodeValidationMsgResourceName);
-				fields.Add(m_TierCodeValidationMsgDefaultValue);
+				fields.Add(m_IsTierCodeValidationRegExNull ? null : (object)m_TierCodeValidationRegEx);
+				fields.Add(m_IsTierCodeValidationMsgResourceNameNull ? null : (object)m_TierCodeValidationMsgResourceName);
+				fields.Add(m_IsTierCodeValidationMsgDefaultValueNull ? null : (object)m_TierCodeValidationMsgDefaultValue);
 				fields.AddRange(base.Values);
 
 				// check base length

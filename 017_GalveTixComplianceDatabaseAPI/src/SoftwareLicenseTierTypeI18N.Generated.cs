@@ -165,11 +165,11 @@ public virtual new SoftwareLicenseTierTypeI18N OriginalObject
 			{
 				var s = new ArrayList();
 				s.Add(this.m_SoftwareLicenseTierTypeID);
-				s.Add(this.m_TierTypeResourceName);
+				s.Add(this.m_IsTierTypeResourceNameNull ? null : (object)this.m_TierTypeResourceName);
 				s.Add(this.m_TierTypeDefaultValue);
-				s.Add(this.m_TierCodeValidationRegEx);
-				s.Add(this.m_TierCodeValidationMsgResourceName);
-				s.Add(this.m_TierCodeValidationMsgDefaultValue);
+				s.Add(this.m_IsTierCodeValidationRegExNull ? null : (object)this.m_TierCodeValidationRegEx);
+				s.Add(this.m_IsTierCodeValidationMsgResourceNameNull ? null : (object)this.m_TierCodeValidationMsgResourceName);
+				s.Add(this.m_IsTierCodeValidationMsgDefaultValueNull ? null : (object)this.m_TierCodeValidationMsgDefaultValue);
 				s.AddRange(base.Values);
 				return s;
 			}

@@ -186,10 +186,10 @@ namespace GalveTix.Compliance.Database.API
 				v_Values.Add(this.m_OldSoftwareLicenseTypeID);
 				v_Values.Add(this.m_SoftwareLicenseProposalStatusID);
 				v_Values.Add(this.m_Conflicted);
-				v_Values.Add(this.m_CreationUser);
+				v_Values.Add(this.m_IsCreationUserNull ? null : (object)this.m_CreationUser);
 				v_Values.Add(this.m_CreationDate);
-				v_Values.Add(this.m_UpdatedUser);
-				v_Values.Add(this.m_UpdatedDate);
+				v_Values.Add(this.m_IsUpdatedUserNull ? null : (object)this.m_UpdatedUser);
+				v_Values.Add(this.m_IsUpdatedDateNull ? null : (object)this.m_UpdatedDate);
                 v_Values.AddRange(base.Values);
                 return v_Values;
             }

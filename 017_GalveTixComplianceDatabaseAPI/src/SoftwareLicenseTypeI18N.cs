@@ -178,8 +178,8 @@ namespace GalveTix.Compliance.Database.API
 		}
 
 		/// <summary>
-		/// Raw backing fields, ignoring the null flags, so a nullable field may show a stale value
-		/// or 0 here.
+		/// Backing fields read through the null flags, so a nullable field whose flag is set
+		/// is added as null.
 		/// </summary>
 		[XmlIgnore]
 		public override ICollection Values
@@ -190,10 +190,10 @@ namespace GalveTix.Compliance.Database.API
 				l_Values.Add(this.m_SoftwareLicenseTypeID);
 				l_Values.Add(this.m_TypeResourceName);
 				l_Values.Add(this.m_TypeDefaultValue);
-				l_Values.Add(this.m_XMLFile);
-				l_Values.Add(this.m_CompliancePriority);
-				l_Values.Add(this.m_ExclusionReasonName);
-				l_Values.Add(this.m_CustomProcedureName);
+				l_Values.Add(this.m_IsXMLFileNull ? null : (object)this.m_XMLFile);
+				l_Values.Add(this.m_IsCompliancePriorityNull ? null : (object)this.m_CompliancePriority);
+				l_Values.Add(this.m_IsExclusionReasonNameNull ? null : (object)this.m_ExclusionReasonName);
+				l_Values.Add(this.m_IsCustomProcedureNameNull ? null : (object)this.m_CustomProcedureName);
 				l_Values.Add(this.m_CanConvertToAndFromType);
 				l_Values.Add(this.m_DoesLicenseAllowVirtualApplications);
 				l_Values.AddRange(base.Values);

@@ -157,10 +157,10 @@ namespace GalveTix.Compliance.Database.API {
                 values.Add(this.m_SoftwareLicenseTypeID);
                 values.Add(this.m_PropertyName);
                 values.Add(this.m_DisplayName);
-                values.Add(this.m_XMLSnippet);
-                values.Add(this.m_InsertXPath);
-                values.Add(this.m_XMLInsertTypeID);
-                values.Add(this.m_InsertOrder);
+                values.Add(this.m_IsXMLSnippetNull ? null : (object)this.m_XMLSnippet);
+                values.Add(this.m_IsInsertXPathNull ? null : (object)this.m_InsertXPath);
+                values.Add(this.m_IsXMLInsertTypeIDNull ? null : (object)this.m_XMLInsertTypeID);
+                values.Add(this.m_IsInsertOrderNull ? null : (object)this.m_InsertOrder);
                 values.AddRange(base.Values);
                 return values;
             }

@@ -140,8 +140,8 @@ namespace GalveTix.Compliance.Database.API {
                 values.Add (m_SoftwareLicenseID);
                 values.Add (m_NumberPurchased);
                 values.Add (m_NumberInstalled);
-                values.Add (m_NumberUsedActual);
-                values.Add (m_NumberUsedProjected);
+                values.Add (m_IsNumberUsedActualNull ? null : (object)m_NumberUsedActual);
+                values.Add (m_IsNumberUsedProjectedNull ? null : (object)m_NumberUsedProjected);
                 values.AddRange (base.Values);
                 return values;
             }

@@ -136,7 +136,7 @@ namespace GalveTix.Compliance.Database.API
 				valueList.Add(this.m_SoftwareLicenseUseRightIBMID);
 				valueList.Add(this.m_SoftwareLicenseID);
 				valueList.Add(this.m_PVULimitApplies);
-				valueList.Add(this.m_PVULimit);
+				valueList.Add(this.m_IsPVULimitNull ? null : (object)this.m_PVULimit);
 				valueList.AddRange(base.Values);
 				return valueList;
 			}

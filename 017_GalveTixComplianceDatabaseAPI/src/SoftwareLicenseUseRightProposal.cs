@@ -305,23 +305,22 @@ namespace GalveTix.Compliance.Database.API {
 				result.Add(this.m_SoftwareLicenseDefinitionID); //3
 				result.Add(this.m_LicenseDefinitionVersion); //4
 				result.Add(this.m_SoftwareLicenseUseRightNameID); //5
-				// Raw fields are added without checking the null flags, so a null optional field
-				// appears as 0, false, a stale number or DateTime.MinValue. Use the indexer to get
-				// real nulls.
-				result.Add(this.m_SoftwareTitleProductID); //6
-				result.Add(this.m_Enabled); //7
-				result.Add(this.m_MD5Value); //8
-				result.Add(this.m_Value); //9
-				result.Add(this.m_OldValue); //10
-				result.Add(this.m_RelatedID); //11
-				result.Add(this.m_OldRelatedID); //12
+				// An optional field whose null flag is set is added as null, as the indexer gives
+				// it, not as 0, false, a stale number or DateTime.MinValue.
+				result.Add(this.m_IsSoftwareTitleProductIDNull ? null : (object)this.m_SoftwareTitleProductID); //6
+				result.Add(this.m_IsEnabledNull ? null : (object)this.m_Enabled); //7
+				result.Add(this.m_IsMD5ValueNull ? null : (object)this.m_MD5Value); //8
+				result.Add(this.m_IsValueNull ? null : (object)this.m_Value); //9
+				result.Add(this.m_IsOldValueNull ? null : (object)this.m_OldValue); //10
+				result.Add(this.m_IsRelatedIDNull ? null : (object)this.m_RelatedID); //11
+				result.Add(this.m_IsOldRelatedIDNull ? null : (object)this.m_OldRelatedID); //12
 				result.Add(this.m_SoftwareLicenseProposalStatusID); //13
 				result.Add(this.m_Conflicted); //14
 				result.Add(this.m_ContractInherited); //15
-				result.Add(this.m_CreationUser); //16
+				result.Add(this.m_IsCreationUserNull ? null : (object)this.m_CreationUser); //16
 				result.Add(this.m_CreationDate); //17
-				result.Add(this.m_UpdatedUser); //18
-				result.Add(this.m_UpdatedDate); //19
+				result.Add(this.m_IsUpdatedUserNull ? null : (object)this.m_UpdatedUser); //18
+				result.Add(this.m_IsUpdatedDateNull ? null : (object)this.m_UpdatedDate); //19
 				result.AddRange(base.Values);
 				return result;
 			}

@@ -194,12 +194,12 @@ public class SoftwareLicenseWithApplication : DatabaseObject, System.ICloneable
             ArrayList values = new ArrayList();
             values.Add(m_IsSelected);
             values.Add(m_SoftwareLicenseID);
-            values.Add(m_LicenseName);
+            values.Add(m_IsLicenseNameNull ? null : (object)m_LicenseName);
             values.Add(m_LicenseTypeID);
             values.Add(m_LicenseTypeName);
             values.Add(m_IsTrueUpLicense);
-            values.Add(m_SoftwareTitleID);
-            values.Add(m_Application);
+            values.Add(m_IsSoftwareTitleIDNull ? null : (object)m_SoftwareTitleID);
+            values.Add(m_IsApplicationNull ? null : (object)m_Application);
             values.Add(m_Purchased);
             values.AddRange(base.Values);
             return values;

@@ -481,8 +481,8 @@ namespace GalveTix.Compliance.Database.API
                 list.Add(this.m_SoftwareLifeCycleID);
                 list.Add(this.m_SoftwareLifeCycleUID);
                 list.Add(this.m_Name);
-                list.Add(this.m_AvailabilityDate);
-                list.Add(this.m_EndOfAvailabilityDate);
+                list.Add(this.m_IsAvailabilityDateNull ? null : (object)this.m_AvailabilityDate);
+                list.Add(this.m_IsEndOfAvailabilityDateNull ? null : (object)this.m_EndOfAvailabilityDate);
                 list.AddRange(base.Values);
                 return list;
             }

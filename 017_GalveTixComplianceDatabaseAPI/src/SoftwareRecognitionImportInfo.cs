@@ -135,7 +135,7 @@ namespace GalveTix.Compliance.Database.API
                 l_ArrayList.Add(m_UpdatedAt);
                 l_ArrayList.Add(m_UpdatedBy);
                 l_ArrayList.Add(m_IsSuccess);
-                l_ArrayList.Add(m_FailureReason);
+                l_ArrayList.Add(m_IsFailureReasonNull ? null : (object)m_FailureReason);
                 l_ArrayList.AddRange(base.Values);
                 return (ICollection)l_ArrayList;
             }

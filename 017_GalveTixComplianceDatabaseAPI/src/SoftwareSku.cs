@@ -182,9 +182,9 @@ namespace GalveTix.Compliance.Database.API
 				myValues.Add(m_SoftwareSkuTypeID);
 				myValues.Add(m_MaintenanceTypeID);
 				myValues.Add(m_Version);
-				myValues.Add(m_PreviousVersion);
+				myValues.Add(m_IsPreviousVersionNull ? null : (object)m_PreviousVersion);
 				myValues.Add(m_CreationDate);
-				myValues.Add(m_UpdatedDate);
+				myValues.Add(m_IsUpdatedDateNull ? null : (object)m_UpdatedDate);
 				
 				myValues.AddRange(base.Values);
 				return myValues;

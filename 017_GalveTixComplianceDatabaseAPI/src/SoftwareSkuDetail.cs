@@ -282,7 +282,7 @@ namespace GalveTix.Compliance.Database.API {
                 results.Add(this.m_ProductVersion);
                 results.Add(this.m_ProductMetric);
                 results.Add(this.m_UsageRight);
-                results.Add(this.m_LicenseCount);
+                results.Add(this.m_IsLicenseCountNull ? null : (object)this.m_LicenseCount);
                 results.Add(this.m_Pool);
                 results.Add(this.m_Points);
                 results.Add(this.m_MaintenanceType);

@@ -113,7 +113,7 @@ namespace GalveTix.Compliance.Database.API {
                 ArrayList _fields = new ArrayList();
                 _fields.Add(m_SoftwareTitleEditionID);
                 _fields.Add(m_ProductName);
-                _fields.Add(m_EditionName);
+                _fields.Add(m_IsEditionNameNull ? null : (object)m_EditionName);
                 _fields.Add(m_Publisher);
                 _fields.Add(m_IsLocal);
                 _fields.AddRange(base.Values);

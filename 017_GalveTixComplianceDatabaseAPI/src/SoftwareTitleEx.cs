@@ -258,17 +258,17 @@ namespace GalveTix.Compliance.Database.API
             {
                 System.Collections.ArrayList l_Values = new System.Collections.ArrayList();
                 l_Values.Add(m_SoftwareTitleID);
-                l_Values.Add(m_OperatorManageStateID);
-                l_Values.Add(m_AutoManageLicensePriority);
-                l_Values.Add(m_IsMonitoringSessions);
-                l_Values.Add(m_UsageSessions);
-                l_Values.Add(m_IsMonitoringActiveTime);
-                l_Values.Add(m_UsageActiveTime);
-                l_Values.Add(m_UsagePeriod);
-                l_Values.Add(m_SoftwareTitleActionID);
-                l_Values.Add(m_HasInstalls);
-                l_Values.Add(m_HasCustomEndOfSupportLife);
-                l_Values.Add(m_CustomEndOfSupportLifeDate);
+                l_Values.Add(m_IsOperatorManageStateIDNull ? null : (object)m_OperatorManageStateID);
+                l_Values.Add(m_IsAutoManageLicensePriorityNull ? null : (object)m_AutoManageLicensePriority);
+                l_Values.Add(m_IsIsMonitoringSessionsNull ? null : (object)m_IsMonitoringSessions);
+                l_Values.Add(m_IsUsageSessionsNull ? null : (object)m_UsageSessions);
+                l_Values.Add(m_IsIsMonitoringActiveTimeNull ? null : (object)m_IsMonitoringActiveTime);
+                l_Values.Add(m_IsUsageActiveTimeNull ? null : (object)m_UsageActiveTime);
+                l_Values.Add(m_IsUsagePeriodNull ? null : (object)m_UsagePeriod);
+                l_Values.Add(m_IsSoftwareTitleActionIDNull ? null : (object)m_SoftwareTitleActionID);
+                l_Values.Add(m_IsHasInstallsNull ? null : (object)m_HasInstalls);
+                l_Values.Add(m_IsHasCustomEndOfSupportLifeNull ? null : (object)m_HasCustomEndOfSupportLife);
+                l_Values.Add(m_IsCustomEndOfSupportLifeDateNull ? null : (object)m_CustomEndOfSupportLifeDate);
                 l_Values.AddRange(base.Values);
                 return l_Values;
             }

@@ -167,7 +167,7 @@ namespace GalveTix.Compliance.Database.API
 				t_Values.Add(m_SoftwareTitleVersion);
 				t_Values.Add(m_Publisher);
 				t_Values.Add(m_ProductName);
-				t_Values.Add(m_EditionName);
+				t_Values.Add(m_IsEditionNameNull ? null : (object)m_EditionName);
 				t_Values.Add(m_IsSharableToLibrary);
 				t_Values.Add(m_EvidenceExistenceRuleID);
 				t_Values.Add(m_IsLocalLink);

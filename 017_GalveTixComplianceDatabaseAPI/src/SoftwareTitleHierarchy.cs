@@ -212,11 +212,11 @@ namespace GalveTix.Compliance.Database.API
                 // reordering a field means changing both lists together.
                 v_Values.Add(this.m_ParentSoftwareTitleID);
                 v_Values.Add(this.m_ChildSoftwareTitleID);
-                v_Values.Add(this.m_IsLicensable);
-                v_Values.Add(this.m_IsMandatory);
-                v_Values.Add(this.m_RemovalOfChild);
+                v_Values.Add(this.m_IsIsLicensableNull ? null : (object)this.m_IsLicensable);
+                v_Values.Add(this.m_IsIsMandatoryNull ? null : (object)this.m_IsMandatory);
+                v_Values.Add(this.m_IsRemovalOfChildNull ? null : (object)this.m_RemovalOfChild);
                 v_Values.Add(this.m_IsLocal);
-                v_Values.Add(this.m_IsMandatoryDefault);
+                v_Values.Add(this.m_IsIsMandatoryDefaultNull ? null : (object)this.m_IsMandatoryDefault);
                 v_Values.Add(this.m_IsShared);
                 v_Values.AddRange(base.Values);
                 return v_Values;

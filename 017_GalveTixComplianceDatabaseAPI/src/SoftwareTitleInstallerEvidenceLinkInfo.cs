@@ -202,8 +202,7 @@ namespace GalveTix.Compliance.Database.API
             {
                 ArrayList l_Values = new ArrayList();
 
-                // The raw fields are read here, so EditionName can come through as its stored
-                // string even when IsEditionNameNull is set.
+                // EditionName comes through as null when IsEditionNameNull is set.
                 l_Values.Add(m_SoftwareTitleID);
                 l_Values.Add(m_InstallerEvidenceID);
                 l_Values.Add(m_SoftwareTitleTypeID);
@@ -211,7 +210,7 @@ namespace GalveTix.Compliance.Database.API
                 l_Values.Add(m_SoftwareTitleVersion);
                 l_Values.Add(m_Publisher);
                 l_Values.Add(m_ProductName);
-                l_Values.Add(m_EditionName);
+                l_Values.Add(m_IsEditionNameNull ? null : (object)m_EditionName);
                 l_Values.Add(m_IsSharableToLibrary);
                 l_Values.Add(m_IsLocalLink);
                 l_Values.Add(m_IsLocalSoftwareTitle);

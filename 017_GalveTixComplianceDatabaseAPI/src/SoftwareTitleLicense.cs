@@ -162,15 +162,15 @@ namespace GalveTix.Compliance.Database.API
     {
       get
       {
-        // Raw backing fields are used, so a NULL column gives 0 or the last string held rather
-        // than null. Callers must check the Is...Null flags or use the indexer.
+        // A NULL column is added as null, as the Is...Null flags and the indexer say, not as
+        // 0 or the last string held.
         ArrayList l_Values = new ArrayList();
         l_Values.Add(this.m_SoftwareTitleID);
         l_Values.Add(this.m_SoftwareLicenseID);
-        l_Values.Add(this.m_CompliancePriority);
-        l_Values.Add(this.m_LicenseKeyValue);
+        l_Values.Add(this.m_IsCompliancePriorityNull ? null : (object)this.m_CompliancePriority);
+        l_Values.Add(this.m_IsLicenseKeyValueNull ? null : (object)this.m_LicenseKeyValue);
         l_Values.Add(this.m_SoftwareTitleLicenseReasonID);
-        l_Values.Add(this.m_CreationUser);
+        l_Values.Add(this.m_IsCreationUserNull ? null : (object)this.m_CreationUser);
         l_Values.Add(this.m_CreationDate);
         l_Values.AddRange(base.Values);
         return l_Values;

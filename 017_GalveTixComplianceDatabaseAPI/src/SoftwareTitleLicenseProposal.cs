@@ -232,8 +232,8 @@ namespace GalveTix.Compliance.Database.API {
                 ArrayList _ret = new ArrayList();
                 _ret.Add(this.m_SoftwareTitleLicenseProposalID);
                 _ret.Add(this.m_SoftwareTitleID);
-                _ret.Add(this.m_SoftwareTitleProductID);
-                _ret.Add(this.m_OldPrimarySoftwareTitleID);
+                _ret.Add(this.m_IsSoftwareTitleProductIDNull ? null : (object)this.m_SoftwareTitleProductID);
+                _ret.Add(this.m_IsOldPrimarySoftwareTitleIDNull ? null : (object)this.m_OldPrimarySoftwareTitleID);
                 _ret.Add(this.m_Supplementary);
                 _ret.Add(this.m_SoftwareLicenseID);
                 _ret.Add(this.m_SoftwareLicenseDefinitionID);
@@ -241,10 +241,10 @@ namespace GalveTix.Compliance.Database.API {
                 _ret.Add(this.m_SoftwareTitleLicenseProposalActionID);
                 _ret.Add(this.m_SoftwareLicenseProposalStatusID);
                 _ret.Add(this.m_Conflicted);
-                _ret.Add(this.m_CreationUser);
+                _ret.Add(this.m_IsCreationUserNull ? null : (object)this.m_CreationUser);
                 _ret.Add(this.m_CreationDate);
-                _ret.Add(this.m_UpdatedUser);
-                _ret.Add(this.m_UpdatedDate);
+                _ret.Add(this.m_IsUpdatedUserNull ? null : (object)this.m_UpdatedUser);
+                _ret.Add(this.m_IsUpdatedDateNull ? null : (object)this.m_UpdatedDate);
                 _ret.AddRange(base.Values);
                 return _ret;
             }

@@ -249,11 +249,11 @@ namespace GalveTix.Compliance.Database.API
 				fields.Add( m_SoftwareLicenseID );
 				fields.Add( m_LicenseName );
 				fields.Add( m_LicenseNameGroupable );
-				fields.Add( m_SoftwareLicenseDefinitionID );
-				fields.Add( m_LicenseDefinitionVersion );
+				fields.Add( m_IsSoftwareLicenseDefinitionIDNull ? null : (object)m_SoftwareLicenseDefinitionID );
+				fields.Add( m_IsLicenseDefinitionVersionNull ? null : (object)m_LicenseDefinitionVersion );
 				fields.Add( m_SoftwareTitleID );
 				fields.Add( m_TitleName );
-				fields.Add( m_SoftwareTitleLicenseProposalActionID );
+				fields.Add( m_IsSoftwareTitleLicenseProposalActionIDNull ? null : (object)m_SoftwareTitleLicenseProposalActionID );
 				fields.Add( m_UpdateAction );
 				fields.Add( m_SoftwareLicenseProposalStatusID );
 				fields.Add( m_Conflicted );

@@ -128,9 +128,9 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList l_Values = new ArrayList();
 
 				l_Values.Add(m_SoftwareTitleID);
-				l_Values.Add(m_MaximumSockets);
-				l_Values.Add(m_NUPProcessorMultiplier);
-				l_Values.Add(m_OverrideSoftwareTitleTypeID);
+				l_Values.Add(m_IsMaximumSocketsNull ? null : (object)m_MaximumSockets);
+				l_Values.Add(m_IsNUPProcessorMultiplierNull ? null : (object)m_NUPProcessorMultiplier);
+				l_Values.Add(m_IsOverrideSoftwareTitleTypeIDNull ? null : (object)m_OverrideSoftwareTitleTypeID);
 				l_Values.Add(m_IsShared);
 
 				l_Values.AddRange(base.Values);

@@ -190,7 +190,7 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList values = new ArrayList();
 				values.Add(m_SoftwareTitleProductID);
-				values.Add(m_SoftwareTitlePublisherID);
+				values.Add(m_IsSoftwareTitlePublisherIDNull ? null : (object)m_SoftwareTitlePublisherID);
 				values.Add(m_ProductName);
 				values.Add(m_IsLocal);
 				values.Add(m_IsShared);

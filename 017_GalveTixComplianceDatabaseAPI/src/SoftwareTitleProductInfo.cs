@@ -108,9 +108,9 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList t_List = new ArrayList();
 				t_List.Add(m_SoftwareTitleProductID);
-				t_List.Add(m_SoftwareTitlePublisherID);
+				t_List.Add(m_IsSoftwareTitlePublisherIDNull ? null : (object)m_SoftwareTitlePublisherID);
 				t_List.Add(m_ProductName);
-				t_List.Add(m_PublisherName);
+				t_List.Add(m_IsPublisherNameNull ? null : (object)m_PublisherName);
 				t_List.Add(m_IsLocal);
 				t_List.AddRange(base.Values);
 				return t_List;

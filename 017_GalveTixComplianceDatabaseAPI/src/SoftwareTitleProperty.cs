@@ -170,9 +170,8 @@ namespace GalveTix.Compliance.Database.API {                        using System
                     ArrayList values = new ArrayList();
                     values.Add(m_SoftwareTitlePropertyID);
                     values.Add(m_PropertyName);
-                    // Reads the raw field, so a NULL value is reported as whatever int was last
-                    // stored, not null.
-                    values.Add(m_CustomPropertyDisplayXMLID);
+                    // A NULL value is added as null, not as whatever int was last stored.
+                    values.Add(m_IsCustomPropertyDisplayXMLIDNull ? null : (object)m_CustomPropertyDisplayXMLID);
                     values.AddRange(base.Values);
                     return values;
                 }

@@ -191,10 +191,10 @@ namespace GalveTix.Compliance.Database.API
 				values.Add( m_SoftwareTitlePropertyID );
 				values.Add( m_PropertyName );
 				values.Add( m_DisplayName );
-				values.Add( m_XMLSnippet );
-				values.Add( m_InsertXPath );
-				values.Add( m_XMLInsertTypeID );
-				values.Add( m_InsertOrder );
+				values.Add( m_IsXMLSnippetNull ? null : (object)m_XMLSnippet );
+				values.Add( m_IsInsertXPathNull ? null : (object)m_InsertXPath );
+				values.Add( m_IsXMLInsertTypeIDNull ? null : (object)m_XMLInsertTypeID );
+				values.Add( m_IsInsertOrderNull ? null : (object)m_InsertOrder );
 				values.AddRange( base.Values );
                 return values;  
             }

@@ -178,10 +178,10 @@ namespace GalveTix.Compliance.Database.API
 				list.Add(m_SoftwareTitleID);
 				list.Add(m_SoftwareTitlePropertyID);
 				list.Add(m_PropertyValue);
-				list.Add(m_CreationUser);
+				list.Add(m_IsCreationUserNull ? null : (object)m_CreationUser);
 				list.Add(m_CreationDate);
-				list.Add(m_UpdatedUser);
-				list.Add(m_UpdatedDate);
+				list.Add(m_IsUpdatedUserNull ? null : (object)m_UpdatedUser);
+				list.Add(m_IsUpdatedDateNull ? null : (object)m_UpdatedDate);
 				// Add the inherited values
 				list.AddRange(base.Values);
 				return list;

@@ -169,7 +169,7 @@ public class SoftwareTitlePublisher
 
             _values.Add(m_IsLocal); 
 
-            _values.Add(m_EOSLUrl); 
+            _values.Add(m_IsEOSLUrlNull ? null : (object)m_EOSLUrl); 
 
             _values.Add(m_IsShared); 
 

@@ -157,8 +157,8 @@ namespace GalveTix.Compliance.Database.API {
                 System.Collections.ArrayList list = new System.Collections.ArrayList();
                 list.Add(this.m_SoftwareTitleID);
                 list.Add(this.m_SoftwareTitleProductID);
-                list.Add(this.m_SoftwareTitleVersionID);
-                list.Add(this.m_SoftwareTitleEditionID);
+                list.Add(this.m_IsSoftwareTitleVersionIDNull ? null : (object)this.m_SoftwareTitleVersionID);
+                list.Add(this.m_IsSoftwareTitleEditionIDNull ? null : (object)this.m_SoftwareTitleEditionID);
                 list.Add(this.m_SoftwareTitleTypeID);
                 list.Add(this.m_IsLicensable);
                 list.Add(this.m_IsMonitoringSessions);

@@ -139,9 +139,8 @@ namespace GalveTix.Compliance.Database.API
         ArrayList _values = new ArrayList();
         _values.Add(m_SoftwareTitleID);
         _values.Add(m_MinNumberApps);
-        // The raw backing value is added even when the default is null, so this entry reads the
-        // last stored number (0 if none) instead of null.
-        _values.Add(m_MinNumberAppsDefault);
+        // This entry reads null when the default is null, not the last stored number.
+        _values.Add(m_IsMinNumberAppsDefaultNull ? null : (object)m_MinNumberAppsDefault);
         _values.Add(m_IsShared);
         _values.AddRange(base.Values);
         return _values;

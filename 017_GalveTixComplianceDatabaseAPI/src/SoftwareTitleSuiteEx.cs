@@ -124,7 +124,7 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList list = new ArrayList();
 				list.Add(this.m_SoftwareTitleID);
-				list.Add(this.m_MinNumberApps);
+				list.Add(this.m_IsMinNumberAppsNull ? null : (object)this.m_MinNumberApps);
 				list.AddRange(base.Values);
 				return list;
 			}

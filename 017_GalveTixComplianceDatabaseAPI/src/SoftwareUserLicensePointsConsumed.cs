@@ -224,7 +224,7 @@ namespace GalveTix.Compliance.Database.API
                 l_Values.Add(this.m_LicensesConsumed);
                 l_Values.Add(this.m_CalculatedConsumption);
                 l_Values.Add(this.m_LicensesUsed);
-                l_Values.Add(this.m_LicenseMeasurementID);
+                l_Values.Add(this.m_IsLicenseMeasurementIDNull ? null : (object)this.m_LicenseMeasurementID);
                 l_Values.AddRange(base.Values);
                 return l_Values;
             }

@@ -240,7 +240,7 @@ namespace GalveTix.Compliance.Database.API
 				values.Add(m_SoftwareLicenseTypePropertyID);
 				values.Add(m_PropertyName);
 				values.Add(m_SoftwareLicenseTypeID);
-				values.Add(m_CustomPropertyDisplayXMLID);
+				values.Add(m_IsCustomPropertyDisplayXMLIDNull ? null : (object)m_CustomPropertyDisplayXMLID);
 
 				values.AddRange(base.Values);
 

@@ -137,7 +137,7 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList al = new ArrayList();
 				al.Add(m_SystemShutdownID);
-				al.Add(this.m_MessageResourceName);
+				al.Add(this.m_IsMessageResourceNameNull ? null : (object)this.m_MessageResourceName);
 				al.Add(m_StartTime);
 				al.Add(m_EndTime);
 				al.AddRange(base.Values);

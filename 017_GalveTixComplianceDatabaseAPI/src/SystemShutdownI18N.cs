@@ -215,8 +215,8 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList values = new ArrayList();
 				values.Add(m_SystemShutdownID);
-				values.Add(m_MessageResourceName);
-				values.Add(m_ShutdownMessage);
+				values.Add(m_IsMessageResourceNameNull ? null : (object)m_MessageResourceName);
+				values.Add(m_IsShutdownMessageNull ? null : (object)m_ShutdownMessage);
 				values.Add(m_StartTime);
 				values.Add(m_EndTime);
 				values.AddRange(base.Values);

@@ -136,9 +136,9 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList values = new ArrayList();
 				values.Add (m_ComplianceTaskID);
 				values.Add (m_Completed);
-				values.Add (m_CompletionDate);
-				values.Add (m_ComplianceUserID);
-				values.Add (m_Notes);
+				values.Add (m_IsCompletionDateNull ? null : (object)m_CompletionDate);
+				values.Add (m_IsComplianceUserIDNull ? null : (object)m_ComplianceUserID);
+				values.Add (m_IsNotesNull ? null : (object)m_Notes);
 				values.AddRange (base.Values);
 
 				return values;

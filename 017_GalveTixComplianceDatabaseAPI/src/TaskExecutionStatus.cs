@@ -275,21 +275,21 @@ namespace GalveTix.Compliance.Database.API
 		{
 			get
 			{
-				// These are raw backing fields, not properties, so null-flagged columns give their
-				// stale or default values rather than null. The order must match Fields.
+				// These are backing fields, but null-flagged columns give null rather than their stale
+				// or default values. The order must match Fields.
 				ArrayList arl = new ArrayList();
 				arl.Add( m_TaskExecutionStatusID);
 				arl.Add( m_SessionUID);
 				arl.Add( m_TaskName);
 				arl.Add( m_ActivityTypeID);
-				arl.Add( m_DateStarted);
-				arl.Add( m_DateCompleted);
+				arl.Add( m_IsDateStartedNull ? null : (object)m_DateStarted);
+				arl.Add( m_IsDateCompletedNull ? null : (object)m_DateCompleted);
 				arl.Add( m_EventTypeStatusID);
-				arl.Add( m_BeaconRuleID);
-				arl.Add( m_ScheduledTriggerDateTick);
-				arl.Add( m_BeaconID);
-				arl.Add( m_BeaconPolicyRevisionNumber);
-				arl.Add( m_OperatorLogin);
+				arl.Add( m_IsBeaconRuleIDNull ? null : (object)m_BeaconRuleID);
+				arl.Add( m_IsScheduledTriggerDateTickNull ? null : (object)m_ScheduledTriggerDateTick);
+				arl.Add( m_IsBeaconIDNull ? null : (object)m_BeaconID);
+				arl.Add( m_IsBeaconPolicyRevisionNumberNull ? null : (object)m_BeaconPolicyRevisionNumber);
+				arl.Add( m_IsOperatorLoginNull ? null : (object)m_OperatorLogin);
 				arl.AddRange( base.Values);
 				return arl;
 			}

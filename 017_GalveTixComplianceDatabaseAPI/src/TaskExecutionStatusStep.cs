@@ -223,15 +223,15 @@ namespace GalveTix.Compliance.Database.API
                 v_arlist.Add(this.m_TaskExecutionStatusStepID);
                 v_arlist.Add(this.m_TaskExecutionStatusID);
                 v_arlist.Add(this.m_TaskStepID);
-                v_arlist.Add(this.m_BeaconRuleActionPropertyID);
-                v_arlist.Add(this.m_DateStarted);
-                v_arlist.Add(this.m_DateCompleted);
+                v_arlist.Add(this.m_IsBeaconRuleActionPropertyIDNull ? null : (object)this.m_BeaconRuleActionPropertyID);
+                v_arlist.Add(this.m_IsDateStartedNull ? null : (object)this.m_DateStarted);
+                v_arlist.Add(this.m_IsDateCompletedNull ? null : (object)this.m_DateCompleted);
                 v_arlist.Add(this.m_EventTypeStatusID);
-                v_arlist.Add(this.m_BeaconUID);
-                v_arlist.Add(this.m_EventTypeID);
-                v_arlist.Add(this.m_EventID);
-                v_arlist.Add(this.m_Location);
-                v_arlist.Add(this.m_TaskParameters);
+                v_arlist.Add(this.m_IsBeaconUIDNull ? null : (object)this.m_BeaconUID);
+                v_arlist.Add(this.m_IsEventTypeIDNull ? null : (object)this.m_EventTypeID);
+                v_arlist.Add(this.m_IsEventIDNull ? null : (object)this.m_EventID);
+                v_arlist.Add(this.m_IsLocationNull ? null : (object)this.m_Location);
+                v_arlist.Add(this.m_IsTaskParametersNull ? null : (object)this.m_TaskParameters);
 
                 v_arlist.AddRange(base.Values);
 

@@ -116,7 +116,7 @@ namespace GalveTix.Compliance.Database.API
 			{
 				System.Collections.ArrayList valuesToCopy = new System.Collections.ArrayList();
 				valuesToCopy.Add(m_GroupGUID);
-				valuesToCopy.Add(m_ExternalMemberSID);
+				valuesToCopy.Add(m_IsExternalMemberSIDNull ? null : (object)m_ExternalMemberSID);
 
 				// also return fields from the base object
 				valuesToCopy.AddRange(base.Values);

@@ -508,9 +508,8 @@ namespace GalveTix.Compliance.Database.API
 
 
 		/// <summary>
-		/// This reads the raw backing fields rather than the null-aware properties. An unset int
-		/// column therefore appears as whatever its field holds, not as null, and callers must
-		/// consult the null flags to tell the two apart.
+		/// This reads the backing fields through their null flags, so an unset int column
+		/// appears as null, as the null-aware properties give it.
 		/// </summary>
 		[XmlIgnore()]
 		public override System.Collections.ICollection Values
@@ -518,28 +517,28 @@ namespace GalveTix.Compliance.Database.API
 			get
 			{
 				ArrayList expr = new ArrayList();
-				expr.Add(this.m_TemplateApplicationID);
-				expr.Add(this.m_SoftwareTitleID);
-				expr.Add(this.m_FullName);
-				expr.Add(this.m_Product);
-				expr.Add(this.m_Version);
-				expr.Add(this.m_Edition);
-				expr.Add(this.m_PublisherID);
-				expr.Add(this.m_Publisher);
-				expr.Add(this.m_SoftwareTitleTypeID);
-				expr.Add(this.m_SoftwareTitleType);
-				expr.Add(this.m_UpdatedByARL);
-				expr.Add(this.m_HasInstalls);
-				expr.Add(this.m_IsLicensed);
-				expr.Add(this.m_Category);
-				expr.Add(this.m_IsLocked);
-				expr.Add(this.m_IsSoftwareSuite);
-				expr.Add(this.m_UsedCount);
-				expr.Add(this.m_WelrotecID);
-				expr.Add(this.m_ClassificationDefaultValue);
-				expr.Add(this.m_Status);
-				expr.Add(this.m_HasAccessEvidence);
-				expr.Add(this.m_HasInstallEvidence);
+				expr.Add(this.m_IsTemplateApplicationIDNull ? null : (object)this.m_TemplateApplicationID);
+				expr.Add(this.m_IsSoftwareTitleIDNull ? null : (object)this.m_SoftwareTitleID);
+				expr.Add(this.m_IsFullNameNull ? null : (object)this.m_FullName);
+				expr.Add(this.m_IsProductNull ? null : (object)this.m_Product);
+				expr.Add(this.m_IsVersionNull ? null : (object)this.m_Version);
+				expr.Add(this.m_IsEditionNull ? null : (object)this.m_Edition);
+				expr.Add(this.m_IsPublisherIDNull ? null : (object)this.m_PublisherID);
+				expr.Add(this.m_IsPublisherNull ? null : (object)this.m_Publisher);
+				expr.Add(this.m_IsSoftwareTitleTypeIDNull ? null : (object)this.m_SoftwareTitleTypeID);
+				expr.Add(this.m_IsSoftwareTitleTypeNull ? null : (object)this.m_SoftwareTitleType);
+				expr.Add(this.m_IsUpdatedByARLNull ? null : (object)this.m_UpdatedByARL);
+				expr.Add(this.m_IsHasInstallsNull ? null : (object)this.m_HasInstalls);
+				expr.Add(this.m_IsIsLicensedNull ? null : (object)this.m_IsLicensed);
+				expr.Add(this.m_IsCategoryNull ? null : (object)this.m_Category);
+				expr.Add(this.m_IsIsLockedNull ? null : (object)this.m_IsLocked);
+				expr.Add(this.m_IsIsSoftwareSuiteNull ? null : (object)this.m_IsSoftwareSuite);
+				expr.Add(this.m_IsUsedCountNull ? null : (object)this.m_UsedCount);
+				expr.Add(this.m_IsWelrotecIDNull ? null : (object)this.m_WelrotecID);
+				expr.Add(this.m_IsClassificationDefaultValueNull ? null : (object)this.m_ClassificationDefaultValue);
+				expr.Add(this.m_IsStatusNull ? null : (object)this.m_Status);
+				expr.Add(this.m_IsHasAccessEvidenceNull ? null : (object)this.m_HasAccessEvidence);
+				expr.Add(this.m_IsHasInstallEvidenceNull ? null : (object)this.m_HasInstallEvidence);
 				expr.AddRange(base.Values);
 				return expr;
 			}

@@ -247,17 +247,17 @@ namespace GalveTix.Compliance.Database.API
 			{			
 				ArrayList v_Values = new ArrayList();
 				v_Values.Add(m_TemplateUsageRightID);
-				v_Values.Add(m_PurchaseProgramID);
-				v_Values.Add(m_PurchaseProgram);
-				v_Values.Add(m_ProductUsageRights);
+				v_Values.Add(m_IsPurchaseProgramIDNull ? null : (object)m_PurchaseProgramID);
+				v_Values.Add(m_IsPurchaseProgramNull ? null : (object)m_PurchaseProgram);
+				v_Values.Add(m_IsProductUsageRightsNull ? null : (object)m_ProductUsageRights);
 				v_Values.Add(m_Recommended);
-				v_Values.Add(m_SoftwareLicensePurchaseType);
-				v_Values.Add(m_SoftwareLicensePurchaseTypeID);
-				v_Values.Add(m_SoftwareAssurance);
-				v_Values.Add(m_BundleName);
+				v_Values.Add(m_IsSoftwareLicensePurchaseTypeNull ? null : (object)m_SoftwareLicensePurchaseType);
+				v_Values.Add(m_IsSoftwareLicensePurchaseTypeIDNull ? null : (object)m_SoftwareLicensePurchaseTypeID);
+				v_Values.Add(m_IsSoftwareAssuranceNull ? null : (object)m_SoftwareAssurance);
+				v_Values.Add(m_IsBundleNameNull ? null : (object)m_BundleName);
 				v_Values.Add(m_LicenseTypeID);
-				v_Values.Add(m_LicenseType);
-				v_Values.Add(m_IsBundle);
+				v_Values.Add(m_IsLicenseTypeNull ? null : (object)m_LicenseType);
+				v_Values.Add(m_IsIsBundleNull ? null : (object)m_IsBundle);
 				v_Values.Add(m_IsPrimary);
 				v_Values.AddRange(base.Values);			
 				return v_Values;

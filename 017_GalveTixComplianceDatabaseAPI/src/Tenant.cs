@@ -138,11 +138,11 @@ namespace GalveTix.Compliance.Database.API
 				l_Values.Add(m_TenantID);
 				l_Values.Add(m_TenantUID);
 				l_Values.Add(m_TenantName);
-				l_Values.Add(m_Comments);
-				l_Values.Add(m_CreationUser);
+				l_Values.Add(m_IsCommentsNull ? null : (object)m_Comments);
+				l_Values.Add(m_IsCreationUserNull ? null : (object)m_CreationUser);
 				l_Values.Add(m_CreationDate);
-				l_Values.Add(m_UpdatedUser);
-				l_Values.Add(m_UpdatedDate);
+				l_Values.Add(m_IsUpdatedUserNull ? null : (object)m_UpdatedUser);
+				l_Values.Add(m_IsUpdatedDateNull ? null : (object)m_UpdatedDate);
 				l_Values.AddRange(base.Values);
 				return l_Values;
             }

@@ -239,8 +239,8 @@ public class TermAndConditionTaskInfo : GalveTix.Database.API.DatabaseObject, IC
             result.Add(this.m_TermAndConditionID);
             result.Add(this.m_ContractID);
             result.Add(this.m_TermAndConditionDescription);
-            result.Add(this.m_UserName);
-            result.Add(this.m_UserEmail);
+            result.Add(this.m_IsUserNameNull ? null : (object)this.m_UserName);
+            result.Add(this.m_IsUserEmailNull ? null : (object)this.m_UserEmail);
             result.Add(this.m_TaskDate);
             result.Add(this.m_ContractName);
             result.Add(this.m_ContractNo);

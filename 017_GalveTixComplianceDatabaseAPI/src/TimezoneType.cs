@@ -109,11 +109,10 @@ namespace GalveTix.Compliance.Database.API
             get
             {
                 ArrayList list = new ArrayList();
-                // Reads the backing fields directly, so ResourceName comes out as null whenever
-                // IsResourceNameNull is set.
+                // ResourceName comes out as null whenever IsResourceNameNull is set.
                 list.Add(this.m_TimezoneTypeID);
                 list.Add(this.m_TimezoneID);
-                list.Add(this.m_ResourceName);
+                list.Add(this.m_IsResourceNameNull ? null : (object)this.m_ResourceName);
                 list.Add(this.m_DefaultValue);
                 list.AddRange(base.Values);
                 return list;

@@ -192,13 +192,13 @@ namespace GalveTix.Compliance.Database.API
 			{
 				System.Collections.ArrayList l_List = new System.Collections.ArrayList();
 
-				l_List.Add(m_FileEvidenceID); 
-				l_List.Add(m_SoftwareTitleID); 
-				l_List.Add(m_TrackGroupID); 
+				l_List.Add(m_IsFileEvidenceIDNull ? null : (object)m_FileEvidenceID); 
+				l_List.Add(m_IsSoftwareTitleIDNull ? null : (object)m_SoftwareTitleID); 
+				l_List.Add(m_IsTrackGroupIDNull ? null : (object)m_TrackGroupID); 
 				l_List.Add(m_SoftwareTitleName); 
-				l_List.Add(m_Path); 
-				l_List.Add(m_FileName); 
-				l_List.Add(m_FileVersion); 
+				l_List.Add(m_IsPathNull ? null : (object)m_Path); 
+				l_List.Add(m_IsFileNameNull ? null : (object)m_FileName); 
+				l_List.Add(m_IsFileVersionNull ? null : (object)m_FileVersion); 
 				l_List.Add(m_IsTracked); 
 				l_List.Add(m_GroupName); 
 				l_List.AddRange(base.Values);

@@ -193,7 +193,7 @@ namespace GalveTix.Compliance.Database.API
             {
                 ArrayList l_Values = new ArrayList();
                 l_Values.Add(m_TrackGroupID);
-                l_Values.Add(m_ResourceName);
+                l_Values.Add(m_IsResourceNameNull ? null : (object)m_ResourceName);
                 l_Values.Add(m_GroupName);
                 l_Values.AddRange(base.Values);
                 return l_Values;

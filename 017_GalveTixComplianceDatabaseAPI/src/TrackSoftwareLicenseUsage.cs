@@ -191,9 +191,9 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList retVal = new ArrayList();
 				retVal.Add(m_TrackSoftwareLicenseUsageID);
 				retVal.Add(m_SoftwareLicenseID);
-				retVal.Add(m_TrackGroupID);
-				retVal.Add(m_SampleSize);
-				retVal.Add(m_UsedPercentage);
+				retVal.Add(m_IsTrackGroupIDNull ? null : (object)m_TrackGroupID);
+				retVal.Add(m_IsSampleSizeNull ? null : (object)m_SampleSize);
+				retVal.Add(m_IsUsedPercentageNull ? null : (object)m_UsedPercentage);
 				retVal.Add(m_LastUpdated);
 				retVal.AddRange(base.Values);
 				return retVal;

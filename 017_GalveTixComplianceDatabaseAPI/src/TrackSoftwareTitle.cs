@@ -212,12 +212,12 @@ namespace GalveTix.Compliance.Database.API
 			{
 				System.Collections.ArrayList fields = new System.Collections.ArrayList();
 				fields.Add(this.m_TrackSoftwareTitleID);
-				fields.Add(this.m_SoftwareTitleID);
-				fields.Add(this.m_SoftwareLicenseID);
+				fields.Add(this.m_IsSoftwareTitleIDNull ? null : (object)this.m_SoftwareTitleID);
+				fields.Add(this.m_IsSoftwareLicenseIDNull ? null : (object)this.m_SoftwareLicenseID);
 				fields.Add(this.m_TrackGroupID);
-				fields.Add(this.m_LastTrackStartDate);
-				fields.Add(this.m_LastTrackEndDate);
-				fields.Add(this.m_TrackEndDueDate);
+				fields.Add(this.m_IsLastTrackStartDateNull ? null : (object)this.m_LastTrackStartDate);
+				fields.Add(this.m_IsLastTrackEndDateNull ? null : (object)this.m_LastTrackEndDate);
+				fields.Add(this.m_IsTrackEndDueDateNull ? null : (object)this.m_TrackEndDueDate);
 				fields.Add(this.m_IsTracked);
 				fields.AddRange(base.Values);
 				return fields;

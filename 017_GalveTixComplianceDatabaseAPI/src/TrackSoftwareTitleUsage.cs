@@ -218,10 +218,10 @@ namespace GalveTix.Compliance.Database.API
             values.Add(m_TrackSoftwareTitleUsageID);
             values.Add(m_ComplianceComputerID);
             values.Add(m_SoftwareTitleID);
-            values.Add(m_SoftwareLicenseID);
-            values.Add(m_TrackGroupID);
-            values.Add(m_IsUsed);
-            values.Add(m_LastUsed);
+            values.Add(m_IsSoftwareLicenseIDNull ? null : (object)m_SoftwareLicenseID);
+            values.Add(m_IsTrackGroupIDNull ? null : (object)m_TrackGroupID);
+            values.Add(m_IsIsUsedNull ? null : (object)m_IsUsed);
+            values.Add(m_IsLastUsedNull ? null : (object)m_LastUsed);
             values.AddRange(base.Values);
             return values;
          }

@@ -233,7 +233,7 @@ namespace GalveTix.Compliance.Database.API
                 arrayList.Add(m_ActionClassName);
                 arrayList.Add(m_ActionClassID);
                 arrayList.Add(m_Denied);
-                arrayList.Add(m_ScopeGroupID);
+                arrayList.Add(m_IsScopeGroupIDNull ? null : (object)m_ScopeGroupID);
                 arrayList.Add(m_GroupID);
                 arrayList.AddRange(base.Values);
 

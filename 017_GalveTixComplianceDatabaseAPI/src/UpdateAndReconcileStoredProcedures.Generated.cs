@@ -165,10 +165,10 @@ namespace GalveTix.Compliance.Database.API
                 System.Collections.ArrayList values;
                 values = new System.Collections.ArrayList();
                 values.Add(this.m_SoftwareLicenseID);
-                values.Add(this.m_AccessingDeviceID);
-                values.Add(this.m_AccessingUserID);
-                values.Add(this.m_ComplianceComputerID);
-                values.Add(this.m_ComplianceUserID);
+                values.Add(this.m_IsAccessingDeviceIDNull ? null : (object)this.m_AccessingDeviceID);
+                values.Add(this.m_IsAccessingUserIDNull ? null : (object)this.m_AccessingUserID);
+                values.Add(this.m_IsComplianceComputerIDNull ? null : (object)this.m_ComplianceComputerID);
+                values.Add(this.m_IsComplianceUserIDNull ? null : (object)this.m_ComplianceUserID);
                 values.Add(this.m_NumProducts);
                 values.AddRange(base.Values);
                 return values;

@@ -192,10 +192,10 @@ namespace GalveTix.Compliance.Database.API
                 values.Add(m_ResponsibilityTypeID);
                 values.Add(m_ComplianceUserID);
                 values.Add(m_UserName);
-                values.Add(m_DomainDN);
+                values.Add(m_IsDomainDNNull ? null : (object)m_DomainDN);
                 values.Add(m_ResourceString);
                 values.Add(m_DefaultValue);
-                values.Add(m_Comment);
+                values.Add(m_IsCommentNull ? null : (object)m_Comment);
                 values.AddRange(base.Values);
                 return values;
             }

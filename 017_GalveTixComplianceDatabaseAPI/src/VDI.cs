@@ -190,14 +190,13 @@ namespace GalveTix.Compliance.Database.API
 			get
 			{
 				ArrayList values = new ArrayList();
-				// Raw fields are listed, so a null ComplianceDomainID or RetiredDate appears as
-				// its stored value, not as null as in the indexer.
+				// A null ComplianceDomainID or RetiredDate is added as null, as in the indexer.
 				values.Add(m_VDIID);
 				values.Add(m_ComputerName);
-				values.Add(m_ComplianceDomainID);
+				values.Add(m_IsComplianceDomainIDNull ? null : (object)m_ComplianceDomainID);
 				values.Add(m_VDIGroupID);
 				values.Add(m_VDITemplateID);
-				values.Add(m_RetiredDate);
+				values.Add(m_IsRetiredDateNull ? null : (object)m_RetiredDate);
 				values.Add(m_ApplicationDeliveryOnly);
 				values.AddRange(base.Values);
 				return values;

@@ -223,10 +223,10 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList l_Values = new ArrayList();
 				l_Values.Add(m_VDIEndPointAccessID);
-				l_Values.Add(m_ComplianceComputerID);
-				l_Values.Add(m_ComplianceUserID);
+				l_Values.Add(m_IsComplianceComputerIDNull ? null : (object)m_ComplianceComputerID);
+				l_Values.Add(m_IsComplianceUserIDNull ? null : (object)m_ComplianceUserID);
 				l_Values.Add(m_VDIID);
-				l_Values.Add(m_LogonTime);
+				l_Values.Add(m_IsLogonTimeNull ? null : (object)m_LogonTime);
 				l_Values.AddRange(base.Values);
 				return l_Values;
 			}

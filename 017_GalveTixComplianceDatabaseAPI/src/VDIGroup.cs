@@ -166,8 +166,8 @@ namespace GalveTix.Compliance.Database.API
 
 
 		/// <summary>
-		/// Raw backing values in the order of Fields. A null UUID still appears here as its stored
-		/// Guid, not as null.
+		/// Backing values in the order of Fields. A null UUID is added as null, not as its
+		/// stored Guid.
 		/// </summary>
 		[XmlIgnore]
 		public override System.Collections.ICollection Values {
@@ -176,7 +176,7 @@ namespace GalveTix.Compliance.Database.API
 				v_Values.Add(m_VDIGroupID);
 				v_Values.Add(m_GroupName);
 				v_Values.Add(m_VDISiteID);
-				v_Values.Add(m_VDIGroupUUID);
+				v_Values.Add(m_IsVDIGroupUUIDNull ? null : (object)m_VDIGroupUUID);
 				v_Values.AddRange(base.Values);
 				return v_Values;
 			}

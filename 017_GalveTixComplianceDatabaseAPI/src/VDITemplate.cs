@@ -157,7 +157,7 @@ namespace GalveTix.Compliance.Database.API
 
 
 		/// <summary>
-		/// Raw backing values; a null link still shows its stored int here.
+		/// Backing values; a null link is added as null.
 		/// </summary>
 		[XmlIgnore]
 		public override System.Collections.ICollection Values {
@@ -165,8 +165,8 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList v_Values = new ArrayList();
 				v_Values.Add(m_VDITemplateID);
 				v_Values.Add(m_TemplateName);
-				v_Values.Add(m_VDISiteID);
-				v_Values.Add(m_ComplianceComputerID);
+				v_Values.Add(m_IsVDISiteIDNull ? null : (object)m_VDISiteID);
+				v_Values.Add(m_IsComplianceComputerIDNull ? null : (object)m_ComplianceComputerID);
 				v_Values.AddRange(base.Values);
 				return v_Values;
 			}

@@ -111,7 +111,7 @@ namespace GalveTix.Compliance.Database.API
         ArrayList values = new ArrayList();
         values.Add(m_VDIUserID);
         values.Add(m_VDIGroupID);
-        values.Add(m_ComplianceUserID);
+        values.Add(m_IsComplianceUserIDNull ? null : (object)m_ComplianceUserID);
         values.AddRange(base.Values);
         return values;
       }

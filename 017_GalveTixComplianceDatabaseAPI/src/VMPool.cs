@@ -229,16 +229,16 @@ using System.Xml.Serialization;
 				l_ValueList.Add(m_PoolName);
 				l_ValueList.Add(m_PoolFriendlyName);
 				l_ValueList.Add(m_Path);
-				l_ValueList.Add(m_VCObjectID);
+				l_ValueList.Add(m_IsVCObjectIDNull ? null : (object)m_VCObjectID);
 				l_ValueList.Add(m_NextChild);
 				l_ValueList.Add(m_PoolPathID);
-				l_ValueList.Add(m_HostComplianceComputerID);
+				l_ValueList.Add(m_IsHostComplianceComputerIDNull ? null : (object)m_HostComplianceComputerID);
 				l_ValueList.Add(m_VMPoolTypeID);
-				l_ValueList.Add(m_VirtualMachineID);
-				l_ValueList.Add(m_NumberOfProcessors);
-				l_ValueList.Add(m_NumberOfLogicalProcessors);
-				l_ValueList.Add(m_NumberOfCores);
-				l_ValueList.Add(m_MaxNumberOfLogicalProcessors);
+				l_ValueList.Add(m_IsVirtualMachineIDNull ? null : (object)m_VirtualMachineID);
+				l_ValueList.Add(m_IsNumberOfProcessorsNull ? null : (object)m_NumberOfProcessors);
+				l_ValueList.Add(m_IsNumberOfLogicalProcessorsNull ? null : (object)m_NumberOfLogicalProcessors);
+				l_ValueList.Add(m_IsNumberOfCoresNull ? null : (object)m_NumberOfCores);
+				l_ValueList.Add(m_IsMaxNumberOfLogicalProcessorsNull ? null : (object)m_MaxNumberOfLogicalProcessors);
 
 				l_ValueList.AddRange(base.Values);
 

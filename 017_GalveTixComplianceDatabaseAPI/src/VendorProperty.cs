@@ -116,7 +116,7 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList MyAL = new ArrayList();
 			MyAL.Add(m_VendorPropertyID);
 			MyAL.Add(m_PropertyName);
-			MyAL.Add(this.m_CustomPropertyDisplayXMLID);
+			MyAL.Add(this.m_IsCustomPropertyDisplayXMLIDNull ? null : (object)this.m_CustomPropertyDisplayXMLID);
 				MyAL.AddRange(base.Values);
 				return MyAL; 
 			}

@@ -179,15 +179,15 @@ namespace GalveTix.Compliance.Database.API
 			get
 			{
 				// Entries must stay in the same order as Fields, because callers pair the two by
-				// position. Nullable members are added as raw field values, not as null.
+				// position. Nullable members are added as null while their null flag is set.
 				ArrayList values = new ArrayList();
 				values.Add(m_VendorPropertyID);
 				values.Add(m_PropertyName);
 				values.Add(m_DisplayName);
-				values.Add(m_XMLSnippet);
-				values.Add(m_InsertXPath);
-				values.Add(m_XMLInsertTypeID);
-				values.Add(m_InsertOrder);
+				values.Add(m_IsXMLSnippetNull ? null : (object)m_XMLSnippet);
+				values.Add(m_IsInsertXPathNull ? null : (object)m_InsertXPath);
+				values.Add(m_IsXMLInsertTypeIDNull ? null : (object)m_XMLInsertTypeID);
+				values.Add(m_IsInsertOrderNull ? null : (object)m_InsertOrder);
 				values.AddRange(base.Values);
 				return values;
 			}

@@ -184,10 +184,10 @@ namespace GalveTix.Compliance.Database.API
                 l_ReturnValue.Add(m_VendorID);
                 l_ReturnValue.Add(m_VendorPropertyID);
                 l_ReturnValue.Add(m_PropertyValue);
-                l_ReturnValue.Add(m_CreationUser);
+                l_ReturnValue.Add(m_IsCreationUserNull ? null : (object)m_CreationUser);
                 l_ReturnValue.Add(m_CreationDate);
-                l_ReturnValue.Add(m_UpdatedUser);
-                l_ReturnValue.Add(m_UpdatedDate);
+                l_ReturnValue.Add(m_IsUpdatedUserNull ? null : (object)m_UpdatedUser);
+                l_ReturnValue.Add(m_IsUpdatedDateNull ? null : (object)m_UpdatedDate);
                 l_ReturnValue.AddRange( base.Values);
                 return l_ReturnValue;
             }

@@ -119,7 +119,7 @@ namespace GalveTix.Compliance.Database.API
                 System.Collections.ArrayList lCollection = new System.Collections.ArrayList();
                 lCollection.Add(this.m_WMIEvidenceMatchCountID);
                 lCollection.Add(this.m_WMIEvidenceID);
-                lCollection.Add(this.m_ComplianceConnectionID);
+                lCollection.Add(this.m_IsComplianceConnectionIDNull ? null : (object)this.m_ComplianceConnectionID);
                 lCollection.Add(this.m_MatchedCount);
                 lCollection.Add(this.m_InstallCount);
                 lCollection.AddRange(base.Values);

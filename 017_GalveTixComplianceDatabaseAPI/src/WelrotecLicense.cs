@@ -130,7 +130,7 @@ namespace GalveTix.Compliance.Database.API {
 				values.Add(m_TenantUID);
 				values.Add(m_License);
 				values.Add(m_LicenseChecksum);
-				values.Add(m_LicenseDetails);
+				values.Add(m_IsLicenseDetailsNull ? null : (object)m_LicenseDetails);
 				values.AddRange(base.Values);
 				return values;
 			}

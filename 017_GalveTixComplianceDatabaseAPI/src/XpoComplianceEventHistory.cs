@@ -134,15 +134,14 @@ using DevExpress.Xpo;	// PersistentAttribute etc. (defined in DevExpress.Xpo.dll
 			get {
 				ArrayList valuesList = new ArrayList();
 
-				// These are the raw backing fields. A column flagged as null reads null here
-				// because raising the flag clears the text.
+				// These are the backing fields. A column flagged as null is added as null.
 				valuesList.Add(m_ComplianceEventHistoryID);
 				valuesList.Add(m_ComplianceEventID);
 				valuesList.Add(m_UserName);
 				valuesList.Add(m_HistoryDate);
-				valuesList.Add(m_FieldName);
-				valuesList.Add(m_OldValue);
-				valuesList.Add(m_NewValue);
+				valuesList.Add(m_IsFieldNameNull ? null : (object)m_FieldName);
+				valuesList.Add(m_IsOldValueNull ? null : (object)m_OldValue);
+				valuesList.Add(m_IsNewValueNull ? null : (object)m_NewValue);
 
 				valuesList.AddRange(base.Values);
 

@@ -206,13 +206,13 @@ namespace GalveTix.Compliance.Database.API
 		{
 			get
 			{
-				// The positions must line up with Fields. The raw string fields are added, and
-				// they can still hold text while their null flag is set.
+				// The positions must line up with Fields. A string field is added as null while its
+				// null flag is set, even if it still holds text.
 				ArrayList list = new ArrayList();
 				list.Add(this.m_ComplianceOperatorID);
-				list.Add(this.m_OperatorName);
-				list.Add(this.m_EmployeeNumber);
-				list.Add(this.m_JobTitle);
+				list.Add(this.m_IsOperatorNameNull ? null : (object)this.m_OperatorName);
+				list.Add(this.m_IsEmployeeNumberNull ? null : (object)this.m_EmployeeNumber);
+				list.Add(this.m_IsJobTitleNull ? null : (object)this.m_JobTitle);
 				list.Add(this.m_Read);
 				list.Add(this.m_Modify);
 				list.Add(this.m_List);
