@@ -146,6 +146,7 @@ namespace GalveTix.Database.Impl {
         protected override void ResyncObject(DatabaseObject p_Object) {
             Action localObject = ((Action)(p_Object));
             DatabaseObject copyObject = DatabaseLayer.GetResult(this, "ActionGetByUID", DatabaseLayer.CreateParameter("@ActionUID", localObject.ActionUID, System.Data.DbType.Binary, System.Data.ParameterDirection.Input));
+            if (copyObject == null) return;
             p_Object["ActionUID"] = copyObject["ActionUID"];
             p_Object["TaskID"] = copyObject["TaskID"];
             p_Object["ServerUID"] = copyObject["ServerUID"];

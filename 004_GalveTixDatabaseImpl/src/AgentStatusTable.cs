@@ -519,6 +519,7 @@ namespace GalveTix.Database.Impl {
 				DatabaseLayer.CreateParameter("@Agent", Object.Agent, DbType.String, ParameterDirection.Input), 
 				DatabaseLayer.CreateParameter("@Version", Object.Version, DbType.String, ParameterDirection.Input), 
 				DatabaseLayer.CreateParameter("@Reported", Object.Reported, DbType.DateTime, ParameterDirection.Input)); 
+			if (NewObject == null) return;
 
 			p_Object["DeviceID"] = NewObject["DeviceID"];
 			p_Object["Agent"] = NewObject["Agent"];

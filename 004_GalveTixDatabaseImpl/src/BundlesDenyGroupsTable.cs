@@ -225,6 +225,7 @@ namespace GalveTix.Database.Impl
                 DatabaseLayer.CreateParameter("@Group", l_Obj.Group, DbType.String, ParameterDirection.Input),
                 DatabaseLayer.CreateParameter("@BundleId", l_Obj.BundleId, DbType.Int32, ParameterDirection.Input)
             });
+            if( l_DBObj == null ) return;
 
             p_Object["Group"] = l_DBObj["Group"];
             p_Object["BundleId"] = l_DBObj["BundleId"];

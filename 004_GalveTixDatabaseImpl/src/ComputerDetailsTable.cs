@@ -136,6 +136,7 @@ namespace GalveTix.Database.Impl
 			DatabaseObject l_SyncObj;
 			l_SyncObj = DatabaseLayer.GetResult(this, "ComputerDetailsGetByComputerID",
 				DatabaseLayer.CreateParameter("@ComputerID", l_Object.ComputerID, DbType.Int32, ParameterDirection.Input));
+			if (l_SyncObj == null) return;
 			p_Object["ComputerID"] = l_SyncObj["ComputerID"];
 			p_Object["ComputerEmengencyActive"] = l_SyncObj["ComputerEmengencyActive"];
 			p_Object["ComputerEmengencyStateLastChange"] = l_SyncObj["ComputerEmengencyStateLastChange"];

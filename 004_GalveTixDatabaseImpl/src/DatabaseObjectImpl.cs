@@ -289,10 +289,11 @@ namespace GalveTix.Database.Impl
         {
             GalveTix.Database.API.BundlesPackagesInBundles _Object = ((GalveTix.Database.API.BundlesPackagesInBundles)(p_Object));
             // The row is looked up by the object's current key values; if no row matches, the
-            // indexing below has no result to read from.
+            // object is left unchanged.
             GalveTix.Database.API.DatabaseObject _Result = DatabaseLayer.GetResult(this, "BundlesPackagesInBundlesGetByBundleIdPackagePathId", new GalveTix.Database.DatabaseParameter[] {
                     this.DatabaseLayer.CreateParameter("@BundleId", _Object.BundleId, System.Data.DbType.Int32, System.Data.ParameterDirection.Input),
                     this.DatabaseLayer.CreateParameter("@PackagePathId", _Object.PackagePathId, System.Data.DbType.Int32, System.Data.ParameterDirection.Input)} );
+            if (_Result == null) return;
             // Every column, including the keys, is copied back from the fetched row, so the object
             // ends up holding exactly what the database now stores.
             p_Object["BundleId"] = _Result["BundleId"];
@@ -622,6 +623,7 @@ namespace GalveTix.Database.Impl
             GalveTix.Database.API.DatabaseObject _Result = DatabaseLayer.GetResult(this, "BundlesAllowGroupsGetByGroupBundleId", new GalveTix.Database.DatabaseParameter[] {
                     this.DatabaseLayer.CreateParameter("@Group", _Object.Group, System.Data.DbType.String, System.Data.ParameterDirection.Input),
                     this.DatabaseLayer.CreateParameter("@BundleId", _Object.BundleId, System.Data.DbType.Int32, System.Data.ParameterDirection.Input)} );
+            if (_Result == null) return;
             // All three columns are copied back, so GroupID on the object reflects whatever the
             // database stored for this key.
             p_Object["Group"] = _Result["Group"];

@@ -271,6 +271,7 @@ namespace GalveTix.Database.Impl
             DistributionServer _DBObject = ((DistributionServer)(p_Object));
             DatabaseObject _DBResults;
             _DBResults = this.DatabaseLayer.GetResult(this, "DistributionServerGetByServerUID", this.DatabaseLayer.CreateParameter("@ServerUID", _DBObject.ServerUID, System.Data.DbType.Binary, System.Data.ParameterDirection.Input));
+            if (_DBResults == null) return;
             p_Object["ServerUID"] = _DBResults["ServerUID"];
             p_Object["DNSName"] = _DBResults["DNSName"];
             p_Object["ServerType"] = _DBResults["ServerType"];

@@ -188,6 +188,7 @@ namespace GalveTix.Database.Impl
         {
             KnownOracleListener knownOracleListener = ((KnownOracleListener)(p_Object));
             DatabaseObject returned = DatabaseLayer.GetResult(this, "KnownOracleListenerGetByDeviceIDPort", DatabaseLayer.CreateParameter("@DeviceID", knownOracleListener.DeviceID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input), DatabaseLayer.CreateParameter("@Port", knownOracleListener.Port, System.Data.DbType.Int32, System.Data.ParameterDirection.Input));
+            if (returned == null) return;
             p_Object["KnownOracleListenerID"] = returned["KnownOracleListenerID"];
             p_Object["DeviceID"] = returned["DeviceID"];
             p_Object["Port"] = returned["Port"];

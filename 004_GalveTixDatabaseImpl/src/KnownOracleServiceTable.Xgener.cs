@@ -222,6 +222,7 @@ namespace GalveTix.Database.Impl
 				};
 				
 		databaseObject = DatabaseLayer.GetResult(this, "KnownOracleServiceGetByKnownOracleListenerIDName", parms);
+		if (databaseObject == null) return;
 
 		p_Object["KnownOracleServiceID"] = databaseObject["KnownOracleServiceID"];
 		p_Object["KnownOracleListenerID"] = databaseObject["KnownOracleListenerID"];

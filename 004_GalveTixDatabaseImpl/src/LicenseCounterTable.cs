@@ -314,9 +314,10 @@ namespace GalveTix.Database.Impl {
             GalveTix.Database.API.LicenseCounterComputers local = ((GalveTix.Database.API.LicenseCounterComputers)(p_Object));
             GalveTix.Database.DatabaseParameter[] databaseParameters = new GalveTix.Database.DatabaseParameter[1];
             databaseParameters[0] = this.DatabaseLayer.CreateParameter("@ComputerId", ((object)(local.ComputerId)), global::System.Data.DbType.Int32, global::System.Data.ParameterDirection.Input);
-            // If the procedure finds no row, databaseObject is whatever GetResult returns for an
-            // empty result, and the indexers below depend on that.
+            // If the procedure finds no row, GetResult returns null and the object is left
+            // unchanged.
             GalveTix.Database.API.DatabaseObject databaseObject = this.DatabaseLayer.GetResult(this, "LicenseCounterComputersGetByComputerId", databaseParameters);
+            if (databaseObject == null) return;
             p_Object["ComputerId"] = databaseObject["ComputerId"];
             p_Object["Processors"] = databaseObject["Processors"];
             p_Object["Cores"] = databaseObject["Cores"];

@@ -357,7 +357,7 @@ GalveTix.Database.API.LicenseModel obj = (GalveTix.Database.API.LicenseModel)p_O
 		// Reloads the row by Name because an added row's ModelID is not known on the client. Names
 		// must be unique, or the wrong row can come back.
 		res = (global::GalveTix.Database.API.DatabaseObject)DatabaseLayer.GetResult(this, "LicenseModelGetByName", new DatabaseParameter[] { DatabaseLayer.CreateParameter("@Name", obj.Name, DbType.String, ParameterDirection.Input) });
-		// If no row has that Name, res is null and this line throws NullReferenceException.
+		if (res == null) return;
 		p_Object["ModelID"] = res["ModelID"];
 		p_Object["Name"] = res["Name"];
 

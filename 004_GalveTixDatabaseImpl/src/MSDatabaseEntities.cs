@@ -147,6 +147,7 @@ namespace GalveTix.Database.Impl
         {
             GalveTix.Database.API.VirtualizationProductName _Object = (GalveTix.Database.API.VirtualizationProductName)(p_Object);
             GalveTix.Database.API.DatabaseObject _Resync = DatabaseLayer.GetResult(this, "VirtualizationProductNameGetByProductName", DatabaseLayer.CreateParameter("@ProductName", _Object.ProductName, System.Data.DbType.String, System.Data.ParameterDirection.Input));
+            if (_Resync == null) return;
             p_Object["VirtualizationProductNameID"] = _Resync["VirtualizationProductNameID"];
             p_Object["ProductName"] = _Resync["ProductName"];
         }
@@ -297,6 +298,7 @@ namespace GalveTix.Database.Impl
         {
             GalveTix.Database.API.NetworkDeviceVirtualizationInfo _Object = (GalveTix.Database.API.NetworkDeviceVirtualizationInfo)(p_Object);
             GalveTix.Database.API.DatabaseObject _Resync = DatabaseLayer.GetResult(this, "NetworkDeviceVirtualizationInfoGetByDeviceID", DatabaseLayer.CreateParameter("@DeviceID", _Object.DeviceID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input));
+            if (_Resync == null) return;
             p_Object["DeviceID"] = _Resync["DeviceID"];
             p_Object["Protocol"] = _Resync["Protocol"];
             p_Object["Port"] = _Resync["Port"];

@@ -178,6 +178,7 @@ namespace GalveTix.Database.Impl
             Media l_Media = (Media) p_Object;
             DatabaseParameter[] l_aQueryParams = new DatabaseParameter[] { this.DatabaseLayer.CreateParameter("@Title", l_Media.Title, DbType.String, ParameterDirection.Input) };
             DatabaseObject l_Result = this.DatabaseLayer.GetResult(this, "MediaGetByTitle", l_aQueryParams);
+            if (l_Result == null) return;
             p_Object["MediaID"] = l_Result["MediaID"];
             p_Object["Title"] = l_Result["Title"];
             p_Object["MediaTypeID"] = l_Result["MediaTypeID"];

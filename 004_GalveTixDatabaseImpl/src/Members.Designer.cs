@@ -204,6 +204,7 @@ namespace GalveTix.Database.Impl
             		DatabaseLayer.CreateParameter("@TargetTypeID", t_Entry.TargetTypeID, DbType.Int32, ParameterDirection.Input),
             		DatabaseLayer.CreateParameter("@TargetID", t_Entry.TargetID, DbType.Int32, ParameterDirection.Input)
             );
+            if (t_Object == null) return;
    			p_Object["GroupID"] = t_Object["GroupID"];
    			p_Object["TargetTypeID"] = t_Object["TargetTypeID"];
    			p_Object["TargetID"] = t_Object["TargetID"];
@@ -421,6 +422,7 @@ namespace GalveTix.Database.Impl
             		DatabaseLayer.CreateParameter("@TargetTypeID", t_Entry.TargetTypeID, DbType.Int32, ParameterDirection.Input),
             		DatabaseLayer.CreateParameter("@TargetID", t_Entry.TargetID, DbType.Int32, ParameterDirection.Input)
             );
+            if (t_Object == null) return;
    			p_Object["GroupID"] = t_Object["GroupID"];
    			p_Object["TargetTypeID"] = t_Object["TargetTypeID"];
    			p_Object["TargetID"] = t_Object["TargetID"];

@@ -138,6 +138,7 @@ namespace GalveTix.Database.Impl
 		{
 			NetworkDeviceAMTInfo l_Object = (NetworkDeviceAMTInfo)p_Object;
 			DatabaseObject l_Temp = DatabaseLayer.GetResult(this, "NetworkDeviceAMTInfoGetByDeviceID", DatabaseLayer.CreateParameter("@DeviceID", l_Object.DeviceID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input));
+			if (l_Temp == null) return;
 			p_Object["DeviceID"] = l_Temp["DeviceID"];
 			p_Object["Secure"] = l_Temp["Secure"];
 			p_Object["Description"] = l_Temp["Description"];

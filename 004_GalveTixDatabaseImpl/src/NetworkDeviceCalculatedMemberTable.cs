@@ -164,6 +164,7 @@ namespace GalveTix.Database.Impl {
             l_SyncObject = ((IDatabaseLayer)(DatabaseLayer)).GetResult(this, "NetworkDeviceCalculatedMemberGetByDeviceID", 
                     new DatabaseParameter[] {
                             ((IDatabaseLayer)(DatabaseLayer)).CreateParameter("@DeviceID", (object)(l_Object.DeviceID), DbType.Int32, ParameterDirection.Input)});
+            if (l_SyncObject == null) return;
             p_Object["DeviceID"] = l_SyncObject["DeviceID"];
             p_Object["IsOracle"] = l_SyncObject["IsOracle"];
             p_Object["OracleListeners"] = l_SyncObject["OracleListeners"];

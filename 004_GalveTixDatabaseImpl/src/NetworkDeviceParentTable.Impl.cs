@@ -181,6 +181,7 @@ namespace GalveTix.Database.Impl
 				, DatabaseLayer.CreateParameter("@DeviceID", deviceParent.DeviceID, DbType.Int32, ParameterDirection.Input)
 				, DatabaseLayer.CreateParameter("@ParentDeviceID", deviceParent.ParentDeviceID, DbType.Int32, ParameterDirection.Input)
 			);
+			if(stored == null) return;
 			p_Object["DeviceID"] = stored["DeviceID"];
 			p_Object["ParentDeviceID"] = stored["ParentDeviceID"];
 		}

@@ -154,6 +154,7 @@ namespace GalveTix.Database.Impl
 		{
 			NetworkDeviceSNMPInfo l_Object = (NetworkDeviceSNMPInfo)p_Object;
 			DatabaseObject l_Temp = DatabaseLayer.GetResult(this, "NetworkDeviceSNMPInfoGetByDeviceID", DatabaseLayer.CreateParameter("@DeviceID", l_Object.DeviceID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input));
+			if (l_Temp == null) return;
 			p_Object["DeviceID"] = l_Temp["DeviceID"];
 			p_Object["SNMP_snmpCommunityString"] = l_Temp["SNMP_snmpCommunityString"];
 			p_Object["SNMP_sysDescr"] = l_Temp["SNMP_sysDescr"];

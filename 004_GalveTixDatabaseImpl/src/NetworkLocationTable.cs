@@ -223,6 +223,7 @@ namespace GalveTix.Database.Impl
 		{
 			NetworkLocation NetworkLocation = (NetworkLocation) p_Object;
 			DatabaseObject dbObject = DatabaseLayer.GetResult(this, "NetworkLocationGetByName", DatabaseLayer.CreateParameter("@Name", NetworkLocation.Name, System.Data.DbType.String, System.Data.ParameterDirection.Input));
+			if (dbObject == null) return;
 			p_Object["NetworkLocationID"] = dbObject["NetworkLocationID"];
 			p_Object["Name"] = dbObject["Name"];
 			p_Object["DN"] = dbObject["DN"];

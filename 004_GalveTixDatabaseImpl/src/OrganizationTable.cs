@@ -646,6 +646,7 @@ namespace GalveTix.Database.Impl
 					DatabaseLayer.CreateParameter("@DomainID", object1.DomainID, DbType.Int32, ParameterDirection.Input), 
 					DatabaseLayer.CreateParameter("@RDN", (object1.IsRDNNull ? null : object1.RDN), DbType.String, ParameterDirection.Input)
 				});
+			if (object2 == null) return;
 			p_Object["OrganizationID"] = object2["OrganizationID"];
 			p_Object["RDN"] = object2["RDN"];
 			p_Object["GUID"] = object2["GUID"];

@@ -386,6 +386,7 @@ namespace GalveTix.Database.Impl
 				DatabaseLayer.CreateParameter ("@TargetTypeID", l_Object.TargetTypeID, DbType.Int32, ParameterDirection.Input),
 				DatabaseLayer.CreateParameter ("@PackagePathID", l_Object.PackagePathID, DbType.Int32, ParameterDirection.Input),
 				DatabaseLayer.CreateParameter ("@AllocationDetailsID", l_Object.AllocationDetailsID, DbType.Int32, ParameterDirection.Input));
+			if (dbObject == null) return;
 			p_Object["PolicyGUID"] = dbObject["PolicyGUID"];
 			p_Object["PackagePathID"] = dbObject["PackagePathID"];
 			p_Object["AccessGroupID"] = dbObject["AccessGroupID"];

@@ -144,6 +144,7 @@ namespace GalveTix.Database.Impl
             PackageApplies packageApplies = ((PackageApplies)(p_Object));
             DatabaseParameter[] parameters = new DatabaseParameter[] {this.DatabaseLayer.CreateParameter("@TargetOUID", packageApplies.TargetOUID, DbType.Int32, ParameterDirection.Input), this.DatabaseLayer.CreateParameter("@TargetTypeID", packageApplies.TargetTypeID, DbType.Int32, ParameterDirection.Input), this.DatabaseLayer.CreateParameter("@TargetID", packageApplies.TargetID, DbType.Int32, ParameterDirection.Input), this.DatabaseLayer.CreateParameter("@PackagePathID", packageApplies.PackagePathID, DbType.Int32, ParameterDirection.Input), this.DatabaseLayer.CreateParameter("@PolicyGUID", packageApplies.PolicyGUID, DbType.Binary, ParameterDirection.Input)};
             DatabaseObject DBObject = this.DatabaseLayer.GetResult(this, "PackageAppliesGetByTargetOUIDTargetTypeIDTargetIDPackagePathIDPolicyGUID", parameters);
+            if (DBObject == null) return;
             p_Object["TargetTypeID"] = DBObject["TargetTypeID"];
             p_Object["TargetOUID"] = DBObject["TargetOUID"];
             p_Object["TargetID"] = DBObject["TargetID"];

@@ -224,6 +224,7 @@ namespace GalveTix.Database.Impl
 		   DatabaseLayer.CreateParameter("@Changed", srcObj.Changed, System.Data.DbType.DateTime, System.Data.ParameterDirection.Input)
 		};
 		DatabaseObject newObj = (DatabaseObject) DatabaseLayer.GetResult(this, "PackageVersionInStateGetByPackageVersionIDPackageStateIDUserNameChanged", parms);
+		if (newObj == null) return;
 			  p_Object["PackageVersionID"] = newObj["PackageVersionID"];
 			  p_Object["PackageStateID"] = newObj["PackageStateID"];
 			  p_Object["UserName"] = newObj["UserName"];

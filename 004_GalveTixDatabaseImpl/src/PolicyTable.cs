@@ -335,6 +335,7 @@ namespace GalveTix.Database.Impl
 			Policy obj = (Policy)p_Object;
 			DatabaseObject dbobj = DatabaseLayer.GetResult(this, "PolicyGetByGUID", new DatabaseParameter[] {
 				((IDatabaseLayer)DatabaseLayer).CreateParameter("@GUID", obj.GUID, DbType.Binary, ParameterDirection.Input)}) ;
+			if (dbobj == null) return;
 			p_Object["GUID"] = dbobj["GUID"];
 			p_Object["DomainID"] = dbobj["DomainID"];
 			p_Object["DisplayName"] = dbobj["DisplayName"];

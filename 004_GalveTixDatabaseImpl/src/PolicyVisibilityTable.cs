@@ -392,6 +392,7 @@ namespace GalveTix.Database.Impl
 		{
 			PolicyVisibility tempPolicyVisibility = ((PolicyVisibility)(p_Object));
 			DatabaseObject tempLocalObject = DatabaseLayer.GetResult(this, "PolicyVisibilityGetByPolicyGuidUserID", this.DatabaseLayer.CreateParameter("@PolicyGuid", tempPolicyVisibility.PolicyGuid, DbType.Binary, ParameterDirection.Input), this.DatabaseLayer.CreateParameter("@UserID", tempPolicyVisibility.UserID, DbType.Int32, ParameterDirection.Input));
+			if (tempLocalObject == null) return;
 			p_Object["PolicyGuid"] = tempLocalObject["PolicyGuid"];
 			p_Object["UserID"] = tempLocalObject["UserID"];
 			p_Object["IsHidden"] = tempLocalObject["IsHidden"];

@@ -336,13 +336,14 @@ namespace GalveTix.Database.Impl
 		protected override void ResyncObject(DatabaseObject p_Object)
 		{
 			ReportingConfiguration l_Object = (ReportingConfiguration)p_Object;
-			// If no row exists for this Property, GetResult is documented to return null, and the
-			// indexer reads below would then fail. Resync therefore assumes the row exists.
+			// If no row exists for this Property, GetResult returns null and the object is left
+			// unchanged.
 			DatabaseObject l_NewObject = DatabaseLayer.GetResult(
 				this,
 				"ReportingConfigurationGetByProperty",
 				DatabaseLayer.CreateParameter("@Property", l_Object.Property, DbType.String, ParameterDirection.Input)
 				);
+			if (l_NewObject == null) return;
 			// Each field is copied into the caller's instance rather than replacing it, so
 			// references held by callers see the refreshed values.
 			p_Object["Property"] = l_NewObject["Property"];

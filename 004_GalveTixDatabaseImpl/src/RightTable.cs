@@ -599,6 +599,7 @@ namespace GalveTix.Database.Impl
 			Right obj = (Right) p_Object;
 
 			DatabaseObject objData = DatabaseLayer.GetResult(this, @"RightGetByGroupIDResourceIDActionClassIDValue", DatabaseLayer.CreateParameter(@"@GroupID", obj.GroupID, DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter(@"@ResourceID", obj.ResourceID, DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter(@"@ActionClassID", obj.ActionClassID, DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter(@"@Value", obj.IsValueNull ? null : (object) obj.Value, DbType.Int32, ParameterDirection.Input));
+			if (objData == null) return;
 
 			p_Object["RightID"] = objData["RightID"];
 			p_Object["GroupID"] = objData["GroupID"];

@@ -151,6 +151,7 @@ namespace GalveTix.Database.Impl
         {
             RolloutControlComputers l_Object = ((RolloutControlComputers)(p_Object));
             DatabaseObject l_NewObject = ((IDatabaseLayer)(DatabaseLayer)).GetResult(this, "RolloutControlComputersGetByRolloutPlanIdComputerID", ((IDatabaseLayer)(DatabaseLayer)).CreateParameter("@RolloutPlanId", l_Object.RolloutPlanId, System.Data.DbType.Int32, System.Data.ParameterDirection.Input), ((IDatabaseLayer)(DatabaseLayer)).CreateParameter("@ComputerID", l_Object.ComputerID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input));
+            if (l_NewObject == null) return;
             p_Object["RolloutPlanId"] = l_NewObject["RolloutPlanId"];
             p_Object["ComputerID"] = l_NewObject["ComputerID"];
             p_Object["Status"] = l_NewObject["Status"];

@@ -151,6 +151,7 @@ namespace GalveTix.Database.Impl
         {
             RolloutControlTargetType _obj = (RolloutControlTargetType) p_Object;
             DatabaseObject _resync = DatabaseLayer.GetResult(this, "RolloutControlTargetTypeGetByRolloutTargetTypeId", new DatabaseParameter[] {DatabaseLayer.CreateParameter("@RolloutTargetTypeId", _obj.RolloutTargetTypeId, DbType.Int32, ParameterDirection.Input)});
+            if (_resync == null) return;
             p_Object["RolloutTargetTypeId"] = _resync["RolloutTargetTypeId"];
             p_Object["RolloutTargetType"] = _resync["RolloutTargetType"];
         }

@@ -170,6 +170,7 @@ namespace GalveTix.Database.Impl
             ServiceUserOracle p_ServiceUserOracle = (ServiceUserOracle) p_Object;
             DatabaseParameter[] p_Params = { DatabaseLayer.CreateParameter("@ServiceUserID", p_ServiceUserOracle.ServiceUserID, DbType.Int32, ParameterDirection.Input) };
             DatabaseObject p_NewObject = DatabaseLayer.GetResult(this, "ServiceUserOracleGetByServiceUserID", p_Params);
+            if (p_NewObject == null) return;
             p_Object["ServiceUserOracleID"] = p_NewObject["ServiceUserOracleID"];
             p_Object["ServiceUserID"] = p_NewObject["ServiceUserID"];
             p_Object["DefaultTablespace"] = p_NewObject["DefaultTablespace"];

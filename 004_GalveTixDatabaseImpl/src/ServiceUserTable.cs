@@ -525,6 +525,7 @@ public class ServiceUserTable : DatabaseTableBase, IServiceUserTable
         DatabaseObject c_objDBObject = DatabaseLayer.GetResult(this, "ServiceUserGetByServiceProviderIDName",
             DatabaseLayer.CreateParameter("@ServiceProviderID", c_objPObject.ServiceProviderID, DbType.Int32, ParameterDirection.Input),
             DatabaseLayer.CreateParameter("@Name", c_objPObject.Name, DbType.String, ParameterDirection.Input));
+        if (c_objDBObject == null) return;
 
         // Every column is overwritten from the stored row, discarding any unsaved in-memory change
         // on this object.

@@ -249,10 +249,10 @@ namespace GalveTix.Database.Impl
 			// The lookup uses the MD5 currently on the object; if the hash was changed and the
 			// update by ID has not yet written it, this finds no row or a different one.
 			DatabaseObject retVal = DatabaseLayer.GetResult( this, "SoftwareIsoTagFileGetByMD5", DatabaseLayer.CreateParameter( "@MD5", obj.MD5, DbType.String, ParameterDirection.Input ) );
+			if (retVal == null) return;
 
 			// Every column is copied back from the stored row, so any local change made after the
-			// save and not written is lost. If no row matches the MD5, retVal is what GetResult
-			// returns for an empty result, and indexing it here depends on that value.
+			// save and not written is lost.
 			p_Object[ "SoftwareIsoTagFileID" ] = retVal[ "SoftwareIsoTagFileID" ];
 			p_Object[ "MD5" ] = retVal[ "MD5" ];
 			p_Object[ "TagContent" ] = retVal[ "TagContent" ];

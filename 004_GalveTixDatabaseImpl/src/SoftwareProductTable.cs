@@ -258,11 +258,11 @@ namespace GalveTix.Database.Impl {
         /// <summary>Resync the given object from the database</summary>
         protected override void ResyncObject(GalveTix.Database.API.DatabaseObject p_Object) {
             GalveTix.Database.API.SoftwareProduct m_Object = ((GalveTix.Database.API.SoftwareProduct)(p_Object));
-            // If no row matches the name, the indexing below depends on what GetResult returns for
-            // an empty result; the code does not check for that case.
+            // If no row matches the name, the object is left unchanged.
             GalveTix.Database.API.DatabaseObject dbObject = DatabaseLayer.GetResult(this, "SoftwareProductGetByProductName", new GalveTix.Database.DatabaseParameter[] {
                             DatabaseLayer.CreateParameter("@ProductName", m_Object.ProductName, System.Data.DbType.String, System.Data.ParameterDirection.Input)}
                             );
+            if (dbObject == null) return;
             // Every column is copied, so any unsaved in-memory changes to these fields are
             // replaced by the database values.
             p_Object["SoftwareProductID"] = dbObject["SoftwareProductID"];

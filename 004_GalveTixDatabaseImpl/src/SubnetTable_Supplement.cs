@@ -147,6 +147,7 @@ namespace GalveTix.Database.Impl
 				System.Data.DbType.String, System.Data.ParameterDirection.Input),
 				DatabaseLayer.CreateParameter("@NetworkLocationID", l_Object.NetworkLocationID,
 				System.Data.DbType.Int32, System.Data.ParameterDirection.Input));
+			if (l_Subnet == null) return;
 
 			// Every column is copied back from the database row, so local changes the save did not
 			// persist are replaced by the stored values.

@@ -159,6 +159,7 @@ namespace GalveTix.Database.Impl {
         protected override void ResyncObject(DatabaseObject p_Object) {
             VirtualDesktopGroupAccessScan temp = ((VirtualDesktopGroupAccessScan)(p_Object));
             DatabaseObject refreshObject = this.DatabaseLayer.GetResult(this, "VirtualDesktopGroupAccessScanGetByVDISiteNameVDIBrokerType", this.DatabaseLayer.CreateParameter("@VDISiteName", temp.VDISiteName, System.Data.DbType.String, System.Data.ParameterDirection.Input), this.DatabaseLayer.CreateParameter("@VDIBrokerType", temp.VDIBrokerType, System.Data.DbType.String, System.Data.ParameterDirection.Input));
+            if (refreshObject == null) return;
             p_Object["VDIBrokerType"] = refreshObject["VDIBrokerType"];
             p_Object["VDISiteName"] = refreshObject["VDISiteName"];
             p_Object["ScanTime"] = refreshObject["ScanTime"];

@@ -336,6 +336,7 @@ namespace GalveTix.Database.Impl
 						this.DatabaseLayer.CreateParameter("@PackagePathID", typedObject.PackagePathID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input),
 						
 						this.DatabaseLayer.CreateParameter("@PolicyGUID", typedObject.PolicyGUID, System.Data.DbType.Binary, System.Data.ParameterDirection.Input)));
+			if (lObject == null) return;
 			// Every column is copied back from the row just read, including the key fields. This
 			// overwrites any local changes on the object with the stored values.
 			p_Object["TargetTypeID"] = lObject["TargetTypeID"];
