@@ -140,6 +140,7 @@ namespace GalveTix.Compliance.Database.Impl
 			AccessEvidenceEx obj = ((AccessEvidenceEx)(p_Object));
 			DatabaseObject refreshedObject = DatabaseLayer.GetResult<AccessEvidenceEx>(this, "AccessEvidenceExGetByAccessEvidenceID", new DatabaseParameter[] {
 						this.DatabaseLayer.CreateParameter("@AccessEvidenceID", obj.AccessEvidenceID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input)});
+			if (refreshedObject == null) return;
 			p_Object["AccessEvidenceID"] = refreshedObject["AccessEvidenceID"];
 			p_Object["OperatorManageStateID"] = refreshedObject["OperatorManageStateID"];
 			p_Object["Ignored"] = refreshedObject["Ignored"];

@@ -563,6 +563,7 @@ namespace GalveTix.Compliance.Database.Impl
                         this.DatabaseLayer.CreateParameter("@SoftwareTitleID", _Object.SoftwareTitleID, DbType.Int32, ParameterDirection.Input),
                         this.DatabaseLayer.CreateParameter("@AccessingUserID", (_Object.IsAccessingUserIDNull ? null : (object)_Object.AccessingUserID), DbType.Int32, ParameterDirection.Input),
                         this.DatabaseLayer.CreateParameter("@AccessingDeviceID", (_Object.IsAccessingDeviceIDNull ? null : (object)_Object.AccessingDeviceID), DbType.Int32, ParameterDirection.Input)});
+            if (_Result == null) return;
             // Every column is overwritten from the stored row, including the ID, so the object
             // holds whatever the database kept.
             p_Object["AccessedSoftwareID"] = _Result["AccessedSoftwareID"];

@@ -315,6 +315,7 @@ namespace GalveTix.Compliance.Database.Impl
                         
                     DatabaseObject l_Result = DatabaseLayer.GetResult<Activity>(this, "ActivityGetByUID", 
                                         DatabaseLayer.CreateParameter ("@ActivityUID", l_Object.ActivityUID, DbType.Guid, ParameterDirection.Input)) ;
+                    if(l_Result == null) return;
 
                     p_Object["ActivityID"] = l_Result["ActivityID"];
                     p_Object["SourceTypeID"] = l_Result["SourceTypeID"];

@@ -252,6 +252,7 @@ namespace GalveTix.Compliance.Database.Impl
                         DatabaseLayer.CreateParameter("@TargetTypeID", d.TargetTypeID, DbType.Int32, ParameterDirection.Input),
                         DatabaseLayer.CreateParameter("@TargetID", d.TargetID, DbType.Int32, ParameterDirection.Input),
                         DatabaseLayer.CreateParameter("@AlertID", d.AlertID, DbType.Int32, ParameterDirection.Input)});
+            if (t == null) return;
             p_Object["AlertID"] = t["AlertID"];
             p_Object["TargetTypeID"] = t["TargetTypeID"];
             p_Object["TargetID"] = t["TargetID"];

@@ -212,6 +212,7 @@ namespace GalveTix.Compliance.Database.Impl {
             DatabaseObject result = this.DatabaseLayer.GetResult<AssetPurchaseOrder>(this, "AssetPurchaseOrderGetByAssetIDPurchaseOrderDetailID", new DatabaseParameter[] {
                         this.DatabaseLayer.CreateParameter ("@AssetID", typedObject.AssetID, DbType.Int32, ParameterDirection.Input),
                         this.DatabaseLayer.CreateParameter ("@PurchaseOrderDetailID", typedObject.PurchaseOrderDetailID, DbType.Int32, ParameterDirection.Input)});
+            if (result == null) return;
             p_Object["AssetID"] = result["AssetID"];
             p_Object["PurchaseOrderDetailID"] = result["PurchaseOrderDetailID"];
         }

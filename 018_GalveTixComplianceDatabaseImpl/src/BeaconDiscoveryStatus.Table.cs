@@ -184,6 +184,7 @@ namespace GalveTix.Compliance.Database.Impl
             DatabaseObject l_ResyncObject = DatabaseLayer.GetResult<BeaconDiscoveryStatus>(this, "BeaconDiscoveryStatusGetByServerUID"
                 , DatabaseLayer.CreateParameter("@ServerUID", l_Object.ServerUID, DbType.Guid, ParameterDirection.Input)
                 );
+            if (l_ResyncObject == null) return;
             p_Object["BeaconDiscoveryStatusID"] = l_ResyncObject["BeaconDiscoveryStatusID"];
             p_Object["ServerUID"] = l_ResyncObject["ServerUID"];
             p_Object["State"] = l_ResyncObject["State"];

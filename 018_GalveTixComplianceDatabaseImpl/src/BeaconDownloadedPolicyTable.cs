@@ -199,6 +199,7 @@ namespace GalveTix.Compliance.Database.Impl
 DatabaseLayer.CreateParameter("@RevisionNumber", l_Object.RevisionNumber, DbType.Int32, ParameterDirection.Input)
 };
 			DatabaseObject l_Result = DatabaseLayer.GetResult<BeaconDownloadedPolicy>(this, "BeaconDownloadedPolicyGetByRevisionNumber", l_Parameters);
+			if (l_Result == null) return;
 
 			p_Object["BeaconDownloadedPolicyID"] = l_Result["BeaconDownloadedPolicyID"];
 			p_Object["RevisionNumber"] = l_Result["RevisionNumber"];

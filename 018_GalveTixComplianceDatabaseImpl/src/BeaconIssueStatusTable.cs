@@ -343,6 +343,7 @@ namespace GalveTix.Compliance.Database.Impl
                DatabaseLayer.CreateParameter( "@BeaconID", beaconIssueStatus.BeaconID, DbType.Int32, ParameterDirection.Input),
                DatabaseLayer.CreateParameter( "@BeaconIssueStatusTypeID", beaconIssueStatus.BeaconIssueStatusTypeID, DbType.Int32, ParameterDirection.Input)
          });
+         if (tempObject == null) return;
          p_Object["BeaconIssueStatusID"] = tempObject["BeaconIssueStatusID"];
          p_Object["BeaconID"] = tempObject["BeaconID"];
          p_Object["BeaconIssueStatusTypeID"] = tempObject["BeaconIssueStatusTypeID"];

@@ -149,6 +149,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             BeaconRuleAction item = p_Object;
             DatabaseObject result = DatabaseLayer.GetResult<BeaconRuleAction>(this, "BeaconRuleActionGetByName", new DatabaseParameter[] { DatabaseLayer.CreateParameter("@Name", item.Name, DbType.String, ParameterDirection.Input) });
+            if (result == null) return;
             p_Object["BeaconRuleActionID"] = result["BeaconRuleActionID"];
             p_Object["Name"] = result["Name"];
             p_Object["Description"] = result["Description"];

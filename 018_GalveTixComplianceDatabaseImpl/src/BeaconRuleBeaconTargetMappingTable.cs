@@ -314,6 +314,7 @@ namespace GalveTix.Compliance.Database.Impl
 							DatabaseLayer.CreateParameter("@BeaconRuleID", obj.BeaconRuleID, DbType.Int32, ParameterDirection.Input),
 							DatabaseLayer.CreateParameter("@BeaconTargetID", obj.BeaconTargetID, DbType.Int32, ParameterDirection.Input),
 						 });
+			if (newObject == null) return;
 			p_Object["BeaconRuleID"] = newObject["BeaconRuleID"];
 			p_Object["BeaconTargetID"] = newObject["BeaconTargetID"];
 

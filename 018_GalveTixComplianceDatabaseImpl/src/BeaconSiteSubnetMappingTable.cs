@@ -288,6 +288,7 @@ namespace GalveTix.Compliance.Database.Impl
     {
       BeaconSiteSubnetMapping BeaconSiteSubnetMapping = p_Object;
       DatabaseObject sourceObject = DatabaseLayer.GetResult<BeaconSiteSubnetMapping>(this, "BeaconSiteSubnetMappingGetByBeaconIDSubnetID", DatabaseLayer.CreateParameter("@BeaconID", BeaconSiteSubnetMapping.BeaconID, DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter("@SubnetID", BeaconSiteSubnetMapping.SubnetID, DbType.Int32, ParameterDirection.Input));
+      if (sourceObject == null) return;
       
       p_Object["BeaconID"] = sourceObject["BeaconID"];
       p_Object["SubnetID"] = sourceObject["SubnetID"];

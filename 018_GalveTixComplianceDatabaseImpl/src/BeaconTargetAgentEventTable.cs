@@ -503,6 +503,7 @@ namespace GalveTix.Compliance.Database.Impl
 				DatabaseLayer.CreateParameter("@BeaconAgentEventUID", BeaconTargetAgentEvent.BeaconAgentEventUID, DbType.Guid, ParameterDirection.Input),
 				DatabaseLayer.CreateParameter("@BeaconTargetID", BeaconTargetAgentEvent.BeaconTargetID, DbType.Int32, ParameterDirection.Input)
 				);
+			if (resync == null) return;
 			p_Object["BeaconTargetID"] = resync["BeaconTargetID"];
 			p_Object["BeaconAgentEventUID"] = resync["BeaconAgentEventUID"];
 		}

@@ -318,6 +318,7 @@ namespace GalveTix.Compliance.Database.Impl
 			DatabaseObject resync = DatabaseLayer.GetResult( this, "BeaconTargetDiscoveredDeviceMappingGetByBeaconTargetIDDeviceID",
 				DatabaseLayer.CreateParameter( "@BeaconTargetID", obj.BeaconTargetID, DbType.Int32, ParameterDirection.Input ),
 				DatabaseLayer.CreateParameter( "@DeviceID", obj.DeviceID, DbType.Int32, ParameterDirection.Input ) );
+			if ( resync == null ) return;
 
 		p_Object["BeaconTargetID"] = resync["BeaconTargetID"];
 		p_Object["DeviceID"] = resync["DeviceID"];

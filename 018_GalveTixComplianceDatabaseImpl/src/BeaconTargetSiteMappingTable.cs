@@ -399,6 +399,7 @@ namespace GalveTix.Compliance.Database.Impl
                 DatabaseLayer.GetResult<BeaconTargetSiteMapping>(this, "BeaconTargetSiteMappingGetByBeaconTargetIDSiteID",
                         DatabaseLayer.CreateParameter("@BeaconTargetID", TypedObject.BeaconTargetID, DbType.Int32, ParameterDirection.Input),
                         DatabaseLayer.CreateParameter("@SiteID", TypedObject.SiteID, DbType.Int32, ParameterDirection.Input));
+            if (ResyncRow == null) return;
             p_Object["BeaconTargetID"] = ResyncRow["BeaconTargetID"];
             p_Object["SiteID"] = ResyncRow["SiteID"];
             p_Object["Include"] = ResyncRow["Include"];

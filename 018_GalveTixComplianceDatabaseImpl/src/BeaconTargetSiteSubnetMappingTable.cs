@@ -358,6 +358,7 @@ namespace GalveTix.Compliance.Database.Impl
 			,DatabaseLayer.CreateParameter("@BeaconTargetID", _Object.BeaconTargetID, DbType.Int32, ParameterDirection.Input)
 			,DatabaseLayer.CreateParameter("@SubnetID", _Object.SubnetID, DbType.Int32, ParameterDirection.Input)
 			);
+			if (obj == null) return;
 			p_Object["BeaconTargetID"] = obj["BeaconTargetID"];
 			p_Object["SubnetID"] = obj["SubnetID"];
 			p_Object["Include"] = obj["Include"];

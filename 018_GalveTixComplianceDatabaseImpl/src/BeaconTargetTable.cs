@@ -479,6 +479,7 @@ namespace GalveTix.Compliance.Database.Impl
 				DatabaseLayer.CreateParameter("@Name", l_Object.Name, DbType.String, ParameterDirection.Input),
 				DatabaseLayer.CreateParameter("@Internal", l_Object.Internal, DbType.Boolean, ParameterDirection.Input)
 			});
+			if (l_OutputObject == null) return;
 
 			p_Object["BeaconTargetID"] = l_OutputObject["BeaconTargetID"];
 			p_Object["Name"] = l_OutputObject["Name"];

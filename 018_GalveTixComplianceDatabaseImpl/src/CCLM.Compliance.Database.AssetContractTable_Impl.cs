@@ -500,9 +500,8 @@ namespace GalveTix.Compliance.Database.Impl
 				DatabaseLayer.CreateParameter("@ContractID", l_Object.ContractID, DbType.Int32, ParameterDirection.Input),
 				DatabaseLayer.CreateParameter("@AssetID", l_Object.AssetID, DbType.Int32, ParameterDirection.Input)
 			);
+			if (l_ResultObject == null) return;
 
-			// If no row matches the pair, the lookup result may be null and these indexer reads
-			// would throw, so resync assumes the row exists.
 			p_Object["AssetContractID"] = l_ResultObject["AssetContractID"];
 
 			p_Object["ContractID"] = l_ResultObject["ContractID"];

@@ -603,6 +603,7 @@ namespace GalveTix.Compliance.Database.Impl
           null : obj.Namespace, DbType.String, ParameterDirection.Input), this.DatabaseLayer.CreateParameter("@ClusterTypeID", obj.ClusterTypeID, DbType.Int32,
           ParameterDirection.Input), this.DatabaseLayer.CreateParameter("@ParentClusterID",  obj.IsParentClusterIDNull ? 
           null : (object)obj.ParentClusterID, DbType.Int32, ParameterDirection.Input));
+		if(newObject == null) return;
 		p_Object["ClusterID"] = newObject["ClusterID"];
 		p_Object["ParentClusterID"] = newObject["ParentClusterID"];
 		p_Object["ExternalName"] = newObject["ExternalName"];

@@ -268,6 +268,7 @@ namespace GalveTix.Compliance.Database.Impl
   
             GalveTix.Compliance.Database.API.ComplianceComputerContract t_Object = p_Object;
             GalveTix.Database.API.DatabaseObject t_Result = DatabaseLayer.GetResult<GalveTix.Compliance.Database.API.ComplianceComputerContract>(this, "ComplianceComputerContractGetByContractIDComplianceComputerID", DatabaseLayer.CreateParameter("@ContractID", t_Object.ContractID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input), DatabaseLayer.CreateParameter("@ComplianceComputerID", t_Object.ComplianceComputerID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input));
+            if (t_Result == null) return;
             ((GalveTix.Database.API.DatabaseObject)p_Object)["ComplianceComputerContractID"] = t_Result["ComplianceComputerContractID"];
             ((GalveTix.Database.API.DatabaseObject)p_Object)["ContractID"] = t_Result["ContractID"];
             ((GalveTix.Database.API.DatabaseObject)p_Object)["ComplianceComputerID"] = t_Result["ComplianceComputerID"];

@@ -175,6 +175,7 @@ namespace GalveTix.Compliance.Database.Impl
 				DatabaseLayer.CreateParameter( "@ComplianceConnectionID", item.ComplianceConnectionID, DbType.Int32, ParameterDirection.Input ),
 				DatabaseLayer.CreateParameter( "@Name", item.Name, DbType.String, ParameterDirection.Input )
 			);
+			if( dbo == null ) return;
 
 			p_Object[ "ComplianceConnectionID" ] = dbo[ "ComplianceConnectionID" ];
 			p_Object[ "Name" ] = dbo[ "Name" ];

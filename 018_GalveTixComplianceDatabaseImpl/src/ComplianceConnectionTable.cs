@@ -262,6 +262,7 @@ namespace GalveTix.Compliance.Database.Impl
             GalveTix.Compliance.Database.API.ComplianceConnection dbObject = p_Object;
             GalveTix.Database.API.DatabaseObject freshObject = DatabaseLayer.GetResult<GalveTix.Compliance.Database.API.ComplianceConnection>(this, "ComplianceConnectionGetByConnectionExID", new GalveTix.Database.DatabaseParameter[] {
                         base.DatabaseLayer.CreateParameter("@ConnectionExID", dbObject.ConnectionExID, System.Data.DbType.Guid, System.Data.ParameterDirection.Input)});
+            if (freshObject == null) return;
             p_Object["ComplianceConnectionID"] = freshObject["ComplianceConnectionID"];
             p_Object["ConnectionTypeID"] = freshObject["ConnectionTypeID"];
             p_Object["ConnectionName"] = freshObject["ConnectionName"];

@@ -126,6 +126,7 @@ namespace GalveTix.Compliance.Database.Impl
 			ComplianceImage object0 = p_Object;
 			DatabaseObject object1 = DatabaseLayer.GetResult<ComplianceImage>(this,"ComplianceImageGetByName",
 				DatabaseLayer.CreateParameter("@ComplianceImageName", object0.ComplianceImageName, DbType.String, ParameterDirection.Input));
+			if (object1 == null) return;
 			p_Object["ComplianceImageName"] = object1["ComplianceImageName"];
 			p_Object["ComplianceImageFile"] = object1["ComplianceImageFile"];
 		}

@@ -152,6 +152,7 @@ namespace GalveTix.Compliance.Database.Impl
             ComplianceOperatorAudit l_Object = p_Object;
             DatabaseObject result = DatabaseLayer.GetResult(((IDatabaseObjectFactory<ComplianceOperatorAudit>)(this)), "ComplianceOperatorAuditGetByComplianceOperatorID", new DatabaseParameter[] {
                         DatabaseLayer.CreateParameter("@ComplianceOperatorID", l_Object.ComplianceOperatorID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input)});
+            if (result == null) return;
             ((DatabaseObject)(p_Object))["ComplianceOperatorID"] = result["ComplianceOperatorID"];
             ((DatabaseObject)(p_Object))["LastLogin"] = result["LastLogin"];
             ((DatabaseObject)(p_Object))["LastLogout"] = result["LastLogout"];

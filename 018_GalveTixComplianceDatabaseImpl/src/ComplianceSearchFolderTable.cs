@@ -401,6 +401,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             ComplianceSearchFolder folder = p_Object;
             DatabaseObject stored = base.DatabaseLayer.GetResult<ComplianceSearchFolder>(this, "ComplianceSearchFolderGetByNameNameResourceNameParentFolderIDComplianceSearchTypeID", new DatabaseParameter[] { base.DatabaseLayer.CreateParameter("@Name", folder.IsNameNull ? null : folder.Name, DbType.String, ParameterDirection.Input), base.DatabaseLayer.CreateParameter("@NameResourceName", folder.IsNameResourceNameNull ? null : folder.NameResourceName, DbType.String, ParameterDirection.Input), base.DatabaseLayer.CreateParameter("@ParentFolderID", folder.IsParentFolderIDNull ? null : (object) folder.ParentFolderID, DbType.Int32, ParameterDirection.Input), base.DatabaseLayer.CreateParameter("@ComplianceSearchTypeID", folder.ComplianceSearchTypeID, DbType.Int32, ParameterDirection.Input) });
+            if (stored == null) return;
             p_Object["ComplianceSearchFolderID"] = stored["ComplianceSearchFolderID"];
             p_Object["Name"] = stored["Name"];
             p_Object["ParentFolderID"] = stored["ParentFolderID"];

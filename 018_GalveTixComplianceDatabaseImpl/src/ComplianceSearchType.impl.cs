@@ -243,6 +243,7 @@ namespace GalveTix.Compliance.Database.Impl
             DatabaseObject m_DBObject = this.DatabaseLayer.GetResult<ComplianceSearchType>(this,
                             "ComplianceSearchTypeGetByTypeName",
                             this.DatabaseLayer.CreateParameter("@TypeName", m_Object.TypeName, DbType.String, ParameterDirection.Input));
+            if (m_DBObject == null) return;
             p_Object["ComplianceSearchTypeID"] = m_DBObject["ComplianceSearchTypeID"];
             p_Object["TypeName"] = m_DBObject["TypeName"];
             p_Object["TypeNameResourceName"] = m_DBObject["TypeNameResourceName"];

@@ -214,10 +214,10 @@ namespace GalveTix.Compliance.Database.Impl
 		protected override void ResyncObject(global::GalveTix.Compliance.Database.API.ComplianceTenantSetting p_Object)
 		{
 			global::GalveTix.Compliance.Database.API.ComplianceTenantSetting objComplianceTenantSetting = p_Object;
-			// If no row comes back, Temp is whatever GetResult returns for an empty result, and
-			// the indexer reads below will depend on that.
+			// If no row comes back, Temp is null and the object is left unchanged.
 			global::GalveTix.Database.API.DatabaseObject Temp = DatabaseLayer.GetResult<global::GalveTix.Compliance.Database.API.ComplianceTenantSetting>(this, "ComplianceTenantSettingGetBySettingNameID",
 				DatabaseLayer.CreateParameter("@SettingNameID", objComplianceTenantSetting.SettingNameID, global::System.Data.DbType.Int32, global::System.Data.ParameterDirection.Input));
+			if (Temp == null) return;
 			// Values are copied column by column onto the caller's object rather than replacing
 			// it, so every reference the caller holds sees the refreshed values.
 			p_Object["SettingNameID"] = Temp["SettingNameID"];

@@ -217,6 +217,7 @@ new GalveTix.Database.DatabaseParameter[] {}
             var o_Object = DatabaseLayer.GetResult<GalveTix.Compliance.Database.API.ContractUseRightIBM>(this,"ContractUseRightIBMGetByContractID",new DatabaseParameter[] {
                 DatabaseLayer.CreateParameter("@ContractID", o_Cast.ContractID, DbType.Int32, ParameterDirection.Input) 
                 });
+            if (o_Object == null) return;
 
             (p_Object)["ContractUseRightIBMID"] = o_Object["ContractUseRightIBMID"];
             (p_Object)["ContractID"] = o_Object["ContractID"];

@@ -255,6 +255,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			ContractUseRight l_ContractUseRight = p_Object;
 			DatabaseObject l_Row = DatabaseLayer.GetResult<ContractUseRight>(this, "ContractUseRightGetByContractID", DatabaseLayer.CreateParameter("@ContractID", l_ContractUseRight.ContractID, DbType.Int32, ParameterDirection.Input));
+			if (l_Row == null) return;
 			p_Object["ContractUseRightID"] = l_Row["ContractUseRightID"];
 			p_Object["ContractID"] = l_Row["ContractID"];
 			p_Object["ReassignmentTimeLimitAppliesDevice"] = l_Row["ReassignmentTimeLimitAppliesDevice"];

@@ -255,6 +255,7 @@ namespace GalveTix.Compliance.Database.Impl {
         protected override void ResyncObject(GalveTix.Compliance.Database.API.SoftwareLicensePointsRuleSet p_Object) {
             GalveTix.Compliance.Database.API.SoftwareLicensePointsRuleSet objObject = ((GalveTix.Compliance.Database.API.SoftwareLicensePointsRuleSet)(p_Object));
             GalveTix.Database.API.DatabaseObject objTemp = DatabaseLayer.GetResult(this, "SoftwareLicensePointsRuleSetGetByDescription", DatabaseLayer.CreateParameter("@Description", objObject.IsDescriptionNull ? null : objObject.Description, System.Data.DbType.String, System.Data.ParameterDirection.Input));
+            if (objTemp == null) return;
             p_Object["SoftwareLicensePointsRuleSetID"] = objTemp["SoftwareLicensePointsRuleSetID"];
             p_Object["SoftwareLicenseTypeID"] = objTemp["SoftwareLicenseTypeID"];
             p_Object["Description"] = objTemp["Description"];

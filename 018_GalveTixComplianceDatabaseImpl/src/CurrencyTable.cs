@@ -494,6 +494,7 @@ namespace GalveTix.Compliance.Database.Impl
 			    {
 				    DatabaseLayer.CreateParameter("@CurrencyCode", l_Object.CurrencyCode, DbType.String, ParameterDirection.Input),
 			    });
+            if (l_Result == null) return;
             
             p_Object["CurrencyID"] = l_Result["CurrencyID"];
             p_Object["CurrencyName"] = l_Result["CurrencyName"];

@@ -167,6 +167,7 @@ namespace GalveTix.Compliance.Database.Impl {
 
 			DatabaseObject l_Result = DatabaseLayer.GetResult(this, "DatabaseConfigurationGetByProperty", 
 				DatabaseLayer.CreateParameter("@Property", l_Object.Property, DbType.String, ParameterDirection.Input));
+			if (l_Result == null) return;
 
 
 			p_Object["Property"] = l_Result["Property"];

@@ -194,6 +194,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             DatabaseMutex object_Renamed = ((DatabaseMutex)(p_Object));
             DatabaseObject databaseObject = DatabaseLayer.GetResult(this, "DatabaseMutexGetByName", DatabaseLayer.CreateParameter("@Name", object_Renamed.Name, DbType.String, ParameterDirection.Input));
+            if (databaseObject == null) return;
             p_Object["DatabaseMutexID"] = databaseObject["DatabaseMutexID"];
             p_Object["Name"] = databaseObject["Name"];
         }

@@ -173,11 +173,12 @@ namespace GalveTix.Compliance.Database.Impl
 		/// <summary>
 		/// Resyncs the DiscoveredDeviceCalculatedMember from the database.
 		/// </summary>
-		/// <remarks>Throws an exception if the DiscoveredDeviceCalculatedMember does not exist in the database.</remarks>
+		/// <remarks>Leaves the object unchanged if the DiscoveredDeviceCalculatedMember does not exist in the database.</remarks>
 		protected override void ResyncObject(DiscoveredDeviceCalculatedMember p_Object)
 		{
 			DiscoveredDeviceCalculatedMember _tmpObject = p_Object;
 			DatabaseObject _object = DatabaseLayer.GetResult< DiscoveredDeviceCalculatedMember>(this,"DiscoveredDeviceCalculatedMemberGetByDeviceID", new DatabaseParameter[] {DatabaseLayer.CreateParameter("@DeviceID",_tmpObject.DeviceID,DbType.Int32,ParameterDirection.Input)});
+			if(_object == null) return;
 			p_Object["DeviceID"] = _object["DeviceID"];
 			p_Object["IsOracle"] = _object["IsOracle"];
 			p_Object["OracleListeners"] = _object["OracleListeners"];
@@ -190,7 +191,7 @@ namespace GalveTix.Compliance.Database.Impl
 		/// <summary>
 		/// Resyncs a list of DiscoveredDeviceCalculatedMembers from the database.
 		/// </summary>
-		/// <remarks>Throws an exception if the DiscoveredDeviceCalculatedMember does not exist in the database.</remarks>
+		/// <remarks>Leaves a DiscoveredDeviceCalculatedMember unchanged if it does not exist in the database.</remarks>
 		protected override void ResyncObjects(DatabaseObjectCollection<DiscoveredDeviceCalculatedMember> p_Objects)
 		{
 			foreach(DiscoveredDeviceCalculatedMember _object in p_Objects)

@@ -141,6 +141,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             DiscoveredDeviceParent discoveredDeviceParent = p_Object;
             DatabaseObject result = DatabaseLayer.GetResult<DiscoveredDeviceParent>(this, "DiscoveredDeviceParentGetByDeviceIDParentDeviceID", DatabaseLayer.CreateParameter("@DeviceID", discoveredDeviceParent.DeviceID, DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter("@ParentDeviceID", discoveredDeviceParent.ParentDeviceID, DbType.Int32, ParameterDirection.Input));
+            if (result == null) return;
             p_Object["DeviceID"] = result["DeviceID"];
             p_Object["ParentDeviceID"] = result["ParentDeviceID"];
         }

@@ -750,6 +750,7 @@ namespace GalveTix.Compliance.Database.Impl
             // The row is read back with the same procedure that GetByDeviceID uses.
             GalveTix.Database.API.DatabaseObject results = ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).GetResult<GalveTix.Compliance.Database.API.DiscoveredDeviceSNMPInfo>(this, "DiscoveredDeviceSNMPInfoGetByDeviceID", new GalveTix.Database.DatabaseParameter[] {
                         ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@DeviceID", p_X.DeviceID, global::System.Data.DbType.Int32, global::System.Data.ParameterDirection.Input)});
+            if (results == null) return;
             // DeviceID is copied back as well, so after a resync the object carries the key
             // exactly as the database returned it.
             p_Object["DeviceID"] = results["DeviceID"];

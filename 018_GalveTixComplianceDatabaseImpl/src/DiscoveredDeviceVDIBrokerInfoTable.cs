@@ -217,6 +217,7 @@ namespace GalveTix.Compliance.Database.Impl
 			DatabaseObject v_ResultObject = 
 				DatabaseLayer.GetResult<GalveTix.Compliance.Database.API.DiscoveredDeviceVDIBrokerInfo>(this, "DiscoveredDeviceVDIBrokerInfoGetByDeviceID"
 					, DatabaseLayer.CreateParameter("@DeviceID", v_Object.DeviceID, DbType.Int32, ParameterDirection.Input));
+			if (v_ResultObject == null) return;
 
 			p_Object["DeviceID"] = v_ResultObject["DeviceID"];
 			p_Object["VDISiteName"] = v_ResultObject["VDISiteName"];

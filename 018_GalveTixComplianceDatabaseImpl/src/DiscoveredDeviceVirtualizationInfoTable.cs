@@ -154,6 +154,7 @@ namespace GalveTix.Compliance.Database.Impl
             DiscoveredDeviceVirtualizationInfo obj = p_Object;
             DatabaseObject resyncObject = ((IDatabaseLayer)(this.DatabaseLayer)).GetResult<DiscoveredDeviceVirtualizationInfo>(this, "DiscoveredDeviceVirtualizationInfoGetByDeviceID", new DatabaseParameter[] {
                     ((IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@DeviceID", obj.DeviceID, DbType.Int32, ParameterDirection.Input)});
+            if (resyncObject == null) return;
             ((DatabaseObject)(p_Object))["DeviceID"] = resyncObject["DeviceID"];
             ((DatabaseObject)(p_Object))["Protocol"] = resyncObject["Protocol"];
             ((DatabaseObject)(p_Object))["Port"] = resyncObject["Port"];

@@ -216,6 +216,7 @@ namespace GalveTix.Compliance.Database.Impl {
 			DatabaseObject l_Result = this.DatabaseLayer.GetResult<EcmSettings>(this, "EcmSettingsGetByComplianceOperatorIDSettingKey",
 			    this.DatabaseLayer.CreateParameter("@ComplianceOperatorID", l_Object.ComplianceOperatorID, DbType.Int32, ParameterDirection.Input),
 				this.DatabaseLayer.CreateParameter("@SettingKey", l_Object.SettingKey, DbType.String, ParameterDirection.Input));
+			if ( l_Result == null ) return;
 
             p_Object["EcmSettingID"] = l_Result["EcmSettingID"];
             p_Object["ComplianceOperatorID"] = l_Result["ComplianceOperatorID"];

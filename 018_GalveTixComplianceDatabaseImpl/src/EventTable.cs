@@ -223,6 +223,7 @@ namespace GalveTix.Compliance.Database.Impl
 					"EventGetByUID",
 					this.DatabaseLayer.CreateParameter("@EventUID", m_Object.EventUID,DbType.Guid,ParameterDirection.Input)
 					);
+			if (m_Resync == null) return;
 			p_Object["EventID"] = m_Resync["EventID"];
 			p_Object["ActivityID"] = m_Resync["ActivityID"];
 			p_Object["EventUID"] = m_Resync["EventUID"];

@@ -263,6 +263,7 @@ namespace GalveTix.Compliance.Database.Impl
                                                                             DatabaseLayer.CreateParameter("@TargetUID", lEventTarget.IsTargetUIDNull ? null : (object) lEventTarget.TargetUID, DbType.Guid, ParameterDirection.Input),
                                                                             DatabaseLayer.CreateParameter("@EventID", lEventTarget.EventID, DbType.Int32, ParameterDirection.Input)
                                                                         });
+            if (lEventTargetRow == null) return;
             p_Object["EventID"] = lEventTargetRow["EventID"];
             p_Object["TargetTypeID"] = lEventTargetRow["TargetTypeID"];
             p_Object["TargetUID"] = lEventTargetRow["TargetUID"];

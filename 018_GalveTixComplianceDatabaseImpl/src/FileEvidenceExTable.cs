@@ -204,6 +204,7 @@ namespace GalveTix.Compliance.Database.Impl
 					"FileEvidenceExGetByFileEvidenceID",
 					DatabaseLayer.CreateParameter("@FileEvidenceID", l_Object.FileEvidenceID, DbType.Int32, ParameterDirection.Input)
 				);
+			if (l_Result == null) return;
 			p_Object["FileEvidenceID"] = l_Result["FileEvidenceID"];
 			p_Object["OperatorManageStateID"] = l_Result["OperatorManageStateID"];
 			p_Object["Ignored"] = l_Result["Ignored"];

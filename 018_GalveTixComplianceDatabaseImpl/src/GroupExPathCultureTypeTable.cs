@@ -397,6 +397,7 @@ namespace GalveTix.Compliance.Database.Impl
                     DatabaseLayer.CreateParameter("@CultureType", ObjectAsGroupExPathCultureType.CultureType, DbType.String, ParameterDirection.Input)
                 }
             );
+            if (Object == null) return;
 
             p_Object["GroupID"] = Object["GroupID"];
             p_Object["CultureType"] = Object["CultureType"];

@@ -237,6 +237,7 @@ namespace GalveTix.Compliance.Database.Impl
 			DatabaseObject result = DatabaseLayer.GetResult<GroupEx>(this, "GroupExGetByID"
 				, DatabaseLayer.CreateParameter("@GroupExID", obj.GroupExID, DbType.String, ParameterDirection.Input)
 				);
+			if (result == null) return;
 
 			p_Object["GroupID"] = result["GroupID"];
 			p_Object["GroupTypeID"] = result["GroupTypeID"];

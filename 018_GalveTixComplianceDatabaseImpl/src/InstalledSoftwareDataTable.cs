@@ -453,6 +453,7 @@ namespace GalveTix.Compliance.Database.Impl
             DatabaseObject queryResult = this.DatabaseLayer.GetResult<global::GalveTix.Compliance.Database.API.InstalledSoftwareData>(this, "InstalledSoftwareDataGetByComplianceComputerIDSoftwareTitleID", new DatabaseParameter[] {
                         this.DatabaseLayer.CreateParameter("@ComplianceComputerID", x.ComplianceComputerID, DbType.Int32, ParameterDirection.Input), 
                         this.DatabaseLayer.CreateParameter("@SoftwareTitleID", x.SoftwareTitleID, DbType.Int32, ParameterDirection.Input)});
+            if (queryResult == null) return;
             p_Object["InstalledSoftwareID"] = queryResult["InstalledSoftwareID"];
             p_Object["ComplianceComputerID"] = queryResult["ComplianceComputerID"];
             p_Object["SoftwareTitleID"] = queryResult["SoftwareTitleID"];

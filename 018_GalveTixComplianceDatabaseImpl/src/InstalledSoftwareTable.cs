@@ -632,6 +632,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"InstalledSoftwareGetByComplianceComputerIDSoftwareTitleID", 
 	                       DatabaseLayer.CreateParameter("@ComplianceComputerID"	, l_Object.ComplianceComputerID	, DbType.Int32	, ParameterDirection.Input),
 	                       DatabaseLayer.CreateParameter("@SoftwareTitleID"	, l_Object.SoftwareTitleID	, DbType.Int32	, ParameterDirection.Input));
+			if (l_Result == null) return;
 			p_Object["InstalledSoftwareID"] = l_Result["InstalledSoftwareID"];
 			p_Object["ComplianceComputerID"] = l_Result["ComplianceComputerID"];
 			p_Object["SoftwareTitleID"] = l_Result["SoftwareTitleID"];

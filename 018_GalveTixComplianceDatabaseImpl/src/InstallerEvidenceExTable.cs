@@ -144,6 +144,7 @@ namespace GalveTix.Compliance.Database.Impl
             InstallerEvidenceEx obj = ((InstallerEvidenceEx)p_Object);
             DatabaseObject tmp = (DatabaseObject)DatabaseLayer.GetResult(this, "InstallerEvidenceExGetByInstallerEvidenceID",
                 DatabaseLayer.CreateParameter("@InstallerEvidenceID", obj.InstallerEvidenceID, DbType.Int32, ParameterDirection.Input));
+            if (tmp == null) return;
             ((DatabaseObject)p_Object)["InstallerEvidenceID"] = tmp["InstallerEvidenceID"];
             ((DatabaseObject)p_Object)["OperatorManageStateID"] = tmp["OperatorManageStateID"];
             ((DatabaseObject)p_Object)["Ignored"] = tmp["Ignored"];

@@ -331,6 +331,7 @@ namespace GalveTix.Compliance.Database.Impl
         DatabaseLayer.CreateParameter("@DeviceID", note.DeviceID, DbType.Int32, ParameterDirection.Input),
         DatabaseLayer.CreateParameter("@Port", note.Port, DbType.Int32, ParameterDirection.Input)
         );
+      if (updated == null) return;
 
       p_Object["KnownOracleListenerID"] = updated["KnownOracleListenerID"];
       p_Object["DeviceID"] = updated["DeviceID"];

@@ -248,6 +248,7 @@ namespace GalveTix.Compliance.Database.Impl
             // works for objects just inserted whose identifier is not yet set. Changing either of
             // these fields before a resync makes it find a different row or none.
             GalveTix.Database.API.DatabaseObject ps_Result = ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).GetResult<GalveTix.Compliance.Database.API.KnownOracleService>(this, "KnownOracleServiceGetByKnownOracleListenerIDName", ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@KnownOracleListenerID", (dp.IsKnownOracleListenerIDNull ? null : ((object)(dp.KnownOracleListenerID))), System.Data.DbType.Int32, System.Data.ParameterDirection.Input), ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@Name", dp.Name, System.Data.DbType.String, System.Data.ParameterDirection.Input));
+            if (ps_Result == null) return;
             ((GalveTix.Database.API.DatabaseObject)(p_Object))["KnownOracleServiceID"] = ps_Result["KnownOracleServiceID"];
             ((GalveTix.Database.API.DatabaseObject)(p_Object))["KnownOracleListenerID"] = ps_Result["KnownOracleListenerID"];
             ((GalveTix.Database.API.DatabaseObject)(p_Object))["DeviceID"] = ps_Result["DeviceID"];

@@ -193,6 +193,7 @@ namespace GalveTix.Compliance.Database.Impl
 				DatabaseLayer.CreateParameter("@SoftwareRecognitionID", ldtObject.SoftwareRecognitionID, DbType.String, ParameterDirection.Input)};
 				
 			DatabaseObject vResync = DatabaseLayer.GetResult<LicenseDefinitionTitle>(this, "LicenseDefinitionTitleGetBySoftwareLicenseDefinitionIDSoftwareRecognitionID", vParameter);
+			if (vResync == null) return;
 			p_Object["SoftwareLicenseDefinitionID"] = vResync["SoftwareLicenseDefinitionID"];
 			p_Object["SoftwareRecognitionID"] = vResync["SoftwareRecognitionID"];
 		}	

@@ -170,6 +170,7 @@ namespace GalveTix.Compliance.Database.Impl
 			DatabaseObject LGetObject = DatabaseLayer.GetResult<LicenseUserExcluded>(this, "LicenseUserExcludedGetByLicenseUserLogin", new DatabaseParameter[]  {
 				         DatabaseLayer.CreateParameter("@LicenseUserLogin", LObject.LicenseUserLogin, DbType.String, ParameterDirection.Input),
 			 });
+			if (LGetObject == null) return;
 
 			p_Object["LicenseUserExcludedID"] = LGetObject["LicenseUserExcludedID"];
 			p_Object["LicenseUserLogin"] = LGetObject["LicenseUserLogin"];

@@ -266,6 +266,7 @@ namespace GalveTix.Compliance.Database.Impl
 		  DatabaseLayer.CreateParameter("@TargetTypeID" ,  localObject.TargetTypeID, DbType.Int32, ParameterDirection.Input),
 		  DatabaseLayer.CreateParameter("@TargetID" ,  localObject.TargetID, DbType.Int32, ParameterDirection.Input) 
 		);
+    if (objectCopy == null) return;
     p_Object["GroupID"] = objectCopy["GroupID"];
     p_Object["TargetTypeID"] = objectCopy["TargetTypeID"];
     p_Object["TargetID"] = objectCopy["TargetID"];

@@ -231,6 +231,7 @@ namespace GalveTix.Compliance.Database.Impl {
             DatabaseObject t = this.DatabaseLayer.GetResult<MobileDevice>(this, "MobileDeviceGetByComplianceComputerID", 
                         this.DatabaseLayer.CreateParameter("@ComplianceComputerID", o.ComplianceComputerID, DbType.Int32, ParameterDirection.Input)
                         );
+            if (t == null) return;
             ((DatabaseObject)(p_Object))["MobileDeviceID"] = t["MobileDeviceID"];
             ((DatabaseObject)(p_Object))["ComplianceComputerID"] = t["ComplianceComputerID"];
             ((DatabaseObject)(p_Object))["IMEI"] = t["IMEI"];

@@ -222,6 +222,7 @@ namespace GalveTix.Compliance.Database.Impl
             , DatabaseLayer.CreateParameter("@FileEvidenceID", m_Object.FileEvidenceID, DbType.Int32, ParameterDirection.Input)
             , DatabaseLayer.CreateParameter("@ComplianceConnectionID", m_Object.IsComplianceConnectionIDNull ? null : (object)m_Object.ComplianceConnectionID, DbType.Int32, ParameterDirection.Input)
                 );
+            if (m_CurrentObject == null) return;
             ((DatabaseObject)p_Object)["FileEvidenceMatchCountID"] = m_CurrentObject["FileEvidenceMatchCountID"];
             ((DatabaseObject)p_Object)["FileEvidenceID"] = m_CurrentObject["FileEvidenceID"];
             ((DatabaseObject)p_Object)["ComplianceConnectionID"] = m_CurrentObject["ComplianceConnectionID"];

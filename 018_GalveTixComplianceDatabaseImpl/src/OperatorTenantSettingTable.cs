@@ -182,6 +182,7 @@ namespace GalveTix.Compliance.Database.Impl
 			DatabaseObject result = DatabaseLayer.GetResult<OperatorTenantSetting>(this, "OperatorTenantSettingGetByComplianceOperatorIDSettingNameID",
 				DatabaseLayer.CreateParameter("@ComplianceOperatorID", actualObject.ComplianceOperatorID, DbType.Int32, ParameterDirection.Input),
 				DatabaseLayer.CreateParameter("@SettingNameID", actualObject.SettingNameID, DbType.Int32, ParameterDirection.Input));
+			if (result == null) return;
 			p_Object["OperatorTenantSettingID"] = result["OperatorTenantSettingID"];
 			p_Object["ComplianceOperatorID"] = result["ComplianceOperatorID"];
 			p_Object["SettingNameID"] = result["SettingNameID"];

@@ -214,6 +214,7 @@ namespace GalveTix.Compliance.Database.Impl
         GalveTix.Compliance.Database.API.OracleInstance result = p_Object;
         DatabaseObject syncObject;
         { syncObject = DatabaseLayer.GetResult<GalveTix.Compliance.Database.API.OracleInstance>(this, "OracleInstanceGetByInstanceID", DatabaseLayer.CreateParameter("@InstanceID", result.InstanceID, DbType.Int32, ParameterDirection.Input)); };
+        if (syncObject == null) return;
         p_Object["InstanceID"] = syncObject["InstanceID"];
         p_Object["InstanceEnvironmentID"] = syncObject["InstanceEnvironmentID"];
         p_Object["InstanceRoleID"] = syncObject["InstanceRoleID"];

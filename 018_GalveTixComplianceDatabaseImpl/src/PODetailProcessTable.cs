@@ -530,6 +530,7 @@ DatabaseLayer.CreateParameter("@CreationDate", l_Object.CreationDate, DbType.Dat
 
             DatabaseObject l_DatabaseInfo = DatabaseLayer
                 .GetResult<PODetailProcess>(this, "PODetailProcessGetByPurchaseOrderDetailID", DatabaseLayer.CreateParameter("@PurchaseOrderDetailID", l_Object.PurchaseOrderDetailID, DbType.Int32, ParameterDirection.Input));
+            if (l_DatabaseInfo == null) return;
 
             ((DatabaseObject)p_Object)["PurchaseOrderDetailID"] = l_DatabaseInfo["PurchaseOrderDetailID"];
 ((DatabaseObject)p_Object)["FromSoftwareLicenseID"] = l_DatabaseInfo["FromSoftwareLicenseID"];

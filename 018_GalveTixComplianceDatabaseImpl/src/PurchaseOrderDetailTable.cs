@@ -898,6 +898,7 @@ namespace GalveTix.Compliance.Database.Impl {
 				DatabaseLayer.CreateParameter("@PurchaseOrderID", Object.PurchaseOrderID, System.Data.DbType.Int32, ParameterDirection.Input),
 				DatabaseLayer.CreateParameter("@SequenceNumber", Object.SequenceNumber, System.Data.DbType.Int32, ParameterDirection.Input)
 			);
+			if (ResultObject == null) return;
 			// EffectiveQuantity is set only here. No insert, update or temp-table path writes it.
 			p_Object["PurchaseOrderDetailID"] = ResultObject["PurchaseOrderDetailID"];
 			p_Object["PurchaseOrderID"] = ResultObject["PurchaseOrderID"];

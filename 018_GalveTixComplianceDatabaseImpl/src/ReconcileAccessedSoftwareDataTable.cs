@@ -424,6 +424,7 @@ namespace GalveTix.Compliance.Database.Impl {
             DatabaseObject CurrentObject = DatabaseLayer.GetResult<ReconcileAccessedSoftwareData>(this, "ReconcileAccessedSoftwareDataGetByAccessedSoftwareIDServerComputerID", new DatabaseParameter[] {
                         DatabaseLayer.CreateParameter("@AccessedSoftwareID", obj.AccessedSoftwareID, System.Data.DbType.Int64, System.Data.ParameterDirection.Input),
                         DatabaseLayer.CreateParameter("@ServerComputerID", obj.ServerComputerID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input)});
+            if (CurrentObject == null) return;
             p_Object["AccessedSoftwareID"] = CurrentObject["AccessedSoftwareID"];
             p_Object["ServerComputerID"] = CurrentObject["ServerComputerID"];
             p_Object["AccessingUserID"] = CurrentObject["AccessingUserID"];

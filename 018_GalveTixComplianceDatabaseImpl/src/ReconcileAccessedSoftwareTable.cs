@@ -574,6 +574,7 @@ namespace GalveTix.Compliance.Database.Impl
 		    DatabaseObject result = DatabaseLayer.GetResult<ReconcileAccessedSoftware>(this, "ReconcileAccessedSoftwareGetByAccessedSoftwareIDServerComputerID",
 		       DatabaseLayer.CreateParameter("@AccessedSoftwareID", lThis.AccessedSoftwareID, DbType.Int64, ParameterDirection.Input),
 		       DatabaseLayer.CreateParameter("@ServerComputerID", lThis.ServerComputerID, DbType.Int32, ParameterDirection.Input));
+		    if (result == null) return;
 		    p_Object["AccessedSoftwareID"] = result["AccessedSoftwareID"];
 		    p_Object["ServerComputerID"] = result["ServerComputerID"];
 			p_Object["AccessingUserID"] = result["AccessingUserID"];																				/* EntityColumn (AccessingUserID)*/

@@ -559,6 +559,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			ReconcileInstalledSoftwareData obj = ((ReconcileInstalledSoftwareData)(p_Object));
 			DatabaseObject newobj = (DatabaseLayer.GetResult<ReconcileInstalledSoftwareData>(this, "ReconcileInstalledSoftwareDataGetByInstalledSoftwareIDAccessModeID", new DatabaseParameter[] { DatabaseLayer.CreateParameter("@InstalledSoftwareID", obj.InstalledSoftwareID, DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter("@AccessModeID", obj.AccessModeID, DbType.Int32, ParameterDirection.Input) }));
+			if (newobj == null) return;
 			p_Object["InstalledSoftwareID"] = newobj["InstalledSoftwareID"];
 			p_Object["ComplianceComputerID"] = newobj["ComplianceComputerID"];
 			p_Object["SoftwareTitleID"] = newobj["SoftwareTitleID"];

@@ -541,6 +541,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             ReconcileInstalledSoftware source = p_Object;
             DatabaseObject target1 = DatabaseLayer.GetResult(this, "ReconcileInstalledSoftwareGetByInstalledSoftwareIDAccessModeID", DatabaseLayer.CreateParameter("@InstalledSoftwareID", source.InstalledSoftwareID, DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter("@AccessModeID", source.AccessModeID, DbType.Int32, ParameterDirection.Input));
+            if (target1 == null) return;
             p_Object["InstalledSoftwareID"] = target1["InstalledSoftwareID"];
             p_Object["ComplianceComputerID"] = target1["ComplianceComputerID"];
             p_Object["SoftwareTitleID"] = target1["SoftwareTitleID"];

@@ -304,6 +304,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             ReconcileInstalledSoftwareUsage usage = p_Object;
             DatabaseObject result = DatabaseLayer.GetResult<ReconcileInstalledSoftwareUsage>(this, "ReconcileInstalledSoftwareUsageGetByComplianceComputerIDSoftwareTitleIDComplianceUserIDAccessModeID", DatabaseLayer.CreateParameter("@ComplianceComputerID", usage.ComplianceComputerID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input), DatabaseLayer.CreateParameter("@SoftwareTitleID", usage.SoftwareTitleID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input), DatabaseLayer.CreateParameter("@ComplianceUserID", usage.IsComplianceUserIDNull ? null : (object)usage.ComplianceUserID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input), DatabaseLayer.CreateParameter("@AccessModeID", usage.AccessModeID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input));
+            if (result == null) return;
             p_Object["ComplianceComputerID"] = result["ComplianceComputerID"];
             p_Object["SoftwareTitleID"] = result["SoftwareTitleID"];
             p_Object["ComplianceUserID"] = result["ComplianceUserID"];

@@ -265,6 +265,7 @@ namespace GalveTix.Compliance.Database.Impl {
         protected override void ResyncObject(GalveTix.Compliance.Database.API.ReconcileSoftwareAccessDeviceLicensePointsConsumed p_Object) {
             GalveTix.Compliance.Database.API.ReconcileSoftwareAccessDeviceLicensePointsConsumed obj = (p_Object);
             GalveTix.Database.API.DatabaseObject retObj = DatabaseLayer.GetResult<GalveTix.Compliance.Database.API.ReconcileSoftwareAccessDeviceLicensePointsConsumed>(this, "ReconcileSoftwareAccessDeviceLicensePointsConsumedGetByAccessingDeviceIDSoftwareLicenseID", DatabaseLayer.CreateParameter("@AccessingDeviceID", (obj.IsAccessingDeviceIDNull ? null : obj.AccessingDeviceID), System.Data.DbType.Int32, System.Data.ParameterDirection.Input), DatabaseLayer.CreateParameter("@SoftwareLicenseID", obj.SoftwareLicenseID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input));
+            if (retObj == null) return;
             p_Object["AccessingDeviceID"] = retObj["AccessingDeviceID"];
             p_Object["ComplianceComputerID"] = retObj["ComplianceComputerID"];
             p_Object["SoftwareLicenseID"] = retObj["SoftwareLicenseID"];

@@ -267,6 +267,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             ReconcileSoftwareAccessUserLicensePointsConsumed l_This = p_Object;
             DatabaseObject l_NewObject = DatabaseLayer.GetResult<ReconcileSoftwareAccessUserLicensePointsConsumed>(this, "ReconcileSoftwareAccessUserLicensePointsConsumedGetByAccessingUserIDSoftwareLicenseID", DatabaseLayer.CreateParameter("@AccessingUserID", l_This.IsAccessingUserIDNull == true ? null : (object)l_This.AccessingUserID, DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter("@SoftwareLicenseID", l_This.SoftwareLicenseID, DbType.Int32, ParameterDirection.Input));
+            if (l_NewObject == null) return;
             p_Object["AccessingUserID"] = l_NewObject["AccessingUserID"];
             p_Object["ComplianceUserID"] = l_NewObject["ComplianceUserID"];
             p_Object["SoftwareLicenseID"] = l_NewObject["SoftwareLicenseID"];

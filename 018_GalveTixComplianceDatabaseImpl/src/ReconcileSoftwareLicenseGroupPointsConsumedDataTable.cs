@@ -578,6 +578,7 @@ namespace GalveTix.Compliance.Database.Impl
 			// Every column, key columns included, is then copied from the stored row onto the
 			// object.
 			DatabaseObject fromDB = this.DatabaseLayer.GetResult<ReconcileSoftwareLicenseGroupPointsConsumedData>(this, "ReconcileSoftwareLicenseGroupPointsConsumedDataGetBySoftwareLicenseIDGroupTypeIDGroupExID", parameters);
+			if (fromDB == null) return;
 			p_Object["SoftwareLicenseID"] = fromDB["SoftwareLicenseID"];
 			p_Object["GroupTypeID"] = fromDB["GroupTypeID"];
 			p_Object["GroupExID"] = fromDB["GroupExID"];

@@ -327,6 +327,7 @@ namespace GalveTix.Compliance.Database.Impl {
 						DatabaseLayer.CreateParameter("@SoftwareLicenseID", uoObject.SoftwareLicenseID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input),
 						DatabaseLayer.CreateParameter("@GroupTypeID", uoObject.GroupTypeID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input),
 						DatabaseLayer.CreateParameter("@GroupExID", uoObject.IsGroupExIDNull ? null : uoObject.GroupExID, System.Data.DbType.String, System.Data.ParameterDirection.Input)});
+			if (uoObj == null) return;
 			p_Object["SoftwareLicenseID"] = uoObj["SoftwareLicenseID"];
 			p_Object["GroupTypeID"] = uoObj["GroupTypeID"];
 			p_Object["GroupExID"] = uoObj["GroupExID"];

@@ -422,6 +422,7 @@ namespace GalveTix.Compliance.Database.Impl
             // Looks up the row by the object's composite key and copies all seven columns onto the
             // object, key columns included.
             DatabaseObject v_DbObject = this.DatabaseLayer.GetResult<ReconcileSoftwareLicenseILMTPointsConsumedData>(this, "ReconcileSoftwareLicenseILMTPointsConsumedDataGetByComplianceComputerIDSoftwareLicenseID", new DatabaseParameter[]{this.DatabaseLayer.CreateParameter("@ComplianceComputerID", v_Object.ComplianceComputerID, DbType.Int32, ParameterDirection.Input), this.DatabaseLayer.CreateParameter("@SoftwareLicenseID", v_Object.SoftwareLicenseID, DbType.Int32, ParameterDirection.Input)});
+            if (v_DbObject == null) return;
             p_Object["ComplianceComputerID"] = v_DbObject["ComplianceComputerID"];
             p_Object["SoftwareLicenseID"] = v_DbObject["SoftwareLicenseID"];
             p_Object["CoreCount"] = v_DbObject["CoreCount"];

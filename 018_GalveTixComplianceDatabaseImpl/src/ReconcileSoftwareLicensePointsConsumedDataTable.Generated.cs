@@ -437,8 +437,8 @@ using GalveTix.Compliance.Database.Impl;
         }
 
         /// <summary>
-        /// Reloads all five fields from the stored row. If no row matches the key, result may be
-        /// null and reading from it will fail.
+        /// Reloads all five fields from the stored row. If no row matches the key, the object is
+        /// left unchanged.
         /// </summary>
         protected override void ResyncObject(ReconcileSoftwareLicensePointsConsumedData p_Object)
         {
@@ -446,6 +446,7 @@ using GalveTix.Compliance.Database.Impl;
             DatabaseObject result = DatabaseLayer.GetResult<ReconcileSoftwareLicensePointsConsumedData>(this, "ReconcileSoftwareLicensePointsConsumedDataGetByComplianceComputerIDSoftwareLicenseID", 
                 DatabaseLayer.CreateParameter("@ComplianceComputerID", obj.ComplianceComputerID, DbType.Int32, ParameterDirection.Input),
                 DatabaseLayer.CreateParameter("@SoftwareLicenseID", obj.SoftwareLicenseID, DbType.Int32, ParameterDirection.Input));
+            if( result == null ) return;
 
             p_Object["ComplianceComputerID"] = result["ComplianceComputerID"];
             p_Object["SoftwareLicenseID"] = result["SoftwareLicenseID"];

@@ -270,6 +270,7 @@ public class ReconcileSoftwareLicensePointsConsumedTable : DatabaseTableBase<Rec
     {
         ReconcileSoftwareLicensePointsConsumed v_Object = p_Object;
         DatabaseObject v_ReturnObject = DatabaseLayer.GetResult<ReconcileSoftwareLicensePointsConsumed>(this, "ReconcileSoftwareLicensePointsConsumedGetByComplianceComputerIDSoftwareLicenseID",  new DatabaseParameter[] {DatabaseLayer.CreateParameter("@ComplianceComputerID", v_Object.ComplianceComputerID, DbType.Int32, ParameterDirection.Input),DatabaseLayer.CreateParameter("@SoftwareLicenseID", v_Object.SoftwareLicenseID, DbType.Int32, ParameterDirection.Input)});
+        if (v_ReturnObject == null) return;
         p_Object["ComplianceComputerID"] = v_ReturnObject["ComplianceComputerID"];
         p_Object["SoftwareLicenseID"] = v_ReturnObject["SoftwareLicenseID"];
         p_Object["LicensesConsumed"] = v_ReturnObject["LicensesConsumed"];

@@ -436,6 +436,7 @@ namespace GalveTix.Compliance.Database.Impl
 				, DatabaseLayer.CreateParameter("@DesktopComputerID", l_Object.DesktopComputerID, DbType.Int32, ParameterDirection.Input)
 				, DatabaseLayer.CreateParameter("@SecondUseComputerID", l_Object.SecondUseComputerID, DbType.Int32, ParameterDirection.Input)
 			);
+			if (resync == null) return;
 			p_Object["SoftwareLicenseID"] = resync["SoftwareLicenseID"];
 			p_Object["DesktopComputerID"] = resync["DesktopComputerID"];
 			p_Object["SecondUseComputerID"] = resync["SecondUseComputerID"];

@@ -255,6 +255,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             ReconcileSoftwareLicenseSecondUseMapping mapping = p_Object;
             DatabaseObject result = base.DatabaseLayer.GetResult(this, "ReconcileSoftwareLicenseSecondUseMappingGetBySoftwareLicenseIDDesktopComputerID", new DatabaseParameter[] { base.DatabaseLayer.CreateParameter("@SoftwareLicenseID", mapping.SoftwareLicenseID, DbType.Int32, ParameterDirection.Input), base.DatabaseLayer.CreateParameter("@DesktopComputerID", mapping.DesktopComputerID, DbType.Int32, ParameterDirection.Input) });
+            if (result == null) return;
             p_Object["SoftwareLicenseID"] = result["SoftwareLicenseID"];
             p_Object["DesktopComputerID"] = result["DesktopComputerID"];
             p_Object["SecondUseComputerID"] = result["SecondUseComputerID"];

@@ -328,6 +328,7 @@ namespace GalveTix.Compliance.Database.Impl
 			ReconcileSoftwareUserLicensePointsConsumedData l_Object = p_Object;
 
 			DatabaseObject l_Resync = DatabaseLayer.GetResult<ReconcileSoftwareUserLicensePointsConsumedData>(this, "ReconcileSoftwareUserLicensePointsConsumedDataGetByComplianceUserIDSoftwareLicenseID", DatabaseLayer.CreateParameter("@ComplianceUserID", l_Object.ComplianceUserID, DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter("@SoftwareLicenseID", l_Object.SoftwareLicenseID, DbType.Int32, ParameterDirection.Input));
+			if (l_Resync == null) return;
 			p_Object["ComplianceUserID"] = l_Resync["ComplianceUserID"];
 			p_Object["SoftwareLicenseID"] = l_Resync["SoftwareLicenseID"];
 			p_Object["LicensesConsumed"] = l_Resync["LicensesConsumed"];

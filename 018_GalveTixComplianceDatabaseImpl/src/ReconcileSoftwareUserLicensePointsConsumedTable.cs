@@ -240,6 +240,7 @@ namespace GalveTix.Compliance.Database.Impl {
         protected override void ResyncObject(ReconcileSoftwareUserLicensePointsConsumed p_Object) {
             ReconcileSoftwareUserLicensePointsConsumed v_Object = (ReconcileSoftwareUserLicensePointsConsumed)p_Object;
             DatabaseObject v_NewObject = DatabaseLayer.GetResult<ReconcileSoftwareUserLicensePointsConsumed>(this, "ReconcileSoftwareUserLicensePointsConsumedGetByComplianceUserIDSoftwareLicenseID", new DatabaseParameter[] { DatabaseLayer.CreateParameter("@ComplianceUserID", v_Object.ComplianceUserID, DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter("@SoftwareLicenseID", v_Object.SoftwareLicenseID, DbType.Int32, ParameterDirection.Input)});
+            if (v_NewObject == null) return;
             p_Object["ComplianceUserID"] = v_NewObject["ComplianceUserID"];
             p_Object["SoftwareLicenseID"] = v_NewObject["SoftwareLicenseID"];
             p_Object["LicensesConsumed"] = v_NewObject["LicensesConsumed"];

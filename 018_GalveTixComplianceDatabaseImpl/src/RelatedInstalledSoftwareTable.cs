@@ -542,6 +542,7 @@ namespace GalveTix.Compliance.Database.Impl
               DatabaseLayer.CreateParameter("@ChildInstalledSoftwareID", relatedInstalledSoftware.ChildInstalledSoftwareID, DbType.Int32, ParameterDirection.Input),
               DatabaseLayer.CreateParameter("@IsCharged", relatedInstalledSoftware.IsCharged, DbType.Boolean, ParameterDirection.Input)
             );
+            if (result == null) return;
 
             // Synchronize with the database object.
             p_Object["RelatedInstalledSoftwareID"] = result["RelatedInstalledSoftwareID"];

@@ -387,6 +387,7 @@ namespace GalveTix.Compliance.Database.Impl
                 DatabaseLayer.CreateParameter("@ResourceID", lObject.ResourceID , DbType.Int32, ParameterDirection.Input),
                 DatabaseLayer.CreateParameter("@ActionClassID", lObject.ActionClassID , DbType.Int32, ParameterDirection.Input),
                 DatabaseLayer.CreateParameter("@ScopeGroupID", lObject.IsScopeGroupIDNull ? null : (object)lObject.ScopeGroupID , DbType.Int32, ParameterDirection.Input));
+            if (lRow == null) return;
 
             p_Object["GroupID"] = lRow["GroupID"];
             p_Object["ResourceID"] = lRow["ResourceID"];

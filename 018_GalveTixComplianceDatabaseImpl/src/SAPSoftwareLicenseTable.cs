@@ -198,6 +198,7 @@ namespace GalveTix.Compliance.Database.Impl
 					DatabaseLayer.CreateParameter("@SoftwareLicenseID", myObj.SoftwareLicenseID, System.Data.DbType.Int32, ParameterDirection.Input)
 				};
 			DatabaseObject l_Refreshed = DatabaseLayer.GetResult<SAPSoftwareLicense>(this, "SAPSoftwareLicenseGetBySoftwareLicenseID", paramArray);
+			if (l_Refreshed == null) return;
 			p_Object["SoftwareLicenseID"] = l_Refreshed["SoftwareLicenseID"];
 			p_Object["SAPServerName"] = l_Refreshed["SAPServerName"];
 			p_Object["SAPBaseLicenseTypeID"] = l_Refreshed["SAPBaseLicenseTypeID"];

@@ -225,6 +225,7 @@ namespace GalveTix.Compliance.Database.Impl {
             DatabaseObject t = this.DatabaseLayer.GetResult<SerialNumberBlackList>(this, "SerialNumberBlackListGetBySerialNo", 
                         this.DatabaseLayer.CreateParameter("@SerialNo", o.SerialNo, DbType.String, ParameterDirection.Input)
                         );
+            if (t == null) return;
             ((DatabaseObject)(p_Object))["SerialNumberBlackListID"] = t["SerialNumberBlackListID"];
             ((DatabaseObject)(p_Object))["SerialNo"] = t["SerialNo"];
         }

@@ -246,9 +246,9 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			GalveTix.Compliance.Database.API.SessionUIDBeacon sessionUIDBeacon = p_Object;
 
-			// If the lookup finds no row, the indexing on the next line depends on what GetResult
-			// returns in that case.
+			// If the lookup finds no row, GetResult returns null and the object is left unchanged.
 			GalveTix.Database.API.DatabaseObject sessionUIDBeaconObj = this.DatabaseLayer.GetResult<GalveTix.Compliance.Database.API.SessionUIDBeacon>(this, "SessionUIDBeaconGetBySessionUIDBeaconID", this.DatabaseLayer.CreateParameter("@SessionUID", sessionUIDBeacon.SessionUID, System.Data.DbType.Guid, System.Data.ParameterDirection.Input), this.DatabaseLayer.CreateParameter("@BeaconID", sessionUIDBeacon.BeaconID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input));
+			if (sessionUIDBeaconObj == null) return;
 			p_Object["SessionUID"] = sessionUIDBeaconObj["SessionUID"];
 			p_Object["BeaconID"] = sessionUIDBeaconObj["BeaconID"];
 		}

@@ -291,6 +291,7 @@ namespace GalveTix.Compliance.Database.Impl
                 DatabaseLayer.CreateParameter("@IPSubnet", v_Object.IPSubnet, DbType.String, ParameterDirection.Input), 
                 DatabaseLayer.CreateParameter("@IPSubnetBits", v_Object.IPSubnetBits, DbType.Byte, ParameterDirection.Input), 
                 DatabaseLayer.CreateParameter("@SiteID", v_Object.SiteID, DbType.Int32, ParameterDirection.Input)});
+            if (v_NewObject == null) return;
             p_Object["SubnetID"] = v_NewObject["SubnetID"];
             p_Object["IPSubnet"] = v_NewObject["IPSubnet"];
             p_Object["IPSubnetBits"] = v_NewObject["IPSubnetBits"];

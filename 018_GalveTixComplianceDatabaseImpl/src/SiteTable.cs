@@ -298,6 +298,7 @@ namespace GalveTix.Compliance.Database.Impl
             DatabaseObject tempData = this.DatabaseLayer.GetResult<Site>(this, "SiteGetByName", 
                 this.DatabaseLayer.CreateParameter("@Name", localObject.Name, DbType.String, ParameterDirection.Input)
                 );
+            if(tempData == null) return;
 
             // All four fields are copied from the stored row, so values the procedure changed on
             // save replace the caller's values; this step works only if a row with this Name
@@ -317,8 +318,8 @@ namespace GalveTix.Compliance.Database.Impl
             // simply iterate the list
             foreach (Site localObject in (DatabaseObjectCollection<Site>)p_Objects)
             {
-                // Each item is re-read by its own Name; a name that matches no stored row fails on
-                // that item and stops the loop.
+                // Each item is re-read by its own Name; a name that matches no stored row leaves
+                // that item unchanged.
                 this.ResyncObject(localObject);
             }
         }

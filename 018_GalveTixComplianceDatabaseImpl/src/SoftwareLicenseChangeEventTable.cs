@@ -421,6 +421,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
             SoftwareLicenseChangeEvent l_SoftwareLicenseChangeEvent = ((SoftwareLicenseChangeEvent)(p_Object));
             DatabaseObject l_Resync = DatabaseLayer.GetResult<SoftwareLicenseChangeEvent>(this, "SoftwareLicenseChangeEventGetByComplianceEventID", DatabaseLayer.CreateParameter("@ComplianceEventID", l_SoftwareLicenseChangeEvent.ComplianceEventID, DbType.Int32, ParameterDirection.Input));
+            if (l_Resync == null) return;
             p_Object["ComplianceEventID"] = l_Resync["ComplianceEventID"];
             p_Object["SoftwareLicenseID"] = l_Resync["SoftwareLicenseID"];
             p_Object["SoftwareTitleID"] = l_Resync["SoftwareTitleID"];

@@ -206,6 +206,7 @@ namespace GalveTix.Compliance.Database.Impl
 			DatabaseObject __Data = DatabaseLayer.GetResult<SoftwareLicenseContract>(this, "SoftwareLicenseContractGetBySoftwareLicenseIDContractID"
 				, DatabaseLayer.CreateParameter("@SoftwareLicenseID", p_ThisSoftwareLicenseContract.SoftwareLicenseID, DbType.Int32, ParameterDirection.Input)
 				, DatabaseLayer.CreateParameter("@ContractID", p_ThisSoftwareLicenseContract.ContractID, DbType.Int32, ParameterDirection.Input));
+			if (__Data == null) return;
 			p_Object["SoftwareLicenseContractID"] = __Data["SoftwareLicenseContractID"];
 			p_Object["SoftwareLicenseID"] = __Data["SoftwareLicenseID"];
 			p_Object["ContractID"] = __Data["ContractID"];

@@ -559,6 +559,7 @@ this, "SoftwareLicenseCreationGetBySoftwareLicenseIDSoftwareSkuIDSoftwareLicense
 , DatabaseLayer.CreateParameter(@"@SoftwareLicenseDefinitionID", softwarelicensecreation.SoftwareLicenseDefinitionID, DbType.Int32, ParameterDirection.Input)
 
 			);
+			if (returned == null) return;
 			p_Object["SoftwareLicenseCreationID"] = returned["SoftwareLicenseCreationID"];
 			p_Object["SoftwareLicenseID"] = returned["SoftwareLicenseID"];
 			p_Object["SoftwareSkuID"] = returned["SoftwareSkuID"];

@@ -437,6 +437,7 @@ namespace GalveTix.Compliance.Database.Impl
 				DatabaseLayer.CreateParameter("@SoftwareLicenseID", l_Object.SoftwareLicenseID, DbType.Int32, ParameterDirection.Input),
  				DatabaseLayer.CreateParameter("@ExemptionRoleID", l_Object.ExemptionRoleID, DbType.Int32, ParameterDirection.Input)
 			);
+			if (l_Result == null) return;
 
 			((DatabaseObject)p_Object)["SoftwareLicenseExemptionRoleID"] = l_Result["SoftwareLicenseExemptionRoleID"];
 			((DatabaseObject)p_Object)["SoftwareLicenseID"] = l_Result["SoftwareLicenseID"];

@@ -158,6 +158,7 @@ namespace GalveTix.Compliance.Database.Impl
 			SoftwareLicenseGroupAllocationReportingType row = p_Object;
 			DatabaseObject result = DatabaseLayer.GetResult<SoftwareLicenseGroupAllocationReportingType>(this, "SoftwareLicenseGroupAllocationReportingTypeGetByResourceName",
 				DatabaseLayer.CreateParameter("@ResourceName", row.ResourceName, DbType.String, ParameterDirection.Input));
+			if (result == null) return;
 			p_Object["SoftwareLicenseGroupAllocationReportingTypeID"] = result["SoftwareLicenseGroupAllocationReportingTypeID"];
 			p_Object["ResourceName"] = result["ResourceName"];
             p_Object["DefaultValue"] = result["DefaultValue"];

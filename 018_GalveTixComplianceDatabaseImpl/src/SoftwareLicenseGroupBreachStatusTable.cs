@@ -275,6 +275,7 @@ namespace GalveTix.Compliance.Database.Impl
 			// unique key.
 			l_SyncObject =   base.DatabaseLayer.GetResult <SoftwareLicenseGroupBreachStatus>(this, "SoftwareLicenseGroupBreachStatusGetByResourceName", new DatabaseParameter[]{
 			base.DatabaseLayer.CreateParameter("@ResourceName", l_Object.ResourceName, DbType.String, ParameterDirection.Input)});
+			if (l_SyncObject == null) return;
 			// Overwrites all three fields with the stored values, so any change the procedure made
 			// on save replaces the in-memory values.
 			p_Object["SoftwareLicenseGroupBreachStatusID"] = l_SyncObject["SoftwareLicenseGroupBreachStatusID"];

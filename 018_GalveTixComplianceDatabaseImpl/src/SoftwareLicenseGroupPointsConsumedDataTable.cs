@@ -598,6 +598,7 @@ public  class SoftwareLicenseGroupPointsConsumedDataTable : DatabaseTableBase<So
 			, DatabaseLayer.CreateParameter("@GroupTypeID", obj1.GroupTypeID, DbType.Int32, ParameterDirection.Input)
 			, DatabaseLayer.CreateParameter("@GroupExID", (obj1.IsGroupExIDNull?(object)null:obj1.GroupExID), DbType.String, ParameterDirection.Input)
 		);
+        if (obj == null) return;
 
         ((DatabaseObject)p_Object)["SoftwareLicenseID"] = obj["SoftwareLicenseID"];
 		((DatabaseObject)p_Object)["GroupTypeID"] = obj["GroupTypeID"];

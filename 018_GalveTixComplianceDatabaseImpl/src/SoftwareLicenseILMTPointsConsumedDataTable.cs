@@ -414,6 +414,7 @@ namespace GalveTix.Compliance.Database.Impl
             SoftwareLicenseILMTPointsConsumedData l_Object = (SoftwareLicenseILMTPointsConsumedData)p_Object;
 
             DatabaseObject l_DBObject = DatabaseLayer.GetResult<SoftwareLicenseILMTPointsConsumedData>(this, "SoftwareLicenseILMTPointsConsumedDataGetByLicenseMeasurementIDComplianceComputerIDSoftwareLicenseID", DatabaseLayer.CreateParameter("@LicenseMeasurementID", l_Object.LicenseMeasurementID, DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter("@ComplianceComputerID", l_Object.ComplianceComputerID, DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter("@SoftwareLicenseID", l_Object.SoftwareLicenseID, DbType.Int32, ParameterDirection.Input));
+            if (l_DBObject == null) return;
             p_Object["ComplianceComputerID"] = l_DBObject["ComplianceComputerID"];
             p_Object["SoftwareLicenseID"] = l_DBObject["SoftwareLicenseID"];
             p_Object["CoreCount"] = l_DBObject["CoreCount"];

@@ -251,6 +251,7 @@ namespace GalveTix.Compliance.Database.Impl {
                         this.DatabaseLayer.CreateParameter("@LicenseMeasurementID", v.LicenseMeasurementID, DbType.Int32, ParameterDirection.Input),
                         this.DatabaseLayer.CreateParameter("@ComplianceComputerID", v.ComplianceComputerID, DbType.Int32, ParameterDirection.Input),
                         this.DatabaseLayer.CreateParameter("@SoftwareLicenseID", v.SoftwareLicenseID, DbType.Int32, ParameterDirection.Input)});
+            if (o == null) return;
             p_Object["ComplianceComputerID"] = o["ComplianceComputerID"];
             p_Object["SoftwareLicenseID"] = o["SoftwareLicenseID"];
             p_Object["LicensesConsumed"] = o["LicensesConsumed"];

@@ -399,6 +399,7 @@ namespace GalveTix.Compliance.Database.Impl
                   DatabaseLayer.CreateParameter(
                       "@SoftwareLicensePurchaseTypeResourceName" , Obj.SoftwareLicensePurchaseTypeResourceName , DbType.String , ParameterDirection.Input)
                     );
+            if (rv == null) return;
 
             p_Object["SoftwareLicensePurchaseTypeID"] = rv["SoftwareLicensePurchaseTypeID"];
             p_Object["SoftwareLicensePurchaseTypeResourceName"] = rv["SoftwareLicensePurchaseTypeResourceName"];

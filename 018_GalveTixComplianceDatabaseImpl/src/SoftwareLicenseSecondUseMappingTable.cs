@@ -452,6 +452,7 @@ namespace GalveTix.Compliance.Database.Impl
                 , DatabaseLayer.CreateParameter("@SoftwareLicenseID", l_Temp.SoftwareLicenseID, DbType.Int32, ParameterDirection.Input)
                 , DatabaseLayer.CreateParameter("@DesktopComputerID", l_Temp.DesktopComputerID, DbType.Int32, ParameterDirection.Input)
             );
+            if (l_Object == null) return;
             p_Object["SoftwareLicenseID"] = l_Object["SoftwareLicenseID"];
             p_Object["DesktopComputerID"] = l_Object["DesktopComputerID"];
             p_Object["SecondUseComputerID"] = l_Object["SecondUseComputerID"];

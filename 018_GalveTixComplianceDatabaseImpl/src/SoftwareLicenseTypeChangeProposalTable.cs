@@ -264,6 +264,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             SoftwareLicenseTypeChangeProposal proposal = p_Object;
             SoftwareLicenseTypeChangeProposal result = this.DatabaseLayer.GetResult<SoftwareLicenseTypeChangeProposal>(this, "SoftwareLicenseTypeChangeProposalGetBySoftwareLicenseIDSoftwareLicenseTypeID", new DatabaseParameter[] { this.DatabaseLayer.CreateParameter("@SoftwareLicenseID", proposal.SoftwareLicenseID, DbType.Int32, ParameterDirection.Input), this.DatabaseLayer.CreateParameter("@SoftwareLicenseTypeID", proposal.SoftwareLicenseTypeID, DbType.Int32, ParameterDirection.Input) });
+            if (result == null) return;
             p_Object["SoftwareLicenseTypeChangeProposalID"] = result["SoftwareLicenseTypeChangeProposalID"];
             p_Object["SoftwareLicenseID"] = result["SoftwareLicenseID"];
             p_Object["SoftwareLicenseDefinitionID"] = result["SoftwareLicenseDefinitionID"];

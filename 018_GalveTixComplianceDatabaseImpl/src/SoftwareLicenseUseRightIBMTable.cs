@@ -150,10 +150,11 @@ namespace GalveTix.Compliance.Database.Impl
         protected override void ResyncObject(SoftwareLicenseUseRightIBM p_Object)
         {
             SoftwareLicenseUseRightIBM local = p_Object;
-            // If no row exists for the licence, obj2 is what GetResult returns for no match; the
-            // indexing below relies on that result.
+            // If no row exists for the licence, GetResult returns null and the object is left
+            // unchanged.
             DatabaseObject obj2 = this.DatabaseLayer.GetResult<SoftwareLicenseUseRightIBM>(this, "SoftwareLicenseUseRightIBMGetBySoftwareLicenseID", new DatabaseParameter[] {
                         this.DatabaseLayer.CreateParameter("@SoftwareLicenseID", local.SoftwareLicenseID, DbType.Int32, ParameterDirection.Input)});
+            if (obj2 == null) return;
             p_Object["SoftwareLicenseUseRightIBMID"] = obj2["SoftwareLicenseUseRightIBMID"];
             p_Object["SoftwareLicenseID"] = obj2["SoftwareLicenseID"];
             p_Object["PVULimitApplies"] = obj2["PVULimitApplies"];

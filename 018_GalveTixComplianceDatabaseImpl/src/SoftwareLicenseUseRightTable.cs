@@ -180,6 +180,7 @@ namespace GalveTix.Compliance.Database.Impl
             m_ProcParams = new DatabaseParameter[] {
                 DatabaseLayer.CreateParameter("@SoftwareLicenseID", m_Object.SoftwareLicenseID, DbType.Int32, ParameterDirection.Input), };
             DatabaseObject m_DatabaseObject = DatabaseLayer.GetResult<SoftwareLicenseUseRight>(this, "SoftwareLicenseUseRightGetBySoftwareLicenseID", m_ProcParams);
+            if (m_DatabaseObject == null) return;
             p_Object["SoftwareLicenseUseRightID"] = m_DatabaseObject["SoftwareLicenseUseRightID"];
             p_Object["SoftwareLicenseID"] = m_DatabaseObject["SoftwareLicenseID"];
             p_Object["ReassignmentTimeLimitApplies"] = m_DatabaseObject["ReassignmentTimeLimitApplies"];

@@ -171,6 +171,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			SoftwareSku l_SoftwareSku = p_Object;
 			DatabaseObject l_Result = DatabaseLayer.GetResult<SoftwareSku>(this, "SoftwareSkuGetBySKUFactoryUID", DatabaseLayer.CreateParameter("@SKUFactoryUID", l_SoftwareSku.SKUFactoryUID, DbType.String, ParameterDirection.Input));
+			if (l_Result == null) return;
 			((DatabaseObject)p_Object)["SoftwareSkuID"] = l_Result["SoftwareSkuID"];
 			((DatabaseObject)p_Object)["SKUFactoryUID"] = l_Result["SKUFactoryUID"];
 			((DatabaseObject)p_Object)["SKU"] = l_Result["SKU"];

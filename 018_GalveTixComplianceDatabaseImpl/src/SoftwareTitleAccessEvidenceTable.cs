@@ -228,11 +228,11 @@ namespace GalveTix.Compliance.Database.Impl {
         /// </summary>
         protected override void ResyncObject(SoftwareTitleAccessEvidence p_Object) {
             SoftwareTitleAccessEvidence localObject = p_Object;
-            // This assumes GetResult returns a row for the key. The next lines index the result
-            // directly, with no check for a missing row.
+            // If GetResult returns no row for the key, the object is left unchanged.
             DatabaseObject databaseObject = this.DatabaseLayer.GetResult<SoftwareTitleAccessEvidence>(this, "SoftwareTitleAccessEvidenceGetBySoftwareTitleIDAccessEvidenceID", new DatabaseParameter[] {
                         this.DatabaseLayer.CreateParameter("@SoftwareTitleID", localObject.SoftwareTitleID, DbType.Int32, ParameterDirection.Input),
                         this.DatabaseLayer.CreateParameter("@AccessEvidenceID", localObject.AccessEvidenceID, DbType.Int32, ParameterDirection.Input)});
+            if (databaseObject == null) return;
             p_Object["SoftwareTitleID"] = databaseObject["SoftwareTitleID"];
             p_Object["AccessEvidenceID"] = databaseObject["AccessEvidenceID"];
             p_Object["IsLocal"] = databaseObject["IsLocal"];

@@ -267,6 +267,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             SoftwareTitleEdition Object = (SoftwareTitleEdition)p_Object;
             DatabaseObject dbObject = (DatabaseObject)DatabaseLayer.GetResult<SoftwareTitleEdition>(this, "SoftwareTitleEditionGetBySoftwareTitleProductIDEditionName", DatabaseLayer.CreateParameter("@SoftwareTitleProductID", Object.SoftwareTitleProductID, DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter("@EditionName", Object.EditionName, DbType.String, ParameterDirection.Input));
+            if (dbObject == null) return;
             p_Object["SoftwareTitleEditionID"] = dbObject["SoftwareTitleEditionID"];
             p_Object["SoftwareTitleProductID"] = dbObject["SoftwareTitleProductID"];
             p_Object["EditionName"] = dbObject["EditionName"];

@@ -235,6 +235,7 @@ namespace GalveTix.Compliance.Database.Impl
 			var l_Item = p_Object;
 
 			DatabaseObject l_DataRow = DatabaseLayer.GetResult<SoftwareTitleEx>(this, "SoftwareTitleExGetBySoftwareTitleID", DatabaseLayer.CreateParameter("@SoftwareTitleID", l_Item.SoftwareTitleID, DbType.Int32, ParameterDirection.Input));
+			if (l_DataRow == null) return;
 			p_Object["SoftwareTitleID"] = l_DataRow["SoftwareTitleID"];
 			p_Object["OperatorManageStateID"] = l_DataRow["OperatorManageStateID"];
 			p_Object["AutoManageLicensePriority"] = l_DataRow["AutoManageLicensePriority"];

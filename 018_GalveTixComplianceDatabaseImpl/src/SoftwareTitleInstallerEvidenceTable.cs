@@ -272,6 +272,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             SoftwareTitleInstallerEvidence local = (SoftwareTitleInstallerEvidence) p_Object;
             DatabaseObject result = DatabaseLayer.GetResult<SoftwareTitleInstallerEvidence>(this, "SoftwareTitleInstallerEvidenceGetBySoftwareTitleIDInstallerEvidenceID", new DatabaseParameter[] { DatabaseLayer.CreateParameter("@SoftwareTitleID", local.SoftwareTitleID, DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter("@InstallerEvidenceID", local.InstallerEvidenceID, DbType.Int32, ParameterDirection.Input) });
+            if (result == null) return;
             ((DatabaseObject) p_Object)["SoftwareTitleID"] = result["SoftwareTitleID"];
             ((DatabaseObject) p_Object)["InstallerEvidenceID"] = result["InstallerEvidenceID"];
             ((DatabaseObject) p_Object)["IsLocal"] = result["IsLocal"];

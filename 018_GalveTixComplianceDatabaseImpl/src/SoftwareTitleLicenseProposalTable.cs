@@ -527,6 +527,7 @@ namespace GalveTix.Compliance.Database.Impl
                 DatabaseLayer.CreateParameter("@SoftwareLicenseID", l_Object.SoftwareLicenseID, DbType.Int32, ParameterDirection.Input),
                 DatabaseLayer.CreateParameter("@SoftwareTitleLicenseProposalActionID", l_Object.SoftwareTitleLicenseProposalActionID, DbType.Int32, ParameterDirection.Input),
                 DatabaseLayer.CreateParameter("@SoftwareTitleID", l_Object.SoftwareTitleID, DbType.Int32, ParameterDirection.Input));
+            if (l_DatabaseResult == null) return;
 
             p_Object["SoftwareTitleLicenseProposalID"] = l_DatabaseResult["SoftwareTitleLicenseProposalID"];
             p_Object["SoftwareTitleID"] = l_DatabaseResult["SoftwareTitleID"];

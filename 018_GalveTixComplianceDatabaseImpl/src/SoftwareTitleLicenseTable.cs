@@ -348,6 +348,7 @@ namespace GalveTix.Compliance.Database.Impl
 						"SoftwareTitleLicenseGetBySoftwareTitleIDSoftwareLicenseID", 
 						DatabaseLayer.CreateParameter("@SoftwareTitleID", 		t_Object.SoftwareTitleID, DbType.Int32, ParameterDirection.Input),
 						DatabaseLayer.CreateParameter("@SoftwareLicenseID", 		t_Object.SoftwareLicenseID, DbType.Int32, ParameterDirection.Input));
+				if (t_Result == null) return;
 				p_Object["SoftwareTitleID"] = t_Result["SoftwareTitleID"];
 				p_Object["SoftwareLicenseID"] = t_Result["SoftwareLicenseID"];
 				p_Object["CompliancePriority"] = t_Result["CompliancePriority"];

@@ -162,6 +162,7 @@ namespace GalveTix.Compliance.Database.Impl
             DatabaseObject temp = DatabaseLayer.GetResult<GalveTix.Compliance.Database.API.SoftwareTitleOracle >(this, "SoftwareTitleOracleGetBySoftwareTitleID"
                  , DatabaseLayer.CreateParameter("@SoftwareTitleID", obj.SoftwareTitleID, global::System.Data.DbType.Int32, global::System.Data.ParameterDirection.Input) 
              );
+            if (temp == null) return;
             p_Object["SoftwareTitleID"] = temp["SoftwareTitleID"];
             p_Object["MaximumSockets"] = temp["MaximumSockets"];
             p_Object["NUPProcessorMultiplier"] = temp["NUPProcessorMultiplier"];

@@ -93,6 +93,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             SoftwareTitleProduct product = p_Object;
             DatabaseObject obj2 = this.DatabaseLayer.GetResult<SoftwareTitleProduct>(this, "SoftwareTitleProductGetBySoftwareTitlePublisherIDProductName", new DatabaseParameter[] { this.DatabaseLayer.CreateParameter("@SoftwareTitlePublisherID", product.IsSoftwareTitlePublisherIDNull ? null : ((object) product.SoftwareTitlePublisherID), DbType.Int32, ParameterDirection.Input), this.DatabaseLayer.CreateParameter("@ProductName", product.ProductName, DbType.String, ParameterDirection.Input) });
+            if (obj2 == null) return;
             p_Object["SoftwareTitleProductID"] = obj2["SoftwareTitleProductID"];
             p_Object["SoftwareTitlePublisherID"] = obj2["SoftwareTitlePublisherID"];
             p_Object["ProductName"] = obj2["ProductName"];

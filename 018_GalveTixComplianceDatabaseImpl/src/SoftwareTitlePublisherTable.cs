@@ -302,6 +302,7 @@ namespace GalveTix.Compliance.Database.Impl
 			GalveTix.Compliance.Database.API.SoftwareTitlePublisher local_p_Object = p_Object;
 			GalveTix.Database.API.DatabaseObject resultObj = DatabaseLayer.GetResult<GalveTix.Compliance.Database.API.SoftwareTitlePublisher>(this, "SoftwareTitlePublisherGetByPublisherName", 
 					new GalveTix.Database.DatabaseParameter[] { DatabaseLayer.CreateParameter("@PublisherName", local_p_Object.PublisherName, System.Data.DbType.String, System.Data.ParameterDirection.Input)});
+			if(resultObj == null) return;
 			p_Object["SoftwareTitlePublisherID"] = resultObj["SoftwareTitlePublisherID"];
 			p_Object["PublisherName"] = resultObj["PublisherName"];
 			p_Object["IsLocal"] = resultObj["IsLocal"];

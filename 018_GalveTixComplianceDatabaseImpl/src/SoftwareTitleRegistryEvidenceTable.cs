@@ -164,6 +164,7 @@ namespace GalveTix.Compliance.Database.Impl
 			DatabaseObject result = DatabaseLayer.GetResult<SoftwareTitleRegistryEvidence>(this, "SoftwareTitleRegistryEvidenceGetBySoftwareTitleIDRegistryEvidenceID",
 				DatabaseLayer.CreateParameter("@SoftwareTitleID", o.SoftwareTitleID, DbType.Int32, ParameterDirection.Input),
 				DatabaseLayer.CreateParameter("@RegistryEvidenceID", o.RegistryEvidenceID, DbType.Int32, ParameterDirection.Input));
+			if (result == null) return;
 			p_Object["SoftwareTitleID"] = result["SoftwareTitleID"];
 			p_Object["RegistryEvidenceID"] = result["RegistryEvidenceID"];
 			p_Object["IsShared"] = result["IsShared"];

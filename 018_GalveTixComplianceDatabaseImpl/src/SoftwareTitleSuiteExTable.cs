@@ -129,6 +129,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             SoftwareTitleSuiteEx suite = p_Object;
             DatabaseObject obj2 = this.DatabaseLayer.GetResult<SoftwareTitleSuiteEx>(this, "SoftwareTitleSuiteExGetBySoftwareTitleID", new DatabaseParameter[] { base.DatabaseLayer.CreateParameter("@SoftwareTitleID", suite.SoftwareTitleID, DbType.Int32, ParameterDirection.Input) });
+            if (obj2 == null) return;
             p_Object["SoftwareTitleID"] = obj2["SoftwareTitleID"];
             p_Object["MinNumberApps"] = obj2["MinNumberApps"];
         }

@@ -129,6 +129,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             SoftwareTitleSuite suite = p_Object;
             DatabaseObject obj2 = this.DatabaseLayer.GetResult<SoftwareTitleSuite>(this, "SoftwareTitleSuiteGetBySoftwareTitleID", new DatabaseParameter[] { base.DatabaseLayer.CreateParameter("@SoftwareTitleID", suite.SoftwareTitleID, DbType.Int32, ParameterDirection.Input) });
+            if (obj2 == null) return;
             p_Object["SoftwareTitleID"] = obj2["SoftwareTitleID"];
             p_Object["MinNumberApps"] = obj2["MinNumberApps"];
             p_Object["MinNumberAppsDefault"] = obj2["MinNumberAppsDefault"];

@@ -319,6 +319,7 @@ namespace GalveTix.Compliance.Database.Impl
 			DatabaseObject v_Source = this.DatabaseLayer.GetResult<SoftwareTitleVersion>(this, "SoftwareTitleVersionGetBySoftwareTitleProductIDVersionName", new DatabaseParameter[] {
 					this.DatabaseLayer.CreateParameter("@SoftwareTitleProductID", obj.SoftwareTitleProductID, DbType.Int32, ParameterDirection.Input),
 					this.DatabaseLayer.CreateParameter("@VersionName", obj.VersionName, DbType.String, ParameterDirection.Input)});
+			if (v_Source == null) return;
 			p_Object["SoftwareTitleVersionID"] = v_Source["SoftwareTitleVersionID"];
 			p_Object["SoftwareTitleProductID"] = v_Source["SoftwareTitleProductID"];
 			p_Object["VersionName"] = v_Source["VersionName"];

@@ -270,6 +270,7 @@ namespace GalveTix.Compliance.Database.Impl
                 DatabaseLayer.CreateParameter("@SoftwareTitleID", oSoftwareTitleWMIEvidence.SoftwareTitleID, DbType.Int32, ParameterDirection.Input),
                 DatabaseLayer.CreateParameter("@WMIEvidenceID", oSoftwareTitleWMIEvidence.WMIEvidenceID, DbType.Int32, ParameterDirection.Input)
             );
+            if (oR == null) return;
 
             ((DatabaseObject)p_Object)["SoftwareTitleID"] = oR["SoftwareTitleID"];
             ((DatabaseObject)p_Object)["WMIEvidenceID"] = oR["WMIEvidenceID"];

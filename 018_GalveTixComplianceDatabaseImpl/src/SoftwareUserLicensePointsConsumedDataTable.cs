@@ -399,12 +399,12 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			GalveTix.Compliance.Database.API.SoftwareUserLicensePointsConsumedData l_Object = p_Object;
 			GalveTix.Database.API.DatabaseObject l_Row;
-			// If no row exists for the key, the reads below depend on what GetResult returns for
-			// an empty result.
+			// If no row exists for the key, the object is left unchanged.
 			l_Row = DatabaseLayer.GetResult<GalveTix.Compliance.Database.API.SoftwareUserLicensePointsConsumedData>(this, "SoftwareUserLicensePointsConsumedDataGetByLicenseMeasurementIDComplianceUserIDSoftwareLicenseID", 
 				DatabaseLayer.CreateParameter("@LicenseMeasurementID", l_Object.LicenseMeasurementID, global::System.Data.DbType.Int32, global::System.Data.ParameterDirection.Input),
 				DatabaseLayer.CreateParameter("@ComplianceUserID", l_Object.ComplianceUserID, global::System.Data.DbType.Int32, global::System.Data.ParameterDirection.Input),
 				DatabaseLayer.CreateParameter("@SoftwareLicenseID", l_Object.SoftwareLicenseID, global::System.Data.DbType.Int32, global::System.Data.ParameterDirection.Input));
+			if (l_Row == null) return;
 			// Every column, keys included, is overwritten from the stored row.
 			p_Object["ComplianceUserID"] = l_Row["ComplianceUserID"];
 			p_Object["SoftwareLicenseID"] = l_Row["SoftwareLicenseID"];

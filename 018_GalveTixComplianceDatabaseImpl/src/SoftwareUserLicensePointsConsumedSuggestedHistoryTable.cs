@@ -293,6 +293,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             SoftwareUserLicensePointsConsumedSuggestedHistory p_SuggestedObject = (SoftwareUserLicensePointsConsumedSuggestedHistory)p_Object;
             DatabaseObject results = DatabaseLayer.GetResult(this, "SoftwareUserLicensePointsConsumedSuggestedHistoryGetByComplianceUserIDSuggestedSoftwareLicenseID", DatabaseLayer.CreateParameter("@ComplianceUserID", p_SuggestedObject.ComplianceUserID, DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter("@SuggestedSoftwareLicenseID", p_SuggestedObject.SuggestedSoftwareLicenseID, DbType.Int32, ParameterDirection.Input));
+            if (results == null) return;
             
 			p_Object["ComplianceUserID"] = results["ComplianceUserID"];
 			p_Object["SuggestedSoftwareLicenseID"] = results["SuggestedSoftwareLicenseID"];

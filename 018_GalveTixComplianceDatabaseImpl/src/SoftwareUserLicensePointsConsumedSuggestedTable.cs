@@ -306,6 +306,7 @@ namespace GalveTix.Compliance.Database.Impl
 					DatabaseLayer.CreateParameter("@ComplianceUserID", l_Object.ComplianceUserID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input),
 					DatabaseLayer.CreateParameter("@SuggestedSoftwareLicenseID", l_Object.SuggestedSoftwareLicenseID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input)
 				});
+      if (l_NewObject == null) return;
       p_Object["ComplianceUserID"] = l_NewObject["ComplianceUserID"];
       p_Object["SuggestedSoftwareLicenseID"] = l_NewObject["SuggestedSoftwareLicenseID"];
       p_Object["LicensesConsumed"] = l_NewObject["LicensesConsumed"];

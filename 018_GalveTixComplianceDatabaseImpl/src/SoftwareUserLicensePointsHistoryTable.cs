@@ -278,6 +278,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             SoftwareUserLicensePointsHistory theObj = (SoftwareUserLicensePointsHistory)p_Object;
             DatabaseObject anObj = DatabaseLayer.GetResult<SoftwareUserLicensePointsHistory>(this, "SoftwareUserLicensePointsHistoryGetByComplianceUserIDSoftwareLicenseID", DatabaseLayer.CreateParameter("@ComplianceUserID", theObj.ComplianceUserID, DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter("@SoftwareLicenseID", theObj.SoftwareLicenseID, DbType.Int32, ParameterDirection.Input));
+            if (anObj == null) return;
 
             p_Object["ComplianceUserID"] = anObj["ComplianceUserID"];
             p_Object["SoftwareLicenseID"] = anObj["SoftwareLicenseID"];

@@ -319,6 +319,7 @@ namespace GalveTix.Compliance.Database.Impl
 			DatabaseObject v_DBObject = DatabaseLayer.GetResult<Tag>(this, "TagGetByName",
 				DatabaseLayer.CreateParameter("@Name", v_Object.Name, DbType.String, ParameterDirection.Input)
 			);
+			if (v_DBObject == null) return;
 
 			p_Object["TagID"] = v_DBObject["TagID"];
 			p_Object["Name"] = v_DBObject["Name"];

@@ -350,6 +350,7 @@ namespace GalveTix.Compliance.Database.Impl {
 					
 			DatabaseObject l_Record = DatabaseLayer.GetResult<TaskExecutionStatus>(this, "TaskExecutionStatusGetBySessionUID",
 							DatabaseLayer.CreateParameter("@SessionUID", l_Object.SessionUID, DbType.Guid, ParameterDirection.Input));
+			if (l_Record == null) return;
 
 			p_Object["TaskExecutionStatusID"] = l_Record["TaskExecutionStatusID"];
 			p_Object["SessionUID"] = l_Record["SessionUID"];

@@ -246,6 +246,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             TrackGroup item = p_Object;
             DatabaseObject table = DatabaseLayer.GetResult<TrackGroup>(this, "TrackGroupGetByGroupName", DatabaseLayer.CreateParameter("@GroupName", item.GroupName, DbType.String, ParameterDirection.Input));
+            if (table == null) return;
 
             p_Object["TrackGroupID"] = table["TrackGroupID"];
             p_Object["ResourceName"] = table["ResourceName"];

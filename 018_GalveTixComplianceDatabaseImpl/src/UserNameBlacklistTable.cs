@@ -181,6 +181,7 @@ namespace GalveTix.Compliance.Database.Impl
 			DatabaseObject d = DatabaseLayer.GetResult(this, "UserNameBlacklistGetByUserName", 
 				DatabaseLayer.CreateParameter("@UserName", o.UserName, System.Data.DbType.String, System.Data.ParameterDirection.Input)
 			);
+			if (d == null) return;
 			p_Object["UserNameBlacklistID"] = d["UserNameBlacklistID"];
 			p_Object["UserName"] = d["UserName"];
 		}

@@ -1277,12 +1277,12 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			global::GalveTix.Compliance.Database.API.VMHostManagedBySoftware obj = (global::GalveTix.Compliance.Database.API.VMHostManagedBySoftware)p_Object;
 			// The stored row is fetched by the three key columns, so these must already match a
-			// row in the database; the single-result lookup fails when none or more than one is
-			// found.
+			// row in the database; if none is found, the object is left unchanged.
 			global::GalveTix.Database.API.DatabaseObject o = DatabaseLayer.GetResult<global::GalveTix.Compliance.Database.API.VMHostManagedBySoftware>(this, "VMHostManagedBySoftwareGetByInstalledSoftwareIDRelationTypeIDComplianceComputerID",
 					DatabaseLayer.CreateParameter("@InstalledSoftwareID", obj.InstalledSoftwareID, global::System.Data.DbType.Int32, global::System.Data.ParameterDirection.Input),
 					DatabaseLayer.CreateParameter("@RelationTypeID", obj.RelationTypeID, global::System.Data.DbType.Int32, global::System.Data.ParameterDirection.Input),
 					DatabaseLayer.CreateParameter("@ComplianceComputerID", obj.ComplianceComputerID, global::System.Data.DbType.Int32, global::System.Data.ParameterDirection.Input));
+			if (o == null) return;
 
 			p_Object["VMHostManagedBySoftwareID"] = o["VMHostManagedBySoftwareID"];
 			p_Object["InstalledSoftwareID"] = o["InstalledSoftwareID"];

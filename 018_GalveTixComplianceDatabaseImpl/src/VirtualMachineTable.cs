@@ -613,6 +613,7 @@ p_Objects[o_Index].IsHostAssignedManually != p_OldObjects[o_OldIndex].IsHostAssi
             DatabaseObject o_DatabaseObject = DatabaseLayer.GetResult<VirtualMachine>(this, "VirtualMachineGetByComplianceComputerID", 
                 DatabaseLayer.CreateParameter("@ComplianceComputerID", o_Object.ComplianceComputerID, DbType.Int32, ParameterDirection.Input)
             );
+            if (o_DatabaseObject == null) return;
             
             p_Object["VirtualMachineID"] = o_DatabaseObject["VirtualMachineID"];
             p_Object["HostComplianceComputerID"] = o_DatabaseObject["HostComplianceComputerID"];

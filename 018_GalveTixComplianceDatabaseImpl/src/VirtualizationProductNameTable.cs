@@ -176,6 +176,7 @@ namespace GalveTix.Compliance.Database.Impl
             VirtualizationProductName obj = p_Object;
             DatabaseObject resyncObject = ((IDatabaseLayer)(this.DatabaseLayer)).GetResult<VirtualizationProductName>(this, "VirtualizationProductNameGetByProductName", new DatabaseParameter[] {
                     ((IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@ProductName", obj.ProductName, DbType.String, ParameterDirection.Input)});
+            if (resyncObject == null) return;
             ((DatabaseObject)(p_Object))["VirtualizationProductNameID"] = resyncObject["VirtualizationProductNameID"];
             ((DatabaseObject)(p_Object))["ProductName"] = resyncObject["ProductName"];
         }
