@@ -451,8 +451,7 @@ namespace Welrotec.Broker.Database.API
 				{
 					SaveOriginal();
 					m_IsCreationUserNull = (value == null);
-					if (value != null)
-						m_CreationUser = value;
+					m_CreationUser = value;
 				}
 			}
 		}
@@ -521,8 +520,7 @@ namespace Welrotec.Broker.Database.API
 				{
 					SaveOriginal();
 					m_IsUpdatedUserNull = (value == null);
-					if (value != null)
-						m_UpdatedUser = value;
+					m_UpdatedUser = value;
 				}
 			}
 		}

@@ -393,10 +393,7 @@ namespace Welrotec.Broker.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsCustomConnectionOptionsNull = (value == null);
-					if (value != null)
-					{
-						this.m_CustomConnectionOptions = value;
-					}
+					this.m_CustomConnectionOptions = value;
 				}
 			}
 		}
