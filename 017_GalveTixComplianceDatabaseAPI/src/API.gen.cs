@@ -500,10 +500,7 @@ public class DiscoveredDeviceSNMPInfo : DatabaseObject, ICloneable
 			{
 				SaveOriginal();
 				m_IsSNMP_snmpCommunityStringNull = (value == null);
-				if (value != null)
-				{
-					m_SNMP_snmpCommunityString = value;
-				}
+				m_SNMP_snmpCommunityString = value;
 			}
 		}
 	}
@@ -547,10 +544,7 @@ public class DiscoveredDeviceSNMPInfo : DatabaseObject, ICloneable
 			{
 				SaveOriginal();
 				m_IsSNMP_sysDescrNull = (value == null);
-				if (value != null)
-				{
-					m_SNMP_sysDescr = value;
-				}
+				m_SNMP_sysDescr = value;
 			}
 		}
 	}
@@ -594,10 +588,7 @@ public class DiscoveredDeviceSNMPInfo : DatabaseObject, ICloneable
 			{
 				SaveOriginal();
 				m_IsSNMP_sysObjectIDNull = (value == null);
-				if (value != null)
-				{
-					m_SNMP_sysObjectID = value;
-				}
+				m_SNMP_sysObjectID = value;
 			}
 		}
 	}
@@ -641,10 +632,7 @@ public class DiscoveredDeviceSNMPInfo : DatabaseObject, ICloneable
 			{
 				SaveOriginal();
 				m_IsSNMP_sysObjectIDSymbolicNull = (value == null);
-				if (value != null)
-				{
-					m_SNMP_sysObjectIDSymbolic = value;
-				}
+				m_SNMP_sysObjectIDSymbolic = value;
 			}
 		}
 	}
@@ -733,10 +721,7 @@ public class DiscoveredDeviceSNMPInfo : DatabaseObject, ICloneable
 			{
 				SaveOriginal();
 				m_IsSNMP_sysContactNull = (value == null);
-				if (value != null)
-				{
-					m_SNMP_sysContact = value;
-				}
+				m_SNMP_sysContact = value;
 			}
 		}
 	}
@@ -780,10 +765,7 @@ public class DiscoveredDeviceSNMPInfo : DatabaseObject, ICloneable
 			{
 				SaveOriginal();
 				m_IsSNMP_sysNameNull = (value == null);
-				if (value != null)
-				{
-					m_SNMP_sysName = value;
-				}
+				m_SNMP_sysName = value;
 			}
 		}
 	}
@@ -827,10 +809,7 @@ public class DiscoveredDeviceSNMPInfo : DatabaseObject, ICloneable
 			{
 				SaveOriginal();
 				m_IsSNMP_sysLocationNull = (value == null);
-				if (value != null)
-				{
-					m_SNMP_sysLocation = value;
-				}
+				m_SNMP_sysLocation = value;
 			}
 		}
 	}

@@ -383,8 +383,7 @@ namespace GalveTix.Compliance.Database.API
 					{
 					SaveOriginal();
 					this.m_IsIPAddressNull = value == null;
-					if (value != null)
-						this.m_IPAddress = value;
+					this.m_IPAddress = value;
 					}
 			}
 			}
@@ -425,8 +424,7 @@ namespace GalveTix.Compliance.Database.API
 					{
 					SaveOriginal();
 					this.m_IsComputerNameNull = value == null;
-					if (value != null)
-						this.m_ComputerName = value;
+					this.m_ComputerName = value;
 					}
 			}
 			}
@@ -467,8 +465,7 @@ namespace GalveTix.Compliance.Database.API
 					{
 					SaveOriginal();
 					this.m_IsSerialNoNull = value == null;
-					if (value != null)
-						this.m_SerialNo = value;
+					this.m_SerialNo = value;
 					}
 			}
 			}
@@ -509,8 +506,7 @@ namespace GalveTix.Compliance.Database.API
 					{
 					SaveOriginal();
 					this.m_IsDomainNull = value == null;
-					if (value != null)
-						this.m_Domain = value;
+					this.m_Domain = value;
 					}
 			}
 			}

@@ -310,10 +310,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsDomainNameNull = (value == null);
-					if (value != null)
-					{
-						this.m_DomainName = value;
-					}
+					this.m_DomainName = value;
 				}
 			}
 		}

@@ -462,10 +462,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsDomainNameNull = null == value;
-					if (null != value)
-					{
-						m_DomainName = value;
-					}
+					m_DomainName = value;
 				}
 			}
 		}

@@ -401,8 +401,7 @@ namespace GalveTix.Compliance.Database.API
 					this.SaveOriginal();
 					
 					this.m_IsSIDNull = value == null;
-					if (value != null)
-						this.m_SID = value;
+					this.m_SID = value;
 				}
 			}
 		}

@@ -299,16 +299,15 @@ namespace GalveTix.Compliance.Database.API
 		/// </summary>
 		[Persistent("SID"), XmlIgnore]
 		public string SIDNullable {
-			// Setting null only raises the flag and leaves m_SID as it was, so SID can still
-			// return the old text while IsSIDNull is true. This setter does no length check.
+			// Setting null raises the flag and clears m_SID, so SID returns null too. This
+			// setter does no length check.
 			get { return (m_IsSIDNull ? null : m_SID); }
 			set {
 				if (SIDNullable != value)
 				{
 					SaveOriginal();
 					m_IsSIDNull = (value == null);
-					if (value != null)
-						m_SID = value;
+					m_SID = value;
 				}
 			}
 		}
@@ -335,15 +334,14 @@ namespace GalveTix.Compliance.Database.API
 		/// </summary>
 		[Persistent("Name"), XmlIgnore]
 		public string NameNullable {
-			// Setting null keeps the old m_Name text. No length check is made here.
+			// Setting null clears the m_Name text. No length check is made here.
 			get { return (m_IsNameNull ? null : m_Name); }
 			set {
 				if (NameNullable != value)
 				{
 					SaveOriginal();
 					m_IsNameNull = (value == null);
-					if (value != null)
-						m_Name = value;
+					m_Name = value;
 				}
 			}
 		}

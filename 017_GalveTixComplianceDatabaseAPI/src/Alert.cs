@@ -576,14 +576,10 @@ namespace GalveTix.Compliance.Database.API
                 if (IgnoredOperatorNullable != value)
                 {
                     this.SaveOriginal();
-                    // Null only sets the flag and keeps the previous string, unlike
-                    // IsIgnoredOperatorNull, which also clears it.
+                    // Null sets the flag and clears the string, like IsIgnoredOperatorNull.
                     m_IsIgnoredOperatorNull = (value == null);
                     
-                    if (value != null)
-                    {
-                        this.m_IgnoredOperator = (System.String) value;
-                    }
+                    this.m_IgnoredOperator = (System.String) value;
                 }
             }
         }

@@ -525,10 +525,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					this.m_IsIgnoredOperatorNull = (value == null);
-					if (value != null)
-					{
-						this.m_IgnoredOperator = value;
-					}
+					this.m_IgnoredOperator = value;
 				}
 			}
 		}
@@ -628,10 +625,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					this.m_IsFieldNameNull = (value == null);
-					if (value != null)
-					{
-						this.m_FieldName = value;
-					}
+					this.m_FieldName = value;
 				}
 			}
 		}

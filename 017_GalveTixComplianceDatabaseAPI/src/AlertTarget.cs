@@ -304,7 +304,7 @@ namespace GalveTix.Compliance.Database.API
         if (FieldNameNullable != value) {
           SaveOriginal();
           m_IsFieldNameNull = value == null;
-          if (value != null) m_FieldName = value;
+          m_FieldName = value;
         }
       }
     }

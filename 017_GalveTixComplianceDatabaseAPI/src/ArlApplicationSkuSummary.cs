@@ -466,10 +466,7 @@ namespace GalveTix.Compliance.Database.API
                     SaveOriginal();
                     m_IsStagingPublisherNull  =   ( value == null );
 
-                    if( value != null )
-                    {
-                        this.m_StagingPublisher = value;
-                    }
+                    this.m_StagingPublisher = value;
                 }
             }
 		}
@@ -522,10 +519,7 @@ namespace GalveTix.Compliance.Database.API
                     SaveOriginal();
                     m_IsStagingSoftwareTitleNameNull  =   ( value == null );
 
-                    if( value != null )
-                    {
-                        this.m_StagingSoftwareTitleName = value;
-                    }
+                    this.m_StagingSoftwareTitleName = value;
                 }
             }
 		}
@@ -578,10 +572,7 @@ namespace GalveTix.Compliance.Database.API
                     SaveOriginal();
                     m_IsStagingSoftwareTitleVersionNull  =   ( value == null );
 
-                    if( value != null )
-                    {
-                        this.m_StagingSoftwareTitleVersion = value;
-                    }
+                    this.m_StagingSoftwareTitleVersion = value;
                 }
             }
 		}

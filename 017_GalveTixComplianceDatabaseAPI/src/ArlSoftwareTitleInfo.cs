@@ -752,12 +752,9 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsEditionNameNull = (null == value);
-					// A null write only sets the flag and leaves m_EditionName unchanged. The
-					// getter hides the stale text, but EditionName and Values still expose it.
-					if (null != value)
-					{
-						m_EditionName = value;
-					}
+					// A null write sets the flag and clears m_EditionName, so EditionName and Values
+					// return null too.
+					m_EditionName = value;
 				}
 			}
 		}
@@ -853,10 +850,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCategoryNull = (null == value);
-					if (null != value)
-					{
-						m_Category = value;
-					}
+					m_Category = value;
 				}
 			}
 		}
@@ -904,10 +898,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsClassificationResourceNameNull = (null == value);
-					if (null != value)
-					{
-						m_ClassificationResourceName = value;
-					}
+					m_ClassificationResourceName = value;
 				}
 			}
 		}
@@ -955,10 +946,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsClassificationDefaultValueNull = (null == value);
-					if (null != value)
-					{
-						m_ClassificationDefaultValue = value;
-					}
+					m_ClassificationDefaultValue = value;
 				}
 			}
 		}
@@ -1115,10 +1103,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCommentsNull = (null == value);
-					if (null != value)
-					{
-						m_Comments = value;
-					}
+					m_Comments = value;
 				}
 			}
 		}

@@ -67,14 +67,11 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 
-					// Assigning null only raises the flag and leaves the stored string as it was.
-					// A later non-null value overwrites it.
+					// Assigning null raises the flag and clears the stored string. A later non-null
+					// value overwrites it.
 					m_IsBusinessUnitIDNull = (value == null);
 
-					if (value != null)
-					{
-						m_BusinessUnitID = value;
-					}
+					m_BusinessUnitID = value;
 				}
 			}
 		}
@@ -108,7 +105,7 @@ namespace GalveTix.Compliance.Database.API
 		}
 
 		/// <summary>
-		/// XPO maps this to the CategoryID column. A null here only raises the empty flag.
+		/// XPO maps this to the CategoryID column. A null here raises the empty flag and clears the text.
 		/// </summary>
 		[Persistent("CategoryID")]
 		[XmlIgnore]
@@ -123,10 +120,7 @@ namespace GalveTix.Compliance.Database.API
 
 					m_IsCategoryIDNull = (value == null);
 
-					if (value != null)
-					{
-						m_CategoryID = value;
-					}
+					m_CategoryID = value;
 				}
 			}
 		}
@@ -160,7 +154,7 @@ namespace GalveTix.Compliance.Database.API
 		}
 
 		/// <summary>
-		/// XPO maps this to the CostCenterID column. A null here only raises the empty flag.
+		/// XPO maps this to the CostCenterID column. A null here raises the empty flag and clears the text.
 		/// </summary>
 		[Persistent("CostCenterID")]
 		[XmlIgnore]
@@ -175,10 +169,7 @@ namespace GalveTix.Compliance.Database.API
 
 					m_IsCostCenterIDNull = (value == null);
 
-					if (value != null)
-					{
-						m_CostCenterID = value;
-					}
+					m_CostCenterID = value;
 				}
 			}
 		}

@@ -515,8 +515,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsColumnNameResourceNameNull = value == null;
-					if (value != null)
-						m_ColumnNameResourceName = value;
+					m_ColumnNameResourceName = value;
 				}
 			}
 		}

@@ -350,10 +350,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     m_IsColumnNameResourceNameNull = (value == null);
-                    if (value != null)
-                    {
-                        m_ColumnNameResourceName = value;
-                    }
+                    m_ColumnNameResourceName = value;
                 }
             }
         }
@@ -412,10 +409,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     m_IsColumnNameNull = (value == null);
-                    if (value != null)
-                    {
-                        m_ColumnName = value;
-                    }
+                    m_ColumnName = value;
                 }
             }
         }

@@ -1029,9 +1029,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.ShortDescriptionNullable != value) {
 					SaveOriginal();
 					this.m_IsShortDescriptionNull = (value == null);
-					if (value != null) {
-						this.m_ShortDescription = value;
-					}
+					this.m_ShortDescription = value;
 				}
 			}
 		}
@@ -1069,9 +1067,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.AssetTypeNameNullable != value) {
 					SaveOriginal();
 					this.m_IsAssetTypeNameNull = (value == null);
-					if (value != null) {
-						this.m_AssetTypeName = value;
-					}
+					this.m_AssetTypeName = value;
 				}
 			}
 		}
@@ -1109,9 +1105,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.LocationNullable != value) {
 					SaveOriginal();
 					this.m_IsLocationNull = (value == null);
-					if (value != null) {
-						this.m_Location = value;
-					}
+					this.m_Location = value;
 				}
 			}
 		}
@@ -1149,9 +1143,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.DepartmentNullable != value) {
 					SaveOriginal();
 					this.m_IsDepartmentNull = (value == null);
-					if (value != null) {
-						this.m_Department = value;
-					}
+					this.m_Department = value;
 				}
 			}
 		}
@@ -1189,9 +1181,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.CostCenterNullable != value) {
 					SaveOriginal();
 					this.m_IsCostCenterNull = (value == null);
-					if (value != null) {
-						this.m_CostCenter = value;
-					}
+					this.m_CostCenter = value;
 				}
 			}
 		}
@@ -1229,9 +1219,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.CategoryNullable != value) {
 					SaveOriginal();
 					this.m_IsCategoryNull = (value == null);
-					if (value != null) {
-						this.m_Category = value;
-					}
+					this.m_Category = value;
 				}
 			}
 		}
@@ -1269,9 +1257,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.SerialNumberNullable != value) {
 					SaveOriginal();
 					this.m_IsSerialNumberNull = (value == null);
-					if (value != null) {
-						this.m_SerialNumber = value;
-					}
+					this.m_SerialNumber = value;
 				}
 			}
 		}
@@ -1309,9 +1295,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.AssetTagNullable != value) {
 					SaveOriginal();
 					this.m_IsAssetTagNull = (value == null);
-					if (value != null) {
-						this.m_AssetTag = value;
-					}
+					this.m_AssetTag = value;
 				}
 			}
 		}
@@ -1425,9 +1409,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.ManufacturerNullable != value) {
 					SaveOriginal();
 					this.m_IsManufacturerNull = (value == null);
-					if (value != null) {
-						this.m_Manufacturer = value;
-					}
+					this.m_Manufacturer = value;
 				}
 			}
 		}
@@ -1465,9 +1447,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.ManufacturerPartNoNullable != value) {
 					SaveOriginal();
 					this.m_IsManufacturerPartNoNull = (value == null);
-					if (value != null) {
-						this.m_ManufacturerPartNo = value;
-					}
+					this.m_ManufacturerPartNo = value;
 				}
 			}
 		}
@@ -1505,9 +1485,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.ModelNoNullable != value) {
 					SaveOriginal();
 					this.m_IsModelNoNull = (value == null);
-					if (value != null) {
-						this.m_ModelNo = value;
-					}
+					this.m_ModelNo = value;
 				}
 			}
 		}
@@ -1621,9 +1599,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.WarrantyTypeResourceNameNullable != value) {
 					SaveOriginal();
 					this.m_IsWarrantyTypeResourceNameNull = (value == null);
-					if (value != null) {
-						this.m_WarrantyTypeResourceName = value;
-					}
+					this.m_WarrantyTypeResourceName = value;
 				}
 			}
 		}
@@ -1661,9 +1637,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.WarrantyTypeDefaultValueNullable != value) {
 					SaveOriginal();
 					this.m_IsWarrantyTypeDefaultValueNull = (value == null);
-					if (value != null) {
-						this.m_WarrantyTypeDefaultValue = value;
-					}
+					this.m_WarrantyTypeDefaultValue = value;
 				}
 			}
 		}
@@ -1891,9 +1865,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.RequestNoNullable != value) {
 					SaveOriginal();
 					this.m_IsRequestNoNull = (value == null);
-					if (value != null) {
-						this.m_RequestNo = value;
-					}
+					this.m_RequestNo = value;
 				}
 			}
 		}
@@ -1931,9 +1903,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.CommentsNullable != value) {
 					SaveOriginal();
 					this.m_IsCommentsNull = (value == null);
-					if (value != null) {
-						this.m_Comments = value;
-					}
+					this.m_Comments = value;
 				}
 			}
 		}
@@ -1971,9 +1941,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.StatusResourceNameNullable != value) {
 					SaveOriginal();
 					this.m_IsStatusResourceNameNull = (value == null);
-					if (value != null) {
-						this.m_StatusResourceName = value;
-					}
+					this.m_StatusResourceName = value;
 				}
 			}
 		}
@@ -2011,9 +1979,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.StatusDefaultValueNullable != value) {
 					SaveOriginal();
 					this.m_IsStatusDefaultValueNull = (value == null);
-					if (value != null) {
-						this.m_StatusDefaultValue = value;
-					}
+					this.m_StatusDefaultValue = value;
 				}
 			}
 		}
@@ -2051,9 +2017,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.OperatingSystemNullable != value) {
 					SaveOriginal();
 					this.m_IsOperatingSystemNull = (value == null);
-					if (value != null) {
-						this.m_OperatingSystem = value;
-					}
+					this.m_OperatingSystem = value;
 				}
 			}
 		}
@@ -2091,9 +2055,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.ServicePackNullable != value) {
 					SaveOriginal();
 					this.m_IsServicePackNull = (value == null);
-					if (value != null) {
-						this.m_ServicePack = value;
-					}
+					this.m_ServicePack = value;
 				}
 			}
 		}
@@ -2131,9 +2093,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.ChassisTypeNullable != value) {
 					SaveOriginal();
 					this.m_IsChassisTypeNull = (value == null);
-					if (value != null) {
-						this.m_ChassisType = value;
-					}
+					this.m_ChassisType = value;
 				}
 			}
 		}
@@ -2285,9 +2245,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.AssignedUserNullable != value) {
 					SaveOriginal();
 					this.m_IsAssignedUserNull = (value == null);
-					if (value != null) {
-						this.m_AssignedUser = value;
-					}
+					this.m_AssignedUser = value;
 				}
 			}
 		}
@@ -2325,9 +2283,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.UserDomainNullable != value) {
 					SaveOriginal();
 					this.m_IsUserDomainNull = (value == null);
-					if (value != null) {
-						this.m_UserDomain = value;
-					}
+					this.m_UserDomain = value;
 				}
 			}
 		}
@@ -2517,9 +2473,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.IMEINullable != value) {
 					SaveOriginal();
 					this.m_IsIMEINull = (value == null);
-					if (value != null) {
-						this.m_IMEI = value;
-					}
+					this.m_IMEI = value;
 				}
 			}
 		}
@@ -2557,9 +2511,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.PhoneNoNullable != value) {
 					SaveOriginal();
 					this.m_IsPhoneNoNull = (value == null);
-					if (value != null) {
-						this.m_PhoneNo = value;
-					}
+					this.m_PhoneNo = value;
 				}
 			}
 		}
@@ -2597,9 +2549,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.EmailAddressNullable != value) {
 					SaveOriginal();
 					this.m_IsEmailAddressNull = (value == null);
-					if (value != null) {
-						this.m_EmailAddress = value;
-					}
+					this.m_EmailAddress = value;
 				}
 			}
 		}

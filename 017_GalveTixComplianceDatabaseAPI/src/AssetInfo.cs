@@ -458,8 +458,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsShortDescriptionNull = (value == null);
-                    if (value != null)
-                        m_ShortDescription = value;
+                    m_ShortDescription = value;
                 }
             }
         }
@@ -496,8 +495,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsAssetTypeNameNull = (value == null);
-                    if (value != null)
-                        m_AssetTypeName = value;
+                    m_AssetTypeName = value;
                 }
             }
         }
@@ -534,8 +532,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsLocationNull = (value == null);
-                    if (value != null)
-                        m_Location = value;
+                    m_Location = value;
                 }
             }
         }
@@ -572,8 +569,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsDepartmentNull = (value == null);
-                    if (value != null)
-                        m_Department = value;
+                    m_Department = value;
                 }
             }
         }
@@ -610,8 +606,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsCostCenterNull = (value == null);
-                    if (value != null)
-                        m_CostCenter = value;
+                    m_CostCenter = value;
                 }
             }
         }
@@ -648,8 +643,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsCategoryNull = (value == null);
-                    if (value != null)
-                        m_Category = value;
+                    m_Category = value;
                 }
             }
         }
@@ -686,8 +680,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsSerialNumberNull = (value == null);
-                    if (value != null)
-                        m_SerialNumber = value;
+                    m_SerialNumber = value;
                 }
             }
         }
@@ -724,8 +717,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsManufacturerNull = (value == null);
-                    if (value != null)
-                        m_Manufacturer = value;
+                    m_Manufacturer = value;
                 }
             }
         }
@@ -762,8 +754,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsModelNoNull = (value == null);
-                    if (value != null)
-                        m_ModelNo = value;
+                    m_ModelNo = value;
                 }
             }
         }
@@ -800,8 +791,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsAssetTagNull = (value == null);
-                    if (value != null)
-                        m_AssetTag = value;
+                    m_AssetTag = value;
                 }
             }
         }
@@ -838,8 +828,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsAssignedUserNull = (value == null);
-                    if (value != null)
-                        m_AssignedUser = value;
+                    m_AssignedUser = value;
                 }
             }
         }
@@ -876,8 +865,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsOperatingSystemNull = (value == null);
-                    if (value != null)
-                        m_OperatingSystem = value;
+                    m_OperatingSystem = value;
                 }
             }
         }

@@ -386,9 +386,8 @@ namespace GalveTix.Compliance.Database.API
 				if (CreationUserNullable != value) {
 					SaveOriginal();
 					m_IsCreationUserNull = (value == null);
-					// When value is null, the old string stays in the field but is hidden by the
-					// flag.
-					if (value != null) m_CreationUser = value;
+					// When value is null, the field is cleared as well as flagged.
+					m_CreationUser = value;
 				}
 			}
 		}
@@ -438,7 +437,7 @@ namespace GalveTix.Compliance.Database.API
 				if (UpdatedUserNullable != value) {
 					SaveOriginal();
 					m_IsUpdatedUserNull = (value == null);
-					if (value != null) m_UpdatedUser = value;
+					m_UpdatedUser = value;
 				}
 			}
 		}

@@ -491,11 +491,8 @@ namespace GalveTix.Compliance.Database.API
 					// set or clear the null flag
 					m_IsAssetTypeResourceNameNull = (value == null);
 		
-					if (value != null)
-					{
-						// save the new value
-						m_AssetTypeResourceName = value;
-					}
+					// save the new value
+					m_AssetTypeResourceName = value;
 				}
 			}
 		}
@@ -640,11 +637,8 @@ namespace GalveTix.Compliance.Database.API
 					// set or clear the null flag
 					m_IsXMLFileNull = (value == null);
 		
-					if (value != null)
-					{
-						// save the new value
-						m_XMLFile = value;
-					}
+					// save the new value
+					m_XMLFile = value;
 				}
 			}
 		}

@@ -374,10 +374,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsAssetTypeResourceNameNull = (value == null);
-					if (value != null)
-					{
-						m_AssetTypeResourceName = value;
-					}
+					m_AssetTypeResourceName = value;
 				}
 			}
 		}
@@ -421,10 +418,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsAssetTypeNameNull = (value == null);
-					if (value != null)
-					{
-						m_AssetTypeName = value;
-					}
+					m_AssetTypeName = value;
 				}
 			}
 		}
@@ -468,10 +462,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsXMLFileNull = (value == null);
-					if (value != null)
-					{
-						m_XMLFile = value;
-					}
+					m_XMLFile = value;
 				}
 			}
 		}

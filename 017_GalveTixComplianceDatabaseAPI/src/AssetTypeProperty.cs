@@ -383,7 +383,7 @@ namespace GalveTix.Compliance.Database.API {
                 {
                     SaveOriginal();
                     m_IsHardwareClassNameNull = (value == null);
-                    if (value != null) { m_HardwareClassName = value; }
+                    m_HardwareClassName = value;
                 } 
             }
         }

@@ -439,9 +439,9 @@ namespace GalveTix.Compliance.Database.API {
 				if (XMLSnippetNullable != value) {
 					SaveOriginal();
 					m_IsXMLSnippetNull = (value == null);
-					// A null only raises the flag. Any previous text stays in m_XMLSnippet and is
-					// still returned by the XMLSnippet getter.
-					if (value != null) m_XMLSnippet = value;
+					// A null raises the flag and clears m_XMLSnippet, so the XMLSnippet getter
+					// returns null too.
+					m_XMLSnippet = value;
 				}
 			}
 		}
@@ -478,7 +478,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (InsertXPathNullable != value) {
 					SaveOriginal();
 					m_IsInsertXPathNull = (value == null);
-					if (value != null) m_InsertXPath = value;
+					m_InsertXPath = value;
 				}
 			}
 		}

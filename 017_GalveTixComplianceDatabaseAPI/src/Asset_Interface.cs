@@ -21,9 +21,8 @@ namespace GalveTix.Compliance.Database.API
 		[XmlAttribute()]
 		public string SerialNumber
 		{
-			// Reads the text field even when the null flag is set. After SerialNumberNullable is
-			// set to null, this still returns the earlier text, while SerialNumberNullable returns
-			// null.
+			// Reads the text field without checking the null flag. SerialNumberNullable
+			// clears the field when set to null, so this returns null then too.
 			get
 			{
 				return m_SerialNumber;
@@ -73,12 +72,9 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsSerialNumberNull = (value == null);
-					// A null value only raises the flag. The previous text stays in
-					// m_SerialNumber, which is what SerialNumber goes on returning.
-					if (value != null)
-					{
-						m_SerialNumber = value;
-					}
+					// A null value raises the flag and clears m_SerialNumber, so SerialNumber
+					// returns null too.
+					m_SerialNumber = value;
 				}
 			}
 		}
@@ -157,16 +153,13 @@ namespace GalveTix.Compliance.Database.API
 			}
 			set
 			{
-				// As with SerialNumberNullable, null only sets the flag and leaves the old tag
-				// readable through AssetTag.
+				// As with SerialNumberNullable, null sets the flag and clears the tag, so AssetTag
+				// returns null too.
 				if (AssetTagNullable != value)
 				{
 					SaveOriginal();
 					m_IsAssetTagNull = (value == null);
-					if (value != null)
-					{
-						m_AssetTag = value;
-					}
+					m_AssetTag = value;
 				}
 			}
 		}
@@ -434,16 +427,13 @@ namespace GalveTix.Compliance.Database.API
 			}
 			set
 			{
-				// Null only raises the flag. The previous number stays readable through
-				// PrimaryPurchaseOrderNo.
+				// Null raises the flag and clears the number, so PrimaryPurchaseOrderNo returns
+				// null too.
 				if (PrimaryPurchaseOrderNoNullable != value)
 				{
 					SaveOriginal();
 					m_IsPrimaryPurchaseOrderNoNull = (value == null);
-					if (value != null)
-					{
-						m_PrimaryPurchaseOrderNo = value;
-					}
+					m_PrimaryPurchaseOrderNo = value;
 				}
 			}
 		}
@@ -621,15 +611,12 @@ namespace GalveTix.Compliance.Database.API
 			}
 			set
 			{
-				// Null only sets the flag and keeps the old name in m_Manufacturer.
+				// Null sets the flag and clears m_Manufacturer.
 				if (ManufacturerNullable != value)
 				{
 					SaveOriginal();
 					m_IsManufacturerNull = (value == null);
-					if (value != null)
-					{
-						m_Manufacturer = value;
-					}
+					m_Manufacturer = value;
 				}
 			}
 		}
@@ -685,10 +672,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsManufacturerPartNoNull = (value == null);
-					if (value != null)
-					{
-						m_ManufacturerPartNo = value;
-					}
+					m_ManufacturerPartNo = value;
 				}
 			}
 		}
@@ -744,10 +728,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsModelNoNull = (value == null);
-					if (value != null)
-					{
-						m_ModelNo = value;
-					}
+					m_ModelNo = value;
 				}
 			}
 		}
@@ -1248,10 +1229,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsInventoryAgentNull = (value == null);
-					if (value != null)
-					{
-						m_InventoryAgent = value;
-					}
+					m_InventoryAgent = value;
 				}
 			}
 		}
@@ -1367,10 +1345,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsInventoryAgentManualNull = (value == null);
-					if (value != null)
-					{
-						m_InventoryAgentManual = value;
-					}
+					m_InventoryAgentManual = value;
 				}
 			}
 		}
@@ -1426,10 +1401,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsRequestNoNull = (value == null);
-					if (value != null)
-					{
-						m_RequestNo = value;
-					}
+					m_RequestNo = value;
 				}
 			}
 		}
@@ -1486,10 +1458,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsPartNoNull = (value == null);
-					if (value != null)
-					{
-						m_PartNo = value;
-					}
+					m_PartNo = value;
 				}
 			}
 		}

@@ -647,10 +647,7 @@ namespace GalveTix.Compliance.Database.API
 					this.SaveOriginal();
 
 					this.m_IsBusinessUnitIDNull	= (value == null);
-					if (value != null)
-					{
-						this.m_BusinessUnitID	= value;
-					}
+					this.m_BusinessUnitID	= value;
 				}
 			}
 		}
@@ -697,10 +694,7 @@ namespace GalveTix.Compliance.Database.API
 					this.SaveOriginal();
 
 					this.m_IsCostCenterIDNull	= (value == null);
-					if (value != null)
-					{
-						this.m_CostCenterID	= value;
-					}
+					this.m_CostCenterID	= value;
 				}
 			}
 		}
@@ -747,10 +741,7 @@ namespace GalveTix.Compliance.Database.API
 					this.SaveOriginal();
 
 					this.m_IsLocationIDNull	= (value == null);
-					if (value != null)
-					{
-						this.m_LocationID	= value;
-					}
+					this.m_LocationID	= value;
 				}
 			}
 		}

@@ -1016,10 +1016,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     this.m_IsLicensePartNoNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_LicensePartNo = (string)value;
-                    }
+                    this.m_LicensePartNo = (string)value;
                 }
             }
         }
@@ -1338,10 +1335,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     this.m_IsBusinessUnitIDNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_BusinessUnitID = (string)value;
-                    }
+                    this.m_BusinessUnitID = (string)value;
                 }
             }
         }
@@ -1398,10 +1392,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     this.m_IsCategoryIDNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_CategoryID = (string)value;
-                    }
+                    this.m_CategoryID = (string)value;
                 }
             }
         }
@@ -1458,10 +1449,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     this.m_IsCostCenterIDNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_CostCenterID = (string)value;
-                    }
+                    this.m_CostCenterID = (string)value;
                 }
             }
         }
@@ -1518,10 +1506,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     this.m_IsLocationIDNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_LocationID = (string)value;
-                    }
+                    this.m_LocationID = (string)value;
                 }
             }
         }

@@ -441,10 +441,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     this.m_IsWebUIRelativeURLNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_WebUIRelativeURL = value;
-                    }
+                    this.m_WebUIRelativeURL = value;
                 }
             }
         }

@@ -319,10 +319,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsOperatorLoginNull = (value == null);
-					if (value != null)
-					{
-						m_OperatorLogin = value;
-					}
+					m_OperatorLogin = value;
 				}
 			}
 		}
@@ -419,10 +416,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsBatchProcessorHostnameNull = (value == null);
-					if (value != null)
-					{
-						m_BatchProcessorHostname = value;
-					}
+					m_BatchProcessorHostname = value;
 				}
 			}
 		}
@@ -659,10 +653,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsOutputNull = (value == null);
-					if (value != null)
-					{
-						m_Output = value;
-					}
+					m_Output = value;
 				}
 			}
 		}
@@ -706,10 +697,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsGroupNameNull = (value == null);
-					if (value != null)
-					{
-						m_GroupName = value;
-					}
+					m_GroupName = value;
 				}
 			}
 		}
@@ -753,10 +741,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsTenantUIDNull = (value == null);
-					if (value != null)
-					{
-						m_TenantUID = value;
-					}
+					m_TenantUID = value;
 				}
 			}
 		}
@@ -800,10 +785,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsRawMessageNull = (value == null);
-					if (value != null)
-					{
-						m_RawMessage = value;
-					}
+					m_RawMessage = value;
 				}
 			}
 		}

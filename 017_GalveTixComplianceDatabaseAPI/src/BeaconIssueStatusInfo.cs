@@ -410,12 +410,8 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsIssueDetailNull = (value == null);
-					// Setting null only raises the flag and leaves m_IssueDetail in place; the
-					// getter hides it.
-					if (value != null)
-					{
-						m_IssueDetail = value;
-					}
+					// Setting null raises the flag and clears m_IssueDetail.
+					m_IssueDetail = value;
 				}
 			}
 		}

@@ -379,8 +379,7 @@ set
                 {
 					SaveOriginal();
 					m_IsAgentScheduleDataNull = (value == null);
-					if (value != null)
-						m_AgentScheduleData = value;
+					m_AgentScheduleData = value;
                 }
 			}
 		} 

@@ -680,12 +680,9 @@ namespace GalveTix.Compliance.Database.API
 				if (this.NameResourceNameNullable != value)
 				{
 					this.SaveOriginal();
-					// Null raises the flag but keeps the old string in the field.
+					// Null raises the flag and clears the string in the field.
 					m_IsNameResourceNameNull = (value == null);
-					if (value != null)
-					{
-						m_NameResourceName = value;
-					}
+					m_NameResourceName = value;
 				}
 			}
 		}

@@ -359,8 +359,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsDescriptionNull = value == null ;
-				    if ( value != null )
-					m_Description = value;
+				    m_Description = value;
 				}
 		    }
 		}
@@ -408,8 +407,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsNameResourceNameNull = value == null ;
-				    if ( value != null )
-					m_NameResourceName = value;
+				    m_NameResourceName = value;
 				}
 		    }
 		}
@@ -457,8 +455,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsDescriptionResourceNameNull = value == null ;
-				    if ( value != null )
-					m_DescriptionResourceName = value;
+				    m_DescriptionResourceName = value;
 				}
 		    }
 		}

@@ -518,8 +518,7 @@ namespace GalveTix.Compliance.Database.API
         {
           this.SaveOriginal();
           this.m_IsActionNull = value == null;
-          if (value != null)
-            this.m_Action = (String)value;
+          this.m_Action = (String)value;
         }
       }
     }
@@ -577,8 +576,7 @@ namespace GalveTix.Compliance.Database.API
         {
           this.SaveOriginal();
           this.m_IsFENLERENRecordKeyNull = value == null;
-          if (value != null)
-            this.m_FENLERENRecordKey = (String)value;
+          this.m_FENLERENRecordKey = (String)value;
         }
       }
     }
@@ -694,8 +692,7 @@ namespace GalveTix.Compliance.Database.API
         {
           this.SaveOriginal();
           this.m_IsRecordDescriptionNull = value == null;
-          if (value != null)
-            this.m_RecordDescription = (String)value;
+          this.m_RecordDescription = (String)value;
         }
       }
     }
@@ -753,8 +750,7 @@ namespace GalveTix.Compliance.Database.API
         {
           this.SaveOriginal();
           this.m_IsMessageNull = value == null;
-          if (value != null)
-            this.m_Message = (String)value;
+          this.m_Message = (String)value;
         }
       }
     }

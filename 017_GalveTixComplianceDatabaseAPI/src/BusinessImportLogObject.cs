@@ -672,10 +672,7 @@ namespace GalveTix.Compliance.Database.API
 					this.SaveOriginal();
 
 					this.m_IsObjectNameNull = (value == null);
-					if (value != null) 
-					{
-						this.m_ObjectName = value;
-					}
+					this.m_ObjectName = value;
 				}
 			}
 		}
@@ -739,10 +736,7 @@ namespace GalveTix.Compliance.Database.API
 					this.SaveOriginal();
 
 					this.m_IsObjectTypeNull = (value == null);
-					if (value != null) 
-					{
-						this.m_ObjectType = value;
-					}
+					this.m_ObjectType = value;
 				}
 			}
 		}

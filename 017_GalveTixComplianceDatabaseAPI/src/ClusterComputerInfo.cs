@@ -769,9 +769,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsUpdatedUserNull = (value == null);
-					if (value != null) {
-						m_UpdatedUser = value;
-					}
+					m_UpdatedUser = value;
 				}
 			}
 		}
@@ -867,9 +865,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCreationUserNull = (value == null);
-					if (value != null) {
-						m_CreationUser = value;
-					}
+					m_CreationUser = value;
 				}
 			}
 		}
@@ -932,9 +928,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsInventoryAgentNull = (value == null);
-					if (value != null) {
-						m_InventoryAgent = value;
-					}
+					m_InventoryAgent = value;
 				}
 			}
 		}
@@ -981,9 +975,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsClusterTypeNameNull = (value == null);
-					if (value != null) {
-						m_ClusterTypeName = value;
-					}
+					m_ClusterTypeName = value;
 				}
 			}
 		}
@@ -1030,9 +1022,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsClusterInventorySourceNull = (value == null);
-					if (value != null) {
-						m_ClusterInventorySource = value;
-					}
+					m_ClusterInventorySource = value;
 				}
 			}
 		}
@@ -1226,9 +1216,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsComputerNameNull = (value == null);
-					if (value != null) {
-						m_ComputerName = value;
-					}
+					m_ComputerName = value;
 				}
 			}
 		}
@@ -1275,9 +1263,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsComputerInventoryAgentNull = (value == null);
-					if (value != null) {
-						m_ComputerInventoryAgent = value;
-					}
+					m_ComputerInventoryAgent = value;
 				}
 			}
 		}
@@ -1373,9 +1359,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsComputerInventorySourceNull = (value == null);
-					if (value != null) {
-						m_ComputerInventorySource = value;
-					}
+					m_ComputerInventorySource = value;
 				}
 			}
 		}
@@ -1422,9 +1406,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsNodeStateNull = (value == null);
-					if (value != null) {
-						m_NodeState = value;
-					}
+					m_NodeState = value;
 				}
 			}
 		}

@@ -689,8 +689,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsUpdatedUserNull = value == null;
-					if (value != null)
-						this.m_UpdatedUser = value;
+					this.m_UpdatedUser = value;
 				}
 			}
 		}
@@ -774,8 +773,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsCreationUserNull = value == null;
-					if (value != null)
-						this.m_CreationUser = value;
+					this.m_CreationUser = value;
 				}
 			}
 		}
@@ -834,8 +832,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsInventoryAgentNull = value == null;
-					if (value != null)
-						this.m_InventoryAgent = value;
+					this.m_InventoryAgent = value;
 				}
 			}
 		}
@@ -876,8 +873,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsClusterTypeNameNull = value == null;
-					if (value != null)
-						this.m_ClusterTypeName = value;
+					this.m_ClusterTypeName = value;
 				}
 			}
 		}
@@ -918,8 +914,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsClusterInventorySourceNull = value == null;
-					if (value != null)
-						this.m_ClusterInventorySource = value;
+					this.m_ClusterInventorySource = value;
 				}
 			}
 		}
@@ -1089,8 +1084,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsComputerNameNull = value == null;
-					if (value != null)
-						this.m_ComputerName = value;
+					this.m_ComputerName = value;
 				}
 			}
 		}
@@ -1131,8 +1125,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsComputerInventoryAgentNull = value == null;
-					if (value != null)
-						this.m_ComputerInventoryAgent = value;
+					this.m_ComputerInventoryAgent = value;
 				}
 			}
 		}
@@ -1216,8 +1209,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsComputerInventorySourceNull = value == null;
-					if (value != null)
-						this.m_ComputerInventorySource = value;
+					this.m_ComputerInventorySource = value;
 				}
 			}
 		}
@@ -1258,8 +1250,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsNodeStateNull = value == null;
-					if (value != null)
-						this.m_NodeState = value;
+					this.m_NodeState = value;
 				}
 			}
 		}

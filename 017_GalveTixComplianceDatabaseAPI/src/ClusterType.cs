@@ -469,13 +469,9 @@ namespace GalveTix.Compliance.Database.API
                 if (XMLFileNullable != value)
                 {
                     SaveOriginal();
-                    // When the value is null, only the flag is cleared and m_XMLFile is left as it
-                    // was. The getter hides that leftover text because the flag is now set.
+                    // When the value is null, the flag is set and m_XMLFile is cleared as well.
                     m_IsXMLFileNull = (value == null);
-                    if (value != null)
-                    {
-                        m_XMLFile = value;
-                    }
+                    m_XMLFile = value;
                 }
             }
         }

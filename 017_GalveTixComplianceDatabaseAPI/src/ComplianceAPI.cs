@@ -326,10 +326,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsInstanceNameNull = value == null;
-                    if (value != null)
-                    {
-                        m_InstanceName = value;
-                    }
+                    m_InstanceName = value;
                 }
             }
         }

@@ -329,8 +329,8 @@ namespace GalveTix.Compliance.Database.API
 					// 256 characters or fewer, and null, are accepted.
 					if (value != null && value.Length > 256)
 						throw new System.ArgumentOutOfRangeException("ComputerName", value, string.Format("Length of value {0} must be less than {1}", value.Length, 256));
-					// ComputerName keeps the flag and the text in step, unlike
-					// ComputerNameNullable, which leaves the old text in place on null.
+					// ComputerName keeps the flag and the text in step, as ComputerNameNullable
+					// does.
 					m_IsComputerNameNull = (value == null);
 					m_ComputerName = value;
 				}
@@ -359,11 +359,9 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsComputerNameNull = (value == null);
-					// Setting null keeps the previous text in m_ComputerName while the flag hides
-					// it, so ComputerName can still return the old string after this property was
-					// set to null; only this property and the indexer honour the flag.
-					if (value != null)
-						m_ComputerName = value;
+					// Setting null clears m_ComputerName as well as raising the flag, so ComputerName
+					// also returns null after this property was set to null.
+					m_ComputerName = value;
 				}
 			}
 		}

@@ -157,12 +157,9 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.OperatingSystemNullable != value) {
 					SaveOriginal();
 					m_IsOperatingSystemNull = (value == null);
-					// When the value is null, only the flag changes. m_OperatingSystem keeps its
-					// previous text, and the OperatingSystem getter returns that text rather than
-					// null.
-					if (value != null) {
- 						m_OperatingSystem = value;   
-					}					
+					// When the value is null, the flag is set and m_OperatingSystem is cleared, so
+					// the OperatingSystem getter returns null too.
+					m_OperatingSystem = value;					
 				}
 			}
 		}
@@ -205,11 +202,8 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.ServicePackNullable != value) {
 					SaveOriginal();
 					m_IsServicePackNull = (value == null);
-					// On null, the earlier text stays in m_ServicePack and is still returned by
-					// ServicePack.
-					if (value != null) {
- 						m_ServicePack = value;   
-					}					
+					// On null, m_ServicePack is cleared as well, so ServicePack returns null too.
+					m_ServicePack = value;					
 				}
 			}
 		}
@@ -347,11 +341,8 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.ProcessorTypeNullable != value) {
 					SaveOriginal();
 					m_IsProcessorTypeNull = (value == null);
-					// On null, only the flag changes and the previous processor text is kept in
-					// the field.
-					if (value != null) {
- 						m_ProcessorType = value;   
-					}					
+					// On null, the flag is set and the processor text is cleared.
+					m_ProcessorType = value;					
 				}
 			}
 		}
@@ -392,9 +383,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.ProcessorTypeDefaultNullable != value) {
 					SaveOriginal();
 					m_IsProcessorTypeDefaultNull = (value == null);
-					if (value != null) {
- 						m_ProcessorTypeDefault = value;   
-					}					
+					m_ProcessorTypeDefault = value;					
 				}
 			}
 		}
@@ -826,9 +815,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.IPAddressNullable != value) {
 					SaveOriginal();
 					m_IsIPAddressNull = (value == null);
-					if (value != null) {
- 						m_IPAddress = value;   
-					}					
+					m_IPAddress = value;					
 				}
 			}
 		}
@@ -869,9 +856,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.MACAddressNullable != value) {
 					SaveOriginal();
 					m_IsMACAddressNull = (value == null);
-					if (value != null) {
- 						m_MACAddress = value;   
-					}					
+					m_MACAddress = value;					
 				}
 			}
 		}
@@ -911,9 +896,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.ManufacturerNullable != value) {
 					SaveOriginal();
 					m_IsManufacturerNull = (value == null);
-					if (value != null) {
- 						m_Manufacturer = value;   
-					}					
+					m_Manufacturer = value;					
 				}
 			}
 		}
@@ -953,9 +936,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.ModelNoNullable != value) {
 					SaveOriginal();
 					m_IsModelNoNull = (value == null);
-					if (value != null) {
- 						m_ModelNo = value;   
-					}					
+					m_ModelNo = value;					
 				}
 			}
 		}
@@ -995,9 +976,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.ModelNoDefaultNullable != value) {
 					SaveOriginal();
 					m_IsModelNoDefaultNull = (value == null);
-					if (value != null) {
- 						m_ModelNoDefault = value;   
-					}					
+					m_ModelNoDefault = value;					
 				}
 			}
 		}
@@ -1037,11 +1016,8 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.SerialNoNullable != value) {
 					SaveOriginal();
 					m_IsSerialNoNull = (value == null);
-					// On null, only the null flag is updated and the old serial text remains in
-					// m_SerialNo.
-					if (value != null) {
- 						m_SerialNo = value;   
-					}					
+					// On null, the null flag is set and m_SerialNo is cleared.
+					m_SerialNo = value;					
 				}
 			}
 		}

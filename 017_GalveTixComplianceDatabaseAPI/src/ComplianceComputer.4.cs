@@ -233,10 +233,8 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsHostIDNull = (value == null);
-					// Setting null only raises the flag. The old string stays in m_HostID but is
-					// hidden by the getters through the flag.
-					if (value != null)
-						m_HostID = (string) value;
+					// Setting null raises the flag and clears m_HostID.
+					m_HostID = (string) value;
 				}
 			}
 		}
@@ -275,12 +273,10 @@ namespace GalveTix.Compliance.Database.API
 			{
 				if(FirmwareSerialNumberNullable != value)
 				{
-					// The null write path hides the string without clearing it, unlike
-					// IsFirmwareSerialNumberNull, which also clears the field.
+					// The null write path clears the string as well, like IsFirmwareSerialNumberNull.
 					SaveOriginal();
 					m_IsFirmwareSerialNumberNull = (value == null);
-					if (value != null)
-						m_FirmwareSerialNumber = (string) value;
+					m_FirmwareSerialNumber = (string) value;
 				}
 			}
 		}
@@ -323,8 +319,7 @@ namespace GalveTix.Compliance.Database.API
 					// is applied on this path.
 					SaveOriginal();
 					m_IsMachineIDNull = (value == null);
-					if (value != null)
-						m_MachineID = (string) value;
+					m_MachineID = (string) value;
 				}
 			}
 		}

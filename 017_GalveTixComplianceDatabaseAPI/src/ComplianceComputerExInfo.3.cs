@@ -883,10 +883,7 @@ namespace GalveTix.Compliance.Database.API
 					this.SaveOriginal();
 
 					m_IsComplianceComputerTypeNameNull = (value == null);
-					if (value != null)
-					{
-						m_ComplianceComputerTypeName = value;
-					}
+					m_ComplianceComputerTypeName = value;
 				}
 			}
 		}
@@ -943,10 +940,7 @@ namespace GalveTix.Compliance.Database.API
 					this.SaveOriginal();
 
 					m_IsComputerNameNull = (value == null);
-					if (value != null)
-					{
-						m_ComputerName = value;
-					}
+					m_ComputerName = value;
 				}
 			}
 		}

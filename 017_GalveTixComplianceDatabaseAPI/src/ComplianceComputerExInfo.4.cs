@@ -32,8 +32,8 @@ namespace GalveTix.Compliance.Database.API
         {
             get
             {
-                // Reads the raw field without looking at the null flag. After DomainNameNullable
-                // is set to null, this still returns the last non-null text.
+                // Reads the raw field without looking at the null flag. DomainNameNullable
+                // clears the field when set to null, so this returns null then too.
                 return this.m_DomainName;
             }
             
@@ -90,14 +90,11 @@ namespace GalveTix.Compliance.Database.API
                 if (this.DomainNameNullable != value)
                 {
                     this.SaveOriginal();
-                    // The flag is set before the field so a null assignment only raises the flag
-                    // and leaves the old text in m_DomainName.
+                    // A null assignment raises the flag and clears m_DomainName.
                     this.m_IsDomainNameNull = (value == null);
                     // No length check on this path, unlike the DomainName setter, so values
                     // written here are not limited to 100 characters.
-                    if (value != null) {
-                        this.m_DomainName = value;
-                    }
+                    this.m_DomainName = value;
                 }
             }
         }
@@ -265,11 +262,8 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsOperatingSystemNull = (value == null);
-                    // Null leaves m_OperatingSystem as it was, so OperatingSystem keeps returning
-                    // the old text while this property returns null.
-                    if (value != null) {
-                        this.m_OperatingSystem = value;
-                    }
+                    // Null clears m_OperatingSystem as well, so OperatingSystem returns null too.
+                    this.m_OperatingSystem = value;
                 }
             }
         }
@@ -333,10 +327,8 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsServicePackNull = (value == null);
-                    // Null only raises the flag; the old text is kept in m_ServicePack.
-                    if (value != null) {
-                        this.m_ServicePack = value;
-                    }
+                    // Null raises the flag and clears m_ServicePack.
+                    this.m_ServicePack = value;
                 }
             }
         }
@@ -659,11 +651,9 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsProcessorTypeNull = (value == null);
-                    // Null raises the flag and keeps the old text in the field, where
-                    // ProcessorType still returns it.
-                    if (value != null) {
-                        this.m_ProcessorType = value;
-                    }
+                    // Null raises the flag and clears the field, so ProcessorType returns null
+                    // too.
+                    this.m_ProcessorType = value;
                 }
             }
         }
@@ -856,11 +846,9 @@ namespace GalveTix.Compliance.Database.API
                 if (this.ChassisTypeNullable != value)
                 {
                     this.SaveOriginal();
-                    // Null only raises the flag; the old text stays in m_ChassisType.
+                    // Null raises the flag and clears m_ChassisType.
                     this.m_IsChassisTypeNull = (value == null);
-                    if (value != null) {
-                        this.m_ChassisType = value;
-                    }
+                    this.m_ChassisType = value;
                 }
             }
         }
@@ -1181,11 +1169,9 @@ namespace GalveTix.Compliance.Database.API
                 if (this.IPAddressNullable != value)
                 {
                     this.SaveOriginal();
-                    // Null only raises the flag; IPAddress still returns the old text.
+                    // Null raises the flag and clears the field; IPAddress returns null too.
                     this.m_IsIPAddressNull = (value == null);
-                    if (value != null) {
-                        this.m_IPAddress = value;
-                    }
+                    this.m_IPAddress = value;
                 }
             }
         }
@@ -1246,11 +1232,9 @@ namespace GalveTix.Compliance.Database.API
                 if (this.MACAddressNullable != value)
                 {
                     this.SaveOriginal();
-                    // Null raises the flag and keeps the old text in m_MACAddress.
+                    // Null raises the flag and clears m_MACAddress.
                     this.m_IsMACAddressNull = (value == null);
-                    if (value != null) {
-                        this.m_MACAddress = value;
-                    }
+                    this.m_MACAddress = value;
                 }
             }
         }
@@ -1311,11 +1295,9 @@ namespace GalveTix.Compliance.Database.API
                 if (this.ManufacturerNullable != value)
                 {
                     this.SaveOriginal();
-                    // Null raises the flag; the previous text stays in the field.
+                    // Null raises the flag and clears the field.
                     this.m_IsManufacturerNull = (value == null);
-                    if (value != null) {
-                        this.m_Manufacturer = value;
-                    }
+                    this.m_Manufacturer = value;
                 }
             }
         }
@@ -1378,9 +1360,7 @@ namespace GalveTix.Compliance.Database.API
                     this.SaveOriginal();
                     // Null raises the flag without clearing m_ModelNo.
                     this.m_IsModelNoNull = (value == null);
-                    if (value != null) {
-                        this.m_ModelNo = value;
-                    }
+                    this.m_ModelNo = value;
                 }
             }
         }
@@ -1441,11 +1421,9 @@ namespace GalveTix.Compliance.Database.API
                 if (this.SerialNoNullable != value)
                 {
                     this.SaveOriginal();
-                    // Null raises the flag; SerialNo keeps returning the old text.
+                    // Null raises the flag and clears the field; SerialNo returns null too.
                     this.m_IsSerialNoNull = (value == null);
-                    if (value != null) {
-                        this.m_SerialNo = value;
-                    }
+                    this.m_SerialNo = value;
                 }
             }
         }
@@ -1506,11 +1484,9 @@ namespace GalveTix.Compliance.Database.API
                 if (this.IMEINullable != value)
                 {
                     this.SaveOriginal();
-                    // Null raises the flag and leaves m_IMEI as it was.
+                    // Null raises the flag and clears m_IMEI.
                     this.m_IsIMEINull = (value == null);
-                    if (value != null) {
-                        this.m_IMEI = value;
-                    }
+                    this.m_IMEI = value;
                 }
             }
         }
@@ -1573,9 +1549,7 @@ namespace GalveTix.Compliance.Database.API
                     this.SaveOriginal();
                     // Null raises the flag without clearing m_PhoneNo.
                     this.m_IsPhoneNoNull = (value == null);
-                    if (value != null) {
-                        this.m_PhoneNo = value;
-                    }
+                    this.m_PhoneNo = value;
                 }
             }
         }
@@ -1636,11 +1610,9 @@ namespace GalveTix.Compliance.Database.API
                 if (this.EmailAddressNullable != value)
                 {
                     this.SaveOriginal();
-                    // Null raises the flag; the old address stays in the field.
+                    // Null raises the flag and clears the field.
                     this.m_IsEmailAddressNull = (value == null);
-                    if (value != null) {
-                        this.m_EmailAddress = value;
-                    }
+                    this.m_EmailAddress = value;
                 }
             }
         }
@@ -1702,11 +1674,9 @@ namespace GalveTix.Compliance.Database.API
                 if (this.LocationIDNullable != value)
                 {
                     this.SaveOriginal();
-                    // Null raises the flag and keeps the old text in m_LocationID.
+                    // Null raises the flag and clears m_LocationID.
                     this.m_IsLocationIDNull = (value == null);
-                    if (value != null) {
-                        this.m_LocationID = value;
-                    }
+                    this.m_LocationID = value;
                 }
             }
         }
@@ -1767,11 +1737,9 @@ namespace GalveTix.Compliance.Database.API
                 if (this.BusinessUnitIDNullable != value)
                 {
                     this.SaveOriginal();
-                    // Null raises the flag; BusinessUnitID still returns the previous text.
+                    // Null raises the flag and clears the field; BusinessUnitID returns null too.
                     this.m_IsBusinessUnitIDNull = (value == null);
-                    if (value != null) {
-                        this.m_BusinessUnitID = value;
-                    }
+                    this.m_BusinessUnitID = value;
                 }
             }
         }

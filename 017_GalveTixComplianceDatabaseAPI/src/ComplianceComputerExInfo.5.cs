@@ -69,16 +69,13 @@ namespace GalveTix.Compliance.Database.API
 				if (this.CostCenterIDNullable != value)
 				{
 					this.SaveOriginal();
-					// Assigning null here only raises the flag and leaves m_CostCenterID
-					// untouched. CostCenterID, which returns the field directly, then keeps
-					// showing the old string while CostCenterIDNullable returns null.
+					// Assigning null here raises the flag and clears m_CostCenterID, so
+					// CostCenterID, which returns the field directly, returns null as
+					// CostCenterIDNullable does.
 					this.m_IsCostCenterIDNull = (value == null);
 					// No length limit is applied on this path, so values loaded from the column
 					// are stored as they are.
-					if (value != null)
-					{
-						this.m_CostCenterID = value;
-					}
+					this.m_CostCenterID = value;
 				}
 			}
 		}
@@ -125,16 +122,13 @@ namespace GalveTix.Compliance.Database.API
 			}
 			set
 			{
-				// Null against null is equal, so repeated clears are no-ops. Setting null keeps
-				// the old string in m_CategoryID, and CategoryID still returns it.
+				// Null against null is equal, so repeated clears are no-ops. Setting null clears
+				// m_CategoryID, so CategoryID returns null too.
 				if (this.CategoryIDNullable != value)
 				{
 					this.SaveOriginal();
 					this.m_IsCategoryIDNull = (value == null);
-					if (value != null)
-					{
-						this.m_CategoryID = value;
-					}
+					this.m_CategoryID = value;
 				}
 			}
 		}
@@ -243,16 +237,13 @@ namespace GalveTix.Compliance.Database.API
 			}
 			set
 			{
-				// Only the flag changes on null, and the old agent string stays visible through
-				// InventoryAgent.
+				// On null the flag is set and the agent string is cleared, so InventoryAgent
+				// returns null too.
 				if (this.InventoryAgentNullable != value)
 				{
 					this.SaveOriginal();
 					this.m_IsInventoryAgentNull = (value == null);
-					if (value != null)
-					{
-						this.m_InventoryAgent = value;
-					}
+					this.m_InventoryAgent = value;
 				}
 			}
 		}
@@ -418,10 +409,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsUpdatedUserNull = (value == null);
-					if (value != null)
-					{
-						this.m_UpdatedUser = value;
-					}
+					this.m_UpdatedUser = value;
 				}
 			}
 		}
@@ -526,10 +514,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsCreationUserNull = (value == null);
-					if (value != null)
-					{
-						this.m_CreationUser = value;
-					}
+					this.m_CreationUser = value;
 				}
 			}
 		}
@@ -635,10 +620,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsShortDescriptionNull = (value == null);
-					if (value != null)
-					{
-						this.m_ShortDescription = value;
-					}
+					this.m_ShortDescription = value;
 				}
 			}
 		}
@@ -688,10 +670,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsAssetTypeNameNull = (value == null);
-					if (value != null)
-					{
-						this.m_AssetTypeName = value;
-					}
+					this.m_AssetTypeName = value;
 				}
 			}
 		}
@@ -741,10 +720,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsAssetTagNull = (value == null);
-					if (value != null)
-					{
-						this.m_AssetTag = value;
-					}
+					this.m_AssetTag = value;
 				}
 			}
 		}
@@ -795,10 +771,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsStatusResourceNameNull = (value == null);
-					if (value != null)
-					{
-						this.m_StatusResourceName = value;
-					}
+					this.m_StatusResourceName = value;
 				}
 			}
 		}
@@ -848,10 +821,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsStatusDefaultValueNull = (value == null);
-					if (value != null)
-					{
-						this.m_StatusDefaultValue = value;
-					}
+					this.m_StatusDefaultValue = value;
 				}
 			}
 		}
@@ -905,10 +875,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsCommentsNull = (value == null);
-					if (value != null)
-					{
-						this.m_Comments = value;
-					}
+					this.m_Comments = value;
 				}
 			}
 		}
@@ -1178,10 +1145,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsRequestNoNull = (value == null);
-					if (value != null)
-					{
-						this.m_RequestNo = value;
-					}
+					this.m_RequestNo = value;
 				}
 			}
 		}
@@ -1286,10 +1250,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsWarrantyTypeResourceNameNull = (value == null);
-					if (value != null)
-					{
-						this.m_WarrantyTypeResourceName = value;
-					}
+					this.m_WarrantyTypeResourceName = value;
 				}
 			}
 		}
@@ -1339,10 +1300,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsWarrantyTypeDefaultValueNull = (value == null);
-					if (value != null)
-					{
-						this.m_WarrantyTypeDefaultValue = value;
-					}
+					this.m_WarrantyTypeDefaultValue = value;
 				}
 			}
 		}

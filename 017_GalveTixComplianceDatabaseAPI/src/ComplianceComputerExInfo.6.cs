@@ -40,7 +40,7 @@ namespace GalveTix.Compliance.Database.API
 				if (AssignedUserNullable != value) {
 					SaveOriginal();
 					m_IsAssignedUserNull = (value == null);
-					if (value != null) m_AssignedUser = value; /* if not null change value else keep old value*/
+					m_AssignedUser = value; /* null clears the value too */
 				}
 			}
 		}
@@ -72,7 +72,7 @@ namespace GalveTix.Compliance.Database.API
 				if (ManufacturerPartNoNullable != value) {
 					SaveOriginal();
 					m_IsManufacturerPartNoNull = (value == null);
-					if (value != null) m_ManufacturerPartNo = value; /* if not null change value else keep old value*/
+					m_ManufacturerPartNo = value; /* null clears the value too */
 				}
 			}
 		}
@@ -220,7 +220,7 @@ namespace GalveTix.Compliance.Database.API
 				if (CategoryNullable != value) {
 					SaveOriginal();
 					m_IsCategoryNull = (value == null);
-					if (value != null) m_Category = value; /* if not null change value else keep old value*/
+					m_Category = value; /* null clears the value too */
 				}
 			}
 		}
@@ -252,7 +252,7 @@ namespace GalveTix.Compliance.Database.API
 				if (SerialNumberNullable != value) {
 					SaveOriginal();
 					m_IsSerialNumberNull = (value == null);
-					if (value != null) m_SerialNumber = value; /* if not null change value else keep old value*/
+					m_SerialNumber = value; /* null clears the value too */
 				}
 			}
 		}
@@ -371,7 +371,7 @@ namespace GalveTix.Compliance.Database.API
 				if (UserDomainNullable != value) {
 					SaveOriginal();
 					m_IsUserDomainNull = (value == null);
-					if (value != null) m_UserDomain = value; /* if not null change value else keep old value*/
+					m_UserDomain = value; /* null clears the value too */
 				}
 			}
 		}
@@ -432,7 +432,7 @@ namespace GalveTix.Compliance.Database.API
 				if (LocationNullable != value) {
 					SaveOriginal();
 					m_IsLocationNull = (value == null);
-					if (value != null) m_Location = value; /* if not null change value else keep old value*/
+					m_Location = value; /* null clears the value too */
 				}
 			}
 		}
@@ -464,7 +464,7 @@ namespace GalveTix.Compliance.Database.API
 				if (DepartmentNullable != value) {
 					SaveOriginal();
 					m_IsDepartmentNull = (value == null);
-					if (value != null) m_Department = value; /* if not null change value else keep old value*/
+					m_Department = value; /* null clears the value too */
 				}
 			}
 		}
@@ -496,7 +496,7 @@ namespace GalveTix.Compliance.Database.API
 				if (CostCenterNullable != value) {
 					SaveOriginal();
 					m_IsCostCenterNull = (value == null);
-					if (value != null) m_CostCenter = value; /* if not null change value else keep old value*/
+					m_CostCenter = value; /* null clears the value too */
 				}
 			}
 		}
@@ -528,7 +528,7 @@ namespace GalveTix.Compliance.Database.API
 				if (HostIdentifyingNumberNullable != value) {
 					SaveOriginal();
 					m_IsHostIdentifyingNumberNull = (value == null);
-					if (value != null) m_HostIdentifyingNumber = value; /* if not null change value else keep old value*/
+					m_HostIdentifyingNumber = value; /* null clears the value too */
 				}
 			}
 		}

@@ -747,9 +747,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsComputerTypeNull = (value == null);
-					if( value != null ) { 
-						m_ComputerType = value; 
-					}
+					m_ComputerType = value;
 				}
 			}
 		}
@@ -794,9 +792,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsManufacturerNull = (value == null);
-					if( value != null ) { 
-						m_Manufacturer = value; 
-					}
+					m_Manufacturer = value;
 				}
 			}
 		}
@@ -841,9 +837,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsModelNoNull = (value == null);
-					if( value != null ) { 
-						m_ModelNo = value; 
-					}
+					m_ModelNo = value;
 				}
 			}
 		}
@@ -888,9 +882,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsFirmwareSerialNumberNull = (value == null);
-					if( value != null ) { 
-						m_FirmwareSerialNumber = value; 
-					}
+					m_FirmwareSerialNumber = value;
 				}
 			}
 		}
@@ -935,9 +927,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsHostTypeNull = (value == null);
-					if( value != null ) { 
-						m_HostType = value; 
-					}
+					m_HostType = value;
 				}
 			}
 		}
@@ -982,9 +972,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsMACAddressNull = (value == null);
-					if( value != null ) { 
-						m_MACAddress = value; 
-					}
+					m_MACAddress = value;
 				}
 			}
 		}
@@ -1029,9 +1017,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsMachineIDNull = (value == null);
-					if( value != null ) { 
-						m_MachineID = value; 
-					}
+					m_MachineID = value;
 				}
 			}
 		}
@@ -1120,9 +1106,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsSerialNoNull = (value == null);
-					if( value != null ) { 
-						m_SerialNo = value; 
-					}
+					m_SerialNo = value;
 				}
 			}
 		}
@@ -1185,9 +1169,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsOperatingSystemNull = (value == null);
-					if( value != null ) { 
-						m_OperatingSystem = value; 
-					}
+					m_OperatingSystem = value;
 				}
 			}
 		}
@@ -1232,9 +1214,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsHostIDNull = (value == null);
-					if( value != null ) { 
-						m_HostID = value; 
-					}
+					m_HostID = value;
 				}
 			}
 		}
@@ -1279,9 +1259,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsComputerNameNull = (value == null);
-					if( value != null ) { 
-						m_ComputerName = value; 
-					}
+					m_ComputerName = value;
 				}
 			}
 		}
@@ -1371,9 +1349,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsHostIdentifyingNumberNull = (value == null);
-					if( value != null ) { 
-						m_HostIdentifyingNumber = value; 
-					}
+					m_HostIdentifyingNumber = value;
 				}
 			}
 		}
@@ -1463,9 +1439,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsVMNameNull = (value == null);
-					if( value != null ) { 
-						m_VMName = value; 
-					}
+					m_VMName = value;
 				}
 			}
 		}
@@ -1510,9 +1484,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsVMTypeNull = (value == null);
-					if( value != null ) { 
-						m_VMType = value; 
-					}
+					m_VMType = value;
 				}
 			}
 		}
@@ -1602,9 +1574,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsPartitionIDNull = (value == null);
-					if( value != null ) { 
-						m_PartitionID = value; 
-					}
+					m_PartitionID = value;
 				}
 			}
 		}

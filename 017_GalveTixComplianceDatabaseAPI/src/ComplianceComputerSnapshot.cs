@@ -356,8 +356,7 @@ public class ComplianceComputerSnapshot : GalveTix.Database.API.DatabaseObject, 
 			{
 				SaveOriginal();
 				m_IsComputerNameNull = (value == null);
-				if (value != null)
-					m_ComputerName = value;
+				m_ComputerName = value;
 			    }
 		}
 	}
@@ -389,8 +388,7 @@ public class ComplianceComputerSnapshot : GalveTix.Database.API.DatabaseObject, 
 			{
 				SaveOriginal();
 				m_IsDomainNull = (value == null);
-				if (value != null)
-					m_Domain = value;
+				m_Domain = value;
 			    }
 		}
 	}
@@ -422,8 +420,7 @@ public class ComplianceComputerSnapshot : GalveTix.Database.API.DatabaseObject, 
 			{
 				SaveOriginal();
 				m_IsLocationIDNull = (value == null);
-				if (value != null)
-					m_LocationID = value;
+				m_LocationID = value;
 			    }
 		}
 	}
@@ -455,8 +452,7 @@ public class ComplianceComputerSnapshot : GalveTix.Database.API.DatabaseObject, 
 			{
 				SaveOriginal();
 				m_IsBusinessUnitIDNull = (value == null);
-				if (value != null)
-					m_BusinessUnitID = value;
+				m_BusinessUnitID = value;
 			    }
 		}
 	}
@@ -488,8 +484,7 @@ public class ComplianceComputerSnapshot : GalveTix.Database.API.DatabaseObject, 
 			{
 				SaveOriginal();
 				m_IsCostCenterIDNull = (value == null);
-				if (value != null)
-					m_CostCenterID = value;
+				m_CostCenterID = value;
 			    }
 		}
 	}
@@ -521,8 +516,7 @@ public class ComplianceComputerSnapshot : GalveTix.Database.API.DatabaseObject, 
 			{
 				SaveOriginal();
 				m_IsCategoryIDNull = (value == null);
-				if (value != null)
-					m_CategoryID = value;
+				m_CategoryID = value;
 			    }
 		}
 	}

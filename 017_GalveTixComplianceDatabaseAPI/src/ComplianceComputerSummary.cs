@@ -526,9 +526,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (ComputerNameNullable != value) {
 					SaveOriginal();
 					m_IsComputerNameNull = value == null;
-					if (value != null) {
-						m_ComputerName = value;
-					}
+					m_ComputerName = value;
 				}
 			}
 		}
@@ -572,9 +570,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (DomainNameNullable != value) {
 					SaveOriginal();
 					m_IsDomainNameNull = value == null;
-					if (value != null) {
-						m_DomainName = value;
-					}
+					m_DomainName = value;
 				}
 			}
 		}
@@ -618,9 +614,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (OperatingSystemNullable != value) {
 					SaveOriginal();
 					m_IsOperatingSystemNull = value == null;
-					if (value != null) {
-						m_OperatingSystem = value;
-					}
+					m_OperatingSystem = value;
 				}
 			}
 		}
@@ -712,9 +706,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (ManufacturerNullable != value) {
 					SaveOriginal();
 					m_IsManufacturerNull = value == null;
-					if (value != null) {
-						m_Manufacturer = value;
-					}
+					m_Manufacturer = value;
 				}
 			}
 		}
@@ -758,9 +750,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (ModelNoNullable != value) {
 					SaveOriginal();
 					m_IsModelNoNull = value == null;
-					if (value != null) {
-						m_ModelNo = value;
-					}
+					m_ModelNo = value;
 				}
 			}
 		}
@@ -804,9 +794,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (SerialNoNullable != value) {
 					SaveOriginal();
 					m_IsSerialNoNull = value == null;
-					if (value != null) {
-						m_SerialNo = value;
-					}
+					m_SerialNo = value;
 				}
 			}
 		}
@@ -850,9 +838,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (AssignedUserNullable != value) {
 					SaveOriginal();
 					m_IsAssignedUserNull = value == null;
-					if (value != null) {
-						m_AssignedUser = value;
-					}
+					m_AssignedUser = value;
 				}
 			}
 		}
@@ -896,9 +882,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (CalculatedUserNullable != value) {
 					SaveOriginal();
 					m_IsCalculatedUserNull = value == null;
-					if (value != null) {
-						m_CalculatedUser = value;
-					}
+					m_CalculatedUser = value;
 				}
 			}
 		}
@@ -1006,9 +990,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (InstanceNameNullable != value) {
 					SaveOriginal();
 					m_IsInstanceNameNull = value == null;
-					if (value != null) {
-						m_InstanceName = value;
-					}
+					m_InstanceName = value;
 				}
 			}
 		}

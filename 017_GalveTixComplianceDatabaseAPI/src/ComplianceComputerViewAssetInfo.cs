@@ -585,10 +585,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsAssetTagNull = (value == null);
-					if (value != null)
-					{
-						m_AssetTag = value;
-					}
+					m_AssetTag = value;
 				}
 			}
 		}
@@ -637,10 +634,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsAssetNameNull = (value == null);
-					if (value != null)
-					{
-						m_AssetName = value;
-					}
+					m_AssetName = value;
 				}
 			}
 		}
@@ -689,10 +683,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsAssetSerialNumberNull = (value == null);
-					if (value != null)
-					{
-						m_AssetSerialNumber = value;
-					}
+					m_AssetSerialNumber = value;
 				}
 			}
 		}

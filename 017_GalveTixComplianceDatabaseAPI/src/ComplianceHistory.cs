@@ -2117,10 +2117,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 	        SaveOriginal();
 					m_IsFieldNameNull = (value == null);
-					if (value != null)
-					{
-	        m_FieldName = value;
-					}
+					m_FieldName = value;
 				}				
       }
     }
@@ -2180,10 +2177,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 	        SaveOriginal();
 					m_IsOldValueNull = (value == null);
-					if (value != null)
-					{
-	        m_OldValue = value;
-					}
+					m_OldValue = value;
 				}				
       }
     }
@@ -2243,10 +2237,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 	        SaveOriginal();
 					m_IsNewValueNull = (value == null);
-					if (value != null)
-					{
-	        m_NewValue = value;
-					}
+					m_NewValue = value;
 				}				
       }
     }
@@ -2430,10 +2421,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 	        SaveOriginal();
 					m_IsCommentsNull = (value == null);
-					if (value != null)
-					{
-	        m_Comments = value;
-					}
+					m_Comments = value;
 				}				
       }
     }

@@ -654,10 +654,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsOperatorNameNull = (value == null);
-					if (value != null)
-					{
-						this.m_OperatorName = value;
-					}
+					this.m_OperatorName = value;
 				}
 			}
 		}
@@ -723,10 +720,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsEmailNull = (value == null);
-					if (value != null)
-					{
-						this.m_Email = value;
-					}
+					this.m_Email = value;
 				}
 			}
 		}
@@ -775,10 +769,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsJobTitleNull = (value == null);
-					if (value != null)
-					{
-						this.m_JobTitle = value;
-					}
+					this.m_JobTitle = value;
 				}
 			}
 		}
@@ -885,10 +876,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsCreationUserNull = (value == null);
-					if (value != null)
-					{
-						this.m_CreationUser = value;
-					}
+					this.m_CreationUser = value;
 				}
 			}
 		}
@@ -954,10 +942,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsUpdatedUserNull = (value == null);
-					if (value != null)
-					{
-						this.m_UpdatedUser = value;
-					}
+					this.m_UpdatedUser = value;
 				}
 			}
 		}
@@ -1064,10 +1049,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsBusinessReportingTokenNull = (value == null);
-					if (value != null)
-					{
-						this.m_BusinessReportingToken = value;
-					}
+					this.m_BusinessReportingToken = value;
 				}
 			}
 		}

@@ -330,10 +330,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsOperatorLoginNull = value == null;
-                    if (value != null)
-                    {
-                        m_OperatorLogin = value;
-                    }
+                    m_OperatorLogin = value;
                 }
             }
         }
@@ -384,10 +381,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsOperatorNameNull = value == null;
-                    if (value != null)
-                    {
-                        m_OperatorName = value;
-                    }
+                    m_OperatorName = value;
                 }
             }
         }
@@ -459,10 +453,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsCurrencyNull = value == null;
-                    if (value != null)
-                    {
-                        m_Currency = value;
-                    }
+                    m_Currency = value;
                 }
             }
         }
@@ -513,10 +504,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsEmailNull = value == null;
-                    if (value != null)
-                    {
-                        m_Email = value;
-                    }
+                    m_Email = value;
                 }
             }
         }

@@ -328,7 +328,7 @@ namespace GalveTix.Compliance.Database.API
                     m_IsCreationUserNull = (value == null);
                     // A non-null value is stored without the 128-character check made by
                     // CreationUser, so XPO loads pass unchecked.
-                    if (value != null) m_CreationUser = value;                
+                    m_CreationUser = value;                
                 }
             }
 		}

@@ -477,8 +477,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsComplianceSearchTypeNull = value == null;
-					if (value != null)
-						m_ComplianceSearchType = value;
+					m_ComplianceSearchType = value;
 				}
 			}
 		}

@@ -367,10 +367,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsCommentNull = (value == null);
-					if (value != null)
-					{
-						m_Comment = value;
-					}
+					m_Comment = value;
 				}
 			}
 		}

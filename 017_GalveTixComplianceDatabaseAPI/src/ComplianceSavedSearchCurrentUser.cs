@@ -628,10 +628,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal ( ) ;
                     m_IsSearchNameNull = (value == null) ;
-                    if ( value != null )
-                    {
-                        m_SearchName = value ;
-                    }
+                    m_SearchName = value ;
                 }
             }
             get
@@ -677,10 +674,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal ( ) ;
                     m_IsDescriptionNull = (value == null) ;
-                    if ( value != null )
-                    {
-                        m_Description = value ;
-                    }
+                    m_Description = value ;
                 }
             }
             get
@@ -726,10 +720,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal ( ) ;
                     m_IsSearchGridLayoutNull = (value == null) ;
-                    if ( value != null )
-                    {
-                        m_SearchGridLayout = value ;
-                    }
+                    m_SearchGridLayout = value ;
                 }
             }
             get
@@ -775,10 +766,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal ( ) ;
                     m_IsSearchSQLNull = (value == null) ;
-                    if ( value != null )
-                    {
-                        m_SearchSQL = value ;
-                    }
+                    m_SearchSQL = value ;
                 }
             }
             get
@@ -846,10 +834,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal ( ) ;
                     m_IsSearchMappingNull = (value == null) ;
-                    if ( value != null )
-                    {
-                        m_SearchMapping = value ;
-                    }
+                    m_SearchMapping = value ;
                 }
             }
             get
@@ -895,10 +880,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal ( ) ;
                     m_IsSearchXMLNull = (value == null) ;
-                    if ( value != null )
-                    {
-                        m_SearchXML = value ;
-                    }
+                    m_SearchXML = value ;
                 }
             }
             get
@@ -980,10 +962,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal ( ) ;
                     m_IsModifiedByNull = (value == null) ;
-                    if ( value != null )
-                    {
-                        m_ModifiedBy = value ;
-                    }
+                    m_ModifiedBy = value ;
                 }
             }
             get
@@ -1249,10 +1228,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal ( ) ;
                     m_IsSavedSearchLinkNull = (value == null) ;
-                    if ( value != null )
-                    {
-                        m_SavedSearchLink = value ;
-                    }
+                    m_SavedSearchLink = value ;
                 }
             }
             get
@@ -1298,10 +1274,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal ( ) ;
                     m_IsSavedSearchFilterNull = (value == null) ;
-                    if ( value != null )
-                    {
-                        m_SavedSearchFilter = value ;
-                    }
+                    m_SavedSearchFilter = value ;
                 }
             }
             get

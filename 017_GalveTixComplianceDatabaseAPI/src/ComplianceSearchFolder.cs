@@ -413,9 +413,7 @@ namespace GalveTix.Compliance.Database.API {
 		        if (this.NameNullable != value) {
 			        SaveOriginal();
 			        m_IsNameNull = (value == null);
-			        if (value != null) {
-    			        m_Name = value;
-			        }
+			        m_Name = value;
 		        }
 	        }
         }
@@ -502,9 +500,7 @@ namespace GalveTix.Compliance.Database.API {
 		        if (this.PathNullable != value) {
 			        SaveOriginal();
 			        m_IsPathNull = (value == null);
-			        if (value != null) {
-    			        m_Path = value;
-			        }
+			        m_Path = value;
 		        }
 	        }
         }
@@ -698,9 +694,7 @@ namespace GalveTix.Compliance.Database.API {
 		        if (this.NameResourceNameNullable != value) {
 			        SaveOriginal();
 			        m_IsNameResourceNameNull = (value == null);
-			        if (value != null) {
-    			        m_NameResourceName = value;
-			        }
+			        m_NameResourceName = value;
 		        }
 	        }
         }

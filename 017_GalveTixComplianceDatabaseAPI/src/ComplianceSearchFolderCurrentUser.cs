@@ -415,8 +415,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsNameNull	= value	== null;
-					if	(value !=	null)
-						m_Name = value;
+					m_Name = value;
 				}
 			}
 		}
@@ -513,8 +512,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsPathNull	= value	== null;
-					if	(value !=	null)
-						m_Path = value;
+					m_Path = value;
 				}
 			}
 		}

@@ -480,8 +480,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsNameNull = (value == null);
-					if (value != null)
-						m_Name = value;
+					m_Name = value;
 				}
 			}
 		}
@@ -537,8 +536,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsNameResourceNameNull = (value == null);
-					if (value != null)
-						m_NameResourceName = value;
+					m_NameResourceName = value;
 				}
 			}
 		}
@@ -673,8 +671,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsPathNull = (value == null);
-					if (value != null)
-						m_Path = value;
+					m_Path = value;
 				}
 			}
 		}

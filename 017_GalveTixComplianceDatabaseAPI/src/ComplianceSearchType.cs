@@ -626,10 +626,7 @@ namespace GalveTix.Compliance.Database.API
                     SaveOriginal();
 
                     this.m_IsTypeNameResourceNameNull = (value == null);
-                    if (value != null)
-                    {
-                        m_TypeNameResourceName = value;
-                    }
+                    m_TypeNameResourceName = value;
                 }
             }
         }
@@ -687,10 +684,7 @@ namespace GalveTix.Compliance.Database.API
                     SaveOriginal();
 
                     this.m_IsQuerySetupNull = (value == null);
-                    if (value != null)
-                    {
-                        m_QuerySetup = value;
-                    }
+                    m_QuerySetup = value;
                 }
             }
         }
@@ -748,10 +742,7 @@ namespace GalveTix.Compliance.Database.API
                     SaveOriginal();
 
                     this.m_IsQueryFilterNull = (value == null);
-                    if (value != null)
-                    {
-                        m_QueryFilter = value;
-                    }
+                    m_QueryFilter = value;
                 }
             }
         }
@@ -809,10 +800,7 @@ namespace GalveTix.Compliance.Database.API
                     SaveOriginal();
 
                     this.m_IsQueryTemplateNull = (value == null);
-                    if (value != null)
-                    {
-                        m_QueryTemplate = value;
-                    }
+                    m_QueryTemplate = value;
                 }
             }
         }

@@ -267,10 +267,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsSettingValueNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_SettingValue = value;
-                    }
+                    this.m_SettingValue = value;
                 }
             }
         }

@@ -876,8 +876,7 @@ namespace GalveTix.Compliance.Database.API
                 if (UserNameNullable != value) {
                     SaveOriginal();
                     m_IsUserNameNull = (value == null);
-                    if (value != null)
-                        m_UserName = value;
+                    m_UserName = value;
                 }
             }
         }
@@ -911,8 +910,7 @@ namespace GalveTix.Compliance.Database.API
                 if (SAMAccountNameNullable != value) {
                     SaveOriginal();
                     m_IsSAMAccountNameNull = (value == null);
-                    if (value != null)
-                        m_SAMAccountName = value;
+                    m_SAMAccountName = value;
                 }
             }
         }
@@ -978,8 +976,7 @@ namespace GalveTix.Compliance.Database.API
                 if (LocationIDNullable != value) {
                     SaveOriginal();
                     m_IsLocationIDNull = (value == null);
-                    if (value != null)
-                        m_LocationID = value;
+                    m_LocationID = value;
                 }
             }
         }
@@ -1013,8 +1010,7 @@ namespace GalveTix.Compliance.Database.API
                 if (BusinessUnitIDNullable != value) {
                     SaveOriginal();
                     m_IsBusinessUnitIDNull = (value == null);
-                    if (value != null)
-                        m_BusinessUnitID = value;
+                    m_BusinessUnitID = value;
                 }
             }
         }
@@ -1048,8 +1044,7 @@ namespace GalveTix.Compliance.Database.API
                 if (CostCenterIDNullable != value) {
                     SaveOriginal();
                     m_IsCostCenterIDNull = (value == null);
-                    if (value != null)
-                        m_CostCenterID = value;
+                    m_CostCenterID = value;
                 }
             }
         }
@@ -1083,8 +1078,7 @@ namespace GalveTix.Compliance.Database.API
                 if (CategoryIDNullable != value) {
                     SaveOriginal();
                     m_IsCategoryIDNull = (value == null);
-                    if (value != null)
-                        m_CategoryID = value;
+                    m_CategoryID = value;
                 }
             }
         }
@@ -1118,8 +1112,7 @@ namespace GalveTix.Compliance.Database.API
                 if (EmployeeNumberNullable != value) {
                     SaveOriginal();
                     m_IsEmployeeNumberNull = (value == null);
-                    if (value != null)
-                        m_EmployeeNumber = value;
+                    m_EmployeeNumber = value;
                 }
             }
         }
@@ -1185,8 +1178,7 @@ namespace GalveTix.Compliance.Database.API
                 if (FirstNameNullable != value) {
                     SaveOriginal();
                     m_IsFirstNameNull = (value == null);
-                    if (value != null)
-                        m_FirstName = value;
+                    m_FirstName = value;
                 }
             }
         }
@@ -1220,8 +1212,7 @@ namespace GalveTix.Compliance.Database.API
                 if (MiddleNameNullable != value) {
                     SaveOriginal();
                     m_IsMiddleNameNull = (value == null);
-                    if (value != null)
-                        m_MiddleName = value;
+                    m_MiddleName = value;
                 }
             }
         }
@@ -1255,8 +1246,7 @@ namespace GalveTix.Compliance.Database.API
                 if (LastNameNullable != value) {
                     SaveOriginal();
                     m_IsLastNameNull = (value == null);
-                    if (value != null)
-                        m_LastName = value;
+                    m_LastName = value;
                 }
             }
         }
@@ -1322,8 +1312,7 @@ namespace GalveTix.Compliance.Database.API
                 if (JobTitleNullable != value) {
                     SaveOriginal();
                     m_IsJobTitleNull = (value == null);
-                    if (value != null)
-                        m_JobTitle = value;
+                    m_JobTitle = value;
                 }
             }
         }
@@ -1357,8 +1346,7 @@ namespace GalveTix.Compliance.Database.API
                 if (BusinessPhoneNumberNullable != value) {
                     SaveOriginal();
                     m_IsBusinessPhoneNumberNull = (value == null);
-                    if (value != null)
-                        m_BusinessPhoneNumber = value;
+                    m_BusinessPhoneNumber = value;
                 }
             }
         }
@@ -1392,8 +1380,7 @@ namespace GalveTix.Compliance.Database.API
                 if (MobilePhoneNumberNullable != value) {
                     SaveOriginal();
                     m_IsMobilePhoneNumberNull = (value == null);
-                    if (value != null)
-                        m_MobilePhoneNumber = value;
+                    m_MobilePhoneNumber = value;
                 }
             }
         }
@@ -1427,8 +1414,7 @@ namespace GalveTix.Compliance.Database.API
                 if (FaxPhoneNumberNullable != value) {
                     SaveOriginal();
                     m_IsFaxPhoneNumberNull = (value == null);
-                    if (value != null)
-                        m_FaxPhoneNumber = value;
+                    m_FaxPhoneNumber = value;
                 }
             }
         }
@@ -1462,8 +1448,7 @@ namespace GalveTix.Compliance.Database.API
                 if (Address_StreetNullable != value) {
                     SaveOriginal();
                     m_IsAddress_StreetNull = (value == null);
-                    if (value != null)
-                        m_Address_Street = value;
+                    m_Address_Street = value;
                 }
             }
         }
@@ -1497,8 +1482,7 @@ namespace GalveTix.Compliance.Database.API
                 if (Address_CityNullable != value) {
                     SaveOriginal();
                     m_IsAddress_CityNull = (value == null);
-                    if (value != null)
-                        m_Address_City = value;
+                    m_Address_City = value;
                 }
             }
         }
@@ -1532,8 +1516,7 @@ namespace GalveTix.Compliance.Database.API
                 if (Address_StateNullable != value) {
                     SaveOriginal();
                     m_IsAddress_StateNull = (value == null);
-                    if (value != null)
-                        m_Address_State = value;
+                    m_Address_State = value;
                 }
             }
         }
@@ -1567,8 +1550,7 @@ namespace GalveTix.Compliance.Database.API
                 if (Address_ZIPNullable != value) {
                     SaveOriginal();
                     m_IsAddress_ZIPNull = (value == null);
-                    if (value != null)
-                        m_Address_ZIP = value;
+                    m_Address_ZIP = value;
                 }
             }
         }
@@ -1602,8 +1584,7 @@ namespace GalveTix.Compliance.Database.API
                 if (Address_CountryNullable != value) {
                     SaveOriginal();
                     m_IsAddress_CountryNull = (value == null);
-                    if (value != null)
-                        m_Address_Country = value;
+                    m_Address_Country = value;
                 }
             }
         }
@@ -1637,8 +1618,7 @@ namespace GalveTix.Compliance.Database.API
                 if (EmailNullable != value) {
                     SaveOriginal();
                     m_IsEmailNull = (value == null);
-                    if (value != null)
-                        m_Email = value;
+                    m_Email = value;
                 }
             }
         }
@@ -1672,8 +1652,7 @@ namespace GalveTix.Compliance.Database.API
                 if (AlternateEmailNullable != value) {
                     SaveOriginal();
                     m_IsAlternateEmailNull = (value == null);
-                    if (value != null)
-                        m_AlternateEmail = value;
+                    m_AlternateEmail = value;
                 }
             }
         }
@@ -1707,8 +1686,7 @@ namespace GalveTix.Compliance.Database.API
                 if (MessengerNullable != value) {
                     SaveOriginal();
                     m_IsMessengerNull = (value == null);
-                    if (value != null)
-                        m_Messenger = value;
+                    m_Messenger = value;
                 }
             }
         }
@@ -1866,8 +1844,7 @@ namespace GalveTix.Compliance.Database.API
                 if (CreationUserNullable != value) {
                     SaveOriginal();
                     m_IsCreationUserNull = (value == null);
-                    if (value != null)
-                        m_CreationUser = value;
+                    m_CreationUser = value;
                 }
             }
         }
@@ -1915,8 +1892,7 @@ namespace GalveTix.Compliance.Database.API
                 if (UpdatedUserNullable != value) {
                     SaveOriginal();
                     m_IsUpdatedUserNull = (value == null);
-                    if (value != null)
-                        m_UpdatedUser = value;
+                    m_UpdatedUser = value;
                 }
             }
         }
@@ -1996,8 +1972,7 @@ namespace GalveTix.Compliance.Database.API
                 if (InventoryAgentNullable != value) {
                     SaveOriginal();
                     m_IsInventoryAgentNull = (value == null);
-                    if (value != null)
-                        m_InventoryAgent = value;
+                    m_InventoryAgent = value;
                 }
             }
         }

@@ -436,10 +436,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCreationUserNull = (value == null);
-					if (value != null)
-					{
-						m_CreationUser = value;
-					}
+					m_CreationUser = value;
 				}
 			}
 		}
@@ -508,10 +505,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsUpdatedUserNull = (value == null);
-					if (value != null)
-					{
-						m_UpdatedUser = value;
-					}
+					m_UpdatedUser = value;
 				}
 			}
 		}

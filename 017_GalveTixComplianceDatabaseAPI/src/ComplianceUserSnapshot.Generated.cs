@@ -473,8 +473,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsUserNameNull = (value == null);
-					if(value != null)
-						m_UserName = value;
+					m_UserName = value;
 				}
 			}
 		}
@@ -512,8 +511,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsDomainNull = (value == null);
-					if(value != null)
-						m_Domain = value;
+					m_Domain = value;
 				}
 			}
 		}
@@ -551,8 +549,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsLocationIDNull = (value == null);
-					if(value != null)
-						m_LocationID = value;
+					m_LocationID = value;
 				}
 			}
 		}
@@ -590,8 +587,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsBusinessUnitIDNull = (value == null);
-					if(value != null)
-						m_BusinessUnitID = value;
+					m_BusinessUnitID = value;
 				}
 			}
 		}
@@ -629,8 +625,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCostCenterIDNull = (value == null);
-					if(value != null)
-						m_CostCenterID = value;
+					m_CostCenterID = value;
 				}
 			}
 		}
@@ -668,8 +663,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCategoryIDNull = (value == null);
-					if(value != null)
-						m_CategoryID = value;
+					m_CategoryID = value;
 				}
 			}
 		}

@@ -235,8 +235,7 @@ namespace GalveTix.Compliance.Database.API
 					return;
 				SaveOriginal();
 				m_IsResourceNameNull = (value == null);
-				if (value != null)
-					m_ResourceName = value;
+				m_ResourceName = value;
 			}
 		}
 		

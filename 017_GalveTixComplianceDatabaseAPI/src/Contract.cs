@@ -1802,10 +1802,9 @@ namespace GalveTix.Compliance.Database.API {
         {
           SaveOriginal();
           m_IsCommentsNull = (value == null);
-          // On null only the flag changes here. IsCommentsNull's setter is what also drops the
-          // stored string.
-          if (value != null)
-            m_Comments = value;
+          // On null the flag is set and the stored string is cleared, as IsCommentsNull's
+          // setter does.
+          m_Comments = value;
         }
       }
     }
@@ -2006,8 +2005,7 @@ namespace GalveTix.Compliance.Database.API {
         {
           SaveOriginal();
           m_IsLocationIDNull = (value == null);
-          if (value != null)
-            m_LocationID = value;
+          m_LocationID = value;
         }
       }
     }
@@ -2042,8 +2040,7 @@ namespace GalveTix.Compliance.Database.API {
         {
           SaveOriginal();
           m_IsBusinessUnitIDNull = (value == null);
-          if (value != null)
-            m_BusinessUnitID = value;
+          m_BusinessUnitID = value;
         }
       }
     }
@@ -2078,8 +2075,7 @@ namespace GalveTix.Compliance.Database.API {
         {
           SaveOriginal();
           m_IsCostCenterIDNull = (value == null);
-          if (value != null)
-            m_CostCenterID = value;
+          m_CostCenterID = value;
         }
       }
     }
@@ -2114,8 +2110,7 @@ namespace GalveTix.Compliance.Database.API {
         {
           SaveOriginal();
           m_IsCategoryIDNull = (value == null);
-          if (value != null)
-            m_CategoryID = value;
+          m_CategoryID = value;
         }
       }
     }
@@ -2718,8 +2713,7 @@ namespace GalveTix.Compliance.Database.API {
         {
           SaveOriginal();
           m_IsCreationUserNull = (value == null);
-          if (value != null)
-            m_CreationUser = value;
+          m_CreationUser = value;
         }
       }
     }
@@ -2768,8 +2762,7 @@ namespace GalveTix.Compliance.Database.API {
         {
           SaveOriginal();
           m_IsUpdatedUserNull = (value == null);
-          if (value != null)
-            m_UpdatedUser = value;
+          m_UpdatedUser = value;
         }
       }
     }

@@ -848,14 +848,10 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 
-					// A null write only raises the flag and keeps the old m_Location text in
-					// memory. Readers of Location still see that text until IsLocationNull is set,
-					// because only that setter clears the field.
+					// A null write raises the flag and clears m_Location, so readers of Location
+					// see null too.
 					m_IsLocationNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_Location = value;
-                    }
+                    this.m_Location = value;
 				}
 			}
 		}
@@ -901,10 +897,7 @@ namespace GalveTix.Compliance.Database.API
 					this.SaveOriginal();
 
 					m_IsDepartmentNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_Department = value;
-                    }
+                    this.m_Department = value;
 				}
 			}
 		}
@@ -950,10 +943,7 @@ namespace GalveTix.Compliance.Database.API
 					this.SaveOriginal();
 
 					m_IsCostCenterNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_CostCenter = value;
-                    }
+                    this.m_CostCenter = value;
 				}
 			}
 		}
@@ -999,10 +989,7 @@ namespace GalveTix.Compliance.Database.API
 					this.SaveOriginal();
 
 					m_IsCategoryNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_Category = value;
-                    }
+                    this.m_Category = value;
 				}
 			}
 		}
@@ -1048,10 +1035,7 @@ namespace GalveTix.Compliance.Database.API
 					this.SaveOriginal();
 
 					m_IsSerialNumberNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_SerialNumber = value;
-                    }
+                    this.m_SerialNumber = value;
 				}
 			}
 		}
@@ -1097,10 +1081,7 @@ namespace GalveTix.Compliance.Database.API
 					this.SaveOriginal();
 
 					m_IsManufacturerNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_Manufacturer = value;
-                    }
+                    this.m_Manufacturer = value;
 				}
 			}
 		}
@@ -1146,10 +1127,7 @@ namespace GalveTix.Compliance.Database.API
 					this.SaveOriginal();
 
 					m_IsModelNoNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_ModelNo = value;
-                    }
+                    this.m_ModelNo = value;
 				}
 			}
 		}
@@ -1195,10 +1173,7 @@ namespace GalveTix.Compliance.Database.API
 					this.SaveOriginal();
 
 					m_IsAssetTagNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_AssetTag = value;
-                    }
+                    this.m_AssetTag = value;
 				}
 			}
 		}
@@ -1244,10 +1219,7 @@ namespace GalveTix.Compliance.Database.API
 					this.SaveOriginal();
 
 					m_IsAssignedUserNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_AssignedUser = value;
-                    }
+                    this.m_AssignedUser = value;
 				}
 			}
 		}
@@ -1293,10 +1265,7 @@ namespace GalveTix.Compliance.Database.API
 					this.SaveOriginal();
 
 					m_IsOperatingSystemNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_OperatingSystem = value;
-                    }
+                    this.m_OperatingSystem = value;
 				}
 			}
 		}

@@ -540,10 +540,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsLongDescriptionNull = (value == null);
-					if (value != null)
-					{
-						m_LongDescription = value;
-					}
+					m_LongDescription = value;
 				}
 			}
 		}

@@ -390,10 +390,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsXMLSnippetNull = value == null;
-                    if (value != null)
-                    {
-                        m_XMLSnippet = value;
-                    }
+                    m_XMLSnippet = value;
                 }
             }
         }
@@ -454,10 +451,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsInsertXPathNull = value == null;
-                    if (value != null)
-                    {
-                        m_InsertXPath = value;
-                    }
+                    m_InsertXPath = value;
                 }
             }
         }

@@ -503,8 +503,7 @@ namespace GalveTix.Compliance.Database.API
 					// Save the original value and then modify the current.
 					this.SaveOriginal();
 					this.m_IsCreationUserNull = (value == null);
-					if (value != null)
-						this.m_CreationUser = value;
+					this.m_CreationUser = value;
 				}
 			}
         }
@@ -564,8 +563,7 @@ namespace GalveTix.Compliance.Database.API
 					// Save the original value and then modify the current.
 					this.SaveOriginal();
 					this.m_IsUpdatedUserNull = (value == null);
-					if (value != null)
-						this.m_UpdatedUser = value;
+					this.m_UpdatedUser = value;
 				}
 			}
         }

@@ -280,10 +280,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsGroupExIDNull = value == null;
-                    if (value != null)
-                    {
-                        m_GroupExID = value;
-                    }
+                    m_GroupExID = value;
                 }
             }
         }
@@ -331,10 +328,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsCategoryIDNull = value == null;
-                    if (value != null)
-                    {
-                        m_CategoryID = value;
-                    }
+                    m_CategoryID = value;
                 }
             }
         }

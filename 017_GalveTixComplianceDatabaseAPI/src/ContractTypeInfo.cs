@@ -276,8 +276,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsContractTypeResourceNameNull = (value == null);
-					if (value != null)
-						m_ContractTypeResourceName = value;
+					m_ContractTypeResourceName = value;
 				}
 			}
 		}
@@ -309,8 +308,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsContractTypeDefaultValueNull = (value == null);
-					if (value != null)
-						m_ContractTypeDefaultValue = value;
+					m_ContractTypeDefaultValue = value;
 				}
 			}
 		}
@@ -342,8 +340,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsPathResourceNameNull = (value == null);
-					if (value != null)
-						m_PathResourceName = value;
+					m_PathResourceName = value;
 				}
 			}
 		}
@@ -375,8 +372,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsPathDefaultValueNull = (value == null);
-					if (value != null)
-						m_PathDefaultValue = value;
+					m_PathDefaultValue = value;
 				}
 			}
 		}

@@ -577,8 +577,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCurrencyResourceIDNull = (value == null);
-					if (value != null)
-						m_CurrencyResourceID = value;
+					m_CurrencyResourceID = value;
 				}
 			}
 		}
@@ -680,8 +679,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsLongFormatNull = (value == null);
-					if (value != null)
-						m_LongFormat = value;
+					m_LongFormat = value;
 				}
 			}
 		}
@@ -762,8 +760,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsShortFormatNull = (value == null);
-					if (value != null)
-						m_ShortFormat = value;
+					m_ShortFormat = value;
 				}
 			}
 		}
@@ -820,8 +817,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCommentsNull = (value == null);
-					if (value != null)
-						m_Comments = value;
+					m_Comments = value;
 				}
 			}
 		}
@@ -861,8 +857,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCountriesNull = (value == null);
-					if (value != null)
-						m_Countries = value;
+					m_Countries = value;
 				}
 			}
 		}
@@ -979,8 +974,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsUpdatedUserNull = (value == null);
-					if (value != null)
-						m_UpdatedUser = value;
+					m_UpdatedUser = value;
 				}
 			}
 		}

@@ -250,10 +250,7 @@ namespace GalveTix.Compliance.Database.API
 				    SaveOriginal();
 
                     m_IsCurrencyResourceIDNull = value == null;
-                    if (value != null) 
-                    {
-                        m_CurrencyResourceID = value;
-                    }
+                    m_CurrencyResourceID = value;
                 }
             }
         }
@@ -295,10 +292,7 @@ namespace GalveTix.Compliance.Database.API
 				    SaveOriginal();
 
                     m_IsDefaultValueNull = value == null;
-                    if (value != null) 
-                    {
-                        m_DefaultValue = value;
-                    }
+                    m_DefaultValue = value;
                 }
             }
         }

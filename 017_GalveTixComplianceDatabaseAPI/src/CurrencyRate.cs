@@ -332,8 +332,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsUpdatedUserNull = (value == null);
-					if (value != null)
-						this.m_UpdatedUser = value;
+					this.m_UpdatedUser = value;
 				}
 			}
 		}

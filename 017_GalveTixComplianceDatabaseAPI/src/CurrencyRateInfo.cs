@@ -646,10 +646,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsCurrencyResourceIDNull = (value == null);
-                    if( value != null )
-                    {
-                        m_CurrencyResourceID = value;
-                    }
+                    m_CurrencyResourceID = value;
                 }
             } 
         }
@@ -912,10 +909,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsSnapshotResourceIDNull = (value == null);
-                    if( value != null )
-                    {
-                        m_SnapshotResourceID = value;
-                    }
+                    m_SnapshotResourceID = value;
                 }
             } 
         }

@@ -542,8 +542,7 @@ namespace GalveTix.Compliance.Database.API {
             case "TypeName":
               return TypeName;
             case "TitleResourceName":
-              // The flag is checked first because TitleResourceName can still hold a string after
-              // TitleResourceNameNullable was set to null. The indexer reports null in that case.
+              // The flag is checked first, so the indexer reports null whenever the flag is set.
               if (IsTitleResourceNameNull)
                 return null;
               return TitleResourceName;
@@ -694,11 +693,8 @@ namespace GalveTix.Compliance.Database.API {
         if (TitleResourceNameNullable != value) {
           SaveOriginal();
           m_IsTitleResourceNameNull = (value == null);
-          // A null value only sets the flag and keeps the old string in m_TitleResourceName.
-          // Readers that care about null must go through the flag, the indexer or this property.
-          if (value != null) {
-            m_TitleResourceName = value;
-          }
+          // A null value sets the flag and clears m_TitleResourceName.
+          m_TitleResourceName = value;
         }
       }
     }
@@ -779,10 +775,8 @@ namespace GalveTix.Compliance.Database.API {
         if (DefaultRuleDefinitionNullable != value) {
           SaveOriginal();
           m_IsDefaultRuleDefinitionNull = (value == null);
-          // A null value leaves the earlier string in place and only flags it as null.
-          if (value != null) {
-            m_DefaultRuleDefinition = value;
-          }
+          // A null value clears the string as well as flagging it as null.
+          m_DefaultRuleDefinition = value;
         }
       }
     }

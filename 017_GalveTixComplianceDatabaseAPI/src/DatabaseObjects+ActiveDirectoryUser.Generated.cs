@@ -326,10 +326,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsSidNull = (value == null);
-					if (value != null)
-					{
-						m_Sid = value;
-					}
+					m_Sid = value;
 				}
 			}
 

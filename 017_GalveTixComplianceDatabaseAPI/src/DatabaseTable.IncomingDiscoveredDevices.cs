@@ -24,10 +24,8 @@ namespace GalveTix.Compliance.Database.API
 		[XmlAttribute]
 		public String ScannedMacVendor
 		{
-			// This getter returns the backing field without checking the null flag. If the
-			// Nullable setter is given null, the previous text stays in the field and still comes
-			// back here. Read ScannedMacVendorNullable when a null column must be told apart from
-			// a stale value.
+			// This getter returns the backing field without checking the null flag. The
+			// Nullable setter clears the field when given null, so this returns null then too.
 			get
 			{
 			
@@ -80,12 +78,9 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsScannedMacVendorNull = (value == null);
 				
-					// On null only the flag changes and the old text stays in m_ScannedMacVendor.
-					// This is why the plain getter can still show it.
-					if (value != null)
-					{
-						m_ScannedMacVendor = value;
-					}
+					// On null the flag is set and m_ScannedMacVendor is cleared, so the plain getter
+					// returns null too.
+					m_ScannedMacVendor = value;
 					
 				}
 			}
@@ -205,10 +200,7 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsSQLDiscoveredByNull = (value == null);
 				
-					if (value != null)
-					{
-						m_SQLDiscoveredBy = value;
-					}
+					m_SQLDiscoveredBy = value;
 					
 				}
 			}
@@ -263,10 +255,7 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsSQLPortsNull = (value == null);
 				
-					if (value != null)
-					{
-						m_SQLPorts = value;
-					}
+					m_SQLPorts = value;
 					
 				}
 			}
@@ -556,10 +545,7 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsSNMP_snmpCommunityStringNull = (value == null);
 				
-					if (value != null)
-					{
-						m_SNMP_snmpCommunityString = value;
-					}
+					m_SNMP_snmpCommunityString = value;
 					
 				}
 			}
@@ -613,10 +599,7 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsSNMP_sysDescrNull = (value == null);
 				
-					if (value != null)
-					{
-						m_SNMP_sysDescr = value;
-					}
+					m_SNMP_sysDescr = value;
 					
 				}
 			}
@@ -670,10 +653,7 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsSNMP_sysObjectIDNull = (value == null);
 				
-					if (value != null)
-					{
-						m_SNMP_sysObjectID = value;
-					}
+					m_SNMP_sysObjectID = value;
 					
 				}
 			}
@@ -727,10 +707,7 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsSNMP_sysObjectIDSymbolicNull = (value == null);
 				
-					if (value != null)
-					{
-						m_SNMP_sysObjectIDSymbolic = value;
-					}
+					m_SNMP_sysObjectIDSymbolic = value;
 					
 				}
 			}
@@ -842,10 +819,7 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsSNMP_sysContactNull = (value == null);
 				
-					if (value != null)
-					{
-						m_SNMP_sysContact = value;
-					}
+					m_SNMP_sysContact = value;
 					
 				}
 			}
@@ -899,10 +873,7 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsSNMP_sysNameNull = (value == null);
 				
-					if (value != null)
-					{
-						m_SNMP_sysName = value;
-					}
+					m_SNMP_sysName = value;
 					
 				}
 			}
@@ -956,10 +927,7 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsSNMP_sysLocationNull = (value == null);
 				
-					if (value != null)
-					{
-						m_SNMP_sysLocation = value;
-					}
+					m_SNMP_sysLocation = value;
 					
 				}
 			}
@@ -1128,10 +1096,7 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsVirtualization_ProtocolNull = (value == null);
 				
-					if (value != null)
-					{
-						m_Virtualization_Protocol = value;
-					}
+					m_Virtualization_Protocol = value;
 					
 				}
 			}
@@ -1243,10 +1208,7 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsVirtualization_APITypeNull = (value == null);
 				
-					if (value != null)
-					{
-						m_Virtualization_APIType = value;
-					}
+					m_Virtualization_APIType = value;
 					
 				}
 			}
@@ -1301,10 +1263,7 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsVirtualization_APIVersionNull = (value == null);
 				
-					if (value != null)
-					{
-						m_Virtualization_APIVersion = value;
-					}
+					m_Virtualization_APIVersion = value;
 					
 				}
 			}
@@ -1416,10 +1375,7 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsVirtualization_VersionNull = (value == null);
 				
-					if (value != null)
-					{
-						m_Virtualization_Version = value;
-					}
+					m_Virtualization_Version = value;
 					
 				}
 			}

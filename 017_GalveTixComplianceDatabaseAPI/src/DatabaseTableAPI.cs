@@ -348,8 +348,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsDescriptionNull = value == null;
-					if(value != null)
-						this.m_Description = value;
+					this.m_Description = value;
 				}
 			}
 		}
@@ -468,8 +467,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsCreationUserNull = value == null;
-					if(value != null)
-						this.m_CreationUser = value;
+					this.m_CreationUser = value;
 				}
 			}
 		}
@@ -534,8 +532,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsUpdatedUserNull = value == null;
-					if(value != null)
-						this.m_UpdatedUser = value;
+					this.m_UpdatedUser = value;
 				}
 			}
 		}

@@ -1233,10 +1233,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsDeviceNameNull = (value == null);
-					if(value != null)
-					{
-						m_DeviceName = value;
-					}
+					m_DeviceName = value;
 				}
 			}
 		}
@@ -1277,10 +1274,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsDNSFullNameNull = (value == null);
-					if(value != null)
-					{
-						m_DNSFullName = value;
-					}
+					m_DNSFullName = value;
 				}
 			}
 		}
@@ -1321,10 +1315,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsNTDomainNameNull = (value == null);
-					if(value != null)
-					{
-						m_NTDomainName = value;
-					}
+					m_NTDomainName = value;
 				}
 			}
 		}
@@ -1365,10 +1356,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsIPAddressNull = (value == null);
-					if(value != null)
-					{
-						m_IPAddress = value;
-					}
+					m_IPAddress = value;
 				}
 			}
 		}
@@ -1409,10 +1397,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsIPSubnetNull = (value == null);
-					if(value != null)
-					{
-						m_IPSubnet = value;
-					}
+					m_IPSubnet = value;
 				}
 			}
 		}
@@ -1453,10 +1438,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsIPSubnetMaskNull = (value == null);
-					if(value != null)
-					{
-						m_IPSubnetMask = value;
-					}
+					m_IPSubnetMask = value;
 				}
 			}
 		}
@@ -1497,10 +1479,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsPhysicalAddressNull = (value == null);
-					if(value != null)
-					{
-						m_PhysicalAddress = value;
-					}
+					m_PhysicalAddress = value;
 				}
 			}
 		}
@@ -1580,10 +1559,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsOperatingSystemNull = (value == null);
-					if(value != null)
-					{
-						m_OperatingSystem = value;
-					}
+					m_OperatingSystem = value;
 				}
 			}
 		}
@@ -1663,10 +1639,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsDescriptionNull = (value == null);
-					if(value != null)
-					{
-						m_Description = value;
-					}
+					m_Description = value;
 				}
 			}
 		}
@@ -1707,10 +1680,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsSystemDescriptionNull = (value == null);
-					if(value != null)
-					{
-						m_SystemDescription = value;
-					}
+					m_SystemDescription = value;
 				}
 			}
 		}
@@ -1751,10 +1721,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsSystemLocationNull = (value == null);
-					if(value != null)
-					{
-						m_SystemLocation = value;
-					}
+					m_SystemLocation = value;
 				}
 			}
 		}
@@ -1795,10 +1762,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsSystemContactNull = (value == null);
-					if(value != null)
-					{
-						m_SystemContact = value;
-					}
+					m_SystemContact = value;
 				}
 			}
 		}
@@ -1873,10 +1837,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsLastDataSourceNameNull = (value == null);
-					if(value != null)
-					{
-						m_LastDataSourceName = value;
-					}
+					m_LastDataSourceName = value;
 				}
 			}
 		}
@@ -1917,10 +1878,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsLastDataSourceTypeNull = (value == null);
-					if(value != null)
-					{
-						m_LastDataSourceType = value;
-					}
+					m_LastDataSourceType = value;
 				}
 			}
 		}
@@ -1961,10 +1919,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsOpenPortsTCPNull = (value == null);
-					if(value != null)
-					{
-						m_OpenPortsTCP = value;
-					}
+					m_OpenPortsTCP = value;
 				}
 			}
 		}
@@ -2005,10 +1960,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsOpenPortsUDPNull = (value == null);
-					if(value != null)
-					{
-						m_OpenPortsUDP = value;
-					}
+					m_OpenPortsUDP = value;
 				}
 			}
 		}
@@ -2049,10 +2001,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsScannedOperatingSystemNull = (value == null);
-					if(value != null)
-					{
-						m_ScannedOperatingSystem = value;
-					}
+					m_ScannedOperatingSystem = value;
 				}
 			}
 		}
@@ -2093,10 +2042,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsScannedOsTypeNull = (value == null);
-					if(value != null)
-					{
-						m_ScannedOsType = value;
-					}
+					m_ScannedOsType = value;
 				}
 			}
 		}
@@ -2137,10 +2083,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsScannedOsVendorNull = (value == null);
-					if(value != null)
-					{
-						m_ScannedOsVendor = value;
-					}
+					m_ScannedOsVendor = value;
 				}
 			}
 		}
@@ -2181,10 +2124,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsScannedOsFamilyNull = (value == null);
-					if(value != null)
-					{
-						m_ScannedOsFamily = value;
-					}
+					m_ScannedOsFamily = value;
 				}
 			}
 		}
@@ -2225,10 +2165,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsScannedOsGenNull = (value == null);
-					if(value != null)
-					{
-						m_ScannedOsGen = value;
-					}
+					m_ScannedOsGen = value;
 				}
 			}
 		}
@@ -2269,10 +2206,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsScannedMacAddressNull = (value == null);
-					if(value != null)
-					{
-						m_ScannedMacAddress = value;
-					}
+					m_ScannedMacAddress = value;
 				}
 			}
 		}
@@ -2313,10 +2247,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsScannedMacVendorNull = (value == null);
-					if(value != null)
-					{
-						m_ScannedMacVendor = value;
-					}
+					m_ScannedMacVendor = value;
 				}
 			}
 		}
@@ -2357,10 +2288,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsSQLDiscoveredByNull = (value == null);
-					if(value != null)
-					{
-						m_SQLDiscoveredBy = value;
-					}
+					m_SQLDiscoveredBy = value;
 				}
 			}
 		}
@@ -2401,10 +2329,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsSQLPortsNull = (value == null);
-					if(value != null)
-					{
-						m_SQLPorts = value;
-					}
+					m_SQLPorts = value;
 				}
 			}
 		}

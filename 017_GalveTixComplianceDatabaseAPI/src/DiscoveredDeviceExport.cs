@@ -395,7 +395,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsDeviceNameNull = value == null;
-                    if (value != null) m_DeviceName = value;
+                    m_DeviceName = value;
                 }
             }
         }
@@ -428,7 +428,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsDNSFullNameNull = value == null;
-                    if (value != null) m_DNSFullName = value;
+                    m_DNSFullName = value;
                 }
             }
         }
@@ -461,7 +461,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsNTDomainNameNull = value == null;
-                    if (value != null) m_NTDomainName = value;
+                    m_NTDomainName = value;
                 }
             }
         }
@@ -494,7 +494,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsIPAddressNull = value == null;
-                    if (value != null) m_IPAddress = value;
+                    m_IPAddress = value;
                 }
             }
         }
@@ -527,7 +527,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsPhysicalAddressNull = value == null;
-                    if (value != null) m_PhysicalAddress = value;
+                    m_PhysicalAddress = value;
                 }
             }
         }
@@ -560,7 +560,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsOpenPortsTCPNull = value == null;
-                    if (value != null) m_OpenPortsTCP = value;
+                    m_OpenPortsTCP = value;
                 }
             }
         }
@@ -593,7 +593,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsOpenPortsUDPNull = value == null;
-                    if (value != null) m_OpenPortsUDP = value;
+                    m_OpenPortsUDP = value;
                 }
             }
         }
@@ -626,7 +626,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsSQLDiscoveredByNull = value == null;
-                    if (value != null) m_SQLDiscoveredBy = value;
+                    m_SQLDiscoveredBy = value;
                 }
             }
         }
@@ -659,7 +659,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsSQLPortsNull = value == null;
-                    if (value != null) m_SQLPorts = value;
+                    m_SQLPorts = value;
                 }
             }
         }
@@ -692,7 +692,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsVirtualization_NameNull = value == null;
-                    if (value != null) m_Virtualization_Name = value;
+                    m_Virtualization_Name = value;
                 }
             }
         }
@@ -757,7 +757,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsVirtualization_ProtocolNull = value == null;
-                    if (value != null) m_Virtualization_Protocol = value;
+                    m_Virtualization_Protocol = value;
                 }
             }
         }
@@ -790,7 +790,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsVDIBrokerTypeNull = value == null;
-                    if (value != null) m_VDIBrokerType = value;
+                    m_VDIBrokerType = value;
                 }
             }
         }

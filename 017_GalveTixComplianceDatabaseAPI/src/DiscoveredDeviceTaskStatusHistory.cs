@@ -783,10 +783,7 @@ namespace GalveTix.Compliance.Database.API {
 				{
 					this.SaveOriginal();
                     this.m_IsCredentialNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_Credential = (string) value;
-                    }
+                    this.m_Credential = (string) value;
 				}
 			}
         }
@@ -868,10 +865,7 @@ namespace GalveTix.Compliance.Database.API {
 				{
 					this.SaveOriginal();
                     this.m_IsDetailedStatusNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_DetailedStatus = (string) value;
-                    }
+                    this.m_DetailedStatus = (string) value;
 				}
 			}
         }

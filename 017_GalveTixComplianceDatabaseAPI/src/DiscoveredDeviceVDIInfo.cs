@@ -416,8 +416,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsVDIGroupNameNull = value == null;
-					if (value != null)
-						m_VDIGroupName = value;
+					m_VDIGroupName = value;
 				}
 			}
 		}
@@ -469,8 +468,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsVDITemplateNameNull = value == null;
-					if (value != null)
-						m_VDITemplateName = value;
+					m_VDITemplateName = value;
 				}
 			}
 		}
@@ -522,8 +520,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsVDISiteNameNull = value == null;
-					if (value != null)
-						m_VDISiteName = value;
+					m_VDISiteName = value;
 				}
 			}
 		}
@@ -575,8 +572,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsBrokerTypeNull = value == null;
-					if (value != null)
-						m_BrokerType = value;
+					m_BrokerType = value;
 				}
 			}
 		}
@@ -628,8 +624,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsBrokerMachineNameNull = value == null;
-					if (value != null)
-						m_BrokerMachineName = value;
+					m_BrokerMachineName = value;
 				}
 			}
 		}
@@ -681,8 +676,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsBrokerDomainNameNull = value == null;
-					if (value != null)
-						m_BrokerDomainName = value;
+					m_BrokerDomainName = value;
 				}
 			}
 		}
@@ -734,8 +728,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsBrokerIPAddressNull = value == null;
-					if (value != null)
-						m_BrokerIPAddress = value;
+					m_BrokerIPAddress = value;
 				}
 			}
 		}

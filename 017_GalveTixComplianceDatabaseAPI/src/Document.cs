@@ -614,7 +614,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsDocumentFileNull = value == null;
-                    if (value != null) this.m_DocumentFile = value;
+                    this.m_DocumentFile = value;
                 }
             }
         }
@@ -663,7 +663,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsOpenWithNull = value == null;
-                    if (value != null) this.m_OpenWith = value;
+                    this.m_OpenWith = value;
                 }
             }
         }
@@ -736,7 +736,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsPhysicalLocationNull = value == null;
-                    if (value != null) this.m_PhysicalLocation = value;
+                    this.m_PhysicalLocation = value;
                 }
             }
         }
@@ -836,7 +836,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsContentTypeNull = value == null;
-                    if (value != null) this.m_ContentType = value;
+                    this.m_ContentType = value;
                 }
             }
         }
@@ -1442,7 +1442,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsFileTypeNull = value == null;
-                    if (value != null) this.m_FileType = value;
+                    this.m_FileType = value;
                 }
             }
         }

@@ -407,7 +407,7 @@ namespace GalveTix.Compliance.Database.API
 					// allowed SQL NULL/NOT NULL range is:
 					//    ( len() <= 2147483647 ) OR (value is NULL)
 					m_IsDocumentFileNull = (null == value);
-					if (null != value) m_DocumentFile = (byte[]) value;
+					m_DocumentFile = (byte[]) value;
 				}
 			}
 		}
@@ -452,7 +452,7 @@ namespace GalveTix.Compliance.Database.API
 					// allowed SQL NULL/NOT NULL range is:
 					//    ( len() <= 500 ) OR (value is NULL)
 					m_IsOpenWithNull = (null == value);
-					if (null != value) m_OpenWith = (string) value;
+					m_OpenWith = (string) value;
 				}
 			}
 		}
@@ -519,7 +519,7 @@ namespace GalveTix.Compliance.Database.API
 					// allowed SQL NULL/NOT NULL range is:
 					//    ( len() <= 500 ) OR (value is NULL)
 					m_IsPhysicalLocationNull = (null == value);
-					if (null != value) m_PhysicalLocation = (string) value;
+					m_PhysicalLocation = (string) value;
 				}
 			}
 		}
@@ -611,7 +611,7 @@ namespace GalveTix.Compliance.Database.API
 					// allowed SQL NULL/NOT NULL range is:
 					//    ( len() <= 256 ) OR (value is NULL)
 					m_IsContentTypeNull = (null == value);
-					if (null != value) m_ContentType = (string) value;
+					m_ContentType = (string) value;
 				}
 			}
 		}
@@ -699,7 +699,7 @@ namespace GalveTix.Compliance.Database.API
 					// allowed SQL NULL/NOT NULL range is:
 					//    ( len() <= 20 ) OR (value is NULL)
 					m_IsFileTypeNull = (null == value);
-					if (null != value) m_FileType = (string) value;
+					m_FileType = (string) value;
 				}
 			}
 		}

@@ -875,8 +875,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
 					m_IsDocumentPathNull = value == null;
-                    if (value != null)
-                        m_DocumentPath = value;
+                    m_DocumentPath = value;
                 }
             }
         }
@@ -969,8 +968,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
 					m_IsPhysicalLocationNull = value == null;
-                    if (value != null)
-                        m_PhysicalLocation = value;
+                    m_PhysicalLocation = value;
                 }
             }
         }
@@ -1025,8 +1023,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
 					m_IsOpenWithNull = value == null;
-                    if (value != null)
-                        m_OpenWith = value;
+                    m_OpenWith = value;
                 }
             }
         }
@@ -1130,8 +1127,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
 					m_IsContentTypeNull = value == null;
-                    if (value != null)
-                        m_ContentType = value;
+                    m_ContentType = value;
                 }
             }
         }
@@ -1382,8 +1378,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
 					m_IsContractNoNull = value == null;
-                    if (value != null)
-                        m_ContractNo = value;
+                    m_ContractNo = value;
                 }
             }
         }

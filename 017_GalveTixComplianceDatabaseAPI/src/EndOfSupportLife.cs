@@ -407,10 +407,7 @@ namespace GalveTix.Compliance.Database.API
             {
                 SaveOriginal();
                 m_IsNotesNull = (value == null);
-                if (value != null)
-                {
-				    m_Notes = value;
-                }
+                m_Notes = value;
             }
         }
 	} 	

@@ -286,9 +286,9 @@ namespace GalveTix.Compliance.Database.API {
     [XmlAttribute()]
     public System.String SoftwareLicenseDefinition {
       get {
-        // The string getter returns the field without checking the null flag. After
-        // SoftwareLicenseDefinitionNullable is set to null, this still returns the previous text
-        // while the nullable form returns null.
+        // The string getter returns the field without checking the null flag.
+        // SoftwareLicenseDefinitionNullable clears the field when set to null, so this
+        // returns null then too.
         return m_SoftwareLicenseDefinition;
       }
       set {
@@ -326,12 +326,10 @@ namespace GalveTix.Compliance.Database.API {
         // records nothing.
         if (SoftwareLicenseDefinitionNullable != value) {
           SaveOriginal();
-          // A null assignment sets only the flag. The field keeps its old text, which the plain
-          // property will still return.
+          // A null assignment sets the flag and clears the field, so the plain property
+          // returns null too.
           m_IsSoftwareLicenseDefinitionNull = (value == null);
-          if (value != null) {
-            m_SoftwareLicenseDefinition = value;
-          }
+          m_SoftwareLicenseDefinition = value;
         }
       }
     }
@@ -396,8 +394,8 @@ namespace GalveTix.Compliance.Database.API {
     [XmlAttribute()]
     public System.String MaintenanceDefinition {
       get {
-        // This returns the field directly and ignores the null flag. After a null is assigned
-        // through MaintenanceDefinitionNullable, it still shows the earlier text.
+        // This returns the field directly and ignores the null flag. A null assigned
+        // through MaintenanceDefinitionNullable clears the field, so this returns null too.
         return m_MaintenanceDefinition;
       }
       set {
@@ -433,9 +431,7 @@ namespace GalveTix.Compliance.Database.API {
           SaveOriginal();
           // A null assignment marks the value empty without clearing the stored string.
           m_IsMaintenanceDefinitionNull = (value == null);
-          if (value != null) {
-            m_MaintenanceDefinition = value;
-          }
+          m_MaintenanceDefinition = value;
         }
       }
     }
@@ -447,8 +443,7 @@ namespace GalveTix.Compliance.Database.API {
     [XmlAttribute()]
     public System.String SoftwareLicenseName {
       get {
-        // This reads the raw field, so it can disagree with SoftwareLicenseNameNullable after a
-        // null assignment there.
+        // This reads the raw field, which SoftwareLicenseNameNullable clears on null.
         return m_SoftwareLicenseName;
       }
       set {
@@ -482,11 +477,9 @@ namespace GalveTix.Compliance.Database.API {
       set {
         if (SoftwareLicenseNameNullable != value) {
           SaveOriginal();
-          // Only the flag records null. The previous name stays in the field.
+          // Null sets the flag and clears the field.
           m_IsSoftwareLicenseNameNull = (value == null);
-          if (value != null) {
-            m_SoftwareLicenseName = value;
-          }
+          m_SoftwareLicenseName = value;
         }
       }
     }
@@ -498,8 +491,8 @@ namespace GalveTix.Compliance.Database.API {
     [XmlAttribute()]
     public System.String SoftwareLicenseNameGroupable {
       get {
-        // This reads the raw field and can keep showing text that the nullable form reports as
-        // null.
+        // This reads the raw field, which SoftwareLicenseNameGroupableNullable clears
+        // on null.
         return m_SoftwareLicenseNameGroupable;
       }
       set {
@@ -532,11 +525,9 @@ namespace GalveTix.Compliance.Database.API {
       set {
         if (SoftwareLicenseNameGroupableNullable != value) {
           SaveOriginal();
-          // A null assignment keeps the old text in the field and sets only the flag.
+          // A null assignment sets the flag and clears the field.
           m_IsSoftwareLicenseNameGroupableNull = (value == null);
-          if (value != null) {
-            m_SoftwareLicenseNameGroupable = value;
-          }
+          m_SoftwareLicenseNameGroupable = value;
         }
       }
     }
@@ -682,11 +673,9 @@ namespace GalveTix.Compliance.Database.API {
       set {
         if (ProcessActionNameNullable != value) {
           SaveOriginal();
-          // Null marks the name empty but does not clear the stored text.
+          // Null marks the name empty and clears the stored text.
           m_IsProcessActionNameNull = (value == null);
-          if (value != null) {
-            m_ProcessActionName = value;
-          }
+          m_ProcessActionName = value;
         }
       }
     }
@@ -749,8 +738,8 @@ namespace GalveTix.Compliance.Database.API {
     [XmlAttribute()]
     public System.String VendorName {
       get {
-        // This reads the raw field, so after a null assignment through VendorNameNullable it still
-        // returns the old name.
+        // This reads the raw field, which VendorNameNullable clears on null, so this
+        // returns null then too.
         return m_VendorName;
       }
       set {
@@ -782,11 +771,9 @@ namespace GalveTix.Compliance.Database.API {
       set {
         if (VendorNameNullable != value) {
           SaveOriginal();
-          // Only the flag changes on null. The field keeps its previous text.
+          // On null the flag is set and the field is cleared.
           m_IsVendorNameNull = (value == null);
-          if (value != null) {
-            m_VendorName = value;
-          }
+          m_VendorName = value;
         }
       }
     }
@@ -830,11 +817,9 @@ namespace GalveTix.Compliance.Database.API {
       set {
         if (PurchaseOrderDetailTypeNullable != value) {
           SaveOriginal();
-          // A null assignment sets the flag and leaves the field's text in place.
+          // A null assignment sets the flag and clears the field's text.
           m_IsPurchaseOrderDetailTypeNull = (value == null);
-          if (value != null) {
-            m_PurchaseOrderDetailType = value;
-          }
+          m_PurchaseOrderDetailType = value;
         }
       }
     }
@@ -994,7 +979,7 @@ namespace GalveTix.Compliance.Database.API {
     [XmlAttribute()]
     public System.String SKU {
       get {
-        // This reads the raw field, so a SKU cleared through SKUNullable still shows here.
+        // This reads the raw field, which SKUNullable clears on null.
         return m_SKU;
       }
       set {
@@ -1026,11 +1011,9 @@ namespace GalveTix.Compliance.Database.API {
       set {
         if (SKUNullable != value) {
           SaveOriginal();
-          // A null assignment marks the SKU empty but keeps the text in the field.
+          // A null assignment marks the SKU empty and clears the text in the field.
           m_IsSKUNull = (value == null);
-          if (value != null) {
-            m_SKU = value;
-          }
+          m_SKU = value;
         }
       }
     }
@@ -1123,11 +1106,9 @@ namespace GalveTix.Compliance.Database.API {
       set {
         if (EntitlementTransactionTypeNameNullable != value) {
           SaveOriginal();
-          // Null sets only the flag and leaves the previous name stored.
+          // Null sets the flag and clears the stored name.
           m_IsEntitlementTransactionTypeNameNull = (value == null);
-          if (value != null) {
-            m_EntitlementTransactionTypeName = value;
-          }
+          m_EntitlementTransactionTypeName = value;
         }
       }
     }

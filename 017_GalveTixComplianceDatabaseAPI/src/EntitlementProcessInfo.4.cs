@@ -190,8 +190,8 @@ namespace GalveTix.Compliance.Database.API
 					// Strings longer than 1073741823 characters are rejected with
 					// ArgumentOutOfRangeException. Null skips the check.
 					if(value != null && value.Length > 1073741823) { throw new ArgumentOutOfRangeException("ContractName", value, string.Format("Length of value {0} must be less than {1}", value.Length, 1073741823)); }
-					// Assigning null through this property sets the flag and also clears the
-					// field, unlike the ...Nullable setter, which leaves the old text in place.
+					// Assigning null through this property sets the flag and also clears the field,
+					// as the ...Nullable setter does.
 					m_IsContractNameNull = (value == null);
 					m_ContractName = value;
 				}
@@ -215,12 +215,9 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsContractNameNull = (value == null);
-					// With null, only the flag changes and m_ContractName keeps its previous text.
-					// That text is still visible through the ContractName getter.
-					if(value != null)
-					{ 
-						m_ContractName = value; 
-					}
+					// With null, the flag is set and m_ContractName is cleared, so the ContractName
+					// getter returns null too.
+					m_ContractName = value;
 				}
 			}
 		}
@@ -520,10 +517,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsEntitlementRecommendationStateNameNull = (value == null);
-					if(value != null)
-					{ 
-						m_EntitlementRecommendationStateName = value; 
-					}
+					m_EntitlementRecommendationStateName = value;
 				}
 			}
 		}
@@ -569,10 +563,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsFromSoftwareLicenseNameNull = (value == null);
-					if(value != null)
-					{ 
-						m_FromSoftwareLicenseName = value; 
-					}
+					m_FromSoftwareLicenseName = value;
 				}
 			}
 		}
@@ -667,10 +658,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsTransactionUserNull = (value == null);
-					if(value != null)
-					{ 
-						m_TransactionUser = value; 
-					}
+					m_TransactionUser = value;
 				}
 			}
 		}
@@ -765,13 +753,10 @@ namespace GalveTix.Compliance.Database.API
 				if(PreviousMaintenanceDefinitionNullable != value)
 				{
 					SaveOriginal();
-					// Null sets only the flag. The previous definition text remains in the field
-					// and in the PreviousMaintenanceDefinition getter.
+					// Null sets the flag and clears the definition text, so the
+					// PreviousMaintenanceDefinition getter returns null too.
 					m_IsPreviousMaintenanceDefinitionNull = (value == null);
-					if(value != null)
-					{ 
-						m_PreviousMaintenanceDefinition = value; 
-					}
+					m_PreviousMaintenanceDefinition = value;
 				}
 			}
 		}

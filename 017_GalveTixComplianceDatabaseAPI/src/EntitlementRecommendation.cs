@@ -651,9 +651,7 @@ namespace GalveTix.Compliance.Database.API
 				if (this.SoftwareLicenseDefinitionNullable != value) {
 					SaveOriginal();
 					m_IsSoftwareLicenseDefinitionNull = value == null;
-					if (value != null) {
-						m_SoftwareLicenseDefinition = value;
-					}
+					m_SoftwareLicenseDefinition = value;
 				}
 			}
 		}
@@ -689,9 +687,7 @@ namespace GalveTix.Compliance.Database.API
 				if (this.MaintenanceDefinitionNullable != value) {
 					SaveOriginal();
 					m_IsMaintenanceDefinitionNull = value == null;
-					if (value != null) {
-						m_MaintenanceDefinition = value;
-					}
+					m_MaintenanceDefinition = value;
 				}
 			}
 		}
@@ -879,9 +875,7 @@ namespace GalveTix.Compliance.Database.API
 				if (this.CreationUserNullable != value) {
 					SaveOriginal();
 					m_IsCreationUserNull = value == null;
-					if (value != null) {
-						m_CreationUser = value;
-					}
+					m_CreationUser = value;
 				}
 			}
 		}
@@ -931,9 +925,7 @@ namespace GalveTix.Compliance.Database.API
 				if (this.UpdatedUserNullable != value) {
 					SaveOriginal();
 					m_IsUpdatedUserNull = value == null;
-					if (value != null) {
-						m_UpdatedUser = value;
-					}
+					m_UpdatedUser = value;
 				}
 			}
 		}

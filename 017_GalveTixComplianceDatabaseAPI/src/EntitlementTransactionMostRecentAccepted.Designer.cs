@@ -1065,10 +1065,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsTransactionUserNull = (value == null);
-                    if (value != null)
-                    {
-                        m_TransactionUser = value;
-                    }
+                    m_TransactionUser = value;
                 }
             }
         }
@@ -1179,10 +1176,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsPreviousMaintenanceDefinitionNull = (value == null);
-                    if (value != null)
-                    {
-                        m_PreviousMaintenanceDefinition = value;
-                    }
+                    m_PreviousMaintenanceDefinition = value;
                 }
             }
         }
@@ -1313,10 +1307,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsBusinessUnitIDNull = (value == null);
-                    if (value != null)
-                    {
-                        m_BusinessUnitID = value;
-                    }
+                    m_BusinessUnitID = value;
                 }
             }
         }
@@ -1369,10 +1360,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsCostCenterIDNull = (value == null);
-                    if (value != null)
-                    {
-                        m_CostCenterID = value;
-                    }
+                    m_CostCenterID = value;
                 }
             }
         }
@@ -1425,10 +1413,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsLocationIDNull = (value == null);
-                    if (value != null)
-                    {
-                        m_LocationID = value;
-                    }
+                    m_LocationID = value;
                 }
             }
         }
@@ -1481,10 +1466,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsLicensePartNoNull = (value == null);
-                    if (value != null)
-                    {
-                        m_LicensePartNo = value;
-                    }
+                    m_LicensePartNo = value;
                 }
             }
         }

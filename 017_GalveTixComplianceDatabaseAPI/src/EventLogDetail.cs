@@ -522,10 +522,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsDetailsNull = value == null;
-					if (value != null)
-					{
-						m_Details = value;
-					}
+					m_Details = value;
 				}
 			}
 		}

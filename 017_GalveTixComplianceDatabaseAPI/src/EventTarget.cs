@@ -487,7 +487,7 @@ namespace GalveTix.Compliance.Database.API
         {
           SaveOriginal();
           m_IsTargetNameNull = (value == null);
-          if (value != null) m_TargetName = value;
+          m_TargetName = value;
         }
       }
     }

@@ -321,10 +321,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
                     this.m_IsVersionNull = (value == null);
-                    if (value != null)
-					{
-                        this.m_Version = value;
-                    }
+                    this.m_Version = value;
 				}
 			}
 		}

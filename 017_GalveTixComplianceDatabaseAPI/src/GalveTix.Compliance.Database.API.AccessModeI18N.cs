@@ -248,7 +248,7 @@ using System.ComponentModel;
 			
 				m_IsResourceNameNull = ( value == null ); // must be placed here or doesn't work
 				// only change value if not null
-				if( value != null ) m_ResourceName = value;
+				m_ResourceName = value;
 			}
 		}
 
@@ -292,7 +292,7 @@ using System.ComponentModel;
 			
 				m_IsDefaultValueNull = ( value == null ); // must be placed here or doesn't work
 				// only change value if not null
-				if( value != null ) m_DefaultValue = value;
+				m_DefaultValue = value;
 			}
 		}
 		[NonPersistent]

@@ -391,10 +391,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsXMLSnippetNull = (value == null);
-					if (value != null)
-					{
-						this.m_XMLSnippet = value;
-					}
+					this.m_XMLSnippet = value;
 				}
 			}
 		}
@@ -446,10 +443,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsInsertXPathNull = (value == null);
-					if (value != null)
-					{
-						this.m_InsertXPath = value;
-					}
+					this.m_InsertXPath = value;
 				}
 			}
 		}

@@ -237,7 +237,7 @@ using System.ComponentModel;
 			
 				m_IsDescriptionResourceNameNull = ( value == null ); // must be placed here or doesn't work
 				// only change value if not null
-				if( value != null ) m_DescriptionResourceName = value;
+				m_DescriptionResourceName = value;
 			}
 		}
 

@@ -295,12 +295,9 @@ namespace GalveTix.Compliance.Database.API
 					// Unlike the EngineMetricName setter, this path does no length check, so a
 					// value loaded through the persistent alias can exceed 128 characters.
 					m_IsEngineMetricNameNull = value == null;
-					// On null only the flag is set; the old string stays in m_EngineMetricName,
-					// and the EngineMetricName getter still returns it while this getter returns
-					// null.
-					if (value != null) {
-						m_EngineMetricName = value;
-					}
+					// On null the flag is set and m_EngineMetricName is cleared, so the
+					// EngineMetricName getter returns null as this getter does.
+					m_EngineMetricName = value;
 				}
 			}
 		}

@@ -246,8 +246,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsGroupCNNull = value == null;
-					if (value != null)
-						m_GroupCN = value;
+					m_GroupCN = value;
 				}
 			}
 		}

@@ -963,13 +963,10 @@ namespace GalveTix.Compliance.Database.API
 				if(BusinessPhoneNumberNullable != value)
 				{
 					SaveOriginal();
-					// A null value only raises the flag and leaves m_BusinessPhoneNumber as it is;
-					// no length check is made on this path.
+					// A null value raises the flag and clears m_BusinessPhoneNumber; no length check
+					// is made on this path.
 					m_IsBusinessPhoneNumberNull = value == null;
-					if(value != null)
-					{
-						m_BusinessPhoneNumber = value;
-					}
+					m_BusinessPhoneNumber = value;
 				}
 			}
 			get
@@ -1011,10 +1008,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsFaxPhoneNumberNull = value == null;
-					if(value != null)
-					{
-						m_FaxPhoneNumber = value;
-					}
+					m_FaxPhoneNumber = value;
 				}
 			}
 			get
@@ -1056,10 +1050,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsAddress_StreetNull = value == null;
-					if(value != null)
-					{
-						m_Address_Street = value;
-					}
+					m_Address_Street = value;
 				}
 			}
 			get
@@ -1101,10 +1092,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsAddress_CityNull = value == null;
-					if(value != null)
-					{
-						m_Address_City = value;
-					}
+					m_Address_City = value;
 				}
 			}
 			get
@@ -1146,10 +1134,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsAddress_StateNull = value == null;
-					if(value != null)
-					{
-						m_Address_State = value;
-					}
+					m_Address_State = value;
 				}
 			}
 			get
@@ -1191,10 +1176,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsAddress_ZIPNull = value == null;
-					if(value != null)
-					{
-						m_Address_ZIP = value;
-					}
+					m_Address_ZIP = value;
 				}
 			}
 			get
@@ -1236,10 +1218,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsAddress_CountryNull = value == null;
-					if(value != null)
-					{
-						m_Address_Country = value;
-					}
+					m_Address_Country = value;
 				}
 			}
 			get
@@ -1281,10 +1260,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsEmailNull = value == null;
-					if(value != null)
-					{
-						m_Email = value;
-					}
+					m_Email = value;
 				}
 			}
 			get
@@ -1326,10 +1302,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCommentsNull = value == null;
-					if(value != null)
-					{
-						m_Comments = value;
-					}
+					m_Comments = value;
 				}
 			}
 			get
@@ -1482,10 +1455,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsGroupCNNull = value == null;
-					if(value != null)
-					{
-						m_GroupCN = value;
-					}
+					m_GroupCN = value;
 				}
 			}
 			get
@@ -1527,10 +1497,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsNameResourceNameNull = value == null;
-					if(value != null)
-					{
-						m_NameResourceName = value;
-					}
+					m_NameResourceName = value;
 				}
 			}
 			get
@@ -1572,10 +1539,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsDescriptionResourceNameNull = value == null;
-					if(value != null)
-					{
-						m_DescriptionResourceName = value;
-					}
+					m_DescriptionResourceName = value;
 				}
 			}
 			get
@@ -1623,10 +1587,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsParentGroupExIDNull = value == null;
-					if(value != null)
-					{
-						m_ParentGroupExID = value;
-					}
+					m_ParentGroupExID = value;
 				}
 			}
 			get
@@ -1715,10 +1676,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsTreePathNull = value == null;
-					if(value != null)
-					{
-						m_TreePath = value;
-					}
+					m_TreePath = value;
 				}
 			}
 			get

@@ -713,10 +713,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCommentNull = value == null;
-					if ( value != null )
-					{
-						m_Comment = (string)value;
-					}
+					m_Comment = (string)value;
 				}
 			}
 		}
@@ -783,10 +780,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsResourceStringNull = value == null;
-					if ( value != null )
-					{
-						m_ResourceString = (string)value;
-					}
+					m_ResourceString = (string)value;
 				}
 			}
 		}
@@ -853,10 +847,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsDefaultValueNull = value == null;
-					if ( value != null )
-					{
-						m_DefaultValue = (string)value;
-					}
+					m_DefaultValue = (string)value;
 				}
 			}
 		}
@@ -984,10 +975,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsLocationNull = value == null;
-					if ( value != null )
-					{
-						m_Location = (string)value;
-					}
+					m_Location = (string)value;
 				}
 			}
 		}
@@ -1115,10 +1103,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsDepartmentNull = value == null;
-					if ( value != null )
-					{
-						m_Department = (string)value;
-					}
+					m_Department = (string)value;
 				}
 			}
 		}
@@ -1246,10 +1231,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCostCenterNull = value == null;
-					if ( value != null )
-					{
-						m_CostCenter = (string)value;
-					}
+					m_CostCenter = (string)value;
 				}
 			}
 		}
@@ -1377,10 +1359,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCategoryNull = value == null;
-					if ( value != null )
-					{
-						m_Category = (string)value;
-					}
+					m_Category = (string)value;
 				}
 			}
 		}
@@ -1508,10 +1487,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsRoleNull = value == null;
-					if ( value != null )
-					{
-						m_Role = (string)value;
-					}
+					m_Role = (string)value;
 				}
 			}
 		}

@@ -323,7 +323,7 @@ namespace GalveTix.Compliance.Database.API
 		public string BundleNameNullable
 		{
 			get { return (IsBundleNameNull == false) ? this.m_BundleName : null; }
-			set { if (BundleNameNullable != value) { SaveOriginal(); m_IsBundleNameNull = (value == null); if (value != null) { this.m_BundleName = value; } } }
+			set { if (BundleNameNullable != value) { SaveOriginal(); m_IsBundleNameNull = (value == null); this.m_BundleName = value; } }
 		}
 
 		[XmlIgnore, NonPersistentAttribute()]
@@ -368,7 +368,7 @@ namespace GalveTix.Compliance.Database.API
 		public string BundlePublisherNullable
 		{
 			get { return (IsBundlePublisherNull == false) ? this.m_BundlePublisher : null; }
-			set { if (BundlePublisherNullable != value) { SaveOriginal(); m_IsBundlePublisherNull = (value == null); if (value != null) { this.m_BundlePublisher = value; } } }
+			set { if (BundlePublisherNullable != value) { SaveOriginal(); m_IsBundlePublisherNull = (value == null); this.m_BundlePublisher = value; } }
 		}
 
 		[XmlIgnore, NonPersistentAttribute()]
@@ -413,7 +413,7 @@ namespace GalveTix.Compliance.Database.API
 		public string EvidenceDisplayNameNullable
 		{
 			get { return (IsEvidenceDisplayNameNull == false) ? this.m_EvidenceDisplayName : null; }
-			set { if (EvidenceDisplayNameNullable != value) { SaveOriginal(); m_IsEvidenceDisplayNameNull = (value == null); if (value != null) { this.m_EvidenceDisplayName = value; } } }
+			set { if (EvidenceDisplayNameNullable != value) { SaveOriginal(); m_IsEvidenceDisplayNameNull = (value == null); this.m_EvidenceDisplayName = value; } }
 		}
 
 		[XmlIgnore, NonPersistentAttribute()]
@@ -458,7 +458,7 @@ namespace GalveTix.Compliance.Database.API
 		public string EvidenceVersionNullable
 		{
 			get { return (IsEvidenceVersionNull == false) ? this.m_EvidenceVersion : null; }
-			set { if (EvidenceVersionNullable != value) { SaveOriginal(); m_IsEvidenceVersionNull = (value == null); if (value != null) { this.m_EvidenceVersion = value; } } }
+			set { if (EvidenceVersionNullable != value) { SaveOriginal(); m_IsEvidenceVersionNull = (value == null); this.m_EvidenceVersion = value; } }
 		}
 
 		[XmlIgnore, NonPersistentAttribute()]
@@ -504,7 +504,7 @@ namespace GalveTix.Compliance.Database.API
 		public string EvidencePublisherNullable
 		{
 			get { return (IsEvidencePublisherNull == false) ? this.m_EvidencePublisher : null; }
-			set { if (EvidencePublisherNullable != value) { SaveOriginal(); m_IsEvidencePublisherNull = (value == null); if (value != null) { this.m_EvidencePublisher = value; } } }
+			set { if (EvidencePublisherNullable != value) { SaveOriginal(); m_IsEvidencePublisherNull = (value == null); this.m_EvidencePublisher = value; } }
 		}
 
 		[XmlIgnore, NonPersistentAttribute()]

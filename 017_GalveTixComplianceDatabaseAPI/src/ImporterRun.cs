@@ -704,10 +704,7 @@ namespace GalveTix.Compliance.Database.API
 
                     SaveOriginal();
                     m_IsCommentNull = (value == null);
-                    if (value != null)
-                    {
-                        m_Comment = value;
-                    }
+                    m_Comment = value;
                 }
             }
         }

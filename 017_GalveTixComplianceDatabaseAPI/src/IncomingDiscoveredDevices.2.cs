@@ -68,10 +68,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsDeviceNameNull = value == null;
-                    if (value != null)
-                    {
-                        m_DeviceName = value;
-                    }
+                    m_DeviceName = value;
                 }
             }
         }
@@ -113,10 +110,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsDNSFullNameNull = value == null;
-                    if (value != null)
-                    {
-                        m_DNSFullName = value;
-                    }
+                    m_DNSFullName = value;
                 }
             }
         }
@@ -158,10 +152,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsNTDomainNameNull = value == null;
-                    if (value != null)
-                    {
-                        m_NTDomainName = value;
-                    }
+                    m_NTDomainName = value;
                 }
             }
         }
@@ -203,10 +194,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsIPAddressNull = value == null;
-                    if (value != null)
-                    {
-                        m_IPAddress = value;
-                    }
+                    m_IPAddress = value;
                 }
             }
         }
@@ -248,10 +236,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsIPSubnetNull = value == null;
-                    if (value != null)
-                    {
-                        m_IPSubnet = value;
-                    }
+                    m_IPSubnet = value;
                 }
             }
         }
@@ -293,10 +278,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsIPSubnetMaskNull = value == null;
-                    if (value != null)
-                    {
-                        m_IPSubnetMask = value;
-                    }
+                    m_IPSubnetMask = value;
                 }
             }
         }
@@ -338,10 +320,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsPhysicalAddressNull = value == null;
-                    if (value != null)
-                    {
-                        m_PhysicalAddress = value;
-                    }
+                    m_PhysicalAddress = value;
                 }
             }
         }
@@ -424,10 +403,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsOperatingSystemNull = value == null;
-                    if (value != null)
-                    {
-                        m_OperatingSystem = value;
-                    }
+                    m_OperatingSystem = value;
                 }
             }
         }
@@ -510,10 +486,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsDescriptionNull = value == null;
-                    if (value != null)
-                    {
-                        m_Description = value;
-                    }
+                    m_Description = value;
                 }
             }
         }
@@ -555,10 +528,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsSystemDescriptionNull = value == null;
-                    if (value != null)
-                    {
-                        m_SystemDescription = value;
-                    }
+                    m_SystemDescription = value;
                 }
             }
         }
@@ -600,10 +570,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsSystemLocationNull = value == null;
-                    if (value != null)
-                    {
-                        m_SystemLocation = value;
-                    }
+                    m_SystemLocation = value;
                 }
             }
         }
@@ -645,10 +612,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsSystemContactNull = value == null;
-                    if (value != null)
-                    {
-                        m_SystemContact = value;
-                    }
+                    m_SystemContact = value;
                 }
             }
         }
@@ -772,10 +736,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsLastDataSourceNameNull = value == null;
-                    if (value != null)
-                    {
-                        m_LastDataSourceName = value;
-                    }
+                    m_LastDataSourceName = value;
                 }
             }
         }
@@ -817,10 +778,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsLastDataSourceTypeNull = value == null;
-                    if (value != null)
-                    {
-                        m_LastDataSourceType = value;
-                    }
+                    m_LastDataSourceType = value;
                 }
             }
         }
@@ -862,10 +820,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsOpenPortsTCPNull = value == null;
-                    if (value != null)
-                    {
-                        m_OpenPortsTCP = value;
-                    }
+                    m_OpenPortsTCP = value;
                 }
             }
         }
@@ -907,10 +862,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsOpenPortsUDPNull = value == null;
-                    if (value != null)
-                    {
-                        m_OpenPortsUDP = value;
-                    }
+                    m_OpenPortsUDP = value;
                 }
             }
         }
@@ -952,10 +904,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsScannedOperatingSystemNull = value == null;
-                    if (value != null)
-                    {
-                        m_ScannedOperatingSystem = value;
-                    }
+                    m_ScannedOperatingSystem = value;
                 }
             }
         }
@@ -997,10 +946,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsScannedOsTypeNull = value == null;
-                    if (value != null)
-                    {
-                        m_ScannedOsType = value;
-                    }
+                    m_ScannedOsType = value;
                 }
             }
         }
@@ -1042,10 +988,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsScannedOsVendorNull = value == null;
-                    if (value != null)
-                    {
-                        m_ScannedOsVendor = value;
-                    }
+                    m_ScannedOsVendor = value;
                 }
             }
         }
@@ -1087,10 +1030,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsScannedOsFamilyNull = value == null;
-                    if (value != null)
-                    {
-                        m_ScannedOsFamily = value;
-                    }
+                    m_ScannedOsFamily = value;
                 }
             }
         }
@@ -1132,10 +1072,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsScannedOsGenNull = value == null;
-                    if (value != null)
-                    {
-                        m_ScannedOsGen = value;
-                    }
+                    m_ScannedOsGen = value;
                 }
             }
         }
@@ -1177,10 +1114,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsScannedMacAddressNull = value == null;
-                    if (value != null)
-                    {
-                        m_ScannedMacAddress = value;
-                    }
+                    m_ScannedMacAddress = value;
                 }
             }
         }

@@ -90,14 +90,11 @@ namespace GalveTix.Compliance.Database.API {
                 // and SaveOriginal untouched.
                 if (this.DeleteCurrentVdiBrokerByBrokerTypeNullable != value) {
                     this.SaveOriginal();
-                    // Null only sets the flag. The previous text stays in the backing field and is
-                    // no longer returned by this getter.
+                    // Null sets the flag and clears the backing field.
                     this.m_IsDeleteCurrentVdiBrokerByBrokerTypeNull = (value == null);
                     // This setter has no 256-character check, unlike the XML-facing property
                     // above. Any length given here is stored.
-                    if (value != null) {
-                        this.m_DeleteCurrentVdiBrokerByBrokerType = value;
-                    }
+                    this.m_DeleteCurrentVdiBrokerByBrokerType = value;
                 }
             }
         }
@@ -141,11 +138,9 @@ namespace GalveTix.Compliance.Database.API {
                 // Assigning equal text or null over null is a no-op.
                 if (this.VDIBrokerProductNameNullable != value) {
                     this.SaveOriginal();
-                    // Null keeps the old text in the backing field and only raises the flag.
+                    // Null clears the backing field and raises the flag.
                     this.m_IsVDIBrokerProductNameNull = (value == null);
-                    if (value != null) {
-                        this.m_VDIBrokerProductName = value;
-                    }
+                    this.m_VDIBrokerProductName = value;
                 }
             }
         }

@@ -298,10 +298,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsInstanceNameNull = (value == null);
-                    if (value != null)
-                    {
-                        m_InstanceName = value;
-                    }
+                    m_InstanceName = value;
                 }
             }
         }

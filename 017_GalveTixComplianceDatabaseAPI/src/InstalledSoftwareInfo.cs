@@ -687,10 +687,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsAssignedUserNull = (value == null);
-					if (value != null)
-					{
-						m_AssignedUser = value;
-					}
+					m_AssignedUser = value;
 				}
 			}
 		}
@@ -729,10 +726,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCalculatedUserNull = (value == null);
-					if (value != null)
-					{
-						m_CalculatedUser = value;
-					}
+					m_CalculatedUser = value;
 				}
 			}
 		}
@@ -801,10 +795,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsLicenseNameNull = (value == null);
-					if (value != null)
-					{
-						m_LicenseName = value;
-					}
+					m_LicenseName = value;
 				}
 			}
 		}
@@ -843,10 +834,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsInstanceNameNull = (value == null);
-					if (value != null)
-					{
-						m_InstanceName = value;
-					}
+					m_InstanceName = value;
 				}
 			}
 		}

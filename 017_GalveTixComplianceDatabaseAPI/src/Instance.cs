@@ -293,10 +293,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsInstanceNameNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_InstanceName = value;
-                    }
+                    this.m_InstanceName = value;
                 }
             }
         }
@@ -346,10 +343,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsSerialNoNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_SerialNo = value;
-                    }
+                    this.m_SerialNo = value;
                 }
             }
         }
@@ -399,10 +393,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsInstallationPathNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_InstallationPath = value;
-                    }
+                    this.m_InstallationPath = value;
                 }
             }
         }
@@ -452,10 +443,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsBusinessApplicationNameNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_BusinessApplicationName = value;
-                    }
+                    this.m_BusinessApplicationName = value;
                 }
             }
         }
@@ -802,10 +790,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsUpdatedUserNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_UpdatedUser = value;
-                    }
+                    this.m_UpdatedUser = value;
                 }
             }
         }

@@ -339,7 +339,7 @@ namespace GalveTix.Compliance.Database.API
                 if (isPurchasedNullable != value) {
                     SaveOriginal();
                     m_IsisPurchasedNull = (value == null);
-                    if (value != null) m_isPurchased = value;
+                    m_isPurchased = value;
                 }
             }
         }
@@ -381,7 +381,7 @@ namespace GalveTix.Compliance.Database.API
                 if (isUsedNullable != value) {
                     SaveOriginal();
                     m_IsisUsedNull = (value == null);
-                    if (value != null) m_isUsed = value;
+                    m_isUsed = value;
                 }
             }
         }
@@ -461,7 +461,7 @@ namespace GalveTix.Compliance.Database.API
                 if (UsageSourceNullable != value) {
                     SaveOriginal();
                     m_IsUsageSourceNull = (value == null);
-                    if (value != null) m_UsageSource = value;
+                    m_UsageSource = value;
                 }
             }
         }

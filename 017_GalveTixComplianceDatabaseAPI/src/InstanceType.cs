@@ -294,7 +294,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsXMLFileNull = (value == null);
-					if (value != null) m_XMLFile = value;
+					m_XMLFile = value;
 				}
 			}
 		}

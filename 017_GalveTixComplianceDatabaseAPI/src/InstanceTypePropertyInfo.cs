@@ -477,10 +477,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsXMLSnippetNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_XMLSnippet = value;
-                    }
+                    this.m_XMLSnippet = value;
                 }
             }
         }
@@ -527,10 +524,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsInsertXPathNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_InsertXPath = value;
-                    }
+                    this.m_InsertXPath = value;
                 }
             }
         }

@@ -490,12 +490,8 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsAccountStatusNull = (value == null);
-                    // Null only sets the flag; the previous member value is left in place but
-                    // hidden by the getter.
-                    if (value != null)
-                    {
-                        m_AccountStatus = value;
-                    }
+                    // Null sets the flag and clears the member value.
+                    m_AccountStatus = value;
                 }
             }
         }
@@ -641,10 +637,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsDefaultTablespaceNull = (value == null);
-                    if (value != null)
-                    {
-                        m_DefaultTablespace = value;
-                    }
+                    m_DefaultTablespace = value;
                 }
             }
         }
@@ -688,10 +681,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsTempTablespaceNull = (value == null);
-                    if (value != null)
-                    {
-                        m_TempTablespace = value;
-                    }
+                    m_TempTablespace = value;
                 }
             }
         }

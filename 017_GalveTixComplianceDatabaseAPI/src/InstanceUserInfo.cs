@@ -374,14 +374,11 @@ values.AddRange(base.Values);
 			}
 			set {
 				// The comparison goes through the getter, so a description flagged as null
-				// compares as null even while old text is still stored. Assigning null only raises
-				// the flag and leaves m_Description as it was; the getter hides that text.
+				// compares as null. Assigning null raises the flag and clears m_Description.
 				if (DescriptionNullable != value) {
 					SaveOriginal();
 					m_IsDescriptionNull = (value == null);
-					if (value != null) {
-						m_Description = value;
-					}
+					m_Description = value;
 				}
 			}
 		}

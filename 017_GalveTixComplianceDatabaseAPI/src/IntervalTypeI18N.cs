@@ -247,10 +247,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsDefaultValueNull = value == null;
-                    if (value != null) 
-                    {
-                        m_DefaultValue = value;
-                    }
+                    m_DefaultValue = value;
                 }
             }
         }

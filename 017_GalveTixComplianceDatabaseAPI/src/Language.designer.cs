@@ -378,8 +378,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     this.m_IsLangCode2Null = (value == null);
-                    if (value != null)
-                        this.m_LangCode2 = value;
+                    this.m_LangCode2 = value;
                 }
             }
         }
@@ -447,8 +446,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     this.m_IsLocalNameNull = (value == null);
-                    if (value != null)
-                        this.m_LocalName = value;
+                    this.m_LocalName = value;
                 }
             }
         }

@@ -744,10 +744,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsNameNull = value == null;
-					if(value != null)
-					{
-						m_Name = value;
-					}
+					m_Name = value;
 				}
 			}
 		}
@@ -790,10 +787,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsDomainNull = value == null;
-					if(value != null)
-					{
-						m_Domain = value;
-					}
+					m_Domain = value;
 				}
 			}
 		}
@@ -1088,10 +1082,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCreationUserNull = value == null;
-					if(value != null)
-					{
-						m_CreationUser = value;
-					}
+					m_CreationUser = value;
 				}
 			}
 		}
@@ -1226,10 +1217,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsSoftwareLicenseKeyValueNull = value == null;
-					if(value != null)
-					{
-						m_SoftwareLicenseKeyValue = value;
-					}
+					m_SoftwareLicenseKeyValue = value;
 				}
 			}
 		}
@@ -1305,10 +1293,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsSoftwareLicenseExemptionReasonNull = value == null;
-					if(value != null)
-					{
-						m_SoftwareLicenseExemptionReason = value;
-					}
+					m_SoftwareLicenseExemptionReason = value;
 				}
 			}
 		}

@@ -221,7 +221,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsNameNull = (value == null);
-					if (value != null) { m_Name = value; }
+					m_Name = value;
 				}
 			}
 		}
@@ -366,7 +366,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsBreachReasonNull = (value == null);
-					if (value != null) { m_BreachReason = value; }
+					m_BreachReason = value;
 				}
 			}
 		}
@@ -408,7 +408,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsVersionNull = (value == null);
-					if (value != null) { m_Version = value; }
+					m_Version = value;
 				}
 			}
 		}

@@ -332,10 +332,7 @@ public class LicenseSimulation : DatabaseObject, ICloneable
                 // Set the is null flag to correct value - will be true if value is null.
                 //--
                 m_IsDisplayNameNull = (value == null);
-                if(value != null)
-                {
-                    m_DisplayName = value;
-                }
+                m_DisplayName = value;
             }
         }
     }

@@ -710,11 +710,10 @@ namespace GalveTix.Compliance.Database.API
 				if (ParentRowIDNullable != value)
 				{
 					SaveOriginal();
-					// Unlike ParentRowID, this path does no length check. A null only raises the
-					// flag and keeps the old text in the field.
+					// Unlike ParentRowID, this path does no length check. A null raises the flag
+					// and clears the field.
 					m_IsParentRowIDNull = value == null;
-					if (value != null)
-						m_ParentRowID = value;
+					m_ParentRowID = value;
 				}
 			}
 		}
@@ -842,8 +841,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsManufacturerNull = value == null;
-					if (value != null)
-						m_Manufacturer = value;
+					m_Manufacturer = value;
 				}
 			}
 		}
@@ -877,8 +875,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsModelNoNull = value == null;
-					if (value != null)
-						m_ModelNo = value;
+					m_ModelNo = value;
 				}
 			}
 		}
@@ -912,8 +909,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsChassisNumberNull = value == null;
-					if (value != null)
-						m_ChassisNumber = value;
+					m_ChassisNumber = value;
 				}
 			}
 		}
@@ -947,8 +943,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsSerialNumberNull = value == null;
-					if (value != null)
-						m_SerialNumber = value;
+					m_SerialNumber = value;
 				}
 			}
 		}
@@ -982,8 +977,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsProcessorTypeNull = value == null;
-					if (value != null)
-						m_ProcessorType = value;
+					m_ProcessorType = value;
 				}
 			}
 		}
@@ -1093,8 +1087,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsPoolTypeNull = value == null;
-					if (value != null)
-						m_PoolType = value;
+					m_PoolType = value;
 				}
 			}
 		}
@@ -1161,8 +1154,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsVMTypeNull = value == null;
-					if (value != null)
-						m_VMType = value;
+					m_VMType = value;
 				}
 			}
 		}
@@ -1229,8 +1221,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsOperatingSystemNull = value == null;
-					if (value != null)
-						m_OperatingSystem = value;
+					m_OperatingSystem = value;
 				}
 			}
 		}
@@ -1264,8 +1255,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsClusterNameNull = value == null;
-					if (value != null)
-						m_ClusterName = value;
+					m_ClusterName = value;
 				}
 			}
 		}

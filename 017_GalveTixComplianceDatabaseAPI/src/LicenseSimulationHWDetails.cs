@@ -1138,12 +1138,8 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     m_IsNameNull = (value == null);
-                    // A null assignment only sets the flag and leaves m_Name as it was. The getter
-                    // hides that text while the flag is set.
-                    if (value != null)
-                    {
-                        m_Name = value;
-                    }
+                    // A null assignment sets the flag and clears m_Name.
+                    m_Name = value;
                 }
             }
         }
@@ -1202,10 +1198,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     m_IsManufacturerNull = (value == null);
-                    if (value != null)
-                    {
-                        m_Manufacturer = value;
-                    }
+                    m_Manufacturer = value;
                 }
             }
         }
@@ -1246,10 +1239,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     m_IsModelNoNull = (value == null);
-                    if (value != null)
-                    {
-                        m_ModelNo = value;
-                    }
+                    m_ModelNo = value;
                 }
             }
         }
@@ -1290,10 +1280,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     m_IsChassisNumberNull = (value == null);
-                    if (value != null)
-                    {
-                        m_ChassisNumber = value;
-                    }
+                    m_ChassisNumber = value;
                 }
             }
         }
@@ -1335,10 +1322,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     m_IsSerialNoNull = (value == null);
-                    if (value != null)
-                    {
-                        m_SerialNo = value;
-                    }
+                    m_SerialNo = value;
                 }
             }
         }
@@ -1379,10 +1363,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     m_IsProcessorTypeNull = (value == null);
-                    if (value != null)
-                    {
-                        m_ProcessorType = value;
-                    }
+                    m_ProcessorType = value;
                 }
             }
         }
@@ -1639,10 +1620,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     m_IsOperatingSystemNull = (value == null);
-                    if (value != null)
-                    {
-                        m_OperatingSystem = value;
-                    }
+                    m_OperatingSystem = value;
                 }
             }
         }
@@ -2082,10 +2060,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     m_IsCoreAffinityNull = (value == null);
-                    if (value != null)
-                    {
-                        m_CoreAffinity = value;
-                    }
+                    m_CoreAffinity = value;
                 }
             }
         }

@@ -356,7 +356,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsDisplayNameNull = (value == null); // This has to happen first
-					if (value != null) m_DisplayName = value;
+					m_DisplayName = value;
 				}
 			}
 			get { return m_IsDisplayNameNull ? null : (string)m_DisplayName; }

@@ -616,14 +616,11 @@ namespace GalveTix.Compliance.Database.API
 				if (EmployeeNumberNullable != value)
 				{
 					this.SaveOriginal();
-		    		// On null only the flag is set and the old string is kept in the backing
-		    		// field; the getter hides it because the flag is checked first.
+		    		// On null the flag is set and the backing field is cleared.
 		    		this.m_IsEmployeeNumberNull = (value == null);
 					// Values loaded through this path skip the length check done in
 					// EmployeeNumber.
-					if (value != null) {
-						this.m_EmployeeNumber = value;
-					}
+					this.m_EmployeeNumber = value;
 				}
 			}
 		}
@@ -670,15 +667,13 @@ namespace GalveTix.Compliance.Database.API
 			}
 			set
 			{
-				// Same pattern as EmployeeNumberNullable: this is the persisted form of FirstName,
-				// and a null only sets the flag.
+				// Same pattern as EmployeeNumberNullable: this is the persisted form of
+				// FirstName, and a null sets the flag and clears the string.
 				if (FirstNameNullable != value)
 				{
 					this.SaveOriginal();
 		    		this.m_IsFirstNameNull = (value == null);
-					if (value != null) {
-						this.m_FirstName = value;
-					}
+					this.m_FirstName = value;
 				}
 			}
 		}
@@ -725,14 +720,12 @@ namespace GalveTix.Compliance.Database.API
 			}
 			set
 			{
-				// This is the persisted form of LastName; a null only sets the flag.
+				// This is the persisted form of LastName; a null sets the flag and clears the string.
 				if (LastNameNullable != value)
 				{
 					this.SaveOriginal();
 		    		this.m_IsLastNameNull = (value == null);
-					if (value != null) {
-						this.m_LastName = value;
-					}
+					this.m_LastName = value;
 				}
 			}
 		}
@@ -779,14 +772,12 @@ namespace GalveTix.Compliance.Database.API
 			}
 			set
 			{
-				// This is the persisted form of Email; a null only sets the flag.
+				// This is the persisted form of Email; a null sets the flag and clears the string.
 				if (EmailNullable != value)
 				{
 					this.SaveOriginal();
 		    		this.m_IsEmailNull = (value == null);
-					if (value != null) {
-						this.m_Email = value;
-					}
+					this.m_Email = value;
 				}
 			}
 		}
@@ -835,14 +826,12 @@ namespace GalveTix.Compliance.Database.API
 			}
 			set
 			{
-				// This is the persisted form of SAPClientCode; a null only sets the flag.
+				// This is the persisted form of SAPClientCode; a null sets the flag and clears the string.
 				if (SAPClientCodeNullable != value)
 				{
 					this.SaveOriginal();
 		    		this.m_IsSAPClientCodeNull = (value == null);
-					if (value != null) {
-						this.m_SAPClientCode = value;
-					}
+					this.m_SAPClientCode = value;
 				}
 			}
 		}
@@ -889,14 +878,12 @@ namespace GalveTix.Compliance.Database.API
 			}
 			set
 			{
-				// This is the persisted form of SAPInstallationNumber; a null only sets the flag.
+				// This is the persisted form of SAPInstallationNumber; a null sets the flag and clears the string.
 				if (SAPInstallationNumberNullable != value)
 				{
 					this.SaveOriginal();
 		    		this.m_IsSAPInstallationNumberNull = (value == null);
-					if (value != null) {
-						this.m_SAPInstallationNumber = value;
-					}
+					this.m_SAPInstallationNumber = value;
 				}
 			}
 		}
@@ -943,14 +930,12 @@ namespace GalveTix.Compliance.Database.API
 			}
 			set
 			{
-				// This is the persisted form of CostCenter; a null only sets the flag.
+				// This is the persisted form of CostCenter; a null sets the flag and clears the string.
 				if (CostCenterNullable != value)
 				{
 					this.SaveOriginal();
 		    		this.m_IsCostCenterNull = (value == null);
-					if (value != null) {
-						this.m_CostCenter = value;
-					}
+					this.m_CostCenter = value;
 				}
 			}
 		}

@@ -320,7 +320,7 @@ namespace GalveTix.Compliance.Database.API
 					#region Manually Modified
 
 					this.m_IsparentIDNull = (value == null);
-					if (value != null) this.m_parentID = value;
+					this.m_parentID = value;
 
 					#endregion Manually Modified
 				}
@@ -372,7 +372,7 @@ namespace GalveTix.Compliance.Database.API
 					#region Manually Modified
 
 					this.m_IsNameNull = (value == null);
-					if (value != null) this.m_Name = value;
+					this.m_Name = value;
 
 					#endregion Manually Modified
 				}
@@ -424,7 +424,7 @@ namespace GalveTix.Compliance.Database.API
 					#region Manually Modified
 
 					this.m_IsLicenseNameNull = (value == null);
-					if (value != null) this.m_LicenseName = value;
+					this.m_LicenseName = value;
 
 					#endregion Manually Modified
 				}
@@ -476,7 +476,7 @@ namespace GalveTix.Compliance.Database.API
 					#region Manually Modified
 
 					this.m_IsLicenseVersionNull = (value == null);
-					if (value != null) this.m_LicenseVersion = value;
+					this.m_LicenseVersion = value;
 
 					#endregion Manually Modified
 				}
@@ -528,7 +528,7 @@ namespace GalveTix.Compliance.Database.API
 					#region Manually Modified
 
 					this.m_IsLicenseEditionNull = (value == null);
-					if (value != null) this.m_LicenseEdition = value;
+					this.m_LicenseEdition = value;
 
 					#endregion Manually Modified
 				}
@@ -580,7 +580,7 @@ namespace GalveTix.Compliance.Database.API
 					#region Manually Modified
 
 					this.m_IsLicenseTypeNull = (value == null);
-					if (value != null) this.m_LicenseType = value;
+					this.m_LicenseType = value;
 
 					#endregion Manually Modified
 				}
@@ -632,7 +632,7 @@ namespace GalveTix.Compliance.Database.API
 					#region Manually Modified
 
 					this.m_IsLicensePublisherNull = (value == null);
-					if (value != null) this.m_LicensePublisher = value;
+					this.m_LicensePublisher = value;
 
 					#endregion Manually Modified
 				}
@@ -759,7 +759,7 @@ namespace GalveTix.Compliance.Database.API
 					#region Manually Modified
 
 					this.m_IsHostNameNull = (value == null);
-					if (value != null) this.m_HostName = value;
+					this.m_HostName = value;
 
 					#endregion Manually Modified
 				}
@@ -811,7 +811,7 @@ namespace GalveTix.Compliance.Database.API
 					#region Manually Modified
 
 					this.m_IsPoolFriendlyNameNull = (value == null);
-					if (value != null) this.m_PoolFriendlyName = value;
+					this.m_PoolFriendlyName = value;
 
 					#endregion Manually Modified
 				}
@@ -863,7 +863,7 @@ namespace GalveTix.Compliance.Database.API
 					#region Manually Modified
 
 					this.m_IsComputerNameNull = (value == null);
-					if (value != null) this.m_ComputerName = value;
+					this.m_ComputerName = value;
 
 					#endregion Manually Modified
 				}

@@ -325,10 +325,7 @@ namespace GalveTix.Compliance.Database.API
 
 					m_IsCountryCodeNull = value == null;
 
-					if (value != null)
-					{
-						m_CountryCode = (String) value;
-					}
+					m_CountryCode = (String) value;
 				}
 			}
 		}

@@ -297,8 +297,7 @@ namespace GalveTix.Compliance.Database.API
 				if (this.IMEINullable != value) {
 					SaveOriginal();
 					this.m_IsIMEINull = (value == null);
-					if (value != null)
-						this.m_IMEI = value;
+					this.m_IMEI = value;
 				}
 			}
 		}
@@ -337,8 +336,7 @@ namespace GalveTix.Compliance.Database.API
 				if (this.PhoneNoNullable != value) {
 					SaveOriginal();
 					this.m_IsPhoneNoNull = (value == null);
-					if (value != null)
-						this.m_PhoneNo = value;
+					this.m_PhoneNo = value;
 				}
 			}
 		}
@@ -377,8 +375,7 @@ namespace GalveTix.Compliance.Database.API
 				if (this.EmailAddressNullable != value) {
 					SaveOriginal();
 					this.m_IsEmailAddressNull = (value == null);
-					if (value != null)
-						this.m_EmailAddress = value;
+					this.m_EmailAddress = value;
 				}
 			}
 		}

@@ -348,10 +348,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsContentNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_Content = value;
-                    }
+                    this.m_Content = value;
                 }
             }
         }

@@ -354,10 +354,7 @@ namespace GalveTix.Compliance.Database.API
 				{
                     SaveOriginal();
                     m_IsTemplateDescriptionNull = (value == null);
-					if (value != null) 
-					{
-	                    m_TemplateDescription = value;
-					}
+					m_TemplateDescription = value;
                 }
 			}
 		}

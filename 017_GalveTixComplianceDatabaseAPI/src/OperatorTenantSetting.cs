@@ -307,10 +307,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsSettingValueNull = (value == null);
-                    if (value != null)
-                    {
-                        m_SettingValue = value;
-                    }
+                    m_SettingValue = value;
                 }
             }
         }

@@ -2195,15 +2195,12 @@ namespace GalveTix.Compliance.Database.API
 			}
 			set
 			{
-				// Assigning null sets the flag but leaves the previous text in the backing field.
+				// Assigning null sets the flag and clears the backing field.
 				if (this.PODetailDescriptionNullable != value)
 				{
 					SaveOriginal();
 					m_IsPODetailDescriptionNull = (null == value);
-					if (value != null)
-					{
-						m_PODetailDescription = value;
-					}
+					m_PODetailDescription = value;
 				}
 			}
 		}
@@ -2614,10 +2611,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsVendorNameNull = (null == value);
-					if (value != null)
-					{
-						m_VendorName = value;
-					}
+					m_VendorName = value;
 				}
 			}
 		}
@@ -2721,10 +2715,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsSKUNull = (null == value);
-					if (value != null)
-					{
-						m_SKU = value;
-					}
+					m_SKU = value;
 				}
 			}
 		}
@@ -2884,10 +2875,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsProcessActionResourceNameNull = (null == value);
-					if (value != null)
-					{
-						m_ProcessActionResourceName = value;
-					}
+					m_ProcessActionResourceName = value;
 				}
 			}
 		}
@@ -3009,10 +2997,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsProcessStateDefaultValueNull = (null == value);
-					if (value != null)
-					{
-						m_ProcessStateDefaultValue = value;
-					}
+					m_ProcessStateDefaultValue = value;
 				}
 			}
 		}
@@ -3172,10 +3157,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsFromLicenseNameNull = (null == value);
-					if (value != null)
-					{
-						m_FromLicenseName = value;
-					}
+					m_FromLicenseName = value;
 				}
 			}
 		}
@@ -3223,10 +3205,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsToLicenseNameNull = (null == value);
-					if (value != null)
-					{
-						m_ToLicenseName = value;
-					}
+					m_ToLicenseName = value;
 				}
 			}
 		}
@@ -3292,10 +3271,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsLicenseTypeNameNull = (null == value);
-					if (value != null)
-					{
-						m_LicenseTypeName = value;
-					}
+					m_LicenseTypeName = value;
 				}
 			}
 		}
@@ -3417,10 +3393,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsProductNameNull = (null == value);
-					if (value != null)
-					{
-						m_ProductName = value;
-					}
+					m_ProductName = value;
 				}
 			}
 		}
@@ -3636,10 +3609,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsUpdatedToLicenseNameNull = (null == value);
-					if (value != null)
-					{
-						m_UpdatedToLicenseName = value;
-					}
+					m_UpdatedToLicenseName = value;
 				}
 			}
 		}
@@ -3743,10 +3713,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsUpdatedFromLicenseNameNull = (null == value);
-					if (value != null)
-					{
-						m_UpdatedFromLicenseName = value;
-					}
+					m_UpdatedFromLicenseName = value;
 				}
 			}
 		}
@@ -3850,10 +3817,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsPurchaseOrderDetailTypeNull = (null == value);
-					if (value != null)
-					{
-						m_PurchaseOrderDetailType = value;
-					}
+					m_PurchaseOrderDetailType = value;
 				}
 			}
 		}

@@ -1181,10 +1181,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					this.m_IsNotesNull = (value == null);
-					if (value != null)
-					{
-						this.m_Notes = value;
-					}
+					this.m_Notes = value;
 				}
 			}
 		}
@@ -1215,10 +1212,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					this.m_IsPeriodCoveredResourceNameNull = (value == null);
-					if (value != null)
-					{
-						this.m_PeriodCoveredResourceName = value;
-					}
+					this.m_PeriodCoveredResourceName = value;
 				}
 			}
 		}
@@ -1249,10 +1243,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					this.m_IsPeriodCoveredResourceParametersNull = (value == null);
-					if (value != null)
-					{
-						this.m_PeriodCoveredResourceParameters = value;
-					}
+					this.m_PeriodCoveredResourceParameters = value;
 				}
 			}
 		}

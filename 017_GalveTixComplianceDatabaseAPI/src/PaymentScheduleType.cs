@@ -274,10 +274,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal(); 
 					this.m_IsXMLFileNull = (value == null);
-					if (value != null)
-					{
-						m_XMLFile = value;
-					}
+					m_XMLFile = value;
 				}
 			}
 		}

@@ -509,10 +509,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
                     this.m_IsCommentsNull = (value == null);
-					if (value != null)
-					{
-						this.m_Comments = (string)value;
-					}
+					this.m_Comments = (string)value;
 				}
 			}
 		}
@@ -564,10 +561,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
                     this.m_IsCreationUserNull = (value == null);
-					if (value != null)
-					{
-						this.m_CreationUser = (string)value;
-					}
+					this.m_CreationUser = (string)value;
 				}
 			}
 		}
@@ -640,10 +634,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
                     this.m_IsUpdatedUserNull = (value == null);
-					if (value != null)
-					{
-						this.m_UpdatedUser = (string)value;
-					}
+					this.m_UpdatedUser = (string)value;
 				}
 			}
 		}

@@ -1350,10 +1350,7 @@ namespace GalveTix.Compliance.Database.API
                     m_IsShortDescriptionNull = (value == null);
                     // A non-null value here is stored without the length check that the plain
                     // setter applies.
-                    if (value != null)
-                    {
-                        m_ShortDescription = value;
-                    }
+                    m_ShortDescription = value;
                 }
             }
         }
@@ -1547,10 +1544,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsInvoiceNoNull = (value == null);
-                    if (value != null)
-                    {
-                        m_InvoiceNo = value;
-                    }
+                    m_InvoiceNo = value;
                 }
             }
         }
@@ -2068,10 +2062,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsShippingLocationIDNull = (value == null);
-                    if (value != null)
-                    {
-                        m_ShippingLocationID = value;
-                    }
+                    m_ShippingLocationID = value;
                 }
             }
         }
@@ -2181,10 +2172,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsRequestNoNull = (value == null);
-                    if (value != null)
-                    {
-                        m_RequestNo = value;
-                    }
+                    m_RequestNo = value;
                 }
             }
         }
@@ -2459,10 +2447,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsCommentsNull = (value == null);
-                    if (value != null)
-                    {
-                        m_Comments = value;
-                    }
+                    m_Comments = value;
                 }
             }
         }
@@ -2624,10 +2609,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsLocationIDNull = (value == null);
-                    if (value != null)
-                    {
-                        m_LocationID = value;
-                    }
+                    m_LocationID = value;
                 }
             }
         }
@@ -2679,10 +2661,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsBusinessUnitIDNull = (value == null);
-                    if (value != null)
-                    {
-                        m_BusinessUnitID = value;
-                    }
+                    m_BusinessUnitID = value;
                 }
             }
         }
@@ -2734,10 +2713,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsCostCenterIDNull = (value == null);
-                    if (value != null)
-                    {
-                        m_CostCenterID = value;
-                    }
+                    m_CostCenterID = value;
                 }
             }
         }
@@ -2789,10 +2765,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsCategoryIDNull = (value == null);
-                    if (value != null)
-                    {
-                        m_CategoryID = value;
-                    }
+                    m_CategoryID = value;
                 }
             }
         }
@@ -2844,10 +2817,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsCreationUserNull = (value == null);
-                    if (value != null)
-                    {
-                        m_CreationUser = value;
-                    }
+                    m_CreationUser = value;
                 }
             }
         }
@@ -2919,10 +2889,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsUpdatedUserNull = (value == null);
-                    if (value != null)
-                    {
-                        m_UpdatedUser = value;
-                    }
+                    m_UpdatedUser = value;
                 }
             }
         }

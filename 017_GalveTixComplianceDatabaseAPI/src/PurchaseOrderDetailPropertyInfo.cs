@@ -532,12 +532,9 @@ private Int32 m_PurchaseOrderDetailPropertyID;
 
 				m_IsXMLSnippetNull = (value == null);
 
-					// On null only the flag changes, so XMLSnippet still returns the old text
-					// while XMLSnippetNullable and the indexer return null.
-					if (value != null)
-					{
-						m_XMLSnippet = value;
-					}
+					// On null the flag is set and the field is cleared, so XMLSnippet returns null
+					// as XMLSnippetNullable and the indexer do.
+					m_XMLSnippet = value;
 				}
 			}
 		}
@@ -594,12 +591,9 @@ private Int32 m_PurchaseOrderDetailPropertyID;
 
 				m_IsInsertXPathNull = (value == null);
 
-					// On null only the flag changes, so InsertXPath still returns the old text
-					// while InsertXPathNullable and the indexer return null.
-					if (value != null)
-					{
-						m_InsertXPath = value;
-					}
+					// On null the flag is set and the field is cleared, so InsertXPath returns null
+					// as InsertXPathNullable and the indexer do.
+					m_InsertXPath = value;
 				}
 			}
 		}

@@ -361,8 +361,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsCreationUserNull = (value == null);
-                    if(value != null)
-                        m_CreationUser = value;
+                    m_CreationUser = value;
                 }
             }
         }  //(in db should be marked with: "NULL"), created by request as an aliased parameter for nullable field
@@ -413,8 +412,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsUpdatedUserNull = (value == null);
-                    if(value != null)
-                        m_UpdatedUser = value;
+                    m_UpdatedUser = value;
                 }
             }
         }  //(in db should be marked with: "NULL"), created by request as an aliased parameter for nullable field

@@ -955,10 +955,7 @@ PurchaseOrderDetailID = p_PurchaseOrderDetailID;
 					SaveOriginal();
 					m_IsLicensePartNoNull = value == null;
 					
-					if (value != null)
-					{
-						m_LicensePartNo = value;
-					}
+					m_LicensePartNo = value;
 				}
 			}
 		}
@@ -1093,10 +1090,7 @@ PurchaseOrderDetailID = p_PurchaseOrderDetailID;
 					SaveOriginal();
 					m_IsVendorNameNull = value == null;
 					
-					if (value != null)
-					{
-						m_VendorName = value;
-					}
+					m_VendorName = value;
 				}
 			}
 		}

@@ -1461,14 +1461,11 @@ namespace GalveTix.Compliance.Database.API
 					// We need to save a copy of the current data before modifying it.
 					this.SaveOriginal();
 
-					// Assigning null here sets the flag but leaves m_PurchaseOrderDetailType as it
-					// was. This differs from setting IsPurchaseOrderDetailTypeNull.
+					// Assigning null here sets the flag and clears m_PurchaseOrderDetailType, as
+					// setting IsPurchaseOrderDetailTypeNull does.
 					this.m_IsPurchaseOrderDetailTypeNull = value == null;
 
-					if (value != null)
-					{
-						this.m_PurchaseOrderDetailType = value;
-					}
+					this.m_PurchaseOrderDetailType = value;
 				} 
 			}
 		} 
@@ -1533,13 +1530,10 @@ namespace GalveTix.Compliance.Database.API
 					// We need to save a copy of the current data before modifying it.
 					this.SaveOriginal();
 
-					// Assigning null here sets the flag but leaves m_ContractNo as it was.
+					// Assigning null here sets the flag and clears m_ContractNo.
 					this.m_IsContractNoNull = value == null;
 
-					if (value != null)
-					{
-						this.m_ContractNo = value;
-					}
+					this.m_ContractNo = value;
 				} 
 			}
 		} 
@@ -1604,13 +1598,10 @@ namespace GalveTix.Compliance.Database.API
 					// We need to save a copy of the current data before modifying it.
 					this.SaveOriginal();
 
-					// Assigning null here sets the flag but leaves m_ContractName as it was.
+					// Assigning null here sets the flag and clears m_ContractName.
 					this.m_IsContractNameNull = value == null;
 
-					if (value != null)
-					{
-						this.m_ContractName = value;
-					}
+					this.m_ContractName = value;
 				} 
 			}
 		} 
@@ -1675,13 +1666,10 @@ namespace GalveTix.Compliance.Database.API
 					// We need to save a copy of the current data before modifying it.
 					this.SaveOriginal();
 
-					// Assigning null here sets the flag but leaves m_LicensePartNo as it was.
+					// Assigning null here sets the flag and clears m_LicensePartNo.
 					this.m_IsLicensePartNoNull = value == null;
 
-					if (value != null)
-					{
-						this.m_LicensePartNo = value;
-					}
+					this.m_LicensePartNo = value;
 				} 
 			}
 		} 

@@ -391,7 +391,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsInvoiceNoNull = value == null;
-					if (value != null) m_InvoiceNo = value;
+					m_InvoiceNo = value;
 				}
 			}
 		}
@@ -553,7 +553,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsShortDescriptionNull = value == null;
-					if (value != null) m_ShortDescription = value;
+					m_ShortDescription = value;
 				}
 			}
 		}
@@ -635,7 +635,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsVendorNameNull = value == null;
-					if (value != null) m_VendorName = value;
+					m_VendorName = value;
 				}
 			}
 		}
@@ -717,7 +717,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsLocationNull = value == null;
-					if (value != null) m_Location = value;
+					m_Location = value;
 				}
 			}
 		}
@@ -759,7 +759,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsDepartmentNull = value == null;
-					if (value != null) m_Department = value;
+					m_Department = value;
 				}
 			}
 		}
@@ -801,7 +801,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCostCenterNull = value == null;
-					if (value != null) m_CostCenter = value;
+					m_CostCenter = value;
 				}
 			}
 		}
@@ -843,7 +843,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCategoryNull = value == null;
-					if (value != null) m_Category = value;
+					m_Category = value;
 				}
 			}
 		}

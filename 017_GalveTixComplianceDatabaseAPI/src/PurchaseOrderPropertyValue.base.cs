@@ -322,7 +322,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsCreationUserNull = (value == null);
-                    if (value != null) { m_CreationUser = value; }
+                    m_CreationUser = value;
                 }
             } 
         }
@@ -382,7 +382,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsUpdatedUserNull = (value == null);
-                    if (value != null) { m_UpdatedUser = value; }
+                    m_UpdatedUser = value;
                 }
             } 
         }

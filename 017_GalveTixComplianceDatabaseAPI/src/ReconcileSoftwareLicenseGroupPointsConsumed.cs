@@ -332,10 +332,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsGroupExIDNull = (value == null);
-					if (value != null)
-					{
-						this.m_GroupExID = value;
-					}
+					this.m_GroupExID = value;
 				}
 			}
 		}

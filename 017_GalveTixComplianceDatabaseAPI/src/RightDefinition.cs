@@ -540,10 +540,7 @@ namespace GalveTix.Compliance.Database.API
         {
           this.SaveOriginal();
           this.m_IsTitleResourceStringNull = (value == null);
-          if (value != null)
-          {
-            this.m_TitleResourceString = value;
-          }
+          this.m_TitleResourceString = value;
         }
       }
     }
@@ -594,10 +591,7 @@ namespace GalveTix.Compliance.Database.API
         {
           this.SaveOriginal();
           this.m_IsMinAccessTypeNull = (value == null);
-          if (value != null)
-          {
-            this.m_MinAccessType = value;
-          }
+          this.m_MinAccessType = value;
         }
       }
     }

@@ -317,8 +317,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsDescriptionNull = value == null;
-					if (value != null)
-						this.m_Description = value;
+					this.m_Description = value;
 				}
 			}
 		}

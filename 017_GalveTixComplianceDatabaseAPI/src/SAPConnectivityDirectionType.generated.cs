@@ -264,15 +264,12 @@ namespace GalveTix.Compliance.Database.API {
 						return null;
 				}
 			}
-			// Null only raises the flag. The old string remains in m_ResourceName, but the getter
-			// hides it. No length check is made here.
+			// Null raises the flag and clears m_ResourceName. No length check is made here.
 			set {
 				if (this.ResourceNameNullable != value) {
 					SaveOriginal();
 					this.m_IsResourceNameNull = (value == null);
-					if (value != null) {
-							this.m_ResourceName = value;
-					}
+					this.m_ResourceName = value;
 				}
 			}
 		}

@@ -281,15 +281,13 @@ namespace GalveTix.Compliance.Database.API {
 						return null;
 				}
 			}
-			// Assigning null only sets the flag and leaves m_ResourceName in place. The getter
-			// still reports null. No length check is made on this path.
+			// Assigning null sets the flag and clears m_ResourceName. No length check is made
+			// on this path.
 			set {
 				if (this.ResourceNameNullable != value) {
 					SaveOriginal();
 					this.m_IsResourceNameNull = (value == null);
-					if (value != null) {
-							this.m_ResourceName = value;
-					}
+					this.m_ResourceName = value;
 				}
 			}
 		}

@@ -458,7 +458,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsLicenseTypeNull = (value == null);
-					if (value != null) m_LicenseType = value;
+					m_LicenseType = value;
 				}
 			}
 		}
@@ -517,7 +517,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsOptimalLicenseTypeNull = (value == null);
-					if (value != null) m_OptimalLicenseType = value;
+					m_OptimalLicenseType = value;
 				}
 			}
 		}

@@ -586,9 +586,7 @@ namespace GalveTix.Compliance.Database.API {
                 if (this.EngineDescriptionNullable != value) {
                     this.SaveOriginal();    // Must be called while existing value (EngineDescriptionNullable) is still valid
                     m_IsEngineDescriptionNull = (value == null);
-                    if (value != null) {
-                        m_EngineDescription = value;
-                    }
+                    m_EngineDescription = value;
                 }
             }
         }
@@ -620,9 +618,7 @@ namespace GalveTix.Compliance.Database.API {
                 if (this.CommentsNullable != value) {
                     this.SaveOriginal();    // Must be called while existing value (CommentsNullable) is still valid
                     m_IsCommentsNull = (value == null);
-                    if (value != null) {
-                        m_Comments = value;
-                    }
+                    m_Comments = value;
                 }
             }
         }
@@ -686,9 +682,7 @@ namespace GalveTix.Compliance.Database.API {
                 if (this.ConsumptionUnitNullable != value) {
                     this.SaveOriginal();    // Must be called while existing value (ConsumptionUnitNullable) is still valid
                     m_IsConsumptionUnitNull = (value == null);
-                    if (value != null) {
-                        m_ConsumptionUnit = value;
-                    }
+                    m_ConsumptionUnit = value;
                 }
             }
         }

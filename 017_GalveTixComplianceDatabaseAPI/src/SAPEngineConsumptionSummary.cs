@@ -609,10 +609,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 			    	SaveOriginal();
 					this.m_IsConsumptionUnitNull = value == null;
-					if (value != null)
-					{
-				    	this.m_ConsumptionUnit = value;
-					}
+					this.m_ConsumptionUnit = value;
 				}
 			}
 		}
@@ -646,10 +643,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 			    	SaveOriginal();
 					this.m_IsReasonMessageNull = value == null;
-					if (value != null)
-					{
-				    	this.m_ReasonMessage = value;
-					}
+					this.m_ReasonMessage = value;
 				}
 			}
 		}

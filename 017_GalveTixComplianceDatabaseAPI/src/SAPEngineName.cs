@@ -239,7 +239,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsEngineNameNull = (value == null);
-                    if (value != null) m_EngineName = value;
+                    m_EngineName = value;
                 }
             }
         }

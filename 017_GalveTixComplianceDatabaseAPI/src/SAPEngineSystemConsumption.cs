@@ -686,8 +686,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsReasonMessageNull = (value == null);
-					if (value != null)
-						this.m_ReasonMessage = value;
+					this.m_ReasonMessage = value;
 				}
 			}
 		}

@@ -704,8 +704,7 @@ namespace GalveTix.Compliance.Database.API
                     this.SaveOriginal();
 
                     m_IsOriginalLicenseTypeNull = (value == null);
-                    if (value != null)
-                        m_OriginalLicenseType = value;
+                    m_OriginalLicenseType = value;
                 }
             }
         }
@@ -748,8 +747,7 @@ namespace GalveTix.Compliance.Database.API
                     this.SaveOriginal();
 
                     m_IsRecommendedLicenseTypeNull = (value == null);
-                    if (value != null)
-                        m_RecommendedLicenseType = value;
+                    m_RecommendedLicenseType = value;
                 }
             }
         }
@@ -846,8 +844,7 @@ namespace GalveTix.Compliance.Database.API
                     this.SaveOriginal();
 
                     m_IsRuleSetNameNull = (value == null);
-                    if (value != null)
-                        m_RuleSetName = value;
+                    m_RuleSetName = value;
                 }
             }
         }
@@ -890,8 +887,7 @@ namespace GalveTix.Compliance.Database.API
                     this.SaveOriginal();
 
                     m_IsRuleNameNull = (value == null);
-                    if (value != null)
-                        m_RuleName = value;
+                    m_RuleName = value;
                 }
             }
         }
@@ -988,8 +984,7 @@ namespace GalveTix.Compliance.Database.API
                     this.SaveOriginal();
 
                     m_IsRuleMessageNull = (value == null);
-                    if (value != null)
-                        m_RuleMessage = value;
+                    m_RuleMessage = value;
                 }
             }
         }
@@ -1064,8 +1059,7 @@ namespace GalveTix.Compliance.Database.API
                     this.SaveOriginal();
 
                     m_IsOptimalLicenseTypeNull = (value == null);
-                    if (value != null)
-                        m_OptimalLicenseType = value;
+                    m_OptimalLicenseType = value;
                 }
             }
         }
@@ -1161,8 +1155,7 @@ namespace GalveTix.Compliance.Database.API
                     this.SaveOriginal();
 
                     m_IsRuleMessageResourceNameNull = (value == null);
-                    if (value != null)
-                        m_RuleMessageResourceName = value;
+                    m_RuleMessageResourceName = value;
                 }
             }
         }
@@ -1205,8 +1198,7 @@ namespace GalveTix.Compliance.Database.API
                     this.SaveOriginal();
 
                     m_IsRuleMessageParametersNull = (value == null);
-                    if (value != null)
-                        m_RuleMessageParameters = value;
+                    m_RuleMessageParameters = value;
                 }
             }
         }

@@ -299,9 +299,7 @@ namespace GalveTix.Compliance.Database.API {
     			if ((ShortNameNullable != value)) {
     				SaveOriginal();
     				m_IsShortNameNull = value == null;
-    				if (value != null) {
-    					m_ShortName = value;
-    				}
+    				m_ShortName = value;
     			}
     		}
     	}
@@ -340,9 +338,7 @@ namespace GalveTix.Compliance.Database.API {
     			if ((LongNameNullable != value)) {
     				SaveOriginal();
     				m_IsLongNameNull = value == null;
-    				if (value != null) {
-    					m_LongName = value;
-    				}
+    				m_LongName = value;
     			}
     		}
     	}

@@ -349,10 +349,7 @@ namespace GalveTix.Compliance.Database.API
                     SaveOriginal();
 
 		            m_IsSubModuleNameNull = value == null;
-                	if (value != null)
-	                {
-    	                m_SubModuleName = value;
-        	        }
+                	m_SubModuleName = value;
                 }
             }
         }
@@ -407,10 +404,7 @@ namespace GalveTix.Compliance.Database.API
                     SaveOriginal();
 
 		            m_IsObjectNameNull = value == null;
-                	if (value != null)
-	                {
-    	                m_ObjectName = value;
-        	        }
+                	m_ObjectName = value;
                 }
             }
         }

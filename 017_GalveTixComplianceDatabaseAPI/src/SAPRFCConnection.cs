@@ -500,10 +500,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsTaskTypeNull = ( value == null );
-					if( value != null )
-					{
-						m_TaskType = value;
-					}
+					m_TaskType = value;
 				}
 			}
 		}

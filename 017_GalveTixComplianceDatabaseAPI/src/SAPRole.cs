@@ -350,7 +350,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsLicenseTypeNull = value == null;
-                    if (value != null) m_LicenseType = value;
+                    m_LicenseType = value;
                 }
             }
         }

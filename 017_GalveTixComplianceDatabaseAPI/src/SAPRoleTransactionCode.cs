@@ -278,9 +278,7 @@ namespace GalveTix.Compliance.Database.API {
                 if (TCodeLowNullable != value) {
                     this.SaveOriginal();
                     this.m_IsTCodeLowNull = (value == null);
-                    if (value != null) {
-                        this.m_TCodeLow = value;
-                    }
+                    this.m_TCodeLow = value;
                 }
             }
         }
@@ -319,9 +317,7 @@ namespace GalveTix.Compliance.Database.API {
                 if (TCodeHighNullable != value) {
                     this.SaveOriginal();
                     this.m_IsTCodeHighNull = (value == null);
-                    if (value != null) {
-                        this.m_TCodeHigh = value;
-                    }
+                    this.m_TCodeHigh = value;
                 }
             }
         }

@@ -305,10 +305,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsTitleResourceNameNull = value == null;
-					if (value != null )
-					{
-						m_TitleResourceName = value;
-					}
+					m_TitleResourceName = value;
 				}
 			}
 		}
@@ -391,10 +388,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsAlgorithmDataNull = value == null;
-					if (value != null )
-					{
-						m_AlgorithmData = value;
-					}
+					m_AlgorithmData = value;
 				}
 			}
 		}

@@ -421,9 +421,7 @@ namespace GalveTix.Compliance.Database.API
 				if (this.RuleSetDescriptionNullable != value) {
 					SaveOriginal();
 					m_IsRuleSetDescriptionNull = (value == null);
-					if (value != null) {
-						m_RuleSetDescription = value;
-					}
+					m_RuleSetDescription = value;
 				}
 			}
 		}

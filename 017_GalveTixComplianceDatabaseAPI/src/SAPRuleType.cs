@@ -769,10 +769,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsTitleResourceNameNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_TitleResourceName = value;
-                    }
+                    this.m_TitleResourceName = value;
                 }
             }
         }
@@ -877,10 +874,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsDefaultRuleDefinitionNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_DefaultRuleDefinition = value;
-                    }
+                    this.m_DefaultRuleDefinition = value;
                 }
             }
         }

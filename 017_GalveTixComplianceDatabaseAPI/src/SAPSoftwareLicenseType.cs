@@ -409,10 +409,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsDescriptionResourceNameNull = (value == null);
-					if (value != null)
-					{
-						this.m_DescriptionResourceName = value;
-					}
+					this.m_DescriptionResourceName = value;
 				}
 			}
 		}

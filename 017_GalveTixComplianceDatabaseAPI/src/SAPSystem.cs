@@ -946,7 +946,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsSystemDescriptionNull = value == null;
-					if (value != null) { m_SystemDescription = value; }
+					m_SystemDescription = value;
 				}
 			}
 		}
@@ -1138,7 +1138,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsServerNameNull = value == null;
-					if (value != null) { m_ServerName = value; }
+					m_ServerName = value;
 				}
 			}
 		}
@@ -1181,7 +1181,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsSystemNumberNull = value == null;
-					if (value != null) { m_SystemNumber = value; }
+					m_SystemNumber = value;
 				}
 			}
 		}
@@ -1224,7 +1224,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsUsernameNull = value == null;
-					if (value != null) { m_Username = value; }
+					m_Username = value;
 				}
 			}
 		}
@@ -1267,7 +1267,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsPasswordNull = value == null;
-					if (value != null) { m_Password = value; }
+					m_Password = value;
 				}
 			}
 		}
@@ -1350,7 +1350,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsSystemStatusNull = value == null;
-					if (value != null) { m_SystemStatus = value; }
+					m_SystemStatus = value;
 				}
 			}
 		}
@@ -1413,7 +1413,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsModelViewNull = value == null;
-					if (value != null) { m_ModelView = value; }
+					m_ModelView = value;
 				}
 			}
 		}
@@ -1476,7 +1476,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCUACentralSystemIDNull = value == null;
-					if (value != null) { m_CUACentralSystemID = value; }
+					m_CUACentralSystemID = value;
 				}
 			}
 		}
@@ -1519,7 +1519,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsFNMSAPReleaseNull = value == null;
-					if (value != null) { m_FNMSAPRelease = value; }
+					m_FNMSAPRelease = value;
 				}
 			}
 		}
@@ -1562,7 +1562,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsLAWVersionNull = value == null;
-					if (value != null) { m_LAWVersion = value; }
+					m_LAWVersion = value;
 				}
 			}
 		}
@@ -1605,7 +1605,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsSAPReleaseNull = value == null;
-					if (value != null) { m_SAPRelease = value; }
+					m_SAPRelease = value;
 				}
 			}
 		}
@@ -1648,7 +1648,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsSAPPatchReleaseNull = value == null;
-					if (value != null) { m_SAPPatchRelease = value; }
+					m_SAPPatchRelease = value;
 				}
 			}
 		}
@@ -1691,7 +1691,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsSTPIReleaseNull = value == null;
-					if (value != null) { m_STPIRelease = value; }
+					m_STPIRelease = value;
 				}
 			}
 		}
@@ -1734,7 +1734,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsDBSystemNull = value == null;
-					if (value != null) { m_DBSystem = value; }
+					m_DBSystem = value;
 				}
 			}
 		}
@@ -1777,7 +1777,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsHardwareKeyNull = value == null;
-					if (value != null) { m_HardwareKey = value; }
+					m_HardwareKey = value;
 				}
 			}
 		}
@@ -1820,7 +1820,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsInstallationNumberNull = value == null;
-					if (value != null) { m_InstallationNumber = value; }
+					m_InstallationNumber = value;
 				}
 			}
 		}
@@ -1905,7 +1905,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsSupportPackageNull = value == null;
-					if (value != null) { m_SupportPackage = value; }
+					m_SupportPackage = value;
 				}
 			}
 		}
@@ -1948,7 +1948,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsHRSystemNull = value == null;
-					if (value != null) { m_HRSystem = value; }
+					m_HRSystem = value;
 				}
 			}
 		}
@@ -1991,7 +1991,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsSystemTypeNull = value == null;
-					if (value != null) { m_SystemType = value; }
+					m_SystemType = value;
 				}
 			}
 		}
@@ -2034,7 +2034,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsDefaultLicenseTypeNull = value == null;
-					if (value != null) { m_DefaultLicenseType = value; }
+					m_DefaultLicenseType = value;
 				}
 			}
 		}
@@ -2077,7 +2077,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsContactFirstNameNull = value == null;
-					if (value != null) { m_ContactFirstName = value; }
+					m_ContactFirstName = value;
 				}
 			}
 		}
@@ -2120,7 +2120,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsContactLastNameNull = value == null;
-					if (value != null) { m_ContactLastName = value; }
+					m_ContactLastName = value;
 				}
 			}
 		}
@@ -2163,7 +2163,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsContactBusinessPhoneNumberNull = value == null;
-					if (value != null) { m_ContactBusinessPhoneNumber = value; }
+					m_ContactBusinessPhoneNumber = value;
 				}
 			}
 		}
@@ -2206,7 +2206,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsContactMobilePhoneNumberNull = value == null;
-					if (value != null) { m_ContactMobilePhoneNumber = value; }
+					m_ContactMobilePhoneNumber = value;
 				}
 			}
 		}
@@ -2249,7 +2249,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsContactEmailNull = value == null;
-					if (value != null) { m_ContactEmail = value; }
+					m_ContactEmail = value;
 				}
 			}
 		}
@@ -2292,7 +2292,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsLocationNull = value == null;
-					if (value != null) { m_Location = value; }
+					m_Location = value;
 				}
 			}
 		}

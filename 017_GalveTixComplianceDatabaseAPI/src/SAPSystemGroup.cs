@@ -383,8 +383,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsGroupDescriptionNull = value == null;
-					if (value != null)
-						m_GroupDescription = value;
+					m_GroupDescription = value;
 				}
 			}
 		}

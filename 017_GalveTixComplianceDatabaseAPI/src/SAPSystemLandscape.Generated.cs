@@ -389,8 +389,8 @@ namespace GalveTix.Compliance.Database.API
                 if (LandscapeDescriptionNullable == value) return;
                 SaveOriginal();
                 m_IsLandscapeDescriptionNull = (null == value);
-                // A null value only sets the flag, and the old string stays in the backing field.
-                if (null != value) m_LandscapeDescription = value;
+                // A null value sets the flag and clears the backing field.
+                m_LandscapeDescription = value;
             }
         }
 
@@ -447,9 +447,8 @@ namespace GalveTix.Compliance.Database.API
                 if (LocationIDNullable == value) return;
                 SaveOriginal();
                 m_IsLocationIDNull = (null == value);
-                // A null value only sets the flag and leaves the previous string in the backing
-                // field.
-                if (null != value) m_LocationID = value;
+                // A null value sets the flag and clears the backing field.
+                m_LocationID = value;
             }
         }
 
@@ -488,9 +487,8 @@ namespace GalveTix.Compliance.Database.API
                 if (BusinessUnitIDNullable == value) return;
                 SaveOriginal();
                 m_IsBusinessUnitIDNull = (null == value);
-                // A null value only sets the flag and leaves the previous string in the backing
-                // field.
-                if (null != value) m_BusinessUnitID = value;
+                // A null value sets the flag and clears the backing field.
+                m_BusinessUnitID = value;
             }
         }
 
@@ -529,9 +527,8 @@ namespace GalveTix.Compliance.Database.API
                 if (CostCenterIDNullable == value) return;
                 SaveOriginal();
                 m_IsCostCenterIDNull = (null == value);
-                // A null value only sets the flag and leaves the previous string in the backing
-                // field.
-                if (null != value) m_CostCenterID = value;
+                // A null value sets the flag and clears the backing field.
+                m_CostCenterID = value;
             }
         }
 
@@ -570,9 +567,8 @@ namespace GalveTix.Compliance.Database.API
                 if (CategoryIDNullable == value) return;
                 SaveOriginal();
                 m_IsCategoryIDNull = (null == value);
-                // A null value only sets the flag and leaves the previous string in the backing
-                // field.
-                if (null != value) m_CategoryID = value;
+                // A null value sets the flag and clears the backing field.
+                m_CategoryID = value;
             }
         }
 

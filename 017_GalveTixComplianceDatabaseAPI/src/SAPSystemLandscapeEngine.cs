@@ -759,7 +759,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
                     m_IsEngineDescriptionNull = (value == null);
-                    if (value != null) m_EngineDescription = value;
+                    m_EngineDescription = value;
 				}
 			} 
         }
@@ -1070,7 +1070,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
                     m_IsCustomRuleDefinitionNull = (value == null);
-                    if (value != null) m_CustomRuleDefinition = value;
+                    m_CustomRuleDefinition = value;
 				}
 			} 
         }
@@ -1174,7 +1174,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
                     m_IsConsumptionUnitNull = (value == null);
-                    if (value != null) m_ConsumptionUnit = value;
+                    m_ConsumptionUnit = value;
 				}
 			} 
         }

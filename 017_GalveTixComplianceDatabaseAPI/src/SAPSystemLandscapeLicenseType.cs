@@ -477,8 +477,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					this.m_IsShortNameNull = value == null;
-					if (value != null)
-						this.m_ShortName = value;
+					this.m_ShortName = value;
 				}
 			} // set
 		} // ShortNameNullable
@@ -520,8 +519,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					this.m_IsLongNameNull = value == null;
-					if (value != null)
-						this.m_LongName = value;
+					this.m_LongName = value;
 				}
 			} // set
 		} // LongNameNullable
@@ -708,8 +706,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					this.m_IsCreationUserNull = value == null;
-					if (value != null)
-						this.m_CreationUser = value;
+					this.m_CreationUser = value;
 				}
 			} // set
 		} // CreationUserNullable
@@ -764,8 +761,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					this.m_IsUpdatedUserNull = value == null;
-					if (value != null)
-						this.m_UpdatedUser = value;
+					this.m_UpdatedUser = value;
 				}
 			} // set
 		} // UpdatedUserNullable

@@ -333,8 +333,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsSystemNameNull = value == null;
-					if (value != null)
-						m_SystemName = value;
+					m_SystemName = value;
 				}
 			}
 		}
@@ -382,8 +381,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsImportUserNull = value == null;
-					if (value != null)
-						m_ImportUser = value;
+					m_ImportUser = value;
 				}
 			}
 		}

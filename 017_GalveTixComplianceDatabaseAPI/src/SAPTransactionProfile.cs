@@ -323,7 +323,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsDescriptionNull = (value == null);
-					if (value != null) this.m_Description = value;
+					this.m_Description = value;
 				}
 			}
 		}
@@ -358,7 +358,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsCreationUserNull = (value == null);
-					if (value != null) this.m_CreationUser = value;
+					this.m_CreationUser = value;
 				}
 			}
 		}
@@ -407,7 +407,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsUpdatedUserNull = (value == null);
-					if (value != null) this.m_UpdatedUser = value;
+					this.m_UpdatedUser = value;
 				}
 			}
 		}

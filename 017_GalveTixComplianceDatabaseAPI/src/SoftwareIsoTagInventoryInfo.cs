@@ -1451,10 +1451,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsProductTitleNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_ProductTitle = value;
-                    }
+                    this.m_ProductTitle = value;
                 }
             }
         }
@@ -1500,10 +1497,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsProductVersionNameNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_ProductVersionName = value;
-                    }
+                    this.m_ProductVersionName = value;
                 }
             }
         }
@@ -1757,10 +1751,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsSoftwareCreatorNameNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_SoftwareCreatorName = value;
-                    }
+                    this.m_SoftwareCreatorName = value;
                 }
             }
         }
@@ -1806,10 +1797,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsSoftwareCreatorRegIDNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_SoftwareCreatorRegID = value;
-                    }
+                    this.m_SoftwareCreatorRegID = value;
                 }
             }
         }
@@ -1855,10 +1843,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsSoftwareLicensorNameNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_SoftwareLicensorName = value;
-                    }
+                    this.m_SoftwareLicensorName = value;
                 }
             }
         }
@@ -1904,10 +1889,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsSoftwareLicensorRegIDNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_SoftwareLicensorRegID = value;
-                    }
+                    this.m_SoftwareLicensorRegID = value;
                 }
             }
         }
@@ -1953,10 +1935,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsSoftwareIDUniqueIDNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_SoftwareIDUniqueID = value;
-                    }
+                    this.m_SoftwareIDUniqueID = value;
                 }
             }
         }
@@ -2002,10 +1981,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsSoftwareIDTagCreatorRegIDNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_SoftwareIDTagCreatorRegID = value;
-                    }
+                    this.m_SoftwareIDTagCreatorRegID = value;
                 }
             }
         }
@@ -2051,10 +2027,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsTagCreatorNameNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_TagCreatorName = value;
-                    }
+                    this.m_TagCreatorName = value;
                 }
             }
         }
@@ -2100,10 +2073,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsTagCreatorRegIDNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_TagCreatorRegID = value;
-                    }
+                    this.m_TagCreatorRegID = value;
                 }
             }
         }
@@ -2149,10 +2119,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsOriginalArpGuidNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_OriginalArpGuid = value;
-                    }
+                    this.m_OriginalArpGuid = value;
                 }
             }
         }
@@ -2198,10 +2165,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsOriginalArpPublisherNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_OriginalArpPublisher = value;
-                    }
+                    this.m_OriginalArpPublisher = value;
                 }
             }
         }
@@ -2247,10 +2211,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsOriginalArpDisplayNameNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_OriginalArpDisplayName = value;
-                    }
+                    this.m_OriginalArpDisplayName = value;
                 }
             }
         }
@@ -2296,10 +2257,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsOriginalArpDisplayVersionNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_OriginalArpDisplayVersion = value;
-                    }
+                    this.m_OriginalArpDisplayVersion = value;
                 }
             }
         }
@@ -2345,10 +2303,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsCurrentArpGuidNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_CurrentArpGuid = value;
-                    }
+                    this.m_CurrentArpGuid = value;
                 }
             }
         }
@@ -2394,10 +2349,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsCurrentArpPublisherNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_CurrentArpPublisher = value;
-                    }
+                    this.m_CurrentArpPublisher = value;
                 }
             }
         }
@@ -2443,10 +2395,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsCurrentArpDisplayNameNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_CurrentArpDisplayName = value;
-                    }
+                    this.m_CurrentArpDisplayName = value;
                 }
             }
         }
@@ -2492,10 +2441,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsCurrentArpDisplayVersionNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_CurrentArpDisplayVersion = value;
-                    }
+                    this.m_CurrentArpDisplayVersion = value;
                 }
             }
         }
@@ -2541,10 +2487,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsAdminStudioAppCatalogIDNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_AdminStudioAppCatalogID = value;
-                    }
+                    this.m_AdminStudioAppCatalogID = value;
                 }
             }
         }
@@ -2694,10 +2637,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsActivationStatusNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_ActivationStatus = value;
-                    }
+                    this.m_ActivationStatus = value;
                 }
             }
         }
@@ -2743,10 +2683,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsSerialNumberNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_SerialNumber = value;
-                    }
+                    this.m_SerialNumber = value;
                 }
             }
         }
@@ -2792,10 +2729,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsChannelTypeNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_ChannelType = value;
-                    }
+                    this.m_ChannelType = value;
                 }
             }
         }
@@ -2841,10 +2775,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsParseErrorMessageNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_ParseErrorMessage = value;
-                    }
+                    this.m_ParseErrorMessage = value;
                 }
             }
         }

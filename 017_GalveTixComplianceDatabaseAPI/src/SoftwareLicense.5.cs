@@ -167,10 +167,8 @@ namespace GalveTix.Compliance.Database.API
 					// XPO loads take this path, which has no length test, so text longer than the
 					// limit can come in from the database.
 					this.m_IsMSPoolNull = value == null;
-					// A null load only raises the flag and keeps the earlier text in m_MSPool,
-					// which MSPool then still returns.
-					if (value != null)
-						this.m_MSPool = value;
+					// A null load raises the flag and clears m_MSPool, so MSPool returns null too.
+					this.m_MSPool = value;
 				}
 			}
 		}
@@ -255,11 +253,9 @@ namespace GalveTix.Compliance.Database.API
 				if (EndOfLifeRecipientNullable != value)
 				{
 					SaveOriginal();
-					// This path has no length test, and a null value keeps the earlier text in the
-					// field.
+					// This path has no length test, and a null value clears the field.
 					this.m_IsEndOfLifeRecipientNull = value == null;
-					if (value != null)
-						this.m_EndOfLifeRecipient = value;
+					this.m_EndOfLifeRecipient = value;
 				}
 			}
 		}
@@ -464,11 +460,10 @@ namespace GalveTix.Compliance.Database.API
 				if (CreationUserNullable != value)
 				{
 					SaveOriginal();
-					// Loads through this path skip the 256 limit, and a null value leaves the
-					// earlier user name in the field.
+					// Loads through this path skip the 256 limit, and a null value clears the user
+					// name in the field.
 					this.m_IsCreationUserNull = value == null;
-					if (value != null)
-						this.m_CreationUser = value;
+					this.m_CreationUser = value;
 				}
 			}
 		}
@@ -534,10 +529,9 @@ namespace GalveTix.Compliance.Database.API
 				if (UpdatedUserNullable != value)
 				{
 					SaveOriginal();
-					// Null only sets the flag and keeps the earlier user name in the field.
+					// Null sets the flag and clears the user name in the field.
 					this.m_IsUpdatedUserNull = value == null;
-					if (value != null)
-						this.m_UpdatedUser = value;
+					this.m_UpdatedUser = value;
 				}
 			}
 		}
@@ -649,11 +643,10 @@ namespace GalveTix.Compliance.Database.API
 				if (CommentsNullable != value)
 				{
 					SaveOriginal();
-					// Loads through this path skip the MaxLengthOfComments test, and null keeps
-					// the earlier text.
+					// Loads through this path skip the MaxLengthOfComments test, and null clears
+					// the text.
 					this.m_IsCommentsNull = value == null;
-					if (value != null)
-						this.m_Comments = value;
+					this.m_Comments = value;
 				}
 			}
 		}
@@ -1068,10 +1061,9 @@ namespace GalveTix.Compliance.Database.API
 				if (LocationIDNullable != value)
 				{
 					SaveOriginal();
-					// Null only raises the flag and leaves the earlier ID in the field.
+					// Null raises the flag and clears the ID in the field.
 					this.m_IsLocationIDNull = value == null;
-					if (value != null)
-						this.m_LocationID = value;
+					this.m_LocationID = value;
 				}
 			}
 		}
@@ -1115,10 +1107,9 @@ namespace GalveTix.Compliance.Database.API
 				if (BusinessUnitIDNullable != value)
 				{
 					SaveOriginal();
-					// Null only raises the flag and leaves the earlier ID in the field.
+					// Null raises the flag and clears the ID in the field.
 					this.m_IsBusinessUnitIDNull = value == null;
-					if (value != null)
-						this.m_BusinessUnitID = value;
+					this.m_BusinessUnitID = value;
 				}
 			}
 		}
@@ -1162,10 +1153,9 @@ namespace GalveTix.Compliance.Database.API
 				if (CostCenterIDNullable != value)
 				{
 					SaveOriginal();
-					// Null only raises the flag and leaves the earlier ID in the field.
+					// Null raises the flag and clears the ID in the field.
 					this.m_IsCostCenterIDNull = value == null;
-					if (value != null)
-						this.m_CostCenterID = value;
+					this.m_CostCenterID = value;
 				}
 			}
 		}
@@ -1209,10 +1199,9 @@ namespace GalveTix.Compliance.Database.API
 				if (CategoryIDNullable != value)
 				{
 					SaveOriginal();
-					// Null only raises the flag and leaves the earlier ID in the field.
+					// Null raises the flag and clears the ID in the field.
 					this.m_IsCategoryIDNull = value == null;
-					if (value != null)
-						this.m_CategoryID = value;
+					this.m_CategoryID = value;
 				}
 			}
 		}

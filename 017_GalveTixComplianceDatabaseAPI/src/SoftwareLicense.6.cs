@@ -466,8 +466,8 @@ namespace GalveTix.Compliance.Database.API
 		{
 			get
 			{
-				// This can differ from UpgradeOnlyToVersionLegacy after null is assigned here,
-				// because the old text stays in the field.
+				// A null assigned here clears the field too, so this agrees with
+				// UpgradeOnlyToVersionLegacy.
 				return m_IsUpgradeOnlyToVersionLegacyNull ? null : m_UpgradeOnlyToVersionLegacy;
 			}
 			set
@@ -477,11 +477,8 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsUpgradeOnlyToVersionLegacyNull = (value == null);
-					if(value != null)
-					{
-						// No length limit is applied on this path.
-						m_UpgradeOnlyToVersionLegacy = value;
-					}
+					// No length limit is applied on this path.
+					m_UpgradeOnlyToVersionLegacy = value;
 				}
 			}
 		}
@@ -820,8 +817,7 @@ namespace GalveTix.Compliance.Database.API
 		{
 			get
 			{
-				// This returns null whenever the flag is set, even though SoftwareLicenseTierCode
-				// may still return the earlier text.
+				// This returns null whenever the flag is set.
 				return m_IsSoftwareLicenseTierCodeNull ? null : m_SoftwareLicenseTierCode;
 			}
 			set
@@ -831,12 +827,9 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsSoftwareLicenseTierCodeNull = (value == null);
-					if(value != null)
-					{
-						// No length check runs here, unlike the 256-character check in
-						// SoftwareLicenseTierCode.
-						m_SoftwareLicenseTierCode = value;
-					}
+					// No length check runs here, unlike the 256-character check in
+					// SoftwareLicenseTierCode.
+					m_SoftwareLicenseTierCode = value;
 				}
 			}
 		}

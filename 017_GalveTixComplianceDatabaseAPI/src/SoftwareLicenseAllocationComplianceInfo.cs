@@ -670,7 +670,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsGroupExIDNull = (value == null);
-					if( value != null ) m_GroupExID = value;
+					m_GroupExID = value;
 				}
 			}
 		}

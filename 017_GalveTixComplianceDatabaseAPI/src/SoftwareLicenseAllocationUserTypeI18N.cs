@@ -236,10 +236,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsSoftwareLicenseAllocationUserTypeDefaultValueNull = (value == null); 
-					if (value != null)
-					{
-						this.m_SoftwareLicenseAllocationUserTypeDefaultValue = value;
-					}
+					this.m_SoftwareLicenseAllocationUserTypeDefaultValue = value;
 				}
 			}
 		}

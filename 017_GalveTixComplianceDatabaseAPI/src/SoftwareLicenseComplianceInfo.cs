@@ -844,8 +844,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsNameNull = (value == null);
-					if ( value != null )
-						m_Name = value;
+					m_Name = value;
 				}
 			}
 		}

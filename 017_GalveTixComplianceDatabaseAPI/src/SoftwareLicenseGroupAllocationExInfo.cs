@@ -914,10 +914,7 @@ namespace GalveTix.Compliance.Database.API
                     SaveOriginal();
 					
 					m_IsLicenseNameNull = value == null;
-                    if (value != null)
-                    {
-                        m_LicenseName = value;
-                    }
+                    m_LicenseName = value;
 
                 }                
             }
@@ -963,10 +960,7 @@ namespace GalveTix.Compliance.Database.API
                     SaveOriginal();
 					
 					m_IsVersionNull = value == null;
-                    if (value != null)
-                    {
-                        m_Version = value;
-                    }
+                    m_Version = value;
 
                 }                
             }
@@ -1012,10 +1006,7 @@ namespace GalveTix.Compliance.Database.API
                     SaveOriginal();
 					
 					m_IsEditionNull = value == null;
-                    if (value != null)
-                    {
-                        m_Edition = value;
-                    }
+                    m_Edition = value;
 
                 }                
             }
@@ -1061,10 +1052,7 @@ namespace GalveTix.Compliance.Database.API
                     SaveOriginal();
 					
 					m_IsLicenseTypeNull = value == null;
-                    if (value != null)
-                    {
-                        m_LicenseType = value;
-                    }
+                    m_LicenseType = value;
 
                 }                
             }
@@ -1110,10 +1098,7 @@ namespace GalveTix.Compliance.Database.API
                     SaveOriginal();
 					
 					m_IsPublisherNameNull = value == null;
-                    if (value != null)
-                    {
-                        m_PublisherName = value;
-                    }
+                    m_PublisherName = value;
 
                 }                
             }
@@ -1203,10 +1188,7 @@ namespace GalveTix.Compliance.Database.API
                     SaveOriginal();
 					
 					m_IsGroupAllocationTypeNull = value == null;
-                    if (value != null)
-                    {
-                        m_GroupAllocationType = value;
-                    }
+                    m_GroupAllocationType = value;
 
                 }                
             }
@@ -1296,10 +1278,7 @@ namespace GalveTix.Compliance.Database.API
                     SaveOriginal();
 					
 					m_IsGroupAllocationRuleTypeNull = value == null;
-                    if (value != null)
-                    {
-                        m_GroupAllocationRuleType = value;
-                    }
+                    m_GroupAllocationRuleType = value;
 
                 }                
             }
@@ -1345,10 +1324,7 @@ namespace GalveTix.Compliance.Database.API
                     SaveOriginal();
 					
 					m_IsParentGroupExIDNull = value == null;
-                    if (value != null)
-                    {
-                        m_ParentGroupExID = value;
-                    }
+                    m_ParentGroupExID = value;
 
                 }                
             }
@@ -1393,10 +1369,7 @@ namespace GalveTix.Compliance.Database.API
                     SaveOriginal();
 					
 					m_IsGroupExIDNull = value == null;
-                    if (value != null)
-                    {
-                        m_GroupExID = value;
-                    }
+                    m_GroupExID = value;
 
                 }                
             }
@@ -1442,10 +1415,7 @@ namespace GalveTix.Compliance.Database.API
                     SaveOriginal();
 					
 					m_IsGroupPathNull = value == null;
-                    if (value != null)
-                    {
-                        m_GroupPath = value;
-                    }
+                    m_GroupPath = value;
 
                 }                
             }
@@ -1491,10 +1461,7 @@ namespace GalveTix.Compliance.Database.API
                     SaveOriginal();
 					
 					m_IsGroupNameNull = value == null;
-                    if (value != null)
-                    {
-                        m_GroupName = value;
-                    }
+                    m_GroupName = value;
 
                 }                
             }

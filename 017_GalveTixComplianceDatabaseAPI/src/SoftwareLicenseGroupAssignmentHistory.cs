@@ -350,10 +350,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsFromGroupExIDNull = value == null;
-                    if (value != null)
-                    {
-                        m_FromGroupExID = value;
-                    }
+                    m_FromGroupExID = value;
                 }
             }
         }
@@ -395,10 +392,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsFromGroupExPathNull = value == null;
-                    if (value != null)
-                    {
-                        m_FromGroupExPath = value;
-                    }
+                    m_FromGroupExPath = value;
                 }
             }
         }
@@ -499,10 +493,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsCommentsNull = value == null;
-                    if (value != null)
-                    {
-                        m_Comments = value;
-                    }
+                    m_Comments = value;
                 }
             }
         }

@@ -447,10 +447,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 			
 					m_IsFromGroupExIDNull = (null == value);
-					if(null != value)
-					{
-						m_FromGroupExID = value;
-					}
+					m_FromGroupExID = value;
 				}
 			}
 		}
@@ -566,10 +563,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 			
 					m_IsCommentsNull = (null == value);
-					if(null != value)
-					{
-						m_Comments = value;
-					}
+					m_Comments = value;
 				}
 			}
 		}

@@ -279,8 +279,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsResourceNameNull = (value == null) ? true : false;
-					if (value != null)
-						m_ResourceName = value;
+					m_ResourceName = value;
 				}
 			}
 		}

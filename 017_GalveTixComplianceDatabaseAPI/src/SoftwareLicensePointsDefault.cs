@@ -777,11 +777,10 @@ namespace GalveTix.Compliance.Database.API
                 if (DescriptionNullable != value)
                 {
                     SaveOriginal();
-                    // Unlike IsDescriptionNull, a null assignment here leaves the previous text in
-                    // m_Description, so only the flag hides it.
+                    // Like IsDescriptionNull, a null assignment here clears m_Description as well
+                    // as raising the flag.
                     m_IsDescriptionNull = (value == null);
-                    if (value != null)
-                        m_Description = value;
+                    m_Description = value;
                 }
             }
         }

@@ -362,7 +362,7 @@ namespace GalveTix.Compliance.Database.API
 
 
 					m_IsDescriptionNull = (value == null);
-					if(value!=null) m_Description = value;
+					m_Description = value;
 				}
 			}
 			get { return m_IsDescriptionNull ? null : m_Description;}

@@ -1429,10 +1429,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsOldValueNull = value == null ? true : false;
-					if (value != null)
-					{
-						this.m_OldValue = value;
-					}
+					this.m_OldValue = value;
 				}
 			}
 		}
@@ -1478,10 +1475,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsNewValueNull = value == null ? true : false;
-					if (value != null)
-					{
-						this.m_NewValue = value;
-					}
+					this.m_NewValue = value;
 				}
 			}
 		}
@@ -1665,10 +1659,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsExistingLicenseTypeNameNull = value == null ? true : false;
-					if (value != null)
-					{
-						this.m_ExistingLicenseTypeName = value;
-					}
+					this.m_ExistingLicenseTypeName = value;
 				}
 			}
 		}
@@ -1760,10 +1751,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsNewLicenseTypeNameNull = value == null ? true : false;
-					if (value != null)
-					{
-						this.m_NewLicenseTypeName = value;
-					}
+					this.m_NewLicenseTypeName = value;
 				}
 			}
 		}

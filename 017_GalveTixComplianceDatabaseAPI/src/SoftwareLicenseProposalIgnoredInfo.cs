@@ -1195,8 +1195,7 @@ public class SoftwareLicenseProposalIgnoredInfo : DatabaseObject
             {
                 SaveOriginal();
                 this.m_IsTitleNameNull = value == null;
-                if( value != null )
-                    m_TitleName = value;
+                m_TitleName = value;
             }
         }
     }
@@ -1267,8 +1266,7 @@ public class SoftwareLicenseProposalIgnoredInfo : DatabaseObject
             {
                 SaveOriginal();
                 this.m_IsUpdateActionNull = value == null;
-                if( value != null )
-                    m_UpdateAction = value;
+                m_UpdateAction = value;
             }
         }
     }
@@ -1339,8 +1337,7 @@ public class SoftwareLicenseProposalIgnoredInfo : DatabaseObject
             {
                 SaveOriginal();
                 this.m_IsPropertyNameNull = value == null;
-                if( value != null )
-                    m_PropertyName = value;
+                m_PropertyName = value;
             }
         }
     }
@@ -1411,8 +1408,7 @@ public class SoftwareLicenseProposalIgnoredInfo : DatabaseObject
             {
                 SaveOriginal();
                 this.m_IsOldValueNull = value == null;
-                if( value != null )
-                    m_OldValue = value;
+                m_OldValue = value;
             }
         }
     }
@@ -1448,8 +1444,7 @@ public class SoftwareLicenseProposalIgnoredInfo : DatabaseObject
             {
                 SaveOriginal();
                 this.m_IsNewValueNull = value == null;
-                if( value != null )
-                    m_NewValue = value;
+                m_NewValue = value;
             }
         }
     }
@@ -1520,8 +1515,7 @@ public class SoftwareLicenseProposalIgnoredInfo : DatabaseObject
             {
                 SaveOriginal();
                 this.m_IsExistingLicenseTypeNameNull = value == null;
-                if( value != null )
-                    m_ExistingLicenseTypeName = value;
+                m_ExistingLicenseTypeName = value;
             }
         }
     }
@@ -1592,8 +1586,7 @@ public class SoftwareLicenseProposalIgnoredInfo : DatabaseObject
             {
                 SaveOriginal();
                 this.m_IsNewLicenseTypeNameNull = value == null;
-                if( value != null )
-                    m_NewLicenseTypeName = value;
+                m_NewLicenseTypeName = value;
             }
         }
     }

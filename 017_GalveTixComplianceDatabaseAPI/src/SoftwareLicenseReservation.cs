@@ -366,10 +366,7 @@ public string CreationUserNullable
 				{
 					SaveOriginal();
 					m_IsCreationUserNull = (value == null);
-					if (value != null)
-					{
-						m_CreationUser = value;
-					}
+					m_CreationUser = value;
 				}
 			}
 		}

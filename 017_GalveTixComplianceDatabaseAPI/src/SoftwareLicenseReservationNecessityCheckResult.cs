@@ -526,13 +526,10 @@ namespace GalveTix.Compliance.Database.API
                 if (this.CreationUserNullable != value)
                 {
                     SaveOriginal();
-                    // A null assignment only sets the flag. Compare IsCreationUserNull, whose
-                    // setter also clears the stored string.
+                    // A null assignment sets the flag and clears the stored string, as
+                    // IsCreationUserNull's setter does.
                     this.m_IsCreationUserNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_CreationUser = value;
-                    }
+                    this.m_CreationUser = value;
                 }
             }
         }

@@ -946,9 +946,7 @@ namespace GalveTix.Compliance.Database.API
 				if (this.VersionNullable != value) {
 					this.SaveOriginal();
 					this.m_IsVersionNull = value == null;
-					if (value != null) {
-						this.m_Version = value;
-					}
+					this.m_Version = value;
 				}
 			}
 		}
@@ -996,9 +994,7 @@ namespace GalveTix.Compliance.Database.API
 				if (this.EditionNullable != value) {
 					this.SaveOriginal();
 					this.m_IsEditionNull = value == null;
-					if (value != null) {
-						this.m_Edition = value;
-					}
+					this.m_Edition = value;
 				}
 			}
 		}
@@ -1364,9 +1360,7 @@ namespace GalveTix.Compliance.Database.API
 				if (this.ExclusionReasonNameNullable != value) {
 					this.SaveOriginal();
 					this.m_IsExclusionReasonNameNull = value == null;
-					if (value != null) {
-						this.m_ExclusionReasonName = value;
-					}
+					this.m_ExclusionReasonName = value;
 				}
 			}
 		}
@@ -1412,9 +1406,7 @@ namespace GalveTix.Compliance.Database.API
 				if (this.ExclusionReasonDefaultNullable != value) {
 					this.SaveOriginal();
 					this.m_IsExclusionReasonDefaultNull = value == null;
-					if (value != null) {
-						this.m_ExclusionReasonDefault = value;
-					}
+					this.m_ExclusionReasonDefault = value;
 				}
 			}
 		}
@@ -1541,9 +1533,7 @@ namespace GalveTix.Compliance.Database.API
 				if (this.LicenseBreachReasonNullable != value) {
 					this.SaveOriginal();
 					this.m_IsLicenseBreachReasonNull = value == null;
-					if (value != null) {
-						this.m_LicenseBreachReason = value;
-					}
+					this.m_LicenseBreachReason = value;
 				}
 			}
 		}
@@ -1671,9 +1661,7 @@ namespace GalveTix.Compliance.Database.API
 				if (this.ParentLicenseNameNullable != value) {
 					this.SaveOriginal();
 					this.m_IsParentLicenseNameNull = value == null;
-					if (value != null) {
-						this.m_ParentLicenseName = value;
-					}
+					this.m_ParentLicenseName = value;
 				}
 			}
 		}

@@ -476,13 +476,9 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsTierTypeResourceNameNull = (value == null);
-					if(value != null)
-					{
-						// On null only the flag changes; the previous text stays stored but reads
-						// as null through this property and the indexer. No length check is made
-						// here.
-						m_TierTypeResourceName = (string)value;
-					}
+					// On null the flag is set and the text is cleared. No length check is made
+					// here.
+					m_TierTypeResourceName = (string)value;
 				}
 			}
 		}
@@ -566,10 +562,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsTierCodeValidationRegExNull = (value == null);
-					if(value != null)
-					{
-						m_TierCodeValidationRegEx = (string)value;
-					}
+					m_TierCodeValidationRegEx = (string)value;
 				}
 			}
 		}
@@ -624,10 +617,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsTierCodeValidationMsgResourceNameNull = (value == null);
-					if(value != null)
-					{
-						m_TierCodeValidationMsgResourceName = (string)value;
-					}
+					m_TierCodeValidationMsgResourceName = (string)value;
 				}
 			}
 		}
@@ -682,10 +672,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsTierCodeValidationMsgDefaultValueNull = (value == null);
-					if(value != null)
-					{
-						m_TierCodeValidationMsgDefaultValue = (string)value;
-					}
+					m_TierCodeValidationMsgDefaultValue = (string)value;
 				}
 			}
 		}

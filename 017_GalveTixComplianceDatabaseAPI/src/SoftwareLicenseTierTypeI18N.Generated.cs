@@ -365,10 +365,7 @@ public virtual new SoftwareLicenseTierTypeI18N OriginalObject
 				{
 					SaveOriginal();
 					this.m_IsTierTypeResourceNameNull = value == null;
-					if (value != null)
-					{
-						this.m_TierTypeResourceName = value;
-					}
+					this.m_TierTypeResourceName = value;
 				}
 			}
 		}
@@ -444,10 +441,7 @@ public virtual new SoftwareLicenseTierTypeI18N OriginalObject
 				{
 					SaveOriginal();
 					this.m_IsTierCodeValidationRegExNull = value == null;
-					if (value != null)
-					{
-						this.m_TierCodeValidationRegEx = value;
-					}
+					this.m_TierCodeValidationRegEx = value;
 				}
 			}
 		}
@@ -496,10 +490,7 @@ public virtual new SoftwareLicenseTierTypeI18N OriginalObject
 				{
 					SaveOriginal();
 					this.m_IsTierCodeValidationMsgResourceNameNull = value == null;
-					if (value != null)
-					{
-						this.m_TierCodeValidationMsgResourceName = value;
-					}
+					this.m_TierCodeValidationMsgResourceName = value;
 				}
 			}
 		}
@@ -548,10 +539,7 @@ public virtual new SoftwareLicenseTierTypeI18N OriginalObject
 				{
 					SaveOriginal();
 					this.m_IsTierCodeValidationMsgDefaultValueNull = value == null;
-					if (value != null)
-					{
-						this.m_TierCodeValidationMsgDefaultValue = value;
-					}
+					this.m_TierCodeValidationMsgDefaultValue = value;
 				}
 			}
 		}

@@ -543,7 +543,7 @@ namespace GalveTix.Compliance.Database.API{
 				{
 					SaveOriginal();
 					this.m_IsXMLFileNull = value == null;
-					if (value != null) this.m_XMLFile = value;
+					this.m_XMLFile = value;
 				}// if
 			}
 		} // Property XMLFileNullable
@@ -598,7 +598,7 @@ namespace GalveTix.Compliance.Database.API{
 				{
 					SaveOriginal();
 					this.m_IsCustomProcedureNameNull = value == null;
-					if (value != null) this.m_CustomProcedureName = value;
+					this.m_CustomProcedureName = value;
 				}// if
 			}
 		} // Property CustomProcedureNameNullable
@@ -757,7 +757,7 @@ namespace GalveTix.Compliance.Database.API{
 				{
 					SaveOriginal();
 					this.m_IsExclusionReasonNameNull = value == null;
-					if (value != null) this.m_ExclusionReasonName = value;
+					this.m_ExclusionReasonName = value;
 				}// if
 			}
 		} // Property ExclusionReasonNameNullable

@@ -415,9 +415,8 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					this.m_IsXMLFileNull = value == null;
-					// A null value only raises the flag and leaves the old text in m_XMLFile; the
-					// getter hides it through the flag.
-					if (value != null) this.m_XMLFile = (System.String) value;
+					// A null value raises the flag and clears m_XMLFile.
+					this.m_XMLFile = (System.String) value;
 				}
 			}
 		}
@@ -509,7 +508,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					this.m_IsExclusionReasonNameNull = value == null;
-					if (value != null) this.m_ExclusionReasonName = (System.String) value;
+					this.m_ExclusionReasonName = (System.String) value;
 				}
 			}
 		}
@@ -550,7 +549,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					this.m_IsCustomProcedureNameNull = value == null;
-					if (value != null) this.m_CustomProcedureName = (System.String) value;
+					this.m_CustomProcedureName = (System.String) value;
 				}
 			}
 		}

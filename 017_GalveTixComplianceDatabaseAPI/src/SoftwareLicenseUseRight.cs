@@ -656,8 +656,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsPURLCommentNull = value == null;
-                    if (value != null)
-                        this.m_PURLComment = value;
+                    this.m_PURLComment = value;
                 }
             }
         }
@@ -757,8 +756,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsConsumptionUnitNull = value == null;
-                    if (value != null)
-                        this.m_ConsumptionUnit = value;
+                    this.m_ConsumptionUnit = value;
                 }
             }
         }

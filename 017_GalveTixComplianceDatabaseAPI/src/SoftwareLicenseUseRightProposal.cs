@@ -660,9 +660,7 @@ namespace GalveTix.Compliance.Database.API {
 					SaveOriginal();
 					
 					this.m_IsMD5ValueNull = value == null;
-					if (value != null) {
-						this.m_MD5Value = (String) value;
-					}
+					this.m_MD5Value = (String) value;
 				}
 				
 			}
@@ -711,9 +709,7 @@ namespace GalveTix.Compliance.Database.API {
 					SaveOriginal();
 					
 					this.m_IsValueNull = value == null;
-					if (value != null) {
-						this.m_Value = (String) value;
-					}
+					this.m_Value = (String) value;
 				}
 				
 			}
@@ -760,9 +756,7 @@ namespace GalveTix.Compliance.Database.API {
 					SaveOriginal();
 					
 					this.m_IsOldValueNull = value == null;
-					if (value != null) {
-						this.m_OldValue = (String) value;
-					}
+					this.m_OldValue = (String) value;
 				}
 				
 			}
@@ -970,9 +964,7 @@ namespace GalveTix.Compliance.Database.API {
 					SaveOriginal();
 					
 					this.m_IsCreationUserNull = value == null;
-					if (value != null) {
-						this.m_CreationUser = (String) value;
-					}
+					this.m_CreationUser = (String) value;
 				}
 				
 			}
@@ -1040,9 +1032,7 @@ namespace GalveTix.Compliance.Database.API {
 					SaveOriginal();
 					
 					this.m_IsUpdatedUserNull = value == null;
-					if (value != null) {
-						this.m_UpdatedUser = (String) value;
-					}
+					this.m_UpdatedUser = (String) value;
 				}
 				
 			}

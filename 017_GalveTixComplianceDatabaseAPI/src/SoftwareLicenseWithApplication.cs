@@ -386,10 +386,7 @@ public class SoftwareLicenseWithApplication : DatabaseObject, System.ICloneable
             {
                 SaveOriginal();
                 m_IsLicenseNameNull = (value == null);
-                if (value != null)
-                {
-                    m_LicenseName = value;
-                }
+                m_LicenseName = value;
             }
         }
     }
@@ -545,10 +542,7 @@ public class SoftwareLicenseWithApplication : DatabaseObject, System.ICloneable
             {
                 SaveOriginal();
                 m_IsApplicationNull = (value == null);
-                if (value != null)
-                {
-                    m_Application = value;
-                }
+                m_Application = value;
             }
         }
     }

@@ -364,7 +364,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsFailureReasonNull = value == null;
-                    if (value != null) m_FailureReason = (string)value;
+                    m_FailureReason = (string)value;
                 }
             }
         }

@@ -996,10 +996,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsCommentsNull = null == value;
-                    if (value != null)
-                    {
-                        m_Comments = value;
-                    }
+                    m_Comments = value;
                 }
             }
         }
@@ -1041,10 +1038,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsSKUNull = null == value;
-                    if (value != null)
-                    {
-                        m_SKU = value;
-                    }
+                    m_SKU = value;
                 }
             }
         }
@@ -1086,10 +1080,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsCategoryIDNull = null == value;
-                    if (value != null)
-                    {
-                        m_CategoryID = value;
-                    }
+                    m_CategoryID = value;
                 }
             }
         }

@@ -499,10 +499,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsEditionNameNull = (value == null);				
-					if (value != null)
-					{
-						m_EditionName = value;					
-					}
+					m_EditionName = value;
 				}
 			}
 		}

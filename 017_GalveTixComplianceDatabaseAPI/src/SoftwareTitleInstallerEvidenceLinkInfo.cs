@@ -561,16 +561,13 @@ namespace GalveTix.Compliance.Database.API
             get { return m_IsEditionNameNull ? null : m_EditionName; }
             set
             {
-                // Setting null only raises the flag and keeps the old string; IsEditionNameNull
-                // clears it, but this setter does not.
+                // Setting null raises the flag and clears the string, as IsEditionNameNull
+                // does.
                 if (EditionNameNullable != value)
                 {
                     SaveOriginal();
                     m_IsEditionNameNull = (value == null);
-                    if (value != null)
-                    {
-                        m_EditionName = value;
-                    }
+                    m_EditionName = value;
                 }
             }
         }

@@ -377,12 +377,9 @@ namespace GalveTix.Compliance.Database.API
         {
           this.SaveOriginal();
           this.m_IsLicenseKeyValueNull = (value == null);
-          // On null, the old string stays in m_LicenseKeyValue. LicenseKeyValue and Values will
-          // still return it, and only the Nullable getter and the indexer honour the flag.
-          if (value != null)
-          {
-            this.m_LicenseKeyValue = value;
-          }
+          // On null, m_LicenseKeyValue is cleared as well, so LicenseKeyValue and Values
+          // return null too.
+          this.m_LicenseKeyValue = value;
         }
       }
     }
@@ -455,10 +452,7 @@ namespace GalveTix.Compliance.Database.API
         {
           this.SaveOriginal();
           this.m_IsCreationUserNull = (value == null);
-          if (value != null)
-          {
-            this.m_CreationUser = value;
-          }
+          this.m_CreationUser = value;
         }
       }
     }

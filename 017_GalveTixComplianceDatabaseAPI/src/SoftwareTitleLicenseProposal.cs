@@ -630,9 +630,7 @@ namespace GalveTix.Compliance.Database.API {
                 if (this.CreationUserNullable != value) {
                     SaveOriginal();
                     m_IsCreationUserNull = (value == null);
-                    if (value != null) {
-                        m_CreationUser = value;
-                    }
+                    m_CreationUser = value;
                 }
             }
         }
@@ -679,9 +677,7 @@ namespace GalveTix.Compliance.Database.API {
                 if (this.UpdatedUserNullable != value) {
                     SaveOriginal();
                     m_IsUpdatedUserNull = (value == null);
-                    if (value != null) {
-                        m_UpdatedUser = value;
-                    }
+                    m_UpdatedUser = value;
                 }
             }
         }

@@ -309,10 +309,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsPublisherNameNull = value == null;
-					if (value != null)
-					{
-						m_PublisherName = value;
-					}
+					m_PublisherName = value;
 				}
 			}
 		}

@@ -430,7 +430,7 @@ namespace GalveTix.Compliance.Database.API
                     SaveOriginal();
                     
                     m_IsXMLSnippetNull = value == null;
-                    if ( value != null ) m_XMLSnippet = value;
+                    m_XMLSnippet = value;
                 }
             }
         }
@@ -479,7 +479,7 @@ namespace GalveTix.Compliance.Database.API
                     SaveOriginal();
                     
                     m_IsInsertXPathNull = value == null;
-                    if ( value != null ) m_InsertXPath = value;
+                    m_InsertXPath = value;
                 }
             }
         }

@@ -340,10 +340,7 @@ public class SoftwareTitlePublisher
             {
                 SaveOriginal();
                 m_IsEOSLUrlNull = (value == null);
-                if (value != null)
-                {
-                    m_EOSLUrl = value;
-                }
+                m_EOSLUrl = value;
             }
         }
     }

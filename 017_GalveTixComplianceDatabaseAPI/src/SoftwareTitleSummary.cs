@@ -715,10 +715,7 @@ OperatorManageStateID = 1;
                 {
 					SaveOriginal();
 					m_IsCommentsNull = (value == null);
-					if(value != null)
-					{
-						m_Comments = value;
-					}
+					m_Comments = value;
                 }
             }
         }
@@ -766,10 +763,7 @@ OperatorManageStateID = 1;
                 {
 					SaveOriginal();
 					m_IsSKUNull = (value == null);
-					if(value != null)
-					{
-						m_SKU = value;
-					}
+					m_SKU = value;
                 }
             }
         }
@@ -817,10 +811,7 @@ OperatorManageStateID = 1;
                 {
 					SaveOriginal();
 					m_IsCategoryIDNull = (value == null);
-					if(value != null)
-					{
-						m_CategoryID = value;
-					}
+					m_CategoryID = value;
                 }
             }
         }
@@ -959,10 +950,7 @@ OperatorManageStateID = 1;
                 {
 					SaveOriginal();
 					m_IsEditionNameNull = (value == null);
-					if(value != null)
-					{
-						m_EditionName = value;
-					}
+					m_EditionName = value;
                 }
             }
         }

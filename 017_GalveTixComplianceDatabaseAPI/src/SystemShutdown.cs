@@ -264,10 +264,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsMessageResourceNameNull = (value == null);
-					if (value != null) 
-					{
-						m_MessageResourceName = value;
-					}
+					m_MessageResourceName = value;
 				}
 			}
 		}

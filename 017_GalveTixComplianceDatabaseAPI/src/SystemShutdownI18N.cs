@@ -363,10 +363,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsMessageResourceNameNull = (value == null);
-					if (value != null)
-					{
-						m_MessageResourceName = value;
-					}
+					m_MessageResourceName = value;
 				}
 			}
 		}
@@ -423,10 +420,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsShutdownMessageNull = (value == null);
-					if (value != null)
-					{
-						m_ShutdownMessage = value;
-					}
+					m_ShutdownMessage = value;
 				}
 			}
 		}

@@ -898,9 +898,9 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsOperatorLoginNull = value == null;
-					// On null, the string is cleared by the IsOperatorLoginNull path only. Here
-					// the old value stays in the field while the flag hides it.
-					if ( value != null ) { m_OperatorLogin = value; }
+					// On null, the flag is set and the string is cleared, as the IsOperatorLoginNull
+					// path does.
+					m_OperatorLogin = value;
 				}
 			}
 		}

@@ -750,10 +750,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsLocationNull = (value == null);
-                    if (value != null) 
-                    {
-                        this.m_Location = (string)value;
-                    }
+                    this.m_Location = (string)value;
                 }
             }
         }
@@ -800,10 +797,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsTaskParametersNull = (value == null);
-                    if (value != null) 
-                    {
-                        this.m_TaskParameters = (string)value;
-                    }
+                    this.m_TaskParameters = (string)value;
                 }
             }
         }

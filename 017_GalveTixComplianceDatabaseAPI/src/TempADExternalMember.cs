@@ -228,10 +228,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsExternalMemberSIDNull = value == null;
-					if (value != null)
-					{
-						m_ExternalMemberSID = value;
-					}
+					m_ExternalMemberSID = value;
 				}
 			}
 		}

@@ -1213,13 +1213,9 @@ namespace GalveTix.Compliance.Database.API
 				if (this.FullNameNullable != value)
 				{
 					SaveOriginal();
-					// When null is assigned, only the flag changes. The previous text stays in
-					// m_FullName.
+					// When null is assigned, the flag is set and m_FullName is cleared.
 					m_IsFullNameNull = value == null;
-					if (value != null)
-					{
-						m_FullName = (string)value;
-					}
+					m_FullName = (string)value;
 				}
 			}
 		}
@@ -1273,10 +1269,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsProductNull = value == null;
-					if (value != null)
-					{
-						m_Product = (string)value;
-					}
+					m_Product = (string)value;
 				}
 			}
 		}
@@ -1331,10 +1324,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsVersionNull = value == null;
-					if (value != null)
-					{
-						m_Version = (string)value;
-					}
+					m_Version = (string)value;
 				}
 			}
 		}
@@ -1388,10 +1378,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsEditionNull = value == null;
-					if (value != null)
-					{
-						m_Edition = (string)value;
-					}
+					m_Edition = (string)value;
 				}
 			}
 		}
@@ -1504,10 +1491,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsPublisherNull = value == null;
-					if (value != null)
-					{
-						m_Publisher = (string)value;
-					}
+					m_Publisher = (string)value;
 				}
 			}
 		}
@@ -1620,10 +1604,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsSoftwareTitleTypeNull = value == null;
-					if (value != null)
-					{
-						m_SoftwareTitleType = (string)value;
-					}
+					m_SoftwareTitleType = (string)value;
 				}
 			}
 		}
@@ -1858,10 +1839,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCategoryNull = value == null;
-					if (value != null)
-					{
-						m_Category = (string)value;
-					}
+					m_Category = (string)value;
 				}
 			}
 		}
@@ -2093,10 +2071,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsWelrotecIDNull = value == null;
-					if (value != null)
-					{
-						m_WelrotecID = (string)value;
-					}
+					m_WelrotecID = (string)value;
 				}
 			}
 		}
@@ -2150,10 +2125,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsClassificationDefaultValueNull = value == null;
-					if (value != null)
-					{
-						m_ClassificationDefaultValue = (string)value;
-					}
+					m_ClassificationDefaultValue = (string)value;
 				}
 			}
 		}
@@ -2207,10 +2179,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsStatusNull = value == null;
-					if (value != null)
-					{
-						m_Status = (string)value;
-					}
+					m_Status = (string)value;
 				}
 			}
 		}

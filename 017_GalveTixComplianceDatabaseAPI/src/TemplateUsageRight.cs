@@ -555,8 +555,7 @@ namespace GalveTix.Compliance.Database.API
 
 					m_IsPurchaseProgramNull = (value == null);
 					
-					if (value != null)
-						m_PurchaseProgram = value;					
+					m_PurchaseProgram = value;					
 				
 				}
 			}		
@@ -608,8 +607,7 @@ namespace GalveTix.Compliance.Database.API
 
 					m_IsProductUsageRightsNull = (value == null);
 					
-					if (value != null)
-						m_ProductUsageRights = value;					
+					m_ProductUsageRights = value;					
 				
 				}
 			}		
@@ -680,8 +678,7 @@ namespace GalveTix.Compliance.Database.API
 
 					m_IsSoftwareLicensePurchaseTypeNull = (value == null);
 					
-					if (value != null)
-						m_SoftwareLicensePurchaseType = value;					
+					m_SoftwareLicensePurchaseType = value;					
 				
 				}
 			}		
@@ -784,8 +781,7 @@ namespace GalveTix.Compliance.Database.API
 
 					m_IsSoftwareAssuranceNull = (value == null);
 					
-					if (value != null)
-						m_SoftwareAssurance = value;					
+					m_SoftwareAssurance = value;					
 				
 				}
 			}		
@@ -837,8 +833,7 @@ namespace GalveTix.Compliance.Database.API
 
 					m_IsBundleNameNull = (value == null);
 					
-					if (value != null)
-						m_BundleName = value;					
+					m_BundleName = value;					
 				
 				}
 			}		
@@ -909,8 +904,7 @@ namespace GalveTix.Compliance.Database.API
 
 					m_IsLicenseTypeNull = (value == null);
 					
-					if (value != null)
-						m_LicenseType = value;					
+					m_LicenseType = value;					
 				
 				}
 			}		

@@ -273,7 +273,7 @@ namespace GalveTix.Compliance.Database.API
 		public string CommentsNullable 
 		{
 			get { return ( m_IsCommentsNull ? null : m_Comments); }
-            set { if (CommentsNullable != value) { SaveOriginal(); m_IsCommentsNull = (value == null); if (value != null){ m_Comments = value; }} }
+            set { if (CommentsNullable != value) { SaveOriginal(); m_IsCommentsNull = (value == null); m_Comments = value;} }
 		}
         #endregion
 		#region Accessors: CreationUser
@@ -292,7 +292,7 @@ namespace GalveTix.Compliance.Database.API
 		public string CreationUserNullable 
 		{
 			get { return ( m_IsCreationUserNull ? null : m_CreationUser); }
-            set { if (CreationUserNullable != value) { SaveOriginal(); m_IsCreationUserNull = (value == null); if (value != null){ m_CreationUser = value; }} }
+            set { if (CreationUserNullable != value) { SaveOriginal(); m_IsCreationUserNull = (value == null); m_CreationUser = value;} }
 		}
         #endregion
 		#region Accessors: CreationDate
@@ -319,7 +319,7 @@ namespace GalveTix.Compliance.Database.API
 		public string UpdatedUserNullable 
 		{
 			get { return ( m_IsUpdatedUserNull ? null : m_UpdatedUser); }
-            set { if (UpdatedUserNullable != value) { SaveOriginal(); m_IsUpdatedUserNull = (value == null); if (value != null){ m_UpdatedUser = value; }} }
+            set { if (UpdatedUserNullable != value) { SaveOriginal(); m_IsUpdatedUserNull = (value == null); m_UpdatedUser = value;} }
 		}
         #endregion
 		#region Accessors: UpdatedDate

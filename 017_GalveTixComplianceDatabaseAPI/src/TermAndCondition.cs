@@ -975,10 +975,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsDocReferenceNull = (value == null);
-					if (value != null)
-					{
-						this.m_DocReference = value;
-					}
+					this.m_DocReference = value;
 				}
 			}
 		}
@@ -1026,10 +1023,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsCommentsNull = (value == null);
-					if (value != null)
-					{
-						this.m_Comments = value;
-					}
+					this.m_Comments = value;
 				}
 			}
 		}
@@ -1199,10 +1193,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsCreationUserNull = (value == null);
-					if (value != null)
-					{
-						this.m_CreationUser = value;
-					}
+					this.m_CreationUser = value;
 				}
 			}
 		}
@@ -1270,10 +1261,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsUpdatedUserNull = (value == null);
-					if (value != null)
-					{
-						this.m_UpdatedUser = value;
-					}
+					this.m_UpdatedUser = value;
 				}
 			}
 		}

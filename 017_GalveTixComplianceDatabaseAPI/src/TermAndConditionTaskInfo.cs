@@ -544,10 +544,7 @@ public class TermAndConditionTaskInfo : GalveTix.Database.API.DatabaseObject, IC
             {
                 this.SaveOriginal();
                 this.m_IsUserNameNull = (value == null);
-                if (value != null)
-                {
                 this.m_UserName = value;
-                }
             }
         }
     }
@@ -600,10 +597,7 @@ public class TermAndConditionTaskInfo : GalveTix.Database.API.DatabaseObject, IC
             {
                 this.SaveOriginal();
                 this.m_IsUserEmailNull = (value == null);
-                if (value != null)
-                {
                 this.m_UserEmail = value;
-                }
             }
         }
     }

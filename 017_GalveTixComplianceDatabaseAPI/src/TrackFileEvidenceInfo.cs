@@ -511,10 +511,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsPathNull = value == null;
-					if (value != null)
-					{
-						m_Path = value;
-					}
+					m_Path = value;
 				}
 			}
 		}
@@ -550,10 +547,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsFileNameNull = value == null;
-					if (value != null)
-					{
-						m_FileName = value;
-					}
+					m_FileName = value;
 				}
 			}
 		}
@@ -589,10 +583,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsFileVersionNull = value == null;
-					if (value != null)
-					{
-						m_FileVersion = value;
-					}
+					m_FileVersion = value;
 				}
 			}
 		}

@@ -316,10 +316,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsResourceNameNull = value == null;
-                    if (value != null)
-                    {
-                        m_ResourceName = value;
-                    }
+                    m_ResourceName = value;
                 }
             }
         }

@@ -884,8 +884,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					this.m_IsDataSourceNull = value == null;
-					if (value != null)
-						this.m_DataSource = value;
+					this.m_DataSource = value;
 				}
 			}
 			get { return !this.m_IsDataSourceNull ? this.m_DataSource : null; }
@@ -940,8 +939,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					this.m_IsFromTableNull = value == null;
-					if (value != null)
-						this.m_FromTable = value;
+					this.m_FromTable = value;
 				}
 			}
 			get { return !this.m_IsFromTableNull ? this.m_FromTable : null; }
@@ -979,8 +977,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					this.m_IsSelectNameNull = value == null;
-					if (value != null)
-						this.m_SelectName = value;
+					this.m_SelectName = value;
 				}
 			}
 			get { return !this.m_IsSelectNameNull ? this.m_SelectName : null; }
@@ -1018,8 +1015,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					this.m_IsWhereClauseNull = value == null;
-					if (value != null)
-						this.m_WhereClause = value;
+					this.m_WhereClause = value;
 				}
 			}
 			get { return !this.m_IsWhereClauseNull ? this.m_WhereClause : null; }

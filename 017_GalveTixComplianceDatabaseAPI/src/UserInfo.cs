@@ -706,8 +706,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsUserNameNull = (value == null);
-					if (value != null)
-						m_UserName = value;
+					m_UserName = value;
 				}
 			}
 		}
@@ -750,8 +749,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsFirstNameNull = (value == null);
-					if (value != null)
-						m_FirstName = value;
+					m_FirstName = value;
 				}
 			}
 		}
@@ -794,8 +792,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsMiddleNameNull = (value == null);
-					if (value != null)
-						m_MiddleName = value;
+					m_MiddleName = value;
 				}
 			}
 		}
@@ -838,8 +835,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsLastNameNull = (value == null);
-					if (value != null)
-						m_LastName = value;
+					m_LastName = value;
 				}
 			}
 		}
@@ -882,8 +878,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsSAMAccountNameNull = (value == null);
-					if (value != null)
-						m_SAMAccountName = value;
+					m_SAMAccountName = value;
 				}
 			}
 		}
@@ -926,8 +921,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsDomainNull = (value == null);
-					if (value != null)
-						m_Domain = value;
+					m_Domain = value;
 				}
 			}
 		}
@@ -970,8 +964,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsDomainFlatNameNull = (value == null);
-					if (value != null)
-						m_DomainFlatName = value;
+					m_DomainFlatName = value;
 				}
 			}
 		}
@@ -1014,8 +1007,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsEmployeeNumberNull = (value == null);
-					if (value != null)
-						m_EmployeeNumber = value;
+					m_EmployeeNumber = value;
 				}
 			}
 		}
@@ -1058,8 +1050,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsJobTitleNull = (value == null);
-					if (value != null)
-						m_JobTitle = value;
+					m_JobTitle = value;
 				}
 			}
 		}
@@ -1124,8 +1115,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsEmploymentStatusNull = (value == null);
-					if (value != null)
-						m_EmploymentStatus = value;
+					m_EmploymentStatus = value;
 				}
 			}
 		}
@@ -1242,8 +1232,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsManagerNull = (value == null);
-					if (value != null)
-						m_Manager = value;
+					m_Manager = value;
 				}
 			}
 		}
@@ -1286,8 +1275,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsEmailNull = (value == null);
-					if (value != null)
-						m_Email = value;
+					m_Email = value;
 				}
 			}
 		}
@@ -1330,8 +1318,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsLocationNull = (value == null);
-					if (value != null)
-						m_Location = value;
+					m_Location = value;
 				}
 			}
 		}
@@ -1374,8 +1361,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCostCenterNull = (value == null);
-					if (value != null)
-						m_CostCenter = value;
+					m_CostCenter = value;
 				}
 			}
 		}
@@ -1418,8 +1404,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsBusinessUnitNull = (value == null);
-					if (value != null)
-						m_BusinessUnit = value;
+					m_BusinessUnit = value;
 				}
 			}
 		}
@@ -1462,8 +1447,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCategoryNull = (value == null);
-					if (value != null)
-						m_Category = value;
+					m_Category = value;
 				}
 			}
 		}

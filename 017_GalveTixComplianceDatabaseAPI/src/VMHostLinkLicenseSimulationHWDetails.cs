@@ -746,10 +746,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsManufacturerNull = (value == null);
-					if (value != null)
-					{
-						m_Manufacturer = value;
-					}
+					m_Manufacturer = value;
 				}
 			}
 		}
@@ -786,10 +783,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsModelNoNull = (value == null);
-					if (value != null)
-					{
-						m_ModelNo = value;
-					}
+					m_ModelNo = value;
 				}
 			}
 		}
@@ -826,10 +820,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsChassisNumberNull = (value == null);
-					if (value != null)
-					{
-						m_ChassisNumber = value;
-					}
+					m_ChassisNumber = value;
 				}
 			}
 		}
@@ -866,10 +857,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsSerialNoNull = (value == null);
-					if (value != null)
-					{
-						m_SerialNo = value;
-					}
+					m_SerialNo = value;
 				}
 			}
 		}
@@ -906,10 +894,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsProcessorTypeNull = (value == null);
-					if (value != null)
-					{
-						m_ProcessorType = value;
-					}
+					m_ProcessorType = value;
 				}
 			}
 		}
@@ -1131,10 +1116,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsOperatingSystemNull = (value == null);
-					if (value != null)
-					{
-						m_OperatingSystem = value;
-					}
+					m_OperatingSystem = value;
 				}
 			}
 		}
@@ -1534,10 +1516,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCoreAffinityNull = (value == null);
-					if (value != null)
-					{
-						m_CoreAffinity = value;
-					}
+					m_CoreAffinity = value;
 				}
 			}
 		}

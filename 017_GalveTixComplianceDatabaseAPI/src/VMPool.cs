@@ -561,10 +561,7 @@ using System.Xml.Serialization;
 
 					this.m_IsVCObjectIDNull = (value == null);
 
-					if (value != null)
-					{
-						this.m_VCObjectID = value;
-					}
+					this.m_VCObjectID = value;
 				}
 			}
 		}

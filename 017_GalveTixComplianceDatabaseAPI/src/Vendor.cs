@@ -838,9 +838,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (VendorPreviousNameNullable != value) {
 					SaveOriginal();
 					m_IsVendorPreviousNameNull = (value == null);
-					if (value != null) {
-						m_VendorPreviousName = value;
-					}
+					m_VendorPreviousName = value;
 				}
 			}
 		}
@@ -881,9 +879,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (BusinessPhoneNumberNullable != value) {
 					SaveOriginal();
 					m_IsBusinessPhoneNumberNull = (value == null);
-					if (value != null) {
-						m_BusinessPhoneNumber = value;
-					}
+					m_BusinessPhoneNumber = value;
 				}
 			}
 		}
@@ -924,9 +920,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (FaxPhoneNumberNullable != value) {
 					SaveOriginal();
 					m_IsFaxPhoneNumberNull = (value == null);
-					if (value != null) {
-						m_FaxPhoneNumber = value;
-					}
+					m_FaxPhoneNumber = value;
 				}
 			}
 		}
@@ -967,9 +961,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (Address_StreetNullable != value) {
 					SaveOriginal();
 					m_IsAddress_StreetNull = (value == null);
-					if (value != null) {
-						m_Address_Street = value;
-					}
+					m_Address_Street = value;
 				}
 			}
 		}
@@ -1010,9 +1002,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (Address_CityNullable != value) {
 					SaveOriginal();
 					m_IsAddress_CityNull = (value == null);
-					if (value != null) {
-						m_Address_City = value;
-					}
+					m_Address_City = value;
 				}
 			}
 		}
@@ -1053,9 +1043,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (Address_StateNullable != value) {
 					SaveOriginal();
 					m_IsAddress_StateNull = (value == null);
-					if (value != null) {
-						m_Address_State = value;
-					}
+					m_Address_State = value;
 				}
 			}
 		}
@@ -1096,9 +1084,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (Address_ZIPNullable != value) {
 					SaveOriginal();
 					m_IsAddress_ZIPNull = (value == null);
-					if (value != null) {
-						m_Address_ZIP = value;
-					}
+					m_Address_ZIP = value;
 				}
 			}
 		}
@@ -1139,9 +1125,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (Address_CountryNullable != value) {
 					SaveOriginal();
 					m_IsAddress_CountryNull = (value == null);
-					if (value != null) {
-						m_Address_Country = value;
-					}
+					m_Address_Country = value;
 				}
 			}
 		}
@@ -1182,9 +1166,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (Address2_StreetNullable != value) {
 					SaveOriginal();
 					m_IsAddress2_StreetNull = (value == null);
-					if (value != null) {
-						m_Address2_Street = value;
-					}
+					m_Address2_Street = value;
 				}
 			}
 		}
@@ -1225,9 +1207,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (Address2_CityNullable != value) {
 					SaveOriginal();
 					m_IsAddress2_CityNull = (value == null);
-					if (value != null) {
-						m_Address2_City = value;
-					}
+					m_Address2_City = value;
 				}
 			}
 		}
@@ -1268,9 +1248,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (Address2_StateNullable != value) {
 					SaveOriginal();
 					m_IsAddress2_StateNull = (value == null);
-					if (value != null) {
-						m_Address2_State = value;
-					}
+					m_Address2_State = value;
 				}
 			}
 		}
@@ -1311,9 +1289,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (Address2_ZIPNullable != value) {
 					SaveOriginal();
 					m_IsAddress2_ZIPNull = (value == null);
-					if (value != null) {
-						m_Address2_ZIP = value;
-					}
+					m_Address2_ZIP = value;
 				}
 			}
 		}
@@ -1354,9 +1330,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (Address2_CountryNullable != value) {
 					SaveOriginal();
 					m_IsAddress2_CountryNull = (value == null);
-					if (value != null) {
-						m_Address2_Country = value;
-					}
+					m_Address2_Country = value;
 				}
 			}
 		}
@@ -1397,9 +1371,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (WebSiteNullable != value) {
 					SaveOriginal();
 					m_IsWebSiteNull = (value == null);
-					if (value != null) {
-						m_WebSite = value;
-					}
+					m_WebSite = value;
 				}
 			}
 		}
@@ -1440,9 +1412,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (EmailNullable != value) {
 					SaveOriginal();
 					m_IsEmailNull = (value == null);
-					if (value != null) {
-						m_Email = value;
-					}
+					m_Email = value;
 				}
 			}
 		}
@@ -1528,9 +1498,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (CreationUserNullable != value) {
 					SaveOriginal();
 					m_IsCreationUserNull = (value == null);
-					if (value != null) {
-						m_CreationUser = value;
-					}
+					m_CreationUser = value;
 				}
 			}
 		}
@@ -1585,9 +1553,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (UpdatedUserNullable != value) {
 					SaveOriginal();
 					m_IsUpdatedUserNull = (value == null);
-					if (value != null) {
-						m_UpdatedUser = value;
-					}
+					m_UpdatedUser = value;
 				}
 			}
 		}

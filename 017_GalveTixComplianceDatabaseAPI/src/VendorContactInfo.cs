@@ -982,8 +982,7 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsMiddleNameNull = value == null;
 					
-					if(value != null)
-						m_MiddleName = value;
+					m_MiddleName = value;
 				}
 			}
 		}
@@ -1043,8 +1042,7 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsLastNameNull = value == null;
 					
-					if(value != null)
-						m_LastName = value;
+					m_LastName = value;
 				}
 			}
 		}
@@ -1165,8 +1163,7 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsJobTitleNull = value == null;
 					
-					if(value != null)
-						m_JobTitle = value;
+					m_JobTitle = value;
 				}
 			}
 		}
@@ -1287,8 +1284,7 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsBusinessPhoneNumberNull = value == null;
 					
-					if(value != null)
-						m_BusinessPhoneNumber = value;
+					m_BusinessPhoneNumber = value;
 				}
 			}
 		}
@@ -1348,8 +1344,7 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsMobilePhoneNumberNull = value == null;
 					
-					if(value != null)
-						m_MobilePhoneNumber = value;
+					m_MobilePhoneNumber = value;
 				}
 			}
 		}
@@ -1409,8 +1404,7 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsFaxPhoneNumberNull = value == null;
 					
-					if(value != null)
-						m_FaxPhoneNumber = value;
+					m_FaxPhoneNumber = value;
 				}
 			}
 		}
@@ -1470,8 +1464,7 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsAddress_StreetNull = value == null;
 					
-					if(value != null)
-						m_Address_Street = value;
+					m_Address_Street = value;
 				}
 			}
 		}
@@ -1531,8 +1524,7 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsAddress_CityNull = value == null;
 					
-					if(value != null)
-						m_Address_City = value;
+					m_Address_City = value;
 				}
 			}
 		}
@@ -1592,8 +1584,7 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsAddress_StateNull = value == null;
 					
-					if(value != null)
-						m_Address_State = value;
+					m_Address_State = value;
 				}
 			}
 		}
@@ -1653,8 +1644,7 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsAddress_ZIPNull = value == null;
 					
-					if(value != null)
-						m_Address_ZIP = value;
+					m_Address_ZIP = value;
 				}
 			}
 		}
@@ -1714,8 +1704,7 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsAddress_CountryNull = value == null;
 					
-					if(value != null)
-						m_Address_Country = value;
+					m_Address_Country = value;
 				}
 			}
 		}
@@ -1775,8 +1764,7 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsAddress2_StreetNull = value == null;
 					
-					if(value != null)
-						m_Address2_Street = value;
+					m_Address2_Street = value;
 				}
 			}
 		}
@@ -1836,8 +1824,7 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsAddress2_CityNull = value == null;
 					
-					if(value != null)
-						m_Address2_City = value;
+					m_Address2_City = value;
 				}
 			}
 		}
@@ -1897,8 +1884,7 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsAddress2_StateNull = value == null;
 					
-					if(value != null)
-						m_Address2_State = value;
+					m_Address2_State = value;
 				}
 			}
 		}
@@ -1958,8 +1944,7 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsAddress2_ZIPNull = value == null;
 					
-					if(value != null)
-						m_Address2_ZIP = value;
+					m_Address2_ZIP = value;
 				}
 			}
 		}
@@ -2019,8 +2004,7 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsAddress2_CountryNull = value == null;
 					
-					if(value != null)
-						m_Address2_Country = value;
+					m_Address2_Country = value;
 				}
 			}
 		}
@@ -2080,8 +2064,7 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsEmailNull = value == null;
 					
-					if(value != null)
-						m_Email = value;
+					m_Email = value;
 				}
 			}
 		}
@@ -2141,8 +2124,7 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsMessengerNull = value == null;
 					
-					if(value != null)
-						m_Messenger = value;
+					m_Messenger = value;
 				}
 			}
 		}
@@ -2202,8 +2184,7 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsCommentsNull = value == null;
 					
-					if(value != null)
-						m_Comments = value;
+					m_Comments = value;
 				}
 			}
 		}
@@ -2263,8 +2244,7 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsCreationUserNull = value == null;
 					
-					if(value != null)
-						m_CreationUser = value;
+					m_CreationUser = value;
 				}
 			}
 		}
@@ -2350,8 +2330,7 @@ namespace GalveTix.Compliance.Database.API
 					
 					m_IsUpdatedUserNull = value == null;
 					
-					if(value != null)
-						m_UpdatedUser = value;
+					m_UpdatedUser = value;
 				}
 			}
 		}

@@ -427,12 +427,11 @@ namespace GalveTix.Compliance.Database.API
 			{
 				if (this.XMLSnippetNullable != value)
 				{
-					// Writes the fields directly and skips the IsXMLSnippetNull setter. Setting
-					// null raises the flag but keeps the old string in m_XMLSnippet; only the
-					// getter hides it.
+					// Writes the fields directly and skips the IsXMLSnippetNull setter. Setting null
+					// raises the flag and clears m_XMLSnippet.
 					SaveOriginal();
 					m_IsXMLSnippetNull = (value == null);
-					if (value != null) m_XMLSnippet = value;
+					m_XMLSnippet = value;
 				}
 			}
 		}
@@ -483,7 +482,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsInsertXPathNull = (value == null);
-					if (value != null) m_InsertXPath = value;
+					m_InsertXPath = value;
 				}
 			}
 		}

@@ -1336,8 +1336,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsUUIDNull = (null == value);
-                    if (null != value)
-                        this.m_UUID = value;
+                    this.m_UUID = value;
                 }
             }
         }
@@ -1393,8 +1392,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsVMNameNull = (null == value);
-                    if (null != value)
-                        this.m_VMName = value;
+                    this.m_VMName = value;
                 }
             }
         }
@@ -1447,8 +1445,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsVMLocationNull = (null == value);
-                    if (null != value)
-                        this.m_VMLocation = value;
+                    this.m_VMLocation = value;
                 }
             }
         }
@@ -1504,8 +1501,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsGuestFullNameNull = (null == value);
-                    if (null != value)
-                        this.m_GuestFullName = value;
+                    this.m_GuestFullName = value;
                 }
             }
         }
@@ -1558,8 +1554,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsFriendlyNameNull = (null == value);
-                    if (null != value)
-                        this.m_FriendlyName = value;
+                    this.m_FriendlyName = value;
                 }
             }
         }
@@ -1612,8 +1607,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsVCObjectIDNull = (null == value);
-                    if (null != value)
-                        this.m_VCObjectID = value;
+                    this.m_VCObjectID = value;
                 }
             }
         }
@@ -2089,8 +2083,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsUpdatedUserNull = (null == value);
-                    if (null != value)
-                        this.m_UpdatedUser = value;
+                    this.m_UpdatedUser = value;
                 }
             }
         }
@@ -2203,8 +2196,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsServiceProviderNull = (null == value);
-                    if (null != value)
-                        this.m_ServiceProvider = value;
+                    this.m_ServiceProvider = value;
                 }
             }
         }
@@ -2257,8 +2249,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsCPUAffinityNull = (null == value);
-                    if (null != value)
-                        this.m_CPUAffinity = value;
+                    this.m_CPUAffinity = value;
                 }
             }
         }
@@ -2311,8 +2302,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsCoreAffinityNull = (null == value);
-                    if (null != value)
-                        this.m_CoreAffinity = value;
+                    this.m_CoreAffinity = value;
                 }
             }
         }
@@ -2365,8 +2355,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsPartitionIDNull = (null == value);
-                    if (null != value)
-                        this.m_PartitionID = value;
+                    this.m_PartitionID = value;
                 }
             }
         }

@@ -267,8 +267,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (LicenseDetailsNullable != value) {
 					SaveOriginal();
 					m_IsLicenseDetailsNull = (value == null);
-					if (value != null)
-						m_LicenseDetails = value;
+					m_LicenseDetails = value;
 				}
 			}
 		}

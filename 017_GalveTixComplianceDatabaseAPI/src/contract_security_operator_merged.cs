@@ -412,8 +412,8 @@ namespace GalveTix.Compliance.Database.API
 				return null;
 			}
 			
-			// Setting null only raises the flag and leaves m_OperatorName as it was. The getter,
-			// the indexer and the persisted column all report null while the flag is set.
+			// Setting null raises the flag and clears m_OperatorName. The getter, the
+			// indexer and the persisted column all report null while the flag is set.
 			set
 			{
 				// Compares against the flag-aware value, so assigning null to an already-null
@@ -422,10 +422,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsOperatorNameNull = (value == null);
-					if (value != null)
-					{
-						this.m_OperatorName = value;
-					}
+					this.m_OperatorName = value;
 				}
 			}
 		}
@@ -473,7 +470,7 @@ namespace GalveTix.Compliance.Database.API
 				return null;
 			}
 			
-			// Null only raises the flag and leaves the stored string unchanged. Reads through the
+			// Null raises the flag and clears the stored string. Reads through the
 			// flag-aware paths then return null.
 			set
 			{
@@ -481,10 +478,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsEmployeeNumberNull = (value == null);
-					if (value != null)
-					{
-						this.m_EmployeeNumber = value;
-					}
+					this.m_EmployeeNumber = value;
 				}
 			}
 		}
@@ -532,7 +526,7 @@ namespace GalveTix.Compliance.Database.API
 				return null;
 			}
 			
-			// Null only raises the flag and leaves the stored string unchanged. Reads through the
+			// Null raises the flag and clears the stored string. Reads through the
 			// flag-aware paths then return null.
 			set
 			{
@@ -540,10 +534,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsJobTitleNull = (value == null);
-					if (value != null)
-					{
-						this.m_JobTitle = value;
-					}
+					this.m_JobTitle = value;
 				}
 			}
 		}
