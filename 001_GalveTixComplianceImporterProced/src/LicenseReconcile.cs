@@ -712,10 +712,10 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
 
                 // This code is needed because any exemption(s) need to be updated.
                 AddExemptionReasonForLink(link.SoftwareLicenseID, 
-                    link.ComplianceComputerID.Value,
-                    link.ComplianceUserID.Value, 
+                    link.ComplianceComputerID,
+                    link.ComplianceUserID, 
                     link.ExemptionReasonID, 
-                    link.AccessingUserID.Value);
+                    link.AccessingUserID);
             }
         }
 
@@ -741,7 +741,7 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
                 {
                     CreateOrUpdateUserLink(p_UserLink);
                 }
-                AddExemptionReasonForLink(p_UserLink.SoftwareLicenseID, p_UserLink.ComplianceComputerID.Value,p_UserLink.ComplianceUserID,p_UserLink.ExemptionReasonID, null);
+                AddExemptionReasonForLink(p_UserLink.SoftwareLicenseID, p_UserLink.ComplianceComputerID,p_UserLink.ComplianceUserID,p_UserLink.ExemptionReasonID, null);
             }
         }
         

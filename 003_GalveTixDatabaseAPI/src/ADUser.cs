@@ -121,8 +121,8 @@ namespace GalveTix.Database.API
                 v_Values.Add(this.m_DomainID);
                 v_Values.Add(this.m_UserCN);
                 v_Values.Add(this.m_UserOURDN);
-                v_Values.Add(this.m_GUID);
-                v_Values.Add(this.m_SAMAccountName);
+                v_Values.Add(this.m_IsGUIDNull ? null : (object)this.m_GUID);
+                v_Values.Add(this.m_IsSAMAccountNameNull ? null : (object)this.m_SAMAccountName);
                 v_Values.AddRange(base.Values);
                 return v_Values;
             }
@@ -387,10 +387,7 @@ namespace GalveTix.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsSAMAccountNameNull = (value == null);
-                    if ((value != null))
-                    {
-                        this.m_SAMAccountName = value;
-                    }
+                    this.m_SAMAccountName = value;
                 }
             }
         }

@@ -116,10 +116,7 @@ public class Bundles : DatabaseObject, ICloneable
             {
                 this.SaveOriginal();
                 this.m_IsBundleExternalIdentifierNull = (value == null);
-                if (value != null)
-                {
-                    this.m_BundleExternalIdentifier = value;
-                }
+                this.m_BundleExternalIdentifier = value;
             }
         }
     }
@@ -154,10 +151,7 @@ public class Bundles : DatabaseObject, ICloneable
             {
                 this.SaveOriginal();
                 this.m_IsBundleNameNull = (value == null);
-                if (value != null)
-                {
-                    this.m_BundleName = value;
-                }
+                this.m_BundleName = value;
             }
         }
     }
@@ -192,10 +186,7 @@ public class Bundles : DatabaseObject, ICloneable
             {
                 this.SaveOriginal();
                 this.m_IsBundleDescriptionNull = (value == null);
-                if (value != null)
-                {
-                    this.m_BundleDescription = value;
-                }
+                this.m_BundleDescription = value;
             }
         }
     }
@@ -230,10 +221,7 @@ public class Bundles : DatabaseObject, ICloneable
             {
                 this.SaveOriginal();
                 this.m_IsBundleVersionNull = (value == null);
-                if (value != null)
-                {
-                    this.m_BundleVersion = value;
-                }
+                this.m_BundleVersion = value;
             }
         }
     }
@@ -426,11 +414,11 @@ public class Bundles : DatabaseObject, ICloneable
         {
             var arr = new ArrayList();
             arr.Add(this.m_BundleId);
-            arr.Add(this.m_BundleExternalIdentifier);
-            arr.Add(this.m_BundleName);
-            arr.Add(this.m_BundleDescription);
-            arr.Add(this.m_BundleVersion);
-            arr.Add(this.m_BundleOrder);
+            arr.Add(this.m_IsBundleExternalIdentifierNull ? null : (object)this.m_BundleExternalIdentifier);
+            arr.Add(this.m_IsBundleNameNull ? null : (object)this.m_BundleName);
+            arr.Add(this.m_IsBundleDescriptionNull ? null : (object)this.m_BundleDescription);
+            arr.Add(this.m_IsBundleVersionNull ? null : (object)this.m_BundleVersion);
+            arr.Add(this.m_IsBundleOrderNull ? null : (object)this.m_BundleOrder);
             arr.AddRange(base.Values);
             return arr;
         }

@@ -287,11 +287,10 @@ namespace GalveTix.Database.API
         {
             get
             {
-                // Values come from the backing fields and ignore the null flags. A null
-                // PrimaryParentUID or LastConfigStart appears here as whatever Guid or DateTime is
-                // stored, not as null. Entries pair with Fields by position, so both lists must
-                // keep the same order, own columns before the base ones.
-                ArrayList valueList = new ArrayList(){m_ServerUID, m_DNSName, m_ServerType, m_ServerName, m_PrimaryParentUID, m_ConfigState, m_LastConfigStart, m_LastConfigJobId, m_ConfigFailReason, m_PolicyQuarantined};
+                // Values come from the backing fields, or null where a null flag is set. Entries
+                // pair with Fields by position, so both lists must keep the same order, own
+                // columns before the base ones.
+                ArrayList valueList = new ArrayList(){m_ServerUID, m_IsDNSNameNull ? null : (object)m_DNSName, m_ServerType, m_ServerName, m_IsPrimaryParentUIDNull ? null : (object)m_PrimaryParentUID, m_IsConfigStateNull ? null : (object)m_ConfigState, m_IsLastConfigStartNull ? null : (object)m_LastConfigStart, m_IsLastConfigJobIdNull ? null : (object)m_LastConfigJobId, m_IsConfigFailReasonNull ? null : (object)m_ConfigFailReason, m_PolicyQuarantined};
 
                 valueList.AddRange(base.Values);
                 
@@ -414,11 +413,9 @@ namespace GalveTix.Database.API
                 if (DNSNameNullable != value)
                 {
                     this.SaveOriginal();
-                    // The assignment inside the test sets the null flag and then branches on it.
-                    // On null only the flag changes and m_DNSName keeps its earlier text. This
-                    // path applies no length check; the 128 limit is enforced only in DNSName.
-                    if ((m_IsDNSNameNull = (value==null)) == false)
-                        m_DNSName = value;
+                    // This path applies no length check; the 128 limit is enforced only in DNSName.
+                    m_IsDNSNameNull = (value==null);
+                    m_DNSName = value;
                 }
             }
         }
@@ -537,10 +534,9 @@ namespace GalveTix.Database.API
                 if (ConfigStateNullable != value)
                 {
                     this.SaveOriginal();
-                    // The flag is set and tested in one expression; on null only the flag changes,
-                    // and no length check is applied here.
-                    if ((m_IsConfigStateNull = (value==null)) == false)
-                        m_ConfigState = value;
+                    // No length check is applied here.
+                    m_IsConfigStateNull = (value==null);
+                    m_ConfigState = value;
                 }
             }
         }
@@ -623,10 +619,9 @@ namespace GalveTix.Database.API
                 if (LastConfigJobIdNullable != value)
                 {
                     this.SaveOriginal();
-                    // The flag is set and tested in one expression; on null only the flag changes,
-                    // and no length check is applied here.
-                    if ((m_IsLastConfigJobIdNull = (value==null)) == false)
-                        m_LastConfigJobId = value;
+                    // No length check is applied here.
+                    m_IsLastConfigJobIdNull = (value==null);
+                    m_LastConfigJobId = value;
                 }
             }
         }
@@ -667,9 +662,8 @@ namespace GalveTix.Database.API
                 if (ConfigFailReasonNullable != value)
                 {
                     this.SaveOriginal();
-                    // The flag is set and tested in one expression; on null only the flag changes.
-                    if ((m_IsConfigFailReasonNull = (value==null)) == false)
-                        m_ConfigFailReason = value;
+                    m_IsConfigFailReasonNull = (value==null);
+                    m_ConfigFailReason = value;
                 }
             }
         }

@@ -199,20 +199,20 @@ namespace GalveTix.Database.API
          get { 
          ArrayList values = new ArrayList();
          values.Add(m_OrganizationID);
-         values.Add(m_DN);
-         values.Add(m_DomainType);
-         values.Add(m_FlatName);
-         values.Add(m_PreferredDomainController);
+         values.Add(m_IsDNNull ? null : (object)m_DN);
+         values.Add(m_IsDomainTypeNull ? null : (object)m_DomainType);
+         values.Add(m_IsFlatNameNull ? null : (object)m_FlatName);
+         values.Add(m_IsPreferredDomainControllerNull ? null : (object)m_PreferredDomainController);
          values.Add(m_PreferredDomainControllerOnly);
          values.Add(m_ADReconcile);
          values.Add(m_ADLoadLatency);
          values.Add(m_MergePolicies);
-         values.Add(m_LastADReconcile);
+         values.Add(m_IsLastADReconcileNull ? null : (object)m_LastADReconcile);
          values.Add(m_LastADReconcileStatus);
-         values.Add(m_LastADLoad);
-         values.Add(m_LastPolicyMerge);
+         values.Add(m_IsLastADLoadNull ? null : (object)m_LastADLoad);
+         values.Add(m_IsLastPolicyMergeNull ? null : (object)m_LastPolicyMerge);
          values.Add(m_LastPolicyMergeStatus);
-         values.Add(m_DNReverse);
+         values.Add(m_IsDNReverseNull ? null : (object)m_DNReverse);
          values.AddRange(base.Values);
             return values;
          }
@@ -354,7 +354,7 @@ namespace GalveTix.Database.API
             if (DNNullable != value) {
                SaveOriginal();
                m_IsDNNull = (value == null);
-               if(value != null) { m_DN = value; }
+               m_DN = value;
             }
          }
       }
@@ -387,7 +387,7 @@ namespace GalveTix.Database.API
             if (DomainTypeNullable != value) {
                SaveOriginal();
                m_IsDomainTypeNull = (value == null);
-               if(value != null) { m_DomainType = value; }
+               m_DomainType = value;
             }
          }
       }
@@ -420,7 +420,7 @@ namespace GalveTix.Database.API
             if (FlatNameNullable != value) {
                SaveOriginal();
                m_IsFlatNameNull = (value == null);
-               if(value != null) { m_FlatName = value; }
+               m_FlatName = value;
             }
          }
       }
@@ -453,7 +453,7 @@ namespace GalveTix.Database.API
             if (PreferredDomainControllerNullable != value) {
                SaveOriginal();
                m_IsPreferredDomainControllerNull = (value == null);
-               if(value != null) { m_PreferredDomainController = value; }
+               m_PreferredDomainController = value;
             }
          }
       }
@@ -654,7 +654,7 @@ namespace GalveTix.Database.API
             if (DNReverseNullable != value) {
                SaveOriginal();
                m_IsDNReverseNull = (value == null);
-               if(value != null) { m_DNReverse = value; }
+               m_DNReverse = value;
             }
          }
       }

@@ -137,10 +137,9 @@ namespace GalveTix.Database.API
 				ArrayList valueItems = new ArrayList();
 				valueItems.Add(this.m_DomainID);
 				valueItems.Add(this.m_Property);
-				// Backing fields are read directly, so a null DateValue appears here as the stored
-				// DateTime, not null. Only the string indexer maps the null flags.
-				valueItems.Add(this.m_Value);
-				valueItems.Add(this.m_DateValue);
+				// Backing fields are read, or null where the null flag is set, as the indexer does.
+				valueItems.Add(this.m_IsValueNull ? null : (object)this.m_Value);
+				valueItems.Add(this.m_IsDateValueNull ? null : (object)this.m_DateValue);
 				valueItems.Add(this.m_LastUpdate);
 				valueItems.AddRange(base.Values);
 				return valueItems;
@@ -300,7 +299,7 @@ namespace GalveTix.Database.API
 			}
 			set
 			{
-				if (this.m_Value != value)
+				if (this.m_Value != value || this.m_IsValueNull != (value == null))
 				{
 					this.SaveOriginal();
 					// null is allowed and marks the field null. The limit of 256 must match
@@ -331,13 +330,10 @@ namespace GalveTix.Database.API
 				if (this.ValueNullable != value)
 				{
 					this.SaveOriginal();
-					// Setting null only raises the flag and leaves m_Value in place. The Value
-					// getter reads m_Value without checking the flag.
+					// Setting null raises the flag and clears m_Value, which the Value getter reads
+					// without checking the flag.
 					this.m_IsValueNull = value == null;
-					if (value != null)
-					{
-						this.m_Value = value;
-					}
+					this.m_Value = value;
 				}
 			}
 		}

@@ -144,11 +144,11 @@ namespace GalveTix.Database.API
             {
                 ArrayList list = new ArrayList();
                 list.Add(m_EmergencyId);
-                list.Add(m_ComputerName);
-                list.Add(m_Message);
-                list.Add(m_Routing);
-                list.Add(m_DeliveryTimeSpan);
-                list.Add(m_Sent);
+                list.Add(m_IsComputerNameNull ? null : (object)m_ComputerName);
+                list.Add(m_IsMessageNull ? null : (object)m_Message);
+                list.Add(m_IsRoutingNull ? null : (object)m_Routing);
+                list.Add(m_IsDeliveryTimeSpanNull ? null : (object)m_DeliveryTimeSpan);
+                list.Add(m_IsSentNull ? null : (object)m_Sent);
                 list.AddRange(base.Values);
         
                 return list;
@@ -352,10 +352,7 @@ namespace GalveTix.Database.API
                 {
                     SaveOriginal();
                     m_IsComputerNameNull = (value == null);
-                    if (value != null)
-                    {
-                        m_ComputerName = value;
-                    }
+                    m_ComputerName = value;
                 }
             }
         }
@@ -404,10 +401,7 @@ namespace GalveTix.Database.API
                 {
                     SaveOriginal();
                     m_IsMessageNull = (value == null);
-                    if (value != null)
-                    {
-                        m_Message = value;
-                    }
+                    m_Message = value;
                 }
             }
         }
@@ -456,10 +450,7 @@ namespace GalveTix.Database.API
                 {
                     SaveOriginal();
                     m_IsRoutingNull = (value == null);
-                    if (value != null)
-                    {
-                        m_Routing = value;
-                    }
+                    m_Routing = value;
                 }
             }
         }
@@ -508,10 +499,7 @@ namespace GalveTix.Database.API
                 {
                     SaveOriginal();
                     m_IsDeliveryTimeSpanNull = (value == null);
-                    if (value != null)
-                    {
-                        m_DeliveryTimeSpan = value;
-                    }
+                    m_DeliveryTimeSpan = value;
                 }
             }
         }
@@ -560,10 +548,7 @@ namespace GalveTix.Database.API
                 {
                     SaveOriginal();
                     m_IsSentNull = (value == null);
-                    if (value != null)
-                    {
-                        m_Sent = value;
-                    }
+                    m_Sent = value;
                 }
             }
         }

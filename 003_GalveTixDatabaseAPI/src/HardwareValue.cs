@@ -96,7 +96,7 @@ namespace GalveTix.Database.API {
                 System.Collections.ArrayList rv = new System.Collections.ArrayList();
                 rv.Add(this.m_HardwareObjectID);
                 rv.Add(this.m_HardwarePropertyID);
-                rv.Add(this.m_Value);
+                rv.Add(this.m_IsValueNull ? null : (object)this.m_Value);
                 rv.AddRange(base.Values);
                 return rv;
             }
@@ -196,9 +196,7 @@ namespace GalveTix.Database.API {
                 if ((this.ValueNullable != value)) {
                     this.SaveOriginal();
                     this.m_IsValueNull = (value == null);
-                    if ((value != null)) {
-                        m_Value = value;
-                    }
+                    m_Value = value;
                 }
             }
         }

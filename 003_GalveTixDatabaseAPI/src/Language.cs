@@ -2039,10 +2039,10 @@ namespace GalveTix.Database.API {
 			get {
 				ArrayList values = new ArrayList();
 				values.Add(m_LangCode3);
-				values.Add(m_LangCode2);
+				values.Add(m_IsLangCode2Null ? null : (object)m_LangCode2);
 				values.Add(m_EnglishName);
-				values.Add(m_LocalName);
-				values.Add(m_MSLanguageID);
+				values.Add(m_IsLocalNameNull ? null : (object)m_LocalName);
+				values.Add(m_IsMSLanguageIDNull ? null : (object)m_MSLanguageID);
 				values.AddRange(base.Values);
 				return values;
 			}
@@ -2160,9 +2160,7 @@ namespace GalveTix.Database.API {
 				if (LangCode2Nullable != value) {
 					SaveOriginal();
 					m_IsLangCode2Null = value == null;
-					if (value  != null) {
-						m_LangCode2 = value;
-					}
+					m_LangCode2 = value;
 				}
 			}
 		}
@@ -2217,9 +2215,7 @@ namespace GalveTix.Database.API {
 				if (LocalNameNullable != value) {
 					SaveOriginal();
 					m_IsLocalNameNull = value == null;
-					if (value  != null) {
-						m_LocalName = value;
-					}
+					m_LocalName = value;
 				}
 			}
 		}

@@ -285,20 +285,18 @@ namespace GalveTix.Database.API {
     public override ICollection Values {
       get {
         ArrayList dynList = new ArrayList();
-        // Raw fields are added with no null check. A flagged Expiration or PurchaseDate still
-        // shows its stored date here. Name and Publisher show null only when their setters or
-        // flags cleared the text.
+        // Raw fields are added, or null where the field's null flag is set.
         dynList.Add(this.m_LicenseId);
-        dynList.Add(this.m_Name);
+        dynList.Add(this.m_IsNameNull ? null : (object)this.m_Name);
         dynList.Add(this.m_TargetType);
         dynList.Add(this.m_MethodType);
         dynList.Add(this.m_Factor);
         dynList.Add(this.m_TargetId);
         dynList.Add(this.m_Quantity);
-        dynList.Add(this.m_Expiration);
+        dynList.Add(this.m_IsExpirationNull ? null : (object)this.m_Expiration);
         dynList.Add(this.m_Mode);
-        dynList.Add(this.m_PurchaseDate);
-        dynList.Add(this.m_Publisher);
+        dynList.Add(this.m_IsPurchaseDateNull ? null : (object)this.m_PurchaseDate);
+        dynList.Add(this.m_IsPublisherNull ? null : (object)this.m_Publisher);
         dynList.AddRange(base.Values);
         return dynList;
       }
@@ -427,16 +425,13 @@ namespace GalveTix.Database.API {
     [Persistent("Name")]
     public string NameNullable {
       // XPO stores this property in the Name column, and Name reaches the database only through
-      // this alias. Setting null only raises the flag, so m_Name keeps its previous text and the
-      // Name getter still returns it.
+      // this alias. Setting null raises the flag and clears m_Name, so the Name getter returns null.
       get { return this.m_IsNameNull ? null : this.m_Name; }
       set {
         if(this.NameNullable != value) {
           this.SaveOriginal();
           this.m_IsNameNull = value == null;
-          if(value != null) {
-            this.m_Name = value;
-          }
+          this.m_Name = value;
         }
       }
     }
@@ -644,16 +639,13 @@ namespace GalveTix.Database.API {
     [XmlIgnore]
     [Persistent("Publisher")]
     public string PublisherNullable {
-      // XPO stores this property in the Publisher column. Setting null keeps the previous
-      // m_Publisher text.
+      // XPO stores this property in the Publisher column. Setting null clears m_Publisher.
       get { return this.m_IsPublisherNull ? null : this.m_Publisher; }
       set {
         if(this.PublisherNullable != value) {
           this.SaveOriginal();
           this.m_IsPublisherNull = value == null;
-          if(value != null) {
-            this.m_Publisher = value;
-          }
+          this.m_Publisher = value;
         }
       }
     }

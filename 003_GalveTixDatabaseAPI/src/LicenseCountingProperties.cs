@@ -186,14 +186,14 @@ namespace GalveTix.Database.API
 			{
 				ArrayList v_Result = new ArrayList();
 				v_Result.Add(this.m_LicenseCountingPropertyID);
-				v_Result.Add(this.m_LicenseCountingPropertyName);
-				v_Result.Add(this.m_LicenseCountingPropertyType);
-				v_Result.Add(this.m_LicenseCountingPropertyOrder);
-				v_Result.Add(this.m_LicenseCountingPropertyWidth);
-				v_Result.Add(this.m_LicenseCountingPropertyRegularExpression);
-				v_Result.Add(this.m_LicenseCountingPropertyExpressionError);
-				v_Result.Add(this.m_LicenseCountingPropertyEditable);
-				v_Result.Add(this.m_IsActive);
+				v_Result.Add(this.m_IsLicenseCountingPropertyNameNull ? null : (object)this.m_LicenseCountingPropertyName);
+				v_Result.Add(this.m_IsLicenseCountingPropertyTypeNull ? null : (object)this.m_LicenseCountingPropertyType);
+				v_Result.Add(this.m_IsLicenseCountingPropertyOrderNull ? null : (object)this.m_LicenseCountingPropertyOrder);
+				v_Result.Add(this.m_IsLicenseCountingPropertyWidthNull ? null : (object)this.m_LicenseCountingPropertyWidth);
+				v_Result.Add(this.m_IsLicenseCountingPropertyRegularExpressionNull ? null : (object)this.m_LicenseCountingPropertyRegularExpression);
+				v_Result.Add(this.m_IsLicenseCountingPropertyExpressionErrorNull ? null : (object)this.m_LicenseCountingPropertyExpressionError);
+				v_Result.Add(this.m_IsLicenseCountingPropertyEditableNull ? null : (object)this.m_LicenseCountingPropertyEditable);
+				v_Result.Add(this.m_IsIsActiveNull ? null : (object)this.m_IsActive);
 				v_Result.Add(this.m_LicenseCountingPropertyBound);
 				v_Result.AddRange(base.Values);
 				return v_Result;
@@ -411,10 +411,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsLicenseCountingPropertyNameNull = (value == null);
-					if ((value != null))
-					{
-						this.m_LicenseCountingPropertyName = value;
-					}
+					this.m_LicenseCountingPropertyName = value;
 				}
 			}
 		}
@@ -461,10 +458,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsLicenseCountingPropertyTypeNull = (value == null);
-					if ((value != null))
-					{
-						this.m_LicenseCountingPropertyType = value;
-					}
+					this.m_LicenseCountingPropertyType = value;
 				}
 			}
 		}
@@ -619,10 +613,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsLicenseCountingPropertyRegularExpressionNull = (value == null);
-					if ((value != null))
-					{
-						this.m_LicenseCountingPropertyRegularExpression = value;
-					}
+					this.m_LicenseCountingPropertyRegularExpression = value;
 				}
 			}
 		}
@@ -669,10 +660,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsLicenseCountingPropertyExpressionErrorNull = (value == null);
-					if ((value != null))
-					{
-						this.m_LicenseCountingPropertyExpressionError = value;
-					}
+					this.m_LicenseCountingPropertyExpressionError = value;
 				}
 			}
 		}

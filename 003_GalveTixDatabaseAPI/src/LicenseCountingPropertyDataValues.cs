@@ -83,7 +83,7 @@ namespace GalveTix.Database.API
 				ArrayList values = new ArrayList
 									{
 										this.m_LicenseCountingPropertyDataValueID,
-										this.m_LicenseCountingPropertyDataValue,
+										this.m_IsLicenseCountingPropertyDataValueNull ? null : (object)this.m_LicenseCountingPropertyDataValue,
 										this.m_LicenseCountingPropertyId
 									};
 
@@ -205,10 +205,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsLicenseCountingPropertyDataValueNull = value == null;
-					if (value != null)
-					{
-						this.m_LicenseCountingPropertyDataValue = value;
-					}
+					this.m_LicenseCountingPropertyDataValue = value;
 				}
 			}
 		}

@@ -84,7 +84,7 @@ namespace GalveTix.Database.API
 				ArrayList values = new ArrayList
 									{
 										this.m_LicenseCountingPropertyTypeID,
-										this.m_LicenseCountingPropertyTypeValue,
+										this.m_IsLicenseCountingPropertyTypeValueNull ? null : (object)this.m_LicenseCountingPropertyTypeValue,
 										this.m_LicenseCountingPropertyIsMulti
 									};
 
@@ -206,10 +206,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsLicenseCountingPropertyTypeValueNull = value == null;
-					if (value != null)
-					{
-						this.m_LicenseCountingPropertyTypeValue = value;
-					}
+					this.m_LicenseCountingPropertyTypeValue = value;
 				}
 			}
 		}

@@ -207,16 +207,16 @@ namespace GalveTix.Database.API
 			{
 				ArrayList l_Fields = new ArrayList();
 				l_Fields.Add(m_DeviceID);
-				l_Fields.Add(m_SNMP_snmpCommunityString);
-				l_Fields.Add(m_SNMP_sysDescr);
-				l_Fields.Add(m_SNMP_sysObjectID);
-				l_Fields.Add(m_SNMP_sysObjectIDSymbolic);
-				l_Fields.Add(m_SNMP_sysUpTime);
-				l_Fields.Add(m_SNMP_sysContact);
-				l_Fields.Add(m_SNMP_sysName);
-				l_Fields.Add(m_SNMP_sysLocation);
-				l_Fields.Add(m_SNMP_sysServices);
-				l_Fields.Add(m_SNMP_ipForwarding);
+				l_Fields.Add(m_IsSNMP_snmpCommunityStringNull ? null : (object)m_SNMP_snmpCommunityString);
+				l_Fields.Add(m_IsSNMP_sysDescrNull ? null : (object)m_SNMP_sysDescr);
+				l_Fields.Add(m_IsSNMP_sysObjectIDNull ? null : (object)m_SNMP_sysObjectID);
+				l_Fields.Add(m_IsSNMP_sysObjectIDSymbolicNull ? null : (object)m_SNMP_sysObjectIDSymbolic);
+				l_Fields.Add(m_IsSNMP_sysUpTimeNull ? null : (object)m_SNMP_sysUpTime);
+				l_Fields.Add(m_IsSNMP_sysContactNull ? null : (object)m_SNMP_sysContact);
+				l_Fields.Add(m_IsSNMP_sysNameNull ? null : (object)m_SNMP_sysName);
+				l_Fields.Add(m_IsSNMP_sysLocationNull ? null : (object)m_SNMP_sysLocation);
+				l_Fields.Add(m_IsSNMP_sysServicesNull ? null : (object)m_SNMP_sysServices);
+				l_Fields.Add(m_IsSNMP_ipForwardingNull ? null : (object)m_SNMP_ipForwarding);
 				l_Fields.AddRange(base.Values);
 				return l_Fields;
 			}
@@ -434,10 +434,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsSNMP_snmpCommunityStringNull = value == null;
-					if (value != null)
-					{
-						this.m_SNMP_snmpCommunityString = value;
-					}
+					this.m_SNMP_snmpCommunityString = value;
 				}
 			}
 		} //SNMP_snmpCommunityStringNullable
@@ -479,10 +476,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsSNMP_sysDescrNull = value == null;
-					if (value != null)
-					{
-						this.m_SNMP_sysDescr = value;
-					}
+					this.m_SNMP_sysDescr = value;
 				}
 			}
 		} //SNMP_sysDescrNullable
@@ -524,10 +518,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsSNMP_sysObjectIDNull = value == null;
-					if (value != null)
-					{
-						this.m_SNMP_sysObjectID = value;
-					}
+					this.m_SNMP_sysObjectID = value;
 				}
 			}
 		} //SNMP_sysObjectIDNullable
@@ -569,10 +560,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsSNMP_sysObjectIDSymbolicNull = value == null;
-					if (value != null)
-					{
-						this.m_SNMP_sysObjectIDSymbolic = value;
-					}
+					this.m_SNMP_sysObjectIDSymbolic = value;
 				}
 			}
 		} //SNMP_sysObjectIDSymbolicNullable
@@ -655,10 +643,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsSNMP_sysContactNull = value == null;
-					if (value != null)
-					{
-						this.m_SNMP_sysContact = value;
-					}
+					this.m_SNMP_sysContact = value;
 				}
 			}
 		} //SNMP_sysContactNullable
@@ -700,10 +685,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsSNMP_sysNameNull = value == null;
-					if (value != null)
-					{
-						this.m_SNMP_sysName = value;
-					}
+					this.m_SNMP_sysName = value;
 				}
 			}
 		} //SNMP_sysNameNullable
@@ -745,10 +727,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsSNMP_sysLocationNull = value == null;
-					if (value != null)
-					{
-						this.m_SNMP_sysLocation = value;
-					}
+					this.m_SNMP_sysLocation = value;
 				}
 			}
 		} //SNMP_sysLocationNullable

@@ -134,12 +134,12 @@ namespace GalveTix.Database.API
 			{
 				ArrayList l_Result = new ArrayList();
 				l_Result.Add( m_DeviceID );
-				l_Result.Add( m_Protocol );
+				l_Result.Add( m_IsProtocolNull ? null : (object)m_Protocol );
 				l_Result.Add( m_Port );
-				l_Result.Add( m_APIType );
-				l_Result.Add( m_APIVersion );
+				l_Result.Add( m_IsAPITypeNull ? null : (object)m_APIType );
+				l_Result.Add( m_IsAPIVersionNull ? null : (object)m_APIVersion );
 				l_Result.Add( m_ProductNameID );
-				l_Result.Add( m_ProductVersion );
+				l_Result.Add( m_IsProductVersionNull ? null : (object)m_ProductVersion );
 				l_Result.AddRange( base.Values );
 				return l_Result;
 			}
@@ -235,8 +235,7 @@ namespace GalveTix.Database.API
 					SaveOriginal();
 	
 					m_IsProtocolNull = (value == null);
-					if (value != null)
-						m_Protocol = value;
+					m_Protocol = value;
 				}
 			}
 		}	
@@ -287,8 +286,7 @@ namespace GalveTix.Database.API
 					SaveOriginal();
 	
 					m_IsAPITypeNull = (value == null);
-					if (value != null)
-						m_APIType = value;
+					m_APIType = value;
 				}
 			}
 		}	
@@ -326,8 +324,7 @@ namespace GalveTix.Database.API
 					SaveOriginal();
 	
 					m_IsAPIVersionNull = (value == null);
-					if (value != null)
-						m_APIVersion = value;
+					m_APIVersion = value;
 				}
 			}
 		}	
@@ -378,8 +375,7 @@ namespace GalveTix.Database.API
 					SaveOriginal();
 	
 					m_IsProductVersionNull = (value == null);
-					if (value != null)
-						m_ProductVersion = value;
+					m_ProductVersion = value;
 				}
 			}
 		}	

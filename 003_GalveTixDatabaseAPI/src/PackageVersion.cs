@@ -176,11 +176,11 @@ namespace GalveTix.Database.API
                 values.Add(this.m_Version);
                 values.Add(this.m_Update);
                 values.Add(this.m_PackageFamilyID);
-                values.Add(this.m_Title);
-                values.Add(this.m_MD5);
-                values.Add(this.m_Size);
-                values.Add(this.m_Category);
-                values.Add(this.m_IsActive);
+                values.Add(this.m_IsTitleNull ? null : (object)this.m_Title);
+                values.Add(this.m_IsMD5Null ? null : (object)this.m_MD5);
+                values.Add(this.m_IsSizeNull ? null : (object)this.m_Size);
+                values.Add(this.m_IsCategoryNull ? null : (object)this.m_Category);
+                values.Add(this.m_IsIsActiveNull ? null : (object)this.m_IsActive);
                 values.AddRange (base.Values);
                 return values;
             }
@@ -414,7 +414,7 @@ namespace GalveTix.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsTitleNull = value == null;
-                    if(value != null) this.m_Title = value;
+                    this.m_Title = value;
                 }
             }
         }
@@ -453,7 +453,7 @@ namespace GalveTix.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsMD5Null = value == null;
-                    if(value != null) this.m_MD5 = value;
+                    this.m_MD5 = value;
                 }
             }
         }
@@ -530,7 +530,7 @@ namespace GalveTix.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsCategoryNull = value == null;
-                    if(value != null) this.m_Category = value;
+                    this.m_Category = value;
                 }
             }
         }

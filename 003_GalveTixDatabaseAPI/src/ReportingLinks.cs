@@ -183,18 +183,17 @@ namespace GalveTix.Database.API
         {
             get
             {
-                // This list reads the raw backing fields, so a null Color or Type still appears as
-                // its stored number. Check the Is*Null flags or use the indexer to see nulls.
+                // This list reads the backing fields, or null where the Is*Null flag is set.
                 ArrayList valueList = new ArrayList();
                 valueList.Add(this.m_ReportingLinksId);
                 valueList.Add(this.m_Name);
                 valueList.Add(this.m_ParentId);
                 valueList.Add(this.m_LinkOrder);
-                valueList.Add(this.m_Term);
-                valueList.Add(this.m_LinkContent);
-                valueList.Add(this.m_Color);
-                valueList.Add(this.m_Type);
-                valueList.Add(this.m_CustomColor);
+                valueList.Add(this.m_IsTermNull ? null : (object)this.m_Term);
+                valueList.Add(this.m_IsLinkContentNull ? null : (object)this.m_LinkContent);
+                valueList.Add(this.m_IsColorNull ? null : (object)this.m_Color);
+                valueList.Add(this.m_IsTypeNull ? null : (object)this.m_Type);
+                valueList.Add(this.m_IsCustomColorNull ? null : (object)this.m_CustomColor);
                 valueList.AddRange(base.Values);
                 return valueList;
             }
@@ -444,15 +443,12 @@ namespace GalveTix.Database.API
             }
             set
             {
-                // A null value only sets the flag and leaves m_Term as it was.
+                // A null value sets the flag and clears m_Term.
                 if (TermNullable != value)
                 {
                     this.SaveOriginal();
 					this.m_IsTermNull = (value == null);
-                    if ((value != null))
-                    {
-                        this.m_Term = value;
-                    }
+                    this.m_Term = value;
                 }
             }
         }
@@ -495,15 +491,12 @@ namespace GalveTix.Database.API
             }
             set
             {
-                // A null value only sets the flag and leaves m_LinkContent as it was.
+                // A null value sets the flag and clears m_LinkContent.
                 if (LinkContentNullable != value)
                 {
                     this.SaveOriginal();
 					this.m_IsLinkContentNull = (value == null);
-                    if ((value != null))
-                    {
-                        this.m_LinkContent = value;
-                    }
+                    this.m_LinkContent = value;
                 }
             }
         }
@@ -668,15 +661,12 @@ namespace GalveTix.Database.API
             }
             set
             {
-                // A null value only sets the flag and leaves m_CustomColor as it was.
+                // A null value sets the flag and clears m_CustomColor.
                 if (CustomColorNullable != value)
                 {
                     this.SaveOriginal();
 					this.m_IsCustomColorNull = (value == null);
-                    if ((value != null))
-                    {
-                        this.m_CustomColor = value;
-                    }
+                    this.m_CustomColor = value;
                 }
             }
         }

@@ -124,10 +124,10 @@ namespace GalveTix.Database.API
 				ArrayList l_Values = new ArrayList();
 				l_Values.Add(m_ReportingMappingOracleID);
 				l_Values.Add(m_DisplayName);
-				l_Values.Add(m_Version);
-				l_Values.Add(m_ApplicationName);
-				l_Values.Add(m_ApplicationEdition);
-				l_Values.Add(m_ApplicationVersion);
+				l_Values.Add(m_IsVersionNull ? null : (object)m_Version);
+				l_Values.Add(m_IsApplicationNameNull ? null : (object)m_ApplicationName);
+				l_Values.Add(m_IsApplicationEditionNull ? null : (object)m_ApplicationEdition);
+				l_Values.Add(m_IsApplicationVersionNull ? null : (object)m_ApplicationVersion);
 				l_Values.AddRange(base.Values);
 				return l_Values;
 			}
@@ -309,13 +309,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsVersionNull = value == null;
-					if (value == null)
-					{
-					}
-					else
-					{
-						m_Version = value;
-					}
+					m_Version = value;
 				}
 			}
 		}
@@ -357,13 +351,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsApplicationNameNull = value == null;
-					if (value == null)
-					{
-					}
-					else
-					{
-						m_ApplicationName = value;
-					}
+					m_ApplicationName = value;
 				}
 			}
 		}
@@ -405,13 +393,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsApplicationEditionNull = value == null;
-					if (value == null)
-					{
-					}
-					else
-					{
-						m_ApplicationEdition = value;
-					}
+					m_ApplicationEdition = value;
 				}
 			}
 		}
@@ -453,13 +435,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsApplicationVersionNull = value == null;
-					if (value == null)
-					{
-					}
-					else
-					{
-						m_ApplicationVersion = value;
-					}
+					m_ApplicationVersion = value;
 				}
 			}
 		}

@@ -138,8 +138,8 @@ namespace GalveTix.Database.API
             {
                 System.Collections.ArrayList valuesCol = new System.Collections.ArrayList();
                 valuesCol.Add(m_RmsCommandListId);
-                valuesCol.Add(m_Name);
-                valuesCol.Add(m_Description);
+                valuesCol.Add(m_IsNameNull ? null : (object)m_Name);
+                valuesCol.Add(m_IsDescriptionNull ? null : (object)m_Description);
                 valuesCol.AddRange(base.Values);
                 return valuesCol;
             }
@@ -279,6 +279,10 @@ namespace GalveTix.Database.API
                     {
                         m_Name = value;
                     }
+                    else
+                    {
+                        m_Name = null;
+                    }
                 }
             }
         }
@@ -337,6 +341,10 @@ namespace GalveTix.Database.API
                     if (value != null)
                     {
                         m_Description = value;
+                    }
+                    else
+                    {
+                        m_Description = null;
                     }
                 }
             }

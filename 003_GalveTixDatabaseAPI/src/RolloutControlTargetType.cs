@@ -96,7 +96,7 @@ namespace GalveTix.Database.API {
             get {
                 ArrayList list = new ArrayList();
                 list.Add(m_RolloutTargetTypeId);
-                list.Add(m_RolloutTargetType);
+                list.Add(m_IsRolloutTargetTypeNull ? null : (object)m_RolloutTargetType);
                 list.AddRange(base.Values); return list;
             }
         }
@@ -186,9 +186,7 @@ namespace GalveTix.Database.API {
                 if (RolloutTargetTypeNullable != value) {
                     SaveOriginal();
                     m_IsRolloutTargetTypeNull = (value == null);
-                    if (value != null) {
-                        m_RolloutTargetType = value;
-                    }
+                    m_RolloutTargetType = value;
                 }
             }
         }

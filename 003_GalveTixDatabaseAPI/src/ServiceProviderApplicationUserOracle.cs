@@ -143,8 +143,8 @@ namespace GalveTix.Database.API
 				list.Add(m_ServiceProviderApplicationOracleID);
 				list.Add(m_UserID);
 				list.Add(m_UserName);
-				list.Add(m_Description);
-				list.Add(m_EMail);
+				list.Add(m_IsDescriptionNull ? null : (object)m_Description);
+				list.Add(m_IsEMailNull ? null : (object)m_EMail);
 				list.AddRange(base.Values);
 				return list;
 			}
@@ -367,7 +367,6 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsDescriptionNull = (value == null);
-					if (value != null)
 					m_Description = value;
 				}
 			}
@@ -417,7 +416,6 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsEMailNull = (value == null);
-					if (value != null)
 					m_EMail = value;
 				}
 			}

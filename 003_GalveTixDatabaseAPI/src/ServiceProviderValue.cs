@@ -189,7 +189,7 @@ namespace GalveTix.Database.API
                 // Add the values of this class.
                 values.Add(this.m_ServiceProviderID);
                 values.Add(this.m_ServiceProviderPropertyID);
-                values.Add(this.m_Value);
+                values.Add(this.m_IsValueNull ? null : (object)this.m_Value);
                 // Add the values of the base classes.
                 values.AddRange(base.Values);
                 return values;
@@ -348,10 +348,7 @@ namespace GalveTix.Database.API
                     SaveOriginal();
 
                     this.m_IsValueNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_Value = value;
-                    }
+                    this.m_Value = value;
                 }
             }
         }

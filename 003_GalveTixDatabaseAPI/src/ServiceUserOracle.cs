@@ -105,8 +105,8 @@ namespace GalveTix.Database.API
                 ArrayList values = new ArrayList();
                 values.Add(this.m_ServiceUserOracleID);
                 values.Add(this.m_ServiceUserID);
-                values.Add(this.m_DefaultTablespace);
-                values.Add(this.m_TempTablespace);
+                values.Add(this.m_IsDefaultTablespaceNull ? null : (object)this.m_DefaultTablespace);
+                values.Add(this.m_IsTempTablespaceNull ? null : (object)this.m_TempTablespace);
                 values.AddRange(base.Values);
                 return values;
             }
@@ -240,10 +240,7 @@ namespace GalveTix.Database.API
                 {
                     SaveOriginal();
                     m_IsDefaultTablespaceNull = (value == null);
-                    if (value != null)
-                    {
-                        m_DefaultTablespace = value;
-                    }
+                    m_DefaultTablespace = value;
                 }
             }
         }
@@ -278,10 +275,7 @@ namespace GalveTix.Database.API
                 {
                     SaveOriginal();
                     m_IsTempTablespaceNull = (value == null);
-                    if (value != null)
-                    {
-                        m_TempTablespace = value;
-                    }
+                    m_TempTablespace = value;
                 }
             }
         }

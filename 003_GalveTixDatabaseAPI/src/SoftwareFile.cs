@@ -239,18 +239,18 @@ namespace GalveTix.Database.API
                 System.Collections.ArrayList values = new System.Collections.ArrayList();
 				values.Add(this.m_SoftwareFileID);
 				values.Add(this.m_ComputerID);
-				values.Add(this.m_SoftwareID);
-				values.Add(this.m_SoftwareIsoTagFileID);
-				values.Add(this.m_Version);
+				values.Add(this.m_IsSoftwareIDNull ? null : (object)this.m_SoftwareID);
+				values.Add(this.m_IsSoftwareIsoTagFileIDNull ? null : (object)this.m_SoftwareIsoTagFileID);
+				values.Add(this.m_IsVersionNull ? null : (object)this.m_Version);
 				values.Add(this.m_MD5);
 				values.Add(this.m_Size);
-				values.Add(this.m_DateTime);
-				values.Add(this.m_FileVersion);
-				values.Add(this.m_FileDescription);
-				values.Add(this.m_Language);
-				values.Add(this.m_CompanyName);
-				values.Add(this.m_SoftwareFilePathID);
-				values.Add(this.m_SoftwareFileNameID);
+				values.Add(this.m_IsDateTimeNull ? null : (object)this.m_DateTime);
+				values.Add(this.m_IsFileVersionNull ? null : (object)this.m_FileVersion);
+				values.Add(this.m_IsFileDescriptionNull ? null : (object)this.m_FileDescription);
+				values.Add(this.m_IsLanguageNull ? null : (object)this.m_Language);
+				values.Add(this.m_IsCompanyNameNull ? null : (object)this.m_CompanyName);
+				values.Add(this.m_IsSoftwareFilePathIDNull ? null : (object)this.m_SoftwareFilePathID);
+				values.Add(this.m_IsSoftwareFileNameIDNull ? null : (object)this.m_SoftwareFileNameID);
                 values.AddRange(base.Values);
                 return values;
             }
@@ -587,7 +587,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					m_IsVersionNull = (value == null);
-					if(value != null){m_Version = (string) value;}
+					m_Version = (string) value;
 				}
 			}
 		}
@@ -728,7 +728,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					m_IsFileVersionNull = (value == null);
-					if(value != null){m_FileVersion = (string) value;}
+					m_FileVersion = (string) value;
 				}
 			}
 		}
@@ -776,7 +776,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					m_IsFileDescriptionNull = (value == null);
-					if(value != null){m_FileDescription = (string) value;}
+					m_FileDescription = (string) value;
 				}
 			}
 		}
@@ -822,7 +822,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					m_IsLanguageNull = (value == null);
-					if(value != null){m_Language = (string) value;}
+					m_Language = (string) value;
 				}
 			}
 		}
@@ -870,7 +870,7 @@ namespace GalveTix.Database.API
 				{
 					this.SaveOriginal();
 					m_IsCompanyNameNull = (value == null);
-					if(value != null){m_CompanyName = (string) value;}
+					m_CompanyName = (string) value;
 				}
 			}
 		}

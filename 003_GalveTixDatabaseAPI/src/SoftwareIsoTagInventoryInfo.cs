@@ -530,11 +530,9 @@ namespace GalveTix.Database.API
 				if( ProductTitleNullable != value )
 				{
 					SaveOriginal();
-					// Only non-null text is stored; assigning null raises the flag and does not
-					// write the field.
+					// Assigning null raises the flag and clears the field.
 					m_IsProductTitleNull = (value == null);
-					if( value != null )
-						m_ProductTitle = value;
+					m_ProductTitle = value;
 				}
 			}
 		}
@@ -570,8 +568,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsProductVersionNameNull = (value == null);
-					if( value != null )
-						m_ProductVersionName = value;
+					m_ProductVersionName = value;
 				}
 			}
 		}
@@ -753,8 +750,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsSoftwareCreatorNameNull = (value == null);
-					if( value != null )
-						m_SoftwareCreatorName = value;
+					m_SoftwareCreatorName = value;
 				}
 			}
 		}
@@ -790,8 +786,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsSoftwareCreatorRegIDNull = (value == null);
-					if( value != null )
-						m_SoftwareCreatorRegID = value;
+					m_SoftwareCreatorRegID = value;
 				}
 			}
 		}
@@ -827,8 +822,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsSoftwareLicensorNameNull = (value == null);
-					if( value != null )
-						m_SoftwareLicensorName = value;
+					m_SoftwareLicensorName = value;
 				}
 			}
 		}
@@ -864,8 +858,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsSoftwareLicensorRegIDNull = (value == null);
-					if( value != null )
-						m_SoftwareLicensorRegID = value;
+					m_SoftwareLicensorRegID = value;
 				}
 			}
 		}
@@ -901,8 +894,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsSoftwareIDUniqueIDNull = (value == null);
-					if( value != null )
-						m_SoftwareIDUniqueID = value;
+					m_SoftwareIDUniqueID = value;
 				}
 			}
 		}
@@ -938,8 +930,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsSoftwareIDTagCreatorRegIDNull = (value == null);
-					if( value != null )
-						m_SoftwareIDTagCreatorRegID = value;
+					m_SoftwareIDTagCreatorRegID = value;
 				}
 			}
 		}
@@ -975,8 +966,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsTagCreatorNameNull = (value == null);
-					if( value != null )
-						m_TagCreatorName = value;
+					m_TagCreatorName = value;
 				}
 			}
 		}
@@ -1012,8 +1002,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsTagCreatorRegIDNull = (value == null);
-					if( value != null )
-						m_TagCreatorRegID = value;
+					m_TagCreatorRegID = value;
 				}
 			}
 		}
@@ -1049,8 +1038,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsOriginalArpGuidNull = (value == null);
-					if( value != null )
-						m_OriginalArpGuid = value;
+					m_OriginalArpGuid = value;
 				}
 			}
 		}
@@ -1086,8 +1074,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsOriginalArpPublisherNull = (value == null);
-					if( value != null )
-						m_OriginalArpPublisher = value;
+					m_OriginalArpPublisher = value;
 				}
 			}
 		}
@@ -1123,8 +1110,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsOriginalArpDisplayNameNull = (value == null);
-					if( value != null )
-						m_OriginalArpDisplayName = value;
+					m_OriginalArpDisplayName = value;
 				}
 			}
 		}
@@ -1160,8 +1146,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsOriginalArpDisplayVersionNull = (value == null);
-					if( value != null )
-						m_OriginalArpDisplayVersion = value;
+					m_OriginalArpDisplayVersion = value;
 				}
 			}
 		}
@@ -1197,8 +1182,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsCurrentArpGuidNull = (value == null);
-					if( value != null )
-						m_CurrentArpGuid = value;
+					m_CurrentArpGuid = value;
 				}
 			}
 		}
@@ -1234,8 +1218,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsCurrentArpPublisherNull = (value == null);
-					if( value != null )
-						m_CurrentArpPublisher = value;
+					m_CurrentArpPublisher = value;
 				}
 			}
 		}
@@ -1271,8 +1254,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsCurrentArpDisplayNameNull = (value == null);
-					if( value != null )
-						m_CurrentArpDisplayName = value;
+					m_CurrentArpDisplayName = value;
 				}
 			}
 		}
@@ -1308,8 +1290,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsCurrentArpDisplayVersionNull = (value == null);
-					if( value != null )
-						m_CurrentArpDisplayVersion = value;
+					m_CurrentArpDisplayVersion = value;
 				}
 			}
 		}
@@ -1345,8 +1326,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsAdminStudioAppCatalogIDNull = (value == null);
-					if( value != null )
-						m_AdminStudioAppCatalogID = value;
+					m_AdminStudioAppCatalogID = value;
 				}
 			}
 		}
@@ -1458,8 +1438,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsActivationStatusNull = (value == null);
-					if( value != null )
-						m_ActivationStatus = value;
+					m_ActivationStatus = value;
 				}
 			}
 		}
@@ -1495,8 +1474,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsSerialNumberNull = (value == null);
-					if( value != null )
-						m_SerialNumber = value;
+					m_SerialNumber = value;
 				}
 			}
 		}
@@ -1532,8 +1510,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsChannelTypeNull = (value == null);
-					if( value != null )
-						m_ChannelType = value;
+					m_ChannelType = value;
 				}
 			}
 		}
@@ -1570,8 +1547,7 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					m_IsParseErrorMessageNull = (value == null);
-					if( value != null )
-						m_ParseErrorMessage = value;
+					m_ParseErrorMessage = value;
 				}
 			}
 		}
@@ -1582,7 +1558,7 @@ namespace GalveTix.Database.API
 		public bool IsEntitlementRequiredIndicatorNull
 		{
 			// Setting this true leaves the stored bool in place. While the flag holds, the getters
-			// return false or null, and Values still lists the old bool.
+			// return false or null, and Values lists null.
 			get	{ return m_IsEntitlementRequiredIndicatorNull; }
 			set
 			{
@@ -1644,8 +1620,8 @@ namespace GalveTix.Database.API
 				{
 					SaveOriginal();
 					// Unlike the flags of the text columns, this one leaves m_ProductVersionMajor
-					// untouched. The last number stays in the field and still shows up in Values;
-					// only the getters and the indexer hide it while the flag is set.
+					// untouched. The last number stays in the field; the getters, the indexer and
+					// Values hide it while the flag is set.
 					m_IsProductVersionMajorNull = value;
 				}
 			}
@@ -2459,42 +2435,41 @@ namespace GalveTix.Database.API
 			get
 			{
 				ArrayList list = new ArrayList();
-				// Values lists the raw backing fields, not null-aware reads. A column flagged null
-				// shows its last stored value here, or false or 0 for bool and int columns that
-				// were never set. Use the indexer to read values that respect the null flags.
+				// Values lists the backing fields, or null for a column flagged null, as the
+				// indexer does.
 				list.Add( m_SoftwareIsoTagInventoryInfoID );
 				list.Add( m_MD5 );
 				list.Add( m_TagContent );
-				list.Add( m_EntitlementRequiredIndicator );
-				list.Add( m_ProductTitle );
-				list.Add( m_ProductVersionName );
-				list.Add( m_ProductVersionMajor );
-				list.Add( m_ProductVersionMinor );
-				list.Add( m_ProductVersionBuild );
-				list.Add( m_ProductVersionReview );
-				list.Add( m_SoftwareCreatorName );
-				list.Add( m_SoftwareCreatorRegID );
-				list.Add( m_SoftwareLicensorName );
-				list.Add( m_SoftwareLicensorRegID );
-				list.Add( m_SoftwareIDUniqueID );
-				list.Add( m_SoftwareIDTagCreatorRegID );
-				list.Add( m_TagCreatorName );
-				list.Add( m_TagCreatorRegID );
-				list.Add( m_OriginalArpGuid );
-				list.Add( m_OriginalArpPublisher );
-				list.Add( m_OriginalArpDisplayName );
-				list.Add( m_OriginalArpDisplayVersion );
-				list.Add( m_CurrentArpGuid );
-				list.Add( m_CurrentArpPublisher );
-				list.Add( m_CurrentArpDisplayName );
-				list.Add( m_CurrentArpDisplayVersion );
-				list.Add( m_AdminStudioAppCatalogID );
-				list.Add( m_IsValidSchema );
-				list.Add( m_IsValidSignature );
-				list.Add( m_ActivationStatus );
-				list.Add( m_SerialNumber );
-				list.Add( m_ChannelType );
-				list.Add( m_ParseErrorMessage );
+				list.Add( m_IsEntitlementRequiredIndicatorNull ? null : (object)m_EntitlementRequiredIndicator );
+				list.Add( m_IsProductTitleNull ? null : (object)m_ProductTitle );
+				list.Add( m_IsProductVersionNameNull ? null : (object)m_ProductVersionName );
+				list.Add( m_IsProductVersionMajorNull ? null : (object)m_ProductVersionMajor );
+				list.Add( m_IsProductVersionMinorNull ? null : (object)m_ProductVersionMinor );
+				list.Add( m_IsProductVersionBuildNull ? null : (object)m_ProductVersionBuild );
+				list.Add( m_IsProductVersionReviewNull ? null : (object)m_ProductVersionReview );
+				list.Add( m_IsSoftwareCreatorNameNull ? null : (object)m_SoftwareCreatorName );
+				list.Add( m_IsSoftwareCreatorRegIDNull ? null : (object)m_SoftwareCreatorRegID );
+				list.Add( m_IsSoftwareLicensorNameNull ? null : (object)m_SoftwareLicensorName );
+				list.Add( m_IsSoftwareLicensorRegIDNull ? null : (object)m_SoftwareLicensorRegID );
+				list.Add( m_IsSoftwareIDUniqueIDNull ? null : (object)m_SoftwareIDUniqueID );
+				list.Add( m_IsSoftwareIDTagCreatorRegIDNull ? null : (object)m_SoftwareIDTagCreatorRegID );
+				list.Add( m_IsTagCreatorNameNull ? null : (object)m_TagCreatorName );
+				list.Add( m_IsTagCreatorRegIDNull ? null : (object)m_TagCreatorRegID );
+				list.Add( m_IsOriginalArpGuidNull ? null : (object)m_OriginalArpGuid );
+				list.Add( m_IsOriginalArpPublisherNull ? null : (object)m_OriginalArpPublisher );
+				list.Add( m_IsOriginalArpDisplayNameNull ? null : (object)m_OriginalArpDisplayName );
+				list.Add( m_IsOriginalArpDisplayVersionNull ? null : (object)m_OriginalArpDisplayVersion );
+				list.Add( m_IsCurrentArpGuidNull ? null : (object)m_CurrentArpGuid );
+				list.Add( m_IsCurrentArpPublisherNull ? null : (object)m_CurrentArpPublisher );
+				list.Add( m_IsCurrentArpDisplayNameNull ? null : (object)m_CurrentArpDisplayName );
+				list.Add( m_IsCurrentArpDisplayVersionNull ? null : (object)m_CurrentArpDisplayVersion );
+				list.Add( m_IsAdminStudioAppCatalogIDNull ? null : (object)m_AdminStudioAppCatalogID );
+				list.Add( m_IsIsValidSchemaNull ? null : (object)m_IsValidSchema );
+				list.Add( m_IsIsValidSignatureNull ? null : (object)m_IsValidSignature );
+				list.Add( m_IsActivationStatusNull ? null : (object)m_ActivationStatus );
+				list.Add( m_IsSerialNumberNull ? null : (object)m_SerialNumber );
+				list.Add( m_IsChannelTypeNull ? null : (object)m_ChannelType );
+				list.Add( m_IsParseErrorMessageNull ? null : (object)m_ParseErrorMessage );
 				// The base values are appended at the same position that base.Fields takes in
 				// Fields.
 				list.AddRange( base.Values );

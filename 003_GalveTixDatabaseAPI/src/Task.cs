@@ -236,12 +236,12 @@ namespace GalveTix.Database.API
                 
 				// Add current values to the ArrayList
 				Values.Add(m_TaskID);
-				Values.Add(m_TaskUID);
+				Values.Add(m_IsTaskUIDNull ? null : (object)m_TaskUID);
 				Values.Add(m_TaskTypeID);
 				Values.Add(m_TaskName);
-				Values.Add(m_PackagePathID);
+				Values.Add(m_IsPackagePathIDNull ? null : (object)m_PackagePathID);
 				Values.Add(m_TaskScheduleID);
-				Values.Add(m_MinimumVersion);
+				Values.Add(m_IsMinimumVersionNull ? null : (object)m_MinimumVersion);
                 
 				// Add values of baseclass to this list
 				Values.AddRange(base.Values);
@@ -627,8 +627,7 @@ namespace GalveTix.Database.API
 					// Save the original value
 					SaveOriginal();
 					m_IsMinimumVersionNull = (value == null);
-					if (value != null)
-						m_MinimumVersion = value;
+					m_MinimumVersion = value;
 				}
 			}
 		}

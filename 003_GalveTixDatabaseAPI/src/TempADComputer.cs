@@ -120,7 +120,7 @@ namespace GalveTix.Database.API {
 				al.Add(m_ComputerCN);
 				al.Add(m_ComputerOURDN);
 				al.Add(m_GUID);
-				al.Add(m_Sid);
+				al.Add(m_IsSidNull ? null : (object)m_Sid);
                 al.AddRange(base.Values);
                 return al;
             }
@@ -301,9 +301,7 @@ namespace GalveTix.Database.API {
 				if ((SidNullable != value)) {
 					SaveOriginal();
 					m_IsSidNull = (value == null);
-					if ((value != null)) {
-						m_Sid = value;
-					}
+					m_Sid = value;
 				}
 			}
 		}
@@ -476,7 +474,7 @@ namespace GalveTix.Database.API {
 				case "DomainID": return 4;
 				case "ComputerCN": return 64;
 				case "ComputerOURDN": return 400;
-				case "GUID": return 8;
+				case "GUID": return 16;
 				case "Sid": return 256;
                 default: return base.GetFieldLength(p_Field);
             }

@@ -126,7 +126,7 @@ namespace GalveTix.Database.API {
 				al.Add(m_UserOURDN);
 				al.Add(m_GUID);
 				al.Add(m_SAMAccountName);
-				al.Add(m_Sid);
+				al.Add(m_IsSidNull ? null : (object)m_Sid);
                 al.AddRange(base.Values);
                 return al;
             }
@@ -337,9 +337,7 @@ namespace GalveTix.Database.API {
 				if ((SidNullable != value)) {
 					SaveOriginal();
 					m_IsSidNull = (value == null);
-					if ((value != null)) {
-						m_Sid = value;
-					}
+					m_Sid = value;
 				}
 			}
 		}
@@ -522,7 +520,7 @@ namespace GalveTix.Database.API {
 				case "DomainID": return 4;
 				case "UserCN": return 64;
 				case "UserOURDN": return 400;
-				case "GUID": return 8;
+				case "GUID": return 16;
 				case "SAMAccountName": return 20;
 				case "Sid": return 256;
                 default: return base.GetFieldLength(p_Field);

@@ -138,7 +138,7 @@ namespace GalveTix.Database.API
             get
             {
                 ArrayList l_Values = new ArrayList();
-                l_Values.Add(m_Sid);
+                l_Values.Add(m_IsSidNull ? null : (object)m_Sid);
                 l_Values.Add(m_VDISiteName);
                 l_Values.Add(m_VDIGroupName);
                 l_Values.Add(m_VDIBrokerType);
@@ -270,10 +270,7 @@ namespace GalveTix.Database.API
                 {
                     SaveOriginal();
                     m_IsSidNull = (value == null);
-                    if (value != null)
-                    {
-                        m_Sid = value;
-                    }
+                    m_Sid = value;
                 }
             }
         }

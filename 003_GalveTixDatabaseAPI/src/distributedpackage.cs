@@ -191,13 +191,13 @@ namespace GalveTix.Database.API
                 ret.Add(m_ServerUID);
                 
                 // Fields and Nullable Fields
-                ret.Add(m_RequestedVersionID);
-                ret.Add(m_RequestState);
-                ret.Add(m_RequestDate);
-                ret.Add(m_ConfirmedVersionID);
-                ret.Add(m_ConfirmedState);
-                ret.Add(m_ConfirmedDate);
-                ret.Add(m_ConfirmedReason);
+                ret.Add(m_IsRequestedVersionIDNull ? null : (object)m_RequestedVersionID);
+                ret.Add(m_IsRequestStateNull ? null : (object)m_RequestState);
+                ret.Add(m_IsRequestDateNull ? null : (object)m_RequestDate);
+                ret.Add(m_IsConfirmedVersionIDNull ? null : (object)m_ConfirmedVersionID);
+                ret.Add(m_IsConfirmedStateNull ? null : (object)m_ConfirmedState);
+                ret.Add(m_IsConfirmedDateNull ? null : (object)m_ConfirmedDate);
+                ret.Add(m_IsConfirmedReasonNull ? null : (object)m_ConfirmedReason);
                 
                 ret.AddRange(base.Values);
                 return ret;
@@ -401,8 +401,7 @@ namespace GalveTix.Database.API
                 if (this.RequestStateNullable == value) return;
 				SaveOriginal();
                 m_IsRequestStateNull = (value == null);
-                if (value != null)
-                    m_RequestState = value;
+                m_RequestState = value;
             }
         }
 
@@ -502,8 +501,7 @@ namespace GalveTix.Database.API
                 if (this.ConfirmedStateNullable == value) return;
 				SaveOriginal();
                 m_IsConfirmedStateNull = (value == null);
-                if (value != null)
-                    m_ConfirmedState = value;
+                m_ConfirmedState = value;
             }
         }
 
@@ -570,8 +568,7 @@ namespace GalveTix.Database.API
                 if (this.ConfirmedReasonNullable == value) return;
 				SaveOriginal();
                 m_IsConfirmedReasonNull = (value == null);
-                if (value != null)
-                    m_ConfirmedReason = value;
+                m_ConfirmedReason = value;
             }
         }
 

@@ -256,16 +256,16 @@ public class DiscoveredDeviceSNMPInfo : DatabaseObject, ICloneable
 		{
 			ArrayList l_List = new ArrayList();
 			l_List.Add(m_DeviceID);
-			l_List.Add(m_SNMP_snmpCommunityString);
-			l_List.Add(m_SNMP_sysDescr);
-			l_List.Add(m_SNMP_sysObjectID);
-			l_List.Add(m_SNMP_sysObjectIDSymbolic);
-			l_List.Add(m_SNMP_sysUpTime);
-			l_List.Add(m_SNMP_sysContact);
-			l_List.Add(m_SNMP_sysName);
-			l_List.Add(m_SNMP_sysLocation);
-			l_List.Add(m_SNMP_sysServices);
-			l_List.Add(m_SNMP_ipForwarding);
+			l_List.Add(m_IsSNMP_snmpCommunityStringNull ? null : (object)m_SNMP_snmpCommunityString);
+			l_List.Add(m_IsSNMP_sysDescrNull ? null : (object)m_SNMP_sysDescr);
+			l_List.Add(m_IsSNMP_sysObjectIDNull ? null : (object)m_SNMP_sysObjectID);
+			l_List.Add(m_IsSNMP_sysObjectIDSymbolicNull ? null : (object)m_SNMP_sysObjectIDSymbolic);
+			l_List.Add(m_IsSNMP_sysUpTimeNull ? null : (object)m_SNMP_sysUpTime);
+			l_List.Add(m_IsSNMP_sysContactNull ? null : (object)m_SNMP_sysContact);
+			l_List.Add(m_IsSNMP_sysNameNull ? null : (object)m_SNMP_sysName);
+			l_List.Add(m_IsSNMP_sysLocationNull ? null : (object)m_SNMP_sysLocation);
+			l_List.Add(m_IsSNMP_sysServicesNull ? null : (object)m_SNMP_sysServices);
+			l_List.Add(m_IsSNMP_ipForwardingNull ? null : (object)m_SNMP_ipForwarding);
 			l_List.AddRange(base.Values);
 			return l_List;
 		}
@@ -500,10 +500,7 @@ public class DiscoveredDeviceSNMPInfo : DatabaseObject, ICloneable
 			{
 				SaveOriginal();
 				m_IsSNMP_snmpCommunityStringNull = (value == null);
-				if (value != null)
-				{
-					m_SNMP_snmpCommunityString = value;
-				}
+				m_SNMP_snmpCommunityString = value;
 			}
 		}
 	}
@@ -547,10 +544,7 @@ public class DiscoveredDeviceSNMPInfo : DatabaseObject, ICloneable
 			{
 				SaveOriginal();
 				m_IsSNMP_sysDescrNull = (value == null);
-				if (value != null)
-				{
-					m_SNMP_sysDescr = value;
-				}
+				m_SNMP_sysDescr = value;
 			}
 		}
 	}
@@ -594,10 +588,7 @@ public class DiscoveredDeviceSNMPInfo : DatabaseObject, ICloneable
 			{
 				SaveOriginal();
 				m_IsSNMP_sysObjectIDNull = (value == null);
-				if (value != null)
-				{
-					m_SNMP_sysObjectID = value;
-				}
+				m_SNMP_sysObjectID = value;
 			}
 		}
 	}
@@ -641,10 +632,7 @@ public class DiscoveredDeviceSNMPInfo : DatabaseObject, ICloneable
 			{
 				SaveOriginal();
 				m_IsSNMP_sysObjectIDSymbolicNull = (value == null);
-				if (value != null)
-				{
-					m_SNMP_sysObjectIDSymbolic = value;
-				}
+				m_SNMP_sysObjectIDSymbolic = value;
 			}
 		}
 	}
@@ -733,10 +721,7 @@ public class DiscoveredDeviceSNMPInfo : DatabaseObject, ICloneable
 			{
 				SaveOriginal();
 				m_IsSNMP_sysContactNull = (value == null);
-				if (value != null)
-				{
-					m_SNMP_sysContact = value;
-				}
+				m_SNMP_sysContact = value;
 			}
 		}
 	}
@@ -780,10 +765,7 @@ public class DiscoveredDeviceSNMPInfo : DatabaseObject, ICloneable
 			{
 				SaveOriginal();
 				m_IsSNMP_sysNameNull = (value == null);
-				if (value != null)
-				{
-					m_SNMP_sysName = value;
-				}
+				m_SNMP_sysName = value;
 			}
 		}
 	}
@@ -827,10 +809,7 @@ public class DiscoveredDeviceSNMPInfo : DatabaseObject, ICloneable
 			{
 				SaveOriginal();
 				m_IsSNMP_sysLocationNull = (value == null);
-				if (value != null)
-				{
-					m_SNMP_sysLocation = value;
-				}
+				m_SNMP_sysLocation = value;
 			}
 		}
 	}

@@ -41,13 +41,9 @@ namespace GalveTix.Compliance.Database.API
 				// nothing.
 				SaveOriginal();
 
-				// Setting null only raises the flag. The old text stays in m_LeaseNo, and this
-				// getter hides it behind the flag.
+				// Setting null raises the flag and clears m_LeaseNo as well.
 				m_IsLeaseNoNull = (value == null);
-				if (value != null)
-				{
-					m_LeaseNo = value;
-				}
+				m_LeaseNo = value;
 			}
 		}
 
@@ -57,17 +53,20 @@ namespace GalveTix.Compliance.Database.API
 		{
 			get 
 			{ 
-				// The assert fires only in debug builds. A release build returns whatever
-				// m_LeaseName holds, even when the flag marks it null.
+				// The assert fires only in debug builds. A release build returns null when the
+				// flag marks the value null.
 				Debug.Assert(!m_IsLeaseNameNull, "Value of the LeaseName must be not null");
+				if (m_IsLeaseNameNull)
+				{
+					return null;
+				}
 				return m_LeaseName;
 			}
 			set 
 			{ 
-				// The plain and Nullable setters test different things. This one compares the
-				// field, so after LeaseNameNullable = null, assigning the old text back returns
-				// here and the flag stays set.
-				if (m_LeaseName == value)
+				// This setter compares through the Nullable getter, so after LeaseNameNullable =
+				// null, assigning the old text back clears the flag and stores the value.
+				if (LeaseNameNullable == value)
 				{
 					return;
 				}
@@ -735,10 +734,7 @@ namespace GalveTix.Compliance.Database.API
 				SaveOriginal();
 
 				m_IsLeaseCommentsNull = (value == null);
-				if (value != null)
-				{
-					m_LeaseComments = value;
-				}
+				m_LeaseComments = value;
 			}
 		}
 
@@ -852,10 +848,7 @@ namespace GalveTix.Compliance.Database.API
 				SaveOriginal();
 
 				m_IsCommentsNull = (value == null);
-				if (value != null)
-				{
-					m_Comments = value;
-				}
+				m_Comments = value;
 			}
 		}
 
@@ -1043,10 +1036,7 @@ namespace GalveTix.Compliance.Database.API
 				SaveOriginal();
 
 				m_IsEndOfLifeRecipientNull = (value == null);
-				if (value != null)
-				{
-					m_EndOfLifeRecipient = value;
-				}
+				m_EndOfLifeRecipient = value;
 			}
 		}
 
@@ -1236,10 +1226,7 @@ namespace GalveTix.Compliance.Database.API
 				SaveOriginal();
 
 				m_IsCreationUserNull = (value == null);
-				if (value != null)
-				{
-					m_CreationUser = value;
-				}
+				m_CreationUser = value;
 			}
 		}
 
@@ -1317,10 +1304,7 @@ namespace GalveTix.Compliance.Database.API
 				SaveOriginal();
 
 				m_IsUpdatedUserNull = (value == null);
-				if (value != null)
-				{
-					m_UpdatedUser = value;
-				}
+				m_UpdatedUser = value;
 			}
 		}
 
@@ -1438,10 +1422,7 @@ namespace GalveTix.Compliance.Database.API
 				SaveOriginal();
 
 				m_IsLocationIDNull = (value == null);
-				if (value != null)
-				{
-					m_LocationID = value;
-				}
+				m_LocationID = value;
 			}
 		}
 	}

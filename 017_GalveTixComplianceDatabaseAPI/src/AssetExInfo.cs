@@ -621,47 +621,47 @@ namespace GalveTix.Compliance.Database.API {
 			get {
 				ArrayList va = new ArrayList();
 				va.Add(this.m_AssetID);
-				va.Add(this.m_ShortDescription);
-				va.Add(this.m_AssetTypeName);
-				va.Add(this.m_Location);
-				va.Add(this.m_Department);
-				va.Add(this.m_CostCenter);
-				va.Add(this.m_Category);
-				va.Add(this.m_SerialNumber);
-				va.Add(this.m_AssetTag);
-				va.Add(this.m_PurchasePrice);
-				va.Add(this.m_PurchasePriceRateID);
-				va.Add(this.m_Manufacturer);
-				va.Add(this.m_ManufacturerPartNo);
-				va.Add(this.m_ModelNo);
-				va.Add(this.m_DeliveryDate);
-				va.Add(this.m_AssetWarrantyTypeID);
-				va.Add(this.m_WarrantyTypeResourceName);
-				va.Add(this.m_WarrantyTypeDefaultValue);
-				va.Add(this.m_WarrantyExpirationDate);
-				va.Add(this.m_InstallationDate);
-				va.Add(this.m_RetirementDate);
-				va.Add(this.m_DisposalDate);
-				va.Add(this.m_DeletionDate);
-				va.Add(this.m_RequestNo);
-				va.Add(this.m_Comments);
-				va.Add(this.m_StatusResourceName);
-				va.Add(this.m_StatusDefaultValue);
-				va.Add(this.m_OperatingSystem);
-				va.Add(this.m_ServicePack);
-				va.Add(this.m_ChassisType);
-				va.Add(this.m_NumberOfProcessors);
-				va.Add(this.m_TotalMemory);
-				va.Add(this.m_TotalDiskSpace);
-				va.Add(this.m_AssignedUser);
-				va.Add(this.m_UserDomain);
-				va.Add(this.m_InventoryDate);
-				va.Add(this.m_IsLeased);
-				va.Add(this.m_LeaseEndDate);
-				va.Add(this.m_LinkedToComputer);
-				va.Add(this.m_IMEI);
-				va.Add(this.m_PhoneNo);
-				va.Add(this.m_EmailAddress);
+				va.Add(this.m_IsShortDescriptionNull ? null : (object)this.m_ShortDescription);
+				va.Add(this.m_IsAssetTypeNameNull ? null : (object)this.m_AssetTypeName);
+				va.Add(this.m_IsLocationNull ? null : (object)this.m_Location);
+				va.Add(this.m_IsDepartmentNull ? null : (object)this.m_Department);
+				va.Add(this.m_IsCostCenterNull ? null : (object)this.m_CostCenter);
+				va.Add(this.m_IsCategoryNull ? null : (object)this.m_Category);
+				va.Add(this.m_IsSerialNumberNull ? null : (object)this.m_SerialNumber);
+				va.Add(this.m_IsAssetTagNull ? null : (object)this.m_AssetTag);
+				va.Add(this.m_IsPurchasePriceNull ? null : (object)this.m_PurchasePrice);
+				va.Add(this.m_IsPurchasePriceRateIDNull ? null : (object)this.m_PurchasePriceRateID);
+				va.Add(this.m_IsManufacturerNull ? null : (object)this.m_Manufacturer);
+				va.Add(this.m_IsManufacturerPartNoNull ? null : (object)this.m_ManufacturerPartNo);
+				va.Add(this.m_IsModelNoNull ? null : (object)this.m_ModelNo);
+				va.Add(this.m_IsDeliveryDateNull ? null : (object)this.m_DeliveryDate);
+				va.Add(this.m_IsAssetWarrantyTypeIDNull ? null : (object)this.m_AssetWarrantyTypeID);
+				va.Add(this.m_IsWarrantyTypeResourceNameNull ? null : (object)this.m_WarrantyTypeResourceName);
+				va.Add(this.m_IsWarrantyTypeDefaultValueNull ? null : (object)this.m_WarrantyTypeDefaultValue);
+				va.Add(this.m_IsWarrantyExpirationDateNull ? null : (object)this.m_WarrantyExpirationDate);
+				va.Add(this.m_IsInstallationDateNull ? null : (object)this.m_InstallationDate);
+				va.Add(this.m_IsRetirementDateNull ? null : (object)this.m_RetirementDate);
+				va.Add(this.m_IsDisposalDateNull ? null : (object)this.m_DisposalDate);
+				va.Add(this.m_IsDeletionDateNull ? null : (object)this.m_DeletionDate);
+				va.Add(this.m_IsRequestNoNull ? null : (object)this.m_RequestNo);
+				va.Add(this.m_IsCommentsNull ? null : (object)this.m_Comments);
+				va.Add(this.m_IsStatusResourceNameNull ? null : (object)this.m_StatusResourceName);
+				va.Add(this.m_IsStatusDefaultValueNull ? null : (object)this.m_StatusDefaultValue);
+				va.Add(this.m_IsOperatingSystemNull ? null : (object)this.m_OperatingSystem);
+				va.Add(this.m_IsServicePackNull ? null : (object)this.m_ServicePack);
+				va.Add(this.m_IsChassisTypeNull ? null : (object)this.m_ChassisType);
+				va.Add(this.m_IsNumberOfProcessorsNull ? null : (object)this.m_NumberOfProcessors);
+				va.Add(this.m_IsTotalMemoryNull ? null : (object)this.m_TotalMemory);
+				va.Add(this.m_IsTotalDiskSpaceNull ? null : (object)this.m_TotalDiskSpace);
+				va.Add(this.m_IsAssignedUserNull ? null : (object)this.m_AssignedUser);
+				va.Add(this.m_IsUserDomainNull ? null : (object)this.m_UserDomain);
+				va.Add(this.m_IsInventoryDateNull ? null : (object)this.m_InventoryDate);
+				va.Add(this.m_IsIsLeasedNull ? null : (object)this.m_IsLeased);
+				va.Add(this.m_IsLeaseEndDateNull ? null : (object)this.m_LeaseEndDate);
+				va.Add(this.m_IsLinkedToComputerNull ? null : (object)this.m_LinkedToComputer);
+				va.Add(this.m_IsIMEINull ? null : (object)this.m_IMEI);
+				va.Add(this.m_IsPhoneNoNull ? null : (object)this.m_PhoneNo);
+				va.Add(this.m_IsEmailAddressNull ? null : (object)this.m_EmailAddress);
 				va.AddRange(base.Values);
 				return va;
 			}
@@ -1029,9 +1029,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.ShortDescriptionNullable != value) {
 					SaveOriginal();
 					this.m_IsShortDescriptionNull = (value == null);
-					if (value != null) {
-						this.m_ShortDescription = value;
-					}
+					this.m_ShortDescription = value;
 				}
 			}
 		}
@@ -1069,9 +1067,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.AssetTypeNameNullable != value) {
 					SaveOriginal();
 					this.m_IsAssetTypeNameNull = (value == null);
-					if (value != null) {
-						this.m_AssetTypeName = value;
-					}
+					this.m_AssetTypeName = value;
 				}
 			}
 		}
@@ -1109,9 +1105,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.LocationNullable != value) {
 					SaveOriginal();
 					this.m_IsLocationNull = (value == null);
-					if (value != null) {
-						this.m_Location = value;
-					}
+					this.m_Location = value;
 				}
 			}
 		}
@@ -1149,9 +1143,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.DepartmentNullable != value) {
 					SaveOriginal();
 					this.m_IsDepartmentNull = (value == null);
-					if (value != null) {
-						this.m_Department = value;
-					}
+					this.m_Department = value;
 				}
 			}
 		}
@@ -1189,9 +1181,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.CostCenterNullable != value) {
 					SaveOriginal();
 					this.m_IsCostCenterNull = (value == null);
-					if (value != null) {
-						this.m_CostCenter = value;
-					}
+					this.m_CostCenter = value;
 				}
 			}
 		}
@@ -1229,9 +1219,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.CategoryNullable != value) {
 					SaveOriginal();
 					this.m_IsCategoryNull = (value == null);
-					if (value != null) {
-						this.m_Category = value;
-					}
+					this.m_Category = value;
 				}
 			}
 		}
@@ -1269,9 +1257,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.SerialNumberNullable != value) {
 					SaveOriginal();
 					this.m_IsSerialNumberNull = (value == null);
-					if (value != null) {
-						this.m_SerialNumber = value;
-					}
+					this.m_SerialNumber = value;
 				}
 			}
 		}
@@ -1309,9 +1295,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.AssetTagNullable != value) {
 					SaveOriginal();
 					this.m_IsAssetTagNull = (value == null);
-					if (value != null) {
-						this.m_AssetTag = value;
-					}
+					this.m_AssetTag = value;
 				}
 			}
 		}
@@ -1425,9 +1409,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.ManufacturerNullable != value) {
 					SaveOriginal();
 					this.m_IsManufacturerNull = (value == null);
-					if (value != null) {
-						this.m_Manufacturer = value;
-					}
+					this.m_Manufacturer = value;
 				}
 			}
 		}
@@ -1465,9 +1447,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.ManufacturerPartNoNullable != value) {
 					SaveOriginal();
 					this.m_IsManufacturerPartNoNull = (value == null);
-					if (value != null) {
-						this.m_ManufacturerPartNo = value;
-					}
+					this.m_ManufacturerPartNo = value;
 				}
 			}
 		}
@@ -1505,9 +1485,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.ModelNoNullable != value) {
 					SaveOriginal();
 					this.m_IsModelNoNull = (value == null);
-					if (value != null) {
-						this.m_ModelNo = value;
-					}
+					this.m_ModelNo = value;
 				}
 			}
 		}
@@ -1621,9 +1599,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.WarrantyTypeResourceNameNullable != value) {
 					SaveOriginal();
 					this.m_IsWarrantyTypeResourceNameNull = (value == null);
-					if (value != null) {
-						this.m_WarrantyTypeResourceName = value;
-					}
+					this.m_WarrantyTypeResourceName = value;
 				}
 			}
 		}
@@ -1661,9 +1637,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.WarrantyTypeDefaultValueNullable != value) {
 					SaveOriginal();
 					this.m_IsWarrantyTypeDefaultValueNull = (value == null);
-					if (value != null) {
-						this.m_WarrantyTypeDefaultValue = value;
-					}
+					this.m_WarrantyTypeDefaultValue = value;
 				}
 			}
 		}
@@ -1891,9 +1865,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.RequestNoNullable != value) {
 					SaveOriginal();
 					this.m_IsRequestNoNull = (value == null);
-					if (value != null) {
-						this.m_RequestNo = value;
-					}
+					this.m_RequestNo = value;
 				}
 			}
 		}
@@ -1931,9 +1903,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.CommentsNullable != value) {
 					SaveOriginal();
 					this.m_IsCommentsNull = (value == null);
-					if (value != null) {
-						this.m_Comments = value;
-					}
+					this.m_Comments = value;
 				}
 			}
 		}
@@ -1971,9 +1941,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.StatusResourceNameNullable != value) {
 					SaveOriginal();
 					this.m_IsStatusResourceNameNull = (value == null);
-					if (value != null) {
-						this.m_StatusResourceName = value;
-					}
+					this.m_StatusResourceName = value;
 				}
 			}
 		}
@@ -2011,9 +1979,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.StatusDefaultValueNullable != value) {
 					SaveOriginal();
 					this.m_IsStatusDefaultValueNull = (value == null);
-					if (value != null) {
-						this.m_StatusDefaultValue = value;
-					}
+					this.m_StatusDefaultValue = value;
 				}
 			}
 		}
@@ -2051,9 +2017,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.OperatingSystemNullable != value) {
 					SaveOriginal();
 					this.m_IsOperatingSystemNull = (value == null);
-					if (value != null) {
-						this.m_OperatingSystem = value;
-					}
+					this.m_OperatingSystem = value;
 				}
 			}
 		}
@@ -2091,9 +2055,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.ServicePackNullable != value) {
 					SaveOriginal();
 					this.m_IsServicePackNull = (value == null);
-					if (value != null) {
-						this.m_ServicePack = value;
-					}
+					this.m_ServicePack = value;
 				}
 			}
 		}
@@ -2131,9 +2093,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.ChassisTypeNullable != value) {
 					SaveOriginal();
 					this.m_IsChassisTypeNull = (value == null);
-					if (value != null) {
-						this.m_ChassisType = value;
-					}
+					this.m_ChassisType = value;
 				}
 			}
 		}
@@ -2285,9 +2245,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.AssignedUserNullable != value) {
 					SaveOriginal();
 					this.m_IsAssignedUserNull = (value == null);
-					if (value != null) {
-						this.m_AssignedUser = value;
-					}
+					this.m_AssignedUser = value;
 				}
 			}
 		}
@@ -2325,9 +2283,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.UserDomainNullable != value) {
 					SaveOriginal();
 					this.m_IsUserDomainNull = (value == null);
-					if (value != null) {
-						this.m_UserDomain = value;
-					}
+					this.m_UserDomain = value;
 				}
 			}
 		}
@@ -2517,9 +2473,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.IMEINullable != value) {
 					SaveOriginal();
 					this.m_IsIMEINull = (value == null);
-					if (value != null) {
-						this.m_IMEI = value;
-					}
+					this.m_IMEI = value;
 				}
 			}
 		}
@@ -2557,9 +2511,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.PhoneNoNullable != value) {
 					SaveOriginal();
 					this.m_IsPhoneNoNull = (value == null);
-					if (value != null) {
-						this.m_PhoneNo = value;
-					}
+					this.m_PhoneNo = value;
 				}
 			}
 		}
@@ -2597,9 +2549,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (this.EmailAddressNullable != value) {
 					SaveOriginal();
 					this.m_IsEmailAddressNull = (value == null);
-					if (value != null) {
-						this.m_EmailAddress = value;
-					}
+					this.m_EmailAddress = value;
 				}
 			}
 		}

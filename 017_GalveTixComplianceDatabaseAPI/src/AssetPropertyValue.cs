@@ -192,17 +192,16 @@ namespace GalveTix.Compliance.Database.API
 			get
 			{
 				ArrayList l_Values = new ArrayList();
-				// The raw fields are read here, so a null CreationUser or UpdatedUser appears as
-				// null. UpdatedDate, however, appears as its stored DateTime even when its flag
-				// marks it null.
+				// Each nullable field is read through its flag, so CreationUser, UpdatedUser and
+				// UpdatedDate appear as null when their flag marks them null.
 				l_Values.Add(m_AssetPropertyValueID);
 				l_Values.Add(m_AssetTypePropertyID);
 				l_Values.Add(m_AssetID);
 				l_Values.Add(m_PropertyValue);
-				l_Values.Add(m_CreationUser);
+				l_Values.Add(m_IsCreationUserNull ? null : (object)m_CreationUser);
 				l_Values.Add(m_CreationDate);
-				l_Values.Add(m_UpdatedUser);
-				l_Values.Add(m_UpdatedDate);
+				l_Values.Add(m_IsUpdatedUserNull ? null : (object)m_UpdatedUser);
+				l_Values.Add(m_IsUpdatedDateNull ? null : (object)m_UpdatedDate);
 				l_Values.AddRange(base.Values);
 				return l_Values;
 			}
@@ -387,9 +386,8 @@ namespace GalveTix.Compliance.Database.API
 				if (CreationUserNullable != value) {
 					SaveOriginal();
 					m_IsCreationUserNull = (value == null);
-					// When value is null, the old string stays in the field but is hidden by the
-					// flag.
-					if (value != null) m_CreationUser = value;
+					// When value is null, the field is cleared as well as flagged.
+					m_CreationUser = value;
 				}
 			}
 		}
@@ -439,7 +437,7 @@ namespace GalveTix.Compliance.Database.API
 				if (UpdatedUserNullable != value) {
 					SaveOriginal();
 					m_IsUpdatedUserNull = (value == null);
-					if (value != null) m_UpdatedUser = value;
+					m_UpdatedUser = value;
 				}
 			}
 		}

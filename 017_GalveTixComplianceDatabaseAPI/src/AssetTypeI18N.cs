@@ -203,10 +203,10 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList values = new ArrayList();
 				values.Add(this.m_AssetTypeID);
-				values.Add(this.m_AssetTypeResourceName);
-				values.Add(this.m_AssetTypeName);
-				values.Add(this.m_XMLFile);
-				values.Add(this.m_ParentAssetTypeID);
+				values.Add(this.m_IsAssetTypeResourceNameNull ? null : (object)this.m_AssetTypeResourceName);
+				values.Add(this.m_IsAssetTypeNameNull ? null : (object)this.m_AssetTypeName);
+				values.Add(this.m_IsXMLFileNull ? null : (object)this.m_XMLFile);
+				values.Add(this.m_IsParentAssetTypeIDNull ? null : (object)this.m_ParentAssetTypeID);
 				values.Add(this.m_ManagedType);
 				values.Add(this.m_BitwiseValue);
 				values.AddRange(base.Values);
@@ -374,10 +374,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsAssetTypeResourceNameNull = (value == null);
-					if (value != null)
-					{
-						m_AssetTypeResourceName = value;
-					}
+					m_AssetTypeResourceName = value;
 				}
 			}
 		}
@@ -421,10 +418,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsAssetTypeNameNull = (value == null);
-					if (value != null)
-					{
-						m_AssetTypeName = value;
-					}
+					m_AssetTypeName = value;
 				}
 			}
 		}
@@ -468,10 +462,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsXMLFileNull = (value == null);
-					if (value != null)
-					{
-						m_XMLFile = value;
-					}
+					m_XMLFile = value;
 				}
 			}
 		}

@@ -249,16 +249,16 @@ namespace GalveTix.Compliance.Database.API {
 		{
 			get {
 				System.Collections.ArrayList l_RetVal = new System.Collections.ArrayList();
-				// These are the raw backing fields in Fields order. An int column flagged null
-				// still reports its stored number here, not null.
+				// These are the backing fields in Fields order. A column flagged null is added as
+				// null.
 				l_RetVal.Add(m_AssetTypePropertyID);
 				l_RetVal.Add(m_AssetTypeID);
 				l_RetVal.Add(m_PropertyName);
 				l_RetVal.Add(m_DisplayName);
-				l_RetVal.Add(m_XMLSnippet);
-				l_RetVal.Add(m_InsertXPath);
-				l_RetVal.Add(m_XMLInsertTypeID);
-				l_RetVal.Add(m_InsertOrder);
+				l_RetVal.Add(m_IsXMLSnippetNull ? null : (object)m_XMLSnippet);
+				l_RetVal.Add(m_IsInsertXPathNull ? null : (object)m_InsertXPath);
+				l_RetVal.Add(m_IsXMLInsertTypeIDNull ? null : (object)m_XMLInsertTypeID);
+				l_RetVal.Add(m_IsInsertOrderNull ? null : (object)m_InsertOrder);
 				l_RetVal.AddRange(base.Values);
 				return l_RetVal;
 			}
@@ -439,9 +439,9 @@ namespace GalveTix.Compliance.Database.API {
 				if (XMLSnippetNullable != value) {
 					SaveOriginal();
 					m_IsXMLSnippetNull = (value == null);
-					// A null only raises the flag. Any previous text stays in m_XMLSnippet and is
-					// still returned by the XMLSnippet getter.
-					if (value != null) m_XMLSnippet = value;
+					// A null raises the flag and clears m_XMLSnippet, so the XMLSnippet getter
+					// returns null too.
+					m_XMLSnippet = value;
 				}
 			}
 		}
@@ -478,7 +478,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (InsertXPathNullable != value) {
 					SaveOriginal();
 					m_IsInsertXPathNull = (value == null);
-					if (value != null) m_InsertXPath = value;
+					m_InsertXPath = value;
 				}
 			}
 		}

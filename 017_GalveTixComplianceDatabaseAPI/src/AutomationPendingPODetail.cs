@@ -499,30 +499,30 @@ namespace GalveTix.Compliance.Database.API
 				temp.Add(this.m_PurchaseOrderDetailID);
 				temp.Add(this.m_PurchaseOrderID);
 				temp.Add(this.m_PurchaseOrderDetailTypeID);
-				temp.Add(this.m_LicensePartNo);
+				temp.Add(this.m_IsLicensePartNoNull ? null : (object)this.m_LicensePartNo);
 				temp.Add(this.m_ItemDescription);
-				temp.Add(this.m_EffectiveQuantity);
-				temp.Add(this.m_AvailableQuantity);
-				temp.Add(this.m_ContractID);
-				temp.Add(this.m_MaintenanceContractID);
-				temp.Add(this.m_BusinessUnitID);
-				temp.Add(this.m_CategoryID);
-				temp.Add(this.m_CostCenterID);
-				temp.Add(this.m_LocationID);
-				temp.Add(this.m_PurchaseDate);
+				temp.Add(this.m_IsEffectiveQuantityNull ? null : (object)this.m_EffectiveQuantity);
+				temp.Add(this.m_IsAvailableQuantityNull ? null : (object)this.m_AvailableQuantity);
+				temp.Add(this.m_IsContractIDNull ? null : (object)this.m_ContractID);
+				temp.Add(this.m_IsMaintenanceContractIDNull ? null : (object)this.m_MaintenanceContractID);
+				temp.Add(this.m_IsBusinessUnitIDNull ? null : (object)this.m_BusinessUnitID);
+				temp.Add(this.m_IsCategoryIDNull ? null : (object)this.m_CategoryID);
+				temp.Add(this.m_IsCostCenterIDNull ? null : (object)this.m_CostCenterID);
+				temp.Add(this.m_IsLocationIDNull ? null : (object)this.m_LocationID);
+				temp.Add(this.m_IsPurchaseDateNull ? null : (object)this.m_PurchaseDate);
 				temp.Add(this.m_MaintenanceOrServiceAgreement);
-				temp.Add(this.m_EffectiveDate);
-				temp.Add(this.m_ExpiryDate);
-				temp.Add(this.m_SoftwareSkuID);
-				temp.Add(this.m_SoftwareSkuTypeID);
-				temp.Add(this.m_SoftwareLicenseDefinitionID);
-				temp.Add(this.m_MaintenanceTypeID);
-				temp.Add(this.m_LicenseUpgradeEnabled);
-				temp.Add(this.m_LicenseUpgradeUntilContractExpiry);
-				temp.Add(this.m_LicenseUpgradeToVersion);
-				temp.Add(this.m_ContractEndDate);
-				temp.Add(this.m_ContractPurchaseProgramID);
-				temp.Add(this.m_ContractTypeID);
+				temp.Add(this.m_IsEffectiveDateNull ? null : (object)this.m_EffectiveDate);
+				temp.Add(this.m_IsExpiryDateNull ? null : (object)this.m_ExpiryDate);
+				temp.Add(this.m_IsSoftwareSkuIDNull ? null : (object)this.m_SoftwareSkuID);
+				temp.Add(this.m_IsSoftwareSkuTypeIDNull ? null : (object)this.m_SoftwareSkuTypeID);
+				temp.Add(this.m_IsSoftwareLicenseDefinitionIDNull ? null : (object)this.m_SoftwareLicenseDefinitionID);
+				temp.Add(this.m_IsMaintenanceTypeIDNull ? null : (object)this.m_MaintenanceTypeID);
+				temp.Add(this.m_IsLicenseUpgradeEnabledNull ? null : (object)this.m_LicenseUpgradeEnabled);
+				temp.Add(this.m_IsLicenseUpgradeUntilContractExpiryNull ? null : (object)this.m_LicenseUpgradeUntilContractExpiry);
+				temp.Add(this.m_IsLicenseUpgradeToVersionNull ? null : (object)this.m_LicenseUpgradeToVersion);
+				temp.Add(this.m_IsContractEndDateNull ? null : (object)this.m_ContractEndDate);
+				temp.Add(this.m_IsContractPurchaseProgramIDNull ? null : (object)this.m_ContractPurchaseProgramID);
+				temp.Add(this.m_IsContractTypeIDNull ? null : (object)this.m_ContractTypeID);
 				temp.AddRange(base.Values);
 				return temp;
 			}
@@ -1016,10 +1016,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     this.m_IsLicensePartNoNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_LicensePartNo = (string)value;
-                    }
+                    this.m_LicensePartNo = (string)value;
                 }
             }
         }
@@ -1338,10 +1335,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     this.m_IsBusinessUnitIDNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_BusinessUnitID = (string)value;
-                    }
+                    this.m_BusinessUnitID = (string)value;
                 }
             }
         }
@@ -1398,10 +1392,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     this.m_IsCategoryIDNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_CategoryID = (string)value;
-                    }
+                    this.m_CategoryID = (string)value;
                 }
             }
         }
@@ -1458,10 +1449,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     this.m_IsCostCenterIDNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_CostCenterID = (string)value;
-                    }
+                    this.m_CostCenterID = (string)value;
                 }
             }
         }
@@ -1518,10 +1506,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     this.m_IsLocationIDNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_LocationID = (string)value;
-                    }
+                    this.m_LocationID = (string)value;
                 }
             }
         }

@@ -319,10 +319,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsOperatorLoginNull = (value == null);
-					if (value != null)
-					{
-						m_OperatorLogin = value;
-					}
+					m_OperatorLogin = value;
 				}
 			}
 		}
@@ -419,10 +416,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsBatchProcessorHostnameNull = (value == null);
-					if (value != null)
-					{
-						m_BatchProcessorHostname = value;
-					}
+					m_BatchProcessorHostname = value;
 				}
 			}
 		}
@@ -659,10 +653,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsOutputNull = (value == null);
-					if (value != null)
-					{
-						m_Output = value;
-					}
+					m_Output = value;
 				}
 			}
 		}
@@ -706,10 +697,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsGroupNameNull = (value == null);
-					if (value != null)
-					{
-						m_GroupName = value;
-					}
+					m_GroupName = value;
 				}
 			}
 		}
@@ -753,10 +741,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsTenantUIDNull = (value == null);
-					if (value != null)
-					{
-						m_TenantUID = value;
-					}
+					m_TenantUID = value;
 				}
 			}
 		}
@@ -800,10 +785,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsRawMessageNull = (value == null);
-					if (value != null)
-					{
-						m_RawMessage = value;
-					}
+					m_RawMessage = value;
 				}
 			}
 		}
@@ -1224,18 +1206,18 @@ namespace GalveTix.Compliance.Database.API
 				list.Add(m_GUID);
 				list.Add(m_BatchProcessTypeID);
 				list.Add(m_Submitted);
-				list.Add(m_OperatorLogin);
-				list.Add(m_BeaconID);
-				list.Add(m_BatchProcessorHostname);
+				list.Add(m_IsOperatorLoginNull ? null : (object)m_OperatorLogin);
+				list.Add(m_IsBeaconIDNull ? null : (object)m_BeaconID);
+				list.Add(m_IsBatchProcessorHostnameNull ? null : (object)m_BatchProcessorHostname);
 				list.Add(m_BatchProcessStatusID);
-				list.Add(m_StartTime);
-				list.Add(m_FinishTime);
+				list.Add(m_IsStartTimeNull ? null : (object)m_StartTime);
+				list.Add(m_IsFinishTimeNull ? null : (object)m_FinishTime);
 				list.Add(m_Progress);
-				list.Add(m_ReturnCode);
-				list.Add(m_Output);
-				list.Add(m_GroupName);
-				list.Add(m_TenantUID);
-				list.Add(m_RawMessage);
+				list.Add(m_IsReturnCodeNull ? null : (object)m_ReturnCode);
+				list.Add(m_IsOutputNull ? null : (object)m_Output);
+				list.Add(m_IsGroupNameNull ? null : (object)m_GroupName);
+				list.Add(m_IsTenantUIDNull ? null : (object)m_TenantUID);
+				list.Add(m_IsRawMessageNull ? null : (object)m_RawMessage);
 				list.AddRange(base.Values);
 				return list;
 			}

@@ -141,7 +141,7 @@ namespace GalveTix.Compliance.Database.API
 				ht.Add(m_BeaconID);
 				ht.Add(m_BeaconIssueStatusTypeID);
 				ht.Add(m_IsActive);
-								ht.Add(m_IssueDetail);
+								ht.Add(m_IsIssueDetailNull ? null : (object)m_IssueDetail);
 								ht.AddRange(base.Values);
 				return ht;
 			}
@@ -319,10 +319,12 @@ namespace GalveTix.Compliance.Database.API
 				{ 
 					SaveOriginal(); 
 					m_IsIssueDetailNull = (value == null); 
-					// Assigning null only raises the flag. The old text stays in m_IssueDetail,
-					// but no getter exposes it while the flag is set.
+					// Assigning null raises the flag and drops the old text, so IssueDetail
+					// reads null.
 					if (value != null) 
 						m_IssueDetail = value; 
+					else
+						m_IssueDetail = null;
 				} 
 			} 
 		}

@@ -194,8 +194,7 @@ namespace GalveTix.Compliance.Database.API
 		[XmlIgnore()]
 		public override ICollection Values
 		{
-			// The raw m_IssueDetail is returned, so a null detail appears as null, matching the
-			// indexer getter.
+			// A detail flagged null is added as null, matching the indexer getter.
 			get
 			{
 				ArrayList _values = new ArrayList();
@@ -204,7 +203,7 @@ namespace GalveTix.Compliance.Database.API
 				_values.Add(m_BeaconIssueStatusTypeID);
 				_values.Add(m_BeaconIssueStatusType);
 				_values.Add(m_IsActive);
-				_values.Add(m_IssueDetail);
+				_values.Add(m_IsIssueDetailNull ? null : (object)m_IssueDetail);
 				_values.AddRange(base.Values);
 				return _values;
 			}
@@ -411,12 +410,8 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsIssueDetailNull = (value == null);
-					// Setting null only raises the flag and leaves m_IssueDetail in place; the
-					// getter hides it.
-					if (value != null)
-					{
-						m_IssueDetail = value;
-					}
+					// Setting null raises the flag and clears m_IssueDetail.
+					m_IssueDetail = value;
 				}
 			}
 		}

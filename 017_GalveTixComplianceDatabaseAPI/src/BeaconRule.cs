@@ -243,18 +243,18 @@ namespace GalveTix.Compliance.Database.API
 			get
 			{
 				ArrayList List = new ArrayList();
-				// These are the raw backing fields rather than the indexer results, so an absent
-				// MaximumAge appears here as its stored Int32.
+				// These are the backing fields; an absent MaximumAge is added as null, as the
+				// indexer returns it.
 				List.Add(m_BeaconRuleID);
 				List.Add(m_BeaconRuleActionID);
 				List.Add(m_RuleName);
 				List.Add(m_RulePriority);
-				List.Add(m_MaximumAge);
+				List.Add(m_IsMaximumAgeNull ? null : (object)m_MaximumAge);
 				List.Add(m_ExternalID);
 				List.Add(m_BeaconScheduleData);
 				List.Add(m_Include);
 				List.Add(m_Internal);
-				List.Add(m_NameResourceName);
+				List.Add(m_IsNameResourceNameNull ? null : (object)m_NameResourceName);
 				List.AddRange(base.Values);
 				return List;
 			}
@@ -680,12 +680,9 @@ namespace GalveTix.Compliance.Database.API
 				if (this.NameResourceNameNullable != value)
 				{
 					this.SaveOriginal();
-					// Null raises the flag but keeps the old string in the field.
+					// Null raises the flag and clears the string in the field.
 					m_IsNameResourceNameNull = (value == null);
-					if (value != null)
-					{
-						m_NameResourceName = value;
-					}
+					m_NameResourceName = value;
 				}
 			}
 		}
@@ -920,8 +917,8 @@ namespace GalveTix.Compliance.Database.API
 			switch (p_Field)
 			{
 				case FieldNames.BeaconRuleID:
-					// These names are SQL type labels for each field. Unknown names return null
-					// here instead of falling through to the base class.
+					// These names are SQL type labels for each field. Unknown names fall
+					// through to the base class.
 					return "autoinc";
 				case FieldNames.BeaconRuleActionID:
 					return "autoref";
@@ -942,7 +939,7 @@ namespace GalveTix.Compliance.Database.API
 				case FieldNames.NameResourceName:
 					return "nvarchar";
 				default:
-					return null;
+					return base.GetSqlFieldType(p_Field);
 			}
 		}
 

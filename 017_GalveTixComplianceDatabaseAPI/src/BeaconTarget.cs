@@ -174,8 +174,8 @@ public const string Visible = "Visible";
 				// Add each field value to the list
 				values.Add(this.m_BeaconTargetID);
 				values.Add(this.m_Name);
-				// Holds the raw field, which is null whenever IsDescriptionNull is true.
-				values.Add(this.m_Description);
+				// Adds null whenever IsDescriptionNull is true.
+				values.Add(this.m_IsDescriptionNull ? null : (object)this.m_Description);
 				values.Add(this.m_Internal);
 				values.Add(this.m_Visible);
 
@@ -352,11 +352,14 @@ public const string Visible = "Visible";
 							{
 							this.SaveOriginal();
 							this.m_IsDescriptionNull = (value == null);
-							// On null the old text stays in m_Description; only the flag marks it
-							// null.
+							// On null the stored text in m_Description is cleared along with the flag.
 							if (value != null) 
 								{
 								this.m_Description = value;
+								}
+							else
+								{
+								this.m_Description = null;
 								}
 							}
 					}

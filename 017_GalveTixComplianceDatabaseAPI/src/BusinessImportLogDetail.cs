@@ -204,12 +204,12 @@ namespace GalveTix.Compliance.Database.API
         ArrayList aFields = new ArrayList();
         aFields.Add(this.m_ImportDetailID);
         aFields.Add(this.m_ImportID);
-        aFields.Add(this.m_RecordNumber);
-        aFields.Add(this.m_Action);
-        aFields.Add(this.m_FENLERENRecordKey);
-        aFields.Add(this.m_ImportObjectID);
-        aFields.Add(this.m_RecordDescription);
-        aFields.Add(this.m_Message);
+        aFields.Add(this.m_IsRecordNumberNull ? null : (object)this.m_RecordNumber);
+        aFields.Add(this.m_IsActionNull ? null : (object)this.m_Action);
+        aFields.Add(this.m_IsFENLERENRecordKeyNull ? null : (object)this.m_FENLERENRecordKey);
+        aFields.Add(this.m_IsImportObjectIDNull ? null : (object)this.m_ImportObjectID);
+        aFields.Add(this.m_IsRecordDescriptionNull ? null : (object)this.m_RecordDescription);
+        aFields.Add(this.m_IsMessageNull ? null : (object)this.m_Message);
         aFields.AddRange(base.Values);
         return aFields;
       }
@@ -518,8 +518,7 @@ namespace GalveTix.Compliance.Database.API
         {
           this.SaveOriginal();
           this.m_IsActionNull = value == null;
-          if (value != null)
-            this.m_Action = (String)value;
+          this.m_Action = (String)value;
         }
       }
     }
@@ -577,8 +576,7 @@ namespace GalveTix.Compliance.Database.API
         {
           this.SaveOriginal();
           this.m_IsFENLERENRecordKeyNull = value == null;
-          if (value != null)
-            this.m_FENLERENRecordKey = (String)value;
+          this.m_FENLERENRecordKey = (String)value;
         }
       }
     }
@@ -694,8 +692,7 @@ namespace GalveTix.Compliance.Database.API
         {
           this.SaveOriginal();
           this.m_IsRecordDescriptionNull = value == null;
-          if (value != null)
-            this.m_RecordDescription = (String)value;
+          this.m_RecordDescription = (String)value;
         }
       }
     }
@@ -753,8 +750,7 @@ namespace GalveTix.Compliance.Database.API
         {
           this.SaveOriginal();
           this.m_IsMessageNull = value == null;
-          if (value != null)
-            this.m_Message = (String)value;
+          this.m_Message = (String)value;
         }
       }
     }

@@ -226,23 +226,23 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList l_Result = new ArrayList();
 				l_Result.Add(m_ClusterID);
 				l_Result.Add(m_Name);
-				l_Result.Add(m_ComplianceComputerInventorySourceTypeID);
-				l_Result.Add(m_InventoryDate);
-				l_Result.Add(m_UpdatedUser);
-				l_Result.Add(m_UpdatedDate);
-				l_Result.Add(m_CreationUser);
+				l_Result.Add(m_IsComplianceComputerInventorySourceTypeIDNull ? null : (object)m_ComplianceComputerInventorySourceTypeID);
+				l_Result.Add(m_IsInventoryDateNull ? null : (object)m_InventoryDate);
+				l_Result.Add(m_IsUpdatedUserNull ? null : (object)m_UpdatedUser);
+				l_Result.Add(m_IsUpdatedDateNull ? null : (object)m_UpdatedDate);
+				l_Result.Add(m_IsCreationUserNull ? null : (object)m_CreationUser);
 				l_Result.Add(m_CreationDate);
-				l_Result.Add(m_InventoryAgent);
-				l_Result.Add(m_ClusterTypeName);
-				l_Result.Add(m_ClusterInventorySource);
-				l_Result.Add(m_ClusterComputerID);
-				l_Result.Add(m_ClusterNodeTypeID);
-				l_Result.Add(m_ComplianceComputerID);
-				l_Result.Add(m_ComputerName);
-				l_Result.Add(m_ComputerInventoryAgent);
-				l_Result.Add(m_ComputerInventoryDate);
-				l_Result.Add(m_ComputerInventorySource);
-				l_Result.Add(m_NodeState);
+				l_Result.Add(m_IsInventoryAgentNull ? null : (object)m_InventoryAgent);
+				l_Result.Add(m_IsClusterTypeNameNull ? null : (object)m_ClusterTypeName);
+				l_Result.Add(m_IsClusterInventorySourceNull ? null : (object)m_ClusterInventorySource);
+				l_Result.Add(m_IsClusterComputerIDNull ? null : (object)m_ClusterComputerID);
+				l_Result.Add(m_IsClusterNodeTypeIDNull ? null : (object)m_ClusterNodeTypeID);
+				l_Result.Add(m_IsComplianceComputerIDNull ? null : (object)m_ComplianceComputerID);
+				l_Result.Add(m_IsComputerNameNull ? null : (object)m_ComputerName);
+				l_Result.Add(m_IsComputerInventoryAgentNull ? null : (object)m_ComputerInventoryAgent);
+				l_Result.Add(m_IsComputerInventoryDateNull ? null : (object)m_ComputerInventoryDate);
+				l_Result.Add(m_IsComputerInventorySourceNull ? null : (object)m_ComputerInventorySource);
+				l_Result.Add(m_IsNodeStateNull ? null : (object)m_NodeState);
 				l_Result.AddRange(base.Values);
 				return l_Result;
 			}
@@ -769,9 +769,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsUpdatedUserNull = (value == null);
-					if (value != null) {
-						m_UpdatedUser = value;
-					}
+					m_UpdatedUser = value;
 				}
 			}
 		}
@@ -867,9 +865,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCreationUserNull = (value == null);
-					if (value != null) {
-						m_CreationUser = value;
-					}
+					m_CreationUser = value;
 				}
 			}
 		}
@@ -932,9 +928,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsInventoryAgentNull = (value == null);
-					if (value != null) {
-						m_InventoryAgent = value;
-					}
+					m_InventoryAgent = value;
 				}
 			}
 		}
@@ -981,9 +975,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsClusterTypeNameNull = (value == null);
-					if (value != null) {
-						m_ClusterTypeName = value;
-					}
+					m_ClusterTypeName = value;
 				}
 			}
 		}
@@ -1030,9 +1022,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsClusterInventorySourceNull = (value == null);
-					if (value != null) {
-						m_ClusterInventorySource = value;
-					}
+					m_ClusterInventorySource = value;
 				}
 			}
 		}
@@ -1226,9 +1216,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsComputerNameNull = (value == null);
-					if (value != null) {
-						m_ComputerName = value;
-					}
+					m_ComputerName = value;
 				}
 			}
 		}
@@ -1275,9 +1263,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsComputerInventoryAgentNull = (value == null);
-					if (value != null) {
-						m_ComputerInventoryAgent = value;
-					}
+					m_ComputerInventoryAgent = value;
 				}
 			}
 		}
@@ -1373,9 +1359,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsComputerInventorySourceNull = (value == null);
-					if (value != null) {
-						m_ComputerInventorySource = value;
-					}
+					m_ComputerInventorySource = value;
 				}
 			}
 		}
@@ -1422,9 +1406,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsNodeStateNull = (value == null);
-					if (value != null) {
-						m_NodeState = value;
-					}
+					m_NodeState = value;
 				}
 			}
 		}

@@ -330,23 +330,23 @@ namespace GalveTix.Compliance.Database.API
 
 				l_Values.Add(this.m_ClusterID);
 				l_Values.Add(this.m_Name);
-				l_Values.Add(this.m_ComplianceComputerInventorySourceTypeID);
-				l_Values.Add(this.m_InventoryDate);
-				l_Values.Add(this.m_UpdatedUser);
-				l_Values.Add(this.m_UpdatedDate);
-				l_Values.Add(this.m_CreationUser);
+				l_Values.Add(this.m_IsComplianceComputerInventorySourceTypeIDNull ? null : (object)this.m_ComplianceComputerInventorySourceTypeID);
+				l_Values.Add(this.m_IsInventoryDateNull ? null : (object)this.m_InventoryDate);
+				l_Values.Add(this.m_IsUpdatedUserNull ? null : (object)this.m_UpdatedUser);
+				l_Values.Add(this.m_IsUpdatedDateNull ? null : (object)this.m_UpdatedDate);
+				l_Values.Add(this.m_IsCreationUserNull ? null : (object)this.m_CreationUser);
 				l_Values.Add(this.m_CreationDate);
-				l_Values.Add(this.m_InventoryAgent);
-				l_Values.Add(this.m_ClusterTypeName);
-				l_Values.Add(this.m_ClusterInventorySource);
-				l_Values.Add(this.m_ClusterComputerID);
-				l_Values.Add(this.m_ClusterNodeTypeID);
-				l_Values.Add(this.m_ComplianceComputerID);
-				l_Values.Add(this.m_ComputerName);
-				l_Values.Add(this.m_ComputerInventoryAgent);
-				l_Values.Add(this.m_ComputerInventoryDate);
-				l_Values.Add(this.m_ComputerInventorySource);
-				l_Values.Add(this.m_NodeState);
+				l_Values.Add(this.m_IsInventoryAgentNull ? null : (object)this.m_InventoryAgent);
+				l_Values.Add(this.m_IsClusterTypeNameNull ? null : (object)this.m_ClusterTypeName);
+				l_Values.Add(this.m_IsClusterInventorySourceNull ? null : (object)this.m_ClusterInventorySource);
+				l_Values.Add(this.m_IsClusterComputerIDNull ? null : (object)this.m_ClusterComputerID);
+				l_Values.Add(this.m_IsClusterNodeTypeIDNull ? null : (object)this.m_ClusterNodeTypeID);
+				l_Values.Add(this.m_IsComplianceComputerIDNull ? null : (object)this.m_ComplianceComputerID);
+				l_Values.Add(this.m_IsComputerNameNull ? null : (object)this.m_ComputerName);
+				l_Values.Add(this.m_IsComputerInventoryAgentNull ? null : (object)this.m_ComputerInventoryAgent);
+				l_Values.Add(this.m_IsComputerInventoryDateNull ? null : (object)this.m_ComputerInventoryDate);
+				l_Values.Add(this.m_IsComputerInventorySourceNull ? null : (object)this.m_ComputerInventorySource);
+				l_Values.Add(this.m_IsNodeStateNull ? null : (object)this.m_NodeState);
 				l_Values.AddRange(base.Values);
 
 				return l_Values;
@@ -689,8 +689,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsUpdatedUserNull = value == null;
-					if (value != null)
-						this.m_UpdatedUser = value;
+					this.m_UpdatedUser = value;
 				}
 			}
 		}
@@ -774,8 +773,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsCreationUserNull = value == null;
-					if (value != null)
-						this.m_CreationUser = value;
+					this.m_CreationUser = value;
 				}
 			}
 		}
@@ -834,8 +832,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsInventoryAgentNull = value == null;
-					if (value != null)
-						this.m_InventoryAgent = value;
+					this.m_InventoryAgent = value;
 				}
 			}
 		}
@@ -876,8 +873,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsClusterTypeNameNull = value == null;
-					if (value != null)
-						this.m_ClusterTypeName = value;
+					this.m_ClusterTypeName = value;
 				}
 			}
 		}
@@ -918,8 +914,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsClusterInventorySourceNull = value == null;
-					if (value != null)
-						this.m_ClusterInventorySource = value;
+					this.m_ClusterInventorySource = value;
 				}
 			}
 		}
@@ -1089,8 +1084,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsComputerNameNull = value == null;
-					if (value != null)
-						this.m_ComputerName = value;
+					this.m_ComputerName = value;
 				}
 			}
 		}
@@ -1131,8 +1125,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsComputerInventoryAgentNull = value == null;
-					if (value != null)
-						this.m_ComputerInventoryAgent = value;
+					this.m_ComputerInventoryAgent = value;
 				}
 			}
 		}
@@ -1216,8 +1209,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsComputerInventorySourceNull = value == null;
-					if (value != null)
-						this.m_ComputerInventorySource = value;
+					this.m_ComputerInventorySource = value;
 				}
 			}
 		}
@@ -1258,8 +1250,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsNodeStateNull = value == null;
-					if (value != null)
-						this.m_NodeState = value;
+					this.m_NodeState = value;
 				}
 			}
 		}

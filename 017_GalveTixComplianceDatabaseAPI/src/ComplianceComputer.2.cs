@@ -17,74 +17,74 @@ namespace GalveTix.Compliance.Database.API
 		{
 			get
 			{
-				// Nullable fields contribute their raw backing values, not null, so a null field
-				// appears here as whatever number or text remains stored behind its flag.
+				// Nullable fields contribute null while their flag is set, as the indexer does, not
+				// whatever number or text remains stored behind the flag.
 				ArrayList objs = new ArrayList();
 				objs.Add(this.m_ComplianceComputerID);
 				objs.Add(this.m_ComplianceComputerTypeID);
 				objs.Add(this.m_IsComplianceComputerTypeIDFromInventory);
-				objs.Add(this.m_ComputerName);
-				objs.Add(this.m_ComplianceDomainID);
+				objs.Add(this.m_IsComputerNameNull ? null : (object)this.m_ComputerName);
+				objs.Add(this.m_IsComplianceDomainIDNull ? null : (object)this.m_ComplianceDomainID);
 				objs.Add(this.m_ComplianceComputerStatusID);
 				objs.Add(this.m_ComplianceComputerRoleID);
 				objs.Add(this.m_ComplianceComputerInventorySourceTypeID);
-				objs.Add(this.m_AssetID);
-				objs.Add(this.m_OperatingSystem);
-				objs.Add(this.m_ServicePack);
-				objs.Add(this.m_NumberOfProcessors);
-				objs.Add(this.m_NumberOfProcessorsDefault);
-				objs.Add(this.m_ProcessorType);
-				objs.Add(this.m_ProcessorTypeDefault);
-				objs.Add(this.m_MaxClockSpeed);
-				objs.Add(this.m_MaxClockSpeedDefault);
-				objs.Add(this.m_TotalMemory);
+				objs.Add(this.m_IsAssetIDNull ? null : (object)this.m_AssetID);
+				objs.Add(this.m_IsOperatingSystemNull ? null : (object)this.m_OperatingSystem);
+				objs.Add(this.m_IsServicePackNull ? null : (object)this.m_ServicePack);
+				objs.Add(this.m_IsNumberOfProcessorsNull ? null : (object)this.m_NumberOfProcessors);
+				objs.Add(this.m_IsNumberOfProcessorsDefaultNull ? null : (object)this.m_NumberOfProcessorsDefault);
+				objs.Add(this.m_IsProcessorTypeNull ? null : (object)this.m_ProcessorType);
+				objs.Add(this.m_IsProcessorTypeDefaultNull ? null : (object)this.m_ProcessorTypeDefault);
+				objs.Add(this.m_IsMaxClockSpeedNull ? null : (object)this.m_MaxClockSpeed);
+				objs.Add(this.m_IsMaxClockSpeedDefaultNull ? null : (object)this.m_MaxClockSpeedDefault);
+				objs.Add(this.m_IsTotalMemoryNull ? null : (object)this.m_TotalMemory);
 				objs.Add(this.m_ChassisTypeID);
-				objs.Add(this.m_AssignedChassisTypeID);
-				objs.Add(this.m_NumberOfHardDrives);
-				objs.Add(this.m_TotalDiskSpace);
-				objs.Add(this.m_NumberOfNetworkCards);
-				objs.Add(this.m_NumberOfDisplayAdapters);
-				objs.Add(this.m_IPAddress);
-				objs.Add(this.m_MACAddress);
-				objs.Add(this.m_Manufacturer);
-				objs.Add(this.m_ModelNo);
-				objs.Add(this.m_ModelNoDefault);
-				objs.Add(this.m_SerialNo);
-				objs.Add(this.m_ComplianceUserID);
-				objs.Add(this.m_AssignedUserID);
-				objs.Add(this.m_CalculatedUserID);
-				objs.Add(this.m_LocationID);
-				objs.Add(this.m_BusinessUnitID);
-				objs.Add(this.m_CostCenterID);
-				objs.Add(this.m_CategoryID);
-				objs.Add(this.m_InventoryDate);
-				objs.Add(this.m_HardwareInventoryDate);
-				objs.Add(this.m_ServicesInventoryDate);
-				objs.Add(this.m_UpdatedUser);
-				objs.Add(this.m_UpdatedDate);
-				objs.Add(this.m_CreationUser);
+				objs.Add(this.m_IsAssignedChassisTypeIDNull ? null : (object)this.m_AssignedChassisTypeID);
+				objs.Add(this.m_IsNumberOfHardDrivesNull ? null : (object)this.m_NumberOfHardDrives);
+				objs.Add(this.m_IsTotalDiskSpaceNull ? null : (object)this.m_TotalDiskSpace);
+				objs.Add(this.m_IsNumberOfNetworkCardsNull ? null : (object)this.m_NumberOfNetworkCards);
+				objs.Add(this.m_IsNumberOfDisplayAdaptersNull ? null : (object)this.m_NumberOfDisplayAdapters);
+				objs.Add(this.m_IsIPAddressNull ? null : (object)this.m_IPAddress);
+				objs.Add(this.m_IsMACAddressNull ? null : (object)this.m_MACAddress);
+				objs.Add(this.m_IsManufacturerNull ? null : (object)this.m_Manufacturer);
+				objs.Add(this.m_IsModelNoNull ? null : (object)this.m_ModelNo);
+				objs.Add(this.m_IsModelNoDefaultNull ? null : (object)this.m_ModelNoDefault);
+				objs.Add(this.m_IsSerialNoNull ? null : (object)this.m_SerialNo);
+				objs.Add(this.m_IsComplianceUserIDNull ? null : (object)this.m_ComplianceUserID);
+				objs.Add(this.m_IsAssignedUserIDNull ? null : (object)this.m_AssignedUserID);
+				objs.Add(this.m_IsCalculatedUserIDNull ? null : (object)this.m_CalculatedUserID);
+				objs.Add(this.m_IsLocationIDNull ? null : (object)this.m_LocationID);
+				objs.Add(this.m_IsBusinessUnitIDNull ? null : (object)this.m_BusinessUnitID);
+				objs.Add(this.m_IsCostCenterIDNull ? null : (object)this.m_CostCenterID);
+				objs.Add(this.m_IsCategoryIDNull ? null : (object)this.m_CategoryID);
+				objs.Add(this.m_IsInventoryDateNull ? null : (object)this.m_InventoryDate);
+				objs.Add(this.m_IsHardwareInventoryDateNull ? null : (object)this.m_HardwareInventoryDate);
+				objs.Add(this.m_IsServicesInventoryDateNull ? null : (object)this.m_ServicesInventoryDate);
+				objs.Add(this.m_IsUpdatedUserNull ? null : (object)this.m_UpdatedUser);
+				objs.Add(this.m_IsUpdatedDateNull ? null : (object)this.m_UpdatedDate);
+				objs.Add(this.m_IsCreationUserNull ? null : (object)this.m_CreationUser);
 				objs.Add(this.m_CreationDate);
-				objs.Add(this.m_InventoryAgent);
-				objs.Add(this.m_NumberOfCores);
-				objs.Add(this.m_NumberOfCoresDefault);
-				objs.Add(this.m_NumberOfSockets);
-				objs.Add(this.m_NumberOfSocketsDefault);
-				objs.Add(this.m_AssetComplianceStatusID);
-				objs.Add(this.m_PartialNumberOfProcessors);
-				objs.Add(this.m_PartialNumberOfProcessorsDefault);
+				objs.Add(this.m_IsInventoryAgentNull ? null : (object)this.m_InventoryAgent);
+				objs.Add(this.m_IsNumberOfCoresNull ? null : (object)this.m_NumberOfCores);
+				objs.Add(this.m_IsNumberOfCoresDefaultNull ? null : (object)this.m_NumberOfCoresDefault);
+				objs.Add(this.m_IsNumberOfSocketsNull ? null : (object)this.m_NumberOfSockets);
+				objs.Add(this.m_IsNumberOfSocketsDefaultNull ? null : (object)this.m_NumberOfSocketsDefault);
+				objs.Add(this.m_IsAssetComplianceStatusIDNull ? null : (object)this.m_AssetComplianceStatusID);
+				objs.Add(this.m_IsPartialNumberOfProcessorsNull ? null : (object)this.m_PartialNumberOfProcessors);
+				objs.Add(this.m_IsPartialNumberOfProcessorsDefaultNull ? null : (object)this.m_PartialNumberOfProcessorsDefault);
 				objs.Add(this.m_UntrustedSerialNo);
-				objs.Add(this.m_ILMTAgentID);
-				objs.Add(this.m_UUID);
-				objs.Add(this.m_HostIdentifyingNumber);
-				objs.Add(this.m_HostType);
-				objs.Add(this.m_NumberOfLogicalProcessors);
-				objs.Add(this.m_NumberOfLogicalProcessorsDefault);
-                objs.Add(this.m_PrimaryComplianceUserID);
-                objs.Add(this.m_MDScheduleGeneratedDate);
-                objs.Add(this.m_MDScheduleContainsPVUScan);
-                objs.Add(this.m_HostID);
-                objs.Add(this.m_FirmwareSerialNumber);
-                objs.Add(this.m_MachineID);
+				objs.Add(this.m_IsILMTAgentIDNull ? null : (object)this.m_ILMTAgentID);
+				objs.Add(this.m_IsUUIDNull ? null : (object)this.m_UUID);
+				objs.Add(this.m_IsHostIdentifyingNumberNull ? null : (object)this.m_HostIdentifyingNumber);
+				objs.Add(this.m_IsHostTypeNull ? null : (object)this.m_HostType);
+				objs.Add(this.m_IsNumberOfLogicalProcessorsNull ? null : (object)this.m_NumberOfLogicalProcessors);
+				objs.Add(this.m_IsNumberOfLogicalProcessorsDefaultNull ? null : (object)this.m_NumberOfLogicalProcessorsDefault);
+                objs.Add(this.m_IsPrimaryComplianceUserIDNull ? null : (object)this.m_PrimaryComplianceUserID);
+                objs.Add(this.m_IsMDScheduleGeneratedDateNull ? null : (object)this.m_MDScheduleGeneratedDate);
+                objs.Add(this.m_IsMDScheduleContainsPVUScanNull ? null : (object)this.m_MDScheduleContainsPVUScan);
+                objs.Add(this.m_IsHostIDNull ? null : (object)this.m_HostID);
+                objs.Add(this.m_IsFirmwareSerialNumberNull ? null : (object)this.m_FirmwareSerialNumber);
+                objs.Add(this.m_IsMachineIDNull ? null : (object)this.m_MachineID);
                 // Base values go last, so the count of declared fields is the offset at which they
                 // start.
                 objs.AddRange(base.Values);
@@ -321,7 +321,7 @@ namespace GalveTix.Compliance.Database.API
 			get { return m_ComputerName; }
 			set
 			{
-				if (m_ComputerName != value)
+				if (m_ComputerName != value || m_IsComputerNameNull != (value == null))
 				{
 					SaveOriginal();
 					// The length check runs after SaveOriginal, so a rejected value still leaves
@@ -329,8 +329,8 @@ namespace GalveTix.Compliance.Database.API
 					// 256 characters or fewer, and null, are accepted.
 					if (value != null && value.Length > 256)
 						throw new System.ArgumentOutOfRangeException("ComputerName", value, string.Format("Length of value {0} must be less than {1}", value.Length, 256));
-					// ComputerName keeps the flag and the text in step, unlike
-					// ComputerNameNullable, which leaves the old text in place on null.
+					// ComputerName keeps the flag and the text in step, as ComputerNameNullable
+					// does.
 					m_IsComputerNameNull = (value == null);
 					m_ComputerName = value;
 				}
@@ -359,11 +359,9 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsComputerNameNull = (value == null);
-					// Setting null keeps the previous text in m_ComputerName while the flag hides
-					// it, so ComputerName can still return the old string after this property was
-					// set to null; only this property and the indexer honour the flag.
-					if (value != null)
-						m_ComputerName = value;
+					// Setting null clears m_ComputerName as well as raising the flag, so ComputerName
+					// also returns null after this property was set to null.
+					m_ComputerName = value;
 				}
 			}
 		}

@@ -148,12 +148,12 @@ public class ComplianceComputerSnapshot : GalveTix.Database.API.DatabaseObject, 
 		get {
 			ArrayList values = new ArrayList();
 			values.Add(m_ComplianceComputerID);
-			values.Add(m_ComputerName);
-			values.Add(m_Domain);
-			values.Add(m_LocationID);
-			values.Add(m_BusinessUnitID);
-			values.Add(m_CostCenterID);
-			values.Add(m_CategoryID);
+			values.Add(m_IsComputerNameNull ? null : (object)m_ComputerName);
+			values.Add(m_IsDomainNull ? null : (object)m_Domain);
+			values.Add(m_IsLocationIDNull ? null : (object)m_LocationID);
+			values.Add(m_IsBusinessUnitIDNull ? null : (object)m_BusinessUnitID);
+			values.Add(m_IsCostCenterIDNull ? null : (object)m_CostCenterID);
+			values.Add(m_IsCategoryIDNull ? null : (object)m_CategoryID);
 			values.Add(m_LicenseMeasurementID);
 			values.AddRange(base.Values);
 			return values;
@@ -356,8 +356,7 @@ public class ComplianceComputerSnapshot : GalveTix.Database.API.DatabaseObject, 
 			{
 				SaveOriginal();
 				m_IsComputerNameNull = (value == null);
-				if (value != null)
-					m_ComputerName = value;
+				m_ComputerName = value;
 			    }
 		}
 	}
@@ -389,8 +388,7 @@ public class ComplianceComputerSnapshot : GalveTix.Database.API.DatabaseObject, 
 			{
 				SaveOriginal();
 				m_IsDomainNull = (value == null);
-				if (value != null)
-					m_Domain = value;
+				m_Domain = value;
 			    }
 		}
 	}
@@ -422,8 +420,7 @@ public class ComplianceComputerSnapshot : GalveTix.Database.API.DatabaseObject, 
 			{
 				SaveOriginal();
 				m_IsLocationIDNull = (value == null);
-				if (value != null)
-					m_LocationID = value;
+				m_LocationID = value;
 			    }
 		}
 	}
@@ -455,8 +452,7 @@ public class ComplianceComputerSnapshot : GalveTix.Database.API.DatabaseObject, 
 			{
 				SaveOriginal();
 				m_IsBusinessUnitIDNull = (value == null);
-				if (value != null)
-					m_BusinessUnitID = value;
+				m_BusinessUnitID = value;
 			    }
 		}
 	}
@@ -488,8 +484,7 @@ public class ComplianceComputerSnapshot : GalveTix.Database.API.DatabaseObject, 
 			{
 				SaveOriginal();
 				m_IsCostCenterIDNull = (value == null);
-				if (value != null)
-					m_CostCenterID = value;
+				m_CostCenterID = value;
 			    }
 		}
 	}
@@ -521,8 +516,7 @@ public class ComplianceComputerSnapshot : GalveTix.Database.API.DatabaseObject, 
 			{
 				SaveOriginal();
 				m_IsCategoryIDNull = (value == null);
-				if (value != null)
-					m_CategoryID = value;
+				m_CategoryID = value;
 			    }
 		}
 	}

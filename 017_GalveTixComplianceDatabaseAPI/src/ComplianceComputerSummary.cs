@@ -229,18 +229,18 @@ namespace GalveTix.Compliance.Database.API {
 				ArrayList fields = new ArrayList();
 				fields.Add(m_ComplianceComputerID);
 				fields.Add(m_ComplianceComputerTypeID);
-				fields.Add(m_ComputerName);
-				fields.Add(m_DomainName);
-				fields.Add(m_OperatingSystem);
-				fields.Add(m_NumberOfProcessors);
-				fields.Add(m_Manufacturer);
-				fields.Add(m_ModelNo);
-				fields.Add(m_SerialNo);
-				fields.Add(m_AssignedUser);
-				fields.Add(m_CalculatedUser);
+				fields.Add(m_IsComputerNameNull ? null : (object)m_ComputerName);
+				fields.Add(m_IsDomainNameNull ? null : (object)m_DomainName);
+				fields.Add(m_IsOperatingSystemNull ? null : (object)m_OperatingSystem);
+				fields.Add(m_IsNumberOfProcessorsNull ? null : (object)m_NumberOfProcessors);
+				fields.Add(m_IsManufacturerNull ? null : (object)m_Manufacturer);
+				fields.Add(m_IsModelNoNull ? null : (object)m_ModelNo);
+				fields.Add(m_IsSerialNoNull ? null : (object)m_SerialNo);
+				fields.Add(m_IsAssignedUserNull ? null : (object)m_AssignedUser);
+				fields.Add(m_IsCalculatedUserNull ? null : (object)m_CalculatedUser);
 				fields.Add(m_ComplianceComputerInventorySourceTypeID);
-				fields.Add(m_InstanceID);
-				fields.Add(m_InstanceName);
+				fields.Add(m_IsInstanceIDNull ? null : (object)m_InstanceID);
+				fields.Add(m_IsInstanceNameNull ? null : (object)m_InstanceName);
 				fields.AddRange(base.Values);
 				return fields;
 			}
@@ -526,9 +526,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (ComputerNameNullable != value) {
 					SaveOriginal();
 					m_IsComputerNameNull = value == null;
-					if (value != null) {
-						m_ComputerName = value;
-					}
+					m_ComputerName = value;
 				}
 			}
 		}
@@ -572,9 +570,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (DomainNameNullable != value) {
 					SaveOriginal();
 					m_IsDomainNameNull = value == null;
-					if (value != null) {
-						m_DomainName = value;
-					}
+					m_DomainName = value;
 				}
 			}
 		}
@@ -618,9 +614,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (OperatingSystemNullable != value) {
 					SaveOriginal();
 					m_IsOperatingSystemNull = value == null;
-					if (value != null) {
-						m_OperatingSystem = value;
-					}
+					m_OperatingSystem = value;
 				}
 			}
 		}
@@ -712,9 +706,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (ManufacturerNullable != value) {
 					SaveOriginal();
 					m_IsManufacturerNull = value == null;
-					if (value != null) {
-						m_Manufacturer = value;
-					}
+					m_Manufacturer = value;
 				}
 			}
 		}
@@ -758,9 +750,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (ModelNoNullable != value) {
 					SaveOriginal();
 					m_IsModelNoNull = value == null;
-					if (value != null) {
-						m_ModelNo = value;
-					}
+					m_ModelNo = value;
 				}
 			}
 		}
@@ -804,9 +794,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (SerialNoNullable != value) {
 					SaveOriginal();
 					m_IsSerialNoNull = value == null;
-					if (value != null) {
-						m_SerialNo = value;
-					}
+					m_SerialNo = value;
 				}
 			}
 		}
@@ -850,9 +838,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (AssignedUserNullable != value) {
 					SaveOriginal();
 					m_IsAssignedUserNull = value == null;
-					if (value != null) {
-						m_AssignedUser = value;
-					}
+					m_AssignedUser = value;
 				}
 			}
 		}
@@ -896,9 +882,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (CalculatedUserNullable != value) {
 					SaveOriginal();
 					m_IsCalculatedUserNull = value == null;
-					if (value != null) {
-						m_CalculatedUser = value;
-					}
+					m_CalculatedUser = value;
 				}
 			}
 		}
@@ -1006,9 +990,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (InstanceNameNullable != value) {
 					SaveOriginal();
 					m_IsInstanceNameNull = value == null;
-					if (value != null) {
-						m_InstanceName = value;
-					}
+					m_InstanceName = value;
 				}
 			}
 		}

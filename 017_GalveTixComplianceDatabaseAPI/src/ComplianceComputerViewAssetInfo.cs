@@ -221,13 +221,13 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList values = new ArrayList();
 				values.Add(m_ComplianceComputerID);
-				values.Add(m_AssetID);
-				values.Add(m_MatchedAssetID);
+				values.Add(m_IsAssetIDNull ? null : (object)m_AssetID);
+				values.Add(m_IsMatchedAssetIDNull ? null : (object)m_MatchedAssetID);
 				values.Add(m_ComplianceComputerStatusID);
-				values.Add(m_AssetTag);
-				values.Add(m_AssetName);
-				values.Add(m_AssetSerialNumber);
-				values.Add(m_HostComplianceComputerID);
+				values.Add(m_IsAssetTagNull ? null : (object)m_AssetTag);
+				values.Add(m_IsAssetNameNull ? null : (object)m_AssetName);
+				values.Add(m_IsAssetSerialNumberNull ? null : (object)m_AssetSerialNumber);
+				values.Add(m_IsHostComplianceComputerIDNull ? null : (object)m_HostComplianceComputerID);
 				values.Add(m_HostComputerName);
 				values.AddRange(base.Values);
 				return values;
@@ -585,10 +585,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsAssetTagNull = (value == null);
-					if (value != null)
-					{
-						m_AssetTag = value;
-					}
+					m_AssetTag = value;
 				}
 			}
 		}
@@ -637,10 +634,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsAssetNameNull = (value == null);
-					if (value != null)
-					{
-						m_AssetName = value;
-					}
+					m_AssetName = value;
 				}
 			}
 		}
@@ -689,10 +683,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsAssetSerialNumberNull = (value == null);
-					if (value != null)
-					{
-						m_AssetSerialNumber = value;
-					}
+					m_AssetSerialNumber = value;
 				}
 			}
 		}

@@ -340,15 +340,15 @@ namespace GalveTix.Compliance.Database.API
                 p_List.Add(this.m_ConnectionName);
                 p_List.Add(this.m_ConnectionNameDisplayName);
                 p_List.Add(this.m_UseFnmpDbServerAsSource);
-                p_List.Add(this.m_Server);
-                p_List.Add(this.m_UseWindowsAuth);
-                p_List.Add(this.m_Username);
-                p_List.Add(this.m_Password);
-                p_List.Add(this.m_DatabaseName);
-                p_List.Add(this.m_ConnectionString);
-                p_List.Add(this.m_LastImportDate);
-                p_List.Add(this.m_LastImportStarted);
-                p_List.Add(this.m_LastImportEnded);
+                p_List.Add(this.m_IsServerNull ? null : (object)this.m_Server);
+                p_List.Add(this.m_IsUseWindowsAuthNull ? null : (object)this.m_UseWindowsAuth);
+                p_List.Add(this.m_IsUsernameNull ? null : (object)this.m_Username);
+                p_List.Add(this.m_IsPasswordNull ? null : (object)this.m_Password);
+                p_List.Add(this.m_IsDatabaseNameNull ? null : (object)this.m_DatabaseName);
+                p_List.Add(this.m_IsConnectionStringNull ? null : (object)this.m_ConnectionString);
+                p_List.Add(this.m_IsLastImportDateNull ? null : (object)this.m_LastImportDate);
+                p_List.Add(this.m_IsLastImportStartedNull ? null : (object)this.m_LastImportStarted);
+                p_List.Add(this.m_IsLastImportEndedNull ? null : (object)this.m_LastImportEnded);
                 p_List.Add(this.m_LastImportSuccessful);
                 p_List.Add(this.m_SourceType);
                 p_List.Add(this.m_SourceTypeDisplayName);
@@ -356,12 +356,12 @@ namespace GalveTix.Compliance.Database.API
                 p_List.Add(this.m_PrimaryConnection);
                 p_List.Add(this.m_TestConnection);
                 p_List.Add(this.m_Enabled);
-                p_List.Add(this.m_GroupName);
-                p_List.Add(this.m_ExpiryPeriod);
+                p_List.Add(this.m_IsGroupNameNull ? null : (object)this.m_GroupName);
+                p_List.Add(this.m_IsExpiryPeriodNull ? null : (object)this.m_ExpiryPeriod);
                 p_List.Add(this.m_PerformStaleInventoryCheck);
                 p_List.Add(this.m_IsRemote);
                 p_List.Add(this.m_ConnectionExID);
-                p_List.Add(this.m_BeaconUID);
+                p_List.Add(this.m_IsBeaconUIDNull ? null : (object)this.m_BeaconUID);
                 p_List.AddRange(base.Values);
                 return p_List;
             }
@@ -2378,6 +2378,7 @@ namespace GalveTix.Compliance.Database.API
         private bool? m_isRemoteMode;
 
         public ComplianceConnection(bool? isRemoteMode)
+            : this()
         {
             this.m_isRemoteMode = isRemoteMode;
         }

@@ -301,21 +301,21 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList values = new ArrayList();
 				values.Add(this.m_ComplianceOperatorID);
 				values.Add(this.m_OperatorLogin);
-				values.Add(this.m_OperatorName);
+				values.Add(this.m_IsOperatorNameNull ? null : (object)this.m_OperatorName);
 				values.Add(this.m_IsEnabled);
-				values.Add(this.m_Email);
-				values.Add(this.m_JobTitle);
-				values.Add(this.m_ComplianceUserID);
-				values.Add(this.m_CreationUser);
+				values.Add(this.m_IsEmailNull ? null : (object)this.m_Email);
+				values.Add(this.m_IsJobTitleNull ? null : (object)this.m_JobTitle);
+				values.Add(this.m_IsComplianceUserIDNull ? null : (object)this.m_ComplianceUserID);
+				values.Add(this.m_IsCreationUserNull ? null : (object)this.m_CreationUser);
 				values.Add(this.m_CreationDate);
-				values.Add(this.m_UpdatedUser);
-				values.Add(this.m_UpdatedDate);
-				values.Add(this.m_BusinessReportingToken);
-				values.Add(this.m_TenantID);
+				values.Add(this.m_IsUpdatedUserNull ? null : (object)this.m_UpdatedUser);
+				values.Add(this.m_IsUpdatedDateNull ? null : (object)this.m_UpdatedDate);
+				values.Add(this.m_IsBusinessReportingTokenNull ? null : (object)this.m_BusinessReportingToken);
+				values.Add(this.m_IsTenantIDNull ? null : (object)this.m_TenantID);
 				values.Add(this.m_GlobalOperator);
 				values.Add(this.m_Interactive);
-				values.Add(this.m_LastLogin);
-				values.Add(this.m_LastLogout);
+				values.Add(this.m_IsLastLoginNull ? null : (object)this.m_LastLogin);
+				values.Add(this.m_IsLastLogoutNull ? null : (object)this.m_LastLogout);
 
 				values.AddRange(base.Values);
 				return values;
@@ -654,10 +654,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsOperatorNameNull = (value == null);
-					if (value != null)
-					{
-						this.m_OperatorName = value;
-					}
+					this.m_OperatorName = value;
 				}
 			}
 		}
@@ -723,10 +720,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsEmailNull = (value == null);
-					if (value != null)
-					{
-						this.m_Email = value;
-					}
+					this.m_Email = value;
 				}
 			}
 		}
@@ -775,10 +769,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsJobTitleNull = (value == null);
-					if (value != null)
-					{
-						this.m_JobTitle = value;
-					}
+					this.m_JobTitle = value;
 				}
 			}
 		}
@@ -885,10 +876,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsCreationUserNull = (value == null);
-					if (value != null)
-					{
-						this.m_CreationUser = value;
-					}
+					this.m_CreationUser = value;
 				}
 			}
 		}
@@ -954,10 +942,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsUpdatedUserNull = (value == null);
-					if (value != null)
-					{
-						this.m_UpdatedUser = value;
-					}
+					this.m_UpdatedUser = value;
 				}
 			}
 		}
@@ -1064,10 +1049,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsBusinessReportingTokenNull = (value == null);
-					if (value != null)
-					{
-						this.m_BusinessReportingToken = value;
-					}
+					this.m_BusinessReportingToken = value;
 				}
 			}
 		}

@@ -169,11 +169,11 @@ namespace GalveTix.Compliance.Database.API
             {
                 ArrayList v_List = new ArrayList();
                 v_List.Add(m_ComplianceOperatorID);
-                v_List.Add(m_OperatorLogin);
-                v_List.Add(m_OperatorName);
+                v_List.Add(m_IsOperatorLoginNull ? null : (object)m_OperatorLogin);
+                v_List.Add(m_IsOperatorNameNull ? null : (object)m_OperatorName);
                 v_List.Add(m_Enabled);
-                v_List.Add(m_Currency);
-                v_List.Add(m_Email);
+                v_List.Add(m_IsCurrencyNull ? null : (object)m_Currency);
+                v_List.Add(m_IsEmailNull ? null : (object)m_Email);
                 v_List.Add(m_LinkedToUser);
                 v_List.AddRange(base.Values);
                 return v_List;
@@ -330,10 +330,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsOperatorLoginNull = value == null;
-                    if (value != null)
-                    {
-                        m_OperatorLogin = value;
-                    }
+                    m_OperatorLogin = value;
                 }
             }
         }
@@ -384,10 +381,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsOperatorNameNull = value == null;
-                    if (value != null)
-                    {
-                        m_OperatorName = value;
-                    }
+                    m_OperatorName = value;
                 }
             }
         }
@@ -459,10 +453,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsCurrencyNull = value == null;
-                    if (value != null)
-                    {
-                        m_Currency = value;
-                    }
+                    m_Currency = value;
                 }
             }
         }
@@ -513,10 +504,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsEmailNull = value == null;
-                    if (value != null)
-                    {
-                        m_Email = value;
-                    }
+                    m_Email = value;
                 }
             }
         }

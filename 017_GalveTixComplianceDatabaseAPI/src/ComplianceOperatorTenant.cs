@@ -148,7 +148,7 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList i_Values = new ArrayList();
 				i_Values.Add(this.m_ComplianceOperatorID);
 				i_Values.Add(this.m_TenantId);
-				i_Values.Add(this.m_CreationUser);
+				i_Values.Add(this.m_IsCreationUserNull ? null : (object)this.m_CreationUser);
 				i_Values.Add(this.m_CreationDate);
 				i_Values.Add(this.m_IsEnabled);
 				// Order must match Fields: ComplianceOperatorID, TenantId, CreationUser,
@@ -328,7 +328,7 @@ namespace GalveTix.Compliance.Database.API
                     m_IsCreationUserNull = (value == null);
                     // A non-null value is stored without the 128-character check made by
                     // CreationUser, so XPO loads pass unchecked.
-                    if (value != null) m_CreationUser = value;                
+                    m_CreationUser = value;                
                 }
             }
 		}

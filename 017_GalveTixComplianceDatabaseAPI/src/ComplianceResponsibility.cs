@@ -158,7 +158,7 @@ namespace GalveTix.Compliance.Database.API
 				t_Values.Add(this.m_ResponsibilityTypeID);
 				t_Values.Add(this.m_ContractID);
 				t_Values.Add(this.m_ComplianceUserID);
-				t_Values.Add(this.m_Comment);
+				t_Values.Add(this.m_IsCommentNull ? null : (object)this.m_Comment);
 
 				t_Values.AddRange(base.Values);
 
@@ -367,10 +367,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsCommentNull = (value == null);
-					if (value != null)
-					{
-						m_Comment = value;
-					}
+					m_Comment = value;
 				}
 			}
 		}

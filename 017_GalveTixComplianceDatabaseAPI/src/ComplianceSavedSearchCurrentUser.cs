@@ -288,26 +288,26 @@ namespace GalveTix.Compliance.Database.API
             {
                 ArrayList l_Values = new ArrayList ( ) ;
                 l_Values.Add ( m_ComplianceSavedSearchID ) ;
-                l_Values.Add ( m_SearchName ) ;
-                l_Values.Add ( m_Description ) ;
-                l_Values.Add ( m_SearchGridLayout ) ;
-                l_Values.Add ( m_SearchSQL ) ;
+                l_Values.Add ( m_IsSearchNameNull ? null : (object)m_SearchName ) ;
+                l_Values.Add ( m_IsDescriptionNull ? null : (object)m_Description ) ;
+                l_Values.Add ( m_IsSearchGridLayoutNull ? null : (object)m_SearchGridLayout ) ;
+                l_Values.Add ( m_IsSearchSQLNull ? null : (object)m_SearchSQL ) ;
                 l_Values.Add ( m_SearchSQLConnection ) ;
-                l_Values.Add ( m_SearchMapping ) ;
-                l_Values.Add ( m_SearchXML ) ;
+                l_Values.Add ( m_IsSearchMappingNull ? null : (object)m_SearchMapping ) ;
+                l_Values.Add ( m_IsSearchXMLNull ? null : (object)m_SearchXML ) ;
                 l_Values.Add ( m_CreatedBy ) ;
                 l_Values.Add ( m_CreationDate ) ;
-                l_Values.Add ( m_ModifiedBy ) ;
-                l_Values.Add ( m_ModificationDate ) ;
+                l_Values.Add ( m_IsModifiedByNull ? null : (object)m_ModifiedBy ) ;
+                l_Values.Add ( m_IsModificationDateNull ? null : (object)m_ModificationDate ) ;
                 l_Values.Add ( m_ComplianceSearchTypeID ) ;
                 l_Values.Add ( m_ComplianceSearchFolderID ) ;
-                l_Values.Add ( m_CreatedByOperatorID ) ;
+                l_Values.Add ( m_IsCreatedByOperatorIDNull ? null : (object)m_CreatedByOperatorID ) ;
                 l_Values.Add ( m_RestrictedAccessTypeID ) ;
                 l_Values.Add ( m_CanDelete ) ;
                 l_Values.Add ( m_CanChangeMasterObject ) ;
-                l_Values.Add ( m_ComplianceSavedSearchSystemID ) ;
-                l_Values.Add ( m_SavedSearchLink ) ;
-                l_Values.Add ( m_SavedSearchFilter ) ;
+                l_Values.Add ( m_IsComplianceSavedSearchSystemIDNull ? null : (object)m_ComplianceSavedSearchSystemID ) ;
+                l_Values.Add ( m_IsSavedSearchLinkNull ? null : (object)m_SavedSearchLink ) ;
+                l_Values.Add ( m_IsSavedSearchFilterNull ? null : (object)m_SavedSearchFilter ) ;
                 l_Values.AddRange ( base.Values ) ;
                 return l_Values ;
             }
@@ -628,10 +628,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal ( ) ;
                     m_IsSearchNameNull = (value == null) ;
-                    if ( value != null )
-                    {
-                        m_SearchName = value ;
-                    }
+                    m_SearchName = value ;
                 }
             }
             get
@@ -677,10 +674,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal ( ) ;
                     m_IsDescriptionNull = (value == null) ;
-                    if ( value != null )
-                    {
-                        m_Description = value ;
-                    }
+                    m_Description = value ;
                 }
             }
             get
@@ -726,10 +720,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal ( ) ;
                     m_IsSearchGridLayoutNull = (value == null) ;
-                    if ( value != null )
-                    {
-                        m_SearchGridLayout = value ;
-                    }
+                    m_SearchGridLayout = value ;
                 }
             }
             get
@@ -775,10 +766,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal ( ) ;
                     m_IsSearchSQLNull = (value == null) ;
-                    if ( value != null )
-                    {
-                        m_SearchSQL = value ;
-                    }
+                    m_SearchSQL = value ;
                 }
             }
             get
@@ -846,10 +834,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal ( ) ;
                     m_IsSearchMappingNull = (value == null) ;
-                    if ( value != null )
-                    {
-                        m_SearchMapping = value ;
-                    }
+                    m_SearchMapping = value ;
                 }
             }
             get
@@ -895,10 +880,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal ( ) ;
                     m_IsSearchXMLNull = (value == null) ;
-                    if ( value != null )
-                    {
-                        m_SearchXML = value ;
-                    }
+                    m_SearchXML = value ;
                 }
             }
             get
@@ -980,10 +962,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal ( ) ;
                     m_IsModifiedByNull = (value == null) ;
-                    if ( value != null )
-                    {
-                        m_ModifiedBy = value ;
-                    }
+                    m_ModifiedBy = value ;
                 }
             }
             get
@@ -1249,10 +1228,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal ( ) ;
                     m_IsSavedSearchLinkNull = (value == null) ;
-                    if ( value != null )
-                    {
-                        m_SavedSearchLink = value ;
-                    }
+                    m_SavedSearchLink = value ;
                 }
             }
             get
@@ -1298,10 +1274,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal ( ) ;
                     m_IsSavedSearchFilterNull = (value == null) ;
-                    if ( value != null )
-                    {
-                        m_SavedSearchFilter = value ;
-                    }
+                    m_SavedSearchFilter = value ;
                 }
             }
             get

@@ -317,33 +317,30 @@ namespace GalveTix.Compliance.Database.API
 		{
 			get
 			{
-				// Nullable columns are read from their backing fields, not through the indexer. A
-				// null-flagged string gives null here, but a null-flagged int or date gives
-				// whatever number or date was last stored, not null.
+				// Nullable columns whose flag is set are added as null, as the indexer returns
+				// them, whatever number, date or text was last stored.
 				ArrayList col = new ArrayList();
 				// The order of Values must match the order of Fields entry for entry, because
 				// callers pair the two collections by position.
 				col.Add(this.ComplianceSavedSearchID);
-				col.Add(this.m_SearchName);
-				col.Add(this.m_Description);
-				col.Add(this.m_SearchGridLayout);
-				col.Add(this.m_SearchMapping);
+				col.Add(this.m_IsSearchNameNull ? null : (object)this.m_SearchName);
+				col.Add(this.m_IsDescriptionNull ? null : (object)this.m_Description);
+				col.Add(this.m_IsSearchGridLayoutNull ? null : (object)this.m_SearchGridLayout);
+				col.Add(this.m_IsSearchMappingNull ? null : (object)this.m_SearchMapping);
 				col.Add(this.CreatedBy);
 				col.Add(this.CreationDate);
-				col.Add(this.m_ModifiedBy);
-				// The raw backing date is read here, so a null ModificationDate yields the last
-				// stored date, or DateTime.MinValue if none was ever set, rather than
-				// DateTime.Now.
-				col.Add(this.m_ModificationDate);
+				col.Add(this.m_IsModifiedByNull ? null : (object)this.m_ModifiedBy);
+				// A null ModificationDate is added as null, not as the last stored date.
+				col.Add(this.m_IsModificationDateNull ? null : (object)this.m_ModificationDate);
 				col.Add(this.ComplianceSearchTypeID);
 				col.Add(this.ComplianceSearchFolderID);
-				col.Add(this.m_CreatedByOperatorID);
+				col.Add(this.m_IsCreatedByOperatorIDNull ? null : (object)this.m_CreatedByOperatorID);
 				col.Add(this.RestrictedAccessTypeID);
 				col.Add(this.CanDelete);
 				col.Add(this.CanChangeMasterObject);
-				col.Add(this.m_ComplianceSavedSearchSystemID);
-				col.Add(this.m_SearchNameResourceName);
-				col.Add(this.m_DescriptionResourceName);
+				col.Add(this.m_IsComplianceSavedSearchSystemIDNull ? null : (object)this.m_ComplianceSavedSearchSystemID);
+				col.Add(this.m_IsSearchNameResourceNameNull ? null : (object)this.m_SearchNameResourceName);
+				col.Add(this.m_IsDescriptionResourceNameNull ? null : (object)this.m_DescriptionResourceName);
 				col.AddRange(base.Values);
 				return col;
 			}
@@ -699,13 +696,17 @@ namespace GalveTix.Compliance.Database.API
 				if (this.SearchNameNullable != value)
 				{
 					SaveOriginal();
-					// Setting null only raises the flag and keeps the previous text in
-					// m_SearchName. No length check is made on this path, so a longer string can
-					// be stored here than through SearchName.
+					// Setting null raises the flag and clears m_SearchName. No length check is
+					// made on this path, so a longer string can be stored here than through
+					// SearchName.
 					m_IsSearchNameNull = ReferenceEquals(value, null);
 					if (!ReferenceEquals(value, null))
 					{
 						m_SearchName = value;
+					}
+					else
+					{
+						m_SearchName = null;
 					}
 				}
 			}
@@ -758,13 +759,10 @@ namespace GalveTix.Compliance.Database.API
 				if (this.DescriptionNullable != value)
 				{
 					SaveOriginal();
-					// Setting null raises the flag and keeps the old text. This path does not
+					// Setting null raises the flag and clears the old text. This path does not
 					// enforce MaxLengthOfDescription.
 					m_IsDescriptionNull = ReferenceEquals(value, null);
-					if (!ReferenceEquals(value, null))
-					{
-						m_Description = value;
-					}
+					m_Description = value;
 				}
 			}
 		}
@@ -816,12 +814,9 @@ namespace GalveTix.Compliance.Database.API
 				if (this.SearchGridLayoutNullable != value)
 				{
 					SaveOriginal();
-					// Null raises the flag and keeps the old text. There is no length check here.
+					// Null raises the flag and clears the old text. There is no length check here.
 					m_IsSearchGridLayoutNull = ReferenceEquals(value, null);
-					if (!ReferenceEquals(value, null))
-					{
-						m_SearchGridLayout = value;
-					}
+					m_SearchGridLayout = value;
 				}
 			}
 		}
@@ -872,12 +867,9 @@ namespace GalveTix.Compliance.Database.API
 				if (this.SearchMappingNullable != value)
 				{
 					SaveOriginal();
-					// Null raises the flag and keeps the old text. There is no length check here.
+					// Null raises the flag and clears the old text. There is no length check here.
 					m_IsSearchMappingNull = ReferenceEquals(value, null);
-					if (!ReferenceEquals(value, null))
-					{
-						m_SearchMapping = value;
-					}
+					m_SearchMapping = value;
 				}
 			}
 		}
@@ -990,13 +982,10 @@ namespace GalveTix.Compliance.Database.API
 				if (this.ModifiedByNullable != value)
 				{
 					SaveOriginal();
-					// Null raises the flag and keeps the old text. There is no
+					// Null raises the flag and clears the old text. There is no
 					// MaxLengthOfModifiedBy check here.
 					m_IsModifiedByNull = ReferenceEquals(value, null);
-					if (!ReferenceEquals(value, null))
-					{
-						m_ModifiedBy = value;
-					}
+					m_ModifiedBy = value;
 				}
 			}
 		}
@@ -1364,12 +1353,9 @@ namespace GalveTix.Compliance.Database.API
 				if (this.SearchNameResourceNameNullable != value)
 				{
 					SaveOriginal();
-					// Null raises the flag and keeps the old text. There is no length check here.
+					// Null raises the flag and clears the old text. There is no length check here.
 					m_IsSearchNameResourceNameNull = ReferenceEquals(value, null);
-					if (!ReferenceEquals(value, null))
-					{
-						m_SearchNameResourceName = value;
-					}
+					m_SearchNameResourceName = value;
 				}
 			}
 		}
@@ -1420,12 +1406,9 @@ namespace GalveTix.Compliance.Database.API
 				if (this.DescriptionResourceNameNullable != value)
 				{
 					SaveOriginal();
-					// Null raises the flag and keeps the old text. There is no length check here.
+					// Null raises the flag and clears the old text. There is no length check here.
 					m_IsDescriptionResourceNameNull = ReferenceEquals(value, null);
-					if (!ReferenceEquals(value, null))
-					{
-						m_DescriptionResourceName = value;
-					}
+					m_DescriptionResourceName = value;
 				}
 			}
 		}
@@ -1574,8 +1557,7 @@ namespace GalveTix.Compliance.Database.API
 			set
 			{
 				// Setting this flag to true keeps the old number in m_CreatedByOperatorID. The
-				// indexer returns null and the property returns 0, while Values still reports the
-				// stored number.
+				// indexer and Values return null and the property returns 0.
 				if (m_IsCreatedByOperatorIDNull != value)
 				{
 					SaveOriginal();

@@ -219,14 +219,14 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList l_Values = new ArrayList();
 				l_Values.Add(m_ComplianceSearchFolderID);
-				l_Values.Add(m_Name);
-				l_Values.Add(m_NameResourceName);
-				l_Values.Add(m_ParentFolderID);
+				l_Values.Add(m_IsNameNull ? null : (object)m_Name);
+				l_Values.Add(m_IsNameResourceNameNull ? null : (object)m_NameResourceName);
+				l_Values.Add(m_IsParentFolderIDNull ? null : (object)m_ParentFolderID);
 				l_Values.Add(m_ComplianceSearchTypeID);
-				l_Values.Add(m_Path);
-				l_Values.Add(m_PredefinedSearchesCreated);
-				l_Values.Add(m_CanDelete);
-				l_Values.Add(m_CreatedByOperatorID);
+				l_Values.Add(m_IsPathNull ? null : (object)m_Path);
+				l_Values.Add(m_IsPredefinedSearchesCreatedNull ? null : (object)m_PredefinedSearchesCreated);
+				l_Values.Add(m_IsCanDeleteNull ? null : (object)m_CanDelete);
+				l_Values.Add(m_IsCreatedByOperatorIDNull ? null : (object)m_CreatedByOperatorID);
 				l_Values.Add(m_RestrictedAccessTypeID);
 				l_Values.Add(m_HasChildren);
 				l_Values.Add(m_ComplianceSearchType);
@@ -480,8 +480,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsNameNull = (value == null);
-					if (value != null)
-						m_Name = value;
+					m_Name = value;
 				}
 			}
 		}
@@ -537,8 +536,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsNameResourceNameNull = (value == null);
-					if (value != null)
-						m_NameResourceName = value;
+					m_NameResourceName = value;
 				}
 			}
 		}
@@ -673,8 +671,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsPathNull = (value == null);
-					if (value != null)
-						m_Path = value;
+					m_Path = value;
 				}
 			}
 		}

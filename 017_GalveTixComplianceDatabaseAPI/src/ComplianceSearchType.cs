@@ -406,10 +406,10 @@ namespace GalveTix.Compliance.Database.API
                 ArrayList returnValue = new ArrayList();
                 returnValue.Add(m_ComplianceSearchTypeID);
                 returnValue.Add(m_TypeName);
-                returnValue.Add(m_TypeNameResourceName);
-                returnValue.Add(m_QuerySetup);
-                returnValue.Add(m_QueryFilter);
-                returnValue.Add(m_QueryTemplate);
+                returnValue.Add(m_IsTypeNameResourceNameNull ? null : (object)m_TypeNameResourceName);
+                returnValue.Add(m_IsQuerySetupNull ? null : (object)m_QuerySetup);
+                returnValue.Add(m_IsQueryFilterNull ? null : (object)m_QueryFilter);
+                returnValue.Add(m_IsQueryTemplateNull ? null : (object)m_QueryTemplate);
                 returnValue.Add(m_IsCustom);
                 
                 returnValue.AddRange(base.Values);
@@ -626,10 +626,7 @@ namespace GalveTix.Compliance.Database.API
                     SaveOriginal();
 
                     this.m_IsTypeNameResourceNameNull = (value == null);
-                    if (value != null)
-                    {
-                        m_TypeNameResourceName = value;
-                    }
+                    m_TypeNameResourceName = value;
                 }
             }
         }
@@ -687,10 +684,7 @@ namespace GalveTix.Compliance.Database.API
                     SaveOriginal();
 
                     this.m_IsQuerySetupNull = (value == null);
-                    if (value != null)
-                    {
-                        m_QuerySetup = value;
-                    }
+                    m_QuerySetup = value;
                 }
             }
         }
@@ -748,10 +742,7 @@ namespace GalveTix.Compliance.Database.API
                     SaveOriginal();
 
                     this.m_IsQueryFilterNull = (value == null);
-                    if (value != null)
-                    {
-                        m_QueryFilter = value;
-                    }
+                    m_QueryFilter = value;
                 }
             }
         }
@@ -809,10 +800,7 @@ namespace GalveTix.Compliance.Database.API
                     SaveOriginal();
 
                     this.m_IsQueryTemplateNull = (value == null);
-                    if (value != null)
-                    {
-                        m_QueryTemplate = value;
-                    }
+                    m_QueryTemplate = value;
                 }
             }
         }

@@ -293,12 +293,12 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList listOfItems = new ArrayList();
 				listOfItems.Add(m_ComplianceUserID);
-				listOfItems.Add(m_UserName);
-				listOfItems.Add(m_Domain);
-				listOfItems.Add(m_LocationID);
-				listOfItems.Add(m_BusinessUnitID);
-				listOfItems.Add(m_CostCenterID);
-				listOfItems.Add(m_CategoryID);
+				listOfItems.Add(m_IsUserNameNull ? null : (object)m_UserName);
+				listOfItems.Add(m_IsDomainNull ? null : (object)m_Domain);
+				listOfItems.Add(m_IsLocationIDNull ? null : (object)m_LocationID);
+				listOfItems.Add(m_IsBusinessUnitIDNull ? null : (object)m_BusinessUnitID);
+				listOfItems.Add(m_IsCostCenterIDNull ? null : (object)m_CostCenterID);
+				listOfItems.Add(m_IsCategoryIDNull ? null : (object)m_CategoryID);
 				listOfItems.Add(m_LicenseMeasurementID);
 				listOfItems.AddRange(base.Values);
 				return listOfItems;
@@ -473,8 +473,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsUserNameNull = (value == null);
-					if(value != null)
-						m_UserName = value;
+					m_UserName = value;
 				}
 			}
 		}
@@ -512,8 +511,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsDomainNull = (value == null);
-					if(value != null)
-						m_Domain = value;
+					m_Domain = value;
 				}
 			}
 		}
@@ -551,8 +549,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsLocationIDNull = (value == null);
-					if(value != null)
-						m_LocationID = value;
+					m_LocationID = value;
 				}
 			}
 		}
@@ -590,8 +587,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsBusinessUnitIDNull = (value == null);
-					if(value != null)
-						m_BusinessUnitID = value;
+					m_BusinessUnitID = value;
 				}
 			}
 		}
@@ -629,8 +625,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCostCenterIDNull = (value == null);
-					if(value != null)
-						m_CostCenterID = value;
+					m_CostCenterID = value;
 				}
 			}
 		}
@@ -668,8 +663,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCategoryIDNull = (value == null);
-					if(value != null)
-						m_CategoryID = value;
+					m_CategoryID = value;
 				}
 			}
 		}

@@ -305,9 +305,8 @@ namespace GalveTix.Compliance.Database.API
 		}
 
 		/// <summary>
-		/// These are the raw backing fields, not the null-aware accessors. An optional column whose
-		/// flag was set by a null write to its Nullable property can still show its old text here,
-		/// unlike the indexer.
+		/// These are the backing fields in Fields order. An optional column whose null flag is
+		/// set is added as null, as the indexer gives it.
 		/// </summary>
 		[XmlIgnore]
 		public override ICollection Values
@@ -320,16 +319,16 @@ namespace GalveTix.Compliance.Database.API
 				v_ArrList.Add(this.m_AssetID);
 				v_ArrList.Add(this.m_ShortDescription);
 				v_ArrList.Add(this.m_AssetTypeName);
-				v_ArrList.Add(this.m_Location);
-				v_ArrList.Add(this.m_Department);
-				v_ArrList.Add(this.m_CostCenter);
-				v_ArrList.Add(this.m_Category);
-				v_ArrList.Add(this.m_SerialNumber);
-				v_ArrList.Add(this.m_Manufacturer);
-				v_ArrList.Add(this.m_ModelNo);
-				v_ArrList.Add(this.m_AssetTag);
-				v_ArrList.Add(this.m_AssignedUser);
-				v_ArrList.Add(this.m_OperatingSystem);
+				v_ArrList.Add(this.m_IsLocationNull ? null : (object)this.m_Location);
+				v_ArrList.Add(this.m_IsDepartmentNull ? null : (object)this.m_Department);
+				v_ArrList.Add(this.m_IsCostCenterNull ? null : (object)this.m_CostCenter);
+				v_ArrList.Add(this.m_IsCategoryNull ? null : (object)this.m_Category);
+				v_ArrList.Add(this.m_IsSerialNumberNull ? null : (object)this.m_SerialNumber);
+				v_ArrList.Add(this.m_IsManufacturerNull ? null : (object)this.m_Manufacturer);
+				v_ArrList.Add(this.m_IsModelNoNull ? null : (object)this.m_ModelNo);
+				v_ArrList.Add(this.m_IsAssetTagNull ? null : (object)this.m_AssetTag);
+				v_ArrList.Add(this.m_IsAssignedUserNull ? null : (object)this.m_AssignedUser);
+				v_ArrList.Add(this.m_IsOperatingSystemNull ? null : (object)this.m_OperatingSystem);
 				v_ArrList.Add(this.m_StatusResourceName);
 				v_ArrList.Add(this.m_StatusDefaultValue);
 				v_ArrList.AddRange(base.Values);
@@ -849,14 +848,10 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 
-					// A null write only raises the flag and keeps the old m_Location text in
-					// memory. Readers of Location still see that text until IsLocationNull is set,
-					// because only that setter clears the field.
+					// A null write raises the flag and clears m_Location, so readers of Location
+					// see null too.
 					m_IsLocationNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_Location = value;
-                    }
+                    this.m_Location = value;
 				}
 			}
 		}
@@ -902,10 +897,7 @@ namespace GalveTix.Compliance.Database.API
 					this.SaveOriginal();
 
 					m_IsDepartmentNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_Department = value;
-                    }
+                    this.m_Department = value;
 				}
 			}
 		}
@@ -951,10 +943,7 @@ namespace GalveTix.Compliance.Database.API
 					this.SaveOriginal();
 
 					m_IsCostCenterNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_CostCenter = value;
-                    }
+                    this.m_CostCenter = value;
 				}
 			}
 		}
@@ -1000,10 +989,7 @@ namespace GalveTix.Compliance.Database.API
 					this.SaveOriginal();
 
 					m_IsCategoryNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_Category = value;
-                    }
+                    this.m_Category = value;
 				}
 			}
 		}
@@ -1049,10 +1035,7 @@ namespace GalveTix.Compliance.Database.API
 					this.SaveOriginal();
 
 					m_IsSerialNumberNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_SerialNumber = value;
-                    }
+                    this.m_SerialNumber = value;
 				}
 			}
 		}
@@ -1098,10 +1081,7 @@ namespace GalveTix.Compliance.Database.API
 					this.SaveOriginal();
 
 					m_IsManufacturerNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_Manufacturer = value;
-                    }
+                    this.m_Manufacturer = value;
 				}
 			}
 		}
@@ -1147,10 +1127,7 @@ namespace GalveTix.Compliance.Database.API
 					this.SaveOriginal();
 
 					m_IsModelNoNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_ModelNo = value;
-                    }
+                    this.m_ModelNo = value;
 				}
 			}
 		}
@@ -1196,10 +1173,7 @@ namespace GalveTix.Compliance.Database.API
 					this.SaveOriginal();
 
 					m_IsAssetTagNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_AssetTag = value;
-                    }
+                    this.m_AssetTag = value;
 				}
 			}
 		}
@@ -1245,10 +1219,7 @@ namespace GalveTix.Compliance.Database.API
 					this.SaveOriginal();
 
 					m_IsAssignedUserNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_AssignedUser = value;
-                    }
+                    this.m_AssignedUser = value;
 				}
 			}
 		}
@@ -1294,10 +1265,7 @@ namespace GalveTix.Compliance.Database.API
 					this.SaveOriginal();
 
 					m_IsOperatingSystemNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_OperatingSystem = value;
-                    }
+                    this.m_OperatingSystem = value;
 				}
 			}
 		}

@@ -291,13 +291,13 @@ namespace GalveTix.Compliance.Database.API
 				// Get the values.
 				values.Add(this.m_PropertyValue);
 				// Get the values.
-                values.Add(this.m_CreationUser);
+                values.Add(this.m_IsCreationUserNull ? null : (object)this.m_CreationUser);
 				// Get the values.
 				values.Add(this.m_CreationDate);
 				// Get the values.
-                values.Add(this.m_UpdatedUser);
+                values.Add(this.m_IsUpdatedUserNull ? null : (object)this.m_UpdatedUser);
 				// Get the values.
-				values.Add(this.m_UpdatedDate);
+				values.Add(this.m_IsUpdatedDateNull ? null : (object)this.m_UpdatedDate);
 				// Get the values.
 				values.AddRange(base.Values);
 				// Return the values.
@@ -503,8 +503,7 @@ namespace GalveTix.Compliance.Database.API
 					// Save the original value and then modify the current.
 					this.SaveOriginal();
 					this.m_IsCreationUserNull = (value == null);
-					if (value != null)
-						this.m_CreationUser = value;
+					this.m_CreationUser = value;
 				}
 			}
         }
@@ -564,8 +563,7 @@ namespace GalveTix.Compliance.Database.API
 					// Save the original value and then modify the current.
 					this.SaveOriginal();
 					this.m_IsUpdatedUserNull = (value == null);
-					if (value != null)
-						this.m_UpdatedUser = value;
+					this.m_UpdatedUser = value;
 				}
 			}
         }

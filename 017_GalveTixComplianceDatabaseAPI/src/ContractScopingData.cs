@@ -153,8 +153,8 @@ namespace GalveTix.Compliance.Database.API
           {
             ArrayList t_Values = new ArrayList();
                 t_Values.Add(m_ContractID);
-                t_Values.Add(m_GroupExID);
-                t_Values.Add(m_CategoryID);
+                t_Values.Add(m_IsGroupExIDNull ? null : (object)m_GroupExID);
+                t_Values.Add(m_IsCategoryIDNull ? null : (object)m_CategoryID);
             t_Values.AddRange(base.Values);
             return t_Values;
           }
@@ -280,10 +280,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsGroupExIDNull = value == null;
-                    if (value != null)
-                    {
-                        m_GroupExID = value;
-                    }
+                    m_GroupExID = value;
                 }
             }
         }
@@ -331,10 +328,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsCategoryIDNull = value == null;
-                    if (value != null)
-                    {
-                        m_CategoryID = value;
-                    }
+                    m_CategoryID = value;
                 }
             }
         }

@@ -151,11 +151,11 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList ret = new ArrayList();
 				ret.Add(m_ContractTypeID);
-				ret.Add(m_ContractTypeResourceName);
-				ret.Add(m_ContractTypeDefaultValue);
-				ret.Add(m_PathResourceName);
-				ret.Add(m_PathDefaultValue);
-				ret.Add(m_PurchaseProgramID);
+				ret.Add(m_IsContractTypeResourceNameNull ? null : (object)m_ContractTypeResourceName);
+				ret.Add(m_IsContractTypeDefaultValueNull ? null : (object)m_ContractTypeDefaultValue);
+				ret.Add(m_IsPathResourceNameNull ? null : (object)m_PathResourceName);
+				ret.Add(m_IsPathDefaultValueNull ? null : (object)m_PathDefaultValue);
+				ret.Add(m_IsPurchaseProgramIDNull ? null : (object)m_PurchaseProgramID);
 				ret.Add(m_CanCreate);
 				ret.AddRange(base.Values);
 				return ret;
@@ -276,8 +276,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsContractTypeResourceNameNull = (value == null);
-					if (value != null)
-						m_ContractTypeResourceName = value;
+					m_ContractTypeResourceName = value;
 				}
 			}
 		}
@@ -309,8 +308,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsContractTypeDefaultValueNull = (value == null);
-					if (value != null)
-						m_ContractTypeDefaultValue = value;
+					m_ContractTypeDefaultValue = value;
 				}
 			}
 		}
@@ -342,8 +340,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsPathResourceNameNull = (value == null);
-					if (value != null)
-						m_PathResourceName = value;
+					m_PathResourceName = value;
 				}
 			}
 		}
@@ -375,8 +372,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsPathDefaultValueNull = (value == null);
-					if (value != null)
-						m_PathDefaultValue = value;
+					m_PathDefaultValue = value;
 				}
 			}
 		}

@@ -298,21 +298,21 @@ namespace GalveTix.Compliance.Database.API
 				
 				valueList.Add(m_CurrencyID);
 				valueList.Add(m_CurrencyName);
-				valueList.Add(m_CurrencyResourceID);
+				valueList.Add(CurrencyResourceIDNullable);
 				valueList.Add(m_CurrencyCode);
 				valueList.Add(m_LongPrefix);
 				valueList.Add(m_LongSuffix);
-				valueList.Add(m_LongFormat);
+				valueList.Add(LongFormatNullable);
 				valueList.Add(m_ShortPrefix);
 				valueList.Add(m_ShortSuffix);
-				valueList.Add(m_ShortFormat);
+				valueList.Add(ShortFormatNullable);
 				valueList.Add(m_IsActive);
-				valueList.Add(m_Comments);
-				valueList.Add(m_Countries);
-				valueList.Add(m_ActivationDate);
-				valueList.Add(m_RetirementDate);
-				valueList.Add(m_UpdatedUser);
-				valueList.Add(m_UpdatedDate);
+				valueList.Add(CommentsNullable);
+				valueList.Add(CountriesNullable);
+				valueList.Add(ActivationDateNullable);
+				valueList.Add(RetirementDateNullable);
+				valueList.Add(UpdatedUserNullable);
+				valueList.Add(UpdatedDateNullable);
 
 				valueList.AddRange(base.Values);
 
@@ -577,8 +577,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCurrencyResourceIDNull = (value == null);
-					if (value != null)
-						m_CurrencyResourceID = value;
+					m_CurrencyResourceID = value;
 				}
 			}
 		}
@@ -680,8 +679,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsLongFormatNull = (value == null);
-					if (value != null)
-						m_LongFormat = value;
+					m_LongFormat = value;
 				}
 			}
 		}
@@ -762,8 +760,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsShortFormatNull = (value == null);
-					if (value != null)
-						m_ShortFormat = value;
+					m_ShortFormat = value;
 				}
 			}
 		}
@@ -820,8 +817,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCommentsNull = (value == null);
-					if (value != null)
-						m_Comments = value;
+					m_Comments = value;
 				}
 			}
 		}
@@ -861,8 +857,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCountriesNull = (value == null);
-					if (value != null)
-						m_Countries = value;
+					m_Countries = value;
 				}
 			}
 		}
@@ -979,8 +974,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsUpdatedUserNull = (value == null);
-					if (value != null)
-						m_UpdatedUser = value;
+					m_UpdatedUser = value;
 				}
 			}
 		}
@@ -1721,6 +1715,10 @@ namespace GalveTix.Compliance.Database.API
 			{
 				return GetEmptyFormatString();
 			}
+			else if (p_Currency.IsLongFormatNull)
+			{
+				return GetFormatString(p_Currency.LongPrefix, p_Currency.LongSuffix);
+			}
 			else
 			{
 				return p_Currency.LongFormat;
@@ -1735,6 +1733,10 @@ namespace GalveTix.Compliance.Database.API
 			if (p_Currency == null)
 			{
 				return GetEmptyFormatString();
+			}
+			else if (p_Currency.IsShortFormatNull)
+			{
+				return String.Format("{0}###,###,###,##0{1}", EscapeFormatString(p_Currency.ShortPrefix), EscapeFormatString(p_Currency.ShortSuffix));
 			}
 			else
 			{

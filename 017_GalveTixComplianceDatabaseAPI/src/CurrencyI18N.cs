@@ -137,8 +137,8 @@ namespace GalveTix.Compliance.Database.API
                 ArrayList l_Values = new ArrayList();
                 
                 l_Values.Add(     m_CurrencyID                        );
-                l_Values.Add(     m_CurrencyResourceID                );
-                l_Values.Add(     m_DefaultValue                      );
+                l_Values.Add(     m_IsCurrencyResourceIDNull ? null : (object)m_CurrencyResourceID                );
+                l_Values.Add(     m_IsDefaultValueNull ? null : (object)m_DefaultValue                      );
                 l_Values.Add(     m_IsActive                          );
                 l_Values.AddRange(base.Values                        );
                 
@@ -250,10 +250,7 @@ namespace GalveTix.Compliance.Database.API
 				    SaveOriginal();
 
                     m_IsCurrencyResourceIDNull = value == null;
-                    if (value != null) 
-                    {
-                        m_CurrencyResourceID = value;
-                    }
+                    m_CurrencyResourceID = value;
                 }
             }
         }
@@ -295,10 +292,7 @@ namespace GalveTix.Compliance.Database.API
 				    SaveOriginal();
 
                     m_IsDefaultValueNull = value == null;
-                    if (value != null) 
-                    {
-                        m_DefaultValue = value;
-                    }
+                    m_DefaultValue = value;
                 }
             }
         }

@@ -189,14 +189,14 @@ namespace GalveTix.Compliance.Database.API
 				l_List.Add(this.m_SAPTransactionProfileObjectID);
 				l_List.Add(this.m_SAPTransactionProfileID);
 				l_List.Add(this.m_ObjectName);
-				l_List.Add(this.m_Description);
+				l_List.Add(this.m_IsDescriptionNull ? null : (object)this.m_Description);
 				l_List.Add(this.m_IsTransaction);
 				l_List.Add(this.m_IsReport);
 				l_List.Add(this.m_IsJob);
 				l_List.Add(this.m_IsExcludedFromProfile);
-				l_List.Add(this.m_CreationUser);
+				l_List.Add(this.m_IsCreationUserNull ? null : (object)this.m_CreationUser);
 				l_List.Add(this.m_CreationDate);
-				l_List.Add(this.m_UpdatedUser);
+				l_List.Add(this.m_IsUpdatedUserNull ? null : (object)this.m_UpdatedUser);
 				l_List.Add(this.m_UpdatedDate);
 				l_List.Add(this.m_IsNonSAP);
 				l_List.AddRange(base.Values);
@@ -348,8 +348,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsDescriptionNull = value == null;
-					if(value != null)
-						this.m_Description = value;
+					this.m_Description = value;
 				}
 			}
 		}
@@ -468,8 +467,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsCreationUserNull = value == null;
-					if(value != null)
-						this.m_CreationUser = value;
+					this.m_CreationUser = value;
 				}
 			}
 		}
@@ -534,8 +532,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsUpdatedUserNull = value == null;
-					if(value != null)
-						this.m_UpdatedUser = value;
+					this.m_UpdatedUser = value;
 				}
 			}
 		}

@@ -201,19 +201,19 @@ namespace GalveTix.Compliance.Database.API
                 ArrayList values = new ArrayList();
                 values.Add(m_DeviceID);
                 values.Add(m_DeviceUID);
-                values.Add(m_DeviceName);
-                values.Add(m_DNSFullName);
-                values.Add(m_NTDomainName);
-                values.Add(m_IPAddress);
-                values.Add(m_PhysicalAddress);
-                values.Add(m_OpenPortsTCP);
-                values.Add(m_OpenPortsUDP);
-                values.Add(m_SQLDiscoveredBy);
-                values.Add(m_SQLPorts);
-                values.Add(m_Virtualization_Name);
-                values.Add(m_Virtualization_Port);
-                values.Add(m_Virtualization_Protocol);
-                values.Add(m_VDIBrokerType);
+                values.Add(m_IsDeviceNameNull ? null : (object)m_DeviceName);
+                values.Add(m_IsDNSFullNameNull ? null : (object)m_DNSFullName);
+                values.Add(m_IsNTDomainNameNull ? null : (object)m_NTDomainName);
+                values.Add(m_IsIPAddressNull ? null : (object)m_IPAddress);
+                values.Add(m_IsPhysicalAddressNull ? null : (object)m_PhysicalAddress);
+                values.Add(m_IsOpenPortsTCPNull ? null : (object)m_OpenPortsTCP);
+                values.Add(m_IsOpenPortsUDPNull ? null : (object)m_OpenPortsUDP);
+                values.Add(m_IsSQLDiscoveredByNull ? null : (object)m_SQLDiscoveredBy);
+                values.Add(m_IsSQLPortsNull ? null : (object)m_SQLPorts);
+                values.Add(m_IsVirtualization_NameNull ? null : (object)m_Virtualization_Name);
+                values.Add(m_IsVirtualization_PortNull ? null : (object)m_Virtualization_Port);
+                values.Add(m_IsVirtualization_ProtocolNull ? null : (object)m_Virtualization_Protocol);
+                values.Add(m_IsVDIBrokerTypeNull ? null : (object)m_VDIBrokerType);
                 values.AddRange(base.Values);
                 return values;
             }
@@ -395,7 +395,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsDeviceNameNull = value == null;
-                    if (value != null) m_DeviceName = value;
+                    m_DeviceName = value;
                 }
             }
         }
@@ -428,7 +428,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsDNSFullNameNull = value == null;
-                    if (value != null) m_DNSFullName = value;
+                    m_DNSFullName = value;
                 }
             }
         }
@@ -461,7 +461,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsNTDomainNameNull = value == null;
-                    if (value != null) m_NTDomainName = value;
+                    m_NTDomainName = value;
                 }
             }
         }
@@ -494,7 +494,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsIPAddressNull = value == null;
-                    if (value != null) m_IPAddress = value;
+                    m_IPAddress = value;
                 }
             }
         }
@@ -527,7 +527,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsPhysicalAddressNull = value == null;
-                    if (value != null) m_PhysicalAddress = value;
+                    m_PhysicalAddress = value;
                 }
             }
         }
@@ -560,7 +560,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsOpenPortsTCPNull = value == null;
-                    if (value != null) m_OpenPortsTCP = value;
+                    m_OpenPortsTCP = value;
                 }
             }
         }
@@ -593,7 +593,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsOpenPortsUDPNull = value == null;
-                    if (value != null) m_OpenPortsUDP = value;
+                    m_OpenPortsUDP = value;
                 }
             }
         }
@@ -626,7 +626,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsSQLDiscoveredByNull = value == null;
-                    if (value != null) m_SQLDiscoveredBy = value;
+                    m_SQLDiscoveredBy = value;
                 }
             }
         }
@@ -659,7 +659,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsSQLPortsNull = value == null;
-                    if (value != null) m_SQLPorts = value;
+                    m_SQLPorts = value;
                 }
             }
         }
@@ -692,7 +692,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsVirtualization_NameNull = value == null;
-                    if (value != null) m_Virtualization_Name = value;
+                    m_Virtualization_Name = value;
                 }
             }
         }
@@ -757,7 +757,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsVirtualization_ProtocolNull = value == null;
-                    if (value != null) m_Virtualization_Protocol = value;
+                    m_Virtualization_Protocol = value;
                 }
             }
         }
@@ -790,7 +790,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsVDIBrokerTypeNull = value == null;
-                    if (value != null) m_VDIBrokerType = value;
+                    m_VDIBrokerType = value;
                 }
             }
         }

@@ -228,13 +228,13 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList result = new ArrayList();
 				result.Add(m_DeviceID);
-				result.Add(m_VDIGroupName);
-				result.Add(m_VDITemplateName);
-				result.Add(m_VDISiteName);
-				result.Add(m_BrokerType);
-				result.Add(m_BrokerMachineName);
-				result.Add(m_BrokerDomainName);
-				result.Add(m_BrokerIPAddress);
+				result.Add(m_IsVDIGroupNameNull ? null : (object)m_VDIGroupName);
+				result.Add(m_IsVDITemplateNameNull ? null : (object)m_VDITemplateName);
+				result.Add(m_IsVDISiteNameNull ? null : (object)m_VDISiteName);
+				result.Add(m_IsBrokerTypeNull ? null : (object)m_BrokerType);
+				result.Add(m_IsBrokerMachineNameNull ? null : (object)m_BrokerMachineName);
+				result.Add(m_IsBrokerDomainNameNull ? null : (object)m_BrokerDomainName);
+				result.Add(m_IsBrokerIPAddressNull ? null : (object)m_BrokerIPAddress);
 				result.Add(m_IsPersistent);
 
 				result.AddRange(base.Values);
@@ -416,8 +416,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsVDIGroupNameNull = value == null;
-					if (value != null)
-						m_VDIGroupName = value;
+					m_VDIGroupName = value;
 				}
 			}
 		}
@@ -469,8 +468,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsVDITemplateNameNull = value == null;
-					if (value != null)
-						m_VDITemplateName = value;
+					m_VDITemplateName = value;
 				}
 			}
 		}
@@ -522,8 +520,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsVDISiteNameNull = value == null;
-					if (value != null)
-						m_VDISiteName = value;
+					m_VDISiteName = value;
 				}
 			}
 		}
@@ -575,8 +572,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsBrokerTypeNull = value == null;
-					if (value != null)
-						m_BrokerType = value;
+					m_BrokerType = value;
 				}
 			}
 		}
@@ -628,8 +624,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsBrokerMachineNameNull = value == null;
-					if (value != null)
-						m_BrokerMachineName = value;
+					m_BrokerMachineName = value;
 				}
 			}
 		}
@@ -681,8 +676,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsBrokerDomainNameNull = value == null;
-					if (value != null)
-						m_BrokerDomainName = value;
+					m_BrokerDomainName = value;
 				}
 			}
 		}
@@ -734,8 +728,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 
 					m_IsBrokerIPAddressNull = value == null;
-					if (value != null)
-						m_BrokerIPAddress = value;
+					m_BrokerIPAddress = value;
 				}
 			}
 		}

@@ -333,25 +333,25 @@ namespace GalveTix.Compliance.Database.API
                 values.Add(this.m_DocumentID);
                 values.Add(this.m_DocumentTypeID);
                 values.Add(this.m_DocumentName);
-                values.Add(this.m_DocumentFile);
-                values.Add(this.m_OpenWith);
+                values.Add(this.m_IsDocumentFileNull ? null : (object)this.m_DocumentFile);
+                values.Add(this.m_IsOpenWithNull ? null : (object)this.m_OpenWith);
                 values.Add(this.m_DocumentDescription);
-                values.Add(this.m_PhysicalLocation);
-                values.Add(this.m_DocumentSize);
-                values.Add(this.m_ContentType);
-                values.Add(this.m_AssetID);
-                values.Add(this.m_PurchaseOrderID);
-                values.Add(this.m_PurchaseOrderDetailID);
-                values.Add(this.m_ContractID);
-                values.Add(this.m_SoftwareLicenseID);
-                values.Add(this.m_ComplianceUserID);
+                values.Add(this.m_IsPhysicalLocationNull ? null : (object)this.m_PhysicalLocation);
+                values.Add(this.m_IsDocumentSizeNull ? null : (object)this.m_DocumentSize);
+                values.Add(this.m_IsContentTypeNull ? null : (object)this.m_ContentType);
+                values.Add(this.m_IsAssetIDNull ? null : (object)this.m_AssetID);
+                values.Add(this.m_IsPurchaseOrderIDNull ? null : (object)this.m_PurchaseOrderID);
+                values.Add(this.m_IsPurchaseOrderDetailIDNull ? null : (object)this.m_PurchaseOrderDetailID);
+                values.Add(this.m_IsContractIDNull ? null : (object)this.m_ContractID);
+                values.Add(this.m_IsSoftwareLicenseIDNull ? null : (object)this.m_SoftwareLicenseID);
+                values.Add(this.m_IsComplianceUserIDNull ? null : (object)this.m_ComplianceUserID);
                 values.Add(this.m_AttachDate);
                 values.Add(this.m_UserName);
-                values.Add(this.m_DocumentNoteID);
-                values.Add(this.m_ContractNoteID);
-                values.Add(this.m_TermAndConditionID);
-                values.Add(this.m_SecurityTypeID);
-                values.Add(this.m_FileType);
+                values.Add(this.m_IsDocumentNoteIDNull ? null : (object)this.m_DocumentNoteID);
+                values.Add(this.m_IsContractNoteIDNull ? null : (object)this.m_ContractNoteID);
+                values.Add(this.m_IsTermAndConditionIDNull ? null : (object)this.m_TermAndConditionID);
+                values.Add(this.m_IsSecurityTypeIDNull ? null : (object)this.m_SecurityTypeID);
+                values.Add(this.m_IsFileTypeNull ? null : (object)this.m_FileType);
                 values.AddRange(base.Values);
                 return values;
             }
@@ -614,7 +614,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsDocumentFileNull = value == null;
-                    if (value != null) this.m_DocumentFile = value;
+                    this.m_DocumentFile = value;
                 }
             }
         }
@@ -663,7 +663,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsOpenWithNull = value == null;
-                    if (value != null) this.m_OpenWith = value;
+                    this.m_OpenWith = value;
                 }
             }
         }
@@ -736,7 +736,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsPhysicalLocationNull = value == null;
-                    if (value != null) this.m_PhysicalLocation = value;
+                    this.m_PhysicalLocation = value;
                 }
             }
         }
@@ -836,7 +836,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsContentTypeNull = value == null;
-                    if (value != null) this.m_ContentType = value;
+                    this.m_ContentType = value;
                 }
             }
         }
@@ -1442,7 +1442,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsFileTypeNull = value == null;
-                    if (value != null) this.m_FileType = value;
+                    this.m_FileType = value;
                 }
             }
         }

@@ -216,15 +216,15 @@ namespace GalveTix.Compliance.Database.API
 				l_DatabaseObjectValues.Add(m_DocumentID );
 				l_DatabaseObjectValues.Add(m_DocumentTypeID );
 				l_DatabaseObjectValues.Add(m_DocumentName );
-				l_DatabaseObjectValues.Add(m_DocumentFile );
-				l_DatabaseObjectValues.Add(m_OpenWith );
+				l_DatabaseObjectValues.Add(m_IsDocumentFileNull ? null : (object)m_DocumentFile );
+				l_DatabaseObjectValues.Add(m_IsOpenWithNull ? null : (object)m_OpenWith );
 				l_DatabaseObjectValues.Add(m_DocumentDescription );
-				l_DatabaseObjectValues.Add(m_PhysicalLocation );
-				l_DatabaseObjectValues.Add(m_DocumentSize );
-				l_DatabaseObjectValues.Add(m_ContentType );
+				l_DatabaseObjectValues.Add(m_IsPhysicalLocationNull ? null : (object)m_PhysicalLocation );
+				l_DatabaseObjectValues.Add(m_IsDocumentSizeNull ? null : (object)m_DocumentSize );
+				l_DatabaseObjectValues.Add(m_IsContentTypeNull ? null : (object)m_ContentType );
 				l_DatabaseObjectValues.Add(m_UserName );
 				l_DatabaseObjectValues.Add(m_AttachDate );
-				l_DatabaseObjectValues.Add(m_FileType );
+				l_DatabaseObjectValues.Add(m_IsFileTypeNull ? null : (object)m_FileType );
 				l_DatabaseObjectValues.AddRange(base.Values);
 				return l_DatabaseObjectValues;
 			}
@@ -407,7 +407,7 @@ namespace GalveTix.Compliance.Database.API
 					// allowed SQL NULL/NOT NULL range is:
 					//    ( len() <= 2147483647 ) OR (value is NULL)
 					m_IsDocumentFileNull = (null == value);
-					if (null != value) m_DocumentFile = (byte[]) value;
+					m_DocumentFile = (byte[]) value;
 				}
 			}
 		}
@@ -452,7 +452,7 @@ namespace GalveTix.Compliance.Database.API
 					// allowed SQL NULL/NOT NULL range is:
 					//    ( len() <= 500 ) OR (value is NULL)
 					m_IsOpenWithNull = (null == value);
-					if (null != value) m_OpenWith = (string) value;
+					m_OpenWith = (string) value;
 				}
 			}
 		}
@@ -519,7 +519,7 @@ namespace GalveTix.Compliance.Database.API
 					// allowed SQL NULL/NOT NULL range is:
 					//    ( len() <= 500 ) OR (value is NULL)
 					m_IsPhysicalLocationNull = (null == value);
-					if (null != value) m_PhysicalLocation = (string) value;
+					m_PhysicalLocation = (string) value;
 				}
 			}
 		}
@@ -611,7 +611,7 @@ namespace GalveTix.Compliance.Database.API
 					// allowed SQL NULL/NOT NULL range is:
 					//    ( len() <= 256 ) OR (value is NULL)
 					m_IsContentTypeNull = (null == value);
-					if (null != value) m_ContentType = (string) value;
+					m_ContentType = (string) value;
 				}
 			}
 		}
@@ -699,7 +699,7 @@ namespace GalveTix.Compliance.Database.API
 					// allowed SQL NULL/NOT NULL range is:
 					//    ( len() <= 20 ) OR (value is NULL)
 					m_IsFileTypeNull = (null == value);
-					if (null != value) m_FileType = (string) value;
+					m_FileType = (string) value;
 				}
 			}
 		}

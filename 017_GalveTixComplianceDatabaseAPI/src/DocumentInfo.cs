@@ -393,22 +393,22 @@ namespace GalveTix.Compliance.Database.API
 				l_Values.Add(m_DocumentTypeResourceName);
 				l_Values.Add(m_DocumentTypeDefaultValue);
 				l_Values.Add(m_DocumentName);
-				l_Values.Add(m_DocumentPath);
+				l_Values.Add(m_IsDocumentPathNull ? null : (object)m_DocumentPath);
 				l_Values.Add(m_DocumentDescription);
-				l_Values.Add(m_PhysicalLocation);
-				l_Values.Add(m_OpenWith);
-				l_Values.Add(m_DocumentSize);
-				l_Values.Add(m_ContentType);
-				l_Values.Add(m_AssetID);
-				l_Values.Add(m_PurchaseOrderID);
-				l_Values.Add(m_PurchaseOrderDetailID);
-				l_Values.Add(m_ContractID);
-				l_Values.Add(m_ContractNo);
-				l_Values.Add(m_ContractStatusID);
-				l_Values.Add(m_SoftwareLicenseID);
-				l_Values.Add(m_ComplianceUserID);
-				l_Values.Add(m_ContractNoteID);
-				l_Values.Add(m_DocumentNoteID);
+				l_Values.Add(m_IsPhysicalLocationNull ? null : (object)m_PhysicalLocation);
+				l_Values.Add(m_IsOpenWithNull ? null : (object)m_OpenWith);
+				l_Values.Add(m_IsDocumentSizeNull ? null : (object)m_DocumentSize);
+				l_Values.Add(m_IsContentTypeNull ? null : (object)m_ContentType);
+				l_Values.Add(m_IsAssetIDNull ? null : (object)m_AssetID);
+				l_Values.Add(m_IsPurchaseOrderIDNull ? null : (object)m_PurchaseOrderID);
+				l_Values.Add(m_IsPurchaseOrderDetailIDNull ? null : (object)m_PurchaseOrderDetailID);
+				l_Values.Add(m_IsContractIDNull ? null : (object)m_ContractID);
+				l_Values.Add(m_IsContractNoNull ? null : (object)m_ContractNo);
+				l_Values.Add(m_IsContractStatusIDNull ? null : (object)m_ContractStatusID);
+				l_Values.Add(m_IsSoftwareLicenseIDNull ? null : (object)m_SoftwareLicenseID);
+				l_Values.Add(m_IsComplianceUserIDNull ? null : (object)m_ComplianceUserID);
+				l_Values.Add(m_IsContractNoteIDNull ? null : (object)m_ContractNoteID);
+				l_Values.Add(m_IsDocumentNoteIDNull ? null : (object)m_DocumentNoteID);
 				l_Values.Add(m_AttachDate);
 				l_Values.Add(m_UserName);
 				l_Values.AddRange(base.Values);
@@ -875,8 +875,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
 					m_IsDocumentPathNull = value == null;
-                    if (value != null)
-                        m_DocumentPath = value;
+                    m_DocumentPath = value;
                 }
             }
         }
@@ -969,8 +968,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
 					m_IsPhysicalLocationNull = value == null;
-                    if (value != null)
-                        m_PhysicalLocation = value;
+                    m_PhysicalLocation = value;
                 }
             }
         }
@@ -1025,8 +1023,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
 					m_IsOpenWithNull = value == null;
-                    if (value != null)
-                        m_OpenWith = value;
+                    m_OpenWith = value;
                 }
             }
         }
@@ -1130,8 +1127,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
 					m_IsContentTypeNull = value == null;
-                    if (value != null)
-                        m_ContentType = value;
+                    m_ContentType = value;
                 }
             }
         }
@@ -1382,8 +1378,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
 					m_IsContractNoNull = value == null;
-                    if (value != null)
-                        m_ContractNo = value;
+                    m_ContractNo = value;
                 }
             }
         }

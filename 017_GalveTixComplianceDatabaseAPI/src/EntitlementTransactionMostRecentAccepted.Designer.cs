@@ -355,22 +355,22 @@ namespace GalveTix.Compliance.Database.API
             {
                 ArrayList al = new ArrayList();
                 al.Add(m_EntitlementTransactionID);
-                al.Add(m_EntitlementRecommendationID);
-                al.Add(m_SoftwareLicenseID);
-                al.Add(m_LicenseTypeID);
-                al.Add(m_PurchaseOrderDetailID);
-                al.Add(m_Adjustment);
-                al.Add(m_EntitlementTransactionTypeID);
-                al.Add(m_EntitlementRecommendationStateID);
-                al.Add(m_TransactionUser);
-                al.Add(m_TransactionDate);
-                al.Add(m_PreviousMaintenanceDefinition);
-                al.Add(m_PreviousMaintenanceContractID);
+                al.Add(m_IsEntitlementRecommendationIDNull ? null : (object)m_EntitlementRecommendationID);
+                al.Add(m_IsSoftwareLicenseIDNull ? null : (object)m_SoftwareLicenseID);
+                al.Add(m_IsLicenseTypeIDNull ? null : (object)m_LicenseTypeID);
+                al.Add(m_IsPurchaseOrderDetailIDNull ? null : (object)m_PurchaseOrderDetailID);
+                al.Add(m_IsAdjustmentNull ? null : (object)m_Adjustment);
+                al.Add(m_IsEntitlementTransactionTypeIDNull ? null : (object)m_EntitlementTransactionTypeID);
+                al.Add(m_IsEntitlementRecommendationStateIDNull ? null : (object)m_EntitlementRecommendationStateID);
+                al.Add(m_IsTransactionUserNull ? null : (object)m_TransactionUser);
+                al.Add(m_IsTransactionDateNull ? null : (object)m_TransactionDate);
+                al.Add(m_IsPreviousMaintenanceDefinitionNull ? null : (object)m_PreviousMaintenanceDefinition);
+                al.Add(m_IsPreviousMaintenanceContractIDNull ? null : (object)m_PreviousMaintenanceContractID);
                 al.Add(m_PurchaseOrderID);
-                al.Add(m_BusinessUnitID);
-                al.Add(m_CostCenterID);
-                al.Add(m_LocationID);
-                al.Add(m_LicensePartNo);
+                al.Add(m_IsBusinessUnitIDNull ? null : (object)m_BusinessUnitID);
+                al.Add(m_IsCostCenterIDNull ? null : (object)m_CostCenterID);
+                al.Add(m_IsLocationIDNull ? null : (object)m_LocationID);
+                al.Add(m_IsLicensePartNoNull ? null : (object)m_LicensePartNo);
                 al.Add(m_ItemDescription);
                 al.AddRange(base.Values);
                 return al;
@@ -1065,10 +1065,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsTransactionUserNull = (value == null);
-                    if (value != null)
-                    {
-                        m_TransactionUser = value;
-                    }
+                    m_TransactionUser = value;
                 }
             }
         }
@@ -1179,10 +1176,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsPreviousMaintenanceDefinitionNull = (value == null);
-                    if (value != null)
-                    {
-                        m_PreviousMaintenanceDefinition = value;
-                    }
+                    m_PreviousMaintenanceDefinition = value;
                 }
             }
         }
@@ -1313,10 +1307,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsBusinessUnitIDNull = (value == null);
-                    if (value != null)
-                    {
-                        m_BusinessUnitID = value;
-                    }
+                    m_BusinessUnitID = value;
                 }
             }
         }
@@ -1369,10 +1360,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsCostCenterIDNull = (value == null);
-                    if (value != null)
-                    {
-                        m_CostCenterID = value;
-                    }
+                    m_CostCenterID = value;
                 }
             }
         }
@@ -1425,10 +1413,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsLocationIDNull = (value == null);
-                    if (value != null)
-                    {
-                        m_LocationID = value;
-                    }
+                    m_LocationID = value;
                 }
             }
         }
@@ -1481,10 +1466,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsLicensePartNoNull = (value == null);
-                    if (value != null)
-                    {
-                        m_LicensePartNo = value;
-                    }
+                    m_LicensePartNo = value;
                 }
             }
         }

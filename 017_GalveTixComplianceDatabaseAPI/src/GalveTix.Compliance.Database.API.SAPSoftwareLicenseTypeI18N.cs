@@ -131,7 +131,7 @@ using System.ComponentModel;
 			{ 
 				ArrayList values = new ArrayList();
 				values.Add( m_SAPSoftwareLicenseTypeID );
-				values.Add( m_DescriptionResourceName );
+				values.Add( m_IsDescriptionResourceNameNull ? null : (object)m_DescriptionResourceName );
 				values.Add( m_DescriptionDefaultValue );
 				values.AddRange( base.Values );
 				return values;
@@ -237,7 +237,7 @@ using System.ComponentModel;
 			
 				m_IsDescriptionResourceNameNull = ( value == null ); // must be placed here or doesn't work
 				// only change value if not null
-				if( value != null ) m_DescriptionResourceName = value;
+				m_DescriptionResourceName = value;
 			}
 		}
 

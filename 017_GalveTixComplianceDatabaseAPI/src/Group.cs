@@ -148,7 +148,7 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList l_Values = new ArrayList();
 				l_Values.Add(m_GroupID);
-				l_Values.Add(m_GroupCN);
+				l_Values.Add(m_IsGroupCNNull ? null : (object)m_GroupCN);
 				l_Values.AddRange(base.Values);
 				return l_Values;
 			}
@@ -246,8 +246,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsGroupCNNull = value == null;
-					if (value != null)
-						m_GroupCN = value;
+					m_GroupCN = value;
 				}
 			}
 		}

@@ -472,9 +472,8 @@ namespace GalveTix.Compliance.Database.API
 		{
 			get
 			{
-				// Holds the raw backing fields, not the flag-aware values. A null ContactID,
-				// ManagerID or TreeLevel appears here as its last int rather than null, so use the
-				// indexer when null matters.
+				// A null ContactID, ManagerID or TreeLevel is added as null, as the indexer returns
+				// it, not as its last int.
 				ArrayList l_Collection = new ArrayList();
 				l_Collection.Add(m_GroupID);
 				l_Collection.Add(m_GroupTypeID);
@@ -482,24 +481,24 @@ namespace GalveTix.Compliance.Database.API
 				l_Collection.Add(m_Path);
 				l_Collection.Add(m_NextChild);
 				l_Collection.Add(m_GroupExID);
-				l_Collection.Add(m_BusinessPhoneNumber);
-				l_Collection.Add(m_FaxPhoneNumber);
-				l_Collection.Add(m_Address_Street);
-				l_Collection.Add(m_Address_City);
-				l_Collection.Add(m_Address_State);
-				l_Collection.Add(m_Address_ZIP);
-				l_Collection.Add(m_Address_Country);
-				l_Collection.Add(m_Email);
-				l_Collection.Add(m_Comments);
+				l_Collection.Add(m_IsBusinessPhoneNumberNull ? null : (object)m_BusinessPhoneNumber);
+				l_Collection.Add(m_IsFaxPhoneNumberNull ? null : (object)m_FaxPhoneNumber);
+				l_Collection.Add(m_IsAddress_StreetNull ? null : (object)m_Address_Street);
+				l_Collection.Add(m_IsAddress_CityNull ? null : (object)m_Address_City);
+				l_Collection.Add(m_IsAddress_StateNull ? null : (object)m_Address_State);
+				l_Collection.Add(m_IsAddress_ZIPNull ? null : (object)m_Address_ZIP);
+				l_Collection.Add(m_IsAddress_CountryNull ? null : (object)m_Address_Country);
+				l_Collection.Add(m_IsEmailNull ? null : (object)m_Email);
+				l_Collection.Add(m_IsCommentsNull ? null : (object)m_Comments);
 				l_Collection.Add(m_IsStockLocation);
-				l_Collection.Add(m_ContactID);
-				l_Collection.Add(m_ManagerID);
-				l_Collection.Add(m_GroupCN);
-				l_Collection.Add(m_NameResourceName);
-				l_Collection.Add(m_DescriptionResourceName);
-				l_Collection.Add(m_ParentGroupExID);
-				l_Collection.Add(m_TreeLevel);
-				l_Collection.Add(m_TreePath);
+				l_Collection.Add(m_IsContactIDNull ? null : (object)m_ContactID);
+				l_Collection.Add(m_IsManagerIDNull ? null : (object)m_ManagerID);
+				l_Collection.Add(m_IsGroupCNNull ? null : (object)m_GroupCN);
+				l_Collection.Add(m_IsNameResourceNameNull ? null : (object)m_NameResourceName);
+				l_Collection.Add(m_IsDescriptionResourceNameNull ? null : (object)m_DescriptionResourceName);
+				l_Collection.Add(m_IsParentGroupExIDNull ? null : (object)m_ParentGroupExID);
+				l_Collection.Add(m_IsTreeLevelNull ? null : (object)m_TreeLevel);
+				l_Collection.Add(m_IsTreePathNull ? null : (object)m_TreePath);
 				l_Collection.Add(m_IsShared);
 				l_Collection.AddRange(base.Values);
 				return l_Collection;
@@ -964,13 +963,10 @@ namespace GalveTix.Compliance.Database.API
 				if(BusinessPhoneNumberNullable != value)
 				{
 					SaveOriginal();
-					// A null value only raises the flag and leaves m_BusinessPhoneNumber as it is;
-					// no length check is made on this path.
+					// A null value raises the flag and clears m_BusinessPhoneNumber; no length check
+					// is made on this path.
 					m_IsBusinessPhoneNumberNull = value == null;
-					if(value != null)
-					{
-						m_BusinessPhoneNumber = value;
-					}
+					m_BusinessPhoneNumber = value;
 				}
 			}
 			get
@@ -1012,10 +1008,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsFaxPhoneNumberNull = value == null;
-					if(value != null)
-					{
-						m_FaxPhoneNumber = value;
-					}
+					m_FaxPhoneNumber = value;
 				}
 			}
 			get
@@ -1057,10 +1050,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsAddress_StreetNull = value == null;
-					if(value != null)
-					{
-						m_Address_Street = value;
-					}
+					m_Address_Street = value;
 				}
 			}
 			get
@@ -1102,10 +1092,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsAddress_CityNull = value == null;
-					if(value != null)
-					{
-						m_Address_City = value;
-					}
+					m_Address_City = value;
 				}
 			}
 			get
@@ -1147,10 +1134,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsAddress_StateNull = value == null;
-					if(value != null)
-					{
-						m_Address_State = value;
-					}
+					m_Address_State = value;
 				}
 			}
 			get
@@ -1192,10 +1176,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsAddress_ZIPNull = value == null;
-					if(value != null)
-					{
-						m_Address_ZIP = value;
-					}
+					m_Address_ZIP = value;
 				}
 			}
 			get
@@ -1237,10 +1218,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsAddress_CountryNull = value == null;
-					if(value != null)
-					{
-						m_Address_Country = value;
-					}
+					m_Address_Country = value;
 				}
 			}
 			get
@@ -1282,10 +1260,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsEmailNull = value == null;
-					if(value != null)
-					{
-						m_Email = value;
-					}
+					m_Email = value;
 				}
 			}
 			get
@@ -1327,10 +1302,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCommentsNull = value == null;
-					if(value != null)
-					{
-						m_Comments = value;
-					}
+					m_Comments = value;
 				}
 			}
 			get
@@ -1483,10 +1455,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsGroupCNNull = value == null;
-					if(value != null)
-					{
-						m_GroupCN = value;
-					}
+					m_GroupCN = value;
 				}
 			}
 			get
@@ -1528,10 +1497,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsNameResourceNameNull = value == null;
-					if(value != null)
-					{
-						m_NameResourceName = value;
-					}
+					m_NameResourceName = value;
 				}
 			}
 			get
@@ -1573,10 +1539,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsDescriptionResourceNameNull = value == null;
-					if(value != null)
-					{
-						m_DescriptionResourceName = value;
-					}
+					m_DescriptionResourceName = value;
 				}
 			}
 			get
@@ -1624,10 +1587,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsParentGroupExIDNull = value == null;
-					if(value != null)
-					{
-						m_ParentGroupExID = value;
-					}
+					m_ParentGroupExID = value;
 				}
 			}
 			get
@@ -1716,10 +1676,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsTreePathNull = value == null;
-					if(value != null)
-					{
-						m_TreePath = value;
-					}
+					m_TreePath = value;
 				}
 			}
 			get

@@ -304,21 +304,21 @@ namespace GalveTix.Compliance.Database.API
 				values.Add(this.m_TargetTypeName);
 				values.Add(this.m_TargetID);
 				values.Add(this.m_Name);
-				values.Add(this.m_Comment);
-				values.Add(this.m_ResourceString);
-				values.Add(this.m_DefaultValue);
-				values.Add(this.m_RelationTypeID);
-				values.Add(this.m_Location);
-				values.Add(this.m_LocationID);
-				values.Add(this.m_Department);
-				values.Add(this.m_DepartmentID);
-				values.Add(this.m_CostCenter);
-				values.Add(this.m_CostCenterID);
-				values.Add(this.m_Category);
-				values.Add(this.m_CategoryID);
-				values.Add(this.m_Role);
-				values.Add(this.m_RoleID);
-				values.Add(this.m_RootID);
+				values.Add(this.m_IsCommentNull ? null : (object)this.m_Comment);
+				values.Add(this.m_IsResourceStringNull ? null : (object)this.m_ResourceString);
+				values.Add(this.m_IsDefaultValueNull ? null : (object)this.m_DefaultValue);
+				values.Add(this.m_IsRelationTypeIDNull ? null : (object)this.m_RelationTypeID);
+				values.Add(this.m_IsLocationNull ? null : (object)this.m_Location);
+				values.Add(this.m_IsLocationIDNull ? null : (object)this.m_LocationID);
+				values.Add(this.m_IsDepartmentNull ? null : (object)this.m_Department);
+				values.Add(this.m_IsDepartmentIDNull ? null : (object)this.m_DepartmentID);
+				values.Add(this.m_IsCostCenterNull ? null : (object)this.m_CostCenter);
+				values.Add(this.m_IsCostCenterIDNull ? null : (object)this.m_CostCenterID);
+				values.Add(this.m_IsCategoryNull ? null : (object)this.m_Category);
+				values.Add(this.m_IsCategoryIDNull ? null : (object)this.m_CategoryID);
+				values.Add(this.m_IsRoleNull ? null : (object)this.m_Role);
+				values.Add(this.m_IsRoleIDNull ? null : (object)this.m_RoleID);
+				values.Add(this.m_IsRootIDNull ? null : (object)this.m_RootID);
 				values.AddRange(base.Values);
 				return values;
 			}
@@ -713,10 +713,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCommentNull = value == null;
-					if ( value != null )
-					{
-						m_Comment = (string)value;
-					}
+					m_Comment = (string)value;
 				}
 			}
 		}
@@ -783,10 +780,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsResourceStringNull = value == null;
-					if ( value != null )
-					{
-						m_ResourceString = (string)value;
-					}
+					m_ResourceString = (string)value;
 				}
 			}
 		}
@@ -853,10 +847,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsDefaultValueNull = value == null;
-					if ( value != null )
-					{
-						m_DefaultValue = (string)value;
-					}
+					m_DefaultValue = (string)value;
 				}
 			}
 		}
@@ -984,10 +975,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsLocationNull = value == null;
-					if ( value != null )
-					{
-						m_Location = (string)value;
-					}
+					m_Location = (string)value;
 				}
 			}
 		}
@@ -1115,10 +1103,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsDepartmentNull = value == null;
-					if ( value != null )
-					{
-						m_Department = (string)value;
-					}
+					m_Department = (string)value;
 				}
 			}
 		}
@@ -1246,10 +1231,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCostCenterNull = value == null;
-					if ( value != null )
-					{
-						m_CostCenter = (string)value;
-					}
+					m_CostCenter = (string)value;
 				}
 			}
 		}
@@ -1377,10 +1359,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCategoryNull = value == null;
-					if ( value != null )
-					{
-						m_Category = (string)value;
-					}
+					m_Category = (string)value;
 				}
 			}
 		}
@@ -1508,10 +1487,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsRoleNull = value == null;
-					if ( value != null )
-					{
-						m_Role = (string)value;
-					}
+					m_Role = (string)value;
 				}
 			}
 		}

@@ -168,7 +168,7 @@ namespace GalveTix.Compliance.Database.API
 
                 alValues.Add(m_InstallerEvidenceID);
                 alValues.Add(m_ComplianceComputerID);
-                alValues.Add(m_InstanceName);
+                alValues.Add(m_IsInstanceNameNull ? null : (object)m_InstanceName);
                 alValues.Add(m_AttributeID);
                 alValues.Add(m_Value);
 
@@ -298,10 +298,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsInstanceNameNull = (value == null);
-                    if (value != null)
-                    {
-                        m_InstanceName = value;
-                    }
+                    m_InstanceName = value;
                 }
             }
         }

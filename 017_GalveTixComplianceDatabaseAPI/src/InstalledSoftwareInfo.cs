@@ -361,22 +361,22 @@ namespace GalveTix.Compliance.Database.API
 				temp.Add(m_InstalledSoftwareID);
 				temp.Add(m_ComplianceComputerID);
 				temp.Add(m_SoftwareTitleID);
-				temp.Add(m_IsUsed);
-				temp.Add(m_SoftwareLicenseID);
-				temp.Add(m_SoftwareLicenseAllocationID);
+				temp.Add(m_IsIsUsedNull ? null : (object)m_IsUsed);
+				temp.Add(m_IsSoftwareLicenseIDNull ? null : (object)m_SoftwareLicenseID);
+				temp.Add(m_IsSoftwareLicenseAllocationIDNull ? null : (object)m_SoftwareLicenseAllocationID);
 				temp.Add(m_ComputerName);
 				temp.Add(m_DomainName);
-				temp.Add(m_AssignedUser);
-				temp.Add(m_CalculatedUser);
+				temp.Add(m_IsAssignedUserNull ? null : (object)m_AssignedUser);
+				temp.Add(m_IsCalculatedUserNull ? null : (object)m_CalculatedUser);
 				temp.Add(m_SoftwareTitleName);
 				temp.Add(m_SoftwareTitleVersion);
-				temp.Add(m_LicenseName);
-				temp.Add(m_InstanceName);
+				temp.Add(m_IsLicenseNameNull ? null : (object)m_LicenseName);
+				temp.Add(m_IsInstanceNameNull ? null : (object)m_InstanceName);
 				temp.Add(m_IsLicensable);
-				temp.Add(m_DiscoveryDate);
-				temp.Add(m_LastUsedDate);
-				temp.Add(m_InstanceID);
-				temp.Add(m_InstanceTypeID);
+				temp.Add(m_IsDiscoveryDateNull ? null : (object)m_DiscoveryDate);
+				temp.Add(m_IsLastUsedDateNull ? null : (object)m_LastUsedDate);
+				temp.Add(m_IsInstanceIDNull ? null : (object)m_InstanceID);
+				temp.Add(m_IsInstanceTypeIDNull ? null : (object)m_InstanceTypeID);
 				temp.AddRange(base.Values);
 
 
@@ -687,10 +687,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsAssignedUserNull = (value == null);
-					if (value != null)
-					{
-						m_AssignedUser = value;
-					}
+					m_AssignedUser = value;
 				}
 			}
 		}
@@ -729,10 +726,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCalculatedUserNull = (value == null);
-					if (value != null)
-					{
-						m_CalculatedUser = value;
-					}
+					m_CalculatedUser = value;
 				}
 			}
 		}
@@ -801,10 +795,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsLicenseNameNull = (value == null);
-					if (value != null)
-					{
-						m_LicenseName = value;
-					}
+					m_LicenseName = value;
 				}
 			}
 		}
@@ -843,10 +834,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsInstanceNameNull = (value == null);
-					if (value != null)
-					{
-						m_InstanceName = value;
-					}
+					m_InstanceName = value;
 				}
 			}
 		}

@@ -233,19 +233,18 @@ namespace GalveTix.Compliance.Database.API
 			get
 			{
 				ArrayList l_Result = new ArrayList();
-				// Values come from the backing fields and ignore the null flags, so a null field
-				// shows its hidden number or default date. Pair it with the null flags, or use the
-				// indexer, to get real nulls.
+				// Values come from the backing fields, but a field whose null flag is set is added
+				// as null, as the indexer gives it.
 				l_Result.Add(this.m_InstalledSoftwareUsageID);
-				l_Result.Add(this.m_ComplianceUserID);
-				l_Result.Add(this.m_SoftwareLicenseID);
-				l_Result.Add(this.m_SoftwareLicenseAllocationID);
+				l_Result.Add(this.m_IsComplianceUserIDNull ? null : (object)this.m_ComplianceUserID);
+				l_Result.Add(this.m_IsSoftwareLicenseIDNull ? null : (object)this.m_SoftwareLicenseID);
+				l_Result.Add(this.m_IsSoftwareLicenseAllocationIDNull ? null : (object)this.m_SoftwareLicenseAllocationID);
 				l_Result.Add(this.m_IsLicensed);
 				l_Result.Add(this.m_UsageSessions);
 				l_Result.Add(this.m_UsageActiveTime);
 				l_Result.Add(this.m_ComplianceComputerID);
 				l_Result.Add(this.m_SoftwareTitleID);
-				l_Result.Add(this.m_LastUsedDate);
+				l_Result.Add(this.m_IsLastUsedDateNull ? null : (object)this.m_LastUsedDate);
 				l_Result.Add(this.m_AccessModeID);
 				l_Result.AddRange(base.Values);
 				return l_Result;
@@ -584,10 +583,10 @@ namespace GalveTix.Compliance.Database.API
 		[XmlAttribute(), DevExpress.Xpo.PersistentAliasAttribute("LastUsedDateNullable")]
 		public System.DateTime LastUsedDate
 		{
-			// While the null flag is set this getter returns the current clock time, so two reads
-			// can differ and the value never matches what is stored. Read LastUsedDateNullable or
+			// While the null flag is set this getter returns DateTime.MinValue, so that value here
+			// cannot be told apart from a stored one. Read LastUsedDateNullable or
 			// IsLastUsedDateNull to tell a real date from an absent one.
-			get { return this.m_IsLastUsedDateNull ? System.DateTime.Now : this.m_LastUsedDate; }
+			get { return this.m_IsLastUsedDateNull ? System.DateTime.MinValue : this.m_LastUsedDate; }
 			set
 			{
 				// The null flag counts as a change, so assigning a date equal to the hidden stored

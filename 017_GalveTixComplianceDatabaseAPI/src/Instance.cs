@@ -293,10 +293,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsInstanceNameNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_InstanceName = value;
-                    }
+                    this.m_InstanceName = value;
                 }
             }
         }
@@ -346,10 +343,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsSerialNoNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_SerialNo = value;
-                    }
+                    this.m_SerialNo = value;
                 }
             }
         }
@@ -399,10 +393,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsInstallationPathNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_InstallationPath = value;
-                    }
+                    this.m_InstallationPath = value;
                 }
             }
         }
@@ -452,10 +443,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsBusinessApplicationNameNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_BusinessApplicationName = value;
-                    }
+                    this.m_BusinessApplicationName = value;
                 }
             }
         }
@@ -802,10 +790,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsUpdatedUserNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_UpdatedUser = value;
-                    }
+                    this.m_UpdatedUser = value;
                 }
             }
         }
@@ -1305,26 +1290,26 @@ namespace GalveTix.Compliance.Database.API
             {
                 ArrayList values = new ArrayList();
                 values.Add(this.m_InstanceID);
-                values.Add(this.m_ParentInstanceID);
-                values.Add(this.m_InstalledSoftwareID);
+                values.Add(this.m_IsParentInstanceIDNull ? null : (object)this.m_ParentInstanceID);
+                values.Add(this.m_IsInstalledSoftwareIDNull ? null : (object)this.m_InstalledSoftwareID);
                 values.Add(this.m_InstanceTypeID);
                 values.Add(this.m_ComplianceComputerID);
                 values.Add(this.m_SoftwareTitleID);
-                values.Add(this.m_InstanceName);
-                values.Add(this.m_SerialNo);
-                values.Add(this.m_InstallationPath);
-                values.Add(this.m_BusinessApplicationName);
+                values.Add(this.m_IsInstanceNameNull ? null : (object)this.m_InstanceName);
+                values.Add(this.m_IsSerialNoNull ? null : (object)this.m_SerialNo);
+                values.Add(this.m_IsInstallationPathNull ? null : (object)this.m_InstallationPath);
+                values.Add(this.m_IsBusinessApplicationNameNull ? null : (object)this.m_BusinessApplicationName);
                 values.Add(this.m_IsLicensable);
                 values.Add(this.m_IsLicensableForLicenseRec);
                 values.Add(this.m_NeverDelete);
-                values.Add(this.m_SoftwareLicenseID);
+                values.Add(this.m_IsSoftwareLicenseIDNull ? null : (object)this.m_SoftwareLicenseID);
                 values.Add(this.m_UsedInInventory);
-                values.Add(this.m_UsedOverride);
+                values.Add(this.m_IsUsedOverrideNull ? null : (object)this.m_UsedOverride);
                 values.Add(this.m_InventorySourceTypeID);
-                values.Add(this.m_AuditEvidenceDate);
+                values.Add(this.m_IsAuditEvidenceDateNull ? null : (object)this.m_AuditEvidenceDate);
                 values.Add(this.m_CreationUser);
                 values.Add(this.m_CreationDate);
-                values.Add(this.m_UpdatedUser);
+                values.Add(this.m_IsUpdatedUserNull ? null : (object)this.m_UpdatedUser);
                 values.Add(this.m_UpdatedDate);
                 values.AddRange(base.Values);
                 return values;

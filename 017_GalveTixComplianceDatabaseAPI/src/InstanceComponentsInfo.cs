@@ -173,15 +173,15 @@ namespace GalveTix.Compliance.Database.API
                 list.Add(m_InstanceID);
                 list.Add(m_InstanceSoftwareTitleID);
                 list.Add(m_SoftwareTitleID);
-                list.Add(m_LicenseID);
+                list.Add(m_IsLicenseIDNull ? null : (object)m_LicenseID);
                 list.Add(m_ComponentName);
-                list.Add(m_isPurchased);
+                list.Add(m_IsisPurchasedNull ? null : (object)m_isPurchased);
                 list.Add(m_isInstalled);
-                list.Add(m_isUsed);
+                list.Add(m_IsisUsedNull ? null : (object)m_isUsed);
                 list.Add(m_UsedInInventory);
-                list.Add(m_UsedOverride);
+                list.Add(m_IsUsedOverrideNull ? null : (object)m_UsedOverride);
                 list.Add(m_isLicensable);
-                list.Add(m_UsageSource);
+                list.Add(m_IsUsageSourceNull ? null : (object)m_UsageSource);
                 list.AddRange(base.Values);
                 return list;
             }
@@ -339,7 +339,7 @@ namespace GalveTix.Compliance.Database.API
                 if (isPurchasedNullable != value) {
                     SaveOriginal();
                     m_IsisPurchasedNull = (value == null);
-                    if (value != null) m_isPurchased = value;
+                    m_isPurchased = value;
                 }
             }
         }
@@ -381,7 +381,7 @@ namespace GalveTix.Compliance.Database.API
                 if (isUsedNullable != value) {
                     SaveOriginal();
                     m_IsisUsedNull = (value == null);
-                    if (value != null) m_isUsed = value;
+                    m_isUsed = value;
                 }
             }
         }
@@ -461,7 +461,7 @@ namespace GalveTix.Compliance.Database.API
                 if (UsageSourceNullable != value) {
                     SaveOriginal();
                     m_IsUsageSourceNull = (value == null);
-                    if (value != null) m_UsageSource = value;
+                    m_UsageSource = value;
                 }
             }
         }

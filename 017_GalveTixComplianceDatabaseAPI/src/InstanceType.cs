@@ -162,7 +162,7 @@ namespace GalveTix.Compliance.Database.API
 				list.Add(m_InstanceTypeID);
 				list.Add(m_ResourceName);
 				list.Add(m_DefaultValue);
-				list.Add(m_XMLFile);
+				list.Add(m_IsXMLFileNull ? null : (object)m_XMLFile);
 				list.AddRange(base.Values);
 				return list;
 			}
@@ -294,7 +294,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsXMLFileNull = (value == null);
-					if (value != null) m_XMLFile = value;
+					m_XMLFile = value;
 				}
 			}
 		}

@@ -263,13 +263,12 @@ namespace GalveTix.Compliance.Database.API
                 list.Add(m_InstanceID);
                 list.Add(m_LicenseUserID);
                 list.Add(m_Quantity);
-                // Raw member values are listed, so a null date field appears here as its stored
-                // DateTime, not as null; use the indexer to see nulls.
-                list.Add(m_AccountStatus);
-                list.Add(m_CreationDate);
-                list.Add(m_LastLogonDate);
-                list.Add(m_DefaultTablespace);
-                list.Add(m_TempTablespace);
+                // A null date field is added as null, as the indexer returns it.
+                list.Add(m_IsAccountStatusNull ? null : (object)m_AccountStatus);
+                list.Add(m_IsCreationDateNull ? null : (object)m_CreationDate);
+                list.Add(m_IsLastLogonDateNull ? null : (object)m_LastLogonDate);
+                list.Add(m_IsDefaultTablespaceNull ? null : (object)m_DefaultTablespace);
+                list.Add(m_IsTempTablespaceNull ? null : (object)m_TempTablespace);
                 list.Add(m_IsManualUser);
                 list.AddRange(base.Values);
                 return list;
@@ -491,12 +490,8 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsAccountStatusNull = (value == null);
-                    // Null only sets the flag; the previous member value is left in place but
-                    // hidden by the getter.
-                    if (value != null)
-                    {
-                        m_AccountStatus = value;
-                    }
+                    // Null sets the flag and clears the member value.
+                    m_AccountStatus = value;
                 }
             }
         }
@@ -642,10 +637,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsDefaultTablespaceNull = (value == null);
-                    if (value != null)
-                    {
-                        m_DefaultTablespace = value;
-                    }
+                    m_DefaultTablespace = value;
                 }
             }
         }
@@ -689,10 +681,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsTempTablespaceNull = (value == null);
-                    if (value != null)
-                    {
-                        m_TempTablespace = value;
-                    }
+                    m_TempTablespace = value;
                 }
             }
         }

@@ -162,12 +162,11 @@ fields.AddRange(base.UserFields);
 		public override ICollection Values {
 			get {
 				ArrayList values = new ArrayList();
-				// The raw m_Description is added here, so a description flagged as null may still
-				// show its old text.
+				// A description flagged as null is added as null, never as its old text.
 				values.Add(m_InstanceID);
 				values.Add(m_LicenseUserID);
 				values.Add(m_LicenseUserLogin);
-				values.Add(m_Description);
+				values.Add(m_IsDescriptionNull ? null : (object)m_Description);
 values.Add(m_Quantity);
 values.Add(m_IsManualUser);
 values.AddRange(base.Values);
@@ -375,14 +374,11 @@ values.AddRange(base.Values);
 			}
 			set {
 				// The comparison goes through the getter, so a description flagged as null
-				// compares as null even while old text is still stored. Assigning null only raises
-				// the flag and leaves m_Description as it was; the getter hides that text.
+				// compares as null. Assigning null raises the flag and clears m_Description.
 				if (DescriptionNullable != value) {
 					SaveOriginal();
 					m_IsDescriptionNull = (value == null);
-					if (value != null) {
-						m_Description = value;
-					}
+					m_Description = value;
 				}
 			}
 		}

@@ -125,8 +125,8 @@ public class LicenseSimulation : DatabaseObject, ICloneable
             values.Add(m_LicenseSimulationScenarioID);
             values.Add(m_LastModified);
             values.Add(m_ComplianceOperatorID);
-            values.Add(m_DisplayName);
-            values.Add(m_DisplayRateID);
+            values.Add(m_IsDisplayNameNull ? null : (object)m_DisplayName);
+            values.Add(m_IsDisplayRateIDNull ? null : (object)m_DisplayRateID);
             values.AddRange(base.Values);
             return values;
         }
@@ -332,10 +332,7 @@ public class LicenseSimulation : DatabaseObject, ICloneable
                 // Set the is null flag to correct value - will be true if value is null.
                 //--
                 m_IsDisplayNameNull = (value == null);
-                if(value != null)
-                {
-                    m_DisplayName = value;
-                }
+                m_DisplayName = value;
             }
         }
     }

@@ -179,19 +179,19 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList values = new ArrayList();
 				values.Add(this.m_ID);
-				values.Add(this.m_parentID);
-				values.Add(this.m_Name);
-				values.Add(this.m_LicenseName);
-				values.Add(this.m_LicenseVersion);
-				values.Add(this.m_LicenseEdition);
-				values.Add(this.m_LicenseType);
-				values.Add(this.m_LicensePublisher);
+				values.Add(this.m_IsparentIDNull ? null : (object)this.m_parentID);
+				values.Add(this.m_IsNameNull ? null : (object)this.m_Name);
+				values.Add(this.m_IsLicenseNameNull ? null : (object)this.m_LicenseName);
+				values.Add(this.m_IsLicenseVersionNull ? null : (object)this.m_LicenseVersion);
+				values.Add(this.m_IsLicenseEditionNull ? null : (object)this.m_LicenseEdition);
+				values.Add(this.m_IsLicenseTypeNull ? null : (object)this.m_LicenseType);
+				values.Add(this.m_IsLicensePublisherNull ? null : (object)this.m_LicensePublisher);
 				values.Add(this.m_Allocated);
 				values.Add(this.m_Level);
 				values.Add(this.m_SoftwareLicenseID);
-				values.Add(this.m_HostName);
-				values.Add(this.m_PoolFriendlyName);
-				values.Add(this.m_ComputerName);
+				values.Add(this.m_IsHostNameNull ? null : (object)this.m_HostName);
+				values.Add(this.m_IsPoolFriendlyNameNull ? null : (object)this.m_PoolFriendlyName);
+				values.Add(this.m_IsComputerNameNull ? null : (object)this.m_ComputerName);
 				values.AddRange(base.Values);
 
 				return values;
@@ -320,7 +320,7 @@ namespace GalveTix.Compliance.Database.API
 					#region Manually Modified
 
 					this.m_IsparentIDNull = (value == null);
-					if (value != null) this.m_parentID = value;
+					this.m_parentID = value;
 
 					#endregion Manually Modified
 				}
@@ -372,7 +372,7 @@ namespace GalveTix.Compliance.Database.API
 					#region Manually Modified
 
 					this.m_IsNameNull = (value == null);
-					if (value != null) this.m_Name = value;
+					this.m_Name = value;
 
 					#endregion Manually Modified
 				}
@@ -424,7 +424,7 @@ namespace GalveTix.Compliance.Database.API
 					#region Manually Modified
 
 					this.m_IsLicenseNameNull = (value == null);
-					if (value != null) this.m_LicenseName = value;
+					this.m_LicenseName = value;
 
 					#endregion Manually Modified
 				}
@@ -476,7 +476,7 @@ namespace GalveTix.Compliance.Database.API
 					#region Manually Modified
 
 					this.m_IsLicenseVersionNull = (value == null);
-					if (value != null) this.m_LicenseVersion = value;
+					this.m_LicenseVersion = value;
 
 					#endregion Manually Modified
 				}
@@ -528,7 +528,7 @@ namespace GalveTix.Compliance.Database.API
 					#region Manually Modified
 
 					this.m_IsLicenseEditionNull = (value == null);
-					if (value != null) this.m_LicenseEdition = value;
+					this.m_LicenseEdition = value;
 
 					#endregion Manually Modified
 				}
@@ -580,7 +580,7 @@ namespace GalveTix.Compliance.Database.API
 					#region Manually Modified
 
 					this.m_IsLicenseTypeNull = (value == null);
-					if (value != null) this.m_LicenseType = value;
+					this.m_LicenseType = value;
 
 					#endregion Manually Modified
 				}
@@ -632,7 +632,7 @@ namespace GalveTix.Compliance.Database.API
 					#region Manually Modified
 
 					this.m_IsLicensePublisherNull = (value == null);
-					if (value != null) this.m_LicensePublisher = value;
+					this.m_LicensePublisher = value;
 
 					#endregion Manually Modified
 				}
@@ -759,7 +759,7 @@ namespace GalveTix.Compliance.Database.API
 					#region Manually Modified
 
 					this.m_IsHostNameNull = (value == null);
-					if (value != null) this.m_HostName = value;
+					this.m_HostName = value;
 
 					#endregion Manually Modified
 				}
@@ -811,7 +811,7 @@ namespace GalveTix.Compliance.Database.API
 					#region Manually Modified
 
 					this.m_IsPoolFriendlyNameNull = (value == null);
-					if (value != null) this.m_PoolFriendlyName = value;
+					this.m_PoolFriendlyName = value;
 
 					#endregion Manually Modified
 				}
@@ -863,7 +863,7 @@ namespace GalveTix.Compliance.Database.API
 					#region Manually Modified
 
 					this.m_IsComputerNameNull = (value == null);
-					if (value != null) this.m_ComputerName = value;
+					this.m_ComputerName = value;
 
 					#endregion Manually Modified
 				}

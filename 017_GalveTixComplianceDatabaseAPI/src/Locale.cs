@@ -153,9 +153,9 @@ namespace GalveTix.Compliance.Database.API
 
 				list.Add (m_LocaleCode);
 				list.Add (m_LangCode3);
-				list.Add (m_CountryCode);
+				list.Add (m_IsCountryCodeNull ? null : (object)m_CountryCode);
 				list.Add (m_LocaleName);
-				list.Add (m_MSLocaleID);
+				list.Add (m_IsMSLocaleIDNull ? null : (object)m_MSLocaleID);
 				list.AddRange ( base.Values );
 
 				return list;
@@ -325,10 +325,7 @@ namespace GalveTix.Compliance.Database.API
 
 					m_IsCountryCodeNull = value == null;
 
-					if (value != null)
-					{
-						m_CountryCode = (String) value;
-					}
+					m_CountryCode = (String) value;
 				}
 			}
 		}

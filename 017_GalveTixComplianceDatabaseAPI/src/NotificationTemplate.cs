@@ -178,7 +178,7 @@ namespace GalveTix.Compliance.Database.API
                 l_Values.Add(this.m_NotificationTemplateID);
                 l_Values.Add(this.m_FileName);
                 // Schema Nullables
-                l_Values.Add(this.m_Content);
+                l_Values.Add(this.m_IsContentNull ? null : (object)this.m_Content);
                 l_Values.AddRange(base.Values);
                 return l_Values;
             }
@@ -348,10 +348,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsContentNull = (value == null);
-                    if (value != null)
-                    {
-                        this.m_Content = value;
-                    }
+                    this.m_Content = value;
                 }
             }
         }

@@ -132,7 +132,7 @@ namespace GalveTix.Compliance.Database.API
                 l_Values.Add(m_OperatorTenantSettingID);
                 l_Values.Add(m_ComplianceOperatorID);
                 l_Values.Add(m_SettingNameID);
-                l_Values.Add(m_SettingValue);
+                l_Values.Add(m_IsSettingValueNull ? null : (object)m_SettingValue);
                 l_Values.AddRange(base.Values);
                 return l_Values;
             }
@@ -307,10 +307,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsSettingValueNull = (value == null);
-                    if (value != null)
-                    {
-                        m_SettingValue = value;
-                    }
+                    m_SettingValue = value;
                 }
             }
         }

@@ -121,7 +121,7 @@ namespace GalveTix.Compliance.Database.API
                 loValues.Add(this.m_PurchaseOrderDetailID);
                 loValues.Add(this.m_SoftwareLicenseID);
                 loValues.Add(this.m_ContractID);
-                loValues.Add(this.m_CandidateMsSelectContractCount);
+                loValues.Add(this.m_IsCandidateMsSelectContractCountNull ? null : (object)this.m_CandidateMsSelectContractCount);
 				loValues.AddRange(base.Values);
 				return loValues;
 			}
@@ -248,7 +248,7 @@ namespace GalveTix.Compliance.Database.API
 			{
 				if ((m_IsCandidateMsSelectContractCountNull == true))
 				{
-					return 1;
+					return 0;
 				}
 				return m_CandidateMsSelectContractCount;
 			}

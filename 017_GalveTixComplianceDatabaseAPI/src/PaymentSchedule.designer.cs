@@ -358,19 +358,19 @@ namespace GalveTix.Compliance.Database.API
 				f_Values.Add(m_PaymentScheduleCategoryID);
 				f_Values.Add(m_Description);
 				f_Values.Add(m_StartDate);
-				f_Values.Add(m_EndDate);
+				f_Values.Add(m_IsEndDateNull ? null : (object)m_EndDate);
 				f_Values.Add(m_PeriodTypeID);
 				f_Values.Add(m_IncludeNewAssetsAndLicenses);
-				f_Values.Add(m_LeaseTerminationDate);
-				f_Values.Add(m_LeaseTerminationReason);
-				f_Values.Add(m_LeaseNumber);
-				f_Values.Add(m_BuyoutCost);
-				f_Values.Add(m_BuyoutCostRateID);
-				f_Values.Add(m_PreviousPurchases);
-				f_Values.Add(m_Comment);
-				f_Values.Add(m_CreationUser);
+				f_Values.Add(m_IsLeaseTerminationDateNull ? null : (object)m_LeaseTerminationDate);
+				f_Values.Add(m_IsLeaseTerminationReasonNull ? null : (object)m_LeaseTerminationReason);
+				f_Values.Add(m_IsLeaseNumberNull ? null : (object)m_LeaseNumber);
+				f_Values.Add(m_IsBuyoutCostNull ? null : (object)m_BuyoutCost);
+				f_Values.Add(m_IsBuyoutCostRateIDNull ? null : (object)m_BuyoutCostRateID);
+				f_Values.Add(m_IsPreviousPurchasesNull ? null : (object)m_PreviousPurchases);
+				f_Values.Add(m_IsCommentNull ? null : (object)m_Comment);
+				f_Values.Add(m_IsCreationUserNull ? null : (object)m_CreationUser);
 				f_Values.Add(m_CreationDate);
-				f_Values.Add(m_UpdatedUser);
+				f_Values.Add(m_IsUpdatedUserNull ? null : (object)m_UpdatedUser);
 				f_Values.Add(m_UpdatedDate);
 				f_Values.AddRange(base.Values);
 				return f_Values;
@@ -867,8 +867,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsLeaseTerminationReasonNull = value == null;
-					if (value != null)
-						m_LeaseTerminationReason = value;
+					m_LeaseTerminationReason = value;
 				}
 			}
 		}		
@@ -918,8 +917,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsLeaseNumberNull = value == null;
-					if (value != null)
-						m_LeaseNumber = value;
+					m_LeaseNumber = value;
 				}
 			}
 		}		
@@ -1116,8 +1114,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCommentNull = value == null;
-					if (value != null)
-						m_Comment = value;
+					m_Comment = value;
 				}
 			}
 		}		
@@ -1167,8 +1164,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCreationUserNull = value == null;
-					if (value != null)
-						m_CreationUser = value;
+					m_CreationUser = value;
 				}
 			}
 		}		
@@ -1235,8 +1231,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsUpdatedUserNull = value == null;
-					if (value != null)
-						m_UpdatedUser = value;
+					m_UpdatedUser = value;
 				}
 			}
 		}		

@@ -341,24 +341,24 @@ namespace GalveTix.Compliance.Database.API
 				p_Values.Add(this.m_PeriodCovered);
 				p_Values.Add(this.m_PeriodStartDate);
 				p_Values.Add(this.m_PeriodEndDate);
-				p_Values.Add(this.m_DueDate);
+				p_Values.Add(this.m_IsDueDateNull ? null : (object)this.m_DueDate);
 				p_Values.Add(this.m_PaymentScheduleDetailPaymentStatusID);
-				p_Values.Add(this.m_PaymentDate);
-				p_Values.Add(this.m_ActualAmount);
-				p_Values.Add(this.m_ActualAmountRateID);
-				p_Values.Add(this.m_EstimatedAmount);
-				p_Values.Add(this.m_EstimatedAmountRateID);
-				p_Values.Add(this.m_BudgetedAmount);
-				p_Values.Add(this.m_BudgetedAmountRateID);
+				p_Values.Add(this.m_IsPaymentDateNull ? null : (object)this.m_PaymentDate);
+				p_Values.Add(this.m_IsActualAmountNull ? null : (object)this.m_ActualAmount);
+				p_Values.Add(this.m_IsActualAmountRateIDNull ? null : (object)this.m_ActualAmountRateID);
+				p_Values.Add(this.m_IsEstimatedAmountNull ? null : (object)this.m_EstimatedAmount);
+				p_Values.Add(this.m_IsEstimatedAmountRateIDNull ? null : (object)this.m_EstimatedAmountRateID);
+				p_Values.Add(this.m_IsBudgetedAmountNull ? null : (object)this.m_BudgetedAmount);
+				p_Values.Add(this.m_IsBudgetedAmountRateIDNull ? null : (object)this.m_BudgetedAmountRateID);
 				p_Values.Add(this.m_Obligated);
-				p_Values.Add(this.m_Quantity);
-				p_Values.Add(this.m_UnitPrice);
-				p_Values.Add(this.m_UnitPriceRateID);
-				p_Values.Add(this.m_SoftwareAssuranceUnitPrice);
-				p_Values.Add(this.m_SoftwareAssuranceUnitPriceRateID);
-				p_Values.Add(this.m_Notes);
-				p_Values.Add(this.m_PeriodCoveredResourceName);
-				p_Values.Add(this.m_PeriodCoveredResourceParameters);
+				p_Values.Add(this.m_IsQuantityNull ? null : (object)this.m_Quantity);
+				p_Values.Add(this.m_IsUnitPriceNull ? null : (object)this.m_UnitPrice);
+				p_Values.Add(this.m_IsUnitPriceRateIDNull ? null : (object)this.m_UnitPriceRateID);
+				p_Values.Add(this.m_IsSoftwareAssuranceUnitPriceNull ? null : (object)this.m_SoftwareAssuranceUnitPrice);
+				p_Values.Add(this.m_IsSoftwareAssuranceUnitPriceRateIDNull ? null : (object)this.m_SoftwareAssuranceUnitPriceRateID);
+				p_Values.Add(this.m_IsNotesNull ? null : (object)this.m_Notes);
+				p_Values.Add(this.m_IsPeriodCoveredResourceNameNull ? null : (object)this.m_PeriodCoveredResourceName);
+				p_Values.Add(this.m_IsPeriodCoveredResourceParametersNull ? null : (object)this.m_PeriodCoveredResourceParameters);
 				p_Values.AddRange(base.Values);
 				return p_Values;
 			}
@@ -1181,10 +1181,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					this.m_IsNotesNull = (value == null);
-					if (value != null)
-					{
-						this.m_Notes = value;
-					}
+					this.m_Notes = value;
 				}
 			}
 		}
@@ -1215,10 +1212,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					this.m_IsPeriodCoveredResourceNameNull = (value == null);
-					if (value != null)
-					{
-						this.m_PeriodCoveredResourceName = value;
-					}
+					this.m_PeriodCoveredResourceName = value;
 				}
 			}
 		}
@@ -1249,10 +1243,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					this.m_IsPeriodCoveredResourceParametersNull = (value == null);
-					if (value != null)
-					{
-						this.m_PeriodCoveredResourceParameters = value;
-					}
+					this.m_PeriodCoveredResourceParameters = value;
 				}
 			}
 		}

@@ -642,45 +642,43 @@ namespace GalveTix.Compliance.Database.API
         {
             get
             {
-                // These are the raw backing fields, not the flag-aware accessors. A null column
-                // shows up as its leftover backing value (for example 0 or an old date), not as
-                // null. Check IsFieldNullable and the flags, or use the indexer, when nulls
-                // matter.
+                // These are the backing fields, read through their null flags: a null column shows
+                // up as null, not as its leftover backing value (for example 0 or an old date).
                 System.Collections.ArrayList l_Values = new System.Collections.ArrayList();
                 l_Values.Add(m_PurchaseOrderID);
                 l_Values.Add(m_PurchaseOrderNo);
-                l_Values.Add(m_ShortDescription);
+                l_Values.Add(m_IsShortDescriptionNull ? null : (object)m_ShortDescription);
                 l_Values.Add(m_PurchaseOrderDate);
-                l_Values.Add(m_PurchaseOrderStatusID);
-                l_Values.Add(m_PurchaseOrderTypeID);
-                l_Values.Add(m_InvoiceNo);
-                l_Values.Add(m_InvoiceDate);
-                l_Values.Add(m_TotalPrice);
-                l_Values.Add(m_TotalPriceRateID);
-                l_Values.Add(m_ShippingAndHandling);
-                l_Values.Add(m_ShippingAndHandlingRateID);
-                l_Values.Add(m_SalesTax);
-                l_Values.Add(m_SalesTaxRateID);
+                l_Values.Add(m_IsPurchaseOrderStatusIDNull ? null : (object)m_PurchaseOrderStatusID);
+                l_Values.Add(m_IsPurchaseOrderTypeIDNull ? null : (object)m_PurchaseOrderTypeID);
+                l_Values.Add(m_IsInvoiceNoNull ? null : (object)m_InvoiceNo);
+                l_Values.Add(m_IsInvoiceDateNull ? null : (object)m_InvoiceDate);
+                l_Values.Add(m_IsTotalPriceNull ? null : (object)m_TotalPrice);
+                l_Values.Add(m_IsTotalPriceRateIDNull ? null : (object)m_TotalPriceRateID);
+                l_Values.Add(m_IsShippingAndHandlingNull ? null : (object)m_ShippingAndHandling);
+                l_Values.Add(m_IsShippingAndHandlingRateIDNull ? null : (object)m_ShippingAndHandlingRateID);
+                l_Values.Add(m_IsSalesTaxNull ? null : (object)m_SalesTax);
+                l_Values.Add(m_IsSalesTaxRateIDNull ? null : (object)m_SalesTaxRateID);
                 l_Values.Add(m_AutoCalculateCostFromChildren);
-                l_Values.Add(m_ShippingMethodID);
-                l_Values.Add(m_ShippingLocationID);
-                l_Values.Add(m_ShippingDate);
-                l_Values.Add(m_RequestNo);
-                l_Values.Add(m_RequestDate);
-                l_Values.Add(m_RequestedByID);
-                l_Values.Add(m_AuthorizedByID);
-                l_Values.Add(m_ProcessedByID);
-                l_Values.Add(m_Comments);
-                l_Values.Add(m_VendorID);
-                l_Values.Add(m_ContractID);
-                l_Values.Add(m_LocationID);
-                l_Values.Add(m_BusinessUnitID);
-                l_Values.Add(m_CostCenterID);
-                l_Values.Add(m_CategoryID);
-                l_Values.Add(m_CreationUser);
+                l_Values.Add(m_IsShippingMethodIDNull ? null : (object)m_ShippingMethodID);
+                l_Values.Add(m_IsShippingLocationIDNull ? null : (object)m_ShippingLocationID);
+                l_Values.Add(m_IsShippingDateNull ? null : (object)m_ShippingDate);
+                l_Values.Add(m_IsRequestNoNull ? null : (object)m_RequestNo);
+                l_Values.Add(m_IsRequestDateNull ? null : (object)m_RequestDate);
+                l_Values.Add(m_IsRequestedByIDNull ? null : (object)m_RequestedByID);
+                l_Values.Add(m_IsAuthorizedByIDNull ? null : (object)m_AuthorizedByID);
+                l_Values.Add(m_IsProcessedByIDNull ? null : (object)m_ProcessedByID);
+                l_Values.Add(m_IsCommentsNull ? null : (object)m_Comments);
+                l_Values.Add(m_IsVendorIDNull ? null : (object)m_VendorID);
+                l_Values.Add(m_IsContractIDNull ? null : (object)m_ContractID);
+                l_Values.Add(m_IsLocationIDNull ? null : (object)m_LocationID);
+                l_Values.Add(m_IsBusinessUnitIDNull ? null : (object)m_BusinessUnitID);
+                l_Values.Add(m_IsCostCenterIDNull ? null : (object)m_CostCenterID);
+                l_Values.Add(m_IsCategoryIDNull ? null : (object)m_CategoryID);
+                l_Values.Add(m_IsCreationUserNull ? null : (object)m_CreationUser);
                 l_Values.Add(m_CreationDate);
-                l_Values.Add(m_UpdatedUser);
-                l_Values.Add(m_UpdatedDate);
+                l_Values.Add(m_IsUpdatedUserNull ? null : (object)m_UpdatedUser);
+                l_Values.Add(m_IsUpdatedDateNull ? null : (object)m_UpdatedDate);
                 // Base values are appended last to stay aligned with base.Fields at the end of
                 // Fields.
                 l_Values.AddRange(base.Values);
@@ -1352,10 +1350,7 @@ namespace GalveTix.Compliance.Database.API
                     m_IsShortDescriptionNull = (value == null);
                     // A non-null value here is stored without the length check that the plain
                     // setter applies.
-                    if (value != null)
-                    {
-                        m_ShortDescription = value;
-                    }
+                    m_ShortDescription = value;
                 }
             }
         }
@@ -1549,10 +1544,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsInvoiceNoNull = (value == null);
-                    if (value != null)
-                    {
-                        m_InvoiceNo = value;
-                    }
+                    m_InvoiceNo = value;
                 }
             }
         }
@@ -2070,10 +2062,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsShippingLocationIDNull = (value == null);
-                    if (value != null)
-                    {
-                        m_ShippingLocationID = value;
-                    }
+                    m_ShippingLocationID = value;
                 }
             }
         }
@@ -2183,10 +2172,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsRequestNoNull = (value == null);
-                    if (value != null)
-                    {
-                        m_RequestNo = value;
-                    }
+                    m_RequestNo = value;
                 }
             }
         }
@@ -2461,10 +2447,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsCommentsNull = (value == null);
-                    if (value != null)
-                    {
-                        m_Comments = value;
-                    }
+                    m_Comments = value;
                 }
             }
         }
@@ -2626,10 +2609,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsLocationIDNull = (value == null);
-                    if (value != null)
-                    {
-                        m_LocationID = value;
-                    }
+                    m_LocationID = value;
                 }
             }
         }
@@ -2681,10 +2661,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsBusinessUnitIDNull = (value == null);
-                    if (value != null)
-                    {
-                        m_BusinessUnitID = value;
-                    }
+                    m_BusinessUnitID = value;
                 }
             }
         }
@@ -2736,10 +2713,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsCostCenterIDNull = (value == null);
-                    if (value != null)
-                    {
-                        m_CostCenterID = value;
-                    }
+                    m_CostCenterID = value;
                 }
             }
         }
@@ -2791,10 +2765,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsCategoryIDNull = (value == null);
-                    if (value != null)
-                    {
-                        m_CategoryID = value;
-                    }
+                    m_CategoryID = value;
                 }
             }
         }
@@ -2846,10 +2817,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsCreationUserNull = (value == null);
-                    if (value != null)
-                    {
-                        m_CreationUser = value;
-                    }
+                    m_CreationUser = value;
                 }
             }
         }
@@ -2921,10 +2889,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsUpdatedUserNull = (value == null);
-                    if (value != null)
-                    {
-                        m_UpdatedUser = value;
-                    }
+                    m_UpdatedUser = value;
                 }
             }
         }

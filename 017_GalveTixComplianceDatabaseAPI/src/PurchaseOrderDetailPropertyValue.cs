@@ -199,10 +199,10 @@ namespace GalveTix.Compliance.Database.API
                 values.Add(m_PurchaseOrderDetailID);
                 values.Add(m_PurchaseOrderDetailPropertyID);
                 values.Add(m_PropertyValue);
-                values.Add(m_CreationUser);
+                values.Add(m_IsCreationUserNull ? null : (object)m_CreationUser);
                 values.Add(m_CreationDate);
-                values.Add(m_UpdatedUser);
-                values.Add(m_UpdatedDate);
+                values.Add(m_IsUpdatedUserNull ? null : (object)m_UpdatedUser);
+                values.Add(m_IsUpdatedDateNull ? null : (object)m_UpdatedDate);
                 values.AddRange(base.Values);
                 return values;
             }
@@ -361,8 +361,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsCreationUserNull = (value == null);
-                    if(value != null)
-                        m_CreationUser = value;
+                    m_CreationUser = value;
                 }
             }
         }  //(in db should be marked with: "NULL"), created by request as an aliased parameter for nullable field
@@ -413,8 +412,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsUpdatedUserNull = (value == null);
-                    if(value != null)
-                        m_UpdatedUser = value;
+                    m_UpdatedUser = value;
                 }
             }
         }  //(in db should be marked with: "NULL"), created by request as an aliased parameter for nullable field

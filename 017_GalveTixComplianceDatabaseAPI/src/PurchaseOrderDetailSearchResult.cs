@@ -403,15 +403,15 @@ PurchaseOrderDetailID = p_PurchaseOrderDetailID;
 				l_list.Add(m_ItemDescription);
 				l_list.Add(m_PurchaseOrderDetailTypeID);
 				l_list.Add(m_PurchaseOrderDetailType);
-				l_list.Add(m_Quantity);
-				l_list.Add(m_LicenseQuantity);
-				l_list.Add(m_UpgradeQuantity);
-				l_list.Add(m_LicensePartNo);
-				l_list.Add(m_SoftwareSkuID);
-				l_list.Add(m_LicenseTotal);
-				l_list.Add(m_VendorName);
-				l_list.Add(m_PODetailMSSelectPoolID);
-				l_list.Add(m_PODetailMSSelectPoints);
+				l_list.Add(m_IsQuantityNull ? null : (object)m_Quantity);
+				l_list.Add(m_IsLicenseQuantityNull ? null : (object)m_LicenseQuantity);
+				l_list.Add(m_IsUpgradeQuantityNull ? null : (object)m_UpgradeQuantity);
+				l_list.Add(m_IsLicensePartNoNull ? null : (object)m_LicensePartNo);
+				l_list.Add(m_IsSoftwareSkuIDNull ? null : (object)m_SoftwareSkuID);
+				l_list.Add(m_IsLicenseTotalNull ? null : (object)m_LicenseTotal);
+				l_list.Add(m_IsVendorNameNull ? null : (object)m_VendorName);
+				l_list.Add(m_IsPODetailMSSelectPoolIDNull ? null : (object)m_PODetailMSSelectPoolID);
+				l_list.Add(m_IsPODetailMSSelectPointsNull ? null : (object)m_PODetailMSSelectPoints);
 				l_list.AddRange(base.Values);
 				return l_list;
 			}
@@ -955,10 +955,7 @@ PurchaseOrderDetailID = p_PurchaseOrderDetailID;
 					SaveOriginal();
 					m_IsLicensePartNoNull = value == null;
 					
-					if (value != null)
-					{
-						m_LicensePartNo = value;
-					}
+					m_LicensePartNo = value;
 				}
 			}
 		}
@@ -1093,10 +1090,7 @@ PurchaseOrderDetailID = p_PurchaseOrderDetailID;
 					SaveOriginal();
 					m_IsVendorNameNull = value == null;
 					
-					if (value != null)
-					{
-						m_VendorName = value;
-					}
+					m_VendorName = value;
 				}
 			}
 		}

@@ -242,7 +242,7 @@ namespace GalveTix.Compliance.Database.API
 		public override ICollection<String> UserFields { get { List<String> l_fields = new List<String>(); l_fields.Add(FieldNames.PurchaseOrderNo); l_fields.Add(FieldNames.PurchaseOrderDate); l_fields.Add(FieldNames.InvoiceNo); l_fields.Add(FieldNames.InvoiceDate); l_fields.Add(FieldNames.TotalPrice); l_fields.Add(FieldNames.TotalPriceRateID); l_fields.Add(FieldNames.ShortDescription); l_fields.Add(FieldNames.VendorID); l_fields.Add(FieldNames.VendorName); l_fields.Add(FieldNames.ContractID); l_fields.Add(FieldNames.Location); l_fields.Add(FieldNames.Department); l_fields.Add(FieldNames.CostCenter); l_fields.Add(FieldNames.Category); l_fields.AddRange(base.UserFields); return l_fields; } }
 
 		[XmlIgnore]
-		public override ICollection Values { get { ArrayList l_values = new ArrayList(); l_values.Add(m_PurchaseOrderID); l_values.Add(m_PurchaseOrderNo); l_values.Add(m_PurchaseOrderDate); l_values.Add(m_InvoiceNo); l_values.Add(m_InvoiceDate); l_values.Add(m_TotalPrice); l_values.Add(m_TotalPriceRateID); l_values.Add(m_ShortDescription); l_values.Add(m_VendorID); l_values.Add(m_VendorName); l_values.Add(m_ContractID); l_values.Add(m_Location); l_values.Add(m_Department); l_values.Add(m_CostCenter); l_values.Add(m_Category); l_values.AddRange(base.Values); return l_values; } }
+		public override ICollection Values { get { ArrayList l_values = new ArrayList(); l_values.Add(m_PurchaseOrderID); l_values.Add(m_PurchaseOrderNo); l_values.Add(m_PurchaseOrderDate); l_values.Add(m_IsInvoiceNoNull ? null : (object)m_InvoiceNo); l_values.Add(m_IsInvoiceDateNull ? null : (object)m_InvoiceDate); l_values.Add(m_IsTotalPriceNull ? null : (object)m_TotalPrice); l_values.Add(m_IsTotalPriceRateIDNull ? null : (object)m_TotalPriceRateID); l_values.Add(m_IsShortDescriptionNull ? null : (object)m_ShortDescription); l_values.Add(m_IsVendorIDNull ? null : (object)m_VendorID); l_values.Add(m_IsVendorNameNull ? null : (object)m_VendorName); l_values.Add(m_IsContractIDNull ? null : (object)m_ContractID); l_values.Add(m_IsLocationNull ? null : (object)m_Location); l_values.Add(m_IsDepartmentNull ? null : (object)m_Department); l_values.Add(m_IsCostCenterNull ? null : (object)m_CostCenter); l_values.Add(m_IsCategoryNull ? null : (object)m_Category); l_values.AddRange(base.Values); return l_values; } }
 
 		public override object this[ string p_Field ]
 		{
@@ -391,7 +391,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsInvoiceNoNull = value == null;
-					if (value != null) m_InvoiceNo = value;
+					m_InvoiceNo = value;
 				}
 			}
 		}
@@ -553,7 +553,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsShortDescriptionNull = value == null;
-					if (value != null) m_ShortDescription = value;
+					m_ShortDescription = value;
 				}
 			}
 		}
@@ -635,7 +635,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsVendorNameNull = value == null;
-					if (value != null) m_VendorName = value;
+					m_VendorName = value;
 				}
 			}
 		}
@@ -717,7 +717,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsLocationNull = value == null;
-					if (value != null) m_Location = value;
+					m_Location = value;
 				}
 			}
 		}
@@ -759,7 +759,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsDepartmentNull = value == null;
-					if (value != null) m_Department = value;
+					m_Department = value;
 				}
 			}
 		}
@@ -801,7 +801,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCostCenterNull = value == null;
-					if (value != null) m_CostCenter = value;
+					m_CostCenter = value;
 				}
 			}
 		}
@@ -843,7 +843,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCategoryNull = value == null;
-					if (value != null) m_Category = value;
+					m_Category = value;
 				}
 			}
 		}

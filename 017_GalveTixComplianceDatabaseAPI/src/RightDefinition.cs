@@ -210,9 +210,9 @@ namespace GalveTix.Compliance.Database.API
         a.Add(this.m_ActionClassName);
         a.Add(this.m_ParentFeature);
         a.Add(this.m_Title);
-        a.Add(this.m_TitleResourceString);
-        a.Add(this.m_MinAccessType);
-        a.Add(this.m_DisplayIndex);
+        a.Add(this.m_IsTitleResourceStringNull ? null : (object)this.m_TitleResourceString);
+        a.Add(this.m_IsMinAccessTypeNull ? null : (object)this.m_MinAccessType);
+        a.Add(this.m_IsDisplayIndexNull ? null : (object)this.m_DisplayIndex);
         a.AddRange(base.Values);
         return a;
       }
@@ -540,10 +540,7 @@ namespace GalveTix.Compliance.Database.API
         {
           this.SaveOriginal();
           this.m_IsTitleResourceStringNull = (value == null);
-          if (value != null)
-          {
-            this.m_TitleResourceString = value;
-          }
+          this.m_TitleResourceString = value;
         }
       }
     }
@@ -594,10 +591,7 @@ namespace GalveTix.Compliance.Database.API
         {
           this.SaveOriginal();
           this.m_IsMinAccessTypeNull = (value == null);
-          if (value != null)
-          {
-            this.m_MinAccessType = value;
-          }
+          this.m_MinAccessType = value;
         }
       }
     }

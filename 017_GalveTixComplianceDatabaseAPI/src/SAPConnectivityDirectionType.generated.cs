@@ -107,12 +107,12 @@ namespace GalveTix.Compliance.Database.API {
 		///<summary>Collection of values corresponding to <c>Fields</c>.</summary>
 		[XmlIgnore()]
 		public override ICollection Values {
-			// Adds the raw m_ResourceName. The order mirrors Fields.
+			// Adds m_ResourceName, or null while its null flag is set. The order mirrors Fields.
 			get {
 				ArrayList l_Values = new ArrayList();
 				l_Values.Add(m_SAPConnectivityDirectionTypeID);
 				l_Values.Add(m_TypeName);
-				l_Values.Add(m_ResourceName);
+				l_Values.Add(m_IsResourceNameNull ? null : (object)m_ResourceName);
 				l_Values.Add(m_DefaultValue);				
 				l_Values.AddRange(base.Values);
 
@@ -264,15 +264,12 @@ namespace GalveTix.Compliance.Database.API {
 						return null;
 				}
 			}
-			// Null only raises the flag. The old string remains in m_ResourceName, but the getter
-			// hides it. No length check is made here.
+			// Null raises the flag and clears m_ResourceName. No length check is made here.
 			set {
 				if (this.ResourceNameNullable != value) {
 					SaveOriginal();
 					this.m_IsResourceNameNull = (value == null);
-					if (value != null) {
-							this.m_ResourceName = value;
-					}
+					this.m_ResourceName = value;
 				}
 			}
 		}

@@ -197,9 +197,9 @@ namespace GalveTix.Compliance.Database.API
 				arrayList.Add(m_SAPUserID);
 				arrayList.Add(m_UserName);
 				arrayList.Add(m_DuplicateGroupNum);
-				arrayList.Add(m_LicenseType);
+				arrayList.Add(m_IsLicenseTypeNull ? null : (object)m_LicenseType);
 				arrayList.Add(m_IsConsolidatedBySAP);
-				arrayList.Add(m_OptimalLicenseType);
+				arrayList.Add(m_IsOptimalLicenseTypeNull ? null : (object)m_OptimalLicenseType);
 				arrayList.AddRange(base.Values);
 				return arrayList;
 			}
@@ -458,7 +458,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsLicenseTypeNull = (value == null);
-					if (value != null) m_LicenseType = value;
+					m_LicenseType = value;
 				}
 			}
 		}
@@ -517,7 +517,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsOptimalLicenseTypeNull = (value == null);
-					if (value != null) m_OptimalLicenseType = value;
+					m_OptimalLicenseType = value;
 				}
 			}
 		}

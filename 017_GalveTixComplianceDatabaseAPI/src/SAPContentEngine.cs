@@ -226,12 +226,12 @@ namespace GalveTix.Compliance.Database.API {
                 _Values.Add(m_SAPContentEngineID);
                 _Values.Add(m_EngineContentUID);
                 _Values.Add(m_EngineName);
-                _Values.Add(m_EngineDescription);
-                _Values.Add(m_Comments);
-                _Values.Add(m_ApplicationID);
-                _Values.Add(m_ConsumptionUnit);
+                _Values.Add(m_IsEngineDescriptionNull ? null : (object)m_EngineDescription);
+                _Values.Add(m_IsCommentsNull ? null : (object)m_Comments);
+                _Values.Add(m_IsApplicationIDNull ? null : (object)m_ApplicationID);
+                _Values.Add(m_IsConsumptionUnitNull ? null : (object)m_ConsumptionUnit);
                 _Values.Add(m_Version);
-                _Values.Add(m_Configuration);
+                _Values.Add(m_IsConfigurationNull ? null : (object)m_Configuration);
                 _Values.Add(m_CreationDate);
                 _Values.Add(m_UpdatedDate);
                 _Values.AddRange(base.Values);
@@ -443,11 +443,15 @@ namespace GalveTix.Compliance.Database.API {
                 {
                     this.SaveOriginal();
                     this.m_IsConfigurationNull = value == null;
-                    // A null value leaves the old string in place but sets the flag, so readers
+                    // A null value discards the stored string and sets the flag, so readers
                     // through this property and the string indexer see null.
                     if(value != null)
                     {
                         this.m_Configuration = value;
+                    }
+                    else
+                    {
+                        this.m_Configuration = null;
                     }
                 }
             }
@@ -582,9 +586,7 @@ namespace GalveTix.Compliance.Database.API {
                 if (this.EngineDescriptionNullable != value) {
                     this.SaveOriginal();    // Must be called while existing value (EngineDescriptionNullable) is still valid
                     m_IsEngineDescriptionNull = (value == null);
-                    if (value != null) {
-                        m_EngineDescription = value;
-                    }
+                    m_EngineDescription = value;
                 }
             }
         }
@@ -616,9 +618,7 @@ namespace GalveTix.Compliance.Database.API {
                 if (this.CommentsNullable != value) {
                     this.SaveOriginal();    // Must be called while existing value (CommentsNullable) is still valid
                     m_IsCommentsNull = (value == null);
-                    if (value != null) {
-                        m_Comments = value;
-                    }
+                    m_Comments = value;
                 }
             }
         }
@@ -682,9 +682,7 @@ namespace GalveTix.Compliance.Database.API {
                 if (this.ConsumptionUnitNullable != value) {
                     this.SaveOriginal();    // Must be called while existing value (ConsumptionUnitNullable) is still valid
                     m_IsConsumptionUnitNull = (value == null);
-                    if (value != null) {
-                        m_ConsumptionUnit = value;
-                    }
+                    m_ConsumptionUnit = value;
                 }
             }
         }

@@ -232,15 +232,15 @@ namespace GalveTix.Compliance.Database.API
 				s_Values.Add(this.m_LandscapeUID);
 				s_Values.Add(this.m_RecommendationSetUID);
 				s_Values.Add(this.m_SAPRecommendationSetStatusID);
-				s_Values.Add(this.m_SAPSystemLandscapeEngineID);
+				s_Values.Add(this.m_IsSAPSystemLandscapeEngineIDNull ? null : (object)this.m_SAPSystemLandscapeEngineID);
 				s_Values.Add(this.m_EngineUID);
 				s_Values.Add(this.m_EngineName);
-				s_Values.Add(this.m_Consumed);
-				s_Values.Add(this.m_ConsumptionUnit);
-				s_Values.Add(this.m_ReasonMessage);
+				s_Values.Add(this.m_IsConsumedNull ? null : (object)this.m_Consumed);
+				s_Values.Add(this.m_IsConsumptionUnitNull ? null : (object)this.m_ConsumptionUnit);
+				s_Values.Add(this.m_IsReasonMessageNull ? null : (object)this.m_ReasonMessage);
 				s_Values.Add(this.m_EntitlementsPurchased);
-				s_Values.Add(this.m_EngineUnitPrice);
-				s_Values.Add(this.m_EngineUnitPriceRateID);
+				s_Values.Add(this.m_IsEngineUnitPriceNull ? null : (object)this.m_EngineUnitPrice);
+				s_Values.Add(this.m_IsEngineUnitPriceRateIDNull ? null : (object)this.m_EngineUnitPriceRateID);
 				s_Values.Add(this.m_CalculationDate);
 				s_Values.Add(this.m_SystemMeasurementDate);
 				s_Values.AddRange(base.Values);
@@ -609,10 +609,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 			    	SaveOriginal();
 					this.m_IsConsumptionUnitNull = value == null;
-					if (value != null)
-					{
-				    	this.m_ConsumptionUnit = value;
-					}
+					this.m_ConsumptionUnit = value;
 				}
 			}
 		}
@@ -646,10 +643,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 			    	SaveOriginal();
 					this.m_IsReasonMessageNull = value == null;
-					if (value != null)
-					{
-				    	this.m_ReasonMessage = value;
-					}
+					this.m_ReasonMessage = value;
 				}
 			}
 		}

@@ -227,22 +227,22 @@ namespace GalveTix.Compliance.Database.API
                 v_List.Add(m_SAPLicenseRecommendationID);
                 v_List.Add(m_RecommendationUID);
                 v_List.Add(m_SAPRecommendationSetID);
-                v_List.Add(m_SAPUserID);
+                v_List.Add(m_IsSAPUserIDNull ? null : (object)m_SAPUserID);
                 v_List.Add(m_UserName);
                 v_List.Add(m_SystemID);
                 v_List.Add(m_ClientID);
-                v_List.Add(m_OriginalLicenseType);
-                v_List.Add(m_RecommendedLicenseType);
-                v_List.Add(m_SAPRuleID);
-                v_List.Add(m_RuleSetName);
-                v_List.Add(m_RuleName);
-                v_List.Add(m_RuleSequenceNumber);
-                v_List.Add(m_RuleMessage);
+                v_List.Add(m_IsOriginalLicenseTypeNull ? null : (object)m_OriginalLicenseType);
+                v_List.Add(m_IsRecommendedLicenseTypeNull ? null : (object)m_RecommendedLicenseType);
+                v_List.Add(m_IsSAPRuleIDNull ? null : (object)m_SAPRuleID);
+                v_List.Add(m_IsRuleSetNameNull ? null : (object)m_RuleSetName);
+                v_List.Add(m_IsRuleNameNull ? null : (object)m_RuleName);
+                v_List.Add(m_IsRuleSequenceNumberNull ? null : (object)m_RuleSequenceNumber);
+                v_List.Add(m_IsRuleMessageNull ? null : (object)m_RuleMessage);
                 v_List.Add(m_SAPRecommendationProcessedStatusID);
-                v_List.Add(m_OptimalLicenseType);
-                v_List.Add(m_SAPRecommendationAdjustmentReasonID);
-                v_List.Add(m_RuleMessageResourceName);
-                v_List.Add(m_RuleMessageParameters);
+                v_List.Add(m_IsOptimalLicenseTypeNull ? null : (object)m_OptimalLicenseType);
+                v_List.Add(m_IsSAPRecommendationAdjustmentReasonIDNull ? null : (object)m_SAPRecommendationAdjustmentReasonID);
+                v_List.Add(m_IsRuleMessageResourceNameNull ? null : (object)m_RuleMessageResourceName);
+                v_List.Add(m_IsRuleMessageParametersNull ? null : (object)m_RuleMessageParameters);
                 v_List.AddRange(base.Values);
                 return v_List;
             }
@@ -704,8 +704,7 @@ namespace GalveTix.Compliance.Database.API
                     this.SaveOriginal();
 
                     m_IsOriginalLicenseTypeNull = (value == null);
-                    if (value != null)
-                        m_OriginalLicenseType = value;
+                    m_OriginalLicenseType = value;
                 }
             }
         }
@@ -748,8 +747,7 @@ namespace GalveTix.Compliance.Database.API
                     this.SaveOriginal();
 
                     m_IsRecommendedLicenseTypeNull = (value == null);
-                    if (value != null)
-                        m_RecommendedLicenseType = value;
+                    m_RecommendedLicenseType = value;
                 }
             }
         }
@@ -846,8 +844,7 @@ namespace GalveTix.Compliance.Database.API
                     this.SaveOriginal();
 
                     m_IsRuleSetNameNull = (value == null);
-                    if (value != null)
-                        m_RuleSetName = value;
+                    m_RuleSetName = value;
                 }
             }
         }
@@ -890,8 +887,7 @@ namespace GalveTix.Compliance.Database.API
                     this.SaveOriginal();
 
                     m_IsRuleNameNull = (value == null);
-                    if (value != null)
-                        m_RuleName = value;
+                    m_RuleName = value;
                 }
             }
         }
@@ -988,8 +984,7 @@ namespace GalveTix.Compliance.Database.API
                     this.SaveOriginal();
 
                     m_IsRuleMessageNull = (value == null);
-                    if (value != null)
-                        m_RuleMessage = value;
+                    m_RuleMessage = value;
                 }
             }
         }
@@ -1064,8 +1059,7 @@ namespace GalveTix.Compliance.Database.API
                     this.SaveOriginal();
 
                     m_IsOptimalLicenseTypeNull = (value == null);
-                    if (value != null)
-                        m_OptimalLicenseType = value;
+                    m_OptimalLicenseType = value;
                 }
             }
         }
@@ -1161,8 +1155,7 @@ namespace GalveTix.Compliance.Database.API
                     this.SaveOriginal();
 
                     m_IsRuleMessageResourceNameNull = (value == null);
-                    if (value != null)
-                        m_RuleMessageResourceName = value;
+                    m_RuleMessageResourceName = value;
                 }
             }
         }
@@ -1205,8 +1198,7 @@ namespace GalveTix.Compliance.Database.API
                     this.SaveOriginal();
 
                     m_IsRuleMessageParametersNull = (value == null);
-                    if (value != null)
-                        m_RuleMessageParameters = value;
+                    m_RuleMessageParameters = value;
                 }
             }
         }

@@ -127,8 +127,8 @@ namespace GalveTix.Compliance.Database.API {
     			values.Add(m_SAPLicenseTypeNameID);
     			values.Add(m_SAPLicenseTypeID);
     			values.Add(m_Language);
-    			values.Add(m_ShortName);
-    			values.Add(m_LongName);
+    			values.Add(m_IsShortNameNull ? null : (object)m_ShortName);
+    			values.Add(m_IsLongNameNull ? null : (object)m_LongName);
     			values.AddRange(base.Values);
     			return values;
     		}
@@ -299,9 +299,7 @@ namespace GalveTix.Compliance.Database.API {
     			if ((ShortNameNullable != value)) {
     				SaveOriginal();
     				m_IsShortNameNull = value == null;
-    				if (value != null) {
-    					m_ShortName = value;
-    				}
+    				m_ShortName = value;
     			}
     		}
     	}
@@ -340,9 +338,7 @@ namespace GalveTix.Compliance.Database.API {
     			if ((LongNameNullable != value)) {
     				SaveOriginal();
     				m_IsLongNameNull = value == null;
-    				if (value != null) {
-    					m_LongName = value;
-    				}
+    				m_LongName = value;
     			}
     		}
     	}

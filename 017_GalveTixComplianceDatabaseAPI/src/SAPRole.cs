@@ -142,7 +142,7 @@ namespace GalveTix.Compliance.Database.API
                 values.Add(SAPRoleID);
                 values.Add(SAPSystemID);
                 values.Add(RoleName);
-                values.Add(m_NumberOfTransactionCodes);
+                values.Add(m_IsNumberOfTransactionCodesNull ? null : (object)m_NumberOfTransactionCodes);
                 values.Add(LicenseType);
                 values.AddRange(base.Values);
                 return values;
@@ -350,7 +350,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsLicenseTypeNull = value == null;
-                    if (value != null) m_LicenseType = value;
+                    m_LicenseType = value;
                 }
             }
         }

@@ -139,8 +139,8 @@ namespace GalveTix.Compliance.Database.API {
                 ArrayList l_Values = new ArrayList();
                 l_Values.Add(this.m_SAPRoleTransactionCodeID);
                 l_Values.Add(this.m_SAPRoleID);
-                l_Values.Add(this.m_TCodeLow);
-                l_Values.Add(this.m_TCodeHigh);
+                l_Values.Add(this.m_IsTCodeLowNull ? null : (object)this.m_TCodeLow);
+                l_Values.Add(this.m_IsTCodeHighNull ? null : (object)this.m_TCodeHigh);
                 l_Values.AddRange(base.Values);
                 return (l_Values);
             }
@@ -278,9 +278,7 @@ namespace GalveTix.Compliance.Database.API {
                 if (TCodeLowNullable != value) {
                     this.SaveOriginal();
                     this.m_IsTCodeLowNull = (value == null);
-                    if (value != null) {
-                        this.m_TCodeLow = value;
-                    }
+                    this.m_TCodeLow = value;
                 }
             }
         }
@@ -319,9 +317,7 @@ namespace GalveTix.Compliance.Database.API {
                 if (TCodeHighNullable != value) {
                     this.SaveOriginal();
                     this.m_IsTCodeHighNull = (value == null);
-                    if (value != null) {
-                        this.m_TCodeHigh = value;
-                    }
+                    this.m_TCodeHigh = value;
                 }
             }
         }

@@ -683,43 +683,43 @@ namespace GalveTix.Compliance.Database.API
 				ArrayList o_ValueList = new ArrayList();
 				o_ValueList.Add(m_SAPSystemID);
 				o_ValueList.Add(m_SystemName);
-				o_ValueList.Add(m_SystemDescription);
+				o_ValueList.Add(m_IsSystemDescriptionNull ? null : (object)m_SystemDescription);
 				o_ValueList.Add(m_SAPSystemLandscapeID);
-				o_ValueList.Add(m_SAPSystemGroupID);
-				o_ValueList.Add(m_SAPSystemEnvironmentID);
+				o_ValueList.Add(m_IsSAPSystemGroupIDNull ? null : (object)m_SAPSystemGroupID);
+				o_ValueList.Add(m_IsSAPSystemEnvironmentIDNull ? null : (object)m_SAPSystemEnvironmentID);
 				o_ValueList.Add(m_SystemID);
 				o_ValueList.Add(m_ClientID);
-				o_ValueList.Add(m_ServerName);
-				o_ValueList.Add(m_SystemNumber);
-				o_ValueList.Add(m_Username);
-				o_ValueList.Add(m_Password);
+				o_ValueList.Add(m_IsServerNameNull ? null : (object)m_ServerName);
+				o_ValueList.Add(m_IsSystemNumberNull ? null : (object)m_SystemNumber);
+				o_ValueList.Add(m_IsUsernameNull ? null : (object)m_Username);
+				o_ValueList.Add(m_IsPasswordNull ? null : (object)m_Password);
 				o_ValueList.Add(m_IsOfflineSystem);
 				o_ValueList.Add(m_IsPortalSystem);
-				o_ValueList.Add(m_SystemStatus);
+				o_ValueList.Add(m_IsSystemStatusNull ? null : (object)m_SystemStatus);
 				o_ValueList.Add(m_UsersControlledByCUA);
-				o_ValueList.Add(m_ModelView);
+				o_ValueList.Add(m_IsModelViewNull ? null : (object)m_ModelView);
 				o_ValueList.Add(m_CUACentralSystem);
-				o_ValueList.Add(m_CUACentralSystemID);
-				o_ValueList.Add(m_FNMSAPRelease);
-				o_ValueList.Add(m_LAWVersion);
-				o_ValueList.Add(m_SAPRelease);
-				o_ValueList.Add(m_SAPPatchRelease);
-				o_ValueList.Add(m_STPIRelease);
-				o_ValueList.Add(m_DBSystem);
-				o_ValueList.Add(m_HardwareKey);
-				o_ValueList.Add(m_InstallationNumber);
-				o_ValueList.Add(m_LastChangedOn);
-				o_ValueList.Add(m_SupportPackage);
-				o_ValueList.Add(m_HRSystem);
-				o_ValueList.Add(m_SystemType);
-				o_ValueList.Add(m_DefaultLicenseType);
-				o_ValueList.Add(m_ContactFirstName);
-				o_ValueList.Add(m_ContactLastName);
-				o_ValueList.Add(m_ContactBusinessPhoneNumber);
-				o_ValueList.Add(m_ContactMobilePhoneNumber);
-				o_ValueList.Add(m_ContactEmail);
-				o_ValueList.Add(m_Location);
-				o_ValueList.Add(m_InventoryDate);
+				o_ValueList.Add(m_IsCUACentralSystemIDNull ? null : (object)m_CUACentralSystemID);
+				o_ValueList.Add(m_IsFNMSAPReleaseNull ? null : (object)m_FNMSAPRelease);
+				o_ValueList.Add(m_IsLAWVersionNull ? null : (object)m_LAWVersion);
+				o_ValueList.Add(m_IsSAPReleaseNull ? null : (object)m_SAPRelease);
+				o_ValueList.Add(m_IsSAPPatchReleaseNull ? null : (object)m_SAPPatchRelease);
+				o_ValueList.Add(m_IsSTPIReleaseNull ? null : (object)m_STPIRelease);
+				o_ValueList.Add(m_IsDBSystemNull ? null : (object)m_DBSystem);
+				o_ValueList.Add(m_IsHardwareKeyNull ? null : (object)m_HardwareKey);
+				o_ValueList.Add(m_IsInstallationNumberNull ? null : (object)m_InstallationNumber);
+				o_ValueList.Add(m_IsLastChangedOnNull ? null : (object)m_LastChangedOn);
+				o_ValueList.Add(m_IsSupportPackageNull ? null : (object)m_SupportPackage);
+				o_ValueList.Add(m_IsHRSystemNull ? null : (object)m_HRSystem);
+				o_ValueList.Add(m_IsSystemTypeNull ? null : (object)m_SystemType);
+				o_ValueList.Add(m_IsDefaultLicenseTypeNull ? null : (object)m_DefaultLicenseType);
+				o_ValueList.Add(m_IsContactFirstNameNull ? null : (object)m_ContactFirstName);
+				o_ValueList.Add(m_IsContactLastNameNull ? null : (object)m_ContactLastName);
+				o_ValueList.Add(m_IsContactBusinessPhoneNumberNull ? null : (object)m_ContactBusinessPhoneNumber);
+				o_ValueList.Add(m_IsContactMobilePhoneNumberNull ? null : (object)m_ContactMobilePhoneNumber);
+				o_ValueList.Add(m_IsContactEmailNull ? null : (object)m_ContactEmail);
+				o_ValueList.Add(m_IsLocationNull ? null : (object)m_Location);
+				o_ValueList.Add(m_IsInventoryDateNull ? null : (object)m_InventoryDate);
 				o_ValueList.Add(m_CreationUser);
 				o_ValueList.Add(m_CreationDate);
 				o_ValueList.Add(m_UpdatedUser);
@@ -727,11 +727,11 @@ namespace GalveTix.Compliance.Database.API
 				o_ValueList.Add(m_SecurityTypeID);
 				o_ValueList.Add(m_AccessToModuleData);
 				o_ValueList.Add(m_SAPSystemTypeID);
-				o_ValueList.Add(m_SAPConnectivityTypeID);
-				o_ValueList.Add(m_SAPConnectivityDirectionTypeID);
-				o_ValueList.Add(m_BeaconUID);
-				o_ValueList.Add(m_SAPSystemRoleTypeID);
-				o_ValueList.Add(m_MasterSAPSystemID);
+				o_ValueList.Add(m_IsSAPConnectivityTypeIDNull ? null : (object)m_SAPConnectivityTypeID);
+				o_ValueList.Add(m_IsSAPConnectivityDirectionTypeIDNull ? null : (object)m_SAPConnectivityDirectionTypeID);
+				o_ValueList.Add(m_IsBeaconUIDNull ? null : (object)m_BeaconUID);
+				o_ValueList.Add(m_IsSAPSystemRoleTypeIDNull ? null : (object)m_SAPSystemRoleTypeID);
+				o_ValueList.Add(m_IsMasterSAPSystemIDNull ? null : (object)m_MasterSAPSystemID);
 				o_ValueList.AddRange(base.Values);
 				return o_ValueList;
 			}
@@ -946,7 +946,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsSystemDescriptionNull = value == null;
-					if (value != null) { m_SystemDescription = value; }
+					m_SystemDescription = value;
 				}
 			}
 		}
@@ -1138,7 +1138,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsServerNameNull = value == null;
-					if (value != null) { m_ServerName = value; }
+					m_ServerName = value;
 				}
 			}
 		}
@@ -1181,7 +1181,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsSystemNumberNull = value == null;
-					if (value != null) { m_SystemNumber = value; }
+					m_SystemNumber = value;
 				}
 			}
 		}
@@ -1224,7 +1224,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsUsernameNull = value == null;
-					if (value != null) { m_Username = value; }
+					m_Username = value;
 				}
 			}
 		}
@@ -1267,7 +1267,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsPasswordNull = value == null;
-					if (value != null) { m_Password = value; }
+					m_Password = value;
 				}
 			}
 		}
@@ -1350,7 +1350,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsSystemStatusNull = value == null;
-					if (value != null) { m_SystemStatus = value; }
+					m_SystemStatus = value;
 				}
 			}
 		}
@@ -1413,7 +1413,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsModelViewNull = value == null;
-					if (value != null) { m_ModelView = value; }
+					m_ModelView = value;
 				}
 			}
 		}
@@ -1476,7 +1476,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCUACentralSystemIDNull = value == null;
-					if (value != null) { m_CUACentralSystemID = value; }
+					m_CUACentralSystemID = value;
 				}
 			}
 		}
@@ -1519,7 +1519,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsFNMSAPReleaseNull = value == null;
-					if (value != null) { m_FNMSAPRelease = value; }
+					m_FNMSAPRelease = value;
 				}
 			}
 		}
@@ -1562,7 +1562,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsLAWVersionNull = value == null;
-					if (value != null) { m_LAWVersion = value; }
+					m_LAWVersion = value;
 				}
 			}
 		}
@@ -1605,7 +1605,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsSAPReleaseNull = value == null;
-					if (value != null) { m_SAPRelease = value; }
+					m_SAPRelease = value;
 				}
 			}
 		}
@@ -1648,7 +1648,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsSAPPatchReleaseNull = value == null;
-					if (value != null) { m_SAPPatchRelease = value; }
+					m_SAPPatchRelease = value;
 				}
 			}
 		}
@@ -1691,7 +1691,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsSTPIReleaseNull = value == null;
-					if (value != null) { m_STPIRelease = value; }
+					m_STPIRelease = value;
 				}
 			}
 		}
@@ -1734,7 +1734,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsDBSystemNull = value == null;
-					if (value != null) { m_DBSystem = value; }
+					m_DBSystem = value;
 				}
 			}
 		}
@@ -1777,7 +1777,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsHardwareKeyNull = value == null;
-					if (value != null) { m_HardwareKey = value; }
+					m_HardwareKey = value;
 				}
 			}
 		}
@@ -1820,7 +1820,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsInstallationNumberNull = value == null;
-					if (value != null) { m_InstallationNumber = value; }
+					m_InstallationNumber = value;
 				}
 			}
 		}
@@ -1905,7 +1905,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsSupportPackageNull = value == null;
-					if (value != null) { m_SupportPackage = value; }
+					m_SupportPackage = value;
 				}
 			}
 		}
@@ -1948,7 +1948,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsHRSystemNull = value == null;
-					if (value != null) { m_HRSystem = value; }
+					m_HRSystem = value;
 				}
 			}
 		}
@@ -1991,7 +1991,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsSystemTypeNull = value == null;
-					if (value != null) { m_SystemType = value; }
+					m_SystemType = value;
 				}
 			}
 		}
@@ -2034,7 +2034,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsDefaultLicenseTypeNull = value == null;
-					if (value != null) { m_DefaultLicenseType = value; }
+					m_DefaultLicenseType = value;
 				}
 			}
 		}
@@ -2077,7 +2077,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsContactFirstNameNull = value == null;
-					if (value != null) { m_ContactFirstName = value; }
+					m_ContactFirstName = value;
 				}
 			}
 		}
@@ -2120,7 +2120,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsContactLastNameNull = value == null;
-					if (value != null) { m_ContactLastName = value; }
+					m_ContactLastName = value;
 				}
 			}
 		}
@@ -2163,7 +2163,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsContactBusinessPhoneNumberNull = value == null;
-					if (value != null) { m_ContactBusinessPhoneNumber = value; }
+					m_ContactBusinessPhoneNumber = value;
 				}
 			}
 		}
@@ -2206,7 +2206,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsContactMobilePhoneNumberNull = value == null;
-					if (value != null) { m_ContactMobilePhoneNumber = value; }
+					m_ContactMobilePhoneNumber = value;
 				}
 			}
 		}
@@ -2249,7 +2249,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsContactEmailNull = value == null;
-					if (value != null) { m_ContactEmail = value; }
+					m_ContactEmail = value;
 				}
 			}
 		}
@@ -2292,7 +2292,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsLocationNull = value == null;
-					if (value != null) { m_Location = value; }
+					m_Location = value;
 				}
 			}
 		}

@@ -211,18 +211,17 @@ namespace GalveTix.Compliance.Database.API
         {
             get
             {
-                // This reads the backing fields directly, so an optional field flagged as null is
-                // returned as null rather than through the property.
+                // An optional field flagged as null is returned as null.
                 System.Collections.ArrayList values = new System.Collections.ArrayList();
                 values.Add(m_SAPSystemLandscapeID);
                 values.Add(m_LandscapeUID);
                 values.Add(m_LandscapeName);
-                values.Add(m_LandscapeDescription);
+                values.Add(m_IsLandscapeDescriptionNull ? null : (object)m_LandscapeDescription);
                 values.Add(m_SAPSystemLandscapeStatusID);
-                values.Add(m_LocationID);
-                values.Add(m_BusinessUnitID);
-                values.Add(m_CostCenterID);
-                values.Add(m_CategoryID);
+                values.Add(m_IsLocationIDNull ? null : (object)m_LocationID);
+                values.Add(m_IsBusinessUnitIDNull ? null : (object)m_BusinessUnitID);
+                values.Add(m_IsCostCenterIDNull ? null : (object)m_CostCenterID);
+                values.Add(m_IsCategoryIDNull ? null : (object)m_CategoryID);
                 values.Add(m_CreationUser);
                 values.Add(m_CreationDate);
                 values.Add(m_UpdatedUser);
@@ -390,8 +389,8 @@ namespace GalveTix.Compliance.Database.API
                 if (LandscapeDescriptionNullable == value) return;
                 SaveOriginal();
                 m_IsLandscapeDescriptionNull = (null == value);
-                // A null value only sets the flag, and the old string stays in the backing field.
-                if (null != value) m_LandscapeDescription = value;
+                // A null value sets the flag and clears the backing field.
+                m_LandscapeDescription = value;
             }
         }
 
@@ -448,9 +447,8 @@ namespace GalveTix.Compliance.Database.API
                 if (LocationIDNullable == value) return;
                 SaveOriginal();
                 m_IsLocationIDNull = (null == value);
-                // A null value only sets the flag and leaves the previous string in the backing
-                // field.
-                if (null != value) m_LocationID = value;
+                // A null value sets the flag and clears the backing field.
+                m_LocationID = value;
             }
         }
 
@@ -489,9 +487,8 @@ namespace GalveTix.Compliance.Database.API
                 if (BusinessUnitIDNullable == value) return;
                 SaveOriginal();
                 m_IsBusinessUnitIDNull = (null == value);
-                // A null value only sets the flag and leaves the previous string in the backing
-                // field.
-                if (null != value) m_BusinessUnitID = value;
+                // A null value sets the flag and clears the backing field.
+                m_BusinessUnitID = value;
             }
         }
 
@@ -530,9 +527,8 @@ namespace GalveTix.Compliance.Database.API
                 if (CostCenterIDNullable == value) return;
                 SaveOriginal();
                 m_IsCostCenterIDNull = (null == value);
-                // A null value only sets the flag and leaves the previous string in the backing
-                // field.
-                if (null != value) m_CostCenterID = value;
+                // A null value sets the flag and clears the backing field.
+                m_CostCenterID = value;
             }
         }
 
@@ -571,9 +567,8 @@ namespace GalveTix.Compliance.Database.API
                 if (CategoryIDNullable == value) return;
                 SaveOriginal();
                 m_IsCategoryIDNull = (null == value);
-                // A null value only sets the flag and leaves the previous string in the backing
-                // field.
-                if (null != value) m_CategoryID = value;
+                // A null value sets the flag and clears the backing field.
+                m_CategoryID = value;
             }
         }
 

@@ -336,18 +336,18 @@ namespace GalveTix.Compliance.Database.API
                 values.Add(this.m_SAPSystemLandscapeID);
                 values.Add(this.m_EngineUID);
                 values.Add(this.m_EngineName);
-                values.Add(this.m_EngineDescription);
-                values.Add(this.m_ApplicationID);
+                values.Add(this.m_IsEngineDescriptionNull ? null : (object)this.m_EngineDescription);
+                values.Add(this.m_IsApplicationIDNull ? null : (object)this.m_ApplicationID);
                 values.Add(this.m_IsActive);
-                values.Add(this.m_NumberPurchased);
-                values.Add(this.m_UnitPrice);
-                values.Add(this.m_UnitPriceRateID);
-                values.Add(this.m_SAPContentEngineID);
-                values.Add(this.m_SAPContentEngineRuleID);
-                values.Add(this.m_CustomRuleDefinition);
-                values.Add(this.m_CustomTotalConsumption);
+                values.Add(this.m_IsNumberPurchasedNull ? null : (object)this.m_NumberPurchased);
+                values.Add(this.m_IsUnitPriceNull ? null : (object)this.m_UnitPrice);
+                values.Add(this.m_IsUnitPriceRateIDNull ? null : (object)this.m_UnitPriceRateID);
+                values.Add(this.m_IsSAPContentEngineIDNull ? null : (object)this.m_SAPContentEngineID);
+                values.Add(this.m_IsSAPContentEngineRuleIDNull ? null : (object)this.m_SAPContentEngineRuleID);
+                values.Add(this.m_IsCustomRuleDefinitionNull ? null : (object)this.m_CustomRuleDefinition);
+                values.Add(this.m_IsCustomTotalConsumptionNull ? null : (object)this.m_CustomTotalConsumption);
                 values.Add(this.m_UseCustomTotalConsumption);
-                values.Add(this.m_ConsumptionUnit);
+                values.Add(this.m_IsConsumptionUnitNull ? null : (object)this.m_ConsumptionUnit);
                 values.Add(this.m_CreationUser);
                 values.Add(this.m_CreationDate);
                 values.Add(this.m_UpdatedUser);
@@ -759,7 +759,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
                     m_IsEngineDescriptionNull = (value == null);
-                    if (value != null) m_EngineDescription = value;
+                    m_EngineDescription = value;
 				}
 			} 
         }
@@ -1070,7 +1070,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
                     m_IsCustomRuleDefinitionNull = (value == null);
-                    if (value != null) m_CustomRuleDefinition = value;
+                    m_CustomRuleDefinition = value;
 				}
 			} 
         }
@@ -1174,7 +1174,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
                     m_IsConsumptionUnitNull = (value == null);
-                    if (value != null) m_ConsumptionUnit = value;
+                    m_ConsumptionUnit = value;
 				}
 			} 
         }

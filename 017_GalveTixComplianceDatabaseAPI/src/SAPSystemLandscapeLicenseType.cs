@@ -251,15 +251,15 @@ namespace GalveTix.Compliance.Database.API
 				values.Add(this.m_SAPSystemLandscapeLicenseTypeID);
 				values.Add(this.m_SAPSystemLandscapeID);
 				values.Add(this.m_Identifier);
-				values.Add(this.m_ShortName);
-				values.Add(this.m_LongName);
+				values.Add(this.m_IsShortNameNull ? null : (object)this.m_ShortName);
+				values.Add(this.m_IsLongNameNull ? null : (object)this.m_LongName);
 				values.Add(this.m_Active);
-				values.Add(this.m_NumberPurchased);
-				values.Add(this.m_UnitPrice);
-				values.Add(this.m_UnitPriceRateID);
-				values.Add(this.m_CreationUser);
+				values.Add(this.m_IsNumberPurchasedNull ? null : (object)this.m_NumberPurchased);
+				values.Add(this.m_IsUnitPriceNull ? null : (object)this.m_UnitPrice);
+				values.Add(this.m_IsUnitPriceRateIDNull ? null : (object)this.m_UnitPriceRateID);
+				values.Add(this.m_IsCreationUserNull ? null : (object)this.m_CreationUser);
 				values.Add(this.m_CreationDate);
-				values.Add(this.m_UpdatedUser);
+				values.Add(this.m_IsUpdatedUserNull ? null : (object)this.m_UpdatedUser);
 				values.Add(this.m_UpdatedDate);
 				values.Add(this.m_AllowLicenseBalancing);
 				values.AddRange(base.Values);
@@ -477,8 +477,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					this.m_IsShortNameNull = value == null;
-					if (value != null)
-						this.m_ShortName = value;
+					this.m_ShortName = value;
 				}
 			} // set
 		} // ShortNameNullable
@@ -520,8 +519,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					this.m_IsLongNameNull = value == null;
-					if (value != null)
-						this.m_LongName = value;
+					this.m_LongName = value;
 				}
 			} // set
 		} // LongNameNullable
@@ -708,8 +706,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					this.m_IsCreationUserNull = value == null;
-					if (value != null)
-						this.m_CreationUser = value;
+					this.m_CreationUser = value;
 				}
 			} // set
 		} // CreationUserNullable
@@ -764,8 +761,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					this.m_IsUpdatedUserNull = value == null;
-					if (value != null)
-						this.m_UpdatedUser = value;
+					this.m_UpdatedUser = value;
 				}
 			} // set
 		} // UpdatedUserNullable

@@ -151,10 +151,10 @@ namespace GalveTix.Compliance.Database.API
 				t_Values.Add(this.m_SAPTransactionProfileID);
 				t_Values.Add(this.m_SAPSystemLandscapeID);
 				t_Values.Add(this.m_TransactionProfileName);
-				t_Values.Add(this.m_Description);
-				t_Values.Add(this.m_CreationUser);
+				t_Values.Add(this.m_IsDescriptionNull ? null : (object)this.m_Description);
+				t_Values.Add(this.m_IsCreationUserNull ? null : (object)this.m_CreationUser);
 				t_Values.Add(this.m_CreationDate);
-				t_Values.Add(this.m_UpdatedUser);
+				t_Values.Add(this.m_IsUpdatedUserNull ? null : (object)this.m_UpdatedUser);
 				t_Values.Add(this.m_UpdatedDate);
 				t_Values.AddRange(base.Values);
 				return t_Values;
@@ -323,7 +323,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsDescriptionNull = (value == null);
-					if (value != null) this.m_Description = value;
+					this.m_Description = value;
 				}
 			}
 		}
@@ -358,7 +358,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsCreationUserNull = (value == null);
-					if (value != null) this.m_CreationUser = value;
+					this.m_CreationUser = value;
 				}
 			}
 		}
@@ -407,7 +407,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsUpdatedUserNull = (value == null);
-					if (value != null) this.m_UpdatedUser = value;
+					this.m_UpdatedUser = value;
 				}
 			}
 		}

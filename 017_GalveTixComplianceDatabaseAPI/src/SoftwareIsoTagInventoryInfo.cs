@@ -774,36 +774,36 @@ namespace GalveTix.Compliance.Database.API
                 l_Values.Add (this.m_SoftwareIsoTagInventoryInfoID);
                 l_Values.Add (this.m_MD5);
                 l_Values.Add (this.m_TagContent);
-                l_Values.Add (this.m_EntitlementRequiredIndicator);
-                l_Values.Add (this.m_ProductTitle);
-                l_Values.Add (this.m_ProductVersionName);
-                l_Values.Add (this.m_ProductVersionMajor);
-                l_Values.Add (this.m_ProductVersionMinor);
-                l_Values.Add (this.m_ProductVersionBuild);
-                l_Values.Add (this.m_ProductVersionReview);
-                l_Values.Add (this.m_SoftwareCreatorName);
-                l_Values.Add (this.m_SoftwareCreatorRegID);
-                l_Values.Add (this.m_SoftwareLicensorName);
-                l_Values.Add (this.m_SoftwareLicensorRegID);
-                l_Values.Add (this.m_SoftwareIDUniqueID);
-                l_Values.Add (this.m_SoftwareIDTagCreatorRegID);
-                l_Values.Add (this.m_TagCreatorName);
-                l_Values.Add (this.m_TagCreatorRegID);
-                l_Values.Add (this.m_OriginalArpGuid);
-                l_Values.Add (this.m_OriginalArpPublisher);
-                l_Values.Add (this.m_OriginalArpDisplayName);
-                l_Values.Add (this.m_OriginalArpDisplayVersion);
-                l_Values.Add (this.m_CurrentArpGuid);
-                l_Values.Add (this.m_CurrentArpPublisher);
-                l_Values.Add (this.m_CurrentArpDisplayName);
-                l_Values.Add (this.m_CurrentArpDisplayVersion);
-                l_Values.Add (this.m_AdminStudioAppCatalogID);
-                l_Values.Add (this.m_IsValidSchema);
-                l_Values.Add (this.m_IsValidSignature);
-                l_Values.Add (this.m_ActivationStatus);
-                l_Values.Add (this.m_SerialNumber);
-                l_Values.Add (this.m_ChannelType);
-                l_Values.Add (this.m_ParseErrorMessage);
+                l_Values.Add (this.m_IsEntitlementRequiredIndicatorNull ? null : (object)this.m_EntitlementRequiredIndicator);
+                l_Values.Add (this.m_IsProductTitleNull ? null : (object)this.m_ProductTitle);
+                l_Values.Add (this.m_IsProductVersionNameNull ? null : (object)this.m_ProductVersionName);
+                l_Values.Add (this.m_IsProductVersionMajorNull ? null : (object)this.m_ProductVersionMajor);
+                l_Values.Add (this.m_IsProductVersionMinorNull ? null : (object)this.m_ProductVersionMinor);
+                l_Values.Add (this.m_IsProductVersionBuildNull ? null : (object)this.m_ProductVersionBuild);
+                l_Values.Add (this.m_IsProductVersionReviewNull ? null : (object)this.m_ProductVersionReview);
+                l_Values.Add (this.m_IsSoftwareCreatorNameNull ? null : (object)this.m_SoftwareCreatorName);
+                l_Values.Add (this.m_IsSoftwareCreatorRegIDNull ? null : (object)this.m_SoftwareCreatorRegID);
+                l_Values.Add (this.m_IsSoftwareLicensorNameNull ? null : (object)this.m_SoftwareLicensorName);
+                l_Values.Add (this.m_IsSoftwareLicensorRegIDNull ? null : (object)this.m_SoftwareLicensorRegID);
+                l_Values.Add (this.m_IsSoftwareIDUniqueIDNull ? null : (object)this.m_SoftwareIDUniqueID);
+                l_Values.Add (this.m_IsSoftwareIDTagCreatorRegIDNull ? null : (object)this.m_SoftwareIDTagCreatorRegID);
+                l_Values.Add (this.m_IsTagCreatorNameNull ? null : (object)this.m_TagCreatorName);
+                l_Values.Add (this.m_IsTagCreatorRegIDNull ? null : (object)this.m_TagCreatorRegID);
+                l_Values.Add (this.m_IsOriginalArpGuidNull ? null : (object)this.m_OriginalArpGuid);
+                l_Values.Add (this.m_IsOriginalArpPublisherNull ? null : (object)this.m_OriginalArpPublisher);
+                l_Values.Add (this.m_IsOriginalArpDisplayNameNull ? null : (object)this.m_OriginalArpDisplayName);
+                l_Values.Add (this.m_IsOriginalArpDisplayVersionNull ? null : (object)this.m_OriginalArpDisplayVersion);
+                l_Values.Add (this.m_IsCurrentArpGuidNull ? null : (object)this.m_CurrentArpGuid);
+                l_Values.Add (this.m_IsCurrentArpPublisherNull ? null : (object)this.m_CurrentArpPublisher);
+                l_Values.Add (this.m_IsCurrentArpDisplayNameNull ? null : (object)this.m_CurrentArpDisplayName);
+                l_Values.Add (this.m_IsCurrentArpDisplayVersionNull ? null : (object)this.m_CurrentArpDisplayVersion);
+                l_Values.Add (this.m_IsAdminStudioAppCatalogIDNull ? null : (object)this.m_AdminStudioAppCatalogID);
+                l_Values.Add (this.m_IsIsValidSchemaNull ? null : (object)this.m_IsValidSchema);
+                l_Values.Add (this.m_IsIsValidSignatureNull ? null : (object)this.m_IsValidSignature);
+                l_Values.Add (this.m_IsActivationStatusNull ? null : (object)this.m_ActivationStatus);
+                l_Values.Add (this.m_IsSerialNumberNull ? null : (object)this.m_SerialNumber);
+                l_Values.Add (this.m_IsChannelTypeNull ? null : (object)this.m_ChannelType);
+                l_Values.Add (this.m_IsParseErrorMessageNull ? null : (object)this.m_ParseErrorMessage);
                 l_Values.AddRange(base.Values);
                 return (l_Values);
             }
@@ -1451,10 +1451,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsProductTitleNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_ProductTitle = value;
-                    }
+                    this.m_ProductTitle = value;
                 }
             }
         }
@@ -1500,10 +1497,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsProductVersionNameNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_ProductVersionName = value;
-                    }
+                    this.m_ProductVersionName = value;
                 }
             }
         }
@@ -1757,10 +1751,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsSoftwareCreatorNameNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_SoftwareCreatorName = value;
-                    }
+                    this.m_SoftwareCreatorName = value;
                 }
             }
         }
@@ -1806,10 +1797,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsSoftwareCreatorRegIDNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_SoftwareCreatorRegID = value;
-                    }
+                    this.m_SoftwareCreatorRegID = value;
                 }
             }
         }
@@ -1855,10 +1843,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsSoftwareLicensorNameNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_SoftwareLicensorName = value;
-                    }
+                    this.m_SoftwareLicensorName = value;
                 }
             }
         }
@@ -1904,10 +1889,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsSoftwareLicensorRegIDNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_SoftwareLicensorRegID = value;
-                    }
+                    this.m_SoftwareLicensorRegID = value;
                 }
             }
         }
@@ -1953,10 +1935,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsSoftwareIDUniqueIDNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_SoftwareIDUniqueID = value;
-                    }
+                    this.m_SoftwareIDUniqueID = value;
                 }
             }
         }
@@ -2002,10 +1981,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsSoftwareIDTagCreatorRegIDNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_SoftwareIDTagCreatorRegID = value;
-                    }
+                    this.m_SoftwareIDTagCreatorRegID = value;
                 }
             }
         }
@@ -2051,10 +2027,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsTagCreatorNameNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_TagCreatorName = value;
-                    }
+                    this.m_TagCreatorName = value;
                 }
             }
         }
@@ -2100,10 +2073,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsTagCreatorRegIDNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_TagCreatorRegID = value;
-                    }
+                    this.m_TagCreatorRegID = value;
                 }
             }
         }
@@ -2149,10 +2119,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsOriginalArpGuidNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_OriginalArpGuid = value;
-                    }
+                    this.m_OriginalArpGuid = value;
                 }
             }
         }
@@ -2198,10 +2165,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsOriginalArpPublisherNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_OriginalArpPublisher = value;
-                    }
+                    this.m_OriginalArpPublisher = value;
                 }
             }
         }
@@ -2247,10 +2211,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsOriginalArpDisplayNameNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_OriginalArpDisplayName = value;
-                    }
+                    this.m_OriginalArpDisplayName = value;
                 }
             }
         }
@@ -2296,10 +2257,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsOriginalArpDisplayVersionNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_OriginalArpDisplayVersion = value;
-                    }
+                    this.m_OriginalArpDisplayVersion = value;
                 }
             }
         }
@@ -2345,10 +2303,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsCurrentArpGuidNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_CurrentArpGuid = value;
-                    }
+                    this.m_CurrentArpGuid = value;
                 }
             }
         }
@@ -2394,10 +2349,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsCurrentArpPublisherNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_CurrentArpPublisher = value;
-                    }
+                    this.m_CurrentArpPublisher = value;
                 }
             }
         }
@@ -2443,10 +2395,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsCurrentArpDisplayNameNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_CurrentArpDisplayName = value;
-                    }
+                    this.m_CurrentArpDisplayName = value;
                 }
             }
         }
@@ -2492,10 +2441,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsCurrentArpDisplayVersionNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_CurrentArpDisplayVersion = value;
-                    }
+                    this.m_CurrentArpDisplayVersion = value;
                 }
             }
         }
@@ -2541,10 +2487,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsAdminStudioAppCatalogIDNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_AdminStudioAppCatalogID = value;
-                    }
+                    this.m_AdminStudioAppCatalogID = value;
                 }
             }
         }
@@ -2694,10 +2637,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsActivationStatusNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_ActivationStatus = value;
-                    }
+                    this.m_ActivationStatus = value;
                 }
             }
         }
@@ -2743,10 +2683,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsSerialNumberNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_SerialNumber = value;
-                    }
+                    this.m_SerialNumber = value;
                 }
             }
         }
@@ -2792,10 +2729,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsChannelTypeNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_ChannelType = value;
-                    }
+                    this.m_ChannelType = value;
                 }
             }
         }
@@ -2841,10 +2775,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsParseErrorMessageNull = value == null;
-                    if (value != null)
-                    {
-                        this.m_ParseErrorMessage = value;
-                    }
+                    this.m_ParseErrorMessage = value;
                 }
             }
         }

@@ -368,7 +368,7 @@ namespace GalveTix.Compliance.Database.API
 		{
 			get
 			{
-				return m_DowngradeOnlyToVersionLegacy;
+				return m_IsDowngradeOnlyToVersionLegacyNull ? null : m_DowngradeOnlyToVersionLegacy;
 			}
 			// This setter compares against the raw field, not the nullable view. While the null
 			// flag is set, the field can still hold old text, so assigning that same text changes
@@ -403,9 +403,8 @@ namespace GalveTix.Compliance.Database.API
 		{
 			get
 			{
-				// The plain property returns the raw field, but this one returns null whenever the
-				// flag is set, even if the field still holds text. The two views can therefore
-				// differ after a null is assigned here.
+				// This and the plain property both return null whenever the flag is set, even if
+				// the field still holds text.
 				return m_IsDowngradeOnlyToVersionLegacyNull ? null : m_DowngradeOnlyToVersionLegacy;
 			}
 			set
@@ -415,8 +414,8 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					// Assigning null here keeps the previous text in the backing field.
-					// DowngradeOnlyToVersionLegacy will keep returning that text, while this
-					// property returns null.
+					// DowngradeOnlyToVersionLegacy and this property both return null while the
+					// flag is set.
 					m_IsDowngradeOnlyToVersionLegacyNull = (value == null);
 					if(value != null)
 					{
@@ -467,8 +466,8 @@ namespace GalveTix.Compliance.Database.API
 		{
 			get
 			{
-				// This can differ from UpgradeOnlyToVersionLegacy after null is assigned here,
-				// because the old text stays in the field.
+				// A null assigned here clears the field too, so this agrees with
+				// UpgradeOnlyToVersionLegacy.
 				return m_IsUpgradeOnlyToVersionLegacyNull ? null : m_UpgradeOnlyToVersionLegacy;
 			}
 			set
@@ -478,11 +477,8 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsUpgradeOnlyToVersionLegacyNull = (value == null);
-					if(value != null)
-					{
-						// No length limit is applied on this path.
-						m_UpgradeOnlyToVersionLegacy = value;
-					}
+					// No length limit is applied on this path.
+					m_UpgradeOnlyToVersionLegacy = value;
 				}
 			}
 		}
@@ -821,8 +817,7 @@ namespace GalveTix.Compliance.Database.API
 		{
 			get
 			{
-				// This returns null whenever the flag is set, even though SoftwareLicenseTierCode
-				// may still return the earlier text.
+				// This returns null whenever the flag is set.
 				return m_IsSoftwareLicenseTierCodeNull ? null : m_SoftwareLicenseTierCode;
 			}
 			set
@@ -832,12 +827,9 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsSoftwareLicenseTierCodeNull = (value == null);
-					if(value != null)
-					{
-						// No length check runs here, unlike the 256-character check in
-						// SoftwareLicenseTierCode.
-						m_SoftwareLicenseTierCode = value;
-					}
+					// No length check runs here, unlike the 256-character check in
+					// SoftwareLicenseTierCode.
+					m_SoftwareLicenseTierCode = value;
 				}
 			}
 		}

@@ -117,7 +117,7 @@ namespace GalveTix.Compliance.Database.API
 				System.Collections.ArrayList x_List = new System.Collections.ArrayList();					
 				x_List.Add(m_SoftwareLicenseAllocationUserTypeID);
 				x_List.Add(m_SoftwareLicenseAllocationUserTypeResourceName);
-				x_List.Add(m_SoftwareLicenseAllocationUserTypeDefaultValue);
+				x_List.Add(m_IsSoftwareLicenseAllocationUserTypeDefaultValueNull ? null : (object)m_SoftwareLicenseAllocationUserTypeDefaultValue);
 				x_List.AddRange( base.Values );
 				return x_List;
 			}
@@ -236,10 +236,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsSoftwareLicenseAllocationUserTypeDefaultValueNull = (value == null); 
-					if (value != null)
-					{
-						this.m_SoftwareLicenseAllocationUserTypeDefaultValue = value;
-					}
+					this.m_SoftwareLicenseAllocationUserTypeDefaultValue = value;
 				}
 			}
 		}

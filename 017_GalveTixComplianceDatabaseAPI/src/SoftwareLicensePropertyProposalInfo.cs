@@ -563,32 +563,32 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList oValues = new ArrayList();
 				oValues.Add(this.m_SoftwareLicensePropertyProposalID);
-				oValues.Add(this.m_SoftwareLicenseUseRightProposalID);
-				oValues.Add(this.m_SoftwareLicenseTypeChangeProposalID);
+				oValues.Add(this.m_IsSoftwareLicenseUseRightProposalIDNull ? null : (object)this.m_SoftwareLicenseUseRightProposalID);
+				oValues.Add(this.m_IsSoftwareLicenseTypeChangeProposalIDNull ? null : (object)this.m_SoftwareLicenseTypeChangeProposalID);
 				oValues.Add(this.m_SoftwareLicenseID);
 				oValues.Add(this.m_LicenseName);
 				oValues.Add(this.m_LicenseNameGroupable);
-				oValues.Add(this.m_SoftwareLicenseDefinitionID);
-				oValues.Add(this.m_LicenseDefinitionVersion);
+				oValues.Add(this.m_IsSoftwareLicenseDefinitionIDNull ? null : (object)this.m_SoftwareLicenseDefinitionID);
+				oValues.Add(this.m_IsLicenseDefinitionVersionNull ? null : (object)this.m_LicenseDefinitionVersion);
 				oValues.Add(this.m_HasScoping);
 				oValues.Add(this.m_HasComputerAllocations);
 				oValues.Add(this.m_HasUserAllocations);
 				oValues.Add(this.m_SoftwareLicenseUseRightNameID);
 				oValues.Add(this.m_PropertyName);
-				oValues.Add(this.m_Enabled);
-				oValues.Add(this.m_OldValue);
-				oValues.Add(this.m_NewValue);
-				oValues.Add(this.m_RelatedID);
-				oValues.Add(this.m_OldRelatedID);
-				oValues.Add(this.m_ExistingLicenseTypeID);
-				oValues.Add(this.m_ExistingLicenseTypeName);
-				oValues.Add(this.m_NewLicenseTypeID);
-				oValues.Add(this.m_NewLicenseTypeName);
-				oValues.Add(this.m_NewLicenseTypeAllowsComputerAllocations);
-				oValues.Add(this.m_NewLicenseTypeAllowsUserAllocations);
+				oValues.Add(this.m_IsEnabledNull ? null : (object)this.m_Enabled);
+				oValues.Add(this.m_IsOldValueNull ? null : (object)this.m_OldValue);
+				oValues.Add(this.m_IsNewValueNull ? null : (object)this.m_NewValue);
+				oValues.Add(this.m_IsRelatedIDNull ? null : (object)this.m_RelatedID);
+				oValues.Add(this.m_IsOldRelatedIDNull ? null : (object)this.m_OldRelatedID);
+				oValues.Add(this.m_IsExistingLicenseTypeIDNull ? null : (object)this.m_ExistingLicenseTypeID);
+				oValues.Add(this.m_IsExistingLicenseTypeNameNull ? null : (object)this.m_ExistingLicenseTypeName);
+				oValues.Add(this.m_IsNewLicenseTypeIDNull ? null : (object)this.m_NewLicenseTypeID);
+				oValues.Add(this.m_IsNewLicenseTypeNameNull ? null : (object)this.m_NewLicenseTypeName);
+				oValues.Add(this.m_IsNewLicenseTypeAllowsComputerAllocationsNull ? null : (object)this.m_NewLicenseTypeAllowsComputerAllocations);
+				oValues.Add(this.m_IsNewLicenseTypeAllowsUserAllocationsNull ? null : (object)this.m_NewLicenseTypeAllowsUserAllocations);
 				oValues.Add(this.m_SoftwareLicenseProposalStatusID);
 				oValues.Add(this.m_Conflicted);
-				oValues.Add(this.m_ContractInherited);
+				oValues.Add(this.m_IsContractInheritedNull ? null : (object)this.m_ContractInherited);
 				oValues.Add(this.m_UpdatedDate);
 				oValues.AddRange(base.Values);
 				return oValues;
@@ -1429,10 +1429,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsOldValueNull = value == null ? true : false;
-					if (value != null)
-					{
-						this.m_OldValue = value;
-					}
+					this.m_OldValue = value;
 				}
 			}
 		}
@@ -1478,10 +1475,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsNewValueNull = value == null ? true : false;
-					if (value != null)
-					{
-						this.m_NewValue = value;
-					}
+					this.m_NewValue = value;
 				}
 			}
 		}
@@ -1665,10 +1659,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsExistingLicenseTypeNameNull = value == null ? true : false;
-					if (value != null)
-					{
-						this.m_ExistingLicenseTypeName = value;
-					}
+					this.m_ExistingLicenseTypeName = value;
 				}
 			}
 		}
@@ -1760,10 +1751,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsNewLicenseTypeNameNull = value == null ? true : false;
-					if (value != null)
-					{
-						this.m_NewLicenseTypeName = value;
-					}
+					this.m_NewLicenseTypeName = value;
 				}
 			}
 		}

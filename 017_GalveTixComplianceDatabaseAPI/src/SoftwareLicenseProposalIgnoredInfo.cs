@@ -516,35 +516,35 @@ public class SoftwareLicenseProposalIgnoredInfo : DatabaseObject
         {
             ArrayList _Values = new ArrayList();
             _Values.Add(m_SoftwareLicenseProposalIgnoredID);
-            _Values.Add(m_SoftwareTitleLicenseProposalID);
-            _Values.Add(m_SoftwareLicenseUseRightProposalID);
-            _Values.Add(m_SoftwareLicenseTypeChangeProposalID);
+            _Values.Add(m_IsSoftwareTitleLicenseProposalIDNull ? null : (object)m_SoftwareTitleLicenseProposalID);
+            _Values.Add(m_IsSoftwareLicenseUseRightProposalIDNull ? null : (object)m_SoftwareLicenseUseRightProposalID);
+            _Values.Add(m_IsSoftwareLicenseTypeChangeProposalIDNull ? null : (object)m_SoftwareLicenseTypeChangeProposalID);
             _Values.Add(m_SoftwareLicenseID);
             _Values.Add(m_LicenseName);
             _Values.Add(m_LicenseNameGroupable);
             _Values.Add(m_SoftwareLicenseDefinitionID);
             _Values.Add(m_LicenseDefinitionVersion);
-            _Values.Add(m_HasScoping);
-            _Values.Add(m_HasComputerAllocations);
-            _Values.Add(m_HasUserAllocations);
-            _Values.Add(m_SoftwareTitleID);
-            _Values.Add(m_TitleName);
-            _Values.Add(m_SoftwareTitleLicenseProposalActionID);
-            _Values.Add(m_UpdateAction);
-            _Values.Add(m_SoftwareLicenseUseRightNameID);
-            _Values.Add(m_PropertyName);
-            _Values.Add(m_Enabled);
-            _Values.Add(m_OldValue);
-            _Values.Add(m_NewValue);
-            _Values.Add(m_ExistingLicenseTypeID);
-            _Values.Add(m_ExistingLicenseTypeName);
-            _Values.Add(m_NewLicenseTypeID);
-            _Values.Add(m_NewLicenseTypeName);
-            _Values.Add(m_NewLicenseTypeAllowsComputerAllocations);
-            _Values.Add(m_NewLicenseTypeAllowsUserAllocations);
+            _Values.Add(m_IsHasScopingNull ? null : (object)m_HasScoping);
+            _Values.Add(m_IsHasComputerAllocationsNull ? null : (object)m_HasComputerAllocations);
+            _Values.Add(m_IsHasUserAllocationsNull ? null : (object)m_HasUserAllocations);
+            _Values.Add(m_IsSoftwareTitleIDNull ? null : (object)m_SoftwareTitleID);
+            _Values.Add(m_IsTitleNameNull ? null : (object)m_TitleName);
+            _Values.Add(m_IsSoftwareTitleLicenseProposalActionIDNull ? null : (object)m_SoftwareTitleLicenseProposalActionID);
+            _Values.Add(m_IsUpdateActionNull ? null : (object)m_UpdateAction);
+            _Values.Add(m_IsSoftwareLicenseUseRightNameIDNull ? null : (object)m_SoftwareLicenseUseRightNameID);
+            _Values.Add(m_IsPropertyNameNull ? null : (object)m_PropertyName);
+            _Values.Add(m_IsEnabledNull ? null : (object)m_Enabled);
+            _Values.Add(m_IsOldValueNull ? null : (object)m_OldValue);
+            _Values.Add(m_IsNewValueNull ? null : (object)m_NewValue);
+            _Values.Add(m_IsExistingLicenseTypeIDNull ? null : (object)m_ExistingLicenseTypeID);
+            _Values.Add(m_IsExistingLicenseTypeNameNull ? null : (object)m_ExistingLicenseTypeName);
+            _Values.Add(m_IsNewLicenseTypeIDNull ? null : (object)m_NewLicenseTypeID);
+            _Values.Add(m_IsNewLicenseTypeNameNull ? null : (object)m_NewLicenseTypeName);
+            _Values.Add(m_IsNewLicenseTypeAllowsComputerAllocationsNull ? null : (object)m_NewLicenseTypeAllowsComputerAllocations);
+            _Values.Add(m_IsNewLicenseTypeAllowsUserAllocationsNull ? null : (object)m_NewLicenseTypeAllowsUserAllocations);
             _Values.Add(m_SoftwareLicenseProposalStatusID);
             _Values.Add(m_Conflicted);
-            _Values.Add(m_ContractInherited);
+            _Values.Add(m_IsContractInheritedNull ? null : (object)m_ContractInherited);
             _Values.Add(m_UpdatedDate);
             _Values.AddRange(base.Values);
             return _Values;
@@ -1195,8 +1195,7 @@ public class SoftwareLicenseProposalIgnoredInfo : DatabaseObject
             {
                 SaveOriginal();
                 this.m_IsTitleNameNull = value == null;
-                if( value != null )
-                    m_TitleName = value;
+                m_TitleName = value;
             }
         }
     }
@@ -1267,8 +1266,7 @@ public class SoftwareLicenseProposalIgnoredInfo : DatabaseObject
             {
                 SaveOriginal();
                 this.m_IsUpdateActionNull = value == null;
-                if( value != null )
-                    m_UpdateAction = value;
+                m_UpdateAction = value;
             }
         }
     }
@@ -1339,8 +1337,7 @@ public class SoftwareLicenseProposalIgnoredInfo : DatabaseObject
             {
                 SaveOriginal();
                 this.m_IsPropertyNameNull = value == null;
-                if( value != null )
-                    m_PropertyName = value;
+                m_PropertyName = value;
             }
         }
     }
@@ -1411,8 +1408,7 @@ public class SoftwareLicenseProposalIgnoredInfo : DatabaseObject
             {
                 SaveOriginal();
                 this.m_IsOldValueNull = value == null;
-                if( value != null )
-                    m_OldValue = value;
+                m_OldValue = value;
             }
         }
     }
@@ -1448,8 +1444,7 @@ public class SoftwareLicenseProposalIgnoredInfo : DatabaseObject
             {
                 SaveOriginal();
                 this.m_IsNewValueNull = value == null;
-                if( value != null )
-                    m_NewValue = value;
+                m_NewValue = value;
             }
         }
     }
@@ -1520,8 +1515,7 @@ public class SoftwareLicenseProposalIgnoredInfo : DatabaseObject
             {
                 SaveOriginal();
                 this.m_IsExistingLicenseTypeNameNull = value == null;
-                if( value != null )
-                    m_ExistingLicenseTypeName = value;
+                m_ExistingLicenseTypeName = value;
             }
         }
     }
@@ -1592,8 +1586,7 @@ public class SoftwareLicenseProposalIgnoredInfo : DatabaseObject
             {
                 SaveOriginal();
                 this.m_IsNewLicenseTypeNameNull = value == null;
-                if( value != null )
-                    m_NewLicenseTypeName = value;
+                m_NewLicenseTypeName = value;
             }
         }
     }

@@ -447,10 +447,10 @@ namespace GalveTix.Compliance.Database.API
 				valuesList.Add(m_SoftwareLicenseID);
 				valuesList.Add(m_SoftwareLicenseTypeID);
 				valuesList.Add(m_LicenseName);
-				valuesList.Add(m_Version);
-				valuesList.Add(m_Edition);
+				valuesList.Add(m_IsVersionNull ? null : (object)m_Version);
+				valuesList.Add(m_IsEditionNull ? null : (object)m_Edition);
 				valuesList.Add(m_PublisherName);
-				valuesList.Add(m_VendorID);
+				valuesList.Add(m_IsVendorIDNull ? null : (object)m_VendorID);
 				valuesList.Add(m_StatusID);
 				valuesList.Add(m_Purchased);
 				valuesList.Add(m_Installed);
@@ -460,21 +460,21 @@ namespace GalveTix.Compliance.Database.API
 				valuesList.Add(m_Allocated);
 				valuesList.Add(m_OverrideConsumption);
 				valuesList.Add(m_CompliancePriority);
-				valuesList.Add(m_ExpiryDate);
+				valuesList.Add(m_IsExpiryDateNull ? null : (object)m_ExpiryDate);
 				valuesList.Add(m_TypeResourceName);
 				valuesList.Add(m_TypeDefaultValue);
 				valuesList.Add(m_LicenseType);
-				valuesList.Add(m_ExclusionReasonName);
-				valuesList.Add(m_ExclusionReasonDefault);
+				valuesList.Add(m_IsExclusionReasonNameNull ? null : (object)m_ExclusionReasonName);
+				valuesList.Add(m_IsExclusionReasonDefaultNull ? null : (object)m_ExclusionReasonDefault);
 				valuesList.Add(m_DurationResourceName);
 				valuesList.Add(m_DurationDefaultValue);
 				valuesList.Add(m_LicenseDuration);
 				valuesList.Add(m_CanConvertToAndFromType);
-				valuesList.Add(m_LicenseBreachReason);
+				valuesList.Add(m_IsLicenseBreachReasonNull ? null : (object)m_LicenseBreachReason);
 				valuesList.Add(m_TrueUp);
 				valuesList.Add(m_IsSharableToLibrary);
-				valuesList.Add(m_ParentLicenseID);
-				valuesList.Add(m_ParentLicenseName);
+				valuesList.Add(m_IsParentLicenseIDNull ? null : (object)m_ParentLicenseID);
+				valuesList.Add(m_IsParentLicenseNameNull ? null : (object)m_ParentLicenseName);
 				valuesList.AddRange(base.Values);
 				return valuesList;
 			}
@@ -946,9 +946,7 @@ namespace GalveTix.Compliance.Database.API
 				if (this.VersionNullable != value) {
 					this.SaveOriginal();
 					this.m_IsVersionNull = value == null;
-					if (value != null) {
-						this.m_Version = value;
-					}
+					this.m_Version = value;
 				}
 			}
 		}
@@ -996,9 +994,7 @@ namespace GalveTix.Compliance.Database.API
 				if (this.EditionNullable != value) {
 					this.SaveOriginal();
 					this.m_IsEditionNull = value == null;
-					if (value != null) {
-						this.m_Edition = value;
-					}
+					this.m_Edition = value;
 				}
 			}
 		}
@@ -1364,9 +1360,7 @@ namespace GalveTix.Compliance.Database.API
 				if (this.ExclusionReasonNameNullable != value) {
 					this.SaveOriginal();
 					this.m_IsExclusionReasonNameNull = value == null;
-					if (value != null) {
-						this.m_ExclusionReasonName = value;
-					}
+					this.m_ExclusionReasonName = value;
 				}
 			}
 		}
@@ -1412,9 +1406,7 @@ namespace GalveTix.Compliance.Database.API
 				if (this.ExclusionReasonDefaultNullable != value) {
 					this.SaveOriginal();
 					this.m_IsExclusionReasonDefaultNull = value == null;
-					if (value != null) {
-						this.m_ExclusionReasonDefault = value;
-					}
+					this.m_ExclusionReasonDefault = value;
 				}
 			}
 		}
@@ -1541,9 +1533,7 @@ namespace GalveTix.Compliance.Database.API
 				if (this.LicenseBreachReasonNullable != value) {
 					this.SaveOriginal();
 					this.m_IsLicenseBreachReasonNull = value == null;
-					if (value != null) {
-						this.m_LicenseBreachReason = value;
-					}
+					this.m_LicenseBreachReason = value;
 				}
 			}
 		}
@@ -1671,9 +1661,7 @@ namespace GalveTix.Compliance.Database.API
 				if (this.ParentLicenseNameNullable != value) {
 					this.SaveOriginal();
 					this.m_IsParentLicenseNameNull = value == null;
-					if (value != null) {
-						this.m_ParentLicenseName = value;
-					}
+					this.m_ParentLicenseName = value;
 				}
 			}
 		}

@@ -294,14 +294,13 @@ namespace GalveTix.Compliance.Database.API
 			{
 				const int baseLength = 6;
 				var fields = new ArrayList();
-				// Raw backing fields are returned, so a field flagged null appears as its stored
-				// value, which the flag setters reset to null.
+				// A field flagged null is added as null.
 				fields.Add(m_SoftwareLicenseTierTypeID);
-				fields.Add(m_TierTypeResourceName);
+				fields.Add(m_IsTierTypeResourceNameNull ? null : (object)m_TierTypeResourceName);
 				fields.Add(m_TierTypeDefaultValue);
-				fields.Add(m_TierCodeValidationRegEx);
-				fields.Add(m_TierCodeValidationMsgResourceName);
-				fields.Add(m_TierCodeValidationMsgDefaultValue);
+				fields.Add(m_IsTierCodeValidationRegExNull ? null : (object)m_TierCodeValidationRegEx);
+				fields.Add(m_IsTierCodeValidationMsgResourceNameNull ? null : (object)m_TierCodeValidationMsgResourceName);
+				fields.Add(m_IsTierCodeValidationMsgDefaultValueNull ? null : (object)m_TierCodeValidationMsgDefaultValue);
 				fields.AddRange(base.Values);
 
 				// check base length
@@ -477,13 +476,9 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsTierTypeResourceNameNull = (value == null);
-					if(value != null)
-					{
-						// On null only the flag changes; the previous text stays stored but reads
-						// as null through this property and the indexer. No length check is made
-						// here.
-						m_TierTypeResourceName = (string)value;
-					}
+					// On null the flag is set and the text is cleared. No length check is made
+					// here.
+					m_TierTypeResourceName = (string)value;
 				}
 			}
 		}
@@ -567,10 +562,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsTierCodeValidationRegExNull = (value == null);
-					if(value != null)
-					{
-						m_TierCodeValidationRegEx = (string)value;
-					}
+					m_TierCodeValidationRegEx = (string)value;
 				}
 			}
 		}
@@ -625,10 +617,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsTierCodeValidationMsgResourceNameNull = (value == null);
-					if(value != null)
-					{
-						m_TierCodeValidationMsgResourceName = (string)value;
-					}
+					m_TierCodeValidationMsgResourceName = (string)value;
 				}
 			}
 		}
@@ -683,10 +672,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					m_IsTierCodeValidationMsgDefaultValueNull = (value == null);
-					if(value != null)
-					{
-						m_TierCodeValidationMsgDefaultValue = (string)value;
-					}
+					m_TierCodeValidationMsgDefaultValue = (string)value;
 				}
 			}
 		}

@@ -165,11 +165,11 @@ public virtual new SoftwareLicenseTierTypeI18N OriginalObject
 			{
 				var s = new ArrayList();
 				s.Add(this.m_SoftwareLicenseTierTypeID);
-				s.Add(this.m_TierTypeResourceName);
+				s.Add(this.m_IsTierTypeResourceNameNull ? null : (object)this.m_TierTypeResourceName);
 				s.Add(this.m_TierTypeDefaultValue);
-				s.Add(this.m_TierCodeValidationRegEx);
-				s.Add(this.m_TierCodeValidationMsgResourceName);
-				s.Add(this.m_TierCodeValidationMsgDefaultValue);
+				s.Add(this.m_IsTierCodeValidationRegExNull ? null : (object)this.m_TierCodeValidationRegEx);
+				s.Add(this.m_IsTierCodeValidationMsgResourceNameNull ? null : (object)this.m_TierCodeValidationMsgResourceName);
+				s.Add(this.m_IsTierCodeValidationMsgDefaultValueNull ? null : (object)this.m_TierCodeValidationMsgDefaultValue);
 				s.AddRange(base.Values);
 				return s;
 			}
@@ -365,10 +365,7 @@ public virtual new SoftwareLicenseTierTypeI18N OriginalObject
 				{
 					SaveOriginal();
 					this.m_IsTierTypeResourceNameNull = value == null;
-					if (value != null)
-					{
-						this.m_TierTypeResourceName = value;
-					}
+					this.m_TierTypeResourceName = value;
 				}
 			}
 		}
@@ -444,10 +441,7 @@ public virtual new SoftwareLicenseTierTypeI18N OriginalObject
 				{
 					SaveOriginal();
 					this.m_IsTierCodeValidationRegExNull = value == null;
-					if (value != null)
-					{
-						this.m_TierCodeValidationRegEx = value;
-					}
+					this.m_TierCodeValidationRegEx = value;
 				}
 			}
 		}
@@ -496,10 +490,7 @@ public virtual new SoftwareLicenseTierTypeI18N OriginalObject
 				{
 					SaveOriginal();
 					this.m_IsTierCodeValidationMsgResourceNameNull = value == null;
-					if (value != null)
-					{
-						this.m_TierCodeValidationMsgResourceName = value;
-					}
+					this.m_TierCodeValidationMsgResourceName = value;
 				}
 			}
 		}
@@ -548,10 +539,7 @@ public virtual new SoftwareLicenseTierTypeI18N OriginalObject
 				{
 					SaveOriginal();
 					this.m_IsTierCodeValidationMsgDefaultValueNull = value == null;
-					if (value != null)
-					{
-						this.m_TierCodeValidationMsgDefaultValue = value;
-					}
+					this.m_TierCodeValidationMsgDefaultValue = value;
 				}
 			}
 		}

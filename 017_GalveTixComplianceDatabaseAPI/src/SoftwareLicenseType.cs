@@ -277,17 +277,17 @@ namespace GalveTix.Compliance.Database.API{
 				values.Add(this.m_SoftwareLicenseTypeID);
 				values.Add(this.m_TypeResourceName);
 				values.Add(this.m_TypeDefaultValue);
-				values.Add(this.m_XMLFile);
-				values.Add(this.m_CustomProcedureName);
+				values.Add(this.m_IsXMLFileNull ? null : (object)this.m_XMLFile);
+				values.Add(this.m_IsCustomProcedureNameNull ? null : (object)this.m_CustomProcedureName);
 				values.Add(this.m_DoesLicenseAllowUserAllocations);
 				values.Add(this.m_DoesLicenseAllowComputerAllocations);
 				values.Add(this.m_DoesLicenseAllowVirtualApplications);
 				values.Add(this.m_CanConvertToAndFromType);
-				values.Add(this.m_ExclusionReasonName);
+				values.Add(this.m_IsExclusionReasonNameNull ? null : (object)this.m_ExclusionReasonName);
 				values.Add(this.m_ExclusionReasonDefault);
 				values.Add(this.m_IncludeInSQLAssignment);
 				values.Add(this.m_CalculateCompliance);
-				values.Add(this.m_ReconcileAsSoftwareLicenseTypeID);
+				values.Add(this.m_IsReconcileAsSoftwareLicenseTypeIDNull ? null : (object)this.m_ReconcileAsSoftwareLicenseTypeID);
 				values.Add(this.m_Enabled);
 				values.AddRange(base.Values);
 				return values;
@@ -543,7 +543,7 @@ namespace GalveTix.Compliance.Database.API{
 				{
 					SaveOriginal();
 					this.m_IsXMLFileNull = value == null;
-					if (value != null) this.m_XMLFile = value;
+					this.m_XMLFile = value;
 				}// if
 			}
 		} // Property XMLFileNullable
@@ -598,7 +598,7 @@ namespace GalveTix.Compliance.Database.API{
 				{
 					SaveOriginal();
 					this.m_IsCustomProcedureNameNull = value == null;
-					if (value != null) this.m_CustomProcedureName = value;
+					this.m_CustomProcedureName = value;
 				}// if
 			}
 		} // Property CustomProcedureNameNullable
@@ -757,7 +757,7 @@ namespace GalveTix.Compliance.Database.API{
 				{
 					SaveOriginal();
 					this.m_IsExclusionReasonNameNull = value == null;
-					if (value != null) this.m_ExclusionReasonName = value;
+					this.m_ExclusionReasonName = value;
 				}// if
 			}
 		} // Property ExclusionReasonNameNullable

@@ -229,19 +229,19 @@ namespace GalveTix.Compliance.Database.API
                 array.Add(this.m_SoftwareLicenseUseRightID);
                 array.Add(this.m_SoftwareLicenseID);
                 array.Add(this.m_ReassignmentTimeLimitApplies);
-                array.Add(this.m_ReassignmentTimeLimit);
+                array.Add(this.m_IsReassignmentTimeLimitNull ? null : (object)this.m_ReassignmentTimeLimit);
                 array.Add(this.m_LicenseMobilityApplies);
-                array.Add(this.m_NumberOfOSEPerLicense);
-                array.Add(this.m_NumberOfProcessorsPerOSE);
-                array.Add(this.m_TotalNumberOfCoresPerVMPerLicense);
-                array.Add(this.m_NumberOfCoresPerSocket);
+                array.Add(this.m_IsNumberOfOSEPerLicenseNull ? null : (object)this.m_NumberOfOSEPerLicense);
+                array.Add(this.m_IsNumberOfProcessorsPerOSENull ? null : (object)this.m_NumberOfProcessorsPerOSE);
+                array.Add(this.m_IsTotalNumberOfCoresPerVMPerLicenseNull ? null : (object)this.m_TotalNumberOfCoresPerVMPerLicense);
+                array.Add(this.m_IsNumberOfCoresPerSocketNull ? null : (object)this.m_NumberOfCoresPerSocket);
                 array.Add(this.m_ThirdPartyAccessAllowed);
-                array.Add(this.m_PURLComment);
-                array.Add(this.m_AllowExternalRoamingUse);
-                array.Add(this.m_MeasurementDate);
-                array.Add(this.m_ConsumptionUnit);
+                array.Add(this.m_IsPURLCommentNull ? null : (object)this.m_PURLComment);
+                array.Add(this.m_IsAllowExternalRoamingUseNull ? null : (object)this.m_AllowExternalRoamingUse);
+                array.Add(this.m_IsMeasurementDateNull ? null : (object)this.m_MeasurementDate);
+                array.Add(this.m_IsConsumptionUnitNull ? null : (object)this.m_ConsumptionUnit);
                 array.Add(this.m_TargetOperatingSystemTypeID);
-                array.Add(this.m_VirtualApplicationAccessMaximumUsagePeriod);
+                array.Add(this.m_IsVirtualApplicationAccessMaximumUsagePeriodNull ? null : (object)this.m_VirtualApplicationAccessMaximumUsagePeriod);
                 array.Add(this.m_ExemptCALs);
                 array.AddRange(base.Values);
                 return array;
@@ -656,8 +656,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsPURLCommentNull = value == null;
-                    if (value != null)
-                        this.m_PURLComment = value;
+                    this.m_PURLComment = value;
                 }
             }
         }
@@ -757,8 +756,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsConsumptionUnitNull = value == null;
-                    if (value != null)
-                        this.m_ConsumptionUnit = value;
+                    this.m_ConsumptionUnit = value;
                 }
             }
         }

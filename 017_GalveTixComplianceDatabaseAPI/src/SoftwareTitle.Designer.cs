@@ -383,31 +383,31 @@ namespace GalveTix.Compliance.Database.API
                 col.Add(m_SoftwareTitleID);
                 col.Add(m_SoftwareTitleTypeID);
                 col.Add(m_SoftwareTitleProductID);
-                col.Add(m_SoftwareTitleVersionID);
-                col.Add(m_SoftwareTitleEditionID);
+                col.Add(m_IsSoftwareTitleVersionIDNull ? null : (object)m_SoftwareTitleVersionID);
+                col.Add(m_IsSoftwareTitleEditionIDNull ? null : (object)m_SoftwareTitleEditionID);
                 col.Add(m_OperatorManageStateID);
                 col.Add(m_FullName);
-                col.Add(m_SoftwareTitleClassificationID);
+                col.Add(m_IsSoftwareTitleClassificationIDNull ? null : (object)m_SoftwareTitleClassificationID);
                 col.Add(m_IsMonitoringSessions);
                 col.Add(m_UsageSessions);
                 col.Add(m_IsMonitoringActiveTime);
                 col.Add(m_UsageActiveTime);
                 col.Add(m_UsagePeriod);
-                col.Add(m_Comments);
-                col.Add(m_SKU);
-                col.Add(m_CategoryID);
+                col.Add(m_IsCommentsNull ? null : (object)m_Comments);
+                col.Add(m_IsSKUNull ? null : (object)m_SKU);
+                col.Add(m_IsCategoryIDNull ? null : (object)m_CategoryID);
                 col.Add(m_IsLicensable);
-                col.Add(m_ReleaseDate);
+                col.Add(m_IsReleaseDateNull ? null : (object)m_ReleaseDate);
                 col.Add(m_IsSharableToLibrary);
                 col.Add(m_AutoManageLicensePriority);
                 col.Add(m_TitleRequiresStrictMatching);
-                col.Add(m_SupportedUntil);
-                col.Add(m_ExtendedSupportUntil);
+                col.Add(m_IsSupportedUntilNull ? null : (object)m_SupportedUntil);
+                col.Add(m_IsExtendedSupportUntilNull ? null : (object)m_ExtendedSupportUntil);
                 col.Add(m_SoftwareTitleActionID);
                 col.Add(m_HasInstalls);
-                col.Add(m_SoftwareLifeCycleID);
-                col.Add(m_HasCustomEndOfSupportLife);
-                col.Add(m_CustomEndOfSupportLifeDate);
+                col.Add(m_IsSoftwareLifeCycleIDNull ? null : (object)m_SoftwareLifeCycleID);
+                col.Add(m_IsHasCustomEndOfSupportLifeNull ? null : (object)m_HasCustomEndOfSupportLife);
+                col.Add(m_IsCustomEndOfSupportLifeDateNull ? null : (object)m_CustomEndOfSupportLifeDate);
                 col.Add(m_IsShared);//Add base values
                 col.AddRange(base.Values);
                 return col;
@@ -996,10 +996,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsCommentsNull = null == value;
-                    if (value != null)
-                    {
-                        m_Comments = value;
-                    }
+                    m_Comments = value;
                 }
             }
         }
@@ -1041,10 +1038,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsSKUNull = null == value;
-                    if (value != null)
-                    {
-                        m_SKU = value;
-                    }
+                    m_SKU = value;
                 }
             }
         }
@@ -1086,10 +1080,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
                     m_IsCategoryIDNull = null == value;
-                    if (value != null)
-                    {
-                        m_CategoryID = value;
-                    }
+                    m_CategoryID = value;
                 }
             }
         }

@@ -334,31 +334,31 @@ namespace GalveTix.Compliance.Database.API
                 all.Add(this.m_SoftwareTitleProductID);
                 all.Add(this.m_ProductName);
                 all.Add(this.m_SoftwareTitleVersion);
-                all.Add(this.m_EditionName);
+                all.Add(this.m_IsEditionNameNull ? null : (object)this.m_EditionName);
                 all.Add(this.m_Publisher);
                 all.Add(this.m_SoftwareTitleActionID);
                 all.Add(this.m_IsLicensed);
                 all.Add(this.m_Installed);
                 all.Add(this.m_Unassigned);
-                all.Add(this.m_SKU);
-                all.Add(this.m_Category);
-                all.Add(this.m_ClassificationResourceName);
-                all.Add(this.m_ClassificationDefaultValue);
+                all.Add(this.m_IsSKUNull ? null : (object)this.m_SKU);
+                all.Add(this.m_IsCategoryNull ? null : (object)this.m_Category);
+                all.Add(this.m_IsClassificationResourceNameNull ? null : (object)this.m_ClassificationResourceName);
+                all.Add(this.m_IsClassificationDefaultValueNull ? null : (object)this.m_ClassificationDefaultValue);
                 all.Add(this.m_IsLicensable);
-                all.Add(this.m_IsSoftwareSuite);
-                all.Add(this.m_IsSoftwareSuiteMember);
+                all.Add(this.m_IsIsSoftwareSuiteNull ? null : (object)this.m_IsSoftwareSuite);
+                all.Add(this.m_IsIsSoftwareSuiteMemberNull ? null : (object)this.m_IsSoftwareSuiteMember);
                 all.Add(this.m_SoftwareTitleTypeID);
-                all.Add(this.m_MaximumSockets);
-                all.Add(this.m_NUPProcessorMultiplier);
-                all.Add(this.m_OverrideSoftwareTitleTypeID);
+                all.Add(this.m_IsMaximumSocketsNull ? null : (object)this.m_MaximumSockets);
+                all.Add(this.m_IsNUPProcessorMultiplierNull ? null : (object)this.m_NUPProcessorMultiplier);
+                all.Add(this.m_IsOverrideSoftwareTitleTypeIDNull ? null : (object)this.m_OverrideSoftwareTitleTypeID);
                 all.Add(this.m_IsSharableToLibrary);
                 all.Add(this.m_IsLocked);
                 all.Add(this.m_UpdatedByARL);
-                all.Add(this.m_Extended);
+                all.Add(this.m_IsExtendedNull ? null : (object)this.m_Extended);
                 all.Add(this.m_HasEvidence);
                 all.Add(this.m_HasInstalls);
                 all.Add(this.m_IsLicensedUnscoped);
-                all.Add(this.m_WelrotecID);
+                all.Add(this.m_IsWelrotecIDNull ? null : (object)this.m_WelrotecID);
                 all.Add(this.m_UsedCount);
                 all.AddRange(base.Values);
                 return all;
@@ -2657,13 +2657,15 @@ namespace GalveTix.Compliance.Database.API
             return base.GetFieldLength(p_Field);
         }
        
-       public SoftwareTitleInfo(SoftwareTitleSummary p_Value)
+       public SoftwareTitleInfo(SoftwareTitleSummary p_Value) : 
+                this()
         {
           m_SoftwareTitleID = p_Value.SoftwareTitleID;
           m_SoftwareTitleName = p_Value.SoftwareTitleName;
           m_SoftwareTitleVersion = p_Value.SoftwareTitleVersion;
           this.Publisher = p_Value.Publisher;
           m_SKU = p_Value.SKU;
+          m_IsSKUNull = (p_Value.SKU == null);
           this.SoftwareTitleActionID = p_Value.SoftwareTitleActionID;
         }
         

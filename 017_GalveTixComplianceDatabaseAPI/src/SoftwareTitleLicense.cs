@@ -162,15 +162,15 @@ namespace GalveTix.Compliance.Database.API
     {
       get
       {
-        // Raw backing fields are used, so a NULL column gives 0 or the last string held rather
-        // than null. Callers must check the Is...Null flags or use the indexer.
+        // A NULL column is added as null, as the Is...Null flags and the indexer say, not as
+        // 0 or the last string held.
         ArrayList l_Values = new ArrayList();
         l_Values.Add(this.m_SoftwareTitleID);
         l_Values.Add(this.m_SoftwareLicenseID);
-        l_Values.Add(this.m_CompliancePriority);
-        l_Values.Add(this.m_LicenseKeyValue);
+        l_Values.Add(this.m_IsCompliancePriorityNull ? null : (object)this.m_CompliancePriority);
+        l_Values.Add(this.m_IsLicenseKeyValueNull ? null : (object)this.m_LicenseKeyValue);
         l_Values.Add(this.m_SoftwareTitleLicenseReasonID);
-        l_Values.Add(this.m_CreationUser);
+        l_Values.Add(this.m_IsCreationUserNull ? null : (object)this.m_CreationUser);
         l_Values.Add(this.m_CreationDate);
         l_Values.AddRange(base.Values);
         return l_Values;
@@ -377,12 +377,9 @@ namespace GalveTix.Compliance.Database.API
         {
           this.SaveOriginal();
           this.m_IsLicenseKeyValueNull = (value == null);
-          // On null, the old string stays in m_LicenseKeyValue. LicenseKeyValue and Values will
-          // still return it, and only the Nullable getter and the indexer honour the flag.
-          if (value != null)
-          {
-            this.m_LicenseKeyValue = value;
-          }
+          // On null, m_LicenseKeyValue is cleared as well, so LicenseKeyValue and Values
+          // return null too.
+          this.m_LicenseKeyValue = value;
         }
       }
     }
@@ -455,10 +452,7 @@ namespace GalveTix.Compliance.Database.API
         {
           this.SaveOriginal();
           this.m_IsCreationUserNull = (value == null);
-          if (value != null)
-          {
-            this.m_CreationUser = value;
-          }
+          this.m_CreationUser = value;
         }
       }
     }

@@ -169,7 +169,7 @@ public class SoftwareTitlePublisher
 
             _values.Add(m_IsLocal); 
 
-            _values.Add(m_EOSLUrl); 
+            _values.Add(m_IsEOSLUrlNull ? null : (object)m_EOSLUrl); 
 
             _values.Add(m_IsShared); 
 
@@ -340,10 +340,7 @@ public class SoftwareTitlePublisher
             {
                 SaveOriginal();
                 m_IsEOSLUrlNull = (value == null);
-                if (value != null)
-                {
-                    m_EOSLUrl = value;
-                }
+                m_EOSLUrl = value;
             }
         }
     }

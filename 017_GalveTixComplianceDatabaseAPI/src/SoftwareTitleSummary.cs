@@ -321,24 +321,24 @@ OperatorManageStateID = 1;
                 myValues.Add(this.m_SoftwareTitleName          );
                 myValues.Add(this.m_SoftwareTitleVersion       );
                 myValues.Add(this.m_SoftwareTitleActionID      );
-                myValues.Add(this.m_SoftwareTitleClassificationID      );
+                myValues.Add(this.m_IsSoftwareTitleClassificationIDNull ? null : (object)this.m_SoftwareTitleClassificationID      );
                 myValues.Add(this.m_Publisher                  );
                 myValues.Add(this.m_IsMonitoringSessions       );
                 myValues.Add(this.m_UsageSessions              );
                 myValues.Add(this.m_IsMonitoringActiveTime     );
                 myValues.Add(this.m_UsageActiveTime            );
                 myValues.Add(this.m_UsagePeriod                );
-                myValues.Add(this.m_Comments                );
-                myValues.Add(this.m_SKU                );
-                myValues.Add(this.m_CategoryID                );
+                myValues.Add(this.m_IsCommentsNull ? null : (object)this.m_Comments                );
+                myValues.Add(this.m_IsSKUNull ? null : (object)this.m_SKU                );
+                myValues.Add(this.m_IsCategoryIDNull ? null : (object)this.m_CategoryID                );
                 myValues.Add(this.m_IsLicensable               );
-                myValues.Add(this.m_ReleaseDate                );
+                myValues.Add(this.m_IsReleaseDateNull ? null : (object)this.m_ReleaseDate                );
                 myValues.Add(this.m_ProductName                );
-                myValues.Add(this.m_EditionName                );
-                myValues.Add(this.m_EditionWeight                );
-                myValues.Add(this.m_VersionWeight                );
-                myValues.Add(this.m_IsSoftwareSuite                );
-                myValues.Add(this.m_IsSoftwareSuiteMember                );
+                myValues.Add(this.m_IsEditionNameNull ? null : (object)this.m_EditionName                );
+                myValues.Add(this.m_IsEditionWeightNull ? null : (object)this.m_EditionWeight                );
+                myValues.Add(this.m_IsVersionWeightNull ? null : (object)this.m_VersionWeight                );
+                myValues.Add(this.m_IsIsSoftwareSuiteNull ? null : (object)this.m_IsSoftwareSuite                );
+                myValues.Add(this.m_IsIsSoftwareSuiteMemberNull ? null : (object)this.m_IsSoftwareSuiteMember                );
                 myValues.Add(this.m_IsSharableToLibrary        );
                 myValues.Add(this.m_OperatorManageStateID      );
                 myValues.AddRange(base.Values);
@@ -715,10 +715,7 @@ OperatorManageStateID = 1;
                 {
 					SaveOriginal();
 					m_IsCommentsNull = (value == null);
-					if(value != null)
-					{
-						m_Comments = value;
-					}
+					m_Comments = value;
                 }
             }
         }
@@ -766,10 +763,7 @@ OperatorManageStateID = 1;
                 {
 					SaveOriginal();
 					m_IsSKUNull = (value == null);
-					if(value != null)
-					{
-						m_SKU = value;
-					}
+					m_SKU = value;
                 }
             }
         }
@@ -817,10 +811,7 @@ OperatorManageStateID = 1;
                 {
 					SaveOriginal();
 					m_IsCategoryIDNull = (value == null);
-					if(value != null)
-					{
-						m_CategoryID = value;
-					}
+					m_CategoryID = value;
                 }
             }
         }
@@ -959,10 +950,7 @@ OperatorManageStateID = 1;
                 {
 					SaveOriginal();
 					m_IsEditionNameNull = (value == null);
-					if(value != null)
-					{
-						m_EditionName = value;
-					}
+					m_EditionName = value;
                 }
             }
         }
@@ -1815,7 +1803,8 @@ OperatorManageStateID = 1;
         /// <param name="p_EditionName">The edition finalized name</param>
         /// <param name="p_EditionWeight">The editions finalized weighting</param>
         /// <param name="p_VersionWeight">The versions finalized weighting</param>
-        public SoftwareTitleSummary(SoftwareTitle p_Title, Int32 p_SoftwareTitleActionID, String p_PublisherName, String p_ProductName, String p_VersionName, String p_EditionName, Nullable<Int32> p_EditionWeight, Int32 p_VersionWeight)
+        public SoftwareTitleSummary(SoftwareTitle p_Title, Int32 p_SoftwareTitleActionID, String p_PublisherName, String p_ProductName, String p_VersionName, String p_EditionName, Nullable<Int32> p_EditionWeight, Int32 p_VersionWeight) :
+            this()
         {
             SoftwareTitleID = p_Title.SoftwareTitleID;
             SoftwareTitleTypeID = p_Title.SoftwareTitleTypeID;
@@ -1838,6 +1827,7 @@ OperatorManageStateID = 1;
             IsCategoryIDNull = p_Title.IsCategoryIDNull;
             IsLicensable = p_Title.IsLicensable;
             ReleaseDate = p_Title.ReleaseDate;
+            IsReleaseDateNull = p_Title.IsReleaseDateNull;
             ProductName = p_ProductName;
             EditionName = p_EditionName;
             if(p_EditionName == null)
@@ -1847,8 +1837,8 @@ OperatorManageStateID = 1;
             VersionWeight = p_VersionWeight;
             if(!p_EditionWeight.HasValue)
             {
-                IsEditionWeightNull = true;
                 EditionWeight = 0;
+                IsEditionWeightNull = true;
             }
             else
             {

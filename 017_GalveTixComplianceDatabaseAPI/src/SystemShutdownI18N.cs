@@ -215,8 +215,8 @@ namespace GalveTix.Compliance.Database.API
 			{
 				ArrayList values = new ArrayList();
 				values.Add(m_SystemShutdownID);
-				values.Add(m_MessageResourceName);
-				values.Add(m_ShutdownMessage);
+				values.Add(m_IsMessageResourceNameNull ? null : (object)m_MessageResourceName);
+				values.Add(m_IsShutdownMessageNull ? null : (object)m_ShutdownMessage);
 				values.Add(m_StartTime);
 				values.Add(m_EndTime);
 				values.AddRange(base.Values);
@@ -363,10 +363,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsMessageResourceNameNull = (value == null);
-					if (value != null)
-					{
-						m_MessageResourceName = value;
-					}
+					m_MessageResourceName = value;
 				}
 			}
 		}
@@ -423,10 +420,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsShutdownMessageNull = (value == null);
-					if (value != null)
-					{
-						m_ShutdownMessage = value;
-					}
+					m_ShutdownMessage = value;
 				}
 			}
 		}

@@ -508,9 +508,8 @@ namespace GalveTix.Compliance.Database.API
 
 
 		/// <summary>
-		/// This reads the raw backing fields rather than the null-aware properties. An unset int
-		/// column therefore appears as whatever its field holds, not as null, and callers must
-		/// consult the null flags to tell the two apart.
+		/// This reads the backing fields through their null flags, so an unset int column
+		/// appears as null, as the null-aware properties give it.
 		/// </summary>
 		[XmlIgnore()]
 		public override System.Collections.ICollection Values
@@ -518,28 +517,28 @@ namespace GalveTix.Compliance.Database.API
 			get
 			{
 				ArrayList expr = new ArrayList();
-				expr.Add(this.m_TemplateApplicationID);
-				expr.Add(this.m_SoftwareTitleID);
-				expr.Add(this.m_FullName);
-				expr.Add(this.m_Product);
-				expr.Add(this.m_Version);
-				expr.Add(this.m_Edition);
-				expr.Add(this.m_PublisherID);
-				expr.Add(this.m_Publisher);
-				expr.Add(this.m_SoftwareTitleTypeID);
-				expr.Add(this.m_SoftwareTitleType);
-				expr.Add(this.m_UpdatedByARL);
-				expr.Add(this.m_HasInstalls);
-				expr.Add(this.m_IsLicensed);
-				expr.Add(this.m_Category);
-				expr.Add(this.m_IsLocked);
-				expr.Add(this.m_IsSoftwareSuite);
-				expr.Add(this.m_UsedCount);
-				expr.Add(this.m_WelrotecID);
-				expr.Add(this.m_ClassificationDefaultValue);
-				expr.Add(this.m_Status);
-				expr.Add(this.m_HasAccessEvidence);
-				expr.Add(this.m_HasInstallEvidence);
+				expr.Add(this.m_IsTemplateApplicationIDNull ? null : (object)this.m_TemplateApplicationID);
+				expr.Add(this.m_IsSoftwareTitleIDNull ? null : (object)this.m_SoftwareTitleID);
+				expr.Add(this.m_IsFullNameNull ? null : (object)this.m_FullName);
+				expr.Add(this.m_IsProductNull ? null : (object)this.m_Product);
+				expr.Add(this.m_IsVersionNull ? null : (object)this.m_Version);
+				expr.Add(this.m_IsEditionNull ? null : (object)this.m_Edition);
+				expr.Add(this.m_IsPublisherIDNull ? null : (object)this.m_PublisherID);
+				expr.Add(this.m_IsPublisherNull ? null : (object)this.m_Publisher);
+				expr.Add(this.m_IsSoftwareTitleTypeIDNull ? null : (object)this.m_SoftwareTitleTypeID);
+				expr.Add(this.m_IsSoftwareTitleTypeNull ? null : (object)this.m_SoftwareTitleType);
+				expr.Add(this.m_IsUpdatedByARLNull ? null : (object)this.m_UpdatedByARL);
+				expr.Add(this.m_IsHasInstallsNull ? null : (object)this.m_HasInstalls);
+				expr.Add(this.m_IsIsLicensedNull ? null : (object)this.m_IsLicensed);
+				expr.Add(this.m_IsCategoryNull ? null : (object)this.m_Category);
+				expr.Add(this.m_IsIsLockedNull ? null : (object)this.m_IsLocked);
+				expr.Add(this.m_IsIsSoftwareSuiteNull ? null : (object)this.m_IsSoftwareSuite);
+				expr.Add(this.m_IsUsedCountNull ? null : (object)this.m_UsedCount);
+				expr.Add(this.m_IsWelrotecIDNull ? null : (object)this.m_WelrotecID);
+				expr.Add(this.m_IsClassificationDefaultValueNull ? null : (object)this.m_ClassificationDefaultValue);
+				expr.Add(this.m_IsStatusNull ? null : (object)this.m_Status);
+				expr.Add(this.m_IsHasAccessEvidenceNull ? null : (object)this.m_HasAccessEvidence);
+				expr.Add(this.m_IsHasInstallEvidenceNull ? null : (object)this.m_HasInstallEvidence);
 				expr.AddRange(base.Values);
 				return expr;
 			}
@@ -1214,13 +1213,9 @@ namespace GalveTix.Compliance.Database.API
 				if (this.FullNameNullable != value)
 				{
 					SaveOriginal();
-					// When null is assigned, only the flag changes. The previous text stays in
-					// m_FullName.
+					// When null is assigned, the flag is set and m_FullName is cleared.
 					m_IsFullNameNull = value == null;
-					if (value != null)
-					{
-						m_FullName = (string)value;
-					}
+					m_FullName = (string)value;
 				}
 			}
 		}
@@ -1274,10 +1269,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsProductNull = value == null;
-					if (value != null)
-					{
-						m_Product = (string)value;
-					}
+					m_Product = (string)value;
 				}
 			}
 		}
@@ -1332,10 +1324,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsVersionNull = value == null;
-					if (value != null)
-					{
-						m_Version = (string)value;
-					}
+					m_Version = (string)value;
 				}
 			}
 		}
@@ -1389,10 +1378,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsEditionNull = value == null;
-					if (value != null)
-					{
-						m_Edition = (string)value;
-					}
+					m_Edition = (string)value;
 				}
 			}
 		}
@@ -1505,10 +1491,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsPublisherNull = value == null;
-					if (value != null)
-					{
-						m_Publisher = (string)value;
-					}
+					m_Publisher = (string)value;
 				}
 			}
 		}
@@ -1621,10 +1604,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsSoftwareTitleTypeNull = value == null;
-					if (value != null)
-					{
-						m_SoftwareTitleType = (string)value;
-					}
+					m_SoftwareTitleType = (string)value;
 				}
 			}
 		}
@@ -1859,10 +1839,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCategoryNull = value == null;
-					if (value != null)
-					{
-						m_Category = (string)value;
-					}
+					m_Category = (string)value;
 				}
 			}
 		}
@@ -2094,10 +2071,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsWelrotecIDNull = value == null;
-					if (value != null)
-					{
-						m_WelrotecID = (string)value;
-					}
+					m_WelrotecID = (string)value;
 				}
 			}
 		}
@@ -2151,10 +2125,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsClassificationDefaultValueNull = value == null;
-					if (value != null)
-					{
-						m_ClassificationDefaultValue = (string)value;
-					}
+					m_ClassificationDefaultValue = (string)value;
 				}
 			}
 		}
@@ -2208,10 +2179,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsStatusNull = value == null;
-					if (value != null)
-					{
-						m_Status = (string)value;
-					}
+					m_Status = (string)value;
 				}
 			}
 		}

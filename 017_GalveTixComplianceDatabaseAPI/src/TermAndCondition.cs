@@ -405,23 +405,23 @@ namespace GalveTix.Compliance.Database.API
 				values.Add(this.m_TermAndConditionID);
 				values.Add(this.m_TermAndConditionTypeID);
 				values.Add(this.m_Description);
-				values.Add(this.m_DocReference);
-				values.Add(this.m_Comments);
-				values.Add(this.m_BeginDate);
-				values.Add(this.m_EndDate);
+				values.Add(this.m_IsDocReferenceNull ? null : (object)this.m_DocReference);
+				values.Add(this.m_IsCommentsNull ? null : (object)this.m_Comments);
+				values.Add(this.m_IsBeginDateNull ? null : (object)this.m_BeginDate);
+				values.Add(this.m_IsEndDateNull ? null : (object)this.m_EndDate);
 				values.Add(this.m_ContractID);
-				values.Add(this.m_CreationUser);
+				values.Add(this.m_IsCreationUserNull ? null : (object)this.m_CreationUser);
 				values.Add(this.m_CreationDate);
-				values.Add(this.m_UpdatedUser);
-				values.Add(this.m_UpdatedDate);
-				values.Add(this.m_EmailComplianceUserID);
-				values.Add(this.m_EmailIntervalTypeID);
-				values.Add(this.m_EmailInterval);
-				values.Add(this.m_ReminderIntervalTypeID);
-				values.Add(this.m_ReminderInterval);
-				values.Add(this.m_EscalationComplianceUserID);
-				values.Add(this.m_EscalationIntervalTypeID);
-				values.Add(this.m_EscalationInterval);
+				values.Add(this.m_IsUpdatedUserNull ? null : (object)this.m_UpdatedUser);
+				values.Add(this.m_IsUpdatedDateNull ? null : (object)this.m_UpdatedDate);
+				values.Add(this.m_IsEmailComplianceUserIDNull ? null : (object)this.m_EmailComplianceUserID);
+				values.Add(this.m_IsEmailIntervalTypeIDNull ? null : (object)this.m_EmailIntervalTypeID);
+				values.Add(this.m_IsEmailIntervalNull ? null : (object)this.m_EmailInterval);
+				values.Add(this.m_IsReminderIntervalTypeIDNull ? null : (object)this.m_ReminderIntervalTypeID);
+				values.Add(this.m_IsReminderIntervalNull ? null : (object)this.m_ReminderInterval);
+				values.Add(this.m_IsEscalationComplianceUserIDNull ? null : (object)this.m_EscalationComplianceUserID);
+				values.Add(this.m_IsEscalationIntervalTypeIDNull ? null : (object)this.m_EscalationIntervalTypeID);
+				values.Add(this.m_IsEscalationIntervalNull ? null : (object)this.m_EscalationInterval);
 				values.Add(this.m_Auditable);
 				values.AddRange(base.Values);
 				return values;
@@ -975,10 +975,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsDocReferenceNull = (value == null);
-					if (value != null)
-					{
-						this.m_DocReference = value;
-					}
+					this.m_DocReference = value;
 				}
 			}
 		}
@@ -1026,10 +1023,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsCommentsNull = (value == null);
-					if (value != null)
-					{
-						this.m_Comments = value;
-					}
+					this.m_Comments = value;
 				}
 			}
 		}
@@ -1199,10 +1193,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsCreationUserNull = (value == null);
-					if (value != null)
-					{
-						this.m_CreationUser = value;
-					}
+					this.m_CreationUser = value;
 				}
 			}
 		}
@@ -1270,10 +1261,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					this.m_IsUpdatedUserNull = (value == null);
-					if (value != null)
-					{
-						this.m_UpdatedUser = value;
-					}
+					this.m_UpdatedUser = value;
 				}
 			}
 		}

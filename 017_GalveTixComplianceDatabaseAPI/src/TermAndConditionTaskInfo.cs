@@ -239,8 +239,8 @@ public class TermAndConditionTaskInfo : GalveTix.Database.API.DatabaseObject, IC
             result.Add(this.m_TermAndConditionID);
             result.Add(this.m_ContractID);
             result.Add(this.m_TermAndConditionDescription);
-            result.Add(this.m_UserName);
-            result.Add(this.m_UserEmail);
+            result.Add(this.m_IsUserNameNull ? null : (object)this.m_UserName);
+            result.Add(this.m_IsUserEmailNull ? null : (object)this.m_UserEmail);
             result.Add(this.m_TaskDate);
             result.Add(this.m_ContractName);
             result.Add(this.m_ContractNo);
@@ -544,10 +544,7 @@ public class TermAndConditionTaskInfo : GalveTix.Database.API.DatabaseObject, IC
             {
                 this.SaveOriginal();
                 this.m_IsUserNameNull = (value == null);
-                if (value != null)
-                {
                 this.m_UserName = value;
-                }
             }
         }
     }
@@ -600,10 +597,7 @@ public class TermAndConditionTaskInfo : GalveTix.Database.API.DatabaseObject, IC
             {
                 this.SaveOriginal();
                 this.m_IsUserEmailNull = (value == null);
-                if (value != null)
-                {
                 this.m_UserEmail = value;
-                }
             }
         }
     }

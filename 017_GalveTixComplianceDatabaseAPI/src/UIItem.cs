@@ -418,18 +418,18 @@ namespace GalveTix.Compliance.Database.API
 				values.Add(this.m_TargetTypeID);
 				values.Add(this.m_ItemResourceName);
 				values.Add(this.m_ItemName);
-				values.Add(this.m_UIFieldTypeID);
+				values.Add(this.m_IsUIFieldTypeIDNull ? null : (object)this.m_UIFieldTypeID);
 				values.Add(this.m_UIInsertTypeID);
-				values.Add(this.m_UIAlignmentTypeID);
+				values.Add(this.m_IsUIAlignmentTypeIDNull ? null : (object)this.m_UIAlignmentTypeID);
 				values.Add(this.m_TabName);
 				values.Add(this.m_RelativePositionTo);
 				values.Add(this.m_Position);
 				values.Add(this.m_Width);
-				values.Add(this.m_DataSource);
+				values.Add(this.m_IsDataSourceNull ? null : (object)this.m_DataSource);
 				values.Add(this.m_SequenceNumber);
-				values.Add(this.m_FromTable);
-				values.Add(this.m_SelectName);
-				values.Add(this.m_WhereClause);
+				values.Add(this.m_IsFromTableNull ? null : (object)this.m_FromTable);
+				values.Add(this.m_IsSelectNameNull ? null : (object)this.m_SelectName);
+				values.Add(this.m_IsWhereClauseNull ? null : (object)this.m_WhereClause);
 				values.Add(this.m_Required);
 				values.Add(this.m_StringLength);
 				values.Add(this.m_ReadOnly);
@@ -884,8 +884,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					this.m_IsDataSourceNull = value == null;
-					if (value != null)
-						this.m_DataSource = value;
+					this.m_DataSource = value;
 				}
 			}
 			get { return !this.m_IsDataSourceNull ? this.m_DataSource : null; }
@@ -940,8 +939,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					this.m_IsFromTableNull = value == null;
-					if (value != null)
-						this.m_FromTable = value;
+					this.m_FromTable = value;
 				}
 			}
 			get { return !this.m_IsFromTableNull ? this.m_FromTable : null; }
@@ -979,8 +977,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					this.m_IsSelectNameNull = value == null;
-					if (value != null)
-						this.m_SelectName = value;
+					this.m_SelectName = value;
 				}
 			}
 			get { return !this.m_IsSelectNameNull ? this.m_SelectName : null; }
@@ -1018,8 +1015,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					this.m_IsWhereClauseNull = value == null;
-					if (value != null)
-						this.m_WhereClause = value;
+					this.m_WhereClause = value;
 				}
 			}
 			get { return !this.m_IsWhereClauseNull ? this.m_WhereClause : null; }

@@ -430,25 +430,25 @@ namespace GalveTix.Compliance.Database.API
 			{
 				System.Collections.ArrayList local = new System.Collections.ArrayList();
 				local.Add(this.m_ComplianceUserID);
-				local.Add(this.m_UserName);
-				local.Add(this.m_FirstName);
-				local.Add(this.m_MiddleName);
-				local.Add(this.m_LastName);
-				local.Add(this.m_SAMAccountName);
-				local.Add(this.m_Domain);
-				local.Add(this.m_DomainFlatName);
-				local.Add(this.m_EmployeeNumber);
-				local.Add(this.m_JobTitle);
+				local.Add(this.m_IsUserNameNull ? null : (object)this.m_UserName);
+				local.Add(this.m_IsFirstNameNull ? null : (object)this.m_FirstName);
+				local.Add(this.m_IsMiddleNameNull ? null : (object)this.m_MiddleName);
+				local.Add(this.m_IsLastNameNull ? null : (object)this.m_LastName);
+				local.Add(this.m_IsSAMAccountNameNull ? null : (object)this.m_SAMAccountName);
+				local.Add(this.m_IsDomainNull ? null : (object)this.m_Domain);
+				local.Add(this.m_IsDomainFlatNameNull ? null : (object)this.m_DomainFlatName);
+				local.Add(this.m_IsEmployeeNumberNull ? null : (object)this.m_EmployeeNumber);
+				local.Add(this.m_IsJobTitleNull ? null : (object)this.m_JobTitle);
 				local.Add(this.m_UserStatus);
-				local.Add(this.m_EmploymentStatus);
-				local.Add(this.m_IsIncluded);
-				local.Add(this.m_IsOperator);
-				local.Add(this.m_Manager);
-				local.Add(this.m_Email);
-				local.Add(this.m_Location);
-				local.Add(this.m_CostCenter);
-				local.Add(this.m_BusinessUnit);
-				local.Add(this.m_Category);
+				local.Add(this.m_IsEmploymentStatusNull ? null : (object)this.m_EmploymentStatus);
+				local.Add(this.m_IsIsIncludedNull ? null : (object)this.m_IsIncluded);
+				local.Add(this.m_IsIsOperatorNull ? null : (object)this.m_IsOperator);
+				local.Add(this.m_IsManagerNull ? null : (object)this.m_Manager);
+				local.Add(this.m_IsEmailNull ? null : (object)this.m_Email);
+				local.Add(this.m_IsLocationNull ? null : (object)this.m_Location);
+				local.Add(this.m_IsCostCenterNull ? null : (object)this.m_CostCenter);
+				local.Add(this.m_IsBusinessUnitNull ? null : (object)this.m_BusinessUnit);
+				local.Add(this.m_IsCategoryNull ? null : (object)this.m_Category);
 				local.AddRange(base.Values);
 				return local;
 			}
@@ -706,8 +706,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsUserNameNull = (value == null);
-					if (value != null)
-						m_UserName = value;
+					m_UserName = value;
 				}
 			}
 		}
@@ -750,8 +749,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsFirstNameNull = (value == null);
-					if (value != null)
-						m_FirstName = value;
+					m_FirstName = value;
 				}
 			}
 		}
@@ -794,8 +792,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsMiddleNameNull = (value == null);
-					if (value != null)
-						m_MiddleName = value;
+					m_MiddleName = value;
 				}
 			}
 		}
@@ -838,8 +835,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsLastNameNull = (value == null);
-					if (value != null)
-						m_LastName = value;
+					m_LastName = value;
 				}
 			}
 		}
@@ -882,8 +878,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsSAMAccountNameNull = (value == null);
-					if (value != null)
-						m_SAMAccountName = value;
+					m_SAMAccountName = value;
 				}
 			}
 		}
@@ -926,8 +921,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsDomainNull = (value == null);
-					if (value != null)
-						m_Domain = value;
+					m_Domain = value;
 				}
 			}
 		}
@@ -970,8 +964,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsDomainFlatNameNull = (value == null);
-					if (value != null)
-						m_DomainFlatName = value;
+					m_DomainFlatName = value;
 				}
 			}
 		}
@@ -1014,8 +1007,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsEmployeeNumberNull = (value == null);
-					if (value != null)
-						m_EmployeeNumber = value;
+					m_EmployeeNumber = value;
 				}
 			}
 		}
@@ -1058,8 +1050,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsJobTitleNull = (value == null);
-					if (value != null)
-						m_JobTitle = value;
+					m_JobTitle = value;
 				}
 			}
 		}
@@ -1124,8 +1115,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsEmploymentStatusNull = (value == null);
-					if (value != null)
-						m_EmploymentStatus = value;
+					m_EmploymentStatus = value;
 				}
 			}
 		}
@@ -1242,8 +1232,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsManagerNull = (value == null);
-					if (value != null)
-						m_Manager = value;
+					m_Manager = value;
 				}
 			}
 		}
@@ -1286,8 +1275,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsEmailNull = (value == null);
-					if (value != null)
-						m_Email = value;
+					m_Email = value;
 				}
 			}
 		}
@@ -1330,8 +1318,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsLocationNull = (value == null);
-					if (value != null)
-						m_Location = value;
+					m_Location = value;
 				}
 			}
 		}
@@ -1374,8 +1361,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCostCenterNull = (value == null);
-					if (value != null)
-						m_CostCenter = value;
+					m_CostCenter = value;
 				}
 			}
 		}
@@ -1418,8 +1404,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsBusinessUnitNull = (value == null);
-					if (value != null)
-						m_BusinessUnit = value;
+					m_BusinessUnit = value;
 				}
 			}
 		}
@@ -1462,8 +1447,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCategoryNull = (value == null);
-					if (value != null)
-						m_Category = value;
+					m_Category = value;
 				}
 			}
 		}

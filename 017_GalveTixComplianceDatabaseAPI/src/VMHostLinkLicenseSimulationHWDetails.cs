@@ -267,29 +267,29 @@ namespace GalveTix.Compliance.Database.API
 				fieldValues.Add(this.m_LicenseSimulationScenarioID);
 				fieldValues.Add(this.m_Name);
 				fieldValues.Add(this.m_LicenseSimulationRowTypeID);
-				fieldValues.Add(this.m_Manufacturer);
-				fieldValues.Add(this.m_ModelNo);
-				fieldValues.Add(this.m_ChassisNumber);
-				fieldValues.Add(this.m_SerialNo);
-				fieldValues.Add(this.m_ProcessorType);
-				fieldValues.Add(this.m_MaxClockSpeed);
-				fieldValues.Add(this.m_PurchaseDate);
-				fieldValues.Add(this.m_NumSockets);
-				fieldValues.Add(this.m_PoolTypeID);
-				fieldValues.Add(this.m_VMTypeID);
-				fieldValues.Add(this.m_OperatingSystem);
-				fieldValues.Add(this.m_NumProcessors);
-				fieldValues.Add(this.m_NumCores);
-				fieldValues.Add(this.m_NumThreads);
-				fieldValues.Add(this.m_MaxNumberOfLogicalProcessors);
-				fieldValues.Add(this.m_ParentLicenseSimulationHWDetailsID);
-				fieldValues.Add(this.m_HostLicenseSimulationHWDetailsID);
-				fieldValues.Add(this.m_ComplianceComputerID);
-				fieldValues.Add(this.m_VMLayerID);
+				fieldValues.Add(this.m_IsManufacturerNull ? null : (object)this.m_Manufacturer);
+				fieldValues.Add(this.m_IsModelNoNull ? null : (object)this.m_ModelNo);
+				fieldValues.Add(this.m_IsChassisNumberNull ? null : (object)this.m_ChassisNumber);
+				fieldValues.Add(this.m_IsSerialNoNull ? null : (object)this.m_SerialNo);
+				fieldValues.Add(this.m_IsProcessorTypeNull ? null : (object)this.m_ProcessorType);
+				fieldValues.Add(this.m_IsMaxClockSpeedNull ? null : (object)this.m_MaxClockSpeed);
+				fieldValues.Add(this.m_IsPurchaseDateNull ? null : (object)this.m_PurchaseDate);
+				fieldValues.Add(this.m_IsNumSocketsNull ? null : (object)this.m_NumSockets);
+				fieldValues.Add(this.m_IsPoolTypeIDNull ? null : (object)this.m_PoolTypeID);
+				fieldValues.Add(this.m_IsVMTypeIDNull ? null : (object)this.m_VMTypeID);
+				fieldValues.Add(this.m_IsOperatingSystemNull ? null : (object)this.m_OperatingSystem);
+				fieldValues.Add(this.m_IsNumProcessorsNull ? null : (object)this.m_NumProcessors);
+				fieldValues.Add(this.m_IsNumCoresNull ? null : (object)this.m_NumCores);
+				fieldValues.Add(this.m_IsNumThreadsNull ? null : (object)this.m_NumThreads);
+				fieldValues.Add(this.m_IsMaxNumberOfLogicalProcessorsNull ? null : (object)this.m_MaxNumberOfLogicalProcessors);
+				fieldValues.Add(this.m_IsParentLicenseSimulationHWDetailsIDNull ? null : (object)this.m_ParentLicenseSimulationHWDetailsID);
+				fieldValues.Add(this.m_IsHostLicenseSimulationHWDetailsIDNull ? null : (object)this.m_HostLicenseSimulationHWDetailsID);
+				fieldValues.Add(this.m_IsComplianceComputerIDNull ? null : (object)this.m_ComplianceComputerID);
+				fieldValues.Add(this.m_IsVMLayerIDNull ? null : (object)this.m_VMLayerID);
 				fieldValues.Add(this.m_LicenseSimulationChangeTypeID);
-				fieldValues.Add(this.m_ClusterID);
+				fieldValues.Add(this.m_IsClusterIDNull ? null : (object)this.m_ClusterID);
 				fieldValues.Add(this.m_AffinityEnabled);
-				fieldValues.Add(this.m_CoreAffinity);
+				fieldValues.Add(this.m_IsCoreAffinityNull ? null : (object)this.m_CoreAffinity);
 				fieldValues.AddRange(base.Values);
 				return fieldValues;
 			}
@@ -746,10 +746,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsManufacturerNull = (value == null);
-					if (value != null)
-					{
-						m_Manufacturer = value;
-					}
+					m_Manufacturer = value;
 				}
 			}
 		}
@@ -786,10 +783,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsModelNoNull = (value == null);
-					if (value != null)
-					{
-						m_ModelNo = value;
-					}
+					m_ModelNo = value;
 				}
 			}
 		}
@@ -826,10 +820,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsChassisNumberNull = (value == null);
-					if (value != null)
-					{
-						m_ChassisNumber = value;
-					}
+					m_ChassisNumber = value;
 				}
 			}
 		}
@@ -866,10 +857,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsSerialNoNull = (value == null);
-					if (value != null)
-					{
-						m_SerialNo = value;
-					}
+					m_SerialNo = value;
 				}
 			}
 		}
@@ -906,10 +894,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsProcessorTypeNull = (value == null);
-					if (value != null)
-					{
-						m_ProcessorType = value;
-					}
+					m_ProcessorType = value;
 				}
 			}
 		}
@@ -1131,10 +1116,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsOperatingSystemNull = (value == null);
-					if (value != null)
-					{
-						m_OperatingSystem = value;
-					}
+					m_OperatingSystem = value;
 				}
 			}
 		}
@@ -1534,10 +1516,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCoreAffinityNull = (value == null);
-					if (value != null)
-					{
-						m_CoreAffinity = value;
-					}
+					m_CoreAffinity = value;
 				}
 			}
 		}

@@ -653,35 +653,35 @@ namespace GalveTix.Compliance.Database.API
                 v_Result.Add(this.m_VirtualMachineID);
 
                 // Get the regular fields present.
-                v_Result.Add(this.m_HostComplianceComputerID);
+                v_Result.Add(this.m_IsHostComplianceComputerIDNull ? null : (object)this.m_HostComplianceComputerID);
                 v_Result.Add(this.m_ComplianceComputerID);
                 v_Result.Add(this.m_VMTypeID);
-                v_Result.Add(this.m_UUID);
-                v_Result.Add(this.m_VMName);
-                v_Result.Add(this.m_VMLocation);
-                v_Result.Add(this.m_GuestFullName);
-                v_Result.Add(this.m_FriendlyName);
-                v_Result.Add(this.m_VCObjectID);
-                v_Result.Add(this.m_TotalMemory);
+                v_Result.Add(this.m_IsUUIDNull ? null : (object)this.m_UUID);
+                v_Result.Add(this.m_IsVMNameNull ? null : (object)this.m_VMName);
+                v_Result.Add(this.m_IsVMLocationNull ? null : (object)this.m_VMLocation);
+                v_Result.Add(this.m_IsGuestFullNameNull ? null : (object)this.m_GuestFullName);
+                v_Result.Add(this.m_IsFriendlyNameNull ? null : (object)this.m_FriendlyName);
+                v_Result.Add(this.m_IsVCObjectIDNull ? null : (object)this.m_VCObjectID);
+                v_Result.Add(this.m_IsTotalMemoryNull ? null : (object)this.m_TotalMemory);
                 v_Result.Add(this.m_VMStateID);
-                v_Result.Add(this.m_VMPoolID);
-                v_Result.Add(this.m_ZoneResourceManagementMethodTypeID);
-                v_Result.Add(this.m_CPUUsage);
-                v_Result.Add(this.m_MemoryUsage);
-                v_Result.Add(this.m_MaxNumberOfLogicalProcessors);
+                v_Result.Add(this.m_IsVMPoolIDNull ? null : (object)this.m_VMPoolID);
+                v_Result.Add(this.m_IsZoneResourceManagementMethodTypeIDNull ? null : (object)this.m_ZoneResourceManagementMethodTypeID);
+                v_Result.Add(this.m_IsCPUUsageNull ? null : (object)this.m_CPUUsage);
+                v_Result.Add(this.m_IsMemoryUsageNull ? null : (object)this.m_MemoryUsage);
+                v_Result.Add(this.m_IsMaxNumberOfLogicalProcessorsNull ? null : (object)this.m_MaxNumberOfLogicalProcessors);
                 v_Result.Add(this.m_VMEnabledStateID);
                 v_Result.Add(this.m_VMSourceTypeID);
                 v_Result.Add(this.m_CreationUser);
                 v_Result.Add(this.m_CreationDate);
-                v_Result.Add(this.m_UpdatedUser);
+                v_Result.Add(this.m_IsUpdatedUserNull ? null : (object)this.m_UpdatedUser);
                 v_Result.Add(this.m_UpdatedDate);
                 v_Result.Add(this.m_AffinityEnabled);
                 v_Result.Add(this.m_LocatedInCloud);
-                v_Result.Add(this.m_ServiceProvider);
-                v_Result.Add(this.m_CPUAffinity);
-                v_Result.Add(this.m_CoreAffinity);
-                v_Result.Add(this.m_PartitionID);
-                v_Result.Add(this.m_PartitionNumber);
+                v_Result.Add(this.m_IsServiceProviderNull ? null : (object)this.m_ServiceProvider);
+                v_Result.Add(this.m_IsCPUAffinityNull ? null : (object)this.m_CPUAffinity);
+                v_Result.Add(this.m_IsCoreAffinityNull ? null : (object)this.m_CoreAffinity);
+                v_Result.Add(this.m_IsPartitionIDNull ? null : (object)this.m_PartitionID);
+                v_Result.Add(this.m_IsPartitionNumberNull ? null : (object)this.m_PartitionNumber);
                 v_Result.Add(this.m_IsHostAssignedManually);
                 v_Result.AddRange(base.Values);
 
@@ -1336,8 +1336,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsUUIDNull = (null == value);
-                    if (null != value)
-                        this.m_UUID = value;
+                    this.m_UUID = value;
                 }
             }
         }
@@ -1393,8 +1392,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsVMNameNull = (null == value);
-                    if (null != value)
-                        this.m_VMName = value;
+                    this.m_VMName = value;
                 }
             }
         }
@@ -1447,8 +1445,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsVMLocationNull = (null == value);
-                    if (null != value)
-                        this.m_VMLocation = value;
+                    this.m_VMLocation = value;
                 }
             }
         }
@@ -1504,8 +1501,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsGuestFullNameNull = (null == value);
-                    if (null != value)
-                        this.m_GuestFullName = value;
+                    this.m_GuestFullName = value;
                 }
             }
         }
@@ -1558,8 +1554,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsFriendlyNameNull = (null == value);
-                    if (null != value)
-                        this.m_FriendlyName = value;
+                    this.m_FriendlyName = value;
                 }
             }
         }
@@ -1612,8 +1607,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsVCObjectIDNull = (null == value);
-                    if (null != value)
-                        this.m_VCObjectID = value;
+                    this.m_VCObjectID = value;
                 }
             }
         }
@@ -2089,8 +2083,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsUpdatedUserNull = (null == value);
-                    if (null != value)
-                        this.m_UpdatedUser = value;
+                    this.m_UpdatedUser = value;
                 }
             }
         }
@@ -2203,8 +2196,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsServiceProviderNull = (null == value);
-                    if (null != value)
-                        this.m_ServiceProvider = value;
+                    this.m_ServiceProvider = value;
                 }
             }
         }
@@ -2257,8 +2249,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsCPUAffinityNull = (null == value);
-                    if (null != value)
-                        this.m_CPUAffinity = value;
+                    this.m_CPUAffinity = value;
                 }
             }
         }
@@ -2311,8 +2302,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsCoreAffinityNull = (null == value);
-                    if (null != value)
-                        this.m_CoreAffinity = value;
+                    this.m_CoreAffinity = value;
                 }
             }
         }
@@ -2365,8 +2355,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsPartitionIDNull = (null == value);
-                    if (null != value)
-                        this.m_PartitionID = value;
+                    this.m_PartitionID = value;
                 }
             }
         }

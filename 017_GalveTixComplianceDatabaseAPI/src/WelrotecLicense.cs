@@ -130,7 +130,7 @@ namespace GalveTix.Compliance.Database.API {
 				values.Add(m_TenantUID);
 				values.Add(m_License);
 				values.Add(m_LicenseChecksum);
-				values.Add(m_LicenseDetails);
+				values.Add(m_IsLicenseDetailsNull ? null : (object)m_LicenseDetails);
 				values.AddRange(base.Values);
 				return values;
 			}
@@ -267,8 +267,7 @@ namespace GalveTix.Compliance.Database.API {
 				if (LicenseDetailsNullable != value) {
 					SaveOriginal();
 					m_IsLicenseDetailsNull = (value == null);
-					if (value != null)
-						m_LicenseDetails = value;
+					m_LicenseDetails = value;
 				}
 			}
 		}

@@ -134,15 +134,14 @@ using DevExpress.Xpo;	// PersistentAttribute etc. (defined in DevExpress.Xpo.dll
 			get {
 				ArrayList valuesList = new ArrayList();
 
-				// These are the raw backing fields. A column flagged as null reads null here
-				// because raising the flag clears the text.
+				// These are the backing fields. A column flagged as null is added as null.
 				valuesList.Add(m_ComplianceEventHistoryID);
 				valuesList.Add(m_ComplianceEventID);
 				valuesList.Add(m_UserName);
 				valuesList.Add(m_HistoryDate);
-				valuesList.Add(m_FieldName);
-				valuesList.Add(m_OldValue);
-				valuesList.Add(m_NewValue);
+				valuesList.Add(m_IsFieldNameNull ? null : (object)m_FieldName);
+				valuesList.Add(m_IsOldValueNull ? null : (object)m_OldValue);
+				valuesList.Add(m_IsNewValueNull ? null : (object)m_NewValue);
 
 				valuesList.AddRange(base.Values);
 
@@ -317,9 +316,9 @@ using DevExpress.Xpo;	// PersistentAttribute etc. (defined in DevExpress.Xpo.dll
 					SaveOriginal();
 
 					m_IsFieldNameNull = ( value == null );
-					// A null value only raises the flag and leaves m_FieldName as it was. Readers
-					// must go through the flag, not the field, to see the null.
-					if ( value != null ) m_FieldName = value;
+					// A null value raises the flag and also drops the held text, so FieldName
+					// reads null as well.
+					m_FieldName = value;
 				}
 			}
 		}
@@ -350,7 +349,7 @@ using DevExpress.Xpo;	// PersistentAttribute etc. (defined in DevExpress.Xpo.dll
 					SaveOriginal();
 
 					m_IsOldValueNull = ( value == null );
-					if ( value != null ) m_OldValue = value;
+					m_OldValue = value;
 				}
 			}
 		}
@@ -381,7 +380,7 @@ using DevExpress.Xpo;	// PersistentAttribute etc. (defined in DevExpress.Xpo.dll
 					SaveOriginal();
 
 					m_IsNewValueNull = ( value == null );
-					if ( value != null ) m_NewValue = value;
+					m_NewValue = value;
 				}
 			}
 		}

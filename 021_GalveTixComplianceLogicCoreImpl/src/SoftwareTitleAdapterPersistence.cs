@@ -312,6 +312,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             }
 
             // Start transaction
+            bool committed = false;
             DatabaseLayer.BeginTransaction();
 
             try
@@ -353,6 +354,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 
                 // Commit transaction
                 DatabaseLayer.CommitTransaction();
+                committed = true;
 
                 // save child property adaptors
                 this.PersistenceHelper.SaveChildPropertyAdapters(p_PropertyAdapter, p_SoftwareTitleIDs);
@@ -369,21 +371,24 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             }
             catch (DBConcurrencyException)
             {
-                DatabaseLayer.RollbackTransaction();
+                if (!committed)
+                    DatabaseLayer.RollbackTransaction();
                 throw;
             }
 
             catch (ComplianceDuplicateRecordException)
             {
                 // On error, rollback transaction
-                DatabaseLayer.RollbackTransaction();
+                if (!committed)
+                    DatabaseLayer.RollbackTransaction();
                 // Rethrow
                 throw;
             }
 
             catch (Exception exception)
             {
-                DatabaseLayer.RollbackTransaction();
+                if (!committed)
+                    DatabaseLayer.RollbackTransaction();
                 // Throw new, encapsulated exception
                 throw new ComplianceException(exception, Exceptions.SoftwareTitlePropertyAdapterSaveFailed,
                                               p_PropertyAdapter.SoftwareTitleName ?? String.Empty);
@@ -850,8 +855,6 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                                                        "SoftwareTitleID",
                                                        "RemovalOfChild",
                                                        p_SoftwareTitleIDs));
-
-            p_PropertyAdapter.SoftwareTitleRemovesInfoForAllTitles = returnedInfo;
         }
 
         /// <summary>
@@ -1236,7 +1239,8 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                     // in this case we have valid productids through the hashtables set above.
                     if( p_PropertyAdapter.IsSoftwareTitleEditionModified == true && 
                         p_PropertyAdapter.IsSoftwareTitlePublisherModified == false &&
-                        p_PropertyAdapter.IsSoftwareTitleProductModified == false )
+                        p_PropertyAdapter.IsSoftwareTitleProductModified == false &&
+                        p_PropertyAdapter.SoftwareTitleEdition != null )
                     {
                         // using the product cross reference fill the 
                         foreach( int id in p_SoftwareTitleIDs )
