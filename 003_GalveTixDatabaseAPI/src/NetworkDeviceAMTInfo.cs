@@ -286,10 +286,7 @@ namespace GalveTix.Database.API
                 {
                     this.SaveOriginal();
                     this.m_IsDescriptionNull = value == null;
-                    if (value != null)
-                        this.m_Description = value;
-                    else
-                        this.m_Description = null;
+                    this.m_Description = value;
                 }
             }
         }

@@ -275,14 +275,7 @@ namespace GalveTix.Database.API
                 {
                     SaveOriginal();
                     m_IsNameNull = value == null;
-                    if (value != null)
-                    {
-                        m_Name = value;
-                    }
-                    else
-                    {
-                        m_Name = null;
-                    }
+                    m_Name = value;
                 }
             }
         }
@@ -338,14 +331,7 @@ namespace GalveTix.Database.API
                 {
                     SaveOriginal();
                     m_IsDescriptionNull = value == null;
-                    if (value != null)
-                    {
-                        m_Description = value;
-                    }
-                    else
-                    {
-                        m_Description = null;
-                    }
+                    m_Description = value;
                 }
             }
         }

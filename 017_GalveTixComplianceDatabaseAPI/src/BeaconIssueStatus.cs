@@ -321,10 +321,7 @@ namespace GalveTix.Compliance.Database.API
 					m_IsIssueDetailNull = (value == null); 
 					// Assigning null raises the flag and drops the old text, so IssueDetail
 					// reads null.
-					if (value != null) 
-						m_IssueDetail = value; 
-					else
-						m_IssueDetail = null;
+					m_IssueDetail = value; 
 				} 
 			} 
 		}

@@ -256,12 +256,7 @@ namespace GalveTix.Compliance.Database.API
                 if ((this.DescriptionNullable != value)) {
                     this.SaveOriginal();
                     m_IsDescriptionNull = (value == null);
-                    if ((value != null)) {
-                        this.m_Description = value;
-                    }
-                    else {
-                        this.m_Description = null;
-                    }
+                    this.m_Description = value;
                 }
             }
         }

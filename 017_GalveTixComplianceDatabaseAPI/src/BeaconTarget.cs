@@ -353,14 +353,7 @@ public const string Visible = "Visible";
 							this.SaveOriginal();
 							this.m_IsDescriptionNull = (value == null);
 							// On null the stored text in m_Description is cleared along with the flag.
-							if (value != null) 
-								{
-								this.m_Description = value;
-								}
-							else
-								{
-								this.m_Description = null;
-								}
+							this.m_Description = value;
 							}
 					}
 			}

@@ -700,14 +700,7 @@ namespace GalveTix.Compliance.Database.API
 					// made on this path, so a longer string can be stored here than through
 					// SearchName.
 					m_IsSearchNameNull = ReferenceEquals(value, null);
-					if (!ReferenceEquals(value, null))
-					{
-						m_SearchName = value;
-					}
-					else
-					{
-						m_SearchName = null;
-					}
+					m_SearchName = value;
 				}
 			}
 		}

@@ -331,14 +331,7 @@ namespace GalveTix.Compliance.Database.API
 					this.m_IsResourceStringNull = value == null;
 
 					// With null, the stored string is cleared along with setting the flag.
-					if (value != null)
-					{
-						this.m_ResourceString = value;
-					}
-					else
-					{
-						this.m_ResourceString = null;
-					}
+					this.m_ResourceString = value;
 				}
 			}
 		}

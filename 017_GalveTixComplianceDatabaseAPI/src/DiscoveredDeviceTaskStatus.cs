@@ -786,16 +786,9 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsCredentialNull = value == null;
-					if (value != null)
-					{
-						// Null clears the stored string along with raising the flag, so the
-						// Credential getter also returns null.
-						m_Credential = value;
-					}
-					else
-					{
-						m_Credential = null;
-					}
+					// Null clears the stored string along with raising the flag, so the
+					// Credential getter also returns null.
+					m_Credential = value;
 				}
 			}
 		}
@@ -872,14 +865,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					m_IsDetailedStatusNull = value == null;
-					if (value != null)
-					{
-						m_DetailedStatus = value;
-					}
-					else
-					{
-						m_DetailedStatus = null;
-					}
+					m_DetailedStatus = value;
 				}
 			}
 		}

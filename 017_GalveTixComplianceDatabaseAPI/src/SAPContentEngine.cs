@@ -445,14 +445,7 @@ namespace GalveTix.Compliance.Database.API {
                     this.m_IsConfigurationNull = value == null;
                     // A null value discards the stored string and sets the flag, so readers
                     // through this property and the string indexer see null.
-                    if(value != null)
-                    {
-                        this.m_Configuration = value;
-                    }
-                    else
-                    {
-                        this.m_Configuration = null;
-                    }
+                    this.m_Configuration = value;
                 }
             }
         }

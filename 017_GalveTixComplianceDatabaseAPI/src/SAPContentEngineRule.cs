@@ -486,14 +486,7 @@ namespace GalveTix.Compliance.Database.API
                     this.m_IsRuleDefinitionNull = value == null;
                     // A null value clears the stored string and sets the flag, so every read
                     // returns null.
-                    if(value != null)
-                    {
-                        this.m_RuleDefinition = value;
-                    }
-                    else
-                    {
-                        this.m_RuleDefinition = null;
-                    }
+                    this.m_RuleDefinition = value;
                 }
             }
         }

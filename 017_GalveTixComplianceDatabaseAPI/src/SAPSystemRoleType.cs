@@ -341,14 +341,7 @@ namespace GalveTix.Compliance.Database.API
 
                     // No length check is made on this path, so values loaded through it are not
                     // held to MaxLengthOfResourceName.
-                    if (value != null)
-                    {
-                        this.m_ResourceName = (String)value;
-                    }
-                    else
-                    {
-                        this.m_ResourceName = null;
-                    }
+                    this.m_ResourceName = (String)value;
                 }
             }
         }

@@ -281,14 +281,7 @@ namespace GalveTix.Compliance.Database.API
                     // Unlike ResourceName this setter does no length check, so values loaded from
                     // the column are taken as they are.
                     this.m_IsResourceNameNull = (value == null);
-                    if ((value != null))
-            		{
-            			this.m_ResourceName = value;
-            		}
-            		else
-            		{
-            			this.m_ResourceName = null;
-            		}
+                    this.m_ResourceName = value;
                 }
             }
         }
