@@ -22,12 +22,12 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
                               DateTime p_MaxMetricDate)
             {
                 // ToDictionary throws on a duplicate key, so each formula must have a distinct
-                // SAPSystemLandscapeEngineID and each engine a distinct SAPSystemID within one
-                // call.
+                // SAPSystemLandscapeEngineID and each engine a distinct SAPEngineRuleDataID within
+                // one call.
                 IDictionary<int, SAPEngineFormula> formulas = new SortedList<int, SAPEngineFormula>(
                     p_Formulas.ToDictionary(formula => formula.SAPSystemLandscapeEngineID));
                 IDictionary<int, SAPEngineRuleData> engines = new SortedList<int, SAPEngineRuleData>(
-                    p_Objects.ToDictionary(engine => engine.SAPSystemID));
+                    p_Objects.ToDictionary(engine => engine.SAPEngineRuleDataID));
                 // Looks up the engine-to-system links for every formula passed in, even when this
                 // context only receives a subset of the engines.
                 ISet<SAPEngineSystemKey> systemEngines = new HashSet<SAPEngineSystemKey>(
