@@ -35,6 +35,12 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
                    && SAPRuleID == p_Other.SAPRuleID;
         }
 
+        public override bool Equals(object p_Obj)
+        {
+            var other = p_Obj as SAPUserSystemRuleKey;
+            return other != null && Equals(other);
+        }
+
         /// <summary>
         /// XOR of the three IDs is order-insensitive, so keys with the same IDs in different fields
         /// collide; for example 1,2,3 and 3,2,1 both hash to 0.
