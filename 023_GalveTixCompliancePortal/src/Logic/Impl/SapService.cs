@@ -2742,6 +2742,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 				if (l_SAPSystemLandscapeEngineID != null)
 				{
 					l_Package = xpoSession.EnsureObjectByKey<Edit_SAPPackage>(l_SAPSystemLandscapeEngineID.Value);
+					EnsureSAPSystemLandscapeAccess(xpoSession, l_Package.SAPSystemLandscapeID, SecuredResource.SAPOptimization, SecuredActionClass.Modify);
 					p_ChangeSet.CheckConcurrencyAgainstCurrentValues(l_Package, DatabaseLayer);
 					p_ChangeSet.PopulateObjectWithUpdatedValues(l_Package, false);
 				}
