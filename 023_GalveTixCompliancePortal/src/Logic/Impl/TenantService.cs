@@ -74,7 +74,8 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 			Session session = Logic.Xpo.CreateSession<Edit_Tenant>();
 			Edit_Tenant tenant;
 
-			using (var unitOfWork = session.BeginNestedUnitOfWork())
+			session.ExplicitBeginTransaction();
+			try
 			{
 
 				tenant = null;
@@ -132,9 +133,14 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 				session.Save(tenantCredsT);
 
 				session.ExecuteSproc("PopulateInitialData_MT", new OperandValue(tenantCredsT.TenantID));
-				unitOfWork.CommitChanges();
+				session.ExplicitCommitTransaction();
 
 				return tenantCredsT.TenantID;
+			}
+			catch
+			{
+				session.ExplicitRollbackTransaction();
+				throw;
 			}
 		}
 
