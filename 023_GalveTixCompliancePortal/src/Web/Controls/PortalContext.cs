@@ -20,10 +20,10 @@ namespace GalveTix.Compliance.Portal.Web.Controls
         private const string c_PortalContextTag = "PortalOperatorContext";
 
         /// <summary>
-        /// Evaluated once per process on first use; later changes to the database setting are not
+        /// Evaluated on first successful use; later changes to the database setting are not
         /// seen until the application restarts.
         /// </summary>
-        private static Lazy<bool> s_isMultiTenantEnabled = new Lazy<bool>(GetMultiTenantStatus, isThreadSafe: true);
+        private static Lazy<bool> s_isMultiTenantEnabled = new Lazy<bool>(GetMultiTenantStatus, System.Threading.LazyThreadSafetyMode.PublicationOnly);
 
         /// <summary>
         /// Sliding expiration: a cached operator context expires one minute after its last read.
