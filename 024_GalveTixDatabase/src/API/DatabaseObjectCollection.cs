@@ -161,9 +161,9 @@ namespace GalveTix.Database.API
         /// </summary>
         public virtual void Delete()
         {
-            // Delete(o) can remove new objects from this collection while it is being enumerated,
-            // which would make CollectionBase's enumerator throw.
-            foreach (DatabaseObject o in this)
+            // Delete(o) can remove new objects from this collection, so a snapshot of the list
+            // is enumerated instead of the collection itself.
+            foreach (DatabaseObject o in new ArrayList(InnerList))
             {
                 Delete(o);
             }
@@ -1566,10 +1566,13 @@ namespace GalveTix.Database.API
             /// <param name="p_Values">array of object field values</param>
             public override int GetValues(object[] p_Values)
             {
-                ICollection values = CurrentObject.Values;
-                values.CopyTo(p_Values, 0);
-                // Returns the length of the caller's array, not the number of values copied.
-                return p_Values.Length;
+                int count = Math.Min(p_Values.Length, FieldCount);
+                for (int i = 0; i < count; i++)
+                {
+                    p_Values[i] = GetValue(i);
+                }
+                // Returns the number of values copied.
+                return count;
             }
 
             /// <summary>
