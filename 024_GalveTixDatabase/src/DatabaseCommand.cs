@@ -231,13 +231,20 @@ namespace GalveTix.Database
 				m_Command.Connection.Open();
 				l_Close = true;
 			}
-			int l_Rows = m_Command.ExecuteNonQuery();
-			// The connection is closed only when this call opened it, so callers holding an open
-			// connection or transaction keep it. If ExecuteNonQuery throws, the close is skipped
-			// and the connection stays open.
-			if (l_Close)
+			int l_Rows;
+			try
 			{
-				m_Command.Connection.Close();
+				l_Rows = m_Command.ExecuteNonQuery();
+			}
+			finally
+			{
+				// The connection is closed only when this call opened it, so callers holding an open
+				// connection or transaction keep it. If ExecuteNonQuery throws, the close still
+				// happens.
+				if (l_Close)
+				{
+					m_Command.Connection.Close();
+				}
 			}
 
 			return l_Rows;
