@@ -91,7 +91,7 @@ namespace GalveTix.Database
 
 		public DatabaseConnection(string p_ConnectionString)
 		{
-			m_Connection = OnConnectionCreated(Create(p_ConnectionString, null));
+			m_Connection = Create(p_ConnectionString, null);
 			var connectionString = m_Connection.ConnectionString;
 			// Captures the string already cleaned by Create, so a later Open reassigns the same
 			// value.
@@ -109,7 +109,7 @@ namespace GalveTix.Database
 		/// </remarks>
 		public DatabaseConnection(string p_ConnectionString, string p_ApplicationName)
 		{
-			m_Connection = OnConnectionCreated(Create(p_ConnectionString, p_ApplicationName));
+			m_Connection = Create(p_ConnectionString, p_ApplicationName);
 			var connectionString = m_Connection.ConnectionString;
 			m_ConnectionStringGenerator = new Lazy<string>(() => connectionString);
 			SetupWindowsAuthentication();
@@ -201,7 +201,7 @@ namespace GalveTix.Database
 		{
 			// Before the first Open the live string can be empty, so the lazily built one is
 			// parsed instead.
-			var connectionString = ConnectionString ?? OriginalConnectionString;
+			var connectionString = String.IsNullOrEmpty(ConnectionString) ? OriginalConnectionString : ConnectionString;
 			if (IsSqlServer && !string.IsNullOrEmpty(connectionString))
 			{
 				var builder = new SqlConnectionStringBuilder(connectionString);
@@ -377,7 +377,7 @@ namespace GalveTix.Database
 				// empty.
 				if (String.IsNullOrEmpty(m_Connection.ConnectionString) || !m_ConnectionStringGenerator.IsValueCreated)
 				{
-					m_Connection.ConnectionString = m_ConnectionStringGenerator.Value;
+					m_Connection.ConnectionString = m_ConnectionStringGenerator.Value ?? m_Connection.ConnectionString;
 				}
 
 				// With Impersonate set the open runs as the current caller; otherwise it runs as
