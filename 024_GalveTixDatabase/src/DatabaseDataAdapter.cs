@@ -165,10 +165,21 @@ namespace GalveTix.Database
 			p_DataTable.TableName = "Table";
 			
 			// Adding fails if the table already belongs to another DataSet. If Fill throws, the
-			// table stays in the temporary set under the name "Table".
-			l_DataSet.Tables.Add(p_DataTable);
-			int l_Rows = m_DataAdapter.Fill(l_DataSet);
-			l_DataSet.Tables.Remove(p_DataTable);
+			// table is still taken out of the temporary set and its real name restored.
+			int l_Rows;
+			try
+			{
+				l_DataSet.Tables.Add(p_DataTable);
+				l_Rows = m_DataAdapter.Fill(l_DataSet);
+			}
+			finally
+			{
+				if (p_DataTable.DataSet == l_DataSet)
+				{
+					l_DataSet.Tables.Remove(p_DataTable);
+				}
+				p_DataTable.TableName = l_RealTableName;
+			}
 			
 			p_DataTable.TableName = l_RealTableName;
 			
@@ -228,9 +239,20 @@ namespace GalveTix.Database
 			// the table named "Table".
 			p_DataTable.TableName = "Table";
 			
-			l_DataSet.Tables.Add(p_DataTable);
-			int l_Rows = m_DataAdapter.Update(l_DataSet);
-			l_DataSet.Tables.Remove(p_DataTable);
+			int l_Rows;
+			try
+			{
+				l_DataSet.Tables.Add(p_DataTable);
+				l_Rows = m_DataAdapter.Update(l_DataSet);
+			}
+			finally
+			{
+				if (p_DataTable.DataSet == l_DataSet)
+				{
+					l_DataSet.Tables.Remove(p_DataTable);
+				}
+				p_DataTable.TableName = l_RealTableName;
+			}
 			
 			p_DataTable.TableName = l_RealTableName;
 			
