@@ -392,9 +392,13 @@ namespace GalveTix.Database
 		/// </summary>
 		public virtual void Dispose()
 		{
-			// Dispose does not call ConnectionClose on the layer, so a reader that is only
-			// disposed without Close leaves the layer's open count unbalanced.
+			// Dispose closes the layer connection if Close has not already done so.
 			m_DataReader.Dispose();
+			if (m_DataLayer != null)
+			{
+				m_DataLayer.ConnectionClose();
+				m_DataLayer = null;
+			}
 		}
 	}
 }
