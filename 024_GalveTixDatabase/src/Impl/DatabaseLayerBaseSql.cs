@@ -179,11 +179,16 @@ namespace GalveTix.Database.Impl
                 // level commits.
                 if (m_TransactionCount == 1)
                 {
-                    // try commit
-                    m_Transaction.Commit();
-
-                    // release
+                    // release first, so that IsTransaction is false even if Commit throws.
+                    IDbTransaction l_Txn = m_Transaction;
                     m_Transaction = null;
+
+                    // try commit; the transaction is disposed either way, which rolls it back
+                    // if the commit failed.
+                    using (l_Txn)
+                    {
+                        l_Txn.Commit();
+                    }
                 }
             }
             finally
