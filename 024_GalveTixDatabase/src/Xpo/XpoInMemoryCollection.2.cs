@@ -23,6 +23,8 @@ namespace GalveTix.Database.Xpo
 			{
 				throw new ArgumentNullException("p_ObjectType");
 			}
+
+			DataSet = new DataSet();
 		}
 
 		public XpoInMemoryCollection(Type p_ObjectType, DataSet p_DataSet)
