@@ -752,7 +752,7 @@ namespace GalveTix.Database.Xpo
 						// Auditing runs before the new and existing objects are split, so both
 						// groups get the audit stamps, including the Created fields on new
 						// objects.
-						AuditObjects(p_Objects);
+						AuditObjects(allObjects);
 
 						// Only new objects are bulk copied. The rest are saved through XPO below.
 						ObjectDataReader bulkReader = new ObjectDataReader(allObjects.Where(o => IsNewObject(o)), destInfo, null);
@@ -782,26 +782,31 @@ namespace GalveTix.Database.Xpo
 								forMigration.AddAttribute(new NonPersistentAttribute());
 							}
 
-							// optimized the related table name
-							OverrideTableName(destType, tableName);
-
-							// save the data with the newly optimized table
-							Save(regObjects);
-
-							// restore the temporary type definition 
-							destInfo.RemoveAttribute(typeof(PersistentAttribute));
-							if (tmpPersistAttribute != null)
+							try
 							{
-								destInfo.AddAttribute(tmpPersistAttribute);
+								// optimized the related table name
+								OverrideTableName(destType, tableName);
+
+								// save the data with the newly optimized table
+								Save(regObjects);
 							}
-
-							// restore the class definition from a migration
-							if (forMigration != null)
+							finally
 							{
-								forMigration.RemoveAttribute(typeof(NonPersistentAttribute));
-								if (forMigrationPersistAttribute != null)
+								// restore the temporary type definition 
+								destInfo.RemoveAttribute(typeof(PersistentAttribute));
+								if (tmpPersistAttribute != null)
 								{
-									forMigration.AddAttribute(forMigrationPersistAttribute);
+									destInfo.AddAttribute(tmpPersistAttribute);
+								}
+
+								// restore the class definition from a migration
+								if (forMigration != null)
+								{
+									forMigration.RemoveAttribute(typeof(NonPersistentAttribute));
+									if (forMigrationPersistAttribute != null)
+									{
+										forMigration.AddAttribute(forMigrationPersistAttribute);
+									}
 								}
 							}
 						}
