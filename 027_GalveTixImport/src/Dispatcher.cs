@@ -450,7 +450,19 @@ namespace GalveTix.Import
         {
             ItemProcessingTask processingTask = fenlerenAsyncResult.Task;
 
-            int result = runImporterUsingImpersonation(fenlerenAsyncResult);
+            int result;
+            try
+            {
+                result = runImporterUsingImpersonation(fenlerenAsyncResult);
+            }
+            catch (Exception exp)
+            {
+                logger.Error(exp, "Failed to run importer for task. Context: {0}", processingTask.TaskId);
+                TrcDispatcherTracing.Exceptions.Trace("EXCEPTION while running importer for task (ContextId=[{0}]): {1}",
+                    processingTask.TaskId, FormattingHelper.formatForTracing(exp)); // serious exception information
+                LoggingHelper.NoticeError(exp);
+                result = 90; // importer exception
+            }
 
             processingTask.setProcessingOutcome(result);
 
@@ -699,13 +711,18 @@ namespace GalveTix.Import
                 // account for starting of actual paralel processing
                 Monitoring.informThatStartedExecution(processingTask);
 
-                importerResult = runImporter_ActualExecution(fenlerenAsyncResult);
+                try
+                {
+                    importerResult = runImporter_ActualExecution(fenlerenAsyncResult);
+                }
+                finally
+                {
+                    // account for ending of actual paralel processing
+                    Monitoring.informThatFinishedExecution(processingTask);
 
-                // account for ending of actual paralel processing
-                Monitoring.informThatFinishedExecution(processingTask);
-
-                // release right to process
-                ConcurrencyGoverning.informThatWentThru(processingTask);
+                    // release right to process
+                    ConcurrencyGoverning.informThatWentThru(processingTask);
+                }
             }
             else // never got to start actual processing
             {
