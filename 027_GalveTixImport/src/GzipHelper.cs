@@ -28,7 +28,7 @@ namespace GalveTix.Import
             Int64 bufferSize = length * 10;
 
             byte[] buffer = new byte[bufferSize];
-            byte[] result = null;
+            byte[] result = new byte[0];
             TrcDispatcherTracing.Decompression.Trace("advance decompressing (non-native): starting... [compressed content buffer size: {0} bytes, decompressed content buffer size: {1}]", contentLength, buffer.Length);
             int cycles = 0;
             bool doneDecompressing = false;
