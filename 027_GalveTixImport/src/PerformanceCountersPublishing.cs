@@ -13,7 +13,7 @@ namespace GalveTix.Import {
         // GalveTix Import Dispatcher
         private const string PERFORMANCE_CATEGORY_NAME = "GalveTix Import Dispatcher";
         /// <summary>
-        /// Both categories are created as multi-instance. Their counter sets are fixed when the
+        /// Both categories are created as single-instance. Their counter sets are fixed when the
         /// category is created, so adding a counter means deleting and recreating the whole
         /// category.
         /// </summary>
@@ -356,7 +356,7 @@ namespace GalveTix.Import {
                 s_Category = PerformanceCounterCategory.Create(
                     PERFORMANCE_CATEGORY_NAME,
                     PERFORMANCE_CATEGORY_DESCRIPTION,
-                    PerformanceCounterCategoryType.MultiInstance,
+                    PerformanceCounterCategoryType.SingleInstance,
                     CounterCollection);
 
                 //
@@ -370,7 +370,7 @@ namespace GalveTix.Import {
                     s_AvgCategory = PerformanceCounterCategory.Create(
                         AVG_PERFORMANCE_CATEGORY_NAME,
                         AVG_PERFORMANCE_CATEGORY_DESCRIPTION,
-                        PerformanceCounterCategoryType.MultiInstance,
+                        PerformanceCounterCategoryType.SingleInstance,
                         AvgCounterCollection);
 
                     //
