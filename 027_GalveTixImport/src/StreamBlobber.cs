@@ -29,7 +29,14 @@ namespace GalveTix.Import
             m_Data = new byte[inputStream.Length];
 
             // read stream into data
-            inputStream.Read(m_Data, 0, (int)inputStream.Length);
+            int offset = 0;
+            while (offset < m_Data.Length)
+            {
+                int read = inputStream.Read(m_Data, offset, m_Data.Length - offset);
+                if (read == 0)
+                    break;
+                offset += read;
+            }
         }
 
         /// <summary>
