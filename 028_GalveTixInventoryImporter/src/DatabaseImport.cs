@@ -472,7 +472,7 @@ namespace GalveTix.Inventory.Importer
                 }
 
                 m_Profile.Do("HardwareValue");
-                int hwoID = (int)m_HardwareObjectIDMap[key];
+                int hwoID = m_HardwareObjectIDMap.ContainsKey(key) ? (int)m_HardwareObjectIDMap[key] : hwo.HardwareObjectID;
                 foreach (string propertyName in h.Properties.Keys)
                 {
                     HardwareValue value = new HardwareValue();
@@ -1692,7 +1692,7 @@ namespace GalveTix.Inventory.Importer
                         // records are added back and kept.
                         if (repInstallation == null)
                         {
-                            if (inst.Result == "success" || inst.Result == "reboot required")
+                            if (inst.Result == "success" || inst.Result == "rebootrequired")
                             {
                                 // stale package - remove from installation00.xml
                                 if (m_InventoryDate > inst.Reported)
