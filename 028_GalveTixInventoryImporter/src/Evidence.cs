@@ -135,8 +135,8 @@ namespace GalveTix.Inventory.Importer
                 else
                     return Type.CompareTo(compareEvidence.Type);
             }
-            // Null or any other type throws here. Equals and the operators pass their argument
-            // straight to this method.
+            // Null or any other type throws here. Equals and the < and > operators pass their
+            // argument straight to this method.
             throw new System.ArgumentException("object is not a Evidence");
         }
 
@@ -164,6 +164,10 @@ namespace GalveTix.Inventory.Importer
 
         public static bool operator ==(Evidence e1, Evidence e2)
         {
+            if (object.ReferenceEquals(e1, e2))
+                return true;
+            if (object.ReferenceEquals(e1, null) || object.ReferenceEquals(e2, null))
+                return false;
             return e1.CompareTo(e2) == 0;
         }
 
@@ -173,7 +177,7 @@ namespace GalveTix.Inventory.Importer
 
         public static bool operator !=(Evidence e1, Evidence e2)
         {
-            return e1.CompareTo(e2) != 0;
+            return !(e1 == e2);
         }
 
         /// <summary>
