@@ -54,9 +54,9 @@ namespace GalveTix.Inventory.Importer.Implementation
         {
             // This test must come before the pop below, or a value's end would close its parent
             // key.
-            if ((_session.Reader.GetAttribute("Path") == null) &&
-                _session.Reader.GetAttribute("Name") != null &&
-                _session.Reader.GetAttribute("Value") != null)
+            // A value is a self-closing Key without a Path; a key's own end tag carries no
+            // attributes.
+            if (_session.Reader.IsEmptyElement && string.IsNullOrEmpty(_session.Reader.GetAttribute("Path")))
             {
                 /* "</Value>" tag, just ignore this. */
                 return;
