@@ -64,7 +64,7 @@ namespace GalveTix.Inventory.Importer
 
             // RawName keeps the trimmed name as supplied, without the HP-UX suffix and before any
             // trailing version is stripped.
-            m_RawName = p_Name.Trim();
+            m_RawName = p_Name == null ? string.Empty : p_Name.Trim();
             m_RawVersion = p_Version;
             m_KeyPath = p_KeyPath;
 
