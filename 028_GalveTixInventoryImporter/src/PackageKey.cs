@@ -20,6 +20,8 @@ namespace GalveTix.Inventory.Importer
             if (other == null)
                 return false;
             PackageKey pkgKey = other as PackageKey;
+            if (pkgKey == null)
+                return false;
 
             string thisName = this.Name;
             string otherName = pkgKey.Name;
