@@ -183,6 +183,7 @@ namespace GalveTix.Inventory.Importer
                             }
                         }
                     }
+                    m_ZipFile = ZipFile.Read(new MemoryStream(ms.ToArray()));
                 }
                 if (ms == null)
                 {
