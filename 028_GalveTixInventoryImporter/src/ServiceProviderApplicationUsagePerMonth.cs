@@ -23,7 +23,7 @@ namespace GalveTix.Inventory.Importer
         /// <param name="p_ItemsUsed">corresponds to &lt;itemsused> tag"/></param>
         public ServiceProviderApplicationUsagePerMonth( string p_UsageType, string p_YearMonth, string p_ItemsUsed)
         {
-            m_UsageType = p_UsageType;
+            m_UsageType = (p_UsageType != null && p_UsageType.Length > 128) ? p_UsageType.Substring(0, 128) : p_UsageType;
             m_YearMonth = p_YearMonth;
 			m_ItemsUsed = p_ItemsUsed;
         }
