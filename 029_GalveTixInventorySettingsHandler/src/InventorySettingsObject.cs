@@ -69,6 +69,7 @@ namespace GalveTix.InventorySettingsHandler
 			{
 				try
 				{
+					inventoryPackage = null;
 					ReadInventoryFile(keyPath);
 
 					// This count covers the children of every matched RecognitionRule, so it is
@@ -364,10 +365,10 @@ namespace GalveTix.InventorySettingsHandler
 					foreach (var comparedItem in activityValues)
 					{
 						comparedKeys = (string)comparedItem.Attribute("Key");
-						// The Compare value from the activity is passed as the object value, and
-						// the stored action value as the setting value.
-						if (InventoryReader.IsPassedCondition(activities.Condition.Operation, (string)comparedItem.Attribute("Value"),
-							GetActionValue(comparedKeys, ruleSet)))
+						// The stored action value is passed as the object value, and the Compare
+						// value from the activity as the setting value.
+						if (InventoryReader.IsPassedCondition(activities.Condition.Operation, GetActionValue(comparedKeys, ruleSet),
+							(string)comparedItem.Attribute("Value")))
 						{
 							assigned = true;
 							// A fresh package is created for every passing Compare, so earlier
