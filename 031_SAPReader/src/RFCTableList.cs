@@ -49,7 +49,7 @@ namespace SAPReader
                 // Columns keep document order, and duplicate names are kept.
                 foreach (XmlNode node in columnsnode.ChildNodes)
                 {
-                    if (node.Attributes["name"] != null && !string.IsNullOrWhiteSpace(node.Attributes["name"].Value))
+                    if (node.Attributes != null && node.Attributes["name"] != null && !string.IsNullOrWhiteSpace(node.Attributes["name"].Value))
                     {
                         rfctable.AddColumn(node.Attributes["name"].Value);
                     }
