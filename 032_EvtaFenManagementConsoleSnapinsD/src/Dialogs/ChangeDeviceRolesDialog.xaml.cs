@@ -78,11 +78,12 @@ namespace EvtaFen.ManagementConsole.Snapins.Devices.Dialogs
                 Utilities.ChangeDeviceRole(deviceIds, _isDeviceRoleChanged ? _deviceRole.Model : null, _isKeepDeviceRoleChanged ? (bool?)_isKeepDeviceRole : null);
                 UpdateRequired = true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // On any failure the dialog still closes without a message, and the caller sees
+                // On any failure a message is shown, the dialog still closes, and the caller sees
                 // UpdateRequired false.
                 UpdateRequired = false;
+                MessageBox.Show(ex.Message, "Change Device Roles", MessageBoxButton.OK, MessageBoxImage.Error);
             }
             Close();
         }
