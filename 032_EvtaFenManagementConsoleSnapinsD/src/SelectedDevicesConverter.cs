@@ -27,7 +27,7 @@ namespace EvtaFen.ManagementConsole.Snapins.Devices
                     case "single":
                         return length == 1 ? Visibility.Visible : Visibility.Collapsed;
                     case "zeroorone":
-                        return length > 0 ? Visibility.Visible : Visibility.Collapsed;
+                        return length <= 1 ? Visibility.Visible : Visibility.Collapsed;
                     case "zero":
                         return length == 0 ? Visibility.Visible : Visibility.Collapsed;
                     default:
