@@ -134,9 +134,9 @@ namespace EvtaFen.ManagementConsole.Snapins.Devices.ViewModel
                 // configuration or raise a notification.
                 if (_targetOu == value) return;
                 _targetOu = value;
-                // Every edit is stored at once, even while PopulateIntoAd is false; that turns
-                // population back on at the next load.
-                ConfApi.Adminconf.ADiscoveryDiscoveredDeviceOURDN.Value = value;
+                // Edits are stored at once while PopulateIntoAd is true; otherwise the OU is kept
+                // here and stored when population is turned on.
+                if (_populateIntoAd) ConfApi.Adminconf.ADiscoveryDiscoveredDeviceOURDN.Value = value;
                 OnPropertyChanged("TargetOu");
             }
         }
