@@ -95,7 +95,7 @@ namespace EvtaFen.ManagementConsole.Snapins.Devices.ViewModel
         /// <summary>
         /// Starts the installed-software query on a worker thread so the bound view is not blocked.
         /// The handler detaches itself on its first run. The lock and the _deviceLoadRequested flag
-        /// let only one load run per instance, even if several reads race to get here.
+        /// let only one load run per instance until Refresh, even if several reads race to get here.
         /// </summary>
         private void Load()
         {
@@ -109,8 +109,8 @@ namespace EvtaFen.ManagementConsole.Snapins.Devices.ViewModel
 
                 lock (_lockObject)
                 {
-                    // A repeated load request for the same instance ends here. Nothing here resets
-                    // the flag, so the query runs at most once per instance.
+                    // A repeated load request for the same instance ends here. Only Refresh resets
+                    // the flag, so the query runs at most once per instance until then.
                     if (_deviceLoadRequested)
                         return;
                     _deviceLoadRequested = true;
@@ -138,6 +138,7 @@ namespace EvtaFen.ManagementConsole.Snapins.Devices.ViewModel
         /// </summary>
         public void Refresh()
         {
+            _deviceLoadRequested = false;
             m_InstalledSoftwareCached = null;
             OnPropertyChanged("InstalledSoftware");
         }
@@ -284,9 +285,9 @@ namespace EvtaFen.ManagementConsole.Snapins.Devices.ViewModel
                 // rebuilt from IsManaged.
                 return saveCommand ?? (saveCommand = new RelayCommand(param =>
                     {
-                        bool edited = Utilities.EditDevice(Model.Device.DeviceID, Name, NetBiosDomain, DnsName, Address, IpSubnetMask, PhysicalAddress, IsManaged, IsAmt,
+                        bool edited = Utilities.EditDevice(Model.Device.DeviceID, Name, _model.Device.NTDomainName, DnsName, _model.Device.IPAddress, IpSubnetMask, PhysicalAddress, IsManaged, IsAmt,
                                                            IsSqlRunning, Model.Device.DeviceRole, IsKeepDeviceRole);
-                        var site = Factories.Discovery.GetSiteByIPAddress(Address);
+                        var site = Factories.Discovery.GetSiteByIPAddress(_model.Device.IPAddress);
                         Model.Site = site;
                         _cachedImage = null;
                     }, param => IsUniquelyIdentified));
@@ -728,6 +729,9 @@ namespace EvtaFen.ManagementConsole.Snapins.Devices.ViewModel
             }
             set
             {
+                // The not-reported text shown for an empty domain, written back, leaves it empty.
+                if (string.IsNullOrEmpty(_model.Device.NTDomainName) && value == Locale.Devices.NotReported)
+                    return;
                 if (_model.Device.NTDomainName != null && _model.Device.NTDomainName.Equals(value))
                     return;
                 _model.Device.NTDomainName = value;
@@ -744,6 +748,9 @@ namespace EvtaFen.ManagementConsole.Snapins.Devices.ViewModel
             }
             set
             {
+                // The dash shown for an empty address, written back, leaves it empty.
+                if (string.IsNullOrEmpty(_model.Device.IPAddress) && value == "-")
+                    return;
                 if (_model.Device.IPAddress != null && _model.Device.IPAddress.Equals(value))
                     return;
                 _model.Device.IPAddress = value;
@@ -1343,18 +1350,19 @@ namespace EvtaFen.ManagementConsole.Snapins.Devices.ViewModel
         {
             Id = responseData.Id;
             Name = responseData.Name;
-            NetBiosDomain = responseData.NetBiosDomain;
+            NetBiosDomain = responseData.Model.Device.NTDomainName;
             DnsName = responseData.DnsName;
             IpSubnetMask = responseData.IpSubnetMask;
             PhysicalAddress = responseData.PhysicalAddress;
             IsManaged = responseData.IsManaged;
-            AmtDeviceId = responseData.AmtDeviceId;
+            if (responseData.Model.Device.AMTInfo != null)
+                AmtDeviceId = responseData.AmtDeviceId;
             LastDataSourceName = "CoreDS";
             LastDataSourceType = "Manual";
-            if (Address != responseData.Address)
+            if (_model.Device.IPAddress != responseData.Model.Device.IPAddress)
             {
-                Address = responseData.Address;
-                var site = Factories.Discovery.GetSiteByIPAddress(responseData.Address);
+                Address = responseData.Model.Device.IPAddress;
+                var site = Factories.Discovery.GetSiteByIPAddress(responseData.Model.Device.IPAddress);
                 Site = site == null ? "DefaultSiteName" : site.PrettyName;
             }
         }
