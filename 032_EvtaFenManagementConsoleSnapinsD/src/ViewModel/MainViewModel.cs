@@ -459,10 +459,11 @@ namespace EvtaFen.ManagementConsole.Snapins.Devices.ViewModel
                 }
 
                 hosts.Add(name);
-                // Both maps throw on a duplicate key, so two devices with the same id or resolving
-                // to the same host name end in an exception here.
-                deviceIds.Add(dev.DeviceID, name);
-                addresses.Add(name, dev.DeviceID);
+                // A repeated device id keeps its latest name; a host name shared by several
+                // devices keeps the first device id.
+                deviceIds[dev.DeviceID] = name;
+                if (!addresses.ContainsKey(name))
+                    addresses.Add(name, dev.DeviceID);
             }
 
             // The number of devices skipped for lack of an address, for example 5 scanned with 3
@@ -579,7 +580,7 @@ namespace EvtaFen.ManagementConsole.Snapins.Devices.ViewModel
                 // The $(...) tokens are left unexpanded here and written into the stored command
                 // as they are.
                 taskData.Task.Command.Command = "\"$(PrivateToolsPath)\\SNMPTracker\\SNMPTracker.exe\" -o mibpath=\"$(PrivateToolsPath)\\SNMPTracker\\mibs\" " +
-                    "-o minDelay=10 -o maxDelay=30 -o upload=$(ReportingLocation)Inventories/ -o control=" + fi;
+                    "-o minDelay=10 -o maxDelay=30 -o upload=$(ReportingLocation)Inventories/ -o control=\"" + fi + "\"";
 
                 #region Aggregated Properties
                 taskData.Task.TaskTypeID = 3;
@@ -710,8 +711,8 @@ namespace EvtaFen.ManagementConsole.Snapins.Devices.ViewModel
                     {
                         var target = new Target() { Name = ip };
                         int deviceId;
-                        // When two devices resolve to the same host name, the mapping was already
-                        // rejected earlier because the dictionary add throws on a duplicate name.
+                        // When two devices resolve to the same host name, the target carries the
+                        // id of the first of them.
                         if (addresses.TryGetValue(ip, out deviceId))
                             target.DeviceId = deviceId;
 
