@@ -97,6 +97,28 @@ namespace GalveTix.Compliance.Portal.Logic.Impl.Tests
 		}
 
 		[Fact]
+		public void ATenantsUpdateIsRolledBackWhenItsInitialDataCannotBePopulated()
+		{
+			var logic = TenantGamma();
+			SqlStandIn.Data("PopulateInitialData_MT", "Populated:int", "not a number");
+			try
+			{
+				int mark = SqlStandIn.Mark();
+
+				Assert.ThrowsAny<Exception>(() => logic.Tenant.TenantPropertiesSave(ChangeSet(false,
+					new PropertyChangeItem { FieldName = "TenantID", OriginalValue = 3, UpdatedValue = 3 },
+					new PropertyChangeItem { FieldName = "Comments", UpdatedValue = "Moved" })));
+				string[] requests = SqlStandIn.RequestsSince(mark);
+				Assert.Contains(requests, r => r.Contains("UPDATE [dbo].[Tenant] SET"));
+				Assert.Equal("ROLLBACK TRANSACTION", requests[requests.Length - 1].Trim());
+			}
+			finally
+			{
+				System.IO.File.Delete(System.IO.Path.Combine(SqlStandIn.DataFolder, "PopulateInitialData_MT.tsv"));
+			}
+		}
+
+		[Fact]
 		public void ARecommendationSetInReviewIsFoundByItsLandscapesUIDAndStatus()
 		{
 			SqlStandIn.Data("TableSAPSystemLandscapeCurrentUser", "SAPSystemLandscapeID:int", "5", "6");
