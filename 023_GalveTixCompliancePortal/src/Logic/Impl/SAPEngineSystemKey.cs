@@ -31,6 +31,11 @@ namespace GalveTix.Compliance.Portal.Logic.Impl {
                    SAPSystemLandscapeEngineID == p_Other.SAPSystemLandscapeEngineID;
         }
 
+        public override bool Equals(object p_Obj) {
+            var other = p_Obj as SAPEngineSystemKey;
+            return other != null && Equals(other);
+        }
+
         /// <summary>
         /// XOR of the two IDs, so swapped pairs such as (3, 5) and (5, 3) share a hash code and
         /// equal IDs hash to 0; this only costs speed, not correctness.
