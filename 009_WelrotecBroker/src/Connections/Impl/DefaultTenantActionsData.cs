@@ -19,14 +19,14 @@ namespace Welrotec.Broker.Connections.Impl
     {
         private static readonly ILogger _log = LogManager.GetLogger<DefaultTenantActionsData>();
         /// <summary>
-        /// Multi-tenancy is queried from the database once, on first use, and the result is reused
+        /// Multi-tenancy is queried from the database on first successful use, and the result is reused
         /// for the lifetime of this instance.
         /// </summary>
         private readonly Lazy<bool> _multiTenancyStatus;
 
         public DefaultTenantActionsData()
         {
-            _multiTenancyStatus = new Lazy<bool>(GetMultiTenancyStatus);
+            _multiTenancyStatus = new Lazy<bool>(GetMultiTenancyStatus, System.Threading.LazyThreadSafetyMode.PublicationOnly);
         }
 
         public IConnectionFactory ConnectionFactory
