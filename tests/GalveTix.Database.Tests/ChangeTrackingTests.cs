@@ -101,6 +101,31 @@ namespace GalveTix.Database.Tests
         }
 
         [Fact]
+        public void DeletingAWholeCollectionDropsItsNewObjectsAndMarksTheStoredOnes()
+        {
+            var stored = Stored(1, "a");
+            var items = new ItemCollection { new Item { ["ID"] = 2 }, stored, new Item { ["ID"] = 3 } };
+
+            items.Delete();
+
+            Assert.Equal(new[] { stored }, items.ToArray());
+            Assert.Equal(DatabaseObject.ModifyStates.Deleted, stored.ModifyState);
+        }
+
+        [Fact]
+        public void AReaderDisposedWithoutCloseClosesTheLayerConnectionItOpened()
+        {
+            var recorder = new LayerRecorder();
+
+            using (var reader = new DatabaseDataReader(recorder.Layer, new System.Data.DataTable().CreateDataReader()))
+            {
+                Assert.False(reader.Read());
+            }
+
+            Assert.Equal(new[] { "ConnectionOpen", "ConnectionClose" }, recorder.Calls);
+        }
+
+        [Fact]
         public void SaveAllSendsDeletesThenUpdatesThenAddsAndCommits()
         {
             var recorder = new LayerRecorder();
