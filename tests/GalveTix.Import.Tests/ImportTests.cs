@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.IO;
+using System.IO.Compression;
 using System.Text;
 using System.Threading;
 using GalveTix.Compression;
@@ -65,6 +66,22 @@ public sealed class ImportTests : IClassFixture<PluginFolder>
         Assert.True(done.WaitOne(TimeSpan.FromSeconds(30)));
         Assert.False(result.CompletedSynchronously);
         Assert.Equal(ImportOutcomeCodes.INVALID_DATA, result.Task.ProcessingOutcome);
+    }
+
+    [Fact]
+    public void AsynchronousTaskThatFailsBeforeTheImporterStillCallsBackAndFreesItsSlot()
+    {
+        // A stream that can't tell its length (as a network stream) fails the content step; "single" runs one at a time.
+        for (int i = 0; i < 2; i++)
+        {
+            ManualResetEvent done = new ManualResetEvent(false);
+            DataItem item = new DataItem(new GZipStream(new MemoryStream(), CompressionMode.Decompress), "inventory.xml", false, "agent-1");
+
+            FenlerenAsyncResult result = Dispatcher.beginAsynchronous("task-5", "single", item, delegate { done.Set(); }, null);
+
+            Assert.True(done.WaitOne(TimeSpan.FromSeconds(30)));
+            Assert.Equal(ImportOutcomeCodes.UNEXPECTED_IMPORTER_NOT_RUN, result.Task.ProcessingOutcome);
+        }
     }
 
     [Fact]

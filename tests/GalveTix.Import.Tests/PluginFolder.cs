@@ -9,9 +9,10 @@ using Welrotec.Broker.Connections;
 namespace GalveTix.Import.Tests;
 
 /// <summary>
-/// A scratch folder holding a tiny plug-in assembly (Tiny.Import.Plugin.dll, import types "echo"
-/// and "failing") and the incoming folder of "echo", with Mono's HKLM under it and ImportPluginDir
-/// pointing at the plug-ins; the dispatcher is set to run asynchronous tasks on its custom pool.
+/// A scratch folder holding a tiny plug-in assembly (Tiny.Import.Plugin.dll, import types "echo",
+/// "failing" and "single") and the incoming folder of "echo", with Mono's HKLM under it and ImportPluginDir
+/// pointing at the plug-ins; the dispatcher is set to run asynchronous tasks on its custom pool and
+/// "single" one at a time.
 /// </summary>
 public sealed class PluginFolder : IDisposable
 {
@@ -46,6 +47,13 @@ public class FailingImporter : EchoImporter, IImporterPlugin
         throw new InvalidOperationException(""importer failed"");
     }
 }
+
+// Without an incoming folder of its own.
+public class SingleImporter : EchoImporter, IImporterPlugin
+{
+    public new string getImportType() { return ""single""; }
+    public new string getDefaultIncomingDirectory() { return """"; }
+}
 ";
 
     public PluginFolder()
@@ -73,6 +81,7 @@ public class FailingImporter : EchoImporter, IImporterPlugin
             key.SetValue("ImportPluginDir", PluginDir);
         }
         AppSettingsHelper.DefaultAppSetting("AsyncMode", "4");
+        AppSettingsHelper.DefaultAppSetting("ConcurrencyMaxLimit-single", "1");
     }
 
     private readonly string m_Root;
