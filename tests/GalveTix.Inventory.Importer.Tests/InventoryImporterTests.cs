@@ -72,6 +72,43 @@ namespace GalveTix.Inventory.Importer.Tests
             Assert.Equal("Commit", writer.Calls.Last());
         }
 
+        /// <summary>
+        /// A value with an empty Path leaves its key open for the values after it.
+        /// </summary>
+        [Fact]
+        public void RegistryValueWithAnEmptyPathStaysInItsKey()
+        {
+            RecordingWriter writer = new RecordingWriter();
+            string inventory = c_WindowsInventory.Replace(@"<Key Name=""DisplayName""", @"<Key Path="""" Name=""InstallLocation"" Value=""C:\Acme"" /><Key Name=""DisplayName""");
+
+            Assert.Equal(ImportOutcomeCodes.OK_SUCCESS, Import(inventory, writer));
+            Assert.Contains(@"Key Win32_Registry HKLM\SOFTWARE\Acme\Server Edition=Enterprise Edition", writer.Calls);
+            Assert.Contains("Package Acme Server 5.1 Uninstall Add", writer.Calls);
+        }
+
+        /// <summary>
+        /// A difference inventory adds a value to a registry key that the database holds as
+        /// hardware object 50 of PC01: the value is written for that object.
+        /// </summary>
+        [Fact]
+        public void DifferenceInventoryAddsAValueToAStoredRegistryKey()
+        {
+            // Win32_Registry is no class of the pump's data: the stand-in answers its insert with ID 0.
+            SqlStandIn.Data("HardwareObjectGetAllByComputerID", "HardwareObjectID:int\tComputerID:int\tHardwareClassID:int\tHardwareName:nvarchar\tOccurrence:int", "50\t301\t0\tHKLM\\SOFTWARE\\Acme\\Server\t1");
+            string inventory = c_WindowsInventory.Replace("pc7.", "pc01.").Replace(@"Type=""Full"" Hardware=""True"" Software=""True""", @"Type=""Difference"" Hardware=""True"" Software=""False"" Generation=""1""")
+                .Replace(@"<Key Name=""DisplayName"" Value=""Acme Server (Build 5.1.2)"" />", "").Replace(@"<Key Name=""DisplayVersion"" Value=""5.1"" />", "");
+            string requests;
+            try
+            {
+                Assert.Equal(ImportOutcomeCodes.OK_SUCCESS, ImportStandIn.Import("inventories", inventory, out requests));
+            }
+            finally
+            {
+                File.Delete(Path.Combine(SqlStandIn.DataFolder, "HardwareObjectGetAllByComputerID.tsv"));
+            }
+            Assert.Contains("EXEC HardwareValuePutByHardwareObjectIDHardwarePropertyID @HardwareObjectID=50, ", requests);
+        }
+
         [Fact]
         public void DataCenterHardwareWithoutItsLicenceTermIsRefused()
         {
