@@ -190,9 +190,11 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix.Matchers
                 {
                     return false;
                 }
-                // A non-null object of another type makes o null and throws, so keys of different
-                // types must not share one dictionary.
                 ImportedClusterKey o = obj as ImportedClusterKey;
+                if (o == null)
+                {
+                    return false;
+                }
                 return ((o.ComplianceConnectionID == ComplianceConnectionID) &&
                         (o.ExternalID == ExternalID));
             }
@@ -223,6 +225,10 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix.Matchers
                     return false;
                 }
                 ClusterKey o = obj as ClusterKey;
+                if (o == null)
+                {
+                    return false;
+                }
                 return (o.ClusterID == ClusterID);
             }
 

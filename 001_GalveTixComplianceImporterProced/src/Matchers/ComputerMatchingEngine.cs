@@ -200,9 +200,11 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix.Matchers
                 {
                     return false;
                 }
-                // Comparing against a non-null object of another type throws here rather than
-                // returning false.
                 ImportedComputerKey o = obj as ImportedComputerKey;
+                if (o == null)
+                {
+                    return false;
+                }
                 return ((o.ComplianceConnectionID == ComplianceConnectionID) &&
                         (o.ExternalID == ExternalID));
             }
@@ -232,6 +234,10 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix.Matchers
                     return false;
                 }
                 ComplianceComputerKey o = obj as ComplianceComputerKey;
+                if (o == null)
+                {
+                    return false;
+                }
                 return (o.ComplianceComputerID == ComplianceComputerID);
             }
 
