@@ -50,6 +50,21 @@ namespace EvtaFen.ManagementConsole.Snapins.Devices.Tests
 			Assert.Equal(p_Stored, log.Any(r => r.StartsWith("EXEC NetworkDeviceUpdateByID @DeviceID=4,") && r.Contains("@SnmpCurrentScan=42")));
 		}
 
+		/// <summary>Two selected devices with the same address are scanned as one target, both marked.</summary>
+		[Fact]
+		public void DevicesSharingAnAddressAreScannedTogether()
+		{
+			var messages = new Messages();
+			var main = Select(messages, 4, 6);
+			int mark = SqlStandIn.Mark();
+			main.Selection.SnmpScan.Execute(null);
+
+			Assert.Equal(new[] { "Added new task 'SNMP Scan 1' for SNMP scan." }, messages.Shown);
+			string[] log = SqlStandIn.RequestsSince(mark);
+			foreach (int id in new[] { 4, 6 })
+				Assert.Contains(log, r => r.StartsWith("EXEC NetworkDeviceUpdateByID @DeviceID=" + id + ",") && r.Contains("@SnmpCurrentScan=42"));
+		}
+
 		/// <summary>The menu's SNMP scan runs only when every selected device's role is SNMP enabled.</summary>
 		[Fact]
 		public void ADeviceWhoseRoleIsNotSnmpEnabledBlocksTheScan()
@@ -71,7 +86,8 @@ namespace EvtaFen.ManagementConsole.Snapins.Devices.Tests
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\GalveTix Corp\GalveTix\Repository\CurrentVersion").SetValue("RepositoryLocation", Path.Combine(SqlStandIn.Folder, "repository"));
 
 			string devices = "DeviceID:int\tDeviceName:nvarchar\tDNSFullName:nvarchar\tIPAddress:nvarchar\tDeviceRole:int\tFirstDiscovered:datetime\tLastUpdate:datetime\tDiscoveredByCount:int\tCanAdministerCount:int";
-			string[] rows = { "3\tsw1\tsw1.corp.local\t10.0.0.3\t1\t2024-01-02\t2024-01-02\t1\t1", "4\tsw2\tNULL\t10.0.0.4\t1\t2024-01-02\t2024-01-02\t1\t1", "5\tsw3\tNULL\t10.0.0.5\t4\t2024-01-02\t2024-01-02\t1\t1" };
+			string[] rows = { "3\tsw1\tsw1.corp.local\t10.0.0.3\t1\t2024-01-02\t2024-01-02\t1\t1", "4\tsw2\tNULL\t10.0.0.4\t1\t2024-01-02\t2024-01-02\t1\t1", "5\tsw3\tNULL\t10.0.0.5\t4\t2024-01-02\t2024-01-02\t1\t1",
+				"6\tsw4\tNULL\t10.0.0.4\t1\t2024-01-02\t2024-01-02\t1\t1" };
 			SqlStandIn.Data("DeviceRoleGetByID", "DeviceRoleID:int\tDescription:nvarchar\tMergeLogic:int\tSnmpEnabled:int", "1\tSwitch\t0\t1", "4\tPrinter\t0\t0");
 			SqlStandIn.Data("NetworkDeviceGetAllWithDiscoveredByCounts", devices, rows);
 			SqlStandIn.Data("NetworkDeviceGetByID", devices, rows);
