@@ -96,6 +96,16 @@ namespace GalveTix.InventorySettingsHandler.Tests
         }
 
         [Fact]
+        public void APackageThatMatchesNoActivityGetsNoneOnTheSameInstance()
+        {
+            InventorySettingsObject settings = new InventorySettingsObject();
+            Assert.NotNull(settings.ProcessInventorySettings(Db("Enterprise", "4"), "DbEdition"));
+
+            // The rule set passes (128 cores), but no activity names the Developer edition.
+            Assert.Null(settings.ProcessInventorySettings(Db("Developer", "128"), "DbEdition"));
+        }
+
+        [Fact]
         public void XorRuleFailsWhenOnlySomeOfItsConditionsPass()
         {
             Assert.Null(new InventorySettingsObject().ProcessInventorySettings(Db("Enterprise", "16"), "Xor"));
