@@ -181,8 +181,6 @@ namespace GalveTix.Database
 				p_DataTable.TableName = l_RealTableName;
 			}
 			
-			p_DataTable.TableName = l_RealTableName;
-			
 			return l_Rows;
 		}
 
@@ -253,8 +251,6 @@ namespace GalveTix.Database
 				}
 				p_DataTable.TableName = l_RealTableName;
 			}
-			
-			p_DataTable.TableName = l_RealTableName;
 			
 			return l_Rows;
 		}

@@ -1,6 +1,6 @@
-// Stands in for DevExpress XPO (DevExpress.Xpo, .Xpo.Metadata, .Data.Filtering): a nested unit of work,
-// generic load by key, delete and save of persistent objects, criteria joined with And, whether a member
-// is public. Loading, saving and deleting go to the session's object layer (see SimpleObjectLayer).
+// Stands in for DevExpress XPO (DevExpress.Xpo, .Xpo.Metadata, .Data.Filtering): generic load by key,
+// delete and save of persistent objects, criteria joined with And, whether a member is public.
+// Loading, saving and deleting go to the session's object layer (see SimpleObjectLayer).
 using System;
 using System.Collections;
 using System.Linq;
@@ -9,36 +9,8 @@ using DevExpress.Xpo.Metadata;
 
 namespace DevExpress.Xpo
 {
-	/// <summary>
-	/// A unit of work nested in a session. The stand-in's sessions hand each save or delete to their object
-	/// layer at once, so the nested unit holds no changes of its own: committing it has nothing to pass on.
-	/// </summary>
-	public class NestedUnitOfWork : IDisposable
-	{
-		public NestedUnitOfWork(Session parent)
-		{
-			Parent = parent;
-		}
-
-		public Session Parent { get; }
-
-		public bool InTransaction { get; private set; } = true;
-
-		public void CommitChanges()
-		{
-			InTransaction = false;
-		}
-
-		public void Dispose()
-		{
-			InTransaction = false;
-		}
-	}
-
 	public static class SessionMembers
 	{
-		public static NestedUnitOfWork BeginNestedUnitOfWork(this Session session) => new NestedUnitOfWork(session);
-
 		public static T GetObjectByKey<T>(this Session session, object id) => (T)session.GetObjectByKey(typeof(T), id, false);
 
 		public static void Delete(this Session session, object theObject) => session.Delete(new[] { theObject });
