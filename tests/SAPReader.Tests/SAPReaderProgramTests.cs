@@ -152,13 +152,13 @@ public sealed class SAPReaderProgramTests : IDisposable
     }
 
     /// <summary>
-    /// The compliance database in the SQL Server stand-in: the README's sample rows (031_SAPReader/sample/sql):
+    /// The compliance database in the SQL Server stand-in: the README's sample rows (SAPReader/sample/sql):
     /// tenant T-1 (multi-tenancy on), landscape 1 with systems DEV/100 (11, on sap1, with a stored password)
     /// and PRD/200 (12), users ALICE and BOB of DEV, module FI/FI-GL of FB01; no file stored yet.
     /// </summary>
     private static void Database()
     {
-        foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../031_SAPReader/sample/sql")))
+        foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../SAPReader/sample/sql")))
         {
             File.Copy(file, Path.Combine(SqlStandIn.DataFolder, Path.GetFileName(file)), true);
         }

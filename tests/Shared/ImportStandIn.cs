@@ -10,14 +10,14 @@ using Microsoft.Win32;
 /// <summary>
 /// Imports through the Dispatcher as the import pump hands it a file, with the plug-ins loaded from
 /// the *.Import.Plugin.dll files beside the tests and the stand-in serving the pump's data folder,
-/// 027_GalveTixImport/run/data (multi-tenant; tenant "acme"; the rows the plug-ins read).
+/// GalveTix.Import.Dispatcher/run/data (multi-tenant; tenant "acme"; the rows the plug-ins read).
 /// </summary>
 internal class ImportStandIn : SqlStandIn
 {
 	static ImportStandIn()
 	{
 		Use();
-		foreach (string file in Directory.GetFiles(Path.Combine(Path.GetDirectoryName(Here()), "..", "..", "027_GalveTixImport", "run", "data")))
+		foreach (string file in Directory.GetFiles(Path.Combine(Path.GetDirectoryName(Here()), "..", "..", "GalveTix.Import.Dispatcher", "run", "data")))
 			File.Copy(file, Path.Combine(DataFolder, Path.GetFileName(file)), true);
 		using (RegistryKey key = Registry.LocalMachine.CreateSubKey(ReporterKey))
 			key.SetValue("ImportPluginDir", AppDomain.CurrentDomain.BaseDirectory);
