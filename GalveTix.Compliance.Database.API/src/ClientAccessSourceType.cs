@@ -439,9 +439,9 @@ namespace GalveTix.Compliance.Database.API
             // TypeResourceString. Changing the ID does not change the hash, but changing
             // TypeResourceString does, so an object held in a hashed container must not have that
             // string changed.
-            StringBuilder lXXX = new StringBuilder("ClientAccessSourceType;" );
-            lXXX.Append(DatabaseObjectCollection.CreateLookupKey(TypeResourceString));
-            return lXXX.ToString().GetHashCode();
+            StringBuilder keyBuilder = new StringBuilder("ClientAccessSourceType;" );
+            keyBuilder.Append(DatabaseObjectCollection.CreateLookupKey(TypeResourceString));
+            return keyBuilder.ToString().GetHashCode();
         }
         /// <summary>
         /// Returns the flag indicating whether the specified field allows Null values.

@@ -460,9 +460,9 @@ namespace GalveTix.Compliance.Database.API
       #endregion
       
       #region Helper for Boolean/Date values
-      private void SetValue(bool p_True)
+      private void SetValue(bool p_Value)
       {
-         SettingValue = (p_True) ? "1" : "0";
+         SettingValue = (p_Value) ? "1" : "0";
       }
       /// <summary>
       /// Sets the value to "true"

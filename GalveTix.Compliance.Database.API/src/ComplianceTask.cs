@@ -220,10 +220,10 @@ namespace GalveTix.Compliance.Database.API {
                 return null;
             }
             set {
-                int? temp_3 = this.ComplianceScheduleIDNullable;
-                int? temp_4 = value;
-                if (((temp_3.GetValueOrDefault() != temp_4.GetValueOrDefault())
-                    || (temp_3.HasValue != temp_4.HasValue))) {
+                int? oldValue = this.ComplianceScheduleIDNullable;
+                int? newValue = value;
+                if (((oldValue.GetValueOrDefault() != newValue.GetValueOrDefault())
+                    || (oldValue.HasValue != newValue.HasValue))) {
                     this.SaveOriginal();
                     m_IsComplianceScheduleIDNull = !value.HasValue;
                     if (value.HasValue)
@@ -257,10 +257,10 @@ namespace GalveTix.Compliance.Database.API {
                 return null;
             }
             set {
-                System.Nullable<System.DateTime> temp_3 = this.TaskDateNullable;
-                System.Nullable<System.DateTime> temp_4 = value;
-                if ((temp_3.HasValue != temp_4.HasValue) 
-                            || (temp_3.HasValue && (temp_3.GetValueOrDefault() != temp_4.GetValueOrDefault()))) {
+                System.Nullable<System.DateTime> oldValue = this.TaskDateNullable;
+                System.Nullable<System.DateTime> newValue = value;
+                if ((oldValue.HasValue != newValue.HasValue) 
+                            || (oldValue.HasValue && (oldValue.GetValueOrDefault() != newValue.GetValueOrDefault()))) {
                     this.SaveOriginal();
                     m_IsTaskDateNull = !value.HasValue;
                     if (value.HasValue)

@@ -188,18 +188,18 @@ namespace GalveTix.Compliance.Database.API
 		{
 			get
 			{
-				ArrayList tmp__0 = new ArrayList();
-				tmp__0.Add("ContractNoteID");                
-				tmp__0.Add("ContractID");                
-				tmp__0.Add("ShortDescription");                
-				tmp__0.Add("LongDescription");                
-				tmp__0.Add("CreationUser");                
-				tmp__0.Add("CreationDate");                
-				tmp__0.Add("UpdatedUser");                
-				tmp__0.Add("UpdatedDate");
-				tmp__0.AddRange(base.Fields);
+				ArrayList fields = new ArrayList();
+				fields.Add("ContractNoteID");                
+				fields.Add("ContractID");                
+				fields.Add("ShortDescription");                
+				fields.Add("LongDescription");                
+				fields.Add("CreationUser");                
+				fields.Add("CreationDate");                
+				fields.Add("UpdatedUser");                
+				fields.Add("UpdatedDate");
+				fields.AddRange(base.Fields);
 			
-				return tmp__0;
+				return fields;
 			}
 		}
 
@@ -213,17 +213,17 @@ namespace GalveTix.Compliance.Database.API
 		{
 			get
 			{
-				List<string> tmp__0 = new List<string>();
-				tmp__0.Add("ContractID");                
-				tmp__0.Add("ShortDescription");                
-				tmp__0.Add("LongDescription");                
-				tmp__0.Add("CreationUser");                
-				tmp__0.Add("CreationDate");                
-				tmp__0.Add("UpdatedUser");                
-				tmp__0.Add("UpdatedDate");
-				tmp__0.AddRange(base.UserFields);
+				List<string> userFields = new List<string>();
+				userFields.Add("ContractID");                
+				userFields.Add("ShortDescription");                
+				userFields.Add("LongDescription");                
+				userFields.Add("CreationUser");                
+				userFields.Add("CreationDate");                
+				userFields.Add("UpdatedUser");                
+				userFields.Add("UpdatedDate");
+				userFields.AddRange(base.UserFields);
 			
-				return tmp__0;
+				return userFields;
 			}
 		}
 
@@ -237,17 +237,17 @@ namespace GalveTix.Compliance.Database.API
 		{
 			get
 			{
-				ArrayList tmp__0 = new ArrayList();tmp__0.Add(m_ContractNoteID);                
-				tmp__0.Add(m_ContractID);                
-				tmp__0.Add(m_ShortDescription);                
-				tmp__0.Add(m_IsLongDescriptionNull ? null : (object)m_LongDescription);                
-				tmp__0.Add(m_CreationUser);                
-				tmp__0.Add(m_CreationDate);                
-				tmp__0.Add(m_UpdatedUser);                
-				tmp__0.Add(m_UpdatedDate);
-				tmp__0.AddRange(base.Values);
+				ArrayList values = new ArrayList();values.Add(m_ContractNoteID);                
+				values.Add(m_ContractID);                
+				values.Add(m_ShortDescription);                
+				values.Add(m_IsLongDescriptionNull ? null : (object)m_LongDescription);                
+				values.Add(m_CreationUser);                
+				values.Add(m_CreationDate);                
+				values.Add(m_UpdatedUser);                
+				values.Add(m_UpdatedDate);
+				values.AddRange(base.Values);
 			
-				return tmp__0;
+				return values;
 			}
 		}
 			
