@@ -761,8 +761,7 @@ namespace GalveTix.Compliance.Database.API
 			{
 				if (tmp == 0)
 				{
-               int tmp1_0 = this.ContractID;
-					tmp = tmp1_0.CompareTo(cast.ContractID);
+					tmp = this.ContractID.CompareTo(cast.ContractID);
 				}
 				if (tmp == 0)
 				{

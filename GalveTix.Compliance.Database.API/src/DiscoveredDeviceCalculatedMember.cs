@@ -389,7 +389,7 @@ namespace GalveTix.Compliance.Database.API
                     this.m_IsIsOracleNull = (value == null);
                     if ((value != null))
                     {
-                        this.m_IsOracle = ((Nullable<bool>)value).Value;
+                        this.m_IsOracle = value.Value;
                     }
                 }
             }
@@ -543,7 +543,7 @@ namespace GalveTix.Compliance.Database.API
                     this.m_IsIsSQLNull = (value == null);
                     if ((value != null))
                     {
-                        this.m_IsSQL = ((Nullable<bool>)value).Value;
+                        this.m_IsSQL = value.Value;
                     }
                 }
             }
@@ -595,7 +595,7 @@ namespace GalveTix.Compliance.Database.API
                     this.m_IsIsVDINull = (value == null);
                     if ((value != null))
                     {
-                        this.m_IsVDI = ((Nullable<bool>)value).Value;
+                        this.m_IsVDI = value.Value;
                     }
                 }
             }
@@ -647,7 +647,7 @@ namespace GalveTix.Compliance.Database.API
                     this.m_IsIsVDIBrokerNull = (value == null);
                     if ((value != null))
                     {
-                        this.m_IsVDIBroker = ((Nullable<bool>)value).Value;
+                        this.m_IsVDIBroker = value.Value;
                     }
                 }
             }

@@ -356,8 +356,7 @@ namespace GalveTix.Compliance.Database.API
         }
         set
         {
-		    Nullable<System.DateTime> newVCA = (Nullable<System.DateTime>)value;
-            if (this.EndDateNullable != newVCA)
+            if (this.EndDateNullable != value)
             {
                 SaveOriginal();
                 m_IsEndDateNull = (value == null);
