@@ -1443,21 +1443,21 @@ public class DiscoveredDeviceSNMPInfo : DatabaseObject, ICloneable
 			case "DeviceID":
 				return 4;
 			case "SNMP_snmpCommunityString":
-				return 256;
+				return MaxLengthOfSNMP_snmpCommunityString;
 			case "SNMP_sysDescr":
-				return 256;
+				return MaxLengthOfSNMP_sysDescr;
 			case "SNMP_sysObjectID":
-				return 256;
+				return MaxLengthOfSNMP_sysObjectID;
 			case "SNMP_sysObjectIDSymbolic":
-				return 256;
+				return MaxLengthOfSNMP_sysObjectIDSymbolic;
 			case "SNMP_sysUpTime":
 				return 8;
 			case "SNMP_sysContact":
-				return 256;
+				return MaxLengthOfSNMP_sysContact;
 			case "SNMP_sysName":
-				return 256;
+				return MaxLengthOfSNMP_sysName;
 			case "SNMP_sysLocation":
-				return 256;
+				return MaxLengthOfSNMP_sysLocation;
 			case "SNMP_sysServices":
 				return 4;
 			case "SNMP_ipForwarding":

@@ -1361,10 +1361,10 @@ namespace GalveTix.Compliance.Database.API
 				case "AccessThreshold": return 4;
 				case "AccessCount": return 4;
 				case "LastSync": return 8;
-				case "Description": return 256;
-				case "CreationUser": return 256;
+				case "Description": return MaxLengthOfDescription;
+				case "CreationUser": return MaxLengthOfCreationUser;
 				case "CreationDate": return 8;
-				case "UpdatedUser": return 256;
+				case "UpdatedUser": return MaxLengthOfUpdatedUser;
 				case "UpdatedDate": return 8;
 				default: return base.GetFieldLength(p_Field);
 			}

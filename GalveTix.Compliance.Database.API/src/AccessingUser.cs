@@ -479,9 +479,9 @@ namespace GalveTix.Compliance.Database.API
 			case "ComplianceUserID":
 				return 4;
 			case "UserName":
-				return 256;
+				return MaxLengthOfUserName;
 			case "DomainName":
-				return 100;
+				return MaxLengthOfDomainName;
 			default:
 				return base.GetFieldLength(p_Field);
 			}

@@ -596,9 +596,9 @@ namespace GalveTix.Compliance.Database.API
 				case "ActivitySourceID":
 					return 4;
 				case "ResourceName":
-					return 256;
+					return MaxLengthOfResourceName;
 				case "DefaultValue":
-					return 256;
+					return MaxLengthOfDefaultValue;
 			}
 			return base.GetFieldLength (p_Field);
 		}

@@ -4139,39 +4139,39 @@ namespace GalveTix.Compliance.Database.API {
 				case "AssetID":
 					return 4;
 				case "ShortDescription":
-					return 256;
+					return MaxLengthOfShortDescription;
 				case "AssetTypeName":
-					return 64;
+					return MaxLengthOfAssetTypeName;
 				case "Location":
-					return 500;
+					return MaxLengthOfLocation;
 				case "Department":
-					return 500;
+					return MaxLengthOfDepartment;
 				case "CostCenter":
-					return 500;
+					return MaxLengthOfCostCenter;
 				case "Category":
-					return 500;
+					return MaxLengthOfCategory;
 				case "SerialNumber":
-					return 150;
+					return MaxLengthOfSerialNumber;
 				case "AssetTag":
-					return 256;
+					return MaxLengthOfAssetTag;
 				case "PurchasePrice":
 					return 0;
 				case "PurchasePriceRateID":
 					return 4;
 				case "Manufacturer":
-					return 200;
+					return MaxLengthOfManufacturer;
 				case "ManufacturerPartNo":
-					return 100;
+					return MaxLengthOfManufacturerPartNo;
 				case "ModelNo":
-					return 200;
+					return MaxLengthOfModelNo;
 				case "DeliveryDate":
 					return 8;
 				case "AssetWarrantyTypeID":
 					return 4;
 				case "WarrantyTypeResourceName":
-					return 50;
+					return MaxLengthOfWarrantyTypeResourceName;
 				case "WarrantyTypeDefaultValue":
-					return 100;
+					return MaxLengthOfWarrantyTypeDefaultValue;
 				case "WarrantyExpirationDate":
 					return 8;
 				case "InstallationDate":
@@ -4183,19 +4183,19 @@ namespace GalveTix.Compliance.Database.API {
 				case "DeletionDate":
 					return 8;
 				case "RequestNo":
-					return 60;
+					return MaxLengthOfRequestNo;
 				case "Comments":
-					return 1073741823;
+					return MaxLengthOfComments;
 				case "StatusResourceName":
-					return 50;
+					return MaxLengthOfStatusResourceName;
 				case "StatusDefaultValue":
-					return 100;
+					return MaxLengthOfStatusDefaultValue;
 				case "OperatingSystem":
-					return 128;
+					return MaxLengthOfOperatingSystem;
 				case "ServicePack":
-					return 128;
+					return MaxLengthOfServicePack;
 				case "ChassisType":
-					return 128;
+					return MaxLengthOfChassisType;
 				case "NumberOfProcessors":
 					return 4;
 				case "TotalMemory":
@@ -4203,9 +4203,9 @@ namespace GalveTix.Compliance.Database.API {
 				case "TotalDiskSpace":
 					return 8;
 				case "AssignedUser":
-					return 512;
+					return MaxLengthOfAssignedUser;
 				case "UserDomain":
-					return 100;
+					return MaxLengthOfUserDomain;
 				case "InventoryDate":
 					return 8;
 				case "IsLeased":
@@ -4215,11 +4215,11 @@ namespace GalveTix.Compliance.Database.API {
 				case "LinkedToComputer":
 					return 1;
 				case "IMEI":
-					return 256;
+					return MaxLengthOfIMEI;
 				case "PhoneNo":
-					return 128;
+					return MaxLengthOfPhoneNo;
 				case "EmailAddress":
-					return 256;
+					return MaxLengthOfEmailAddress;
 				default:
 	   				return base.GetFieldLength(p_Field);
 			}			

@@ -731,10 +731,10 @@ namespace GalveTix.Compliance.Database.API
 				case "AssetPropertyValueID": return 4;
 				case "AssetTypePropertyID": return 4;
 				case "AssetID": return 4;
-				case "PropertyValue": return 4000;
-				case "CreationUser": return 128;
+				case "PropertyValue": return MaxLengthOfPropertyValue;
+				case "CreationUser": return MaxLengthOfCreationUser;
 				case "CreationDate": return 8;
-				case "UpdatedUser": return 128;
+				case "UpdatedUser": return MaxLengthOfUpdatedUser;
 				case "UpdatedDate": return 8;
 				default: return base.GetFieldLength(p_Field);
 			}

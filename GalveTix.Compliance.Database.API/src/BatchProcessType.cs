@@ -891,11 +891,11 @@ namespace GalveTix.Compliance.Database.API {
                 case "BatchProcessTypeID":
                     return 4;
                 case "TypeName":
-                    return 256;
+                    return MaxLengthOfTypeName;
                 case "ResourceName":
-                    return 256;
+                    return MaxLengthOfResourceName;
                 case "DefaultValue":
-                    return 100;
+                    return MaxLengthOfDefaultValue;
                 case "StarvedAt":
                     return 4;
                 case "Timeout":

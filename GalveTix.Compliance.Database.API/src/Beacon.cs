@@ -2656,9 +2656,9 @@ namespace GalveTix.Compliance.Database.API
 				case "BeaconUID":
 					return 16;
 				case "BeaconName":
-					return 64;
+					return MaxLengthOfBeaconName;
 				case "BeaconDescription":
-					return 256;
+					return MaxLengthOfBeaconDescription;
 				case "BeaconStatus":
 					return 1;
 				case "LastKnownActivityTime":
@@ -2670,13 +2670,13 @@ namespace GalveTix.Compliance.Database.API
 				case "CurrentPolicyRevisionNo":
 					return 4;
 				case "BeaconLocation":
-					return 256;
+					return MaxLengthOfBeaconLocation;
 				case "PrimaryParentUID":
 					return 16;
 				case "BeaconPassword":
-					return 64;
+					return MaxLengthOfBeaconPassword;
 				case "HTTPAccessData":
-					return 1073741823;
+					return MaxLengthOfHTTPAccessData;
 				case "UpgradeModeID":
 					return 4;
 				case "UpgradeStatusID":
@@ -2684,7 +2684,7 @@ namespace GalveTix.Compliance.Database.API
 				case "LastKnownPolicy":
 					return 8;
 				case "Version":
-					return 50;
+					return MaxLengthOfVersion;
 				case "WebServerStatusID":
 					return 4;
 				case "UpgradeStatusTime":
@@ -2692,11 +2692,11 @@ namespace GalveTix.Compliance.Database.API
 				case "AvailablePackageID":
 					return 4;
 				case "ParentServerURL":
-					return 1073741823;
+					return MaxLengthOfParentServerURL;
 				case "DownloadURL":
-					return 1073741823;
+					return MaxLengthOfDownloadURL;
 				case "UploadURL":
-					return 1073741823;
+					return MaxLengthOfUploadURL;
 			}
 			return base.GetFieldLength(p_Field);
 		}

@@ -364,8 +364,8 @@ namespace GalveTix.Compliance.Database.API
 									case "BeaconUpgradeStatusID": return 4;
 					// Must stay equal to MaxLengthOfResourceName and MaxLengthOfDefaultValue,
 					// which the setters enforce.
-					case "ResourceName": return 256;
-					case "DefaultValue": return 256;
+					case "ResourceName": return MaxLengthOfResourceName;
+					case "DefaultValue": return MaxLengthOfDefaultValue;
 								default: return base.GetFieldLength(p_Field);
 			}
 		}

@@ -1894,11 +1894,11 @@ namespace GalveTix.Compliance.Database.API
         case "ParentClusterID":
         return 4;
         case "ExternalName":
-        return 256;
+        return MaxLengthOfExternalName;
         case "Name":
-        return 256;
+        return MaxLengthOfName;
         case "Namespace":
-        return 256;
+        return MaxLengthOfNamespace;
         case "ClusterTypeID":
         return 4;
         case "ComplianceComputerInventorySourceTypeID":
@@ -1906,15 +1906,15 @@ namespace GalveTix.Compliance.Database.API
         case "InventoryDate":
         return 8;
         case "UpdatedUser":
-        return 128;
+        return MaxLengthOfUpdatedUser;
         case "UpdatedDate":
         return 8;
         case "CreationUser":
-        return 128;
+        return MaxLengthOfCreationUser;
         case "CreationDate":
         return 8;
         case "InventoryAgent":
-        return 64;
+        return MaxLengthOfInventoryAgent;
         case "DRS":
         return 1;
         case "DPM":

@@ -1289,9 +1289,9 @@ namespace GalveTix.Compliance.Database.API
         		case "ClusterHostAffinityRuleTypeID": 
             		return 4;
 	    		case "ResourceName": 
-            		return 256;
+            		return MaxLengthOfResourceName;
 	    		case "DefaultValue": 
-            		return 100;
+            		return MaxLengthOfDefaultValue;
     		}
 			return base.GetFieldLength(p_Field);
 		}

@@ -2992,39 +2992,39 @@ namespace GalveTix.Compliance.Database.API
 				case "ComplianceComputerTypeID":
 					return 4;
 				case "ComputerName":
-					return 256;
+					return MaxLengthOfComputerName;
 				case "DomainName":
-					return 100;
+					return MaxLengthOfDomainName;
 				case "OperatingSystem":
-					return 128;
+					return MaxLengthOfOperatingSystem;
 				case "NumberOfProcessors":
 					return 4;
 				case "Manufacturer":
-					return 128;
+					return MaxLengthOfManufacturer;
 				case "ModelNo":
-					return 128;
+					return MaxLengthOfModelNo;
 				case "SerialNo":
-					return 100;
+					return MaxLengthOfSerialNo;
 				case "AssignedUser":
-					return 512;
+					return MaxLengthOfAssignedUser;
 				case "CalculatedUser":
-					return 512;
+					return MaxLengthOfCalculatedUser;
 				case "LocationPath":
-					return 500;
+					return MaxLengthOfLocationPath;
 				case "BusinessUnitPath":
-					return 500;
+					return MaxLengthOfBusinessUnitPath;
 				case "CostCenterPath":
-					return 500;
+					return MaxLengthOfCostCenterPath;
 				case "CategoryPath":
-					return 500;
+					return MaxLengthOfCategoryPath;
 				case "ComplianceComputerInventorySourceTypeID":
 					return 4;
 				case "InstanceID":
 					return 4;
 				case "InstanceName":
-					return 256;
+					return MaxLengthOfInstanceName;
 				case "HostComputerName":
-					return 256;
+					return MaxLengthOfHostComputerName;
 				case "RelatedInstalls":
 					return 1;
 				case "AlreadyLicensed":

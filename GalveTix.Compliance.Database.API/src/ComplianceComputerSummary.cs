@@ -1613,29 +1613,29 @@ namespace GalveTix.Compliance.Database.API {
 					case "ComplianceComputerTypeID":
 						return 4;
 					case "ComputerName":
-						return 256;
+						return MaxLengthOfComputerName;
 					case "DomainName":
-						return 100;
+						return MaxLengthOfDomainName;
 					case "OperatingSystem":
-						return 128;
+						return MaxLengthOfOperatingSystem;
 					case "NumberOfProcessors":
 						return 4;
 					case "Manufacturer":
-						return 128;
+						return MaxLengthOfManufacturer;
 					case "ModelNo":
-						return 128;
+						return MaxLengthOfModelNo;
 					case "SerialNo":
-						return 100;
+						return MaxLengthOfSerialNo;
 					case "AssignedUser":
-						return 512;
+						return MaxLengthOfAssignedUser;
 					case "CalculatedUser":
-						return 512;
+						return MaxLengthOfCalculatedUser;
 					case "ComplianceComputerInventorySourceTypeID":
 						return 4;
 					case "InstanceID":
 						return 4;
 					case "InstanceName":
-						return 256;
+						return MaxLengthOfInstanceName;
 				default:
 					return base.GetFieldLength(p_Field);
 			}

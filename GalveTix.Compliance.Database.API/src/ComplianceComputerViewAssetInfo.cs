@@ -1123,15 +1123,15 @@ namespace GalveTix.Compliance.Database.API
 				case "ComplianceComputerStatusID":
 					return 4;
 				case "AssetTag":
-					return 256;
+					return MaxLengthOfAssetTag;
 				case "AssetName":
-					return 256;
+					return MaxLengthOfAssetName;
 				case "AssetSerialNumber":
-					return 150;
+					return MaxLengthOfAssetSerialNumber;
 				case "HostComplianceComputerID":
 					return 4;
 				case "HostComputerName":
-					return 256;
+					return MaxLengthOfHostComputerName;
 				default:
 					return base.GetFieldLength(p_Field);
 			}

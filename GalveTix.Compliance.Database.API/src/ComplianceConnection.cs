@@ -2313,23 +2313,23 @@ namespace GalveTix.Compliance.Database.API
                 case "ConnectionTypeID":
                     return 4;
                 case "ConnectionName":
-                    return 128;
+                    return MaxLengthOfConnectionName;
                 case "ConnectionNameDisplayName":
                     return ComplianceConnection.MaxLengthOfConnectionNameDisplayName;
                 case "UseFnmpDbServerAsSource":
                     return 1;
                 case "Server":
-                    return 128;
+                    return MaxLengthOfServer;
                 case "UseWindowsAuth":
                     return 1;
                 case "Username":
-                    return 128;
+                    return MaxLengthOfUsername;
                 case "Password":
-                    return 1073741823;
+                    return MaxLengthOfPassword;
                 case "DatabaseName":
-                    return 128;
+                    return MaxLengthOfDatabaseName;
                 case "ConnectionString":
-                    return 1073741823;
+                    return MaxLengthOfConnectionString;
                 case "LastImportDate":
                     return 8;
                 case "LastImportStarted":
@@ -2339,11 +2339,11 @@ namespace GalveTix.Compliance.Database.API
                 case "LastImportSuccessful":
                     return 1;
                 case "SourceType":
-                    return 256;
+                    return MaxLengthOfSourceType;
                 case "SourceTypeDisplayName":
-                    return 128;
+                    return MaxLengthOfSourceTypeDisplayName;
                 case "Signature":
-                    return 128;
+                    return MaxLengthOfSignature;
                 case "PrimaryConnection":
                     return 1;
                 case "TestConnection":
@@ -2351,7 +2351,7 @@ namespace GalveTix.Compliance.Database.API
                 case "Enabled":
                     return 1;
                 case "GroupName":
-                    return 256;
+                    return MaxLengthOfGroupName;
                 case "ExpiryPeriod":
                     return 4;
                 case "PerformStaleInventoryCheck":

@@ -765,9 +765,9 @@ namespace GalveTix.Compliance.Database.API
 				case "CompliancePredefinedSearchID":
 					return 4;
 				case "SearchNameResource":
-					return 128;
+					return MaxLengthOfSearchNameResource;
 				case "SearchNameDefault":
-					return 128;
+					return MaxLengthOfSearchNameDefault;
 				case "AmberThreshold":
 					return 4;
 				case "RedThreshold":
@@ -775,7 +775,7 @@ namespace GalveTix.Compliance.Database.API
 				case "DateSearch":
 					return 1;
 				case "ComplianceSearchType":
-					return 128;
+					return MaxLengthOfComplianceSearchType;
 				default:
 					return base.GetFieldLength(p_Field);
 			}

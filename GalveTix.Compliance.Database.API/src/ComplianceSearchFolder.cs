@@ -1081,13 +1081,13 @@ namespace GalveTix.Compliance.Database.API {
 		        case "ComplianceSearchFolderID":
 			        return 4;
 		        case "Name":
-			        return 128;
+			        return MaxLengthOfName;
 		        case "ParentFolderID":
 			        return 4;
 		        case "ComplianceSearchTypeID":
 			        return 4;
 		        case "Path":
-			        return 128;
+			        return MaxLengthOfPath;
 		        case "PredefinedSearchesCreated":
 			        return 1;
 		        case "CanDelete":

@@ -945,11 +945,11 @@ namespace GalveTix.Compliance.Database.API
                 case "ComplianceSearchTypeRelationID":
                     return 4;
                 case "RelationName":
-                    return 256;
+                    return MaxLengthOfRelationName;
                 case "DescriptionResourceName":
-                    return 256;
+                    return MaxLengthOfDescriptionResourceName;
                 case "DescriptionDefault":
-                    return 256;
+                    return MaxLengthOfDescriptionDefault;
                 case "FromSearchTypeID":
                     return 4;
                 case "ToSearchTypeID":
@@ -957,9 +957,9 @@ namespace GalveTix.Compliance.Database.API
                 case "ToMany":
                     return 1;
                 case "JoinClause":
-                    return 1073741823;
+                    return MaxLengthOfJoinClause;
                 case "FilterClause":
-                    return 1073741823;
+                    return MaxLengthOfFilterClause;
                 case "IsCustom":
                     return 1;
                 default:

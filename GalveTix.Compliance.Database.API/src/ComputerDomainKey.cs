@@ -297,7 +297,7 @@ namespace GalveTix.Compliance.Database.API
 				case "ComplianceDomainID":
 					return 4;
 				case "ComputerName":
-					return 256;
+					return MaxLengthOfComputerName;
 				default:
 					return base.GetFieldLength(p_Field);
 			}

@@ -2035,33 +2035,33 @@ namespace GalveTix.Compliance.Database.API
 				case "AssetID":
 					return 4;
 				case "ShortDescription":
-					return 256;
+					return MaxLengthOfShortDescription;
 				case "AssetTypeName":
-					return 64;
+					return MaxLengthOfAssetTypeName;
 				case "Location":
-					return 500;
+					return MaxLengthOfLocation;
 				case "Department":
-					return 500;
+					return MaxLengthOfDepartment;
 				case "CostCenter":
-					return 500;
+					return MaxLengthOfCostCenter;
 				case "Category":
-					return 500;
+					return MaxLengthOfCategory;
 				case "SerialNumber":
-					return 150;
+					return MaxLengthOfSerialNumber;
 				case "Manufacturer":
-					return 200;
+					return MaxLengthOfManufacturer;
 				case "ModelNo":
-					return 200;
+					return MaxLengthOfModelNo;
 				case "AssetTag":
-					return 256;
+					return MaxLengthOfAssetTag;
 				case "AssignedUser":
-					return 512;
+					return MaxLengthOfAssignedUser;
 				case "OperatingSystem":
-					return 128;
+					return MaxLengthOfOperatingSystem;
 				case "StatusResourceName":
-					return 256;
+					return MaxLengthOfStatusResourceName;
 				case "StatusDefaultValue":
-					return 100;
+					return MaxLengthOfStatusDefaultValue;
 				default:
 					return base.GetFieldLength(p_Field);
 			}

@@ -934,11 +934,11 @@ namespace GalveTix.Compliance.Database.API
 			case "PropertyValue":
 				return MaxLengthOfPropertyValue;
 			case "CreationUser":
-				return 128;
+				return MaxLengthOfCreationUser;
 			case "CreationDate":
 				return 8;
 			case "UpdatedUser":
-				return 128;
+				return MaxLengthOfUpdatedUser;
 			case "UpdatedDate":
 				return 8;
 			default:

@@ -668,10 +668,10 @@ namespace GalveTix.Compliance.Database.API
 			switch (p_Field)
 			{
 				case "ContractTypeID": return 4;
-				case "ContractTypeResourceName": return 256;
-				case "ContractTypeDefaultValue": return 100;
-				case "PathResourceName": return 256;
-				case "PathDefaultValue": return 100;
+				case "ContractTypeResourceName": return MaxLengthOfContractTypeResourceName;
+				case "ContractTypeDefaultValue": return MaxLengthOfContractTypeDefaultValue;
+				case "PathResourceName": return MaxLengthOfPathResourceName;
+				case "PathDefaultValue": return MaxLengthOfPathDefaultValue;
 				case "PurchaseProgramID": return 4;
 				case "CanCreate": return 1;
 				default: return base.GetFieldLength(p_Field);

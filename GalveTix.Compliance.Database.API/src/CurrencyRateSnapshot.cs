@@ -1210,9 +1210,9 @@ namespace GalveTix.Compliance.Database.API {
                 case "CurrencyRateSnapshotID":
                     return 4;
                 case "SnapshotName":
-                    return 256;
+                    return MaxLengthOfSnapshotName;
                 case "SnapshotResourceID":
-                    return 64;
+                    return MaxLengthOfSnapshotResourceID;
                 case "SnapshotDate":
                     return 8;
                 case "SnapshotReferenceCurrencyID":
@@ -1220,7 +1220,7 @@ namespace GalveTix.Compliance.Database.API {
                 case "IsStandardRateSnapshot":
                     return 1;
                 case "UpdatedUser":
-                    return 256;
+                    return MaxLengthOfUpdatedUser;
                 case "UpdatedDate":
                     return 8;
                 default:

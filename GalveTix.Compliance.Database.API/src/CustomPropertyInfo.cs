@@ -438,9 +438,9 @@ namespace GalveTix.Compliance.Database.API
 				case "ObjectID":
 					return 4;
 				case "PropertyName":
-					return 256;
+					return MaxLengthOfPropertyName;
 				case "PropertyValue":
-					return 256;
+					return MaxLengthOfPropertyValue;
 				default:
 					return base.GetFieldLength(p_Field);
 			}

@@ -1034,15 +1034,15 @@ namespace GalveTix.Compliance.Database.API {
           case "RuleTypeID":
             return sizeof(int);
           case "TypeName":
-            return 100;
+            return MaxLengthOfTypeName;
           case "TitleResourceName":
-            return 256;
+            return MaxLengthOfTitleResourceName;
           case "TitleDefaultValue":
-            return 100;
+            return MaxLengthOfTitleDefaultValue;
           case "RuleTemplate":
-            return 1073741823;
+            return MaxLengthOfRuleTemplate;
           case "DefaultRuleDefinition":
-            return 1073741823;
+            return MaxLengthOfDefaultRuleDefinition;
         default:
           return base.GetFieldLength(p_Field);
       }

@@ -537,11 +537,11 @@ namespace GalveTix.Compliance.Database.API
 				case "GUID":
 					return 16;
 				case "SAMAccountName":
-					return 20;
+					return MaxLengthOfSAMAccountName;
 				case "ActiveDirectoryDomainID":
 					return 4;
 				case "Sid":
-					return 256;
+					return MaxLengthOfSid;
 				default:
 					return base.GetFieldLength(p_Field);
 			}

@@ -3861,46 +3861,46 @@ namespace GalveTix.Compliance.Database.API
 					return 4;
 
 				case "DeviceName":
-					return 64;
+					return MaxLengthOfDeviceName;
 
 				case "DNSFullName":
-					return 256;
+					return MaxLengthOfDNSFullName;
 
 				case "NTDomainName":
-					return 256;
+					return MaxLengthOfNTDomainName;
 
 				case "IPAddress":
-					return 64;
+					return MaxLengthOfIPAddress;
 
 				case "IPSubnet":
-					return 64;
+					return MaxLengthOfIPSubnet;
 
 				case "IPSubnetMask":
-					return 64;
+					return MaxLengthOfIPSubnetMask;
 
 				case "PhysicalAddress":
-					return 64;
+					return MaxLengthOfPhysicalAddress;
 
 				case "DeviceRole":
 					return 4;
 
 				case "OperatingSystem":
-					return 128;
+					return MaxLengthOfOperatingSystem;
 
 				case "IsManaged":
 					return 4;
 
 				case "Description":
-					return 256;
+					return MaxLengthOfDescription;
 
 				case "SystemDescription":
-					return 256;
+					return MaxLengthOfSystemDescription;
 
 				case "SystemLocation":
-					return 256;
+					return MaxLengthOfSystemLocation;
 
 				case "SystemContact":
-					return 256;
+					return MaxLengthOfSystemContact;
 
 				case "FirstDiscovered":
 					return 8;
@@ -3909,43 +3909,43 @@ namespace GalveTix.Compliance.Database.API
 					return 8;
 
 				case "LastDataSourceName":
-					return 128;
+					return MaxLengthOfLastDataSourceName;
 
 				case "LastDataSourceType":
-					return 32;
+					return MaxLengthOfLastDataSourceType;
 
 				case "OpenPortsTCP":
-					return 512;
+					return MaxLengthOfOpenPortsTCP;
 
 				case "OpenPortsUDP":
-					return 512;
+					return MaxLengthOfOpenPortsUDP;
 
 				case "ScannedOperatingSystem":
-					return 512;
+					return MaxLengthOfScannedOperatingSystem;
 
 				case "ScannedOsType":
-					return 512;
+					return MaxLengthOfScannedOsType;
 
 				case "ScannedOsVendor":
-					return 512;
+					return MaxLengthOfScannedOsVendor;
 
 				case "ScannedOsFamily":
-					return 512;
+					return MaxLengthOfScannedOsFamily;
 
 				case "ScannedOsGen":
-					return 512;
+					return MaxLengthOfScannedOsGen;
 
 				case "ScannedMacAddress":
-					return 64;
+					return MaxLengthOfScannedMacAddress;
 
 				case "ScannedMacVendor":
-					return 512;
+					return MaxLengthOfScannedMacVendor;
 
 				case "SQLDiscoveredBy":
-					return 128;
+					return MaxLengthOfSQLDiscoveredBy;
 
 				case "SQLPorts":
-					return 128;
+					return MaxLengthOfSQLPorts;
 
 				case "IPAddressInt":
 					return 8;

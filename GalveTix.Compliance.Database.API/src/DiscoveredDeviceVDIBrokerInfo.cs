@@ -415,9 +415,9 @@ namespace GalveTix.Compliance.Database.API
                 case "DeviceID":
                     return 4;
                 case "VDISiteName":
-                    return 256;
+                    return MaxLengthOfVDISiteName;
                 case "BrokerType":
-                    return 256;
+                    return MaxLengthOfBrokerType;
                 default:
                     return base.GetFieldLength(p_Field);
             }

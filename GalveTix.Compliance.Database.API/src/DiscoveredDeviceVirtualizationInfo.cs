@@ -777,17 +777,17 @@ namespace GalveTix.Compliance.Database.API
 				case "DeviceID":
 					return 4;
 				case "Protocol":
-					return 16;
+					return MaxLengthOfProtocol;
 				case "Port":
 					return 4;
 				case "APIType":
-					return 32;
+					return MaxLengthOfAPIType;
 				case "APIVersion":
-					return 16;
+					return MaxLengthOfAPIVersion;
 				case "ProductNameID":
 					return 4;
 				case "ProductVersion":
-					return 16;
+					return MaxLengthOfProductVersion;
 				default:
 					return base.GetFieldLength(p_Field);
 			}

@@ -2297,13 +2297,13 @@ namespace GalveTix.Compliance.Database.API
             {
                 case "DocumentID": return 4;
                 case "DocumentTypeID": return 4;
-                case "DocumentName": return 500;
-                case "DocumentFile": return 2147483647;
-                case "OpenWith": return 500;
-                case "DocumentDescription": return 3000;
-                case "PhysicalLocation": return 500;
+                case "DocumentName": return MaxLengthOfDocumentName;
+                case "DocumentFile": return MaxLengthOfDocumentFile;
+                case "OpenWith": return MaxLengthOfOpenWith;
+                case "DocumentDescription": return MaxLengthOfDocumentDescription;
+                case "PhysicalLocation": return MaxLengthOfPhysicalLocation;
                 case "DocumentSize": return 4;
-                case "ContentType": return 256;
+                case "ContentType": return MaxLengthOfContentType;
                 case "AssetID": return 4;
                 case "PurchaseOrderID": return 4;
                 case "PurchaseOrderDetailID": return 4;
@@ -2311,12 +2311,12 @@ namespace GalveTix.Compliance.Database.API
                 case "SoftwareLicenseID": return 4;
                 case "ComplianceUserID": return 4;
                 case "AttachDate": return 8;
-                case "UserName": return 256;
+                case "UserName": return MaxLengthOfUserName;
                 case "DocumentNoteID": return 4;
                 case "ContractNoteID": return 4;
                 case "TermAndConditionID": return 4;
                 case "SecurityTypeID": return 4;
-                case "FileType": return 20;
+                case "FileType": return MaxLengthOfFileType;
                 default: return base.GetFieldLength(p_Field);
             }
         }

@@ -1053,14 +1053,14 @@ namespace GalveTix.Compliance.Database.API
 				case "DocumentHistoryID" : return 4; /* i */
 				case "DocumentID" : return 4; /* i */
 				case "DocumentTypeID" : return 4; /* i */
-				case "DocumentName" : return 500; /* s */
+				case "DocumentName" : return MaxLengthOfDocumentName; /* s */
 				case "DocumentFile" : return MaxLengthOfDocumentFile; /* o */
-				case "OpenWith" : return 500; /* s */
+				case "OpenWith" : return MaxLengthOfOpenWith; /* s */
 				case "DocumentDescription" : return MaxLengthOfDocumentDescription; /* s */
-				case "PhysicalLocation" : return 500; /* s */
+				case "PhysicalLocation" : return MaxLengthOfPhysicalLocation; /* s */
 				case "DocumentSize" : return 4; /* i */
-				case "ContentType" : return 256; /* s */
-				case "UserName" : return 256; /* s */
+				case "ContentType" : return MaxLengthOfContentType; /* s */
+				case "UserName" : return MaxLengthOfUserName; /* s */
 				case "AttachDate" : return 8; /* d */
 				case "FileType" : return MaxLengthOfFileType; /* s */
 				default: return base.GetFieldLength(p_Field);

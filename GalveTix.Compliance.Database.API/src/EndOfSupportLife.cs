@@ -685,7 +685,7 @@ namespace GalveTix.Compliance.Database.API
 			case "SoftwareLifeCycleID": return 4;
 			case "EndOfSupportLifeNameID": return 4;
 			case "EndDate": return 8;
-			case "Notes": return 1073741823;
+			case "Notes": return MaxLengthOfNotes;
 
             default:                    return base.GetFieldLength(p_Field);
         }

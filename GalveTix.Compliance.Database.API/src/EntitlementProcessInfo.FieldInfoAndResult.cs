@@ -640,11 +640,11 @@ namespace GalveTix.Compliance.Database.API
                 case "PurchaseOrderID":
                     return 4;
                 case "PurchaseOrderNo":
-                    return 1073741823;
+                    return MaxLengthOfPurchaseOrderNo;
                 case "PurchaseOrderDetailID":
                     return 4;
                 case "PurchaseOrderDetailName":
-                    return 1073741823;
+                    return MaxLengthOfPurchaseOrderDetailName;
                 case "PurchaseOrderDate":
                     return 8;
                 case "PurchaseOrderDetailTypeID":
@@ -668,21 +668,21 @@ namespace GalveTix.Compliance.Database.API
                 case "MaintenanceDefinition":
                     return Int32.MaxValue;
                 case "SoftwareLicenseName":
-                    return 1073741823;
+                    return MaxLengthOfSoftwareLicenseName;
                 case "SoftwareLicenseNameGroupable":
-                    return 1073741823;
+                    return MaxLengthOfSoftwareLicenseNameGroupable;
                 case "EntitlementRecommendationID":
                     return 4;
                 case "ProcessActionID":
                     return 4;
                 case "ProcessActionName":
-                    return 1073741823;
+                    return MaxLengthOfProcessActionName;
                 case "VendorID":
                     return 4;
                 case "VendorName":
-                    return 1073741823;
+                    return MaxLengthOfVendorName;
                 case "PurchaseOrderDetailType":
-                    return 1073741823;
+                    return MaxLengthOfPurchaseOrderDetailType;
                 case "SoftwareSkuID":
                     return 4;
                 case "SoftwareSkuTypeID":
@@ -690,11 +690,11 @@ namespace GalveTix.Compliance.Database.API
                 case "MaintenanceTypeID":
                     return 4;
                 case "SKU":
-                    return 1073741823;
+                    return MaxLengthOfSKU;
                 case "EntitlementTransactionTypeID":
                     return 4;
                 case "EntitlementTransactionTypeName":
-                    return 1073741823;
+                    return MaxLengthOfEntitlementTransactionTypeName;
                 case "Adjustment":
                     return 4;
                 case "LicenseQuantity":
@@ -706,7 +706,7 @@ namespace GalveTix.Compliance.Database.API
                 case "ContractID":
                     return 4;
                 case "ContractName":
-                    return 1073741823;
+                    return MaxLengthOfContractName;
                 case "ContractPreExpiryDate":
                     return 8;
                 case "ContractRenewalDate":
@@ -718,13 +718,13 @@ namespace GalveTix.Compliance.Database.API
                 case "EntitlementRecommendationStateID":
                     return 4;
                 case "EntitlementRecommendationStateName":
-                    return 1073741823;
+                    return MaxLengthOfEntitlementRecommendationStateName;
                 case "FromSoftwareLicenseName":
-                    return 1073741823;
+                    return MaxLengthOfFromSoftwareLicenseName;
                 case "FromSoftwareLicenseID":
                     return 4;
                 case "TransactionUser":
-                    return 1073741823;
+                    return MaxLengthOfTransactionUser;
                 case "TransactionDate":
                     return 8;
                 case "PreviousMaintenanceDefinition":

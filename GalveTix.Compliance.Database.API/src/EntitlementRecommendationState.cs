@@ -449,9 +449,9 @@ namespace GalveTix.Compliance.Database.API {
 						case "EntitlementRecommendationStateID":
 							return 4;
 						case "ResourceName":
-							return 256;
+							return MaxLengthOfResourceName;
 						case "DefaultValue":
-							return 256;
+							return MaxLengthOfDefaultValue;
 						default:
 							return base.GetFieldLength(p_Field);
 					}

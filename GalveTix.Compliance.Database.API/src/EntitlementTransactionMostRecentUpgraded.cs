@@ -3500,7 +3500,7 @@ namespace GalveTix.Compliance.Database.API
                 case "EntitlementRecommendationStateID":
                     return 4;
                 case "TransactionUser":
-                    return 128;
+                    return MaxLengthOfTransactionUser;
                 case "TransactionDate":
                     return 8;
                 case "PreviousMaintenanceDefinition":
@@ -3512,15 +3512,15 @@ namespace GalveTix.Compliance.Database.API
                 case "PurchaseOrderID":
                     return 4;
                 case "BusinessUnitID":
-                    return 128;
+                    return MaxLengthOfBusinessUnitID;
                 case "CostCenterID":
-                    return 128;
+                    return MaxLengthOfCostCenterID;
                 case "LocationID":
-                    return 128;
+                    return MaxLengthOfLocationID;
                 case "LicensePartNo":
-                    return 100;
+                    return MaxLengthOfLicensePartNo;
                 case "ItemDescription":
-                    return 250;
+                    return MaxLengthOfItemDescription;
                 case "LicenseUpgradableQuantity":
                     return 4;
                 default:

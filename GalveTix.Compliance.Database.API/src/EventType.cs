@@ -403,11 +403,11 @@ namespace GalveTix.Compliance.Database.API {
                 case "EventTypeID":
                     return 4;
                 case "EventTypeName":
-                    return 256;
+                    return MaxLengthOfEventTypeName;
                 case "EventSeverityID":
                     return 4;
                 case "EventMessageResource":
-                    return 256;
+                    return MaxLengthOfEventMessageResource;
                 case "EventTypeStatusID":
                     return 4;
                 case "ActivityTypeID":

@@ -791,7 +791,7 @@ namespace GalveTix.Compliance.Database.API
 				case "AgentIdentifier":
 					return 16;
 				case "AgentName":
-					return 128;
+					return MaxLengthOfAgentName;
 				case "LastReportedLogRotation":
 					return 8;
 				case "LastReportedAgentStatus":
