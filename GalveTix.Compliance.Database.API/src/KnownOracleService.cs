@@ -112,17 +112,17 @@ namespace GalveTix.Compliance.Database.API {
         [XmlIgnoreAttribute()]
         public override System.Collections.ICollection Fields {
             get {
-                System.Collections.ArrayList basrList = new System.Collections.ArrayList();
-                basrList.Add("KnownOracleServiceID");
-                basrList.Add("KnownOracleListenerID");
-                basrList.Add("DeviceID");
-                basrList.Add("Name");
-                basrList.Add("ManuallyAdded");
-                basrList.Add("DiscoveredRemotely");
-                basrList.Add("DiscoveredLocally");
-                basrList.Add("DiscoveredViaTNSNames");
-                basrList.AddRange(base.Fields);
-                return basrList;
+                System.Collections.ArrayList l_List = new System.Collections.ArrayList();
+                l_List.Add("KnownOracleServiceID");
+                l_List.Add("KnownOracleListenerID");
+                l_List.Add("DeviceID");
+                l_List.Add("Name");
+                l_List.Add("ManuallyAdded");
+                l_List.Add("DiscoveredRemotely");
+                l_List.Add("DiscoveredLocally");
+                l_List.Add("DiscoveredViaTNSNames");
+                l_List.AddRange(base.Fields);
+                return l_List;
             }
         }
         
@@ -133,16 +133,16 @@ namespace GalveTix.Compliance.Database.API {
         [XmlIgnoreAttribute()]
         public override System.Collections.Generic.ICollection<string> UserFields {
             get {
-                System.Collections.Generic.List<string> basrList = new System.Collections.Generic.List<string>();
-                basrList.Add("KnownOracleListenerID");
-                basrList.Add("DeviceID");
-                basrList.Add("Name");
-                basrList.Add("ManuallyAdded");
-                basrList.Add("DiscoveredRemotely");
-                basrList.Add("DiscoveredLocally");
-                basrList.Add("DiscoveredViaTNSNames");
-                basrList.AddRange(base.UserFields);
-                return basrList;
+                System.Collections.Generic.List<string> l_List = new System.Collections.Generic.List<string>();
+                l_List.Add("KnownOracleListenerID");
+                l_List.Add("DeviceID");
+                l_List.Add("Name");
+                l_List.Add("ManuallyAdded");
+                l_List.Add("DiscoveredRemotely");
+                l_List.Add("DiscoveredLocally");
+                l_List.Add("DiscoveredViaTNSNames");
+                l_List.AddRange(base.UserFields);
+                return l_List;
             }
         }
         
@@ -152,17 +152,17 @@ namespace GalveTix.Compliance.Database.API {
         [XmlIgnoreAttribute()]
         public override System.Collections.ICollection Values {
             get {
-                System.Collections.ArrayList basrList = new System.Collections.ArrayList();
-                basrList.Add(this.m_KnownOracleServiceID);
-                basrList.Add(this.m_IsKnownOracleListenerIDNull ? null : (object)this.m_KnownOracleListenerID);
-                basrList.Add(this.m_DeviceID);
-                basrList.Add(this.m_Name);
-                basrList.Add(this.m_ManuallyAdded);
-                basrList.Add(this.m_DiscoveredRemotely);
-                basrList.Add(this.m_DiscoveredLocally);
-                basrList.Add(this.m_DiscoveredViaTNSNames);
-                basrList.AddRange(base.Values);
-                return basrList;
+                System.Collections.ArrayList l_List = new System.Collections.ArrayList();
+                l_List.Add(this.m_KnownOracleServiceID);
+                l_List.Add(this.m_IsKnownOracleListenerIDNull ? null : (object)this.m_KnownOracleListenerID);
+                l_List.Add(this.m_DeviceID);
+                l_List.Add(this.m_Name);
+                l_List.Add(this.m_ManuallyAdded);
+                l_List.Add(this.m_DiscoveredRemotely);
+                l_List.Add(this.m_DiscoveredLocally);
+                l_List.Add(this.m_DiscoveredViaTNSNames);
+                l_List.AddRange(base.Values);
+                return l_List;
             }
         }
         
@@ -472,15 +472,15 @@ namespace GalveTix.Compliance.Database.API {
         /// </param>
         public override bool Equals(object p_Object) {
             if ((p_Object != null)) {
-                KnownOracleService basrObject = (p_Object as KnownOracleService);
-                if (((basrObject != null) 
-                            && (this.ModifyState == basrObject.ModifyState))) {
-                    if (((this.IsKnownOracleListenerIDNull || basrObject.IsKnownOracleListenerIDNull)
-                                ? (this.IsKnownOracleListenerIDNull != basrObject.IsKnownOracleListenerIDNull)
-                                : (this.KnownOracleListenerID != basrObject.KnownOracleListenerID))) {
+                KnownOracleService l_Object = (p_Object as KnownOracleService);
+                if (((l_Object != null) 
+                            && (this.ModifyState == l_Object.ModifyState))) {
+                    if (((this.IsKnownOracleListenerIDNull || l_Object.IsKnownOracleListenerIDNull)
+                                ? (this.IsKnownOracleListenerIDNull != l_Object.IsKnownOracleListenerIDNull)
+                                : (this.KnownOracleListenerID != l_Object.KnownOracleListenerID))) {
                         return false;
                     }
-                    if ((this.Name != basrObject.Name)) {
+                    if ((this.Name != l_Object.Name)) {
                         return false;
                     }
                     return true;
@@ -499,28 +499,28 @@ namespace GalveTix.Compliance.Database.API {
         ///  The object to compare with.
         /// </param>
         public virtual int CompareTo(object p_Object) {
-            int basrCompareTo = 0;
-            KnownOracleService basrSource = (p_Object as KnownOracleService);
-            if ((basrSource != null)) {
-                if ((basrCompareTo == 0)) {
-                    basrCompareTo = this.KnownOracleListenerID.CompareTo(basrSource.KnownOracleListenerID);
+            int l_CompareTo = 0;
+            KnownOracleService l_Source = (p_Object as KnownOracleService);
+            if ((l_Source != null)) {
+                if ((l_CompareTo == 0)) {
+                    l_CompareTo = this.KnownOracleListenerID.CompareTo(l_Source.KnownOracleListenerID);
                 }
-                if ((basrCompareTo == 0)) {
-                    basrCompareTo = string.Compare(this.Name, basrSource.Name, true);
+                if ((l_CompareTo == 0)) {
+                    l_CompareTo = string.Compare(this.Name, l_Source.Name, true);
                 }
             }
-            return basrCompareTo;
+            return l_CompareTo;
         }
         
         /// <summary>
         ///  Gets a hash code of the key fields KnownOracleListenerID and Name.
         /// </summary>
         public override int GetHashCode() {
-            System.Text.StringBuilder basrHashCode = new System.Text.StringBuilder("KnownOracleService;");
-            basrHashCode.Append(DatabaseObjectCollection.CreateLookupKey(new object[] {
+            System.Text.StringBuilder l_HashCode = new System.Text.StringBuilder("KnownOracleService;");
+            l_HashCode.Append(DatabaseObjectCollection.CreateLookupKey(new object[] {
                             this.IsKnownOracleListenerIDNull == true ? null : (object)KnownOracleListenerID,
                             Name}));
-            return basrHashCode.ToString().GetHashCode();
+            return l_HashCode.ToString().GetHashCode();
         }
         
         /// <summary>

@@ -51,8 +51,8 @@ namespace GalveTix.Compliance.Database.API {
         /// All Objects must be DataObject.
         /// </param>
         public override void AddRange(System.Collections.ICollection p_Objects) {
-            foreach (KnownOracleService basrObject in p_Objects) {
-                base.Add(basrObject);
+            foreach (KnownOracleService l_Object in p_Objects) {
+                base.Add(l_Object);
             }
         }
         
@@ -64,8 +64,8 @@ namespace GalveTix.Compliance.Database.API {
         /// All Objects must be DataObject.
         /// </param>
         public override void InsertRange(int p_Index, System.Collections.ICollection p_Objects) {
-            foreach (KnownOracleService basrObject in p_Objects) {
-                base.Insert(p_Index++, basrObject);
+            foreach (KnownOracleService l_Object in p_Objects) {
+                base.Insert(p_Index++, l_Object);
             }
         }
         
@@ -149,10 +149,10 @@ namespace GalveTix.Compliance.Database.API {
         /// </summary>
         /// <param name="p_Object">The DataObject to build the key for.</param>
         protected override string CreatePrimaryKey(DatabaseObject p_Object) {
-            KnownOracleService basrSource = ((KnownOracleService)(p_Object));
+            KnownOracleService l_Source = ((KnownOracleService)(p_Object));
             return DatabaseObjectCollection.CreateCSLookupKey(new object[] {
-                        basrSource["KnownOracleListenerID"],
-                        basrSource["Name"]});
+                        l_Source["KnownOracleListenerID"],
+                        l_Source["Name"]});
         }
         
         /// <summary>
@@ -160,8 +160,8 @@ namespace GalveTix.Compliance.Database.API {
         /// </summary>
         /// <returns>Collated Collection of the specified key field.</returns>
         public virtual int[] CollateIDs() {
-            ArrayList basrCollate = new ArrayList(this.CollateField("KnownOracleServiceID"));
-            return ((int[])(basrCollate.ToArray(typeof(int))));
+            ArrayList l_Collate = new ArrayList(this.CollateField("KnownOracleServiceID"));
+            return ((int[])(l_Collate.ToArray(typeof(int))));
         }
         
         /// <summary>
@@ -172,9 +172,9 @@ namespace GalveTix.Compliance.Database.API {
             if ((p_Objects == null)) {
                 throw new System.ArgumentNullException("p_Objects");
             }
-            for (int basrCounter = (this.Count - 1); (basrCounter >= 0); basrCounter = (basrCounter + -1)) {
-                if ((p_Objects.LookupByID(this.CreateIDKey(this[basrCounter])) != null)) {
-                    base.RemoveAt(basrCounter);
+            for (int l_Counter = (this.Count - 1); (l_Counter >= 0); l_Counter = (l_Counter + -1)) {
+                if ((p_Objects.LookupByID(this.CreateIDKey(this[l_Counter])) != null)) {
+                    base.RemoveAt(l_Counter);
                 }
             }
         }
@@ -222,8 +222,8 @@ namespace GalveTix.Compliance.Database.API {
         /// </summary>
         /// <param name="p_Object">The DataObject related to the ID which should be returned.</param>
         protected override int CreateIDKey(DatabaseObject p_Object) {
-            KnownOracleService basrLookupProxy = ((KnownOracleService)(p_Object));
-            return basrLookupProxy.KnownOracleServiceID;
+            KnownOracleService l_LookupProxy = ((KnownOracleService)(p_Object));
+            return l_LookupProxy.KnownOracleServiceID;
         }
         System.Collections.Generic.IEnumerator<KnownOracleService> System.Collections.Generic.IEnumerable<KnownOracleService>.GetEnumerator() {
             foreach (KnownOracleService item in this) {
