@@ -419,27 +419,27 @@ namespace GalveTix.Compliance.Database.API {
         ///<param name="p_object">An InstallerEvidence instance to compare with this instance.</param>
         ///<returns>An indicator relating the two values.</returns>
         public virtual int CompareTo(object p_Object) {
-            int comparare = 0;
+            int compareResult = 0;
             InstallerEvidence compareObject = (p_Object as InstallerEvidence);
             if ((compareObject != null)) {
-                if ((comparare == 0)) {
+                if ((compareResult == 0)) {
                     int InstallerEvidenceTypeIDSortVar = this.InstallerEvidenceTypeID;
-                    comparare = InstallerEvidenceTypeIDSortVar.CompareTo(compareObject.InstallerEvidenceTypeID);
+                    compareResult = InstallerEvidenceTypeIDSortVar.CompareTo(compareObject.InstallerEvidenceTypeID);
                 }
-                if ((comparare == 0)) {
-                    comparare = string.Compare(this.DisplayName, compareObject.DisplayName, true);
+                if ((compareResult == 0)) {
+                    compareResult = string.Compare(this.DisplayName, compareObject.DisplayName, true);
                 }
-                if ((comparare == 0)) {
-                    comparare = string.Compare(this.Version, compareObject.Version, true);
+                if ((compareResult == 0)) {
+                    compareResult = string.Compare(this.Version, compareObject.Version, true);
                 }
-                if ((comparare == 0)) {
-                    comparare = string.Compare(this.Publisher, compareObject.Publisher, true);
+                if ((compareResult == 0)) {
+                    compareResult = string.Compare(this.Publisher, compareObject.Publisher, true);
                 }
-                if ((comparare == 0)) {
-                    comparare = this.OperatorManageStateID.CompareTo(compareObject.OperatorManageStateID);
+                if ((compareResult == 0)) {
+                    compareResult = this.OperatorManageStateID.CompareTo(compareObject.OperatorManageStateID);
                 }
             }
-            return comparare;
+            return compareResult;
         }
         
         
