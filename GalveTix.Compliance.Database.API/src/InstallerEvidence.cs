@@ -423,8 +423,7 @@ namespace GalveTix.Compliance.Database.API {
             InstallerEvidence compareObject = (p_Object as InstallerEvidence);
             if ((compareObject != null)) {
                 if ((compareResult == 0)) {
-                    int InstallerEvidenceTypeIDSortVar = this.InstallerEvidenceTypeID;
-                    compareResult = InstallerEvidenceTypeIDSortVar.CompareTo(compareObject.InstallerEvidenceTypeID);
+                    compareResult = this.InstallerEvidenceTypeID.CompareTo(compareObject.InstallerEvidenceTypeID);
                 }
                 if ((compareResult == 0)) {
                     compareResult = string.Compare(this.DisplayName, compareObject.DisplayName, true);
