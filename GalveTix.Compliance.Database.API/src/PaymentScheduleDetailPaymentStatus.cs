@@ -359,18 +359,18 @@ namespace GalveTix.Compliance.Database.API
 		/// <param name="p_Object">Specified PaymentScheduleDetailPaymentStatus to compare.</param> 
 		public virtual int CompareTo(object p_Object)
 		{
-			int bias = 0;
+			int result = 0;
 
 			// A null or different-type argument gives 0, the same result as an equal name.
 			PaymentScheduleDetailPaymentStatus inst = p_Object as PaymentScheduleDetailPaymentStatus;
-			if (inst != null && bias == 0)
+			if (inst != null && result == 0)
 			{
 				// The comparison ignores case, so "Complete" and "complete" compare as 0 even
 				// though Equals treats them as different.
-				bias = String.Compare(this.ResourceName, inst.ResourceName, true);
+				result = String.Compare(this.ResourceName, inst.ResourceName, true);
 			}
 
-			return bias;
+			return result;
 		}
 		/// <summary>
 		/// Serves as a hash function for this specified type.

@@ -112,8 +112,8 @@ namespace GalveTix.Compliance.Database.API
         ///</summary>
         public virtual int[] CollateIDs()
         {
-            System.Collections.ArrayList _L09 = new System.Collections.ArrayList(this.CollateField("SoftwareLicenseExemptionReasonID"));
-            return ((int[])(_L09.ToArray(typeof(int))));
+            System.Collections.ArrayList l_Collate = new System.Collections.ArrayList(this.CollateField("SoftwareLicenseExemptionReasonID"));
+            return ((int[])(l_Collate.ToArray(typeof(int))));
         }
 
         IEnumerator<SoftwareLicenseExemptionReason> IEnumerable<SoftwareLicenseExemptionReason>.GetEnumerator()

@@ -278,29 +278,29 @@ namespace GalveTix.Compliance.Database.API
 
         public virtual int CompareTo(object p_Object)
         {
-            int _L13 = 0;
+            int l_CompareTo = 0;
             SoftwareLicenseKey oSoftwareLicenseKey = (p_Object as SoftwareLicenseKey);
             if ((oSoftwareLicenseKey != null))
             {
-                if ((_L13 == 0))
+                if ((l_CompareTo == 0))
                 {
-                    _L13 = this.SoftwareLicenseID.CompareTo(oSoftwareLicenseKey.SoftwareLicenseID);
+                    l_CompareTo = this.SoftwareLicenseID.CompareTo(oSoftwareLicenseKey.SoftwareLicenseID);
                 }
-                if ((_L13 == 0))
+                if ((l_CompareTo == 0))
                 {
-                    _L13 = string.Compare(this.KeyValue, oSoftwareLicenseKey.KeyValue, true);
+                    l_CompareTo = string.Compare(this.KeyValue, oSoftwareLicenseKey.KeyValue, true);
                 }
             }
-            return _L13;
+            return l_CompareTo;
         }
 
         public override int GetHashCode()
         {
-            StringBuilder _L13 = new StringBuilder("SoftwareLicenseKey;");
-            _L13.Append(DatabaseObjectCollection.CreateLookupKey(new object[] {
+            StringBuilder l_HashCode = new StringBuilder("SoftwareLicenseKey;");
+            l_HashCode.Append(DatabaseObjectCollection.CreateLookupKey(new object[] {
                             this.SoftwareLicenseID, 
                             this.KeyValue}));
-            return _L13.ToString().GetHashCode();
+            return l_HashCode.ToString().GetHashCode();
         }
 
         public override bool IsFieldNullable(string p_Field)
