@@ -2462,9 +2462,8 @@ namespace GalveTix.Compliance.Database.API {
             LicensePODetailTransactionInfo v = (p_Object as LicensePODetailTransactionInfo);
             if ((v != null)) {
                 if ((result == 0)) {
-                    int thisSoftwareLicenseID = this.SoftwareLicenseID;
                     // The second key field is compared only when the first ties.
-                    result = thisSoftwareLicenseID.CompareTo(v.SoftwareLicenseID);
+                    result = this.SoftwareLicenseID.CompareTo(v.SoftwareLicenseID);
                 }
                 if ((result == 0)) {
                     result = this.PurchaseOrderDetailID.CompareTo(v.PurchaseOrderDetailID);
