@@ -211,7 +211,7 @@ namespace GalveTix.Compliance.Database.API {
                     if ((value == null)) {
                         throw new ArgumentNullException();
                     }
-                    if ((value.Length > 256)) {
+                    if ((value.Length > MaxLengthOfResourceName)) {
                         throw new ArgumentOutOfRangeException("ResourceName", value, string.Format("Length of value {0} must be less than {1}", value.Length, 256));
                     }
                     this.m_ResourceName = value;
@@ -233,7 +233,7 @@ namespace GalveTix.Compliance.Database.API {
                     if ((value == null)) {
                         throw new ArgumentNullException();
                     }
-                    if ((value.Length > 256)) {
+                    if ((value.Length > MaxLengthOfDefaultValue)) {
                         throw new ArgumentOutOfRangeException("DefaultValue", value, string.Format("Length of value {0} must be less than {1}", value.Length, 256));
                     }
                     this.m_DefaultValue = value;
@@ -830,7 +830,7 @@ namespace GalveTix.Compliance.Database.API {
                     if ((value == null)) {
                         throw new ArgumentNullException();
                     }
-                    if ((value.Length > 255)) {
+                    if ((value.Length > MaxLengthOfEventTypeStatusResourceName)) {
                         throw new ArgumentOutOfRangeException("EventTypeStatusResourceName", value, string.Format("Length of value {0} must be less than {1}", value.Length, 255));
                     }
                     this.m_EventTypeStatusResourceName = value;
@@ -848,7 +848,7 @@ namespace GalveTix.Compliance.Database.API {
                 if ((this.m_EventTypeStatusDefaultValue != value)) {
                     this.SaveOriginal();
                     if (((value != null) 
-                                && (value.Length > 255))) {
+                                && (value.Length > MaxLengthOfEventTypeStatusDefaultValue))) {
                         throw new ArgumentOutOfRangeException("EventTypeStatusDefaultValue", value, string.Format("Length of value {0} must be less than {1}", value.Length, 255));
                     }
                     this.m_IsEventTypeStatusDefaultValueNull = (value == null);

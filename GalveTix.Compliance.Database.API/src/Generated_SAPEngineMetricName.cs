@@ -267,7 +267,7 @@ namespace GalveTix.Compliance.Database.API
 					// characters still leaves a snapshot of the original taken; the field itself
 					// is unchanged. The message says "less than" but exactly 128 characters is
 					// accepted.
-					if (value != null && value.Length > 128) throw new ArgumentOutOfRangeException("EngineMetricName", value, string.Format("Length of value {0} must be less than {1}", value.Length, 128));
+					if (value != null && value.Length > MaxLengthOfEngineMetricName) throw new ArgumentOutOfRangeException("EngineMetricName", value, string.Format("Length of value {0} must be less than {1}", value.Length, 128));
 					// Assigning null through this setter also raises the null flag, so
 					// EngineMetricName = null and IsEngineMetricNameNull = true end in the same
 					// state.
@@ -322,7 +322,7 @@ namespace GalveTix.Compliance.Database.API
 					// string, so Language is never null once set through here.
 					if (value == null) throw new ArgumentNullException();
 					// A 4-character value is accepted; 5 or more throws.
-					if (value != null && value.Length > 4) throw new ArgumentOutOfRangeException("Language", value, string.Format("Length of value {0} must be less than {1}", value.Length, 4));
+					if (value != null && value.Length > MaxLengthOfLanguage) throw new ArgumentOutOfRangeException("Language", value, string.Format("Length of value {0} must be less than {1}", value.Length, 4));
 					m_Language = value;
 				}
 			}

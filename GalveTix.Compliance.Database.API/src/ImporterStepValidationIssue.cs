@@ -413,7 +413,7 @@ namespace GalveTix.Compliance.Database.API {
                 if ((this.m_ProcedureName != value)) {
                     this.SaveOriginal();
                     if (((value != null) 
-                                && (value.Length > 256))) {
+                                && (value.Length > MaxLengthOfProcedureName))) {
                         throw new System.ArgumentOutOfRangeException("ProcedureName", ((string)(value)), ("Length of value " +
                                         (value.Length + (" must be less than " +
                                         (256 + "")))));
@@ -462,7 +462,7 @@ namespace GalveTix.Compliance.Database.API {
                 if ((this.m_StepName != value)) {
                     this.SaveOriginal();
                     if (((value != null) 
-                                && (value.Length > 512))) {
+                                && (value.Length > MaxLengthOfStepName))) {
                         throw new System.ArgumentOutOfRangeException("StepName", ((string)(value)), ("Length of value " +
                                         (value.Length + (" must be less than " +
                                         (512 + "")))));
@@ -577,7 +577,7 @@ namespace GalveTix.Compliance.Database.API {
                 if ((this.m_ColumnName != value)) {
                     this.SaveOriginal();
                     if (((value != null) 
-                                && (value.Length > 128))) {
+                                && (value.Length > MaxLengthOfColumnName))) {
                         throw new System.ArgumentOutOfRangeException("ColumnName", ((string)(value)), ("Length of value " +
                                         (value.Length + (" must be less than " +
                                         (128 + "")))));
@@ -676,7 +676,7 @@ namespace GalveTix.Compliance.Database.API {
                 if ((this.m_AffectedItem != value)) {
                     this.SaveOriginal();
                     if (((value != null) 
-                                && (value.Length > 512))) {
+                                && (value.Length > MaxLengthOfAffectedItem))) {
                         throw new System.ArgumentOutOfRangeException("AffectedItem", ((string)(value)), ("Length of value " +
                                         (value.Length + (" must be less than " +
                                         (512 + "")))));

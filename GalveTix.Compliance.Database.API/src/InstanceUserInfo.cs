@@ -323,7 +323,7 @@ values.AddRange(base.Values);
 					}
 					// A login of exactly 400 characters is accepted and 401 is rejected. The limit
 					// matches MaxLengthOfLicenseUserLogin and GetFieldLength.
-					if (value.Length > 400) {
+					if (value.Length > MaxLengthOfLicenseUserLogin) {
 					    throw new ArgumentOutOfRangeException("LicenseUserLogin", value, string.Format("Length of value {0} must be less than {1}", value.Length, 400));
 					}
 					m_LicenseUserLogin = value;
@@ -348,7 +348,7 @@ values.AddRange(base.Values);
 				if (m_Description != value) {
 					SaveOriginal();
 					// Null skips the length check because Description is the only nullable field.
-					if (value != null && value.Length > 400) {
+					if (value != null && value.Length > MaxLengthOfDescription) {
 					    throw new ArgumentOutOfRangeException("Description", value, string.Format("Length of value {0} must be less than {1}", value.Length, 400));
 					}
 					// This keeps the null flag in step with the stored text, so Description and

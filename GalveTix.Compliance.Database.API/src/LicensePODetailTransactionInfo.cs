@@ -978,7 +978,7 @@ namespace GalveTix.Compliance.Database.API {
                     }
                     // The limit is the nvarchar(max) character count from GetFieldLength. A string
                     // of exactly 1073741823 characters is accepted, and only longer ones throw.
-                    if ((value.Length > 1073741823)) {
+                    if ((value.Length > MaxLengthOfPurchaseOrderDetailName)) {
                         throw new System.ArgumentOutOfRangeException("PurchaseOrderDetailName", value, string.Format("Length of value {0} must be less than {1}", value.Length, 1073741823));
                     }
                     this.m_PurchaseOrderDetailName = value;
@@ -1020,7 +1020,7 @@ namespace GalveTix.Compliance.Database.API {
                     if ((value == null)) {
                         throw new System.ArgumentNullException();
                     }
-                    if ((value.Length > 1073741823)) {
+                    if ((value.Length > MaxLengthOfPurchaseOrderNo)) {
                         throw new System.ArgumentOutOfRangeException("PurchaseOrderNo", value, string.Format("Length of value {0} must be less than {1}", value.Length, 1073741823));
                     }
                     this.m_PurchaseOrderNo = value;
@@ -1383,7 +1383,7 @@ namespace GalveTix.Compliance.Database.API {
                     // because this column is nullable. The length check applies only to a non-null
                     // value.
                     if (((value != null) 
-                                && (value.Length > 1073741823))) {
+                                && (value.Length > MaxLengthOfCostCenterPath))) {
                         throw new System.ArgumentOutOfRangeException("CostCenterPath", value, string.Format("Length of value {0} must be less than {1}", value.Length, 1073741823));
                     }
                     // For the path strings, null itself is the null marker. Setting null raises
@@ -1438,7 +1438,7 @@ namespace GalveTix.Compliance.Database.API {
                 if ((this.m_BusinessUnitPath != value)) {
                     this.SaveOriginal();
                     if (((value != null) 
-                                && (value.Length > 1073741823))) {
+                                && (value.Length > MaxLengthOfBusinessUnitPath))) {
                         throw new System.ArgumentOutOfRangeException("BusinessUnitPath", value, string.Format("Length of value {0} must be less than {1}", value.Length, 1073741823));
                     }
                     this.m_IsBusinessUnitPathNull = (value == null);
@@ -1487,7 +1487,7 @@ namespace GalveTix.Compliance.Database.API {
                 if ((this.m_LocationPath != value)) {
                     this.SaveOriginal();
                     if (((value != null) 
-                                && (value.Length > 1073741823))) {
+                                && (value.Length > MaxLengthOfLocationPath))) {
                         throw new System.ArgumentOutOfRangeException("LocationPath", value, string.Format("Length of value {0} must be less than {1}", value.Length, 1073741823));
                     }
                     this.m_IsLocationPathNull = (value == null);
@@ -1536,7 +1536,7 @@ namespace GalveTix.Compliance.Database.API {
                 if ((this.m_PurchaseOrderDetailType != value)) {
                     this.SaveOriginal();
                     if (((value != null) 
-                                && (value.Length > 1073741823))) {
+                                && (value.Length > MaxLengthOfPurchaseOrderDetailType))) {
                         throw new System.ArgumentOutOfRangeException("PurchaseOrderDetailType", value, string.Format("Length of value {0} must be less than {1}", value.Length, 1073741823));
                     }
                     this.m_IsPurchaseOrderDetailTypeNull = (value == null);

@@ -1109,7 +1109,7 @@ namespace GalveTix.Compliance.Database.API
                     this.SaveOriginal();
                     // The check uses ">", so exactly 256 characters is accepted and 257 throws,
                     // despite the "less than" wording in the message.
-                    if ((value != null) && (value.Length > 256))
+                    if ((value != null) && (value.Length > MaxLengthOfName))
                     {
                         throw new ArgumentOutOfRangeException("Name", value, string.Format("Length of value {0} must be less than {1}", value.Length, 256));
                     }
@@ -1175,7 +1175,7 @@ namespace GalveTix.Compliance.Database.API
                     this.SaveOriginal();
                     // This literal 128 must match MaxLengthOfManufacturer, which GetFieldLength
                     // reports. Changing one without the other lets the two limits drift apart.
-                    if ((value != null) && (value.Length > 128))
+                    if ((value != null) && (value.Length > MaxLengthOfManufacturer))
                     {
                         throw new ArgumentOutOfRangeException("Manufacturer", value, string.Format("Length of value {0} must be less than {1}", value.Length, 128));
                     }
@@ -1216,7 +1216,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     // This literal 128 must stay equal to MaxLengthOfModelNo.
-                    if ((value != null) && (value.Length > 128))
+                    if ((value != null) && (value.Length > MaxLengthOfModelNo))
                     {
                         throw new ArgumentOutOfRangeException("ModelNo", value, string.Format("Length of value {0} must be less than {1}", value.Length, 128));
                     }
@@ -1257,7 +1257,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     // This literal 128 must stay equal to MaxLengthOfChassisNumber.
-                    if ((value != null) && (value.Length > 128))
+                    if ((value != null) && (value.Length > MaxLengthOfChassisNumber))
                     {
                         throw new ArgumentOutOfRangeException("ChassisNumber", value, string.Format("Length of value {0} must be less than {1}", value.Length, 128));
                     }
@@ -1340,7 +1340,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     // This literal 256 must stay equal to MaxLengthOfProcessorType.
-                    if ((value != null) && (value.Length > 256))
+                    if ((value != null) && (value.Length > MaxLengthOfProcessorType))
                     {
                         throw new ArgumentOutOfRangeException("ProcessorType", value, string.Format("Length of value {0} must be less than {1}", value.Length, 256));
                     }
@@ -1597,7 +1597,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     // This literal 128 must stay equal to MaxLengthOfOperatingSystem.
-                    if ((value != null) && (value.Length > 128))
+                    if ((value != null) && (value.Length > MaxLengthOfOperatingSystem))
                     {
                         throw new ArgumentOutOfRangeException("OperatingSystem", value, string.Format("Length of value {0} must be less than {1}", value.Length, 128));
                     }
@@ -2037,7 +2037,7 @@ namespace GalveTix.Compliance.Database.API
                     this.SaveOriginal();
                     // The limit is MaxLengthOfCoreAffinity (256). Exactly 256 characters is
                     // accepted and 257 throws.
-                    if ((value != null) && (value.Length > 256))
+                    if ((value != null) && (value.Length > MaxLengthOfCoreAffinity))
                     {
                         throw new ArgumentOutOfRangeException("CoreAffinity", value, string.Format("Length of value {0} must be less than {1}", value.Length, 256));
                     }

@@ -246,7 +246,7 @@ namespace GalveTix.Compliance.Database.API
 						throw new ArgumentNullException();
 					}
 
-					if (value.Length > 6)
+					if (value.Length > MaxLengthOfLocaleCode)
 					{
 						throw new ArgumentOutOfRangeException("LocaleCode", (object)value, string.Format("Length of value {0} must be less than {1}", value.Length, 6));
 					}
@@ -274,7 +274,7 @@ namespace GalveTix.Compliance.Database.API
 						throw new ArgumentNullException();
 					}
 
-					if (value.Length > 3)
+					if (value.Length > MaxLengthOfLangCode3)
 					{
 						throw new ArgumentOutOfRangeException("LangCode3", (object)value, string.Format("Length of value {0} must be less than {1}", value.Length, 3));
 					}
@@ -298,7 +298,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 
-					if (value != null && value.Length > 2)
+					if (value != null && value.Length > MaxLengthOfCountryCode)
 					{
 						throw new ArgumentOutOfRangeException("CountryCode", (object)value, string.Format("Length of value {0} must be less than {1}", value.Length, 2));
 					}

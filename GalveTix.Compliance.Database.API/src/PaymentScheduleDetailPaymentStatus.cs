@@ -267,7 +267,7 @@ namespace GalveTix.Compliance.Database.API
 				
 					// Exactly 256 characters is accepted; 257 throws, which matches
 					// MaxLengthOfResourceName and GetFieldLength.
-					if (value.Length > 256)
+					if (value.Length > MaxLengthOfResourceName)
 					{
 						throw new ArgumentOutOfRangeException("ResourceName", value, string.Format("Length of value {0} must be less than {1}", value.Length, 256));
 					}
@@ -305,7 +305,7 @@ namespace GalveTix.Compliance.Database.API
 					}
 				
 					// Same limit as ResourceName: up to 256 characters is allowed.
-					if (value.Length > 256)
+					if (value.Length > MaxLengthOfDefaultValue)
 					{
 						throw new ArgumentOutOfRangeException("DefaultValue", value, string.Format("Length of value {0} must be less than {1}", value.Length, 256));
 					}

@@ -280,7 +280,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 				    if (value == null) throw new ArgumentNullException();
-					if (value.Length > 256) throw new ArgumentOutOfRangeException("ProcessActionResourceName", value, string.Format("Length of value {0} must be less than {1}", value.Length, 256));
+					if (value.Length > MaxLengthOfProcessActionResourceName) throw new ArgumentOutOfRangeException("ProcessActionResourceName", value, string.Format("Length of value {0} must be less than {1}", value.Length, 256));
 					this.m_ProcessActionResourceName = value; 
 				}
 			}
@@ -301,7 +301,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 				    if (value == null) throw new ArgumentNullException();
-					if (value.Length > 256) throw new ArgumentOutOfRangeException("ProcessActionDefaultValue", value, string.Format("Length of value {0} must be less than {1}", value.Length, 256));
+					if (value.Length > MaxLengthOfProcessActionDefaultValue) throw new ArgumentOutOfRangeException("ProcessActionDefaultValue", value, string.Format("Length of value {0} must be less than {1}", value.Length, 256));
 					this.m_ProcessActionDefaultValue = value; 
 				}
 			}

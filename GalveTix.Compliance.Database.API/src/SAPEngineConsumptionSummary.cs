@@ -435,7 +435,7 @@ namespace GalveTix.Compliance.Database.API
 			    	SaveOriginal();
 			    	if (value == null)
 			    	  throw new System.ArgumentNullException();
-					if (value.Length > 128)
+					if (value.Length > MaxLengthOfLandscapeUID)
 					  throw new System.ArgumentOutOfRangeException("LandscapeUID", value, String.Format("Length of value {0} must be less than {1}", value.Length, 128));
 					this.m_LandscapeUID = value;
 				}
@@ -453,7 +453,7 @@ namespace GalveTix.Compliance.Database.API
 			    	SaveOriginal();
 			    	if (value == null)
 			    	  throw new System.ArgumentNullException();
-					if (value.Length > 128)
+					if (value.Length > MaxLengthOfRecommendationSetUID)
 					  throw new System.ArgumentOutOfRangeException("RecommendationSetUID", value, String.Format("Length of value {0} must be less than {1}", value.Length, 128));
 					this.m_RecommendationSetUID = value;
 				}
@@ -520,7 +520,7 @@ namespace GalveTix.Compliance.Database.API
 			    	SaveOriginal();
 			    	if (value == null)
 			    	  throw new System.ArgumentNullException();
-					if (value.Length > 128)
+					if (value.Length > MaxLengthOfEngineUID)
 					  throw new System.ArgumentOutOfRangeException("EngineUID", value, String.Format("Length of value {0} must be less than {1}", value.Length, 128));
 					this.m_EngineUID = value;
 				}
@@ -538,7 +538,7 @@ namespace GalveTix.Compliance.Database.API
 			    	SaveOriginal();
 			    	if (value == null)
 			    	  throw new System.ArgumentNullException();
-					if (value.Length > 128)
+					if (value.Length > MaxLengthOfEngineName)
 					  throw new System.ArgumentOutOfRangeException("EngineName", value, String.Format("Length of value {0} must be less than {1}", value.Length, 128));
 					this.m_EngineName = value;
 				}
@@ -590,7 +590,7 @@ namespace GalveTix.Compliance.Database.API
 				if (this.m_ConsumptionUnit != value)
 				{
 			    	SaveOriginal();
-					if (value != null && value.Length > 1073741823)
+					if (value != null && value.Length > MaxLengthOfConsumptionUnit)
 					  throw new System.ArgumentOutOfRangeException("ConsumptionUnit", value, String.Format("Length of value {0} must be less than {1}", value.Length, 1073741823));
 					this.m_IsConsumptionUnitNull = value == null;
 					this.m_ConsumptionUnit = value;
@@ -624,7 +624,7 @@ namespace GalveTix.Compliance.Database.API
 				if (this.m_ReasonMessage != value)
 				{
 			    	SaveOriginal();
-					if (value != null && value.Length > 1073741823)
+					if (value != null && value.Length > MaxLengthOfReasonMessage)
 					  throw new System.ArgumentOutOfRangeException("ReasonMessage", value, String.Format("Length of value {0} must be less than {1}", value.Length, 1073741823));
 					this.m_IsReasonMessageNull = value == null;
 					this.m_ReasonMessage = value;

@@ -257,7 +257,7 @@ namespace GalveTix.Compliance.Database.API {
     				if (value == null) {
     					throw new ArgumentNullException();
     				}
-    				if ((value.Length > 4)) {
+    				if ((value.Length > MaxLengthOfLanguage)) {
     					throw new ArgumentOutOfRangeException("Language", value, string.Format("Length of value {0} must be less than {1}", value.Length, 4));
     				}
     				m_Language = value;

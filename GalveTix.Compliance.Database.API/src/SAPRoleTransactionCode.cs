@@ -259,7 +259,7 @@ namespace GalveTix.Compliance.Database.API {
                 if ((this.m_TCodeLow != value)) {
                     this.SaveOriginal();
                     if (((value != null) 
-                                && (value.Length > 80))) {
+                                && (value.Length > MaxLengthOfTCodeLow))) {
                         throw new ArgumentOutOfRangeException("TCodeLow", value, string.Format("Length of value {0} must be less than {1}", value.Length, 80));
                     }
                     this.m_IsTCodeLowNull = (value == null);
@@ -298,7 +298,7 @@ namespace GalveTix.Compliance.Database.API {
                 if ((this.m_TCodeHigh != value)) {
                     this.SaveOriginal();
                     if (((value != null) 
-                                && (value.Length > 40))) {
+                                && (value.Length > MaxLengthOfTCodeHigh))) {
                         throw new ArgumentOutOfRangeException("TCodeHigh", value, string.Format("Length of value {0} must be less than {1}", value.Length, 40));
                     }
                     this.m_IsTCodeHighNull = (value == null);

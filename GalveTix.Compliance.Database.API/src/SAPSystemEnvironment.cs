@@ -219,7 +219,7 @@ namespace GalveTix.Compliance.Database.API
                         throw new System.ArgumentNullException();
                     }
                     else {
-                        if ((value.Length > 1)) {
+                        if ((value.Length > MaxLengthOfEnvironmentCode)) {
                             throw new System.ArgumentOutOfRangeException("EnvironmentCode", value, string.Format("Length of value {0} must be less than {1}", value.Length, 1));
                         }
                     }

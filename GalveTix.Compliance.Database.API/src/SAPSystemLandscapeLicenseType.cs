@@ -434,7 +434,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					if (value == null) throw new System.ArgumentNullException();
-					if (value.Length > 2) throw new System.ArgumentOutOfRangeException("Identifier", value, string.Format("Length of value {0} must be less than {1}", value.Length, 2));
+					if (value.Length > MaxLengthOfIdentifier) throw new System.ArgumentOutOfRangeException("Identifier", value, string.Format("Length of value {0} must be less than {1}", value.Length, 2));
 					m_Identifier = value;
 				}
 			} // set
@@ -454,7 +454,7 @@ namespace GalveTix.Compliance.Database.API
 				if (m_ShortName != value) 
 				{
 					SaveOriginal();
-					if (value != null && value.Length > 128) throw new System.ArgumentOutOfRangeException("ShortName", value, string.Format("Length of value {0} must be less than {1}", value.Length, 128));
+					if (value != null && value.Length > MaxLengthOfShortName) throw new System.ArgumentOutOfRangeException("ShortName", value, string.Format("Length of value {0} must be less than {1}", value.Length, 128));
 					m_IsShortNameNull = value == null;
 					m_ShortName = value;
 				}
@@ -683,7 +683,7 @@ namespace GalveTix.Compliance.Database.API
 				if (m_CreationUser != value) 
 				{
 					SaveOriginal();
-					if (value != null && value.Length > 128) throw new System.ArgumentOutOfRangeException("CreationUser", value, string.Format("Length of value {0} must be less than {1}", value.Length, 128));
+					if (value != null && value.Length > MaxLengthOfCreationUser) throw new System.ArgumentOutOfRangeException("CreationUser", value, string.Format("Length of value {0} must be less than {1}", value.Length, 128));
 					m_IsCreationUserNull = value == null;
 					m_CreationUser = value;
 				}
@@ -738,7 +738,7 @@ namespace GalveTix.Compliance.Database.API
 				if (m_UpdatedUser != value) 
 				{
 					SaveOriginal();
-					if (value != null && value.Length > 128) throw new System.ArgumentOutOfRangeException("UpdatedUser", value, string.Format("Length of value {0} must be less than {1}", value.Length, 128));
+					if (value != null && value.Length > MaxLengthOfUpdatedUser) throw new System.ArgumentOutOfRangeException("UpdatedUser", value, string.Format("Length of value {0} must be less than {1}", value.Length, 128));
 					m_IsUpdatedUserNull = value == null;
 					m_UpdatedUser = value;
 				}

@@ -287,7 +287,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					if (value == null) throw new ArgumentNullException();
-					if (value.Length > 128) throw new ArgumentOutOfRangeException("TransactionProfileName", value, $"Length of value {value.Length} must be less than {128}");
+					if (value.Length > MaxLengthOfTransactionProfileName) throw new ArgumentOutOfRangeException("TransactionProfileName", value, $"Length of value {value.Length} must be less than {128}");
 					this.m_TransactionProfileName = value;
 				}
 			}
@@ -340,7 +340,7 @@ namespace GalveTix.Compliance.Database.API
 				if (this.m_CreationUser != value)
 				{
 					this.SaveOriginal();
-					if (value != null && value.Length > 128) throw new ArgumentOutOfRangeException("CreationUser", value, $"Length of value {value.Length} must be less than {128}");
+					if (value != null && value.Length > MaxLengthOfCreationUser) throw new ArgumentOutOfRangeException("CreationUser", value, $"Length of value {value.Length} must be less than {128}");
 					this.m_IsCreationUserNull = value == null;
 					this.m_CreationUser = value;
 				}
@@ -389,7 +389,7 @@ namespace GalveTix.Compliance.Database.API
 				if (this.m_UpdatedUser != value)
 				{
 					this.SaveOriginal();
-					if (value != null && value.Length > 128) throw new ArgumentOutOfRangeException("UpdatedUser", value, $"Length of value {value.Length} must be less than {128}");
+					if (value != null && value.Length > MaxLengthOfUpdatedUser) throw new ArgumentOutOfRangeException("UpdatedUser", value, $"Length of value {value.Length} must be less than {128}");
 					this.m_IsUpdatedUserNull = value == null;
 					this.m_UpdatedUser = value;
 				}

@@ -1323,7 +1323,7 @@ namespace GalveTix.Compliance.Database.API
     				{
     				    throw new ArgumentNullException();
     				}
-                    else if (value.Length > 32)
+                    else if (value.Length > MaxLengthOfMD5)
                     {
                         throw new ArgumentOutOfRangeException("MD5", (object) value, string.Format("Length of value {0} must be less than {1}", value.Length, 32));
                     }
@@ -1349,7 +1349,7 @@ namespace GalveTix.Compliance.Database.API
     				{
     				    throw new ArgumentNullException();
     				}
-                    else if (value.Length > 1073741823)
+                    else if (value.Length > MaxLengthOfTagContent)
                     {
                         throw new ArgumentOutOfRangeException("TagContent", (object) value, string.Format("Length of value {0} must be less than {1}", value.Length, 1073741823));
                     }
@@ -1423,7 +1423,7 @@ namespace GalveTix.Compliance.Database.API
                 if (this.m_ProductTitle != value)
                 {
                     this.SaveOriginal();
-                    if ((value != null) && (value.Length > 200))
+                    if ((value != null) && (value.Length > MaxLengthOfProductTitle))
                     {
                         throw new ArgumentOutOfRangeException("ProductTitle", (object) value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
                     }
@@ -1469,7 +1469,7 @@ namespace GalveTix.Compliance.Database.API
                 if (this.m_ProductVersionName != value)
                 {
                     this.SaveOriginal();
-                    if ((value != null) && (value.Length > 200))
+                    if ((value != null) && (value.Length > MaxLengthOfProductVersionName))
                     {
                         throw new ArgumentOutOfRangeException("ProductVersionName", (object) value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
                     }
@@ -1723,7 +1723,7 @@ namespace GalveTix.Compliance.Database.API
                 if (this.m_SoftwareCreatorName != value)
                 {
                     this.SaveOriginal();
-                    if ((value != null) && (value.Length > 200))
+                    if ((value != null) && (value.Length > MaxLengthOfSoftwareCreatorName))
                     {
                         throw new ArgumentOutOfRangeException("SoftwareCreatorName", (object) value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
                     }
@@ -1769,7 +1769,7 @@ namespace GalveTix.Compliance.Database.API
                 if (this.m_SoftwareCreatorRegID != value)
                 {
                     this.SaveOriginal();
-                    if ((value != null) && (value.Length > 200))
+                    if ((value != null) && (value.Length > MaxLengthOfSoftwareCreatorRegID))
                     {
                         throw new ArgumentOutOfRangeException("SoftwareCreatorRegID", (object) value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
                     }
@@ -1815,7 +1815,7 @@ namespace GalveTix.Compliance.Database.API
                 if (this.m_SoftwareLicensorName != value)
                 {
                     this.SaveOriginal();
-                    if ((value != null) && (value.Length > 200))
+                    if ((value != null) && (value.Length > MaxLengthOfSoftwareLicensorName))
                     {
                         throw new ArgumentOutOfRangeException("SoftwareLicensorName", (object) value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
                     }
@@ -1861,7 +1861,7 @@ namespace GalveTix.Compliance.Database.API
                 if (this.m_SoftwareLicensorRegID != value)
                 {
                     this.SaveOriginal();
-                    if ((value != null) && (value.Length > 200))
+                    if ((value != null) && (value.Length > MaxLengthOfSoftwareLicensorRegID))
                     {
                         throw new ArgumentOutOfRangeException("SoftwareLicensorRegID", (object) value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
                     }
@@ -1907,7 +1907,7 @@ namespace GalveTix.Compliance.Database.API
                 if (this.m_SoftwareIDUniqueID != value)
                 {
                     this.SaveOriginal();
-                    if ((value != null) && (value.Length > 200))
+                    if ((value != null) && (value.Length > MaxLengthOfSoftwareIDUniqueID))
                     {
                         throw new ArgumentOutOfRangeException("SoftwareIDUniqueID", (object) value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
                     }
@@ -1953,7 +1953,7 @@ namespace GalveTix.Compliance.Database.API
                 if (this.m_SoftwareIDTagCreatorRegID != value)
                 {
                     this.SaveOriginal();
-                    if ((value != null) && (value.Length > 200))
+                    if ((value != null) && (value.Length > MaxLengthOfSoftwareIDTagCreatorRegID))
                     {
                         throw new ArgumentOutOfRangeException("SoftwareIDTagCreatorRegID", (object) value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
                     }
@@ -1999,7 +1999,7 @@ namespace GalveTix.Compliance.Database.API
                 if (this.m_TagCreatorName != value)
                 {
                     this.SaveOriginal();
-                    if ((value != null) && (value.Length > 200))
+                    if ((value != null) && (value.Length > MaxLengthOfTagCreatorName))
                     {
                         throw new ArgumentOutOfRangeException("TagCreatorName", (object) value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
                     }
@@ -2045,7 +2045,7 @@ namespace GalveTix.Compliance.Database.API
                 if (this.m_TagCreatorRegID != value)
                 {
                     this.SaveOriginal();
-                    if ((value != null) && (value.Length > 200))
+                    if ((value != null) && (value.Length > MaxLengthOfTagCreatorRegID))
                     {
                         throw new ArgumentOutOfRangeException("TagCreatorRegID", (object) value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
                     }
@@ -2091,7 +2091,7 @@ namespace GalveTix.Compliance.Database.API
                 if (this.m_OriginalArpGuid != value)
                 {
                     this.SaveOriginal();
-                    if ((value != null) && (value.Length > 200))
+                    if ((value != null) && (value.Length > MaxLengthOfOriginalArpGuid))
                     {
                         throw new ArgumentOutOfRangeException("OriginalArpGuid", (object) value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
                     }
@@ -2137,7 +2137,7 @@ namespace GalveTix.Compliance.Database.API
                 if (this.m_OriginalArpPublisher != value)
                 {
                     this.SaveOriginal();
-                    if ((value != null) && (value.Length > 200))
+                    if ((value != null) && (value.Length > MaxLengthOfOriginalArpPublisher))
                     {
                         throw new ArgumentOutOfRangeException("OriginalArpPublisher", (object) value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
                     }
@@ -2183,7 +2183,7 @@ namespace GalveTix.Compliance.Database.API
                 if (this.m_OriginalArpDisplayName != value)
                 {
                     this.SaveOriginal();
-                    if ((value != null) && (value.Length > 200))
+                    if ((value != null) && (value.Length > MaxLengthOfOriginalArpDisplayName))
                     {
                         throw new ArgumentOutOfRangeException("OriginalArpDisplayName", (object) value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
                     }
@@ -2229,7 +2229,7 @@ namespace GalveTix.Compliance.Database.API
                 if (this.m_OriginalArpDisplayVersion != value)
                 {
                     this.SaveOriginal();
-                    if ((value != null) && (value.Length > 200))
+                    if ((value != null) && (value.Length > MaxLengthOfOriginalArpDisplayVersion))
                     {
                         throw new ArgumentOutOfRangeException("OriginalArpDisplayVersion", (object) value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
                     }
@@ -2275,7 +2275,7 @@ namespace GalveTix.Compliance.Database.API
                 if (this.m_CurrentArpGuid != value)
                 {
                     this.SaveOriginal();
-                    if ((value != null) && (value.Length > 200))
+                    if ((value != null) && (value.Length > MaxLengthOfCurrentArpGuid))
                     {
                         throw new ArgumentOutOfRangeException("CurrentArpGuid", (object) value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
                     }
@@ -2321,7 +2321,7 @@ namespace GalveTix.Compliance.Database.API
                 if (this.m_CurrentArpPublisher != value)
                 {
                     this.SaveOriginal();
-                    if ((value != null) && (value.Length > 200))
+                    if ((value != null) && (value.Length > MaxLengthOfCurrentArpPublisher))
                     {
                         throw new ArgumentOutOfRangeException("CurrentArpPublisher", (object) value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
                     }
@@ -2367,7 +2367,7 @@ namespace GalveTix.Compliance.Database.API
                 if (this.m_CurrentArpDisplayName != value)
                 {
                     this.SaveOriginal();
-                    if ((value != null) && (value.Length > 200))
+                    if ((value != null) && (value.Length > MaxLengthOfCurrentArpDisplayName))
                     {
                         throw new ArgumentOutOfRangeException("CurrentArpDisplayName", (object) value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
                     }
@@ -2413,7 +2413,7 @@ namespace GalveTix.Compliance.Database.API
                 if (this.m_CurrentArpDisplayVersion != value)
                 {
                     this.SaveOriginal();
-                    if ((value != null) && (value.Length > 200))
+                    if ((value != null) && (value.Length > MaxLengthOfCurrentArpDisplayVersion))
                     {
                         throw new ArgumentOutOfRangeException("CurrentArpDisplayVersion", (object) value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
                     }
@@ -2459,7 +2459,7 @@ namespace GalveTix.Compliance.Database.API
                 if (this.m_AdminStudioAppCatalogID != value)
                 {
                     this.SaveOriginal();
-                    if ((value != null) && (value.Length > 200))
+                    if ((value != null) && (value.Length > MaxLengthOfAdminStudioAppCatalogID))
                     {
                         throw new ArgumentOutOfRangeException("AdminStudioAppCatalogID", (object) value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
                     }
@@ -2609,7 +2609,7 @@ namespace GalveTix.Compliance.Database.API
                 if (this.m_ActivationStatus != value)
                 {
                     this.SaveOriginal();
-                    if ((value != null) && (value.Length > 50))
+                    if ((value != null) && (value.Length > MaxLengthOfActivationStatus))
                     {
                         throw new ArgumentOutOfRangeException("ActivationStatus", (object) value, string.Format("Length of value {0} must be less than {1}", value.Length, 50));
                     }
@@ -2655,7 +2655,7 @@ namespace GalveTix.Compliance.Database.API
                 if (this.m_SerialNumber != value)
                 {
                     this.SaveOriginal();
-                    if ((value != null) && (value.Length > 200))
+                    if ((value != null) && (value.Length > MaxLengthOfSerialNumber))
                     {
                         throw new ArgumentOutOfRangeException("SerialNumber", (object) value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
                     }
@@ -2701,7 +2701,7 @@ namespace GalveTix.Compliance.Database.API
                 if (this.m_ChannelType != value)
                 {
                     this.SaveOriginal();
-                    if ((value != null) && (value.Length > 200))
+                    if ((value != null) && (value.Length > MaxLengthOfChannelType))
                     {
                         throw new ArgumentOutOfRangeException("ChannelType", (object) value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
                     }
@@ -2747,7 +2747,7 @@ namespace GalveTix.Compliance.Database.API
                 if (this.m_ParseErrorMessage != value)
                 {
                     this.SaveOriginal();
-                    if ((value != null) && (value.Length > 1000))
+                    if ((value != null) && (value.Length > MaxLengthOfParseErrorMessage))
                     {
                         throw new ArgumentOutOfRangeException("ParseErrorMessage", (object) value, string.Format("Length of value {0} must be less than {1}", value.Length, 1000));
                     }

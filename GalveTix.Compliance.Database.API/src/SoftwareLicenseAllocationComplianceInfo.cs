@@ -650,7 +650,7 @@ namespace GalveTix.Compliance.Database.API
 				if( m_GroupExID != value )
 				{
 					SaveOriginal();
-					if( value != null && value.Length > 128 ) throw new System.ArgumentOutOfRangeException("GroupExID", value, string.Format( "Length of value {0} must be less than {1}", value.Length, 128 ));
+					if( value != null && value.Length > MaxLengthOfGroupExID ) throw new System.ArgumentOutOfRangeException("GroupExID", value, string.Format( "Length of value {0} must be less than {1}", value.Length, 128 ));
 					m_IsGroupExIDNull = (value == null);
 					m_GroupExID = value;
 				}

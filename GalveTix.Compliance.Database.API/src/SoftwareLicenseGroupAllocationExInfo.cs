@@ -888,7 +888,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
 					
-					if (value != null && value.Length > 256)
+					if (value != null && value.Length > MaxLengthOfLicenseName)
 			        {
 			        	throw new ArgumentOutOfRangeException("LicenseName", value, string.Format("Length of value {0} must be less than {1}", value.Length, 256));
 			        }
@@ -934,7 +934,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
 					
-					if (value != null && value.Length > 60)
+					if (value != null && value.Length > MaxLengthOfVersion)
 			        {
 			        	throw new ArgumentOutOfRangeException("Version", value, string.Format("Length of value {0} must be less than {1}", value.Length, 60));
 			        }
@@ -980,7 +980,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
 					
-					if (value != null && value.Length > 60)
+					if (value != null && value.Length > MaxLengthOfEdition)
 			        {
 			        	throw new ArgumentOutOfRangeException("Edition", value, string.Format("Length of value {0} must be less than {1}", value.Length, 60));
 			        }
@@ -1026,7 +1026,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
 					
-					if (value != null && value.Length > 256)
+					if (value != null && value.Length > MaxLengthOfLicenseType)
 			        {
 			        	throw new ArgumentOutOfRangeException("LicenseType", value, string.Format("Length of value {0} must be less than {1}", value.Length, 256));
 			        }
@@ -1072,7 +1072,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
 					
-					if (value != null && value.Length > 256)
+					if (value != null && value.Length > MaxLengthOfPublisherName)
 			        {
 			        	throw new ArgumentOutOfRangeException("PublisherName", value, string.Format("Length of value {0} must be less than {1}", value.Length, 256));
 			        }
@@ -1162,7 +1162,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
 					
-					if (value != null && value.Length > 256)
+					if (value != null && value.Length > MaxLengthOfGroupAllocationType)
 			        {
 			        	throw new ArgumentOutOfRangeException("GroupAllocationType", value, string.Format("Length of value {0} must be less than {1}", value.Length, 256));
 			        }
@@ -1252,7 +1252,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
 					
-					if (value != null && value.Length > 256)
+					if (value != null && value.Length > MaxLengthOfGroupAllocationRuleType)
 			        {
 			        	throw new ArgumentOutOfRangeException("GroupAllocationRuleType", value, string.Format("Length of value {0} must be less than {1}", value.Length, 256));
 			        }
@@ -1298,7 +1298,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
 					
-					if (value != null && value.Length > 128)
+					if (value != null && value.Length > MaxLengthOfParentGroupExID)
 			        {
 			        	throw new ArgumentOutOfRangeException("ParentGroupExID", value, string.Format("Length of value {0} must be less than {1}", value.Length, 128));
 			        }
@@ -1343,7 +1343,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
 					
-					if (value != null && value.Length > 128)
+					if (value != null && value.Length > MaxLengthOfGroupExID)
 			        {
 			        	throw new ArgumentOutOfRangeException("GroupExID", value, string.Format("Length of value {0} must be less than {1}", value.Length, 128));
 			        }
@@ -1435,7 +1435,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     SaveOriginal();
 					
-					if (value != null && value.Length > 256)
+					if (value != null && value.Length > MaxLengthOfGroupName)
 			        {
 			        	throw new ArgumentOutOfRangeException("GroupName", value, string.Format("Length of value {0} must be less than {1}", value.Length, 256));
 			        }

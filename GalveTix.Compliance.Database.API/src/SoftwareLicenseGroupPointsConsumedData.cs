@@ -477,7 +477,7 @@ namespace GalveTix.Compliance.Database.API
                     // and neither the field nor the null flag changes. The limit is written as a
                     // literal, so changing MaxLengthOfGroupExID alone does not move it.
                     if (((value != null) 
-                                && (value.Length > 128)))
+                                && (value.Length > MaxLengthOfGroupExID)))
                     {
                         throw new global::System.ArgumentOutOfRangeException("GroupExID", value, string.Format("Length of value {0} must be less than {1}", value.Length, 128));
                     }

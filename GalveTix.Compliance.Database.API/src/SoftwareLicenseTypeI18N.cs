@@ -343,7 +343,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 					if (value == null) throw new ArgumentNullException();
 					// The message says "less than", but a length of exactly 256 is accepted.
-					if (value.Length > 256) throw new ArgumentOutOfRangeException("TypeResourceName", value, "Length of value " + value.Length + " must be less than " + 256);
+					if (value.Length > MaxLengthOfTypeResourceName) throw new ArgumentOutOfRangeException("TypeResourceName", value, "Length of value " + value.Length + " must be less than " + 256);
 					this.m_TypeResourceName = (System.String) value;
 				}
 			}
@@ -365,7 +365,7 @@ namespace GalveTix.Compliance.Database.API
 					if (value == null) throw new ArgumentNullException();
 					// Limit of 100 characters, matching MaxLengthOfTypeDefaultValue and
 					// GetFieldLength.
-					if (value.Length > 100) throw new ArgumentOutOfRangeException("TypeDefaultValue", value, "Length of value " + value.Length + " must be less than " + 100);
+					if (value.Length > MaxLengthOfTypeDefaultValue) throw new ArgumentOutOfRangeException("TypeDefaultValue", value, "Length of value " + value.Length + " must be less than " + 100);
 					this.m_TypeDefaultValue = (System.String) value;
 				}
 			}
@@ -387,7 +387,7 @@ namespace GalveTix.Compliance.Database.API
 					SaveOriginal();
 					// The length check runs after SaveOriginal, so a rejected value still leaves
 					// the original snapshot taken while the field itself stays unchanged.
-					if (value != null && value.Length > 1073741823) throw new ArgumentOutOfRangeException("XMLFile", value, "Length of value " + value.Length + " must be less than " + 1073741823);
+					if (value != null && value.Length > MaxLengthOfXMLFile) throw new ArgumentOutOfRangeException("XMLFile", value, "Length of value " + value.Length + " must be less than " + 1073741823);
 					// Setting the plain property also keeps the null flag in step, so assigning
 					// null here marks the field as null.
 					this.m_IsXMLFileNull = value == null;
@@ -486,7 +486,7 @@ namespace GalveTix.Compliance.Database.API
 				if (this.m_ExclusionReasonName != value)
 				{
 					SaveOriginal();
-					if (value != null && value.Length > 256) throw new ArgumentOutOfRangeException("ExclusionReasonName", value, "Length of value " + value.Length + " must be less than " + 256);
+					if (value != null && value.Length > MaxLengthOfExclusionReasonName) throw new ArgumentOutOfRangeException("ExclusionReasonName", value, "Length of value " + value.Length + " must be less than " + 256);
 					this.m_IsExclusionReasonNameNull = value == null;
 					this.m_ExclusionReasonName = (System.String) value;
 				}
@@ -527,7 +527,7 @@ namespace GalveTix.Compliance.Database.API
 				if (this.m_CustomProcedureName != value)
 				{
 					SaveOriginal();
-					if (value != null && value.Length > 256) throw new ArgumentOutOfRangeException("CustomProcedureName", value, "Length of value " + value.Length + " must be less than " + 256);
+					if (value != null && value.Length > MaxLengthOfCustomProcedureName) throw new ArgumentOutOfRangeException("CustomProcedureName", value, "Length of value " + value.Length + " must be less than " + 256);
 					this.m_IsCustomProcedureNameNull = value == null;
 					this.m_CustomProcedureName = (System.String) value;
 				}

@@ -407,7 +407,7 @@ namespace GalveTix.Compliance.Database.API
                     {
                         throw new ArgumentNullException();
                     }
-                    if (value.Length > 350)
+                    if (value.Length > MaxLengthOfName)
                     {
                         throw new ArgumentOutOfRangeException("Name", value, string.Format("Length of value {0} must be less than {1}", value.Length, 350));
                     }

@@ -349,7 +349,7 @@ namespace GalveTix.Compliance.Database.API
 					{
 						throw new System.ArgumentNullException();
 					}
-					if ((value.Length > 200))
+					if ((value.Length > MaxLengthOfProductName))
 					{
 						throw new System.ArgumentOutOfRangeException("ProductName", value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
 					}
@@ -479,7 +479,7 @@ namespace GalveTix.Compliance.Database.API
 					{
 						throw new System.ArgumentNullException();
 					}
-					if ((value.Length > 200))
+					if ((value.Length > MaxLengthOfPublisher))
 					{
 						throw new System.ArgumentOutOfRangeException("Publisher", value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
 					}

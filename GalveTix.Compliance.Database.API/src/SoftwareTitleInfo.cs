@@ -817,7 +817,7 @@ namespace GalveTix.Compliance.Database.API
 					{
 						throw new System.ArgumentNullException();
 					}
-					if ((value.Length > 200))
+					if ((value.Length > MaxLengthOfProductName))
 					{
 						throw new System.ArgumentOutOfRangeException("ProductName", value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
 					}
@@ -846,7 +846,7 @@ namespace GalveTix.Compliance.Database.API
 					{
 						throw new System.ArgumentNullException();
 					}
-					if ((value.Length > 50))
+					if ((value.Length > MaxLengthOfSoftwareTitleVersion))
 					{
 						throw new System.ArgumentOutOfRangeException("SoftwareTitleVersion", value, string.Format("Length of value {0} must be less than {1}", value.Length, 50));
 					}
@@ -873,7 +873,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					if (((value != null) 
-								&& (value.Length > 50)))
+								&& (value.Length > MaxLengthOfEditionName)))
 					{
 						throw new System.ArgumentOutOfRangeException("EditionName", value, string.Format("Length of value {0} must be less than {1}", value.Length, 50));
 					}
@@ -929,7 +929,7 @@ namespace GalveTix.Compliance.Database.API
 					{
 						throw new System.ArgumentNullException();
 					}
-					if ((value.Length > 200))
+					if ((value.Length > MaxLengthOfPublisher))
 					{
 						throw new System.ArgumentOutOfRangeException("Publisher", value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
 					}
@@ -1040,7 +1040,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					this.SaveOriginal();
 					if (((value != null) 
-								&& (value.Length > 200)))
+								&& (value.Length > MaxLengthOfSKU)))
 					{
 						throw new System.ArgumentOutOfRangeException("SKU", value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
 					}

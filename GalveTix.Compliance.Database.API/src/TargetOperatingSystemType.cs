@@ -209,7 +209,7 @@ namespace GalveTix.Compliance.Database.API {
                     }
                     // The check is "greater than", so exactly 256 characters is accepted and 257
                     // throws; the limit matches MaxLengthOfResourceName and GetFieldLength.
-                    if ((value.Length > 256)) {
+                    if ((value.Length > MaxLengthOfResourceName)) {
                         throw new ArgumentOutOfRangeException("ResourceName", value, string.Format("Length of value {0} must be less than {1}", value.Length, 256));
                     }
                     this.m_ResourceName = value;
@@ -232,7 +232,7 @@ namespace GalveTix.Compliance.Database.API {
                     }
                     // Exactly 100 characters is accepted and 101 throws; the limit matches
                     // MaxLengthOfDefaultValue and GetFieldLength.
-                    if ((value.Length > 100)) {
+                    if ((value.Length > MaxLengthOfDefaultValue)) {
                         throw new ArgumentOutOfRangeException("DefaultValue", value, string.Format("Length of value {0} must be less than {1}", value.Length, 100));
                     }
                     this.m_DefaultValue = value;

@@ -873,7 +873,7 @@ namespace GalveTix.Compliance.Database.API
 					{
 						// The limit matches MaxLengthOfOperatorLogin and GetFieldLength. For
 						// example, 255 characters pass and 256 throw.
-						if ( value.Length > 255)throw new ArgumentOutOfRangeException("OperatorLogin", value, string.Format("Length of value {0} must be less than {1}", value.Length, 255));
+						if ( value.Length > MaxLengthOfOperatorLogin)throw new ArgumentOutOfRangeException("OperatorLogin", value, string.Format("Length of value {0} must be less than {1}", value.Length, 255));
 					}
 					// Unlike the value-type columns, this string keeps its flag in step with the
 					// value itself, so assigning null here marks the column as null.

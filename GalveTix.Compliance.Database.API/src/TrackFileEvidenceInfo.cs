@@ -471,7 +471,7 @@ namespace GalveTix.Compliance.Database.API
 					{
 						throw new ArgumentNullException();
 					}
-					if (value.Length > 200)
+					if (value.Length > MaxLengthOfSoftwareTitleName)
 					{
 						throw new ArgumentOutOfRangeException("SoftwareTitleName", value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
 					}
@@ -490,7 +490,7 @@ namespace GalveTix.Compliance.Database.API
 				if (m_Path != value)
 				{
 					SaveOriginal();
-					if ((value != null) && (value.Length > 400))
+					if ((value != null) && (value.Length > MaxLengthOfPath))
 					{
 						throw new ArgumentOutOfRangeException("Path", value, string.Format("Length of value {0} must be less than {1}", value.Length, 400));
 					}
@@ -526,7 +526,7 @@ namespace GalveTix.Compliance.Database.API
 				if (m_FileName != value)
 				{
 					SaveOriginal();
-					if ((value != null) && (value.Length > 256))
+					if ((value != null) && (value.Length > MaxLengthOfFileName))
 					{
 						throw new ArgumentOutOfRangeException("FileName", value, string.Format("Length of value {0} must be less than {1}", value.Length, 256));
 					}
@@ -562,7 +562,7 @@ namespace GalveTix.Compliance.Database.API
 				if (m_FileVersion != value)
 				{
 					SaveOriginal();
-					if ((value != null) && (value.Length > 100))
+					if ((value != null) && (value.Length > MaxLengthOfFileVersion))
 					{
 						throw new ArgumentOutOfRangeException("FileVersion", value, string.Format("Length of value {0} must be less than {1}", value.Length, 100));
 					}
@@ -615,7 +615,7 @@ namespace GalveTix.Compliance.Database.API
 					{
 						throw new ArgumentNullException();
 					}
-					if (value.Length > 64)
+					if (value.Length > MaxLengthOfGroupName)
 					{
 						throw new ArgumentOutOfRangeException("GroupName", value, string.Format("Length of value {0} must be less than {1}", value.Length, 64));
 					}

@@ -169,7 +169,7 @@ namespace GalveTix.Compliance.Database.API
                     {
                         throw new ArgumentNullException();
                     }
-                    if ((value.Length > 2000))
+                    if ((value.Length > MaxLengthOfProductName))
                     {
                         throw new ArgumentOutOfRangeException("ProductName", ((object)(value)), string.Format("Length of value {0} must be less than {1}", value.Length, 2000));
                     }
@@ -194,7 +194,7 @@ namespace GalveTix.Compliance.Database.API
                     {
                         throw new ArgumentNullException();
                     }
-                    if ((value.Length > 2000))
+                    if ((value.Length > MaxLengthOfProductVersion))
                     {
                         throw new ArgumentOutOfRangeException("ProductVersion", ((object)(value)), string.Format("Length of value {0} must be less than {1}", value.Length, 2000));
                     }
@@ -219,7 +219,7 @@ namespace GalveTix.Compliance.Database.API
                     {
                         throw new ArgumentNullException();
                     }
-                    if ((value.Length > 2000))
+                    if ((value.Length > MaxLengthOfProductPublisher))
                     {
                         throw new ArgumentOutOfRangeException("ProductPublisher", ((object)(value)), string.Format("Length of value {0} must be less than {1}", value.Length, 2000));
                     }

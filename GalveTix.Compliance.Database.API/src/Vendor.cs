@@ -794,7 +794,7 @@ namespace GalveTix.Compliance.Database.API {
 					if (value == null) {
 						throw new ArgumentNullException();
 					}
-					if (value.Length > 64) {
+					if (value.Length > MaxLengthOfVendorName) {
 						throw new ArgumentOutOfRangeException("VendorName", value, string.Format("Length of value {0} must be less than {1}", value.Length, 64));
 					}
 					m_VendorName = value;
@@ -812,7 +812,7 @@ namespace GalveTix.Compliance.Database.API {
 			set {
 				if (m_VendorPreviousName != value) {
 					SaveOriginal();
-					if (value != null && value.Length > 64) {
+					if (value != null && value.Length > MaxLengthOfVendorPreviousName) {
 						throw new ArgumentOutOfRangeException("VendorPreviousName", value, string.Format("Length of value {0} must be less than {1}", value.Length, 64));
 					}
 					m_IsVendorPreviousNameNull = (value == null);
@@ -853,7 +853,7 @@ namespace GalveTix.Compliance.Database.API {
 			set {
 				if (m_BusinessPhoneNumber != value) {
 					SaveOriginal();
-					if (value != null && value.Length > 30) {
+					if (value != null && value.Length > MaxLengthOfBusinessPhoneNumber) {
 						throw new ArgumentOutOfRangeException("BusinessPhoneNumber", value, string.Format("Length of value {0} must be less than {1}", value.Length, 30));
 					}
 					m_IsBusinessPhoneNumberNull = (value == null);
@@ -894,7 +894,7 @@ namespace GalveTix.Compliance.Database.API {
 			set {
 				if (m_FaxPhoneNumber != value) {
 					SaveOriginal();
-					if (value != null && value.Length > 30) {
+					if (value != null && value.Length > MaxLengthOfFaxPhoneNumber) {
 						throw new ArgumentOutOfRangeException("FaxPhoneNumber", value, string.Format("Length of value {0} must be less than {1}", value.Length, 30));
 					}
 					m_IsFaxPhoneNumberNull = (value == null);
@@ -935,7 +935,7 @@ namespace GalveTix.Compliance.Database.API {
 			set {
 				if (m_Address_Street != value) {
 					SaveOriginal();
-					if (value != null && value.Length > 200) {
+					if (value != null && value.Length > MaxLengthOfAddress_Street) {
 						throw new ArgumentOutOfRangeException("Address_Street", value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
 					}
 					m_IsAddress_StreetNull = (value == null);
@@ -976,7 +976,7 @@ namespace GalveTix.Compliance.Database.API {
 			set {
 				if (m_Address_City != value) {
 					SaveOriginal();
-					if (value != null && value.Length > 200) {
+					if (value != null && value.Length > MaxLengthOfAddress_City) {
 						throw new ArgumentOutOfRangeException("Address_City", value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
 					}
 					m_IsAddress_CityNull = (value == null);
@@ -1017,7 +1017,7 @@ namespace GalveTix.Compliance.Database.API {
 			set {
 				if (m_Address_State != value) {
 					SaveOriginal();
-					if (value != null && value.Length > 200) {
+					if (value != null && value.Length > MaxLengthOfAddress_State) {
 						throw new ArgumentOutOfRangeException("Address_State", value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
 					}
 					m_IsAddress_StateNull = (value == null);
@@ -1058,7 +1058,7 @@ namespace GalveTix.Compliance.Database.API {
 			set {
 				if (m_Address_ZIP != value) {
 					SaveOriginal();
-					if (value != null && value.Length > 20) {
+					if (value != null && value.Length > MaxLengthOfAddress_ZIP) {
 						throw new ArgumentOutOfRangeException("Address_ZIP", value, string.Format("Length of value {0} must be less than {1}", value.Length, 20));
 					}
 					m_IsAddress_ZIPNull = (value == null);
@@ -1099,7 +1099,7 @@ namespace GalveTix.Compliance.Database.API {
 			set {
 				if (m_Address_Country != value) {
 					SaveOriginal();
-					if (value != null && value.Length > 100) {
+					if (value != null && value.Length > MaxLengthOfAddress_Country) {
 						throw new ArgumentOutOfRangeException("Address_Country", value, string.Format("Length of value {0} must be less than {1}", value.Length, 100));
 					}
 					m_IsAddress_CountryNull = (value == null);
@@ -1140,7 +1140,7 @@ namespace GalveTix.Compliance.Database.API {
 			set {
 				if (m_Address2_Street != value) {
 					SaveOriginal();
-					if (value != null && value.Length > 200) {
+					if (value != null && value.Length > MaxLengthOfAddress2_Street) {
 						throw new ArgumentOutOfRangeException("Address2_Street", value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
 					}
 					m_IsAddress2_StreetNull = (value == null);
@@ -1181,7 +1181,7 @@ namespace GalveTix.Compliance.Database.API {
 			set {
 				if (m_Address2_City != value) {
 					SaveOriginal();
-					if (value != null && value.Length > 200) {
+					if (value != null && value.Length > MaxLengthOfAddress2_City) {
 						throw new ArgumentOutOfRangeException("Address2_City", value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
 					}
 					m_IsAddress2_CityNull = (value == null);
@@ -1222,7 +1222,7 @@ namespace GalveTix.Compliance.Database.API {
 			set {
 				if (m_Address2_State != value) {
 					SaveOriginal();
-					if (value != null && value.Length > 200) {
+					if (value != null && value.Length > MaxLengthOfAddress2_State) {
 						throw new ArgumentOutOfRangeException("Address2_State", value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
 					}
 					m_IsAddress2_StateNull = (value == null);
@@ -1263,7 +1263,7 @@ namespace GalveTix.Compliance.Database.API {
 			set {
 				if (m_Address2_ZIP != value) {
 					SaveOriginal();
-					if (value != null && value.Length > 20) {
+					if (value != null && value.Length > MaxLengthOfAddress2_ZIP) {
 						throw new ArgumentOutOfRangeException("Address2_ZIP", value, string.Format("Length of value {0} must be less than {1}", value.Length, 20));
 					}
 					m_IsAddress2_ZIPNull = (value == null);
@@ -1304,7 +1304,7 @@ namespace GalveTix.Compliance.Database.API {
 			set {
 				if (m_Address2_Country != value) {
 					SaveOriginal();
-					if (value != null && value.Length > 100) {
+					if (value != null && value.Length > MaxLengthOfAddress2_Country) {
 						throw new ArgumentOutOfRangeException("Address2_Country", value, string.Format("Length of value {0} must be less than {1}", value.Length, 100));
 					}
 					m_IsAddress2_CountryNull = (value == null);
@@ -1345,7 +1345,7 @@ namespace GalveTix.Compliance.Database.API {
 			set {
 				if (m_WebSite != value) {
 					SaveOriginal();
-					if (value != null && value.Length > 200) {
+					if (value != null && value.Length > MaxLengthOfWebSite) {
 						throw new ArgumentOutOfRangeException("WebSite", value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
 					}
 					m_IsWebSiteNull = (value == null);
@@ -1386,7 +1386,7 @@ namespace GalveTix.Compliance.Database.API {
 			set {
 				if (m_Email != value) {
 					SaveOriginal();
-					if (value != null && value.Length > 200) {
+					if (value != null && value.Length > MaxLengthOfEmail) {
 						throw new ArgumentOutOfRangeException("Email", value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
 					}
 					m_IsEmailNull = (value == null);
@@ -1472,7 +1472,7 @@ namespace GalveTix.Compliance.Database.API {
 			set {
 				if (m_CreationUser != value) {
 					SaveOriginal();
-					if (value != null && value.Length > 128) {
+					if (value != null && value.Length > MaxLengthOfCreationUser) {
 						throw new ArgumentOutOfRangeException("CreationUser", value, string.Format("Length of value {0} must be less than {1}", value.Length, 128));
 					}
 					m_IsCreationUserNull = (value == null);
@@ -1527,7 +1527,7 @@ namespace GalveTix.Compliance.Database.API {
 			set {
 				if (m_UpdatedUser != value) {
 					SaveOriginal();
-					if (value != null && value.Length > 128) {
+					if (value != null && value.Length > MaxLengthOfUpdatedUser) {
 						throw new ArgumentOutOfRangeException("UpdatedUser", value, string.Format("Length of value {0} must be less than {1}", value.Length, 128));
 					}
 					m_IsUpdatedUserNull = (value == null);

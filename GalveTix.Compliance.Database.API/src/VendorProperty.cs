@@ -200,7 +200,7 @@ namespace GalveTix.Compliance.Database.API
 				{
 					SaveOriginal();
 					if (value == null) throw new ArgumentNullException();
-					if (value.Length > 256) throw new ArgumentOutOfRangeException("PropertyName", value, string.Format("Length of value {0} must be less than {1}", value.Length, 256));
+					if (value.Length > MaxLengthOfPropertyName) throw new ArgumentOutOfRangeException("PropertyName", value, string.Format("Length of value {0} must be less than {1}", value.Length, 256));
 					m_PropertyName = value;
 				}
 			}

@@ -1287,7 +1287,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     if (((value != null) 
-                                && (value.Length > 256)))
+                                && (value.Length > MaxLengthOfUUID)))
                     {
                         throw new System.ArgumentOutOfRangeException("UUID", value, string.Format("Length of value {0} must be less than {1}", value.Length, 256));
                     }
@@ -1345,7 +1345,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     if (((value != null) 
-                                && (value.Length > 256)))
+                                && (value.Length > MaxLengthOfVMName)))
                     {
                         throw new System.ArgumentOutOfRangeException("VMName", value, string.Format("Length of value {0} must be less than {1}", value.Length, 256));
                     }
@@ -1403,7 +1403,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     if (((value != null) 
-                                && (value.Length > 256)))
+                                && (value.Length > MaxLengthOfVMLocation)))
                     {
                         throw new System.ArgumentOutOfRangeException("VMLocation", value, string.Format("Length of value {0} must be less than {1}", value.Length, 256));
                     }
@@ -1461,7 +1461,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     if (((value != null) 
-                                && (value.Length > 256)))
+                                && (value.Length > MaxLengthOfGuestFullName)))
                     {
                         throw new System.ArgumentOutOfRangeException("GuestFullName", value, string.Format("Length of value {0} must be less than {1}", value.Length, 256));
                     }
@@ -1519,7 +1519,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     if (((value != null) 
-                                && (value.Length > 512)))
+                                && (value.Length > MaxLengthOfFriendlyName)))
                     {
                         throw new System.ArgumentOutOfRangeException("FriendlyName", value, string.Format("Length of value {0} must be less than {1}", value.Length, 512));
                     }
@@ -1983,7 +1983,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     if (((value != null) 
-                                && (value.Length > 512)))
+                                && (value.Length > MaxLengthOfComputerName)))
                     {
                         throw new System.ArgumentOutOfRangeException("ComputerName", value, string.Format("Length of value {0} must be less than {1}", value.Length, 512));
                     }
@@ -2041,7 +2041,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     if (((value != null) 
-                                && (value.Length > 512)))
+                                && (value.Length > MaxLengthOfHostName)))
                     {
                         throw new System.ArgumentOutOfRangeException("HostName", value, string.Format("Length of value {0} must be less than {1}", value.Length, 512));
                     }
@@ -2099,7 +2099,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     if (((value != null) 
-                                && (value.Length > 512)))
+                                && (value.Length > MaxLengthOfPoolFriendlyName)))
                     {
                         throw new System.ArgumentOutOfRangeException("PoolFriendlyName", value, string.Format("Length of value {0} must be less than {1}", value.Length, 512));
                     }
@@ -2157,7 +2157,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     if (((value != null) 
-                                && (value.Length > 200)))
+                                && (value.Length > MaxLengthOfEnabledStateDefaultValue)))
                     {
                         throw new System.ArgumentOutOfRangeException("EnabledStateDefaultValue", value, string.Format("Length of value {0} must be less than {1}", value.Length, 200));
                     }
@@ -2236,7 +2236,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     if (((value != null) 
-                                && (value.Length > 512)))
+                                && (value.Length > MaxLengthOfCreationUser)))
                     {
                         throw new System.ArgumentOutOfRangeException("CreationUser", value, string.Format("Length of value {0} must be less than {1}", value.Length, 512));
                     }
@@ -2469,7 +2469,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     if (((value != null) 
-                                && (value.Length > 500)))
+                                && (value.Length > MaxLengthOfServiceProvider)))
                     {
                         throw new System.ArgumentOutOfRangeException("ServiceProvider", value, string.Format("Length of value {0} must be less than {1}", value.Length, 500));
                     }
@@ -2527,7 +2527,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     if (((value != null) 
-                                && (value.Length > 256)))
+                                && (value.Length > MaxLengthOfCPUAffinity)))
                     {
                         throw new System.ArgumentOutOfRangeException("CPUAffinity", value, string.Format("Length of value {0} must be less than {1}", value.Length, 256));
                     }
@@ -2585,7 +2585,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     if (((value != null) 
-                                && (value.Length > 256)))
+                                && (value.Length > MaxLengthOfCoreAffinity)))
                     {
                         throw new System.ArgumentOutOfRangeException("CoreAffinity", value, string.Format("Length of value {0} must be less than {1}", value.Length, 256));
                     }
@@ -2643,7 +2643,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     if (((value != null) 
-                                && (value.Length > 100)))
+                                && (value.Length > MaxLengthOfPartitionID)))
                     {
                         throw new System.ArgumentOutOfRangeException("PartitionID", value, string.Format("Length of value {0} must be less than {1}", value.Length, 100));
                     }
@@ -3011,7 +3011,7 @@ namespace GalveTix.Compliance.Database.API
                 {
                     this.SaveOriginal();
                     if (((value != null) 
-                                && (value.Length > 512)))
+                                && (value.Length > MaxLengthOfPoolProcessorSetName)))
                     {
                         throw new System.ArgumentOutOfRangeException("PoolProcessorSetName", value, string.Format("Length of value {0} must be less than {1}", value.Length, 512));
                     }
