@@ -137,7 +137,7 @@ namespace GalveTix.Compliance.Database.Impl
 		
 		protected override void ResyncObject(AccessEvidenceEx p_Object)
 		{
-			AccessEvidenceEx obj = ((AccessEvidenceEx)(p_Object));
+			AccessEvidenceEx obj = p_Object;
 			DatabaseObject refreshedObject = DatabaseLayer.GetResult<AccessEvidenceEx>(this, "AccessEvidenceExGetByAccessEvidenceID", new DatabaseParameter[] {
 						this.DatabaseLayer.CreateParameter("@AccessEvidenceID", obj.AccessEvidenceID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input)});
 			if (refreshedObject == null) return;

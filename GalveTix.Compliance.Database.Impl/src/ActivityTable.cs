@@ -311,7 +311,7 @@ namespace GalveTix.Compliance.Database.Impl
                 /// <param name="p_Object">The object to resync</param>
                 protected override void ResyncObject(Activity p_Object)
                 {
-                    Activity l_Object = (Activity) p_Object;
+                    Activity l_Object = p_Object;
                         
                     DatabaseObject l_Result = DatabaseLayer.GetResult<Activity>(this, "ActivityGetByUID", 
                                         DatabaseLayer.CreateParameter ("@ActivityUID", l_Object.ActivityUID, DbType.Guid, ParameterDirection.Input)) ;

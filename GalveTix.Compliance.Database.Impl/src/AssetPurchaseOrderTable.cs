@@ -208,7 +208,7 @@ namespace GalveTix.Compliance.Database.Impl {
 #line 1 "<TBD>"
         
         protected override void ResyncObject(AssetPurchaseOrder p_Object) {
-            AssetPurchaseOrder typedObject = ((AssetPurchaseOrder)(p_Object));
+            AssetPurchaseOrder typedObject = p_Object;
             DatabaseObject result = this.DatabaseLayer.GetResult<AssetPurchaseOrder>(this, "AssetPurchaseOrderGetByAssetIDPurchaseOrderDetailID", new DatabaseParameter[] {
                         this.DatabaseLayer.CreateParameter ("@AssetID", typedObject.AssetID, DbType.Int32, ParameterDirection.Input),
                         this.DatabaseLayer.CreateParameter ("@PurchaseOrderDetailID", typedObject.PurchaseOrderDetailID, DbType.Int32, ParameterDirection.Input)});

@@ -497,7 +497,7 @@ namespace GalveTix.Compliance.Database.Impl
 		/// <param name="p_Object"></param>
 		protected override void ResyncObject(BeaconTargetAgentEvent p_Object)
 		{
-			BeaconTargetAgentEvent BeaconTargetAgentEvent = (BeaconTargetAgentEvent) p_Object;
+			BeaconTargetAgentEvent BeaconTargetAgentEvent = p_Object;
 
 			DatabaseObject resync = DatabaseLayer.GetResult<BeaconTargetAgentEvent>(this, "BeaconTargetAgentEventGetByBeaconAgentEventUIDBeaconTargetID", 
 				DatabaseLayer.CreateParameter("@BeaconAgentEventUID", BeaconTargetAgentEvent.BeaconAgentEventUID, DbType.Guid, ParameterDirection.Input),

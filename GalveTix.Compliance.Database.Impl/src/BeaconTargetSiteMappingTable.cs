@@ -394,7 +394,7 @@ namespace GalveTix.Compliance.Database.Impl
         /// <param name="p_Object">Object to resync</param>
         protected override void ResyncObject(BeaconTargetSiteMapping p_Object)
         {
-            BeaconTargetSiteMapping TypedObject = (BeaconTargetSiteMapping) p_Object;
+            BeaconTargetSiteMapping TypedObject = p_Object;
             DatabaseObject ResyncRow =
                 DatabaseLayer.GetResult<BeaconTargetSiteMapping>(this, "BeaconTargetSiteMappingGetByBeaconTargetIDSiteID",
                         DatabaseLayer.CreateParameter("@BeaconTargetID", TypedObject.BeaconTargetID, DbType.Int32, ParameterDirection.Input),

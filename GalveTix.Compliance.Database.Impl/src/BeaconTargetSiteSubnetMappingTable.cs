@@ -353,7 +353,7 @@ namespace GalveTix.Compliance.Database.Impl
 		/// <param name="p_Object">The object to resynchronize.</param>
 		protected override void ResyncObject(BeaconTargetSiteSubnetMapping p_Object)
 		{
-			BeaconTargetSiteSubnetMapping _Object = (BeaconTargetSiteSubnetMapping)p_Object;
+			BeaconTargetSiteSubnetMapping _Object = p_Object;
 			DatabaseObject obj = DatabaseLayer.GetResult<BeaconTargetSiteSubnetMapping>(this,"BeaconTargetSiteSubnetMappingGetByBeaconTargetIDSubnetID"
 			,DatabaseLayer.CreateParameter("@BeaconTargetID", _Object.BeaconTargetID, DbType.Int32, ParameterDirection.Input)
 			,DatabaseLayer.CreateParameter("@SubnetID", _Object.SubnetID, DbType.Int32, ParameterDirection.Input)

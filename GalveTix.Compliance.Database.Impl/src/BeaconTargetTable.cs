@@ -473,7 +473,7 @@ namespace GalveTix.Compliance.Database.Impl
 		/// </summary>
 		protected override void ResyncObject(BeaconTarget p_Object)
 		{
-			BeaconTarget l_Object = (BeaconTarget)p_Object;
+			BeaconTarget l_Object = p_Object;
 
 			DatabaseObject l_OutputObject = (DatabaseObject)DatabaseLayer.GetResult<BeaconTarget>(this, "BeaconTargetGetByNameInternal", new DatabaseParameter[]{
 				DatabaseLayer.CreateParameter("@Name", l_Object.Name, DbType.String, ParameterDirection.Input),

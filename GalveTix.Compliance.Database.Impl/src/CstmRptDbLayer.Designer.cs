@@ -253,7 +253,7 @@ namespace GalveTix.Compliance.Database.Impl {
         }
         
         protected override void ResyncObject(GalveTix.Compliance.Database.API.SoftwareLicensePointsRuleSet p_Object) {
-            GalveTix.Compliance.Database.API.SoftwareLicensePointsRuleSet objObject = ((GalveTix.Compliance.Database.API.SoftwareLicensePointsRuleSet)(p_Object));
+            GalveTix.Compliance.Database.API.SoftwareLicensePointsRuleSet objObject = p_Object;
             GalveTix.Database.API.DatabaseObject objTemp = DatabaseLayer.GetResult(this, "SoftwareLicensePointsRuleSetGetByDescription", DatabaseLayer.CreateParameter("@Description", objObject.IsDescriptionNull ? null : objObject.Description, System.Data.DbType.String, System.Data.ParameterDirection.Input));
             if (objTemp == null) return;
             p_Object["SoftwareLicensePointsRuleSetID"] = objTemp["SoftwareLicensePointsRuleSetID"];

@@ -163,7 +163,7 @@ namespace GalveTix.Compliance.Database.Impl {
 
 		protected override void ResyncObject(DatabaseConfiguration p_Object) {
 			// Create a strongly typed instance of the object.
-			DatabaseConfiguration l_Object = (DatabaseConfiguration) p_Object;
+			DatabaseConfiguration l_Object = p_Object;
 
 			DatabaseObject l_Result = DatabaseLayer.GetResult(this, "DatabaseConfigurationGetByProperty", 
 				DatabaseLayer.CreateParameter("@Property", l_Object.Property, DbType.String, ParameterDirection.Input));

@@ -192,7 +192,7 @@ namespace GalveTix.Compliance.Database.Impl
         
         protected override void ResyncObject(DatabaseMutex p_Object)
         {
-            DatabaseMutex object_Renamed = ((DatabaseMutex)(p_Object));
+            DatabaseMutex object_Renamed = p_Object;
             DatabaseObject databaseObject = DatabaseLayer.GetResult(this, "DatabaseMutexGetByName", DatabaseLayer.CreateParameter("@Name", object_Renamed.Name, DbType.String, ParameterDirection.Input));
             if (databaseObject == null) return;
             p_Object["DatabaseMutexID"] = databaseObject["DatabaseMutexID"];

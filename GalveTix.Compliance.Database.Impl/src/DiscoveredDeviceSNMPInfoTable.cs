@@ -746,7 +746,7 @@ namespace GalveTix.Compliance.Database.Impl
         protected override void ResyncObject(GalveTix.Compliance.Database.API.DiscoveredDeviceSNMPInfo p_Object)
         {
             // This cast repeats the parameter's declared type, so it always succeeds.
-            GalveTix.Compliance.Database.API.DiscoveredDeviceSNMPInfo p_X = ((GalveTix.Compliance.Database.API.DiscoveredDeviceSNMPInfo)(p_Object));
+            GalveTix.Compliance.Database.API.DiscoveredDeviceSNMPInfo p_X = p_Object;
             // The row is read back with the same procedure that GetByDeviceID uses.
             GalveTix.Database.API.DatabaseObject results = ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).GetResult<GalveTix.Compliance.Database.API.DiscoveredDeviceSNMPInfo>(this, "DiscoveredDeviceSNMPInfoGetByDeviceID", new GalveTix.Database.DatabaseParameter[] {
                         ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@DeviceID", p_X.DeviceID, global::System.Data.DbType.Int32, global::System.Data.ParameterDirection.Input)});

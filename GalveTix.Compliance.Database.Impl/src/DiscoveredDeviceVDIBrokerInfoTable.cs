@@ -213,7 +213,7 @@ namespace GalveTix.Compliance.Database.Impl
 		/// <param name="p_Object">The DatabaseObject to be synchronized.</param>
 		protected override void ResyncObject(GalveTix.Compliance.Database.API.DiscoveredDeviceVDIBrokerInfo p_Object)
 		{
-			GalveTix.Compliance.Database.API.DiscoveredDeviceVDIBrokerInfo v_Object = (GalveTix.Compliance.Database.API.DiscoveredDeviceVDIBrokerInfo)p_Object;
+			GalveTix.Compliance.Database.API.DiscoveredDeviceVDIBrokerInfo v_Object = p_Object;
 			DatabaseObject v_ResultObject = 
 				DatabaseLayer.GetResult<GalveTix.Compliance.Database.API.DiscoveredDeviceVDIBrokerInfo>(this, "DiscoveredDeviceVDIBrokerInfoGetByDeviceID"
 					, DatabaseLayer.CreateParameter("@DeviceID", v_Object.DeviceID, DbType.Int32, ParameterDirection.Input));

@@ -225,7 +225,7 @@ namespace GalveTix.Compliance.Database.Impl
 		/// <param name="p_Object">The DatabaseObject to be synchronized.</param>
 		protected override void ResyncObject(GalveTix.Compliance.Database.API.DiscoveredDeviceVDIInfo p_Object)
 		{
-			GalveTix.Compliance.Database.API.DiscoveredDeviceVDIInfo v_Object = (GalveTix.Compliance.Database.API.DiscoveredDeviceVDIInfo)p_Object;
+			GalveTix.Compliance.Database.API.DiscoveredDeviceVDIInfo v_Object = p_Object;
 			DatabaseObject v_ResultObject = 
 				DatabaseLayer.GetResult<GalveTix.Compliance.Database.API.DiscoveredDeviceVDIInfo>(this, "DiscoveredDeviceVDIInfoGetByDeviceID"
 					, DatabaseLayer.CreateParameter("@DeviceID", v_Object.DeviceID, DbType.Int32, ParameterDirection.Input));

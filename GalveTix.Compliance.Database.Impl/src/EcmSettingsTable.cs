@@ -212,7 +212,7 @@ namespace GalveTix.Compliance.Database.Impl {
 		
 
 		protected override void ResyncObject(EcmSettings p_Object) {
-			EcmSettings l_Object = (EcmSettings) p_Object;
+			EcmSettings l_Object = p_Object;
 			DatabaseObject l_Result = this.DatabaseLayer.GetResult<EcmSettings>(this, "EcmSettingsGetByComplianceOperatorIDSettingKey",
 			    this.DatabaseLayer.CreateParameter("@ComplianceOperatorID", l_Object.ComplianceOperatorID, DbType.Int32, ParameterDirection.Input),
 				this.DatabaseLayer.CreateParameter("@SettingKey", l_Object.SettingKey, DbType.String, ParameterDirection.Input));

@@ -216,7 +216,7 @@ namespace GalveTix.Compliance.Database.Impl
 
 		protected override void ResyncObject(Event p_Object)
 		{
-			Event m_Object = (Event)p_Object;
+			Event m_Object = p_Object;
 			DatabaseObject m_Resync =
 				this.DatabaseLayer.GetResult<Event>(
 					this,

@@ -256,7 +256,7 @@ namespace GalveTix.Compliance.Database.Impl
         /// <param name="p_Object">Object to resync.</param>
         protected override void ResyncObject(EventTarget p_Object)
         {
-            EventTarget lEventTarget = (EventTarget) p_Object;
+            EventTarget lEventTarget = p_Object;
             DatabaseObject lEventTargetRow = DatabaseLayer.GetResult<EventTarget>(this, "EventTargetGetByTargetTypeIDTargetUIDEventID", new DatabaseParameter[]
                                                                         {
                                                                             DatabaseLayer.CreateParameter("@TargetTypeID", lEventTarget.TargetTypeID, DbType.Int32, ParameterDirection.Input),

@@ -387,7 +387,7 @@ namespace GalveTix.Compliance.Database.Impl
 
         protected override void ResyncObject(GroupExPathCultureType p_Object)
         {
-            GroupExPathCultureType ObjectAsGroupExPathCultureType = (GroupExPathCultureType)p_Object;
+            GroupExPathCultureType ObjectAsGroupExPathCultureType = p_Object;
 
             DatabaseObject Object = DatabaseLayer.GetResult<GroupExPathCultureType>(
                 this,

@@ -626,7 +626,7 @@ namespace GalveTix.Compliance.Database.Impl
 		/// <param name="p_Object">InstalledSoftware object to resync.</param>
 		protected override void ResyncObject(InstalledSoftware p_Object)
 		{
-			InstalledSoftware l_Object = (InstalledSoftware) p_Object;
+			InstalledSoftware l_Object = p_Object;
 			DatabaseObject l_Result = DatabaseLayer.GetResult<InstalledSoftware>(
 				this, 
 				"InstalledSoftwareGetByComplianceComputerIDSoftwareTitleID", 

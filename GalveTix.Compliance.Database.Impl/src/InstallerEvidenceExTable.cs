@@ -141,7 +141,7 @@ namespace GalveTix.Compliance.Database.Impl
 
         protected override void ResyncObject(InstallerEvidenceEx p_Object)
         {
-            InstallerEvidenceEx obj = ((InstallerEvidenceEx)p_Object);
+            InstallerEvidenceEx obj = p_Object;
             DatabaseObject tmp = (DatabaseObject)DatabaseLayer.GetResult(this, "InstallerEvidenceExGetByInstallerEvidenceID",
                 DatabaseLayer.CreateParameter("@InstallerEvidenceID", obj.InstallerEvidenceID, DbType.Int32, ParameterDirection.Input));
             if (tmp == null) return;

@@ -325,7 +325,7 @@ namespace GalveTix.Compliance.Database.Impl
     /// </summary>
     protected override void ResyncObject(KnownOracleListener p_Object)
     {
-      KnownOracleListener note = (KnownOracleListener)p_Object;
+      KnownOracleListener note = p_Object;
 
       DatabaseObject updated = DatabaseLayer.GetResult<KnownOracleListener>(this, "KnownOracleListenerGetByDeviceIDPort", 
         DatabaseLayer.CreateParameter("@DeviceID", note.DeviceID, DbType.Int32, ParameterDirection.Input),

@@ -186,7 +186,7 @@ namespace GalveTix.Compliance.Database.Impl
 					
 		protected override void ResyncObject(LicenseDefinitionTitle p_Object)
 		{
-			LicenseDefinitionTitle ldtObject = (LicenseDefinitionTitle) p_Object;
+			LicenseDefinitionTitle ldtObject = p_Object;
 
 			DatabaseParameter[] vParameter = new[] {
 				DatabaseLayer.CreateParameter("@SoftwareLicenseDefinitionID", ldtObject.SoftwareLicenseDefinitionID, DbType.Int32, ParameterDirection.Input),

@@ -165,7 +165,7 @@ namespace GalveTix.Compliance.Database.Impl
 		#region Concrete resync methods
 		protected override void ResyncObject(LicenseUserExcluded p_Object)
 		{
-			LicenseUserExcluded LObject = (LicenseUserExcluded) p_Object;
+			LicenseUserExcluded LObject = p_Object;
 
 			DatabaseObject LGetObject = DatabaseLayer.GetResult<LicenseUserExcluded>(this, "LicenseUserExcludedGetByLicenseUserLogin", new DatabaseParameter[]  {
 				         DatabaseLayer.CreateParameter("@LicenseUserLogin", LObject.LicenseUserLogin, DbType.String, ParameterDirection.Input),

@@ -217,7 +217,7 @@ namespace GalveTix.Compliance.Database.Impl
 
         protected override void ResyncObject(FileEvidenceMatchCount p_Object)
         {
-            FileEvidenceMatchCount m_Object = (FileEvidenceMatchCount)p_Object;
+            FileEvidenceMatchCount m_Object = p_Object;
             DatabaseObject m_CurrentObject = DatabaseLayer.GetResult<FileEvidenceMatchCount>(this, "FileEvidenceMatchCountGetByFileEvidenceIDComplianceConnectionID"
             , DatabaseLayer.CreateParameter("@FileEvidenceID", m_Object.FileEvidenceID, DbType.Int32, ParameterDirection.Input)
             , DatabaseLayer.CreateParameter("@ComplianceConnectionID", m_Object.IsComplianceConnectionIDNull ? null : (object)m_Object.ComplianceConnectionID, DbType.Int32, ParameterDirection.Input)

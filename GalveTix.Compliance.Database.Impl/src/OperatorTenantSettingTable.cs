@@ -178,7 +178,7 @@ namespace GalveTix.Compliance.Database.Impl
 		
 		protected override void ResyncObject(OperatorTenantSetting p_Object)
 		{
-			OperatorTenantSetting actualObject = (OperatorTenantSetting)p_Object;
+			OperatorTenantSetting actualObject = p_Object;
 			DatabaseObject result = DatabaseLayer.GetResult<OperatorTenantSetting>(this, "OperatorTenantSettingGetByComplianceOperatorIDSettingNameID",
 				DatabaseLayer.CreateParameter("@ComplianceOperatorID", actualObject.ComplianceOperatorID, DbType.Int32, ParameterDirection.Input),
 				DatabaseLayer.CreateParameter("@SettingNameID", actualObject.SettingNameID, DbType.Int32, ParameterDirection.Input));

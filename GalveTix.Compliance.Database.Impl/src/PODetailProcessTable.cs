@@ -526,7 +526,7 @@ DatabaseLayer.CreateParameter("@CreationDate", l_Object.CreationDate, DbType.Dat
         /// <param name="p_Object">The PODetailProcess to resync.</param>
         protected override void ResyncObject(PODetailProcess p_Object)
         {
-            PODetailProcess l_Object = (PODetailProcess)p_Object;
+            PODetailProcess l_Object = p_Object;
 
             DatabaseObject l_DatabaseInfo = DatabaseLayer
                 .GetResult<PODetailProcess>(this, "PODetailProcessGetByPurchaseOrderDetailID", DatabaseLayer.CreateParameter("@PurchaseOrderDetailID", l_Object.PurchaseOrderDetailID, DbType.Int32, ParameterDirection.Input));

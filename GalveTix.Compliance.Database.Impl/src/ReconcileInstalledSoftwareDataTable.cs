@@ -557,7 +557,7 @@ namespace GalveTix.Compliance.Database.Impl
 		/// </summary>
 		protected override void ResyncObject(ReconcileInstalledSoftwareData p_Object)
 		{
-			ReconcileInstalledSoftwareData obj = ((ReconcileInstalledSoftwareData)(p_Object));
+			ReconcileInstalledSoftwareData obj = p_Object;
 			DatabaseObject newobj = (DatabaseLayer.GetResult<ReconcileInstalledSoftwareData>(this, "ReconcileInstalledSoftwareDataGetByInstalledSoftwareIDAccessModeID", new DatabaseParameter[] { DatabaseLayer.CreateParameter("@InstalledSoftwareID", obj.InstalledSoftwareID, DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter("@AccessModeID", obj.AccessModeID, DbType.Int32, ParameterDirection.Input) }));
 			if (newobj == null) return;
 			p_Object["InstalledSoftwareID"] = newobj["InstalledSoftwareID"];

@@ -322,7 +322,7 @@ namespace GalveTix.Compliance.Database.Impl {
 		}
 		
 		protected override void ResyncObject(ReconcileSoftwareLicenseGroupPointsConsumed p_Object) {
-			ReconcileSoftwareLicenseGroupPointsConsumed uoObject = (ReconcileSoftwareLicenseGroupPointsConsumed)p_Object;
+			ReconcileSoftwareLicenseGroupPointsConsumed uoObject = p_Object;
 			DatabaseObject uoObj = DatabaseLayer.GetResult(this, "ReconcileSoftwareLicenseGroupPointsConsumedGetBySoftwareLicenseIDGroupTypeIDGroupExID", new DatabaseParameter[] {
 						DatabaseLayer.CreateParameter("@SoftwareLicenseID", uoObject.SoftwareLicenseID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input),
 						DatabaseLayer.CreateParameter("@GroupTypeID", uoObject.GroupTypeID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input),

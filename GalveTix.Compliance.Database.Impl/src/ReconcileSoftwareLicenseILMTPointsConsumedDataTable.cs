@@ -418,7 +418,7 @@ namespace GalveTix.Compliance.Database.Impl
         protected override void ResyncObject(
         ReconcileSoftwareLicenseILMTPointsConsumedData p_Object)
         {
-            ReconcileSoftwareLicenseILMTPointsConsumedData v_Object = (ReconcileSoftwareLicenseILMTPointsConsumedData)p_Object;
+            ReconcileSoftwareLicenseILMTPointsConsumedData v_Object = p_Object;
             // Looks up the row by the object's composite key and copies all seven columns onto the
             // object, key columns included.
             DatabaseObject v_DbObject = this.DatabaseLayer.GetResult<ReconcileSoftwareLicenseILMTPointsConsumedData>(this, "ReconcileSoftwareLicenseILMTPointsConsumedDataGetByComplianceComputerIDSoftwareLicenseID", new DatabaseParameter[]{this.DatabaseLayer.CreateParameter("@ComplianceComputerID", v_Object.ComplianceComputerID, DbType.Int32, ParameterDirection.Input), this.DatabaseLayer.CreateParameter("@SoftwareLicenseID", v_Object.SoftwareLicenseID, DbType.Int32, ParameterDirection.Input)});

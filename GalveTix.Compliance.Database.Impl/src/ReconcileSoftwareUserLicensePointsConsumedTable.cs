@@ -238,7 +238,7 @@ namespace GalveTix.Compliance.Database.Impl {
         }
         
         protected override void ResyncObject(ReconcileSoftwareUserLicensePointsConsumed p_Object) {
-            ReconcileSoftwareUserLicensePointsConsumed v_Object = (ReconcileSoftwareUserLicensePointsConsumed)p_Object;
+            ReconcileSoftwareUserLicensePointsConsumed v_Object = p_Object;
             DatabaseObject v_NewObject = DatabaseLayer.GetResult<ReconcileSoftwareUserLicensePointsConsumed>(this, "ReconcileSoftwareUserLicensePointsConsumedGetByComplianceUserIDSoftwareLicenseID", new DatabaseParameter[] { DatabaseLayer.CreateParameter("@ComplianceUserID", v_Object.ComplianceUserID, DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter("@SoftwareLicenseID", v_Object.SoftwareLicenseID, DbType.Int32, ParameterDirection.Input)});
             if (v_NewObject == null) return;
             p_Object["ComplianceUserID"] = v_NewObject["ComplianceUserID"];

@@ -284,7 +284,7 @@ namespace GalveTix.Compliance.Database.Impl
         protected override void ResyncObject(SiteSubnet p_Object)
         {
             // Convert the object
-            SiteSubnet v_Object = (SiteSubnet)p_Object; 
+            SiteSubnet v_Object = p_Object; 
 
             // Select the object from the database
             DatabaseObject v_NewObject = DatabaseLayer.GetResult<SiteSubnet>(this, "SiteSubnetGetByIPSubnetIPSubnetBitsSiteID", new DatabaseParameter[] {

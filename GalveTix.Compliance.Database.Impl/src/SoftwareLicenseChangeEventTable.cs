@@ -419,7 +419,7 @@ namespace GalveTix.Compliance.Database.Impl
 		/// <param name="p_Object">The object.</param>
 		protected override void ResyncObject(SoftwareLicenseChangeEvent p_Object)
 		{
-            SoftwareLicenseChangeEvent l_SoftwareLicenseChangeEvent = ((SoftwareLicenseChangeEvent)(p_Object));
+            SoftwareLicenseChangeEvent l_SoftwareLicenseChangeEvent = p_Object;
             DatabaseObject l_Resync = DatabaseLayer.GetResult<SoftwareLicenseChangeEvent>(this, "SoftwareLicenseChangeEventGetByComplianceEventID", DatabaseLayer.CreateParameter("@ComplianceEventID", l_SoftwareLicenseChangeEvent.ComplianceEventID, DbType.Int32, ParameterDirection.Input));
             if (l_Resync == null) return;
             p_Object["ComplianceEventID"] = l_Resync["ComplianceEventID"];

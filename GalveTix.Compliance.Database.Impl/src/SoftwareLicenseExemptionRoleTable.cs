@@ -426,7 +426,7 @@ namespace GalveTix.Compliance.Database.Impl
 		protected override void ResyncObject(SoftwareLicenseExemptionRole p_Object)
 		{
 
-			SoftwareLicenseExemptionRole l_Object = (SoftwareLicenseExemptionRole)p_Object;
+			SoftwareLicenseExemptionRole l_Object = p_Object;
 
 			// The lookup is by the natural key (license and role), because after an add the object
 			// may not yet hold its ID.

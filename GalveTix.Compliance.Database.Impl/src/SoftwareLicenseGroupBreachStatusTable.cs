@@ -268,7 +268,7 @@ namespace GalveTix.Compliance.Database.Impl
 		/// </summary>
 		protected override void ResyncObject (SoftwareLicenseGroupBreachStatus p_Object)
 		{
-			SoftwareLicenseGroupBreachStatus l_Object = (SoftwareLicenseGroupBreachStatus) p_Object;
+			SoftwareLicenseGroupBreachStatus l_Object = p_Object;
 			DatabaseObject l_SyncObject;
 			// Resync looks the row up by ResourceName rather than by ID, so it also works after an
 			// insert, before the object holds its new ID. ResourceName is therefore treated as a

@@ -411,7 +411,7 @@ namespace GalveTix.Compliance.Database.Impl
         /// <param name="p_Object">The object to read.</param>
         protected override void ResyncObject(SoftwareLicenseILMTPointsConsumedData p_Object)
         {
-            SoftwareLicenseILMTPointsConsumedData l_Object = (SoftwareLicenseILMTPointsConsumedData)p_Object;
+            SoftwareLicenseILMTPointsConsumedData l_Object = p_Object;
 
             DatabaseObject l_DBObject = DatabaseLayer.GetResult<SoftwareLicenseILMTPointsConsumedData>(this, "SoftwareLicenseILMTPointsConsumedDataGetByLicenseMeasurementIDComplianceComputerIDSoftwareLicenseID", DatabaseLayer.CreateParameter("@LicenseMeasurementID", l_Object.LicenseMeasurementID, DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter("@ComplianceComputerID", l_Object.ComplianceComputerID, DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter("@SoftwareLicenseID", l_Object.SoftwareLicenseID, DbType.Int32, ParameterDirection.Input));
             if (l_DBObject == null) return;

@@ -391,7 +391,7 @@ namespace GalveTix.Compliance.Database.Impl
         /// <param name="p_Object"> Object to be resynchronized. </param>
         protected override void ResyncObject(SoftwareLicensePurchaseType p_Object)
         {
-            SoftwareLicensePurchaseType Obj = (SoftwareLicensePurchaseType)p_Object;
+            SoftwareLicensePurchaseType Obj = p_Object;
 
             DatabaseObject rv = DatabaseLayer.GetResult<SoftwareLicensePurchaseType>(
                 this,

@@ -479,7 +479,7 @@ namespace GalveTix.Compliance.Database.Impl
 		/// <param name="p_Object">The object to re-syncronise.</param>
 		protected override void ResyncObject(SoftwareLicenseSecondUseMappingData p_Object)
 		{
-			SoftwareLicenseSecondUseMappingData l_Object = (SoftwareLicenseSecondUseMappingData)p_Object;
+			SoftwareLicenseSecondUseMappingData l_Object = p_Object;
 			DatabaseObject l_DBObject = DatabaseLayer.GetResult<SoftwareLicenseSecondUseMappingData>(this, "SoftwareLicenseSecondUseMappingDataGetBySoftwareLicenseIDDesktopComputerIDSecondUseComputerID", DatabaseLayer.CreateParameter("@SoftwareLicenseID", l_Object.SoftwareLicenseID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input), DatabaseLayer.CreateParameter("@DesktopComputerID", l_Object.DesktopComputerID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input), DatabaseLayer.CreateParameter("@SecondUseComputerID", l_Object.SecondUseComputerID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input));
 			if (l_DBObject == null) return;
 			p_Object["SoftwareLicenseID"] = l_DBObject["SoftwareLicenseID"];

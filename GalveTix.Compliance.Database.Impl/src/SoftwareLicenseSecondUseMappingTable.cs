@@ -446,7 +446,7 @@ namespace GalveTix.Compliance.Database.Impl
         /// </summary>
         protected override void ResyncObject(SoftwareLicenseSecondUseMapping p_Object)
         {
-            SoftwareLicenseSecondUseMapping l_Temp = (SoftwareLicenseSecondUseMapping)p_Object;
+            SoftwareLicenseSecondUseMapping l_Temp = p_Object;
             DatabaseObject l_Object = DatabaseLayer.GetResult<SoftwareLicenseSecondUseMapping>(this
                  , "SoftwareLicenseSecondUseMappingGetBySoftwareLicenseIDDesktopComputerID"
                 , DatabaseLayer.CreateParameter("@SoftwareLicenseID", l_Temp.SoftwareLicenseID, DbType.Int32, ParameterDirection.Input)

@@ -265,7 +265,7 @@ namespace GalveTix.Compliance.Database.Impl
         /// <param name="p_Object">The object to resynchronise with the database.</param>
         protected override void ResyncObject(SoftwareTitleEdition p_Object)
         {
-            SoftwareTitleEdition Object = (SoftwareTitleEdition)p_Object;
+            SoftwareTitleEdition Object = p_Object;
             DatabaseObject dbObject = (DatabaseObject)DatabaseLayer.GetResult<SoftwareTitleEdition>(this, "SoftwareTitleEditionGetBySoftwareTitleProductIDEditionName", DatabaseLayer.CreateParameter("@SoftwareTitleProductID", Object.SoftwareTitleProductID, DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter("@EditionName", Object.EditionName, DbType.String, ParameterDirection.Input));
             if (dbObject == null) return;
             p_Object["SoftwareTitleEditionID"] = dbObject["SoftwareTitleEditionID"];

@@ -126,7 +126,7 @@ namespace GalveTix.Compliance.Database.Impl {
         }
         
         protected override void ResyncObject(GalveTix.Compliance.Database.API.SoftwareTitleFileEvidence p_Object) {
-            GalveTix.Compliance.Database.API.SoftwareTitleFileEvidence localSoftwareTitleFileEvidence = ((GalveTix.Compliance.Database.API.SoftwareTitleFileEvidence)(p_Object));
+            GalveTix.Compliance.Database.API.SoftwareTitleFileEvidence localSoftwareTitleFileEvidence = p_Object;
             GalveTix.Database.API.DatabaseObject localResult = DatabaseLayer.GetResult<GalveTix.Compliance.Database.API.SoftwareTitleFileEvidence>(this, "SoftwareTitleFileEvidenceGetBySoftwareTitleIDFileEvidenceID", DatabaseLayer.CreateParameter("@SoftwareTitleID", localSoftwareTitleFileEvidence.SoftwareTitleID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input), DatabaseLayer.CreateParameter("@FileEvidenceID", localSoftwareTitleFileEvidence.FileEvidenceID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input));
             if(localResult == null) return;
             p_Object["SoftwareTitleID"] = localResult["SoftwareTitleID"];

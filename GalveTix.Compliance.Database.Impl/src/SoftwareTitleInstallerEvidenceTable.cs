@@ -270,7 +270,7 @@ namespace GalveTix.Compliance.Database.Impl
 
         protected override void ResyncObject(SoftwareTitleInstallerEvidence p_Object)
         {
-            SoftwareTitleInstallerEvidence local = (SoftwareTitleInstallerEvidence) p_Object;
+            SoftwareTitleInstallerEvidence local = p_Object;
             DatabaseObject result = DatabaseLayer.GetResult<SoftwareTitleInstallerEvidence>(this, "SoftwareTitleInstallerEvidenceGetBySoftwareTitleIDInstallerEvidenceID", new DatabaseParameter[] { DatabaseLayer.CreateParameter("@SoftwareTitleID", local.SoftwareTitleID, DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter("@InstallerEvidenceID", local.InstallerEvidenceID, DbType.Int32, ParameterDirection.Input) });
             if (result == null) return;
             ((DatabaseObject) p_Object)["SoftwareTitleID"] = result["SoftwareTitleID"];

@@ -156,7 +156,7 @@ namespace GalveTix.Compliance.Database.Impl
 
         protected override void ResyncObject(GalveTix.Compliance.Database.API.SoftwareTitleOracle p_Object)
         {
-            GalveTix.Compliance.Database.API.SoftwareTitleOracle obj = (GalveTix.Compliance.Database.API.SoftwareTitleOracle ) p_Object;
+            GalveTix.Compliance.Database.API.SoftwareTitleOracle obj = p_Object;
             // Rereads the row by its key and copies every column back onto the caller's object.
             // IsShared is read back here, but it is never written by add or update.
             DatabaseObject temp = DatabaseLayer.GetResult<GalveTix.Compliance.Database.API.SoftwareTitleOracle >(this, "SoftwareTitleOracleGetBySoftwareTitleID"

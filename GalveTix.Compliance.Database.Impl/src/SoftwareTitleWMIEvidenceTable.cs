@@ -262,7 +262,7 @@ namespace GalveTix.Compliance.Database.Impl
         /// </summary>
         protected override void ResyncObject(SoftwareTitleWMIEvidence p_Object)
         {
-            SoftwareTitleWMIEvidence oSoftwareTitleWMIEvidence = (SoftwareTitleWMIEvidence)p_Object;
+            SoftwareTitleWMIEvidence oSoftwareTitleWMIEvidence = p_Object;
 
             DatabaseObject oR = DatabaseLayer.GetResult<SoftwareTitleWMIEvidence>(
                 this,

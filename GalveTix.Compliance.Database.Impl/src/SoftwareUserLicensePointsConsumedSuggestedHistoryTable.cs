@@ -291,7 +291,7 @@ namespace GalveTix.Compliance.Database.Impl
 
         protected override void ResyncObject(SoftwareUserLicensePointsConsumedSuggestedHistory p_Object)
         {
-            SoftwareUserLicensePointsConsumedSuggestedHistory p_SuggestedObject = (SoftwareUserLicensePointsConsumedSuggestedHistory)p_Object;
+            SoftwareUserLicensePointsConsumedSuggestedHistory p_SuggestedObject = p_Object;
             DatabaseObject results = DatabaseLayer.GetResult(this, "SoftwareUserLicensePointsConsumedSuggestedHistoryGetByComplianceUserIDSuggestedSoftwareLicenseID", DatabaseLayer.CreateParameter("@ComplianceUserID", p_SuggestedObject.ComplianceUserID, DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter("@SuggestedSoftwareLicenseID", p_SuggestedObject.SuggestedSoftwareLicenseID, DbType.Int32, ParameterDirection.Input));
             if (results == null) return;
             

@@ -301,7 +301,7 @@ namespace GalveTix.Compliance.Database.Impl
 
     protected override void ResyncObject(GalveTix.Compliance.Database.API.SoftwareUserLicensePointsConsumedSuggested p_Object)
     {
-      GalveTix.Compliance.Database.API.SoftwareUserLicensePointsConsumedSuggested l_Object = ((GalveTix.Compliance.Database.API.SoftwareUserLicensePointsConsumedSuggested)(p_Object));
+      GalveTix.Compliance.Database.API.SoftwareUserLicensePointsConsumedSuggested l_Object = p_Object;
       GalveTix.Database.API.DatabaseObject l_NewObject = DatabaseLayer.GetResult<GalveTix.Compliance.Database.API.SoftwareUserLicensePointsConsumedSuggested>(this, "SoftwareUserLicensePointsConsumedSuggestedGetByComplianceUserIDSuggestedSoftwareLicenseID", new GalveTix.Database.DatabaseParameter[] {
 					DatabaseLayer.CreateParameter("@ComplianceUserID", l_Object.ComplianceUserID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input),
 					DatabaseLayer.CreateParameter("@SuggestedSoftwareLicenseID", l_Object.SuggestedSoftwareLicenseID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input)

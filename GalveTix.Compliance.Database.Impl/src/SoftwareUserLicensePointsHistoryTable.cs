@@ -276,7 +276,7 @@ namespace GalveTix.Compliance.Database.Impl
 
         protected override void ResyncObject(SoftwareUserLicensePointsHistory p_Object)
         {
-            SoftwareUserLicensePointsHistory theObj = (SoftwareUserLicensePointsHistory)p_Object;
+            SoftwareUserLicensePointsHistory theObj = p_Object;
             DatabaseObject anObj = DatabaseLayer.GetResult<SoftwareUserLicensePointsHistory>(this, "SoftwareUserLicensePointsHistoryGetByComplianceUserIDSoftwareLicenseID", DatabaseLayer.CreateParameter("@ComplianceUserID", theObj.ComplianceUserID, DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter("@SoftwareLicenseID", theObj.SoftwareLicenseID, DbType.Int32, ParameterDirection.Input));
             if (anObj == null) return;
 

@@ -315,7 +315,7 @@ namespace GalveTix.Compliance.Database.Impl
 		/// <exception cref="DatabaseException">If an exception has occurred</exception>
 		protected override void ResyncObject(Tag p_Object)
 		{
-			Tag v_Object = (Tag)p_Object;
+			Tag v_Object = p_Object;
 			DatabaseObject v_DBObject = DatabaseLayer.GetResult<Tag>(this, "TagGetByName",
 				DatabaseLayer.CreateParameter("@Name", v_Object.Name, DbType.String, ParameterDirection.Input)
 			);

@@ -177,7 +177,7 @@ namespace GalveTix.Compliance.Database.Impl
 		/// <param name="p_Object">The object</param>
 		protected override void ResyncObject(UserNameBlacklist p_Object)
 		{
-			UserNameBlacklist o = (UserNameBlacklist)p_Object;
+			UserNameBlacklist o = p_Object;
 			DatabaseObject d = DatabaseLayer.GetResult(this, "UserNameBlacklistGetByUserName", 
 				DatabaseLayer.CreateParameter("@UserName", o.UserName, System.Data.DbType.String, System.Data.ParameterDirection.Input)
 			);
