@@ -93,11 +93,11 @@ namespace GalveTix.Compliance.Database.Impl
 
         protected override int AddObject(DatabaseObject p_Object, bool p_Resync)
         {
-            BeaconPolicyPropertyValue unshadowed = (BeaconPolicyPropertyValue) p_Object;
+            BeaconPolicyPropertyValue propertyValue = (BeaconPolicyPropertyValue) p_Object;
             DatabaseParameter[] parameters = new DatabaseParameter[3] {
                 DatabaseLayer.CreateParameter("@RETURN_VALUE",DbType.Int32,ParameterDirection.ReturnValue),
-                DatabaseLayer.CreateParameter("@KeyName", unshadowed.KeyName, DbType.String , ParameterDirection.Input),
-                DatabaseLayer.CreateParameter("@Value", unshadowed.Value, DbType.String , ParameterDirection.Input)
+                DatabaseLayer.CreateParameter("@KeyName", propertyValue.KeyName, DbType.String , ParameterDirection.Input),
+                DatabaseLayer.CreateParameter("@Value", propertyValue.Value, DbType.String , ParameterDirection.Input)
             };
              
             DatabaseLayer.Execute("BeaconPolicyPropertyValuePutByKeyName", parameters);
@@ -105,7 +105,7 @@ namespace GalveTix.Compliance.Database.Impl
            int id = (int)parameters[0].Value;
             if (p_Resync)
             {
-                ResyncObject(unshadowed);
+                ResyncObject(propertyValue);
             }
             p_Object["BeaconPolicyPropertyID"] = id;
                     return id;
@@ -128,19 +128,19 @@ namespace GalveTix.Compliance.Database.Impl
  
         protected override int UpdateObject(DatabaseObject p_Object, bool p_Resync)
         {
-            BeaconPolicyPropertyValue unshadowed = (BeaconPolicyPropertyValue) p_Object;
+            BeaconPolicyPropertyValue propertyValue = (BeaconPolicyPropertyValue) p_Object;
             DatabaseParameter[] parameters = new DatabaseParameter[4] {
                 DatabaseLayer.CreateParameter("@RETURN_VALUE",DbType.Int32,ParameterDirection.ReturnValue),
-                DatabaseLayer.CreateParameter("@BeaconPolicyPropertyID", unshadowed.BeaconPolicyPropertyID, DbType.Int32, ParameterDirection.Input),
-                DatabaseLayer.CreateParameter("@KeyName", unshadowed.KeyName, DbType.String , ParameterDirection.Input),
-                DatabaseLayer.CreateParameter("@Value", unshadowed.Value, DbType.String , ParameterDirection.Input)
+                DatabaseLayer.CreateParameter("@BeaconPolicyPropertyID", propertyValue.BeaconPolicyPropertyID, DbType.Int32, ParameterDirection.Input),
+                DatabaseLayer.CreateParameter("@KeyName", propertyValue.KeyName, DbType.String , ParameterDirection.Input),
+                DatabaseLayer.CreateParameter("@Value", propertyValue.Value, DbType.String , ParameterDirection.Input)
             };
              
             DatabaseLayer.Execute("BeaconPolicyPropertyValueUpdateByBeaconPolicyPropertyID", parameters);
 
             if (p_Resync)
             {
-                ResyncObject(unshadowed);
+                ResyncObject(propertyValue);
             }
                 return (int)parameters[0].Value;
         }
@@ -163,8 +163,8 @@ namespace GalveTix.Compliance.Database.Impl
  
         protected override void DeleteObject(DatabaseObject p_Object)
         {
-            BeaconPolicyPropertyValue unshadowed = (BeaconPolicyPropertyValue) p_Object;
-            DatabaseLayer.Execute("BeaconPolicyPropertyValueRemoveByKeyName", DatabaseLayer.CreateParameter("@KeyName", unshadowed.KeyName, DbType.String, ParameterDirection.Input));
+            BeaconPolicyPropertyValue propertyValue = (BeaconPolicyPropertyValue) p_Object;
+            DatabaseLayer.Execute("BeaconPolicyPropertyValueRemoveByKeyName", DatabaseLayer.CreateParameter("@KeyName", propertyValue.KeyName, DbType.String, ParameterDirection.Input));
         }
         
         #endregion

@@ -127,12 +127,12 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			// The flag is sent as 1 or 0, so the procedure receives an integer rather than a
 			// boolean.
-			DatabaseObjectCollection did = DatabaseLayer.GetResults("dbo.GetLogFileByTaskExecutionStep", DatabaseLayer.CreateParameter("@isTask", (isTask ? 1 : 0)), DatabaseLayer.CreateParameter("@stepID", stepID));
-			if (null != did && did.Count > 0)
+			DatabaseObjectCollection logFiles = DatabaseLayer.GetResults("dbo.GetLogFileByTaskExecutionStep", DatabaseLayer.CreateParameter("@isTask", (isTask ? 1 : 0)), DatabaseLayer.CreateParameter("@stepID", stepID));
+			if (null != logFiles && logFiles.Count > 0)
 			{
 				// Only the first row's content is returned. The cast assumes FileContent holds
 				// binary data and throws if the column is DBNull.
-				return (byte[])(did[0]["FileContent"]);
+				return (byte[])(logFiles[0]["FileContent"]);
 			}
 			return null;
 		}

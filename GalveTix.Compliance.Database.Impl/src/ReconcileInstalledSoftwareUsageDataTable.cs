@@ -261,32 +261,32 @@ namespace GalveTix.Compliance.Database.Impl {
 
         ///<summary>Add to the Database Layer</summary>
         protected override int AddObject(DatabaseObject p_Object, bool p_Resync) {
-            ReconcileInstalledSoftwareUsageData timp_Object = (ReconcileInstalledSoftwareUsageData)p_Object;
+            ReconcileInstalledSoftwareUsageData typedObject = (ReconcileInstalledSoftwareUsageData)p_Object;
 
             DatabaseParameter [] parameters = {
                     DatabaseLayer.CreateParameter("@RETURN_VALUE", System.Data.DbType.Int32, ParameterDirection.ReturnValue), 
-                    DatabaseLayer.CreateParameter("@ComplianceUserID", timp_Object.IsComplianceUserIDNull ? null : (object)timp_Object.ComplianceUserID, System.Data.DbType.Int32, ParameterDirection.Input), 
-                    DatabaseLayer.CreateParameter("@SoftwareLicenseID", timp_Object.IsSoftwareLicenseIDNull ? null : (object)timp_Object.SoftwareLicenseID, System.Data.DbType.Int32, ParameterDirection.Input), 
-                    DatabaseLayer.CreateParameter("@SoftwareLicenseAllocationID", timp_Object.IsSoftwareLicenseAllocationIDNull ? null : (object)timp_Object.SoftwareLicenseAllocationID, System.Data.DbType.Int32, ParameterDirection.Input), 
-                    DatabaseLayer.CreateParameter("@IsLicensed", timp_Object.IsLicensed, System.Data.DbType.Boolean, ParameterDirection.Input), 
-                    DatabaseLayer.CreateParameter("@UsageSessions", timp_Object.UsageSessions, System.Data.DbType.Int32, ParameterDirection.Input), 
-                    DatabaseLayer.CreateParameter("@UsageActiveTime", timp_Object.UsageActiveTime, System.Data.DbType.Int32, ParameterDirection.Input), 
+                    DatabaseLayer.CreateParameter("@ComplianceUserID", typedObject.IsComplianceUserIDNull ? null : (object)typedObject.ComplianceUserID, System.Data.DbType.Int32, ParameterDirection.Input), 
+                    DatabaseLayer.CreateParameter("@SoftwareLicenseID", typedObject.IsSoftwareLicenseIDNull ? null : (object)typedObject.SoftwareLicenseID, System.Data.DbType.Int32, ParameterDirection.Input), 
+                    DatabaseLayer.CreateParameter("@SoftwareLicenseAllocationID", typedObject.IsSoftwareLicenseAllocationIDNull ? null : (object)typedObject.SoftwareLicenseAllocationID, System.Data.DbType.Int32, ParameterDirection.Input), 
+                    DatabaseLayer.CreateParameter("@IsLicensed", typedObject.IsLicensed, System.Data.DbType.Boolean, ParameterDirection.Input), 
+                    DatabaseLayer.CreateParameter("@UsageSessions", typedObject.UsageSessions, System.Data.DbType.Int32, ParameterDirection.Input), 
+                    DatabaseLayer.CreateParameter("@UsageActiveTime", typedObject.UsageActiveTime, System.Data.DbType.Int32, ParameterDirection.Input), 
                     // These are extra parameters that are for older versions
-                    DatabaseLayer.CreateParameter("@ComplianceComputerID", timp_Object.ComplianceComputerID, System.Data.DbType.Int32, ParameterDirection.Input), 
-                    DatabaseLayer.CreateParameter("@SoftwareTitleID", timp_Object.SoftwareTitleID, System.Data.DbType.Int32, ParameterDirection.Input), 
-                    DatabaseLayer.CreateParameter("@LastUsedDate", timp_Object.IsLastUsedDateNull ? null : (object)timp_Object.LastUsedDate, System.Data.DbType.DateTime, ParameterDirection.Input), 
-                    DatabaseLayer.CreateParameter("@AccessModeID", timp_Object.AccessModeID, System.Data.DbType.Int32, ParameterDirection.Input)};
+                    DatabaseLayer.CreateParameter("@ComplianceComputerID", typedObject.ComplianceComputerID, System.Data.DbType.Int32, ParameterDirection.Input), 
+                    DatabaseLayer.CreateParameter("@SoftwareTitleID", typedObject.SoftwareTitleID, System.Data.DbType.Int32, ParameterDirection.Input), 
+                    DatabaseLayer.CreateParameter("@LastUsedDate", typedObject.IsLastUsedDateNull ? null : (object)typedObject.LastUsedDate, System.Data.DbType.DateTime, ParameterDirection.Input), 
+                    DatabaseLayer.CreateParameter("@AccessModeID", typedObject.AccessModeID, System.Data.DbType.Int32, ParameterDirection.Input)};
 
             DatabaseLayer.Execute("ReconcileInstalledSoftwareUsageDataPutByComplianceComputerIDSoftwareTitleIDComplianceUserIDAccessModeID", parameters);
-            int timp_Result = 0;
+            int result = 0;
 
             // Resyncing after successful update isn't really needed, but I also have to resync
             // the other version too:)
             if (p_Resync) {
-                ResyncObject(timp_Object);
+                ResyncObject(typedObject);
             }
 
-            return timp_Result;
+            return result;
         }
         
         ///<summary>Add a collection of new objects to the Database Layer</summary>
@@ -304,33 +304,33 @@ namespace GalveTix.Compliance.Database.Impl {
         
         ///<summary>Update the Database Layer</summary>
         protected override int UpdateObject(DatabaseObject p_Object, bool p_Resync) {
-            ReconcileInstalledSoftwareUsageData timp_Object = (ReconcileInstalledSoftwareUsageData)p_Object;
+            ReconcileInstalledSoftwareUsageData typedObject = (ReconcileInstalledSoftwareUsageData)p_Object;
 
             DatabaseParameter [] parameters = {
                     DatabaseLayer.CreateParameter("@RETURN_VALUE", System.Data.DbType.Int32, ParameterDirection.ReturnValue), 
                     // These are the key columns
-                    DatabaseLayer.CreateParameter("@ComplianceComputerID", timp_Object.ComplianceComputerID, System.Data.DbType.Int32, ParameterDirection.Input), 
-                    DatabaseLayer.CreateParameter("@SoftwareTitleID", timp_Object.SoftwareTitleID, System.Data.DbType.Int32, ParameterDirection.Input), 
-                    DatabaseLayer.CreateParameter("@ComplianceUserID", timp_Object.IsComplianceUserIDNull ? null : (object)timp_Object.ComplianceUserID, System.Data.DbType.Int32, ParameterDirection.Input), 
-                    DatabaseLayer.CreateParameter("@AccessModeID", timp_Object.AccessModeID, System.Data.DbType.Int32, ParameterDirection.Input), 
+                    DatabaseLayer.CreateParameter("@ComplianceComputerID", typedObject.ComplianceComputerID, System.Data.DbType.Int32, ParameterDirection.Input), 
+                    DatabaseLayer.CreateParameter("@SoftwareTitleID", typedObject.SoftwareTitleID, System.Data.DbType.Int32, ParameterDirection.Input), 
+                    DatabaseLayer.CreateParameter("@ComplianceUserID", typedObject.IsComplianceUserIDNull ? null : (object)typedObject.ComplianceUserID, System.Data.DbType.Int32, ParameterDirection.Input), 
+                    DatabaseLayer.CreateParameter("@AccessModeID", typedObject.AccessModeID, System.Data.DbType.Int32, ParameterDirection.Input), 
                     // These are the non-key columns
-                    DatabaseLayer.CreateParameter("@SoftwareLicenseID", timp_Object.IsSoftwareLicenseIDNull ? null : (object)timp_Object.SoftwareLicenseID, System.Data.DbType.Int32, ParameterDirection.Input), 
-                    DatabaseLayer.CreateParameter("@SoftwareLicenseAllocationID", timp_Object.IsSoftwareLicenseAllocationIDNull ? null : (object)timp_Object.SoftwareLicenseAllocationID, System.Data.DbType.Int32, ParameterDirection.Input), 
-                    DatabaseLayer.CreateParameter("@IsLicensed", timp_Object.IsLicensed, System.Data.DbType.Boolean, ParameterDirection.Input), 
-                    DatabaseLayer.CreateParameter("@UsageSessions", timp_Object.UsageSessions, System.Data.DbType.Int32, ParameterDirection.Input), 
-                    DatabaseLayer.CreateParameter("@UsageActiveTime", timp_Object.UsageActiveTime, System.Data.DbType.Int32, ParameterDirection.Input), 
-                    DatabaseLayer.CreateParameter("@LastUsedDate", timp_Object.IsLastUsedDateNull ? null : (object)timp_Object.LastUsedDate, System.Data.DbType.DateTime, ParameterDirection.Input)};
+                    DatabaseLayer.CreateParameter("@SoftwareLicenseID", typedObject.IsSoftwareLicenseIDNull ? null : (object)typedObject.SoftwareLicenseID, System.Data.DbType.Int32, ParameterDirection.Input), 
+                    DatabaseLayer.CreateParameter("@SoftwareLicenseAllocationID", typedObject.IsSoftwareLicenseAllocationIDNull ? null : (object)typedObject.SoftwareLicenseAllocationID, System.Data.DbType.Int32, ParameterDirection.Input), 
+                    DatabaseLayer.CreateParameter("@IsLicensed", typedObject.IsLicensed, System.Data.DbType.Boolean, ParameterDirection.Input), 
+                    DatabaseLayer.CreateParameter("@UsageSessions", typedObject.UsageSessions, System.Data.DbType.Int32, ParameterDirection.Input), 
+                    DatabaseLayer.CreateParameter("@UsageActiveTime", typedObject.UsageActiveTime, System.Data.DbType.Int32, ParameterDirection.Input), 
+                    DatabaseLayer.CreateParameter("@LastUsedDate", typedObject.IsLastUsedDateNull ? null : (object)typedObject.LastUsedDate, System.Data.DbType.DateTime, ParameterDirection.Input)};
 
             DatabaseLayer.Execute("ReconcileInstalledSoftwareUsageDataUpdateByComplianceComputerIDSoftwareTitleIDComplianceUserIDAccessModeID", parameters);
-            int timp_Result = 0;
+            int result = 0;
 
             // Resyncing after successful update isn't really needed, but I also have to resync
             // the other version too:)
             if (p_Resync) {
-                ResyncObject(timp_Object);
+                ResyncObject(typedObject);
             }
 
-            return timp_Result;
+            return result;
         }
         
         ///<summary>Update a collection in the Database Layer</summary>
@@ -348,13 +348,13 @@ namespace GalveTix.Compliance.Database.Impl {
         
         ///<summary>Delete from the Database Layer</summary>
         protected override void DeleteObject(DatabaseObject p_Object) {
-            ReconcileInstalledSoftwareUsageData timp_Object = (ReconcileInstalledSoftwareUsageData)p_Object;
+            ReconcileInstalledSoftwareUsageData typedObject = (ReconcileInstalledSoftwareUsageData)p_Object;
 
             DatabaseParameter [] parameters = {
-                    DatabaseLayer.CreateParameter("@ComplianceComputerID", timp_Object.ComplianceComputerID, System.Data.DbType.Int32, ParameterDirection.Input), 
-                    DatabaseLayer.CreateParameter("@SoftwareTitleID", timp_Object.SoftwareTitleID, System.Data.DbType.Int32, ParameterDirection.Input), 
-                    DatabaseLayer.CreateParameter("@ComplianceUserID", timp_Object.IsComplianceUserIDNull ? null : (object)timp_Object.ComplianceUserID, System.Data.DbType.Int32, ParameterDirection.Input), 
-                    DatabaseLayer.CreateParameter("@AccessModeID", timp_Object.AccessModeID, System.Data.DbType.Int32, ParameterDirection.Input)};
+                    DatabaseLayer.CreateParameter("@ComplianceComputerID", typedObject.ComplianceComputerID, System.Data.DbType.Int32, ParameterDirection.Input), 
+                    DatabaseLayer.CreateParameter("@SoftwareTitleID", typedObject.SoftwareTitleID, System.Data.DbType.Int32, ParameterDirection.Input), 
+                    DatabaseLayer.CreateParameter("@ComplianceUserID", typedObject.IsComplianceUserIDNull ? null : (object)typedObject.ComplianceUserID, System.Data.DbType.Int32, ParameterDirection.Input), 
+                    DatabaseLayer.CreateParameter("@AccessModeID", typedObject.AccessModeID, System.Data.DbType.Int32, ParameterDirection.Input)};
 
             DatabaseLayer.Execute("ReconcileInstalledSoftwareUsageDataRemoveByComplianceComputerIDSoftwareTitleIDComplianceUserIDAccessModeID", parameters);
         }

@@ -275,8 +275,8 @@ namespace GalveTix.Compliance.Database.Impl
 			SoftwareLicenseCreationCollection oldobjects = 
 				this.DatabaseLayer.SoftwareLicenseCreation.GetAllBySoftwareLicenseIDSoftwareSkuID(p_SoftwareLicenseID, p_SoftwareSkuID);
 			this.ReplaceSubset(oldobjects, p_Objects);
-			foreach(SoftwareLicenseCreation worker in this.GetAllBySoftwareLicenseIDSoftwareSkuID(p_SoftwareLicenseID, p_SoftwareSkuID)){
-				worker.CopyTo(p_Objects.Lookup(worker.SoftwareLicenseID, worker.SoftwareSkuID, worker.SoftwareLicenseDefinitionID));
+			foreach(SoftwareLicenseCreation existing in this.GetAllBySoftwareLicenseIDSoftwareSkuID(p_SoftwareLicenseID, p_SoftwareSkuID)){
+				existing.CopyTo(p_Objects.Lookup(existing.SoftwareLicenseID, existing.SoftwareSkuID, existing.SoftwareLicenseDefinitionID));
 			}
 			this.DatabaseLayer.CommitTransaction();
 			if (!this.DatabaseLayer.IsTransaction){
@@ -328,8 +328,8 @@ namespace GalveTix.Compliance.Database.Impl
 			SoftwareLicenseCreationCollection oldobjects = 
 				this.DatabaseLayer.SoftwareLicenseCreation.GetAllBySoftwareLicenseID(p_SoftwareLicenseID);
 			this.ReplaceSubset(oldobjects, p_Objects);
-			foreach(SoftwareLicenseCreation worker in this.GetAllBySoftwareLicenseID(p_SoftwareLicenseID)){
-				worker.CopyTo(p_Objects.Lookup(worker.SoftwareLicenseID, worker.SoftwareSkuID, worker.SoftwareLicenseDefinitionID));
+			foreach(SoftwareLicenseCreation existing in this.GetAllBySoftwareLicenseID(p_SoftwareLicenseID)){
+				existing.CopyTo(p_Objects.Lookup(existing.SoftwareLicenseID, existing.SoftwareSkuID, existing.SoftwareLicenseDefinitionID));
 			}
 			this.DatabaseLayer.CommitTransaction();
 			if (!this.DatabaseLayer.IsTransaction){

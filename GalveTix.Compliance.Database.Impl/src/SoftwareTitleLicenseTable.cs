@@ -372,8 +372,8 @@ namespace GalveTix.Compliance.Database.Impl
 
 										"SoftwareTitleLicenseSchema")["SQL"].ToString());
 
-			IDataReader t_Parser = p_Objects.GetDataReader("SoftwareTitleID", "SoftwareLicenseID", "CompliancePriority", "LicenseKeyValue", "SoftwareTitleLicenseReasonID", "CreationUser", "CreationDate");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitleLicense", 100000, t_Parser);
+			IDataReader t_Reader = p_Objects.GetDataReader("SoftwareTitleID", "SoftwareLicenseID", "CompliancePriority", "LicenseKeyValue", "SoftwareTitleLicenseReasonID", "CreationUser", "CreationDate");
+			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitleLicense", 100000, t_Reader);
 		}
 		#endregion
 	}

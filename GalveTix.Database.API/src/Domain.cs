@@ -986,11 +986,11 @@ namespace GalveTix.Database.API
       public virtual int CompareTo(object p_Object)
       {
          int result = 0;
-         Domain alien = p_Object as Domain;
+         Domain other = p_Object as Domain;
 
-         if (alien != null)
+         if (other != null)
          {
-            if (result == 0) result = this.OrganizationID.CompareTo(alien.OrganizationID);
+            if (result == 0) result = this.OrganizationID.CompareTo(other.OrganizationID);
          }
          return result;
       }

@@ -63,8 +63,8 @@ namespace GalveTix.Database.API
         /// </summary>
         public override void AddRange(System.Collections.ICollection p_Objects)
         {
-            foreach (Media var in p_Objects) {
-                base.Add(var);
+            foreach (Media media in p_Objects) {
+                base.Add(media);
             }
         }
         
@@ -84,8 +84,8 @@ namespace GalveTix.Database.API
         /// </summary>
         public override void InsertRange(int p_Index, System.Collections.ICollection p_Objects)
         {
-            foreach (Media var in p_Objects) {
-                base.Insert(p_Index++, var);
+            foreach (Media media in p_Objects) {
+                base.Insert(p_Index++, media);
             }
         }
         

@@ -63,8 +63,8 @@ namespace GalveTix.Database.API
         /// </summary>
         public override void AddRange(System.Collections.ICollection p_Objects)
         {
-            foreach (MediaType var in p_Objects) {
-                base.Add(var);
+            foreach (MediaType mediaType in p_Objects) {
+                base.Add(mediaType);
             }
         }
         
@@ -84,8 +84,8 @@ namespace GalveTix.Database.API
         /// </summary>
         public override void InsertRange(int p_Index, System.Collections.ICollection p_Objects)
         {
-            foreach (MediaType var in p_Objects) {
-                base.Insert(p_Index++, var);
+            foreach (MediaType mediaType in p_Objects) {
+                base.Insert(p_Index++, mediaType);
             }
         }
         

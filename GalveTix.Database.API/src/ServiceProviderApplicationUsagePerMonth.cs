@@ -228,16 +228,16 @@ namespace GalveTix.Database.API {
         }
         public virtual int CompareTo(object p_Object) {
             int t_Return = 0;
-            ServiceProviderApplicationUsagePerMonth p_CSharpSemantik_Argument1 = (p_Object as ServiceProviderApplicationUsagePerMonth);
-            if ((p_CSharpSemantik_Argument1 != null)) {
+            ServiceProviderApplicationUsagePerMonth t_Other = (p_Object as ServiceProviderApplicationUsagePerMonth);
+            if ((t_Other != null)) {
                 if ((t_Return == 0)) {
-                    t_Return = this.ServiceProviderID.CompareTo(p_CSharpSemantik_Argument1.ServiceProviderID);
+                    t_Return = this.ServiceProviderID.CompareTo(t_Other.ServiceProviderID);
                 }
                 if ((t_Return == 0)) {
-                    t_Return = this.ServiceProviderApplicationUsageTypeID.CompareTo(p_CSharpSemantik_Argument1.ServiceProviderApplicationUsageTypeID);
+                    t_Return = this.ServiceProviderApplicationUsageTypeID.CompareTo(t_Other.ServiceProviderApplicationUsageTypeID);
                 }
                 if ((t_Return == 0)) {
-                    t_Return = this.YearMonth.CompareTo(p_CSharpSemantik_Argument1.YearMonth);
+                    t_Return = this.YearMonth.CompareTo(t_Other.YearMonth);
                 }
             }
             return t_Return;

@@ -166,10 +166,10 @@ namespace GalveTix.Database.API {
         }
         public virtual int CompareTo(object p_Object) {
             int t_Return = 0;
-            ServiceProviderApplicationUsageType p_CSharpSemantik_Argument = (p_Object as ServiceProviderApplicationUsageType);
-            if ((p_CSharpSemantik_Argument != null)) {
+            ServiceProviderApplicationUsageType t_Other = (p_Object as ServiceProviderApplicationUsageType);
+            if ((t_Other != null)) {
                 if ((t_Return == 0)) {
-                    t_Return = string.Compare(this.Type, p_CSharpSemantik_Argument.Type, true);
+                    t_Return = string.Compare(this.Type, t_Other.Type, true);
                 }
             }
             return t_Return;

@@ -65,9 +65,9 @@ namespace GalveTix.Database.API
 		/// <param name="p_Objects">Subnet items to add.</param>
 		public override void AddRange(ICollection p_Objects)
 		{
-			foreach (Subnet stone in p_Objects)
+			foreach (Subnet subnet in p_Objects)
 			{
-				base.Add(stone);
+				base.Add(subnet);
 			}
 		}
 
@@ -88,9 +88,9 @@ namespace GalveTix.Database.API
 		/// <param name="p_Objects">Subnet items to insert.</param>
 		public override void InsertRange(int p_Index, ICollection p_Objects)
 		{
-			foreach (Subnet stone in p_Objects)
+			foreach (Subnet subnet in p_Objects)
 			{
-				this.Insert(p_Index++, stone);
+				this.Insert(p_Index++, subnet);
 			}
 		}
 
@@ -189,8 +189,8 @@ namespace GalveTix.Database.API
 
 		protected override string CreatePrimaryKey(DatabaseObject p_Object)
 		{
-			Subnet stone = (Subnet) p_Object;
-			return CreateCSLookupKey(stone["IPSubnet"], stone["IPSubnetMask"], stone["NetworkLocationID"]);
+			Subnet subnet = (Subnet) p_Object;
+			return CreateCSLookupKey(subnet["IPSubnet"], subnet["IPSubnetMask"], subnet["NetworkLocationID"]);
 		}
 
 		/// <summary>
@@ -251,8 +251,8 @@ namespace GalveTix.Database.API
 
 		protected override int CreateIDKey(DatabaseObject p_Object)
 		{
-			Subnet stone = (Subnet) p_Object;
-			return stone.SubnetID;
+			Subnet subnet = (Subnet) p_Object;
+			return subnet.SubnetID;
 		}
 
 		#region IEnumerable<Subnet> Members

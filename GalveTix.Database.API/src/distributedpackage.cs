@@ -791,25 +791,25 @@ namespace GalveTix.Database.API
         {
             if (p_Object == null) return false;
 
-            DistributedPackage var = p_Object as DistributedPackage;
-            return ((var != null) &&
-                (ModifyState == var.ModifyState) &&
-                (ServerUID == var.ServerUID) &&
-                ((!this.IsRequestedVersionIDNull && !var.IsRequestedVersionIDNull) ? (RequestedVersionID == var.RequestedVersionID) : (this.IsRequestedVersionIDNull == var.IsRequestedVersionIDNull)) &&
+            DistributedPackage other = p_Object as DistributedPackage;
+            return ((other != null) &&
+                (ModifyState == other.ModifyState) &&
+                (ServerUID == other.ServerUID) &&
+                ((!this.IsRequestedVersionIDNull && !other.IsRequestedVersionIDNull) ? (RequestedVersionID == other.RequestedVersionID) : (this.IsRequestedVersionIDNull == other.IsRequestedVersionIDNull)) &&
                 (true));
         }
 
         /// <summary>Performs primary-key comparison.</summary>
         public virtual int CompareTo(Object p_Object)
         {
-            int var = 0;
+            int result = 0;
 
             DistributedPackage tmp = p_Object as DistributedPackage;
             if (tmp != null) {
-                if (var == 0) var = this.ServerUID.CompareTo(tmp.ServerUID);
-                if (var == 0) var = this.RequestedVersionID.CompareTo(tmp.RequestedVersionID);
+                if (result == 0) result = this.ServerUID.CompareTo(tmp.ServerUID);
+                if (result == 0) result = this.RequestedVersionID.CompareTo(tmp.RequestedVersionID);
             }
-            return var;
+            return result;
         }
 
         public override int GetHashCode()

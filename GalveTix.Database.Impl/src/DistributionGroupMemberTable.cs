@@ -312,11 +312,11 @@ BuildTempTable(p_Objects);
 #line 1121 "DistributionGroupMemberTable.partial.cs"
 // The create statement for the temp table comes from the DistributionGroupMemberSchema procedure,
 // as the "SQL" column of its result.
-System.Object lnq0000outresult;
-lnq0000outresult = DatabaseLayer.GetResult("DistributionGroupMemberSchema");
+System.Object schemaResult;
+schemaResult = DatabaseLayer.GetResult("DistributionGroupMemberSchema");
 // If the schema call returns null, the ternary gives null and ToString throws a
 // NullReferenceException, so no bulk copy runs without the table.
-DatabaseLayer.ExecuteFromSQL(((System.Object)(((GalveTix.Database.API.DatabaseObject)lnq0000outresult)!=null? ((GalveTix.Database.API.DatabaseObject)lnq0000outresult)["SQL"]:null)).ToString());
+DatabaseLayer.ExecuteFromSQL(((System.Object)(((GalveTix.Database.API.DatabaseObject)schemaResult)!=null? ((GalveTix.Database.API.DatabaseObject)schemaResult)["SQL"]:null)).ToString());
 #line default
 		System.Data.IDataReader reader;
 #line 1123 "DistributionGroupMemberTable.partial.cs"

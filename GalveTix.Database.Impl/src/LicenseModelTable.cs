@@ -388,11 +388,11 @@ GalveTix.Database.API.LicenseModel obj = (GalveTix.Database.API.LicenseModel)p_O
 	protected override void BuildTempTable(DatabaseObjectCollection p_Objects)
 	{
 #line 1538 "LicenseModelTable.partial.cs"
-System.Object lnq0000outresult;
-lnq0000outresult = DatabaseLayer.GetResult("LicenseModelSchema");
+System.Object schemaResult;
+schemaResult = DatabaseLayer.GetResult("LicenseModelSchema");
 // The temp table is created from the SQL returned by the schema procedure; if the result is null,
 // ToString throws before any bulk copy.
-DatabaseLayer.ExecuteFromSQL(((System.Object)(((GalveTix.Database.API.DatabaseObject)lnq0000outresult)!=null? ((GalveTix.Database.API.DatabaseObject)lnq0000outresult)["SQL"]:null)).ToString());
+DatabaseLayer.ExecuteFromSQL(((System.Object)(((GalveTix.Database.API.DatabaseObject)schemaResult)!=null? ((GalveTix.Database.API.DatabaseObject)schemaResult)["SQL"]:null)).ToString());
 #line default
 		System.Data.IDataReader reader;
 #line 1540 "LicenseModelTable.partial.cs"

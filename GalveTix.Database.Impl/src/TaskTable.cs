@@ -163,21 +163,21 @@ namespace GalveTix.Database.Impl
 
         protected override int AddObject( GalveTix.Database.API.DatabaseObject p_Object, bool p_Resync)
         {
-            Task IntegratedObject = (Task) p_Object;
+            Task task = (Task) p_Object;
 
             DatabaseParameter[] pr_Params = new DatabaseParameter[ ] {
                 DatabaseLayer.CreateParameter("@RETURN_VALUE", DbType.Int32, ParameterDirection.ReturnValue),
-                DatabaseLayer.CreateParameter("@TaskUID", IntegratedObject.IsTaskUIDNull ? null : (object) IntegratedObject.TaskUID, DbType.Binary, ParameterDirection.Input),
-                DatabaseLayer.CreateParameter("@TaskTypeID", IntegratedObject.TaskTypeID, DbType.Int32, ParameterDirection.Input),
-                DatabaseLayer.CreateParameter("@TaskName", IntegratedObject.TaskName, DbType.String, ParameterDirection.Input),
-                DatabaseLayer.CreateParameter("@PackagePathID", IntegratedObject.IsPackagePathIDNull ? null : (object) IntegratedObject.PackagePathID, DbType.Int32, ParameterDirection.Input),
-                DatabaseLayer.CreateParameter("@TaskScheduleID", IntegratedObject.TaskScheduleID, DbType.Int32, ParameterDirection.Input),
-                DatabaseLayer.CreateParameter("@MinimumVersion", IntegratedObject.IsMinimumVersionNull ? null  : IntegratedObject.MinimumVersion, DbType.String, ParameterDirection.Input) };
+                DatabaseLayer.CreateParameter("@TaskUID", task.IsTaskUIDNull ? null : (object) task.TaskUID, DbType.Binary, ParameterDirection.Input),
+                DatabaseLayer.CreateParameter("@TaskTypeID", task.TaskTypeID, DbType.Int32, ParameterDirection.Input),
+                DatabaseLayer.CreateParameter("@TaskName", task.TaskName, DbType.String, ParameterDirection.Input),
+                DatabaseLayer.CreateParameter("@PackagePathID", task.IsPackagePathIDNull ? null : (object) task.PackagePathID, DbType.Int32, ParameterDirection.Input),
+                DatabaseLayer.CreateParameter("@TaskScheduleID", task.TaskScheduleID, DbType.Int32, ParameterDirection.Input),
+                DatabaseLayer.CreateParameter("@MinimumVersion", task.IsMinimumVersionNull ? null  : task.MinimumVersion, DbType.String, ParameterDirection.Input) };
 
             DatabaseLayer.Execute("TaskPutByName" , pr_Params);
 
 			if ( p_Resync )
-				ResyncObject( IntegratedObject );
+				ResyncObject( task );
 			
             p_Object[ "TaskID" ] = (int) pr_Params[ 0 ].Value;
 
@@ -198,23 +198,23 @@ namespace GalveTix.Database.Impl
 
         protected override int UpdateObject( GalveTix.Database.API.DatabaseObject p_Object, bool p_Resync )
         {
-            Task IntegratedObject = (Task) p_Object;
+            Task task = (Task) p_Object;
 
             DatabaseParameter[] pr_Params = new DatabaseParameter[ ] {
                 DatabaseLayer.CreateParameter("@RETURN_VALUE", DbType.Int32, ParameterDirection.ReturnValue),
-                DatabaseLayer.CreateParameter("@TaskID", IntegratedObject.TaskID, DbType.Int32, ParameterDirection.Input),
-                DatabaseLayer.CreateParameter("@TaskUID", IntegratedObject.IsTaskUIDNull ? null : (object) IntegratedObject.TaskUID, DbType.Binary, ParameterDirection.Input),
-                DatabaseLayer.CreateParameter("@TaskTypeID", IntegratedObject.TaskTypeID, DbType.Int32, ParameterDirection.Input),
-                DatabaseLayer.CreateParameter("@TaskName", IntegratedObject.TaskName, DbType.String, ParameterDirection.Input),
-                DatabaseLayer.CreateParameter("@PackagePathID", IntegratedObject.IsPackagePathIDNull ? null : (object) IntegratedObject.PackagePathID, DbType.Int32, ParameterDirection.Input),
-                DatabaseLayer.CreateParameter("@TaskScheduleID", IntegratedObject.TaskScheduleID, DbType.Int32, ParameterDirection.Input),
-                DatabaseLayer.CreateParameter("@MinimumVersion", IntegratedObject.IsMinimumVersionNull ? null  : IntegratedObject.MinimumVersion, DbType.String, ParameterDirection.Input) };
+                DatabaseLayer.CreateParameter("@TaskID", task.TaskID, DbType.Int32, ParameterDirection.Input),
+                DatabaseLayer.CreateParameter("@TaskUID", task.IsTaskUIDNull ? null : (object) task.TaskUID, DbType.Binary, ParameterDirection.Input),
+                DatabaseLayer.CreateParameter("@TaskTypeID", task.TaskTypeID, DbType.Int32, ParameterDirection.Input),
+                DatabaseLayer.CreateParameter("@TaskName", task.TaskName, DbType.String, ParameterDirection.Input),
+                DatabaseLayer.CreateParameter("@PackagePathID", task.IsPackagePathIDNull ? null : (object) task.PackagePathID, DbType.Int32, ParameterDirection.Input),
+                DatabaseLayer.CreateParameter("@TaskScheduleID", task.TaskScheduleID, DbType.Int32, ParameterDirection.Input),
+                DatabaseLayer.CreateParameter("@MinimumVersion", task.IsMinimumVersionNull ? null  : task.MinimumVersion, DbType.String, ParameterDirection.Input) };
 
             DatabaseLayer.Execute( "TaskUpdateByID" , pr_Params);
 
             if (p_Resync)
             {
-                ResyncObject(IntegratedObject);
+                ResyncObject(task);
             }
 
             return (int) pr_Params[ 0 ].Value;
@@ -236,11 +236,11 @@ namespace GalveTix.Database.Impl
 
         protected override void DeleteObject(GalveTix.Database.API.DatabaseObject p_Object)
         {
-            Task IntegratedObject = (Task) p_Object;
+            Task task = (Task) p_Object;
 
             DatabaseLayer.Execute(
                  "TaskRemoveByName"
-                ,DatabaseLayer.CreateParameter("@TaskName", IntegratedObject.TaskName, DbType.String, ParameterDirection.Input)
+                ,DatabaseLayer.CreateParameter("@TaskName", task.TaskName, DbType.String, ParameterDirection.Input)
                 );
         }
 
