@@ -344,8 +344,8 @@ namespace GalveTix.Compliance.Database.API
             {
                 // Both tracing methods swallow every exception, so a tracing failure never affects
                 // the query result.
-                bool b1 = HttpContext.Current != null && HttpContext.Current.Trace.IsEnabled && p_Statements.Length > 0;
-                if (b1)
+                bool aspNetTraceOn = HttpContext.Current != null && HttpContext.Current.Trace.IsEnabled && p_Statements.Length > 0;
+                if (aspNetTraceOn)
                 {
                     HttpContext.Current.Trace.Write(new String('-', 80));
                 }
@@ -363,11 +363,11 @@ namespace GalveTix.Compliance.Database.API
 
                 // Text is built only when a diagnostics listener exists or ASP.NET tracing is on
                 // for the current request.
-                bool b0 = System.Diagnostics.Trace.Listeners.Count > 0;
-                bool b1 = HttpContext.Current != null && HttpContext.Current.Trace.IsEnabled && p_Statements.Length > 0;
+                bool hasTraceListeners = System.Diagnostics.Trace.Listeners.Count > 0;
+                bool aspNetTraceOn = HttpContext.Current != null && HttpContext.Current.Trace.IsEnabled && p_Statements.Length > 0;
 
                 string message = null;
-                if (b0 || b1)
+                if (hasTraceListeners || aspNetTraceOn)
                 {
                     List<string> messages = new List<string>();
                     for (int stmtIdx = 0; stmtIdx < p_Statements.Length; stmtIdx++)
@@ -434,12 +434,12 @@ namespace GalveTix.Compliance.Database.API
                     message = string.Join("\r\n\r\n", messages.ToArray());
                 }
 
-                if (b0)
+                if (hasTraceListeners)
                 {
                     System.Diagnostics.Trace.WriteLine(message + "\r\n");
                 }
 
-                if (b1)
+                if (aspNetTraceOn)
                 {
                     HttpContext.Current.Trace.Warn("XpoDataSource", message);
                 }

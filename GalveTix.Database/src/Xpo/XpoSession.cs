@@ -150,11 +150,11 @@ namespace GalveTix.Database.Xpo
 				}
 				else
 				{
-					bool m_OpenDB = (Connection.State == ConnectionState.Closed);
-					IDbCommand m_Cmd = DataLayer.CreateCommand();
-					if (m_OpenDB && Connection.State != ConnectionState.Closed)
+					bool wasClosed = (Connection.State == ConnectionState.Closed);
+					IDbCommand command = DataLayer.CreateCommand();
+					if (wasClosed && Connection.State != ConnectionState.Closed)
 						Connection.Close();
-					result = m_Cmd.Transaction;
+					result = command.Transaction;
 				}
 
 				return result;
