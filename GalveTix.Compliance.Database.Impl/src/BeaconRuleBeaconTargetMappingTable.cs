@@ -219,8 +219,7 @@ namespace GalveTix.Compliance.Database.Impl
 
 		public override DatabaseObject CreateObject()
 		{
-			var newObject = new BeaconRuleBeaconTargetMapping() { };
-			return newObject;
+			return new BeaconRuleBeaconTargetMapping() { };
 		}
 
 		public override DatabaseObjectCollection CreateObjectCollection()

@@ -108,8 +108,7 @@ namespace GalveTix.Compliance.Database.Impl
         /// </summary>
         public override XpoSession CreateXpoSession()
         {
-            var dataLayer = new ComplianceXpoSession(CreateXpoProvider(null));
-            return dataLayer;
+            return new ComplianceXpoSession(CreateXpoProvider(null));
         }
 
         protected override void InitializeTables()

@@ -32,8 +32,7 @@ namespace GalveTix.Compliance.Database.Impl
 				);
 			// Reads the first row without checking, so the procedure has to return at least one
 			// row and an int column with this name, or the cast or index throws.
-			var _retVal = (int)_rc[0]["NumberOfRecordsOtherThanTheOneSpecifiedByID"];
-			return _retVal;
+			return (int)_rc[0]["NumberOfRecordsOtherThanTheOneSpecifiedByID"];
 		}
 		/// <summary>
 		/// Returns the IDs of other file evidence rows that share the key fields, leaving out the

@@ -169,8 +169,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			// The timeout filtering happens inside the procedure. This method passes no threshold
 			// and returns the collection as given.
-			TaskExecutionStatusStepCollection filteredTaskExecutionStatusStepCollection = DatabaseLayer.GetResults((IDatabaseCollectionFactory<TaskExecutionStatusStepCollection, TaskExecutionStatusStep>)DatabaseLayer.TaskExecutionStatusStep, "GetPendingTaskExecutionStepsWithTimeOut");
-			return filteredTaskExecutionStatusStepCollection;
+			return DatabaseLayer.GetResults((IDatabaseCollectionFactory<TaskExecutionStatusStepCollection, TaskExecutionStatusStep>)DatabaseLayer.TaskExecutionStatusStep, "GetPendingTaskExecutionStepsWithTimeOut");
 		}
 
 		#endregion
@@ -187,8 +186,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			// A new factory is built on every call, and each row is mapped to a
 			// ComplianceComputerForMatching object.
-			ComplianceComputerForMatchingCollection complianceComputerForMatchCollection = DatabaseLayer.GetResults(new DatabaseObjectFactory<ComplianceComputerForMatching, ComplianceComputerForMatchingCollection>(), "dbo.ComplianceComputerForMatchingGetAll");
-			return complianceComputerForMatchCollection;
+			return DatabaseLayer.GetResults(new DatabaseObjectFactory<ComplianceComputerForMatching, ComplianceComputerForMatchingCollection>(), "dbo.ComplianceComputerForMatchingGetAll");
 		}
 
 		/// <summary>
@@ -197,8 +195,7 @@ namespace GalveTix.Compliance.Database.Impl
 		/// <returns>A Collection containing records of all imported Computers.</returns>
 		public ImportedComputerForMatchingCollection ImportedComputerForMatchingGetAll()
 		{
-			ImportedComputerForMatchingCollection importedComputerForMatchCollection = DatabaseLayer.GetResults(new DatabaseObjectFactory<ImportedComputerForMatching, ImportedComputerForMatchingCollection>(), "dbo.ImportedComputerForMatchingGetAll");
-			return importedComputerForMatchCollection;
+			return DatabaseLayer.GetResults(new DatabaseObjectFactory<ImportedComputerForMatching, ImportedComputerForMatchingCollection>(), "dbo.ImportedComputerForMatchingGetAll");
 		}
 
 		#endregion

@@ -41,8 +41,7 @@ namespace GalveTix.Compliance.Database.Impl
 
 		public PurchaseOrderDetailSummaryInfoCollection PurchaseOrderDetailSummaryInfoGetAllByPurchaseOrderID(int p_PurchaseOrderID)
 		{
-			var results = DatabaseLayer.GetResults<PurchaseOrderDetailSummaryInfoCollection, PurchaseOrderDetailSummaryInfo>(DatabaseLayer.PurchaseOrderDetailSummaryInfo, "PurchaseOrderDetailSummaryInfoGetAllByPurchaseOrderID", DatabaseLayer.CreateParameter("@PurchaseOrderID", p_PurchaseOrderID));
-			return results;
+			return DatabaseLayer.GetResults<PurchaseOrderDetailSummaryInfoCollection, PurchaseOrderDetailSummaryInfo>(DatabaseLayer.PurchaseOrderDetailSummaryInfo, "PurchaseOrderDetailSummaryInfoGetAllByPurchaseOrderID", DatabaseLayer.CreateParameter("@PurchaseOrderID", p_PurchaseOrderID));
 		}
 
 		/// <summary>

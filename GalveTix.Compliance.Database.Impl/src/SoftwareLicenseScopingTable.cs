@@ -172,8 +172,7 @@ namespace GalveTix.Compliance.Database.Impl
 
     protected virtual IAspectTables DatabaseLayer {
         get {
-            IAspectTables databaseLayer = (IAspectTables) base.DatabaseLayer;
-            return databaseLayer;
+            return (IAspectTables) base.DatabaseLayer;
         }
     }
     

@@ -20,8 +20,7 @@ namespace GalveTix.Database.API
             {
                 // This is an unboxing cast. A null or non-Guid value under the key throws instead
                 // of yielding Guid.Empty.
-                Guid value = (Guid)this["GroupUID"];
-                return value;
+                return (Guid)this["GroupUID"];
             }
             set
             {
@@ -33,8 +32,7 @@ namespace GalveTix.Database.API
         {
             get
             {
-                Guid value = (Guid)this["MemberID"];
-                return value;
+                return (Guid)this["MemberID"];
             }
             set
             {

@@ -129,8 +129,7 @@ namespace GalveTix.Database.API
         { 
             get
             {
-                PackageVersion temp = (PackageVersion)this.GetOriginal();
-                return temp;
+                return (PackageVersion)this.GetOriginal();
             }
             set
             {

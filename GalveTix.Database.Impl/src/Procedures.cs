@@ -457,8 +457,7 @@ namespace GalveTix.Database.Impl
 
             DatabaseObjectCollection collectionResult = DatabaseLayer.GetResults("NetworkDeviceGetTargetedByOU", parameters);
 
-            NetworkDeviceWithDiscoveredByCountsCollection ndc = new NetworkDeviceWithDiscoveredByCountsCollection(collectionResult);
-            return ndc;
+            return new NetworkDeviceWithDiscoveredByCountsCollection(collectionResult);
         }
 
         //----------------------------------------------------------------------
@@ -1854,8 +1853,7 @@ namespace GalveTix.Database.Impl
                 };
             }
             DatabaseObjectCollection coll = DatabaseLayer.GetResults("NetworkDeviceGetAllWithDiscoveredByCounts", parameters);
-            NetworkDeviceWithDiscoveredByCountsCollection ndc = new NetworkDeviceWithDiscoveredByCountsCollection(coll);
-            return ndc;
+            return new NetworkDeviceWithDiscoveredByCountsCollection(coll);
         }
 
         //----------------------------------------------------------------------
@@ -1912,8 +1910,7 @@ namespace GalveTix.Database.Impl
                 };
             }
             DatabaseObjectCollection coll = DatabaseLayer.GetResults("NetworkDeviceGetByNTDomainNameWithDiscoveredByCounts", parameters);
-            NetworkDeviceWithDiscoveredByCountsCollection ndc = new NetworkDeviceWithDiscoveredByCountsCollection(coll);
-            return ndc;
+            return new NetworkDeviceWithDiscoveredByCountsCollection(coll);
         }
 
 
@@ -1934,8 +1931,7 @@ namespace GalveTix.Database.Impl
             // This shares the procedure of NetworkDeviceGetAllWithDiscoveredByCounts, with the
             // discovering server GUID added as a filter.
             DatabaseObjectCollection coll = DatabaseLayer.GetResults("NetworkDeviceGetAllWithDiscoveredByCounts", parameters);
-            NetworkDeviceWithDiscoveredByCountsCollection ndc = new NetworkDeviceWithDiscoveredByCountsCollection(coll);
-            return ndc;
+            return new NetworkDeviceWithDiscoveredByCountsCollection(coll);
         }
 
 
@@ -1952,8 +1948,7 @@ namespace GalveTix.Database.Impl
 
             DatabaseObject dbo = DatabaseLayer.GetResult("NetworkDeviceExtendedGetByDeviceID", parameters.ToArray());
 
-            NetworkDeviceExtended tempND = new NetworkDeviceExtended(dbo);
-            return tempND;
+            return new NetworkDeviceExtended(dbo);
         }
 
 
@@ -2011,8 +2006,7 @@ namespace GalveTix.Database.Impl
 
             DatabaseObjectCollection coll = DatabaseLayer.GetResults("NetworkDeviceGetByNameAndDomainORDNSORPhysicalAddress", parameters.ToArray());
 
-            NetworkDeviceWithOnlyUniqueFieldsCollection tempCol = new NetworkDeviceWithOnlyUniqueFieldsCollection(coll);
-            return tempCol;
+            return new NetworkDeviceWithOnlyUniqueFieldsCollection(coll);
         }
 
 
@@ -2060,8 +2054,7 @@ namespace GalveTix.Database.Impl
 
             DatabaseObjectCollection coll = DatabaseLayer.GetResults("NetworkDeviceFindDuplicateToMergeWith", parameters.ToArray());
 
-            NetworkDeviceWithOnlyUniqueFieldsCollection tempCol = new NetworkDeviceWithOnlyUniqueFieldsCollection(coll);
-            return tempCol;
+            return new NetworkDeviceWithOnlyUniqueFieldsCollection(coll);
         }
 
 
@@ -2124,8 +2117,7 @@ namespace GalveTix.Database.Impl
                 };
             }
 
-            DatabaseObjectCollection dboc = DatabaseLayer.GetResults("NetworkLocationAndSubnetGetByPartialName", parameters);
-            return dboc;
+            return DatabaseLayer.GetResults("NetworkLocationAndSubnetGetByPartialName", parameters);
         }
 
         //----------------------------------------------------------------------
@@ -2146,8 +2138,7 @@ namespace GalveTix.Database.Impl
 					p_AutoPopulatedParam
                 };
 
-            DatabaseObjectCollection dboc = DatabaseLayer.GetResults("GetSubnetsClashingWithByDomainType", parameters);
-            return dboc;
+            return DatabaseLayer.GetResults("GetSubnetsClashingWithByDomainType", parameters);
         }
         //----------------------------------------------------------------------
         /// <summary>
@@ -2211,8 +2202,7 @@ namespace GalveTix.Database.Impl
 					p_SubnetMaskString1
                 };
 
-            DatabaseObjectCollection dboc = DatabaseLayer.GetResults("GetSitesAndSubnetsClashingWith", parameters);
-            return dboc;
+            return DatabaseLayer.GetResults("GetSitesAndSubnetsClashingWith", parameters);
         }
 
         //----------------------------------------------------------------------
@@ -2222,8 +2212,7 @@ namespace GalveTix.Database.Impl
         //----------------------------------------------------------------------
         public virtual DatabaseObjectCollection GetQuarantinedLocations()
         {
-            DatabaseObjectCollection dboc = DatabaseLayer.GetResults("GetQuarantinedLocations");
-            return dboc;
+            return DatabaseLayer.GetResults("GetQuarantinedLocations");
         }
 
 
@@ -2311,8 +2300,7 @@ namespace GalveTix.Database.Impl
         public virtual DistributionGroupMembersCollection DistributionGroupGetAllMembers()
         {
             DatabaseObjectCollection tempCol = DatabaseLayer.GetResults("DistributionGroupGetAllMembers");
-            DistributionGroupMembersCollection dgCol = new DistributionGroupMembersCollection(tempCol);
-            return dgCol;
+            return new DistributionGroupMembersCollection(tempCol);
         }
 
         //----------------------------------------------------------------------
@@ -2481,8 +2469,7 @@ namespace GalveTix.Database.Impl
 					DatabaseLayer.CreateParameter("@InstanceName", p_InstanceName, DbType.String, ParameterDirection.Input)
                 };
 
-            DatabaseObject dbo = DatabaseLayer.GetResult("GetOracleLmsDetailInstanceDataByComputerIDInstanceName", parameters);
-            return dbo;
+            return DatabaseLayer.GetResult("GetOracleLmsDetailInstanceDataByComputerIDInstanceName", parameters);
         }
         public DatabaseObject GetOracleLmsComputerDataByComputerID(int p_ComputerID)
         {
@@ -2490,8 +2477,7 @@ namespace GalveTix.Database.Impl
 					DatabaseLayer.CreateParameter("@ComputerID", p_ComputerID, DbType.Int32, ParameterDirection.Input)
                 };
 
-            DatabaseObject dbo = DatabaseLayer.GetResult("GetOracleLmsComputerDataByComputerID", parameters);
-            return dbo;
+            return DatabaseLayer.GetResult("GetOracleLmsComputerDataByComputerID", parameters);
         }
         public DatabaseObject GetOracleLmsOverviewDataByComputerIDInstanceName(int p_ComputerID, string p_InstanceName)
         {
@@ -2500,8 +2486,7 @@ namespace GalveTix.Database.Impl
 					DatabaseLayer.CreateParameter("@InstanceName", p_InstanceName, DbType.String, ParameterDirection.Input)
                 };
 
-            DatabaseObject dbo = DatabaseLayer.GetResult("GetOracleLmsOverviewDataByComputerIDInstanceName", parameters);
-            return dbo;
+            return DatabaseLayer.GetResult("GetOracleLmsOverviewDataByComputerIDInstanceName", parameters);
         }
         public DatabaseObjectCollection GetOracleOptionsInstalledByComputerIDInstanceName(int p_ComputerID, string p_InstanceName)
         {
@@ -2510,8 +2495,7 @@ namespace GalveTix.Database.Impl
 					DatabaseLayer.CreateParameter("@InstanceName", p_InstanceName, DbType.String, ParameterDirection.Input)
                 };
 
-            DatabaseObjectCollection coll = DatabaseLayer.GetResults("GetOracleOptionsInstalledByComputerIDInstanceName", parameters);
-            return coll;
+            return DatabaseLayer.GetResults("GetOracleOptionsInstalledByComputerIDInstanceName", parameters);
         }
         public DatabaseObjectCollection GetOracleOptionsUsedByComputerIDInstanceName(int p_ComputerID, string p_InstanceName)
         {
@@ -2520,8 +2504,7 @@ namespace GalveTix.Database.Impl
 					DatabaseLayer.CreateParameter("@InstanceName", p_InstanceName, DbType.String, ParameterDirection.Input)
                 };
 
-            DatabaseObjectCollection coll = DatabaseLayer.GetResults("GetOracleOptionsUsedByComputerIDInstanceName", parameters);
-            return coll;
+            return DatabaseLayer.GetResults("GetOracleOptionsUsedByComputerIDInstanceName", parameters);
         }
 
         public void SoftwareOccurrenceSoftwareIsoTagFileReplaceBatchBySoftwareOccurrenceIDSoftwareIsoTagFileID(SoftwareOccurrenceSoftwareIsoTagFileCollection p_SoftwareOccurrenceSoftwareIsoTagFiles)

@@ -65,8 +65,7 @@ namespace GalveTix.Database.Impl
             //NOTE: DXP disposing the provider also disposes our DatabaseLayer. 
             // So we don't let DXP create the provider for us using Connection String (looked up on the thread).
             // We dont explicitly dispose the XpoSession - either DatabaseLayer.Dispose() or finalization handles this.
-            XpoSession session = new XpoSession(CreateXpoProvider(null), false);
-            return session;
+            return new XpoSession(CreateXpoProvider(null), false);
         }
 
         public override XpoSession GetXpoSession()
@@ -626,8 +625,7 @@ namespace GalveTix.Database.Impl
                     }
                 }
                 // Execute
-                DatabaseDataReader l_DatabaseDataReader = new DatabaseDataReader(this, l_SqlCommand.ExecuteReader(p_CommandBehaviour));
-                return l_DatabaseDataReader;
+                return new DatabaseDataReader(this, l_SqlCommand.ExecuteReader(p_CommandBehaviour));
             }
             finally
             {

@@ -101,8 +101,7 @@ namespace Welrotec.Broker.Connections.Impl {
         }
         
         SqlConnection GetBrokerConnection() {
-            var result = new SqlConnection(_brokerConnectionString);
-            return result;
+            return new SqlConnection(_brokerConnectionString);
         }
     }
 }
