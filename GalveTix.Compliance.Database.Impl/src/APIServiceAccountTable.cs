@@ -236,7 +236,7 @@ namespace GalveTix.Compliance.Database.Impl
 			IDataReader l_DataReader = p_Objects.GetDataReader(new string[] {"APIServiceAccountID", "ComplianceOperatorID", "AccessThreshold", "AccessCount", "LastSync", "Description", "CreationUser", "CreationDate", "UpdatedUser", "UpdatedDate"});
 			
 			// Copy the contents of the reader directly into the table.
-			base.DatabaseLayer.BulkCopy("tempdb.dbo.#APIServiceAccount", 100000, l_DataReader);
+			base.DatabaseLayer.BulkCopy("tempdb.dbo.#APIServiceAccount", _BulkCopyBatchSize, l_DataReader);
 		}
 	}
 		

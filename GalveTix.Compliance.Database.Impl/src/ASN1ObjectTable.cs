@@ -129,7 +129,7 @@ namespace GalveTix.Compliance.Database.Impl
                     
                     // insert the data
                     System.Data.IDataReader l_source = p_Objects.GetDataReader("OID", "Description", "ObjectRole");
-                    DatabaseLayer.BulkCopy("tempdb.dbo.#ASN1Object", 100000, l_source);
+                    DatabaseLayer.BulkCopy("tempdb.dbo.#ASN1Object", _BulkCopyBatchSize, l_source);
             }
 
         public virtual ASN1Object GetByASN1Code(byte[] p_ASN1Code)

@@ -161,7 +161,7 @@ namespace GalveTix.Compliance.Database.Impl
 						"AccessEvidenceID",
 						"OperatorManageStateID",
 						"Ignored"});
-			this.DatabaseLayer.BulkCopy("tempdb.dbo.#AccessEvidenceEx", 100000, dataReader);
+			this.DatabaseLayer.BulkCopy("tempdb.dbo.#AccessEvidenceEx", _BulkCopyBatchSize, dataReader);
 		}
 	}
 }

@@ -167,7 +167,7 @@ namespace GalveTix.Compliance.Database.Impl
 						"ComplianceConnectionID",
 						"MatchedCount",
 						"InstallCount"});
-			this.DatabaseLayer.BulkCopy("tempdb.dbo.#AccessEvidenceMatchCount", 100000, dataReader);
+			this.DatabaseLayer.BulkCopy("tempdb.dbo.#AccessEvidenceMatchCount", _BulkCopyBatchSize, dataReader);
 		}
 	}
 }

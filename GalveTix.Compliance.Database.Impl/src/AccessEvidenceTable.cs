@@ -507,7 +507,7 @@ namespace GalveTix.Compliance.Database.Impl
             IDataReader TDataReader = p_Objects.GetDataReader(new string[] { "AccessEvidenceID", "DisplayName", "Version", "Edition", "Publisher", "OperatorManageStateID", "Ignored" });
             // Rows are bulk-copied in batches of up to 100000; for example 250000 objects go over
             // in three batches of 100000, 100000 and 50000.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#AccessEvidence", 100000, TDataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#AccessEvidence", _BulkCopyBatchSize, TDataReader);
         }
 #endregion
     }

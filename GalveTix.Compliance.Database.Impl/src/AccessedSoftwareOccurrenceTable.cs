@@ -156,7 +156,7 @@ namespace GalveTix.Compliance.Database.Impl
 			// The local temp table lives only for its session, so the bulk copy and the batch
 			// procedure that follows must share the connection that created it. Rows go across in
 			// batches of up to 100000.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#AccessedSoftwareOccurrence", 100000, r);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#AccessedSoftwareOccurrence", _BulkCopyBatchSize, r);
 		}
 	} //Class
 } //Namespace

@@ -612,7 +612,7 @@ namespace GalveTix.Compliance.Database.Impl
             // The '#' name makes this a temporary table in tempdb, seen only on the same
             // connection, so the later batch procedure must run on that connection. 100000 is the
             // batch size passed to the bulk copy.
-            this.DatabaseLayer.BulkCopy("tempdb.dbo.#AccessedSoftware", 100000, _Reader);
+            this.DatabaseLayer.BulkCopy("tempdb.dbo.#AccessedSoftware", _BulkCopyBatchSize, _Reader);
         }
     }
 }

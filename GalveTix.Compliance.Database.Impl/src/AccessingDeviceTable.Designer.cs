@@ -154,7 +154,7 @@ namespace GalveTix.Compliance.Database.Impl {
                         "ComputerName",
                         "SerialNo",
                         "Domain"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#AccessingDevice", 100000, l_Object);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#AccessingDevice", _BulkCopyBatchSize, l_Object);
         }
     }
 }

@@ -186,7 +186,7 @@ namespace GalveTix.Compliance.Database.Impl
                         "DomainName",
                         "LicenseMeasurementID"});
             /// Get this into the temp table quickly using BulkCopy
-            this.DatabaseLayer.BulkCopy("tempdb.dbo.#AccessingUserSnapshot", 100000, l_Reader);
+            this.DatabaseLayer.BulkCopy("tempdb.dbo.#AccessingUserSnapshot", _BulkCopyBatchSize, l_Reader);
         }
     }
 }

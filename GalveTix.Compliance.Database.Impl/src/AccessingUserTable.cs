@@ -146,7 +146,7 @@ namespace GalveTix.Compliance.Database.Impl
     {
         DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("AccessingUserSchema")["SQL"].ToString());
         System.Data.IDataReader l_Reader = p_Objects.GetDataReader ("AccessingUserID","ComplianceUserID","UserName","DomainName");
-        DatabaseLayer.BulkCopy("tempdb.dbo.#AccessingUser", 100000, l_Reader);
+        DatabaseLayer.BulkCopy("tempdb.dbo.#AccessingUser", _BulkCopyBatchSize, l_Reader);
     }
     #endregion
 

@@ -193,7 +193,7 @@ namespace GalveTix.Compliance.Database.Impl
 			IDataReader l_DataReader = p_Objects.GetDataReader(new string[] {"ActiveDirectoryComputerID", "GUID", "ComputerName", "ActiveDirectoryDomainID", "SID"});
 			// Bulk copy sends up to 100000 rows per batch into the session-local "#" table read by
 			// the batch procedure.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#" + "ActiveDirectoryComputer", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#" + "ActiveDirectoryComputer", _BulkCopyBatchSize, l_DataReader);
 		}
 	}
 }

@@ -176,7 +176,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL( DatabaseLayer.GetResult("ActiveDirectoryDomainSchema")["SQL"].ToString() );
 		   	IDataReader reader = ((DatabaseObjectCollection)(p_Objects)).GetDataReader(new string[]{@"ActiveDirectoryDomainID", @"QualifiedName", @"FlatName"});
-				DatabaseLayer.BulkCopy( "tempdb.dbo.#ActiveDirectoryDomain" , 100000, reader );
+				DatabaseLayer.BulkCopy( "tempdb.dbo.#ActiveDirectoryDomain" , _BulkCopyBatchSize, reader );
 		}
 		#endregion
 	}

@@ -180,7 +180,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL( DatabaseLayer.GetResult("ActiveDirectoryGroupSchema")["SQL"].ToString() );
 		   	IDataReader reader = ((DatabaseObjectCollection)(p_Objects)).GetDataReader(new string[]{@"ActiveDirectoryGroupID", @"GUID", @"SID", @"Name", @"ActiveDirectoryDomainID"});
-				DatabaseLayer.BulkCopy( "tempdb.dbo.#ActiveDirectoryGroup" , 100000, reader );
+				DatabaseLayer.BulkCopy( "tempdb.dbo.#ActiveDirectoryGroup" , _BulkCopyBatchSize, reader );
 		}
 		#endregion
 	}

@@ -172,7 +172,7 @@ namespace GalveTix.Compliance.Database.Impl
 			IDataReader l_DataReader = p_Objects.GetDataReader(new string[] {"GUID", "ParentGroupGUID"});
 			// A "#" table is local to the session, so the batch procedure must run on the same
 			// connection as this bulk copy.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#" + "ActiveDirectoryMember", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#" + "ActiveDirectoryMember", _BulkCopyBatchSize, l_DataReader);
 		}
 	}
 }

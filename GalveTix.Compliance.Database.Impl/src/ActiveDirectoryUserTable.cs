@@ -192,7 +192,7 @@ namespace GalveTix.Compliance.Database.Impl
 			IDataReader l_DataReader = p_Objects.GetDataReader(new string[] {"ActiveDirectoryUserID", "GUID", "SAMAccountName", "ActiveDirectoryDomainID", "Sid"});
 			// Rows are sent in batches of 100000; a "#" table lives only for this session, so the
 			// batch procedure must share the connection.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#" + "ActiveDirectoryUser", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#" + "ActiveDirectoryUser", _BulkCopyBatchSize, l_DataReader);
 		}
 	}
 }

@@ -356,7 +356,7 @@ namespace GalveTix.Compliance.Database.Impl
 			// Get the Reader
 			IDataReader l_Object = p_Objects.GetDataReader(new string[]{"ActivityID","SourceTypeID","SourceTypeName","ActivityTypeID","ActivityUID","DateCreated" });
 			// Insert the table
-			DatabaseLayer.BulkCopy("tempdb.dbo.#Activity", 100000, l_Object);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#Activity", _BulkCopyBatchSize, l_Object);
 		}
 
 	}

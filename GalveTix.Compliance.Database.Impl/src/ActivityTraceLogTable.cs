@@ -232,7 +232,7 @@ namespace GalveTix.Compliance.Database.Impl
                                                  "LogMessage",
                                                  "LogLevel"
                                                  );
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ActivityTraceLog", 100000, lReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ActivityTraceLog", _BulkCopyBatchSize, lReader);
         }
         #endregion
     }

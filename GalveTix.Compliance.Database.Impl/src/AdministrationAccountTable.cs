@@ -151,7 +151,7 @@ namespace GalveTix.Compliance.Database.Impl
             System.Data.IDataReader dataReader = ((DatabaseObjectCollection)p_Objects).GetDataReader(new string[] {"AccountID","AccountName"
                                                               });
 
-            DatabaseLayer.BulkCopy("tempdb.dbo.#AdministrationAccount", 100000, dataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#AdministrationAccount", _BulkCopyBatchSize, dataReader);
         }
 
         #endregion

@@ -406,7 +406,7 @@ namespace GalveTix.Compliance.Database.Impl
 			
 			
 			// Up to 100000 rows are sent per batch to the session's #Alert temp table.
-			DatabaseLayer.BulkCopy( "tempdb.dbo.#Alert", 100000, READER );
+			DatabaseLayer.BulkCopy( "tempdb.dbo.#Alert", _BulkCopyBatchSize, READER );
 			
 		}
 		#endregion	// Temp Table

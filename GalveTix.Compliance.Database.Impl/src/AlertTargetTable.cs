@@ -285,7 +285,7 @@ namespace GalveTix.Compliance.Database.Impl
             DatabaseLayer.ExecuteFromSQL(l_DatabaseObject["SQL"].ToString(), l_Params);
 
             IDataReader l_DataReader = p_Objects.GetDataReader("AlertID", "TargetTypeID", "TargetID", "FieldName");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#AlertTarget", 100000, l_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#AlertTarget", _BulkCopyBatchSize, l_DataReader);
         }
     }
 }

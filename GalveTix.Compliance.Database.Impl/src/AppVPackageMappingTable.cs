@@ -258,7 +258,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL( DatabaseLayer.GetResult("AppVPackageMappingSchema")["SQL"].ToString() );
 		   	IDataReader reader = ((DatabaseObjectCollection)(p_Objects)).GetDataReader(new string[]{@"AppVPackageMappingID", @"PackageName", @"PackageVersion", @"DisplayName", @"Version", @"Publisher"});
-				DatabaseLayer.BulkCopy( "tempdb.dbo.#AppVPackageMapping" , 100000, reader );
+				DatabaseLayer.BulkCopy( "tempdb.dbo.#AppVPackageMapping" , _BulkCopyBatchSize, reader );
 		}
 		#endregion
 	}

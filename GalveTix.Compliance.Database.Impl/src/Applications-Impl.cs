@@ -207,7 +207,7 @@ namespace GalveTix.Compliance.Database.Impl
 			IDataReader reader = p_Objects.GetDataReader("SoftwareLicenseID", "LicenseBreachReasonID", "LicenseMeasurementID");
 
             // Step 3: Fast insert the table.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseBreachReasonData", 100000, reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseBreachReasonData", _BulkCopyBatchSize, reader);
 		}
 		#endregion
 	}
@@ -413,7 +413,7 @@ namespace GalveTix.Compliance.Database.Impl
 			IDataReader reader = p_Objects.GetDataReader("SoftwareLicenseID", "ComplianceComputerID", "SoftwareLicenseComputerProblemTypeID", "LicenseMeasurementID");
 
             // Step 3: Fast insert the table.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseComputerProblemData", 100000, reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseComputerProblemData", _BulkCopyBatchSize, reader);
 		}
 		#endregion
 	}

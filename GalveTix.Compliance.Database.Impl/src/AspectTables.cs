@@ -329,7 +329,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("ContractStateSchema")["SQL"].ToString()); 			
 			System.Data.IDataReader l_DataReader = p_Objects.GetDataReader("ContractStateID", "ResourceName", "DefaultValue");
-			DatabaseLayer.BulkCopy(   "tempdb.dbo.#ContractState", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy(   "tempdb.dbo.#ContractState", _BulkCopyBatchSize, l_DataReader);
 		}
 		#endregion // Protected Methods
 	}
@@ -569,7 +569,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("ProjectSchema")["SQL"].ToString()); 			
 			System.Data.IDataReader l_DataReader = p_Objects.GetDataReader("ProjectID", "ProjectName", "Comments", "CreationUser", "CreationDate", "UpdatedUser", "UpdatedDate");
-			DatabaseLayer.BulkCopy(   "tempdb.dbo.#Project", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy(   "tempdb.dbo.#Project", _BulkCopyBatchSize, l_DataReader);
 		}
 		#endregion
 	}

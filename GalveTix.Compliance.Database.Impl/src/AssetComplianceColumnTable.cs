@@ -189,7 +189,7 @@ namespace GalveTix.Compliance.Database.Impl
 			);
 
 			// Bulk copy the reader into the database
-			DatabaseLayer.BulkCopy("tempdb.dbo.#AssetComplianceColumn", 100000, reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#AssetComplianceColumn", _BulkCopyBatchSize, reader);
 		}
 
 		#endregion

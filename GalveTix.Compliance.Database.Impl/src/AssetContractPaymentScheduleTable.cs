@@ -513,7 +513,7 @@ namespace GalveTix.Compliance.Database.Impl
 
                 // The # prefix makes this a session-local temp table, visible only on the
                 // connection that created it; 100000 is the batch size handed to the bulk copy.
-                DatabaseLayer.BulkCopy("tempdb.dbo.#AssetContractPaymentSchedule", 100000, dataReader);
+                DatabaseLayer.BulkCopy("tempdb.dbo.#AssetContractPaymentSchedule", _BulkCopyBatchSize, dataReader);
         }
     }
 }

@@ -245,7 +245,7 @@ namespace GalveTix.Compliance.Database.Impl
 			IDataReader DataReader = p_Objects.GetDataReader("AssetPropertyValueID", "AssetTypePropertyID", "AssetID", "PropertyValue", "CreationUser", "CreationDate", "UpdatedUser", "UpdatedDate");
 			
 			// Load the batch into the temp table
-			DatabaseLayer.BulkCopy("tempdb.dbo.#AssetPropertyValue", 100000, DataReader); 
+			DatabaseLayer.BulkCopy("tempdb.dbo.#AssetPropertyValue", _BulkCopyBatchSize, DataReader); 
 		}
 	}
 }

@@ -236,7 +236,7 @@ namespace GalveTix.Compliance.Database.Impl {
             IDataReader reader = p_Objects.GetDataReader(new string[] {
                             "AssetID",
                             "PurchaseOrderDetailID"});
-            this.DatabaseLayer.BulkCopy("tempdb.dbo.#AssetPurchaseOrder", 100000, reader);
+            this.DatabaseLayer.BulkCopy("tempdb.dbo.#AssetPurchaseOrder", _BulkCopyBatchSize, reader);
         }
         
 #line default

@@ -427,7 +427,7 @@ namespace GalveTix.Compliance.Database.Impl
 				});
 			DatabaseLayer.BulkCopy(
 				"tempdb.dbo.#Asset", 
-				100000, 
+				_BulkCopyBatchSize, 
 				l_objects);
 		}
 	}

@@ -258,7 +258,7 @@ namespace GalveTix.Compliance.Database.Impl
 			IDataReader DataReader = p_Objects.GetDataReader("AssetTypePropertyID", "PropertyName", "AssetTypeID", "HardwareClassName", "HardwarePropertyName", "CustomPropertyDisplayXMLID");
 			
 			// Load the batch into the temp table
-			DatabaseLayer.BulkCopy("tempdb.dbo.#AssetTypeProperty", 100000, DataReader); 
+			DatabaseLayer.BulkCopy("tempdb.dbo.#AssetTypeProperty", _BulkCopyBatchSize, DataReader); 
 		}
 	}
 }

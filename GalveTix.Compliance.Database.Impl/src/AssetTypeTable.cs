@@ -196,7 +196,7 @@ namespace GalveTix.Compliance.Database.Impl
 			);
 
 			// Bulk copy the reader into the database
-			DatabaseLayer.BulkCopy("tempdb.dbo.#AssetType", 100000, reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#AssetType", _BulkCopyBatchSize, reader);
 		}
 
 		#endregion

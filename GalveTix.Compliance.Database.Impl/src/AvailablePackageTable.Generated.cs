@@ -260,7 +260,7 @@ namespace GalveTix.Compliance.Database.Impl
 			// bulk copy maps the reader's columns to the table's.
 			System.Data.IDataReader l_Reader = p_Objects.GetDataReader("AvailablePackageID", "FullName", "Version", "AvailablePackageTypeID", "RelativeURLToOSD", "UseInAgentPolicy", "Build", "WebUIRelativeURL");
 
-			DatabaseLayer.BulkCopy("tempdb.dbo.#AvailablePackage", 100000, l_Reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#AvailablePackage", _BulkCopyBatchSize, l_Reader);
 		}
 
 		#endregion

@@ -282,7 +282,7 @@ namespace GalveTix.Compliance.Database.Impl
              );
 
             // Load table using bulk copy
-            DatabaseLayer.BulkCopy( "tempdb.dbo.#BaselineImport", 100000, l_Reader );
+            DatabaseLayer.BulkCopy( "tempdb.dbo.#BaselineImport", _BulkCopyBatchSize, l_Reader );
         }
 
         #endregion

@@ -257,7 +257,7 @@ namespace GalveTix.Compliance.Database.Impl
                                                          "DataValue");
 
             //populate temp table
-            DatabaseLayer.BulkCopy("tempdb.dbo.#BatchProcessExecutionData", 100000, l_Reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#BatchProcessExecutionData", _BulkCopyBatchSize, l_Reader);
         }
     }
 }

@@ -362,7 +362,7 @@ namespace GalveTix.Compliance.Database.Impl
             this.DatabaseLayer.ExecuteFromSQL(this.DatabaseLayer.GetResult("BatchProcessScheduleSchema")["SQL"].ToString());
                     
             IDataReader l_DataReader = p_Objects.GetDataReader(new String[] { "BatchProcessScheduleID","BatchProcessTypeID","TenantUID","BatchProcessScheduleData","UpdatedBy","UpdatedDate","GUID","LastRun","Enabled" });
-            this.DatabaseLayer.BulkCopy("tempdb.dbo.#BatchProcessSchedule", 100000, l_DataReader);
+            this.DatabaseLayer.BulkCopy("tempdb.dbo.#BatchProcessSchedule", _BulkCopyBatchSize, l_DataReader);
         }
         #endregion
 

@@ -163,7 +163,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"Name" ,
 				"MaxTasks" 
 			);
-			DatabaseLayer.BulkCopy( "tempdb.dbo.#BatchProcessTypeLimit", 100000 ,reader);
+			DatabaseLayer.BulkCopy( "tempdb.dbo.#BatchProcessTypeLimit", _BulkCopyBatchSize ,reader);
 		}
 	}
 }

@@ -137,7 +137,7 @@ namespace GalveTix.Compliance.Database.Impl
             System.Data.IDataReader dataReader = ((DatabaseObjectCollection)p_Objects).GetDataReader(new string[] {"AccountID","ServerUID"
                                                               });
 
-            DatabaseLayer.BulkCopy("tempdb.dbo.#BeaconAdministrationAccount", 100000, dataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#BeaconAdministrationAccount", _BulkCopyBatchSize, dataReader);
         }
 
         #endregion

@@ -208,7 +208,7 @@ namespace GalveTix.Compliance.Database.Impl
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("BeaconDiscoveryStatusSchema")["SQL"].ToString());
             IDataReader l_Reader = p_Objects.GetDataReader("BeaconDiscoveryStatusID", "ServerUID", "State", "StartDateTime", "Duration", "DiscoveredCount", "ExecutionSuccess", "ExecutionFailure");
             DatabaseLayer.BulkCopy("tempdb.dbo.#BeaconDiscoveryStatus",
-                100000, l_Reader);
+                _BulkCopyBatchSize, l_Reader);
         }
     }
 }

@@ -189,7 +189,7 @@ namespace GalveTix.Compliance.Database.Impl
 					"SuccessCount",
 					"FailureCount"
 				);
-			DatabaseLayer.BulkCopy ("tempdb.dbo.#BeaconDiscoveryTaskSummaryStatus", 100000, _reader);
+			DatabaseLayer.BulkCopy ("tempdb.dbo.#BeaconDiscoveryTaskSummaryStatus", _BulkCopyBatchSize, _reader);
 		}
 		#endregion
 	} // End class definition BeaconDiscoveryTaskSummaryStatusTable

@@ -226,7 +226,7 @@ DatabaseLayer.CreateParameter("@RevisionNumber", l_Object.RevisionNumber, DbType
 				"RevisionNumber",
 				"PolicyXML"});
 
-			DatabaseLayer.BulkCopy("tempdb.dbo.#BeaconDownloadedPolicy", 100000, l_Reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#BeaconDownloadedPolicy", _BulkCopyBatchSize, l_Reader);
 		}
 	}
 }

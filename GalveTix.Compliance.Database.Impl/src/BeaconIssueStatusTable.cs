@@ -361,7 +361,7 @@ namespace GalveTix.Compliance.Database.Impl
       {
          DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("BeaconIssueStatusSchema", new DatabaseParameter[] { })["SQL"].ToString(), new DatabaseParameter[] { });
          IDataReader data = p_Objects.GetDataReader("BeaconIssueStatusID", "BeaconID", "BeaconIssueStatusTypeID", "IsActive", "IssueDetail");
-         DatabaseLayer.BulkCopy("tempdb.dbo.#BeaconIssueStatus", 100000, data);
+         DatabaseLayer.BulkCopy("tempdb.dbo.#BeaconIssueStatus", _BulkCopyBatchSize, data);
       }
    }
 }

@@ -188,7 +188,7 @@ namespace GalveTix.Compliance.Database.Impl
                 "Value"
             });
                 
-            DatabaseLayer.BulkCopy( "tempdb.dbo.#BeaconPolicyPropertyValue" , 100000 ,reader);
+            DatabaseLayer.BulkCopy( "tempdb.dbo.#BeaconPolicyPropertyValue" , _BulkCopyBatchSize ,reader);
 
         }
         

@@ -190,7 +190,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"LastDiscoveryFullExportVersion",
 				"LastTargetRefreshTime"});
 
-			DatabaseLayer.BulkCopy("tempdb.dbo.#BeaconPolicy", 100000, l_Reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#BeaconPolicy", _BulkCopyBatchSize, l_Reader);
 		}
 	}
 }

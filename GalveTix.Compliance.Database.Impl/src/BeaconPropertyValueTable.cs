@@ -198,7 +198,7 @@ namespace GalveTix.Compliance.Database.Impl
             //	Populate temp table
             string[] v_PropertyNames = { "BeaconPropertyID", "BeaconID", "KeyName", "Value" };
             IDataReader v_BulkData = ((DatabaseObjectCollection)p_Objects).GetDataReader(v_PropertyNames);
-            DatabaseLayer.BulkCopy("tempdb.dbo.#BeaconPropertyValue", 100000, v_BulkData);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#BeaconPropertyValue", _BulkCopyBatchSize, v_BulkData);
         }
 
         #endregion

@@ -246,7 +246,7 @@ namespace GalveTix.Compliance.Database.Impl {
 				"BeaconRuleActionID",
 				"KeyName",
 				"Value"});
-			DatabaseLayer.BulkCopy("tempdb.dbo.#BeaconRuleActionPropertyValue", 100000, v_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#BeaconRuleActionPropertyValue", _BulkCopyBatchSize, v_DataReader);
 		}
 		#endregion
 	}

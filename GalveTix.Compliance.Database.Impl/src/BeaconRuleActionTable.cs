@@ -169,7 +169,7 @@ namespace GalveTix.Compliance.Database.Impl
         protected override void BuildTempTable(DatabaseObjectCollection<BeaconRuleAction> p_Objects)
         {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("BeaconRuleActionSchema", new DatabaseParameter[0])["SQL"].ToString(), new DatabaseParameter[0]);
-            DatabaseLayer.BulkCopy("tempdb.dbo.#BeaconRuleAction", 100000, p_Objects.GetDataReader(new string[] { "BeaconRuleActionID", "Name", "Description", "NameResourceName", "DescriptionResourceName", "Internal" }));
+            DatabaseLayer.BulkCopy("tempdb.dbo.#BeaconRuleAction", _BulkCopyBatchSize, p_Objects.GetDataReader(new string[] { "BeaconRuleActionID", "Name", "Description", "NameResourceName", "DescriptionResourceName", "Internal" }));
         }
     }
 }

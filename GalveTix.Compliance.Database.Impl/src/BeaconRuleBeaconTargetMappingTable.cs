@@ -335,7 +335,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"BeaconRuleID",
 				"BeaconTargetID",
 });
-			DatabaseLayer.BulkCopy("tempdb.dbo.#BeaconRuleBeaconTargetMapping", 100000, reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#BeaconRuleBeaconTargetMapping", _BulkCopyBatchSize, reader);
 		}
 
 		#endregion

@@ -134,7 +134,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("BeaconRuleSchema", new DatabaseParameter[0])["SQL"].ToString(), new DatabaseParameter[0]);
             IDataReader dataReader = p_Objects.GetDataReader(new string[] { "BeaconRuleID", "BeaconRuleActionID", "RuleName", "RulePriority", "MaximumAge", "ExternalID", "BeaconScheduleData", "Include", "Internal", "NameResourceName" });
-            DatabaseLayer.BulkCopy("tempdb.dbo.#BeaconRule", 100000, dataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#BeaconRule", _BulkCopyBatchSize, dataReader);
         }
     }
 }

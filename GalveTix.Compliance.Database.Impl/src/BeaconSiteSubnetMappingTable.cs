@@ -306,7 +306,7 @@ namespace GalveTix.Compliance.Database.Impl
       DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("BeaconSiteSubnetMappingSchema")["SQL"].ToString());
 
       IDataReader reader = p_Objects.GetDataReader( "BeaconID", "SubnetID" );
-      DatabaseLayer.BulkCopy( "tempdb.dbo.#BeaconSiteSubnetMapping", 100000, reader );
+      DatabaseLayer.BulkCopy( "tempdb.dbo.#BeaconSiteSubnetMapping", _BulkCopyBatchSize, reader );
     }
 
   }

@@ -131,7 +131,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("BeaconSchema")["SQL"].ToString());
 			IDataReader reader = p_Objects.GetDataReader(new string[]{"BeaconID", "BeaconUID", "BeaconName", "BeaconDescription", "BeaconStatus", "LastKnownActivityTime", "ActivityStatusID", "PolicyDownloadedTime", "CurrentPolicyRevisionNo", "BeaconLocation", "PrimaryParentUID", "BeaconPassword", "HTTPAccessData", "UpgradeModeID", "UpgradeStatusID", "LastKnownPolicy", "Version", "WebServerStatusID", "UpgradeStatusTime", "AvailablePackageID", "ParentServerURL", "DownloadURL", "UploadURL"});
-			DatabaseLayer.BulkCopy("tempdb.dbo.#Beacon", 100000, reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#Beacon", _BulkCopyBatchSize, reader);
 		}
 	}
 }

@@ -537,7 +537,7 @@ namespace GalveTix.Compliance.Database.Impl
 
 			string[] fieldNames = new string[] {"BeaconTargetID", "BeaconAgentEventUID"};
 			IDataReader dataReader = p_Objects.GetDataReader(fieldNames);
-			DatabaseLayer.BulkCopy("tempdb.dbo.#BeaconTargetAgentEvent", 100000, dataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#BeaconTargetAgentEvent", _BulkCopyBatchSize, dataReader);
 		}
 		#endregion
 

@@ -339,7 +339,7 @@ namespace GalveTix.Compliance.Database.Impl
 			DatabaseLayer.ExecuteFromSQL( DatabaseLayer.GetResult( "BeaconTargetDiscoveredDeviceMappingSchema" )["SQL"].ToString() );
 
 			IDataReader tempResult = p_Objects.GetDataReader( "BeaconTargetID", "DeviceID", "Include" );
-			DatabaseLayer.BulkCopy("tempdb.dbo.#BeaconTargetDiscoveredDeviceMapping", 100000, tempResult );
+			DatabaseLayer.BulkCopy("tempdb.dbo.#BeaconTargetDiscoveredDeviceMapping", _BulkCopyBatchSize, tempResult );
 		}
 		#endregion
 

@@ -288,7 +288,7 @@ namespace GalveTix.Compliance.Database.Impl
                         "BeaconTargetID", 
                         "KeyName", 
                         "Value"});
-            this.DatabaseLayer.BulkCopy("tempdb.dbo.#BeaconTargetPropertyValue", 100000, reader);
+            this.DatabaseLayer.BulkCopy("tempdb.dbo.#BeaconTargetPropertyValue", _BulkCopyBatchSize, reader);
         }
     }
 }

@@ -427,7 +427,7 @@ namespace GalveTix.Compliance.Database.Impl
                     "BeaconTargetID",
                     "SiteID",
                     "Include"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#BeaconTargetSiteMapping",  100000, DataInput);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#BeaconTargetSiteMapping",  _BulkCopyBatchSize, DataInput);
         }
     }
 }

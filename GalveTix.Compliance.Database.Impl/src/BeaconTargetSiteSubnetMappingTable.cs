@@ -386,7 +386,7 @@ namespace GalveTix.Compliance.Database.Impl
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("BeaconTargetSiteSubnetMappingSchema")["SQL"].ToString());
 			// now batch insert
 			IDataReader datareader = p_Objects.GetDataReader(new string[] {"BeaconTargetID","SubnetID","Include"});
-			DatabaseLayer.BulkCopy("tempdb.dbo.#BeaconTargetSiteSubnetMapping", 100000, datareader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#BeaconTargetSiteSubnetMapping", _BulkCopyBatchSize, datareader);
 		}
 		#endregion
 	}

@@ -511,7 +511,7 @@ namespace GalveTix.Compliance.Database.Impl
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("BeaconTargetSchema")["SQL"].ToString());
             IDataReader l_Reader = p_Objects.GetDataReader(new string[] { 
 					"BeaconTargetID", "Name", "Description", "Internal", "Visible"});
-			DatabaseLayer.BulkCopy("tempdb.dbo.#BeaconTarget", 100000, l_Reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#BeaconTarget", _BulkCopyBatchSize, l_Reader);
 		}
 	}
 }

@@ -235,7 +235,7 @@ namespace GalveTix.Compliance.Database.Impl
             };
 			IDataReader DataReader = p_Objects.GetDataReader(arrFields);
 
-			DatabaseLayer.BulkCopy("tempdb.dbo.#BusinessImportLogDetail", 100000, DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#BusinessImportLogDetail", _BulkCopyBatchSize, DataReader);
 		}
 		
 	}

@@ -277,7 +277,7 @@ namespace GalveTix.Compliance.Database.Impl
             // The target name must match the temp table the schema SQL creates. A local temp table
             // lives only in its session, so the batch procedure that follows must run in the same
             // session to see these rows.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#BusinessImportLogObject", 100000, l_dataReader);	
+            DatabaseLayer.BulkCopy("tempdb.dbo.#BusinessImportLogObject", _BulkCopyBatchSize, l_dataReader);	
         }
         #endregion
     }

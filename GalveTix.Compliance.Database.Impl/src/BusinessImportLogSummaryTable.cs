@@ -160,7 +160,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("BusinessImportLogSummarySchema")["SQL"].ToString(), new DatabaseParameter[0]);
 			System.Data.IDataReader l_DataReader = p_Objects.GetDataReader(new string[] {"ImportID", "ImportName", "ImportType", "Action", "StartDate", "EndDate", "Status", "Processed", "Rejected", "SessionUID"});
-			DatabaseLayer.BulkCopy("tempdb.dbo.#BusinessImportLogSummary", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#BusinessImportLogSummary", _BulkCopyBatchSize, l_DataReader);
 		}
 	}
 }

@@ -216,7 +216,7 @@ namespace GalveTix.Compliance.Database.Impl
                    "BusinessImportResultID", "ImportName", "BeaconID", "ImportStarted", "ImportEnded", "Result");
             // 100000 rows per batch; for example, 120000 results are sent as 100000 and then
             // 20000.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#BusinessImportResult", 100000, results);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#BusinessImportResult", _BulkCopyBatchSize, results);
         }
         #endregion
     } 

@@ -545,7 +545,7 @@ namespace GalveTix.Compliance.Database.Impl
 			// Bulk copy data from the collection to the temp table in the database.
 			DatabaseLayer.BulkCopy(
 				"tempdb.dbo.#AssetContract", 
-				100000,
+				_BulkCopyBatchSize,
 				l_Reader
 			);
 		}

@@ -334,7 +334,7 @@ namespace GalveTix.Compliance.Database.Impl
             // creates. The batch procedures that run next read this same temporary table, so they
             // see only these two columns. Rows go in batches of 100000, so a collection of 250000
             // categories is sent in three round trips.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#Category", 100000, p_Objects.GetDataReader("GroupID", "CategoryID"));
+            DatabaseLayer.BulkCopy("tempdb.dbo.#Category", _BulkCopyBatchSize, p_Objects.GetDataReader("GroupID", "CategoryID"));
         }
 
         #endregion

@@ -295,7 +295,7 @@ namespace GalveTix.Compliance.Database.Impl
 
             // Create the temporary table and bulk copy the object array into it.
             IDataReader l_DataReader = p_Objects.GetDataReader(new string[] {"ClientAccessedAccessEvidenceID", "AccessEvidenceID", "AccessingUserID", "AccessingDeviceID", "ServerComputerID", "MaxAccessCount", "LastAccessCount", "LastAccessDate", "LastInventoryDate", "ClientAccessSourceTypeID"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ClientAccessedAccessEvidence", 100000, l_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ClientAccessedAccessEvidence", _BulkCopyBatchSize, l_DataReader);
         }
 
 

@@ -150,7 +150,7 @@ namespace GalveTix.Compliance.Database.Impl
     {
         DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("ClientAccessedAccessOccurrenceSchema")["SQL"].ToString());
         System.Data.IDataReader l_Reader = p_Objects.GetDataReader ("ClientAccessedAccessEvidenceID","AccessDate","InventoryDate","LicenseDate","AccessCount");
-        DatabaseLayer.BulkCopy("tempdb.dbo.#ClientAccessedAccessOccurrence", 100000, l_Reader);
+        DatabaseLayer.BulkCopy("tempdb.dbo.#ClientAccessedAccessOccurrence", _BulkCopyBatchSize, l_Reader);
     }
     #endregion
 

@@ -374,7 +374,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             this.DatabaseLayer.ExecuteFromSQL((this.DatabaseLayer.GetResult("ClusterComputerSchema")["SQL"]).ToString()); 
             IDataReader reader = p_Objects.GetDataReader(new string[5]{"ClusterComputerID", "ClusterID", "ComplianceComputerID", "ClusterNodeTypeID", "ComplianceComputerInventorySourceTypeID"});
-            this.DatabaseLayer.BulkCopy("tempdb.dbo.#ClusterComputer", 100000, reader);
+            this.DatabaseLayer.BulkCopy("tempdb.dbo.#ClusterComputer", _BulkCopyBatchSize, reader);
         }
 
         public override DatabaseObject CreateObject()

@@ -195,7 +195,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             ((GalveTix.Database.API.IDatabaseLayer)this.DatabaseLayer).ExecuteFromSQL(((GalveTix.Database.API.IDatabaseLayer)this.DatabaseLayer).GetResult("ClusterHostAffinityRuleSchema")["SQL"].ToString());
             global::System.Data.IDataReader t_DataReader = p_Objects.GetDataReader("ClusterHostAffinityRuleID", "ClusterHostAffinityRuleTypeID", "Name", "HostGroupClusterID", "VMGroupClusterID", "ClusterID", "ComplianceComputerInventorySourceTypeID");
-            ((GalveTix.Database.API.IDatabaseLayer)this.DatabaseLayer).BulkCopy("tempdb.dbo.#ClusterHostAffinityRule", 100000, t_DataReader);
+            ((GalveTix.Database.API.IDatabaseLayer)this.DatabaseLayer).BulkCopy("tempdb.dbo.#ClusterHostAffinityRule", _BulkCopyBatchSize, t_DataReader);
         }
 
     }

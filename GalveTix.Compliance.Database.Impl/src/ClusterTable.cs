@@ -630,7 +630,7 @@ namespace GalveTix.Compliance.Database.Impl
     {
       this.DatabaseLayer.ExecuteFromSQL(this.DatabaseLayer.GetResult("ClusterSchema")["SQL"].ToString());
       IDataReader dataReader = p_Objects.GetDataReader("ClusterID", "ParentClusterID", "ExternalName", "Name", "Namespace", "ClusterTypeID", "ComplianceComputerInventorySourceTypeID", "InventoryDate", "UpdatedUser", "UpdatedDate", "CreationUser", "CreationDate", "InventoryAgent", "DRS", "DPM");
-      this.DatabaseLayer.BulkCopy("tempdb.dbo.#Cluster", 100000, dataReader);
+      this.DatabaseLayer.BulkCopy("tempdb.dbo.#Cluster", _BulkCopyBatchSize, dataReader);
     }
   }
 }

@@ -179,7 +179,7 @@ namespace GalveTix.Compliance.Database.Impl
             object schemaSql = Layer.GetResult("ComplianceActionHistorySchema", new DatabaseParameter[0])["SQL"];
             Layer.ExecuteFromSQL(schemaSql.ToString(), new DatabaseParameter[0]);
             IDataReader reader = ((DatabaseObjectCollection)p_Objects).GetDataReader(s_Columns);
-            Layer.BulkCopy("tempdb.dbo.#ComplianceActionHistory", 100000, reader);
+            Layer.BulkCopy("tempdb.dbo.#ComplianceActionHistory", _BulkCopyBatchSize, reader);
         }
     }
 }

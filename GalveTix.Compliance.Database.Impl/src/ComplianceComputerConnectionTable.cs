@@ -470,7 +470,7 @@ namespace GalveTix.Compliance.Database.Impl
 
 			IDataReader v_DataReader = p_Objects.GetDataReader(new string[] { "ComplianceComputerID", "ComplianceConnectionID", "ExternalID" });
 
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceComputerConnection", 100000, v_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceComputerConnection", _BulkCopyBatchSize, v_DataReader);
 		} // BuildTempTable(DatabaseObjectCollection<ComplianceComputerConnection> p_Objects)
 
 		#endregion Temp Table Methods

@@ -287,7 +287,7 @@ namespace GalveTix.Compliance.Database.Impl
             DatabaseLayer.ExecuteFromSQL(
                     DatabaseLayer.GetResult("ComplianceComputerContractSchema")["SQL"].ToString());
             System.Data.IDataReader t_DataReader = ((GalveTix.Database.API.DatabaseObjectCollection)p_Objects).GetDataReader(new string[] {"ComplianceComputerContractID", "ContractID", "ComplianceComputerID"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceComputerContract", 100000, t_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceComputerContract", _BulkCopyBatchSize, t_DataReader);
         }
         
         #endregion

@@ -127,7 +127,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("ComplianceComputerMatchResultSchema", new DatabaseParameter[0])["SQL"].ToString());
             System.Data.IDataReader dataReader = p_Objects.GetDataReader("ComplianceConnectionID", "ExternalID", "ComplianceComputerID", "MatchingRule");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceComputerMatchResult", 100000, dataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceComputerMatchResult", _BulkCopyBatchSize, dataReader);
         }
     }
 }

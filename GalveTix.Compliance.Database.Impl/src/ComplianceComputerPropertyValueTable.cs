@@ -322,7 +322,7 @@ namespace GalveTix.Compliance.Database.Impl
 			// BuildTempTable must run on the same connection and before the batch call, or the
 			// procedure finds no rows. The 100000 is handed to BulkCopy together with the reader
 			// and the table name.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceComputerPropertyValue", 100000, lReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceComputerPropertyValue", _BulkCopyBatchSize, lReader);
 		}
 	}
 }

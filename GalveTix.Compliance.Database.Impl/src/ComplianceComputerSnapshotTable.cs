@@ -222,7 +222,7 @@ namespace GalveTix.Compliance.Database.Impl
 								,"CategoryID"
 								,"LicenseMeasurementID"
 								);
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceComputerSnapshot", 100000, dataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceComputerSnapshot", _BulkCopyBatchSize, dataReader);
         }
 
     }

@@ -363,7 +363,7 @@ namespace GalveTix.Compliance.Database.Impl
                 "FirmwareSerialNumber",
                 "MachineID"
             );
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceComputer", 100000, v_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceComputer", _BulkCopyBatchSize, v_DataReader);
         }
     }
 }

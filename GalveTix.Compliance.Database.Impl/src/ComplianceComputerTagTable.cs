@@ -432,7 +432,7 @@ namespace GalveTix.Compliance.Database.Impl
 			IDataReader v_Reader = p_Objects.GetDataReader(
 				"ComplianceComputerID",
 				"TagID");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceComputerTag", 100000, v_Reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceComputerTag", _BulkCopyBatchSize, v_Reader);
 		}
 		#endregion
 	}

@@ -283,7 +283,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("ComplianceComputerTypePropertySchema")["SQL"].ToString());
 			IDataReader reader = p_Objects.GetDataReader("ComplianceComputerTypePropertyID", "PropertyName", "ComplianceComputerTypeID", "CustomPropertyDisplayXMLID");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceComputerTypeProperty", 100000, reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceComputerTypeProperty", _BulkCopyBatchSize, reader);
 		}
 
 		#endregion

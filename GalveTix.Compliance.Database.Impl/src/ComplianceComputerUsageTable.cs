@@ -160,7 +160,7 @@ namespace GalveTix.Compliance.Database.Impl
             DatabaseLayer.ExecuteFromSQL(
                     DatabaseLayer.GetResult("ComplianceComputerUsageSchema")["SQL"].ToString());
             System.Data.IDataReader t_DataReader = ((GalveTix.Database.API.DatabaseObjectCollection)p_Objects).GetDataReader(new string[] {"ComplianceComputerUsageID", "ComplianceComputerID", "ComplianceUserID", "DateRecorded"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceComputerUsage", 100000, t_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceComputerUsage", _BulkCopyBatchSize, t_DataReader);
         }
         
         #endregion

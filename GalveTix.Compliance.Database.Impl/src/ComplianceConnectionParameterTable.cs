@@ -197,7 +197,7 @@ namespace GalveTix.Compliance.Database.Impl
 			DatabaseLayer.ExecuteFromSQL( obj.ToString() );
 
 			IDataReader rdr = p_Objects.GetDataReader( new string[] {"ComplianceConnectionID", "Name", "Value", "Type"} );
-			DatabaseLayer.BulkCopy( "tempdb.dbo.#ComplianceConnectionParameter", 100000, rdr );
+			DatabaseLayer.BulkCopy( "tempdb.dbo.#ComplianceConnectionParameter", _BulkCopyBatchSize, rdr );
 		}
   }
 }

@@ -302,7 +302,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             DatabaseLayer.ExecuteFromSQL(((object)(DatabaseLayer.GetResult("ComplianceConnectionSchema")["SQL"])).ToString());
             System.Data.IDataReader sourceData = p_Objects.GetDataReader("ComplianceConnectionID", "ConnectionTypeID", "ConnectionName", "ConnectionNameDisplayName", "UseFnmpDbServerAsSource", "Server", "UseWindowsAuth", "Username", "Password", "DatabaseName", "ConnectionString", "LastImportDate", "LastImportStarted", "LastImportEnded", "LastImportSuccessful", "SourceType", "SourceTypeDisplayName", "Signature", "PrimaryConnection", "TestConnection", "Enabled", "GroupName", "ExpiryPeriod", "PerformStaleInventoryCheck", "IsRemote", "ConnectionExID", "BeaconUID");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceConnection", 100000, sourceData);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceConnection", _BulkCopyBatchSize, sourceData);
         }
     }
 }

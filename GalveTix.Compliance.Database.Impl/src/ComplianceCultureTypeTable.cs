@@ -206,7 +206,7 @@ namespace GalveTix.Compliance.Database.Impl
 			global::System.Data.IDataReader objReader = p_Objects.GetDataReader("CultureType", "DefaultCulture", "Installed", "DisplayName");
 			// The table name starts with '#', so it is session-local; the batch procedures must
 			// run on the same connection to see the rows. Rows are sent in batches of 100000.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceCultureType", 100000, objReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceCultureType", _BulkCopyBatchSize, objReader);
 		}
 
 		#endregion

@@ -143,7 +143,7 @@ namespace GalveTix.Compliance.Database.Impl
             IDataReader dr = p_Objects.GetDataReader(new string[] {
 					"GroupID", "GroupExID", "Path", "LicenseMeasurementID"
 				});
-            this.DatabaseLayer.BulkCopy(@"tempdb.dbo.#GroupSnapshot", 100000, dr);
+            this.DatabaseLayer.BulkCopy(@"tempdb.dbo.#GroupSnapshot", _BulkCopyBatchSize, dr);
         }
         #endregion
     }
@@ -277,7 +277,7 @@ namespace GalveTix.Compliance.Database.Impl
             IDataReader dr = p_Objects.GetDataReader(new string[] {
 					"AccessingDeviceID", "ComplianceComputerID", "IPAddress", "ComputerName", "LicenseMeasurementID"
 				});
-            this.DatabaseLayer.BulkCopy(@"tempdb.dbo.#AccessingDeviceSnapshot", 100000, dr);
+            this.DatabaseLayer.BulkCopy(@"tempdb.dbo.#AccessingDeviceSnapshot", _BulkCopyBatchSize, dr);
         }
         #endregion
     }

@@ -217,7 +217,7 @@ namespace GalveTix.Compliance.Database.Impl
 
             IDataReader l_DataReader = p_Objects.GetDataReader(new String[]{
                 "ComplianceDomainID" , "QualifiedName" , "FlatName"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceDomain", 100000 , l_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceDomain", _BulkCopyBatchSize , l_DataReader);
         }
         #endregion
     }

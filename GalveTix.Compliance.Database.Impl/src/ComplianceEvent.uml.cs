@@ -147,7 +147,7 @@ namespace GalveTix.Compliance.Database.Impl
             "EventStateID",
             "UpdatedBy",
             "UpdatedDate"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceEvent", 100000, reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceEvent", _BulkCopyBatchSize, reader);
         }
     }
 }

@@ -144,7 +144,7 @@ namespace GalveTix.Compliance.Database.Impl
             "FieldName",
             "OldValue",
             "NewValue"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceEventHistory", 100000, reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceEventHistory", _BulkCopyBatchSize, reader);
         }
     }
 }

@@ -916,7 +916,7 @@ namespace GalveTix.Compliance.Database.Impl
                 }
         );
 
-      DatabaseLayer.BulkCopy ( "tempdb.dbo.#ComplianceHistory", 100000, l_Reader);
+      DatabaseLayer.BulkCopy ( "tempdb.dbo.#ComplianceHistory", _BulkCopyBatchSize, l_Reader);
     }
 
     #endregion

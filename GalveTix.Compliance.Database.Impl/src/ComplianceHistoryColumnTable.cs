@@ -155,7 +155,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"ColumnName",
 				"BitwiseValue",
 				"RecordHistory"});
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceHistoryColumn", 100000, reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceHistoryColumn", _BulkCopyBatchSize, reader);
 		}
 	}
 }

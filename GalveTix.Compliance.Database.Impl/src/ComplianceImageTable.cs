@@ -142,7 +142,7 @@ namespace GalveTix.Compliance.Database.Impl
 			IDataReader reader = p_Objects.GetDataReader(new string[] {
 				"ComplianceImageName",
 				"ComplianceImageFile"});
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceImage", 100000, reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceImage", _BulkCopyBatchSize, reader);
 		}
 	}
 }

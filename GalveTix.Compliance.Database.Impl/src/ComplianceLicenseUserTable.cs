@@ -179,7 +179,7 @@ namespace GalveTix.Compliance.Database.Impl
                                           };
       IDataReader DataReader = p_Objects.GetDataReader(arrFields);
 
-      DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceLicenseUser", 100000, DataReader);
+      DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceLicenseUser", _BulkCopyBatchSize, DataReader);
     }
     
   }

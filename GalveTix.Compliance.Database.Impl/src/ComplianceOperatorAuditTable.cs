@@ -178,7 +178,7 @@ namespace GalveTix.Compliance.Database.Impl
                         "LastLogout",
                         "LastActive",
                         "IsPermanent"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceOperatorAudit", 100000, l_Reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceOperatorAudit", _BulkCopyBatchSize, l_Reader);
         }
     }
 }

@@ -219,7 +219,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("ComplianceOperatorSchema")["SQL"].ToString());
             IDataReader reader = p_Objects.GetDataReader(new String[] { "ComplianceOperatorID", "OperatorLogin", "OperatorName", "IsEnabled", "Email", "JobTitle", "ComplianceUserID", "CreationUser", "CreationDate", "UpdatedUser", "UpdatedDate", "BusinessReportingToken", "TenantID", "GlobalOperator", "Interactive", "LastLogin", "LastLogout" });
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceOperator", 100000, reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceOperator", _BulkCopyBatchSize, reader);
         }
         #endregion
     }

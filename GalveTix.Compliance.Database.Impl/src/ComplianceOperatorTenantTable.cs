@@ -119,7 +119,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("ComplianceOperatorTenantSchema")["SQL"].ToString());
             IDataReader reader = p_Objects.GetDataReader(new String[] { "ComplianceOperatorID", "TenantId", "CreationUser", "CreationDate", "IsEnabled" });
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceOperatorTenant", 100000, reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceOperatorTenant", _BulkCopyBatchSize, reader);
         }
         #endregion
     }

@@ -227,7 +227,7 @@ namespace GalveTix.Compliance.Database.Impl
 			l_DBLayer.ExecuteFromSQL(l_DBLayer.GetResult("ComplianceResourceStringSchema")["SQL"].ToString());
 
 			IDataReader l_Reader = p_Objects.GetDataReader(new string[]{"ResourceString"});
-			l_DBLayer.BulkCopy("tempdb.dbo.#ComplianceResourceString", 100000, l_Reader);
+			l_DBLayer.BulkCopy("tempdb.dbo.#ComplianceResourceString", _BulkCopyBatchSize, l_Reader);
 		}
 	}
 }

@@ -278,7 +278,7 @@ namespace GalveTix.Compliance.Database.Impl
 
             // Copies in batches of 100000 rows into the # table in tempdb, which the batch
             // procedures then read.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceResponsibility", 100000, rdr);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceResponsibility", _BulkCopyBatchSize, rdr);
         }
     }
 }

@@ -331,7 +331,7 @@ namespace GalveTix.Compliance.Database.Impl
 					"DescriptionResourceName",
 					"SavedSearchLink",
 					"SavedSearchFilter"});
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceSavedSearch", 100000, idr);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceSavedSearch", _BulkCopyBatchSize, idr);
 		}
 	}
 }

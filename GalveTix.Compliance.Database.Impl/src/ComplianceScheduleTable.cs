@@ -249,7 +249,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"EndDate",
 				"RepeatIntervalTypeID",
 				"RepeatInterval");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceSchedule", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceSchedule", _BulkCopyBatchSize, l_DataReader);
 		}
 	}
 }

@@ -289,7 +289,7 @@ namespace GalveTix.Compliance.Database.Impl {
             // from the DB. So all we have to do is recreate it.
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("ComplianceSearchColumnSchema")["SQL"].ToString());
             IDataReader reader = p_Objects.GetDataReader("ComplianceSearchColumnID", "Sort", "DisplayInGrid", "Filter", "ComplianceSavedSearchID", "ComplianceSearchTypeColumnID");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceSearchColumn", 100000, reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceSearchColumn", _BulkCopyBatchSize, reader);
         }
     }
 }

@@ -386,7 +386,7 @@ namespace GalveTix.Compliance.Database.Impl
             // The destination is a session temp table, so this must run on the same connection
             // that executed the schema SQL just before; 100000 is the batch size passed to the
             // bulk copy.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceSearchCondition", 100000, reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceSearchCondition", _BulkCopyBatchSize, reader);
         }
 		#endregion
     }

@@ -427,7 +427,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             base.DatabaseLayer.ExecuteFromSQL(base.DatabaseLayer.GetResult("ComplianceSearchFolderSchema", new DatabaseParameter[0])["SQL"].ToString(), new DatabaseParameter[0]);
             IDataReader dataReader = p_Objects.GetDataReader(new string[] { "ComplianceSearchFolderID", "Name", "ParentFolderID", "ComplianceSearchTypeID", "Path", "PredefinedSearchesCreated", "CanDelete", "CreatedByOperatorID", "RestrictedAccessTypeID", "ComplianceSearchFolderSystemID", "NameResourceName" });
-            base.DatabaseLayer.BulkCopy(@"tempdb.dbo.#ComplianceSearchFolder", 100000, dataReader);
+            base.DatabaseLayer.BulkCopy(@"tempdb.dbo.#ComplianceSearchFolder", _BulkCopyBatchSize, dataReader);
         }
     }
 }

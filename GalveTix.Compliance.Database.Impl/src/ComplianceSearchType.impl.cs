@@ -279,7 +279,7 @@ namespace GalveTix.Compliance.Database.Impl
                         "QueryFilter",
                         "QueryTemplate",
                         "IsCustom"});
-            this.DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceSearchType", 100000, m_BulkLoader);
+            this.DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceSearchType", _BulkCopyBatchSize, m_BulkLoader);
         }
     }
 }

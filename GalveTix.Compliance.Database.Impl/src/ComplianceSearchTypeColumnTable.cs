@@ -178,7 +178,7 @@ namespace GalveTix.Compliance.Database.Impl
 
             // Copy the data to the staging table.
             IDataReader v_DataReader = p_Objects.GetDataReader("ComplianceSearchTypeColumnID", "ColumnName", "ColumnNameResourceName", "QuerySetup", "FromTable", "SelectName", "JoinClause", "WhereClause", "SelectOptionsSQL", "FilterGroupType", "DefaultFilterType", "ComplianceSearchTypeID", "RequiresSearchTypeID", "Mandatory", "PrimaryKey", "SelectByDefault", "IsCustom", "LinkAction", "LinkController", "LinkIndicateOrigin", "LinkFragmentField", "IsMultiEditEnabled", "MultiEditConditionField"); 
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceSearchTypeColumn", 100000, v_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceSearchTypeColumn", _BulkCopyBatchSize, v_DataReader);
         }
     }
 }

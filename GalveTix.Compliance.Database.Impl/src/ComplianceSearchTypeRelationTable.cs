@@ -224,7 +224,7 @@ namespace GalveTix.Compliance.Database.Impl {
             // The target name begins with '#', which makes it a session-local temp table. The bulk
             // copy and the batch procedure that follows must run on the same connection, or the
             // procedure will not see these rows. Rows are sent in batches of 100000.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceSearchTypeRelation", 100000, dataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceSearchTypeRelation", _BulkCopyBatchSize, dataReader);
         }
     }
 }

@@ -245,7 +245,7 @@ namespace GalveTix.Compliance.Database.Impl
 
             // The '#' name makes this a session-local temporary table, so the following Execute
             // must use the same connection to see the rows.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceSetting", 100000, l_Reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceSetting", _BulkCopyBatchSize, l_Reader);
         }
         #endregion
         #endregion

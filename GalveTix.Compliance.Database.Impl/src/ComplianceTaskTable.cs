@@ -144,7 +144,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"TaskDate"
 			);
 
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceTask", 100000, rdr);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceTask", _BulkCopyBatchSize, rdr);
 		}
 
 	}

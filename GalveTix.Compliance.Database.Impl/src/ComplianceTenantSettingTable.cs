@@ -247,7 +247,7 @@ namespace GalveTix.Compliance.Database.Impl
 			// The table name starts with '#', so it is a session-local temporary table; the batch
 			// procedures called afterwards can only see it if they run on the same connection.
 			// Rows go over in batches of 100000.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceTenantSetting", 100000, objReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceTenantSetting", _BulkCopyBatchSize, objReader);
 		}
 
 		#endregion

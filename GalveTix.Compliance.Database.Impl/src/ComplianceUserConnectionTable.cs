@@ -337,7 +337,7 @@ namespace GalveTix.Compliance.Database.Impl
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("ComplianceUserConnectionSchema")["SQL"].ToString());
 
 			IDataReader l_Reader = p_Objects.GetDataReader("ComplianceUserID","ComplianceConnectionID","ExternalID");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceUserConnection", 100000, l_Reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceUserConnection", _BulkCopyBatchSize, l_Reader);
 		}
 		#endregion
 	}

@@ -277,7 +277,7 @@ namespace GalveTix.Compliance.Database.Impl
 			((IDatabaseLayer)DatabaseLayer).ExecuteFromSQL(((IDatabaseLayer)DatabaseLayer).GetResult("ComplianceUserPropertyValueSchema")["SQL"].ToString());
 			
 			IDataReader l_DataReader = p_Objects.GetDataReader(new string[]{"ComplianceUserPropertyValueID", "ComplianceUserTypePropertyID", "ComplianceUserID", "PropertyValue", "CreationUser", "CreationDate", "UpdatedUser", "UpdatedDate"});
-			((IDatabaseLayer)DatabaseLayer).BulkCopy("tempdb.dbo.#ComplianceUserPropertyValue",100000,l_DataReader);
+			((IDatabaseLayer)DatabaseLayer).BulkCopy("tempdb.dbo.#ComplianceUserPropertyValue",_BulkCopyBatchSize,l_DataReader);
 
 		}
 		#endregion

@@ -173,7 +173,7 @@ namespace GalveTix.Compliance.Database.Impl
 
 			// Bulk copy the data to the temporary table
 			var l_DataReader = p_Objects.GetDataReader("ComplianceUserID", "UserName", "Domain", "LocationID", "BusinessUnitID", "CostCenterID", "CategoryID", "LicenseMeasurementID");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceUserSnapshot", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceUserSnapshot", _BulkCopyBatchSize, l_DataReader);
 		}
 	}
 }

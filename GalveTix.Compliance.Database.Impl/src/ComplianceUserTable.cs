@@ -260,7 +260,7 @@ namespace GalveTix.Compliance.Database.Impl
 			
 			DatabaseLayer.BulkCopy(
 				"tempdb.dbo.#ComplianceUser",
-				100000,
+				_BulkCopyBatchSize,
 				reader
 			);
 		}

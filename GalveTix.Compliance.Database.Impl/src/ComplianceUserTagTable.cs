@@ -327,7 +327,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("ComplianceUserTagSchema")["SQL"].ToString());
 			IDataReader dataReader = p_Objects.GetDataReader(new string[] {"ComplianceUserID", "TagID" });
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceUserTag", 100000, dataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ComplianceUserTag", _BulkCopyBatchSize, dataReader);
 		}
 		#endregion
 		#endregion

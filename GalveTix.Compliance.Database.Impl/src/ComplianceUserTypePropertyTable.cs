@@ -261,7 +261,7 @@ namespace GalveTix.Compliance.Database.Impl
 			((IDatabaseLayer)DatabaseLayer).ExecuteFromSQL(((IDatabaseLayer)DatabaseLayer).GetResult("ComplianceUserTypePropertySchema")["SQL"].ToString());
 			
 			IDataReader l_DataReader = p_Objects.GetDataReader(new string[]{"ComplianceUserTypePropertyID", "PropertyName", "CustomPropertyDisplayXMLID"});
-			((IDatabaseLayer)DatabaseLayer).BulkCopy("tempdb.dbo.#ComplianceUserTypeProperty",100000,l_DataReader);
+			((IDatabaseLayer)DatabaseLayer).BulkCopy("tempdb.dbo.#ComplianceUserTypeProperty",_BulkCopyBatchSize,l_DataReader);
 
 		}
 		#endregion

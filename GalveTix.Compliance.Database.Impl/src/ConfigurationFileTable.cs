@@ -198,7 +198,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult(@"ConfigurationFileSchema")["SQL"].ToString());
 			IDataReader reader = p_Objects.GetDataReader("ConfigurationFileID", "ConfigurationFileTypeID", "Name", "Revision", "XMLFile");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ConfigurationFile", 100000, reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ConfigurationFile", _BulkCopyBatchSize, reader);
 		}
 		#endregion
 	}

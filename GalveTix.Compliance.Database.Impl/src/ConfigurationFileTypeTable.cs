@@ -230,7 +230,7 @@ namespace GalveTix.Compliance.Database.Impl
 			IDataReader l_DataReader = p_Objects.GetDataReader(new string[] {"ConfigurationFileTypeID", "ResourceName", "DefaultValue"});
 			
 			// Copy the contents of the reader directly into the table.
-			base.DatabaseLayer.BulkCopy("tempdb.dbo.#ConfigurationFileType", 100000, l_DataReader);
+			base.DatabaseLayer.BulkCopy("tempdb.dbo.#ConfigurationFileType", _BulkCopyBatchSize, l_DataReader);
 		}
 	}
 		

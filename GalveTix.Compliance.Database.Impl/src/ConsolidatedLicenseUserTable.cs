@@ -255,7 +255,7 @@ namespace GalveTix.Compliance.Database.Impl
 			IDataReader l_BulkReader = p_Objects.GetDataReader("ConsolidatedLicenseUserID", "LicenseUserID", "ConsolidatedGroupNumber", "ConsolidatedName", "ConsolidationTypeID");
 			// 100000 is the batch size for the copy; for example 250,000 objects are sent as
 			// batches of 100,000, 100,000 and 50,000.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ConsolidatedLicenseUser", 100000, l_BulkReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ConsolidatedLicenseUser", _BulkCopyBatchSize, l_BulkReader);
 		}
 	}
 }

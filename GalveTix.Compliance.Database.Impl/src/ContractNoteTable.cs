@@ -156,7 +156,7 @@ namespace GalveTix.Compliance.Database.Impl
             DatabaseObject schemaReader = ((GalveTix.Database.API.IDatabaseLayer)DatabaseLayer).GetResult("ContractNoteSchema");
             ((GalveTix.Database.API.IDatabaseLayer)DatabaseLayer).ExecuteFromSQL(schemaReader["SQL"].ToString());
             IDataReader dataReader = p_Objects.GetDataReader("ContractNoteID","ContractID","ShortDescription","LongDescription","CreationUser","CreationDate","UpdatedUser","UpdatedDate");
-            ((GalveTix.Database.API.IDatabaseLayer)DatabaseLayer).BulkCopy("tempdb.dbo.#ContractNote", 100000, dataReader);
+            ((GalveTix.Database.API.IDatabaseLayer)DatabaseLayer).BulkCopy("tempdb.dbo.#ContractNote", _BulkCopyBatchSize, dataReader);
         }
     }
 }

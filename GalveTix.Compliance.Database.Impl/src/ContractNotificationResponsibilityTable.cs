@@ -298,7 +298,7 @@ namespace GalveTix.Compliance.Database.Impl
 			"NotificationTypeID"
 			};
 			IDataReader dataReader = p_Objects.GetDataReader(propertyMapping);
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ContractNotificationResponsibility", 100000, dataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ContractNotificationResponsibility", _BulkCopyBatchSize, dataReader);
 		}
 		#endregion // DatabaseTable Members
 	}

@@ -307,7 +307,7 @@ namespace GalveTix.Compliance.Database.Impl
             // Rows are streamed to the temp table in batches of 100000. The reader's column order
             // must match the columns created by the schema SQL above, or values land in the wrong
             // columns.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ContractNotification", 100000, l_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ContractNotification", _BulkCopyBatchSize, l_DataReader);
         }
 
         #endregion

@@ -206,7 +206,7 @@ new GalveTix.Database.DatabaseParameter[] {}
         {
             DatabaseLayer.ExecuteFromSQL(((DatabaseLayer.GetResult("ContractPropertySchema",new DatabaseParameter[0]))["SQL"]).ToString(), new DatabaseParameter[] { });
             var o_Command = p_Objects.GetDataReader(new string[] { "ContractPropertyID", "ContractTypeID", "PropertyName", "CustomPropertyDisplayXMLID" });
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ContractProperty", 100000, o_Command);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ContractProperty", _BulkCopyBatchSize, o_Command);
         }
         #endregion //BuildTempTable
         #endregion //Protected Members

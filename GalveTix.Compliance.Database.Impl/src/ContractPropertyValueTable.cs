@@ -273,7 +273,7 @@ namespace GalveTix.Compliance.Database.Impl
                    "ContractPropertyValueID", "ContractID", "ContractPropertyID", "PropertyValue", "CreationUser", "CreationDate", "UpdatedUser", "UpdatedDate");
             // Rows are sent in batches of 100000. For example, 250000 objects go over in three
             // batches: 100000, 100000 and 50000.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ContractPropertyValue", 100000, results);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ContractPropertyValue", _BulkCopyBatchSize, results);
         }
         #endregion
     } 

@@ -94,7 +94,7 @@ namespace GalveTix.Compliance.Database.Impl
             global::System.Data.IDataReader results = p_Objects.GetDataReader(
                    "ContractID", "GroupExID", "CategoryID");
             // 100000 rows go per batch; for example, 150000 rows take two round trips.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ContractScopingData", 100000, results);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ContractScopingData", _BulkCopyBatchSize, results);
         }
         #endregion
     } 

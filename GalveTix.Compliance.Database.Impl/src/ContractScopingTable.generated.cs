@@ -75,7 +75,7 @@ namespace GalveTix.Compliance.Database.Impl
             IDataReader loc_DataReader = p_Objects.GetDataReader(new string[] {
                         "ContractID",
                         "GroupExID"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ContractScoping", 100000, loc_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ContractScoping", _BulkCopyBatchSize, loc_DataReader);
         }
     }
 }

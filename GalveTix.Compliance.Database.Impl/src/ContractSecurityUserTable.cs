@@ -171,7 +171,7 @@ namespace GalveTix.Compliance.Database.Impl
 			// exists once this SQL has run on the same connection.
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("ContractSecurityUserSchema")["SQL"].ToString());
 			IDataReader	l_DataReader = p_Objects.GetDataReader(new string[]{ "ContractID", "ActionClassID", "ComplianceOperatorID"});
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ContractSecurityUser", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ContractSecurityUser", _BulkCopyBatchSize, l_DataReader);
 		}
 	}	
 }

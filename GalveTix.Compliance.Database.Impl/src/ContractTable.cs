@@ -477,7 +477,7 @@ namespace GalveTix.Compliance.Database.Impl
 				);
 
 			DatabaseLayer
-				.BulkCopy("tempdb.dbo.#Contract", 100000, p_Reader);
+				.BulkCopy("tempdb.dbo.#Contract", _BulkCopyBatchSize, p_Reader);
 		}
 
 		#endregion

@@ -241,7 +241,7 @@ new GalveTix.Database.DatabaseParameter[] {}
         {
             DatabaseLayer.ExecuteFromSQL(((DatabaseLayer.GetResult("ContractUseRightIBMSchema",new DatabaseParameter[0]))["SQL"]).ToString(), new DatabaseParameter[] { });
             var o_Command = p_Objects.GetDataReader(new string[] { "ContractUseRightIBMID", "ContractID", "PVULimitApplies", "PVULimit" });
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ContractUseRightIBM", 100000, o_Command);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ContractUseRightIBM", _BulkCopyBatchSize, o_Command);
         }
         #endregion //BuildTempTable
         #endregion //Protected Members

@@ -317,7 +317,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"NumberOfAllowedProcessorsPerHost",
 				"MinimumNumberOfProcessors"
 			});
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ContractUseRight", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ContractUseRight", _BulkCopyBatchSize, l_DataReader);
 		}
 		#endregion
 	}

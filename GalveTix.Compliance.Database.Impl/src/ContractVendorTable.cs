@@ -216,7 +216,7 @@ namespace GalveTix.Compliance.Database.Impl
                 {
                     "ContractVendorID", "ContractID", "VendorID", "ThirdParty" });
 
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ContractVendor", 100000, l_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ContractVendor", _BulkCopyBatchSize, l_DataReader);
         }
         #endregion
     }

@@ -232,7 +232,7 @@ namespace GalveTix.Compliance.Database.Impl
       DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("CountrySchema")["SQL"].ToString());
 
       IDataReader l_DataReader = p_Objects.GetDataReader("CountryCode", "Name");
-      DatabaseLayer.BulkCopy("tempdb.dbo.#Country", 100000, l_DataReader);
+      DatabaseLayer.BulkCopy("tempdb.dbo.#Country", _BulkCopyBatchSize, l_DataReader);
     }
 
     #endregion ObjectStore Management

@@ -271,7 +271,7 @@ namespace GalveTix.Compliance.Database.Impl {
         protected override void BuildTempTable(GalveTix.Database.API.DatabaseObjectCollection<GalveTix.Compliance.Database.API.SoftwareLicensePointsRuleSet> p_Objects) {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("SoftwareLicensePointsRuleSetSchema")["SQL"].ToString());
             System.Data.IDataReader objObjectReader = p_Objects.GetDataReader("SoftwareLicensePointsRuleSetID", "SoftwareLicenseTypeID", "Description");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicensePointsRuleSet", 100000, objObjectReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicensePointsRuleSet", _BulkCopyBatchSize, objObjectReader);
         }
         #endregion
     }

@@ -443,7 +443,7 @@ namespace GalveTix.Compliance.Database.Impl
 
                 // The temp table exists only for the current session, so the batch procedure must
                 // run on the same connection.
-                DatabaseLayer.BulkCopy("tempdb.dbo.#CurrencyRateSnapshot", 100000, dataReader);
+                DatabaseLayer.BulkCopy("tempdb.dbo.#CurrencyRateSnapshot", _BulkCopyBatchSize, dataReader);
         }
     }
 }

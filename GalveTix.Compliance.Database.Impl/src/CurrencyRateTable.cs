@@ -205,7 +205,7 @@ namespace GalveTix.Compliance.Database.Impl
 			IDataReader l_Reader = p_Objects.GetDataReader(new string[] { @"CurrencyRateID",@"SnapshotID",@"CurrencyID",@"Rate",@"UpdatedUser",@"UpdatedDate" });
 			// The temporary table is created on the same connection right before the copy, so the
 			// batch procedure that runs next must see it; rows are copied in batches of 100000.
-			DatabaseLayer.BulkCopy(@"tempdb.dbo.#CurrencyRate", 100000, l_Reader);
+			DatabaseLayer.BulkCopy(@"tempdb.dbo.#CurrencyRate", _BulkCopyBatchSize, l_Reader);
 		}
 	}
 }

@@ -564,7 +564,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"UpdatedUser",
 				"UpdatedDate",
             });
-            DatabaseLayer.BulkCopy("tempdb.dbo.#Currency", 100000, l_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#Currency", _BulkCopyBatchSize, l_DataReader);
         }
 
         #endregion

@@ -228,7 +228,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"InsertOrder"
             }
             );
-            DatabaseLayer.BulkCopy("tempdb.dbo.#CustomPropertyDisplayXML", 100000, m_Reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#CustomPropertyDisplayXML", _BulkCopyBatchSize, m_Reader);
         }
     }
 }

@@ -192,7 +192,7 @@ namespace GalveTix.Compliance.Database.Impl {
 				"Property", "Value", "Created", "LastUpdate"
 				});
 
-			DatabaseLayer.BulkCopy("tempdb.dbo.#DatabaseConfiguration", 100000, l_BulkCopyReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#DatabaseConfiguration", _BulkCopyBatchSize, l_BulkCopyReader);
 		}
 		#endregion // Protected
 	}

@@ -213,7 +213,7 @@ namespace GalveTix.Compliance.Database.Impl
             IDataReader dataReader = p_Objects.GetDataReader(new string[] {
                         "DatabaseMutexID",
                         "Name"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#DatabaseMutex", 100000, dataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#DatabaseMutex", _BulkCopyBatchSize, dataReader);
         }
     }
 }

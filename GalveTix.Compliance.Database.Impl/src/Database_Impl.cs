@@ -199,7 +199,7 @@ DatabaseLayer.CreateParameter("@Company", obj.Company, DbType.String, ParameterD
 			// The batch procedure that runs next reads its rows from this session-scoped temp
 			// table, so the create, the copy and the procedure call must all go through one open
 			// connection; the copy writes up to 100000 rows per batch.
-			this.DatabaseLayer.BulkCopy("tempdb.dbo.#FileEvidenceCompany", 100000, reader);
+			this.DatabaseLayer.BulkCopy("tempdb.dbo.#FileEvidenceCompany", _BulkCopyBatchSize, reader);
 		}
 		#endregion
 	}
@@ -390,7 +390,7 @@ DatabaseLayer.CreateParameter("@FilePath", obj.FilePath, DbType.String, Paramete
 			System.Data.IDataReader reader = p_Objects.GetDataReader(new String[]{"FileEvidencePathID", "FilePath"});
 			// The batch procedure reads from this session-scoped temp table, so the create, the
 			// copy and the procedure call must share one connection.
-			this.DatabaseLayer.BulkCopy("tempdb.dbo.#FileEvidencePath", 100000, reader);
+			this.DatabaseLayer.BulkCopy("tempdb.dbo.#FileEvidencePath", _BulkCopyBatchSize, reader);
 		}
 		#endregion
 	}

@@ -207,7 +207,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("DiscoveredDeviceCalculatedMemberSchema", new DatabaseParameter[] { })["SQL"].ToString(),new DatabaseParameter[] { });
 			IDataReader _dataReader = p_Objects.GetDataReader(new string[] { "DeviceID" , "IsOracle" , "OracleListeners" , "OracleServices" , "IsSQL" , "IsVDI" , "IsVDIBroker" });
-			DatabaseLayer.BulkCopy("tempdb.dbo.#DiscoveredDeviceCalculatedMember", 100000, _dataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#DiscoveredDeviceCalculatedMember", _BulkCopyBatchSize, _dataReader);
 		}
 
         public virtual DiscoveredDeviceCalculatedMember GetByDeviceUIDTaskTypeID(System.Guid p_DeviceUID, int p_TaskTypeID)

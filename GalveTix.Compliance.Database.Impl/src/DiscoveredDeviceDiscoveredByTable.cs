@@ -250,7 +250,7 @@ namespace GalveTix.Compliance.Database.Impl
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("DiscoveredDeviceDiscoveredBySchema")["SQL"].ToString());
 	
 			var l_DataReader = p_Objects.GetDataReader(new string[] {"DeviceID", "ServerUID", "RuleID", "CanAdminister", "LastUpdate", "AccountID", "AccountIDOverride"});
-			DatabaseLayer.BulkCopy("tempdb.dbo.#DiscoveredDeviceDiscoveredBy", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#DiscoveredDeviceDiscoveredBy", _BulkCopyBatchSize, l_DataReader);
 		}
 		#endregion
 	}

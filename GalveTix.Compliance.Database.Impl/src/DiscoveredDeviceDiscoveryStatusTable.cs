@@ -147,7 +147,7 @@ namespace GalveTix.Compliance.Database.Impl
                         "DiscoveryDate",
                         "RuleDiscoveryActionSummaryID",
                         "BeaconUID"});
-            ((IDatabaseLayer)(this.DatabaseLayer)).BulkCopy("tempdb.dbo.#DiscoveredDeviceDiscoveryStatus", 100000, l_reader);
+            ((IDatabaseLayer)(this.DatabaseLayer)).BulkCopy("tempdb.dbo.#DiscoveredDeviceDiscoveryStatus", _BulkCopyBatchSize, l_reader);
         }
     }
 }

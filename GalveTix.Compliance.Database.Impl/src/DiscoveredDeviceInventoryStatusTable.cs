@@ -141,7 +141,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("DiscoveredDeviceInventoryStatusSchema")["SQL"].ToString());
 			IDataReader l_DataReader = p_Objects.GetDataReader("DeviceID", "TaskTypeID", "BeaconRuleID", "BeaconPolicyRevisionNumber", "SessionUID", "InventoryDate", "RuleInventoryActionSummaryID", "BeaconUID");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#DiscoveredDeviceInventoryStatus", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#DiscoveredDeviceInventoryStatus", _BulkCopyBatchSize, l_DataReader);
 		}
 		
 	}

@@ -160,7 +160,7 @@ namespace GalveTix.Compliance.Database.Impl
             IDataReader reader = p_Objects.GetDataReader(new String[] {
                         "DeviceID",
                         "ParentDeviceID"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#DiscoveredDeviceParent", 100000, reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#DiscoveredDeviceParent", _BulkCopyBatchSize, reader);
         }
 
         public virtual DiscoveredDeviceParent GetByChildDeviceIDParentDeviceUID(int p_ChildDeviceID, System.Guid p_ParentDeviceUID)

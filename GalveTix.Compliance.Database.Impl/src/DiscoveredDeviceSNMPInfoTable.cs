@@ -805,7 +805,7 @@ namespace GalveTix.Compliance.Database.Impl
                         "SNMP_sysLocation",
                         "SNMP_sysServices",
                         "SNMP_ipForwarding"});
-            ((GalveTix.Database.API.IDatabaseLayer)this.DatabaseLayer).BulkCopy("tempdb.dbo.#DiscoveredDeviceSNMPInfo", 100000, pReader);
+            ((GalveTix.Database.API.IDatabaseLayer)this.DatabaseLayer).BulkCopy("tempdb.dbo.#DiscoveredDeviceSNMPInfo", _BulkCopyBatchSize, pReader);
         }
     }
 }

@@ -260,7 +260,7 @@ namespace GalveTix.Compliance.Database.Impl
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("DiscoveredDeviceSchema")["SQL"].ToString());
 			IDataReader m_CurrentReader;
 			m_CurrentReader = p_Objects.GetDataReader("DeviceID", "DeviceUID", "DuplicateID", "ComputerID", "DeviceName", "DNSFullName", "NTDomainName", "IPAddress", "IPSubnet", "IPSubnetMask", "PhysicalAddress", "DeviceRole", "OperatingSystem", "IsManaged", "Description", "SystemDescription", "SystemLocation", "SystemContact", "FirstDiscovered", "LastUpdate", "LastDataSourceName", "LastDataSourceType", "OpenPortsTCP", "OpenPortsUDP", "ScannedOperatingSystem", "ScannedOsType", "ScannedOsVendor", "ScannedOsFamily", "ScannedOsGen", "ScannedMacAddress", "ScannedMacVendor", "SQLDiscoveredBy", "SQLPorts", "IPAddressInt");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#DiscoveredDevice", 100000, m_CurrentReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#DiscoveredDevice", _BulkCopyBatchSize, m_CurrentReader);
 		}
 
 	}

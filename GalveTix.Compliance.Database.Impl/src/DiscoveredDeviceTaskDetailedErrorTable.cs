@@ -169,7 +169,7 @@ namespace GalveTix.Compliance.Database.Impl
             IDataReader reader = p_Objects.GetDataReader(
                 new string[] { "DiscoveredDeviceTaskDetailedErrorID", "DiscoveredDeviceTaskStatusHistoryID", "Status", "DetailedStatus"  }
                 );
-            DatabaseLayer.BulkCopy("tempdb.dbo.#DiscoveredDeviceTaskDetailedError", 100000, reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#DiscoveredDeviceTaskDetailedError", _BulkCopyBatchSize, reader);
         }
 
     }

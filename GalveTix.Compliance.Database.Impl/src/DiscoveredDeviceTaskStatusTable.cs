@@ -176,7 +176,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("DiscoveredDeviceTaskStatusSchema")["SQL"].ToString());
 			IDataReader m_SourceReader = p_Objects.GetDataReader("DiscoveredDeviceTaskStatusID", "DeviceID", "TaskTypeID", "BeaconUID", "BeaconRuleID", "Success", "Credential", "Status", "DetailedStatus", "StartDateTime", "BeaconPolicyRevisionNumber", "SessionUID", "IsSkipTask", "IsDiscoveryTask");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#DiscoveredDeviceTaskStatus", 100000, m_SourceReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#DiscoveredDeviceTaskStatus", _BulkCopyBatchSize, m_SourceReader);
 		}
 	}
 }

@@ -247,7 +247,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"VDISiteName", 
 				"BrokerType", 
 			});
-			DatabaseLayer.BulkCopy("tempdb.dbo.#DiscoveredDeviceVDIBrokerInfo", 100000, reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#DiscoveredDeviceVDIBrokerInfo", _BulkCopyBatchSize, reader);
 		}
 		#endregion
 	}

@@ -271,7 +271,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"BrokerIPAddress", 
 				"IsPersistent", 
 			});
-			DatabaseLayer.BulkCopy("tempdb.dbo.#DiscoveredDeviceVDIInfo", 100000, reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#DiscoveredDeviceVDIInfo", _BulkCopyBatchSize, reader);
 		}
 		#endregion
 	}

@@ -183,7 +183,7 @@ namespace GalveTix.Compliance.Database.Impl
                         "APIVersion",
                         "ProductNameID",
                         "ProductVersion"});
-            ((IDatabaseLayer)(this.DatabaseLayer)).BulkCopy("tempdb.dbo.#DiscoveredDeviceVirtualizationInfo", 100000, dr);
+            ((IDatabaseLayer)(this.DatabaseLayer)).BulkCopy("tempdb.dbo.#DiscoveredDeviceVirtualizationInfo", _BulkCopyBatchSize, dr);
         }
         
     }

@@ -214,7 +214,7 @@ using GalveTix.Compliance.Database.API;
 			// Copies the rows into the session temp table in batches of 100000; the batch
 			// procedures then read from it, so the table must be built on the same connection
 			// first.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#DocumentHistory", 100000, reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#DocumentHistory", _BulkCopyBatchSize, reader);
 		}
 		#endregion
 	}

@@ -204,7 +204,7 @@ namespace GalveTix.Compliance.Database.Impl
                 {
                     "DocumentNoteID", "DocumentID", "ShortDescription", "LongDescription", "CreationUser", "CreationDate", "UpdatedUser", "UpdatedDate" });
 
-            DatabaseLayer.BulkCopy("tempdb.dbo.#DocumentNote", 100000, l_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#DocumentNote", _BulkCopyBatchSize, l_DataReader);
         }
         #endregion
     }

@@ -236,7 +236,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("DocumentSchema")["SQL"].ToString());
 			IDataReader l_DataReader = p_Objects.GetDataReader(new string[] {"DocumentID", "DocumentTypeID", "DocumentName", "DocumentFile", "OpenWith", "DocumentDescription", "PhysicalLocation", "DocumentSize", "ContentType", "AssetID", "PurchaseOrderID", "PurchaseOrderDetailID", "ContractID", "SoftwareLicenseID", "ComplianceUserID", "AttachDate", "UserName", "DocumentNoteID", "ContractNoteID", "TermAndConditionID", "SecurityTypeID"});
-			DatabaseLayer.BulkCopy("tempdb.dbo.#Document", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#Document", _BulkCopyBatchSize, l_DataReader);
 		}
 		#endregion
 	}

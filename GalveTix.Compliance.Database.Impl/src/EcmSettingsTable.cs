@@ -236,7 +236,7 @@ namespace GalveTix.Compliance.Database.Impl {
 		protected override void BuildTempTable(DatabaseObjectCollection<EcmSettings> p_Objects) {
 			this.DatabaseLayer.ExecuteFromSQL((this.DatabaseLayer.GetResult("EcmSettingsSchema")["SQL"]).ToString());
 			System.Data.IDataReader reader = p_Objects.GetDataReader(new string[] { "EcmSettingID", "ComplianceOperatorID", "SettingKey", "SettingType", "SettingValueString", "LastUpdated" });
-			this.DatabaseLayer.BulkCopy("tempdb.dbo.#EcmSettings", 100000, reader);
+			this.DatabaseLayer.BulkCopy("tempdb.dbo.#EcmSettings", _BulkCopyBatchSize, reader);
 		}
 		#endregion
     }

@@ -151,7 +151,7 @@ namespace GalveTix.Compliance.Database.Impl
             IDataReader t_View = p_Objects.GetDataReader(
                 "EndOfSupportLifeNameID",
                 "Name");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#EndOfSupportLifeName", 100000, t_View);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#EndOfSupportLifeName", _BulkCopyBatchSize, t_View);
         }
     }
 }

@@ -249,7 +249,7 @@ namespace GalveTix.Compliance.Database.Impl
 						"Notes"});
 			// Rows go in batches of 100000. For example, 250000 objects are sent as 100000, 100000
 			// and 50000.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#EndOfSupportLife", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#EndOfSupportLife", _BulkCopyBatchSize, l_DataReader);
 		}
 
 		#endregion

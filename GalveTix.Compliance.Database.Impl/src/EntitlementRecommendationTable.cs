@@ -248,7 +248,7 @@ namespace GalveTix.Compliance.Database.Impl
                         "DoTransferSoftwareLicenseAllocations"});
             // Rows are copied in batches of 100000; for example, 250000 objects go across in three
             // batches.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#EntitlementRecommendation", 100000, tempReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#EntitlementRecommendation", _BulkCopyBatchSize, tempReader);
         }
     }
 }

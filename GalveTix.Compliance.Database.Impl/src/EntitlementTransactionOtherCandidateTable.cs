@@ -292,7 +292,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"EnterpriseGroupMatched",
 				"NumberOfVersionsDifferent"
 			});
-			DatabaseLayer.BulkCopy("tempdb.dbo.#EntitlementTransactionOtherCandidate", 100000, dataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#EntitlementTransactionOtherCandidate", _BulkCopyBatchSize, dataReader);
 		}
 	}
 }

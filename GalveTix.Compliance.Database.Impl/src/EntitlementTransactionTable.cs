@@ -298,7 +298,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("EntitlementTransactionSchema")["SQL"].ToString());
 		    IDataReader l_DataReader = p_Objects.GetDataReader("EntitlementTransactionID", "EntitlementRecommendationID", "SoftwareLicenseID", "PurchaseOrderDetailID", "Adjustment", "OtherCandidates", "EntitlementTransactionTypeID", "EntitlementRecommendationStateID", "IsDeferred", "TransactionUser", "TransactionDate", "PreviousMaintenanceDefinition", "PreviousMaintenanceContractID", "LicenseNameMatched", "PrimaryApplicationMatched", "AnyApplicationMatched", "MaintenanceSettingsMatched", "EnterpriseGroupMatched", "NumberOfVersionsDifferent", "EntitlementTransactionStateID", "AdjustmentDefault", "AllowMaintenanceGap");
-		    DatabaseLayer.BulkCopy("tempdb.dbo.#EntitlementTransaction", 100000, l_DataReader);
+		    DatabaseLayer.BulkCopy("tempdb.dbo.#EntitlementTransaction", _BulkCopyBatchSize, l_DataReader);
         }
     }
 }

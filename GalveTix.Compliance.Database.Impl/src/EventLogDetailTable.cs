@@ -225,7 +225,7 @@ namespace GalveTix.Compliance.Database.Impl
             // # marks a session-local temp table, so the batch procedure must run on the same
             // connection. Rows go in batches of 100000.
             DatabaseLayer.BulkCopy("tempdb.dbo.#EventLogDetail"
-                , 100000        // batchsize
+                , _BulkCopyBatchSize        // batchsize
                 , theDataReader
             );
         }

@@ -235,7 +235,7 @@ namespace GalveTix.Compliance.Database.Impl
 
             // The "#" table is session-local in SQL Server, so the batch procedure must run on the
             // same connection. Rows go in batches of at most 100000.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#EventLogLevel", 100000, v_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#EventLogLevel", _BulkCopyBatchSize, v_DataReader);
         }
     }
 }

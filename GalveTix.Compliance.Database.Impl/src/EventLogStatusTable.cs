@@ -238,7 +238,7 @@ namespace GalveTix.Compliance.Database.Impl
             // The leading "#" makes this a session-local table in SQL Server, visible only on the
             // connection that created it. Rows are sent in batches of up to 100000, so 250000 rows
             // go as three batches.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#EventLogStatus", 100000, v_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#EventLogStatus", _BulkCopyBatchSize, v_DataReader);
         }
     }
 }

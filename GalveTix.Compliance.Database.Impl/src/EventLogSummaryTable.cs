@@ -227,7 +227,7 @@ namespace GalveTix.Compliance.Database.Impl
             // Bulk copy sends rows in batches of 100000; a # name is a session-local temp table,
             // so the same connection must run the later batch procedure.
             DatabaseLayer.BulkCopy("tempdb.dbo.#EventLogSummary"
-                , 100000        // batchsize
+                , _BulkCopyBatchSize        // batchsize
                 , theDataReader
             );
         }

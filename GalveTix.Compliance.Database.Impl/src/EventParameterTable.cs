@@ -377,7 +377,7 @@ namespace GalveTix.Compliance.Database.Impl
 			
 			// The batch size of 100000 sends up to that many rows per round trip; a larger
 			// collection goes over in several batches.
-			DatabaseLayer.BulkCopy( "tempdb.dbo.#EventParameter", 100000, READER );
+			DatabaseLayer.BulkCopy( "tempdb.dbo.#EventParameter", _BulkCopyBatchSize, READER );
 			
 		}
 		#endregion	// Temp Table

@@ -254,7 +254,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"SessionUID"});
 			DatabaseLayer.BulkCopy(
 				"tempdb.dbo.#Event",
-				100000,
+				_BulkCopyBatchSize,
 				m_Reader);
 		}
 

@@ -298,7 +298,7 @@ namespace GalveTix.Compliance.Database.Impl
                                                  "TargetID",
                                                  "TargetName"
                                                  );
-            DatabaseLayer.BulkCopy("tempdb.dbo.#EventTarget", 100000, lReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#EventTarget", _BulkCopyBatchSize, lReader);
         }
         #endregion
     }

@@ -237,7 +237,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"AgentName", 
 				"LastReportedLogRotation", 
 				"LastReportedAgentStatus");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#FNMEAAgent", 100000, bcpReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#FNMEAAgent", _BulkCopyBatchSize, bcpReader);
 		}
 		#endregion
 

@@ -199,7 +199,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"SoftwareLicenseComplianceStatusID", 
 			});
 			
-			DatabaseLayer.BulkCopy("tempdb.dbo.#FNMEAFeature", 100000, reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#FNMEAFeature", _BulkCopyBatchSize, reader);
 			
 		}
 

@@ -232,7 +232,7 @@ namespace GalveTix.Compliance.Database.Impl
 "OperatorManageStateID", 
 "Ignored"
 				);
-			DatabaseLayer.BulkCopy("tempdb.dbo.#FileEvidenceEx", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#FileEvidenceEx", _BulkCopyBatchSize, l_DataReader);
 		}
 
     }

@@ -174,7 +174,7 @@ namespace GalveTix.Compliance.Database.Impl
 
             // Copies the rows in batches of 100000. A collection of 100001 names takes two
             // batches.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#FileEvidenceFile", 100000, stream);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#FileEvidenceFile", _BulkCopyBatchSize, stream);
         }
 
         #endregion

@@ -222,7 +222,7 @@ namespace GalveTix.Compliance.Database.Impl
             // FileEvidenceLanguageID is included so the update and remove batches can match rows
             // by ID, while the put batch matches by Language.
             IDataReader l_dataReader = p_Objects.GetDataReader("FileEvidenceLanguageID", "Language");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#FileEvidenceLanguage", 100000, l_dataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#FileEvidenceLanguage", _BulkCopyBatchSize, l_dataReader);
         }
     }
 }

@@ -514,7 +514,7 @@ namespace GalveTix.Compliance.Database.Impl {
                         "MatchedCount", 
                         "InstallCount", 
                         "OperatorManageStateID"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#FileEvidence", 100000, rows);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#FileEvidence", _BulkCopyBatchSize, rows);
         }
     }
 }

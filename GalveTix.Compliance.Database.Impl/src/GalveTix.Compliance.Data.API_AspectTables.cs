@@ -167,7 +167,7 @@ namespace GalveTix.Compliance.Database.Impl
                         "RedThreshold",
                         "DateSearch",
                         "ComplianceSearchType"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#CompliancePredefinedSearch", 100000, dataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#CompliancePredefinedSearch", _BulkCopyBatchSize, dataReader);
         }
     }
     
@@ -298,7 +298,7 @@ namespace GalveTix.Compliance.Database.Impl
                         "EventLogCategoryID",
                         "ResourceName",
                         "DefaultValue"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#EventLogCategory", 100000, dataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#EventLogCategory", _BulkCopyBatchSize, dataReader);
         }
     }
 }

@@ -421,7 +421,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("GroupExPathCultureTypeSchema")["SQL"].ToString());
             IDataReader reader = p_Objects.GetDataReader("GroupID", "CultureType", "Path", "TreePath");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#GroupExPathCultureType", 100000, reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#GroupExPathCultureType", _BulkCopyBatchSize, reader);
         }
     }
 }

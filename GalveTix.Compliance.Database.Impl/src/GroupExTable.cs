@@ -281,7 +281,7 @@ namespace GalveTix.Compliance.Database.Impl
 			IDataReader dataReader = ((DatabaseObjectCollection)p_Objects).GetDataReader("GroupID", "GroupTypeID", "BusinessView", "Path", "NextChild", "GroupExID", "BusinessPhoneNumber", "FaxPhoneNumber"
 				, "Address_Street", "Address_City", "Address_State", "Address_ZIP", "Address_Country", "Email", "Comments", "IsStockLocation", "ContactID", "ManagerID"
 				, "GroupCN", "NameResourceName", "DescriptionResourceName");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#GroupEx", 100000, dataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#GroupEx", _BulkCopyBatchSize, dataReader);
 		}
 	}
 }

@@ -188,7 +188,7 @@ namespace GalveTix.Compliance.Database.Impl
                         "FullCapacityPVU",
                         "PeakSubCapacityPVU",
                         "PeakFullCapacityPVU"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ILMTPVUCounts", 100000, reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ILMTPVUCounts", _BulkCopyBatchSize, reader);
         }
     }
 }

@@ -129,7 +129,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("ImportedComputerMatchResultSchema", new DatabaseParameter[0])["SQL"].ToString());
             System.Data.IDataReader dataReader = p_Objects.GetDataReader("PrimaryComplianceConnectionID", "PrimaryExternalID", "MatchedComplianceConnectionID", "MatchedExternalID", "MatchingRule");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ImportedComputerMatchResult", 100000, dataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ImportedComputerMatchResult", _BulkCopyBatchSize, dataReader);
         }
     }
 }

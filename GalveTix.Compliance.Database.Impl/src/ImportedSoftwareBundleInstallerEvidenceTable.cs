@@ -175,7 +175,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"UpgradeUntil" ,
 				"UpgradeUntilDate" 
 			);
-			DatabaseLayer.BulkCopy( "tempdb.dbo.#ImportedSoftwareBundleInstallerEvidence", 100000 ,reader);
+			DatabaseLayer.BulkCopy( "tempdb.dbo.#ImportedSoftwareBundleInstallerEvidence", _BulkCopyBatchSize ,reader);
 		}
 	}
 }

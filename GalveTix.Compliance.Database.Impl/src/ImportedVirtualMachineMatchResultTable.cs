@@ -222,7 +222,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"MatchedHostComputerID",
 				"MatchingRule",
 				"NeedsCreation");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ImportedVirtualMachineMatchResult", 100000, dr);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ImportedVirtualMachineMatchResult", _BulkCopyBatchSize, dr);
 		}
 
 	} // ImportedVirtualMachineMatchResultTable

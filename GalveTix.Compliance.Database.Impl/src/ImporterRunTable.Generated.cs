@@ -192,7 +192,7 @@ namespace GalveTix.Compliance.Database.Impl
                         "Comment",
                         "EventLogSummaryID",
                         "Success"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ImporterRun", 100000, dataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ImporterRun", _BulkCopyBatchSize, dataReader);
         }
     }
 }

@@ -465,7 +465,7 @@ namespace GalveTix.Compliance.Database.Impl {
             // A "#" table in tempdb is local to one session. The schema SQL, this bulk copy and
             // the batch procedure that follows must all run on the same connection, or the
             // procedure will not see the rows.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ImporterStepValidationIssue", 100000, rowReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ImporterStepValidationIssue", _BulkCopyBatchSize, rowReader);
         }
     }
 }

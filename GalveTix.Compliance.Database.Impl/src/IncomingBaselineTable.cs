@@ -331,7 +331,7 @@ namespace GalveTix.Compliance.Database.Impl
              );
 
             // Load table using bulk copy
-            DatabaseLayer.BulkCopy( "tempdb.dbo.#IncomingBaseline", 100000, l_Reader );
+            DatabaseLayer.BulkCopy( "tempdb.dbo.#IncomingBaseline", _BulkCopyBatchSize, l_Reader );
         }
 
         #endregion

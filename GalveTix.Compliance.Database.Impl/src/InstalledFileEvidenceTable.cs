@@ -195,7 +195,7 @@ namespace GalveTix.Compliance.Database.Impl
 "ComplianceComputerID", 
 "AccessModeID"
 				);
-			DatabaseLayer.BulkCopy("tempdb.dbo.#InstalledFileEvidence", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#InstalledFileEvidence", _BulkCopyBatchSize, l_DataReader);
 		}
 
     }

@@ -228,7 +228,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"InstanceName",
 				"AttributeID",
 				"Value");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#InstalledInstallerAttribute", 100000, loReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#InstalledInstallerAttribute", _BulkCopyBatchSize, loReader);
 		}
 	}
 }

@@ -165,7 +165,7 @@ namespace GalveTix.Compliance.Database.Impl {
                         "InstallDate",
                         "DiscoveryDate",
                         "AccessModeID"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#InstalledInstallerEvidence", 100000, l_Object);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#InstalledInstallerEvidence", _BulkCopyBatchSize, l_Object);
         }
     }
 }

@@ -159,7 +159,7 @@ namespace GalveTix.Compliance.Database.Impl
 						"ReplacedSoftwareTitleID"});
 			// Rows are copied in batches of 100000. The temp table lasts only for its session, so
 			// the batch procedure has to run right after.
-			this.DatabaseLayer.BulkCopy("tempdb.dbo.#InstalledInstanceReplacement", 100000, objectReader);
+			this.DatabaseLayer.BulkCopy("tempdb.dbo.#InstalledInstanceReplacement", _BulkCopyBatchSize, objectReader);
 		}
 	}
 }

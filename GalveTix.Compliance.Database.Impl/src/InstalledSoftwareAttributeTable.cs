@@ -116,7 +116,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("InstalledSoftwareAttributeSchema")["SQL"].ToString());
     		IDataReader reader = p_Objects.GetDataReader("InstalledSoftwareID", "AttributeID", "Value");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#InstalledSoftwareAttribute", 100000, reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#InstalledSoftwareAttribute", _BulkCopyBatchSize, reader);
 		}
 		
 

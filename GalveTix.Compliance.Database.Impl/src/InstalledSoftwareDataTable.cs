@@ -496,7 +496,7 @@ namespace GalveTix.Compliance.Database.Impl
                             "DiscoveryDate", 
                             "LastUsedDate", 
                             "PointsCalculated"});
-            this.DatabaseLayer.BulkCopy("tempdb.dbo.#InstalledSoftwareData", 100000, objectReader);
+            this.DatabaseLayer.BulkCopy("tempdb.dbo.#InstalledSoftwareData", _BulkCopyBatchSize, objectReader);
         }
 	}
 }

@@ -242,7 +242,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"InstalledSoftwareID",
 				"RemovedSoftwareTitleID"
 				);
-			DatabaseLayer.BulkCopy("tempdb.dbo.#InstalledSoftwareRemoval", 100000, dr);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#InstalledSoftwareRemoval", _BulkCopyBatchSize, dr);
 		}
 		#endregion protected update/delete/addObjects Methods
 	}

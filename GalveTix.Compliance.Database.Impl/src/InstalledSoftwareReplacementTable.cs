@@ -172,7 +172,7 @@ namespace GalveTix.Compliance.Database.Impl
 						"ReplacedSoftwareTitleID"});
 			// Rows are sent in batches of 100000. A temporary table lives only as long as its
 			// session, so the batch procedure that follows must run before that session ends.
-			this.DatabaseLayer.BulkCopy("tempdb.dbo.#InstalledSoftwareReplacement", 100000, objectReader);
+			this.DatabaseLayer.BulkCopy("tempdb.dbo.#InstalledSoftwareReplacement", _BulkCopyBatchSize, objectReader);
 		}
 	}
 }

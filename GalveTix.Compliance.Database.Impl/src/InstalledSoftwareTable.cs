@@ -668,7 +668,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("InstalledSoftwareSchema")["SQL"].ToString());
 			IDataReader l_DataReader = p_Objects.GetDataReader("InstalledSoftwareID", "ComplianceComputerID", "SoftwareTitleID", "IsUsed", "SoftwareLicenseID", "SoftwareLicenseAllocationID", "IsLicensed", "PointsUsed", "RawPointsUsed", "InstallDate", "DiscoveryDate", "LastUsedDate", "PointsCalculated");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#InstalledSoftware", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#InstalledSoftware", _BulkCopyBatchSize, l_DataReader);
 		}
 		#endregion
 	}

@@ -535,7 +535,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("InstalledSoftwareUsageDataSchema")["SQL"].ToString());
 			IDataReader l_DataReader = p_Objects.GetDataReader("InstalledSoftwareUsageID", "ComplianceUserID", "SoftwareLicenseID", "SoftwareLicenseAllocationID", "IsLicensed", "UsageSessions", "UsageActiveTime", "ComplianceComputerID", "SoftwareTitleID", "LastUsedDate", "AccessModeID");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#InstalledSoftwareUsageData", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#InstalledSoftwareUsageData", _BulkCopyBatchSize, l_DataReader);
 		}
 	}
 }

@@ -421,7 +421,7 @@ namespace GalveTix.Compliance.Database.Impl {
 			// Rows are bulk copied in batches of 100000 into the session-local temporary table; it
 			// is visible only on the connection that created it, so creating it, loading it and
 			// running the batch procedure must all use the same connection.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#InstalledSoftwareUsage", 100000, c_Reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#InstalledSoftwareUsage", _BulkCopyBatchSize, c_Reader);
 		}
 	}
 }

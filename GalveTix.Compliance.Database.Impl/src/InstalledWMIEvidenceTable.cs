@@ -187,7 +187,7 @@ p_InstanceName, DbType.String, ParameterDirection.Input));
             DatabaseLayer.ExecuteFromSQL(sqlBuildLocalTable, sqlNoParameters);
 
             IDataReader t_reader = p_Objects.GetDataReader("WMIEvidenceID", "ComplianceComputerID", "AccessModeID", "InstanceName");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#InstalledWMIEvidence", 100000, t_reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#InstalledWMIEvidence", _BulkCopyBatchSize, t_reader);
         }
 
     }

@@ -163,7 +163,7 @@ namespace GalveTix.Compliance.Database.Impl
             string sSQL = ((object)DatabaseLayer.GetResult("InstallerEvidenceExSchema")["SQL"]).ToString();
             DatabaseLayer.ExecuteFromSQL(sSQL);
             IDataReader dr = ((DatabaseObjectCollection)p_Objects).GetDataReader(new string[] { "InstallerEvidenceID", "OperatorManageStateID", "Ignored" });
-            DatabaseLayer.BulkCopy("tempdb.dbo.#InstallerEvidenceEx", 100000, dr);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#InstallerEvidenceEx", _BulkCopyBatchSize, dr);
         }
 
 

@@ -271,7 +271,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"ComplianceConnectionID",
 				"MatchedCount",
 				"InstallCount");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#InstallerEvidenceMatchCount", 100000, loReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#InstallerEvidenceMatchCount", _BulkCopyBatchSize, loReader);
 		}
 	}
 }

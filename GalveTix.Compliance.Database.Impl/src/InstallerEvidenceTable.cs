@@ -645,7 +645,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("InstallerEvidenceSchema")["SQL"].ToString());
             IDataReader Objects = p_Objects.GetDataReader(new string[] {"InstallerEvidenceID","InstallerEvidenceTypeID","DisplayName","Version","Publisher","OperatorManageStateID","Ignored"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#InstallerEvidence", 100000, Objects);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#InstallerEvidence", _BulkCopyBatchSize, Objects);
         } 
     }
 }

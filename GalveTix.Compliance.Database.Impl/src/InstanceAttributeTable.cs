@@ -116,7 +116,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("InstanceAttributeSchema")["SQL"].ToString());
     		IDataReader reader = p_Objects.GetDataReader("InstanceID", "AttributeID", "Value");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#InstanceAttribute", 100000, reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#InstanceAttribute", _BulkCopyBatchSize, reader);
 		}
 		
 

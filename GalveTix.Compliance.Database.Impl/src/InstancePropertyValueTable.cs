@@ -242,7 +242,7 @@ namespace GalveTix.Compliance.Database.Impl
   "UpdatedUser",
   "UpdatedDate"
         });
-        DatabaseLayer.BulkCopy("tempdb.dbo.#InstancePropertyValue", 100000, reader);
+        DatabaseLayer.BulkCopy("tempdb.dbo.#InstancePropertyValue", _BulkCopyBatchSize, reader);
     }
     #endregion // Protected Methods
     }//end of class

@@ -408,7 +408,7 @@ namespace GalveTix.Compliance.Database.Impl
 			IDataReader m_Reader = p_Objects.GetDataReader("InstanceID", "ParentInstanceID", "InstalledSoftwareID", "InstanceTypeID", "ComplianceComputerID", "SoftwareTitleID", "InstanceName", "SerialNo", "InstallationPath", "BusinessApplicationName", "IsLicensable", "IsLicensableForLicenseRec", "NeverDelete", "SoftwareLicenseID", "UsedInInventory", "UsedOverride", "InventorySourceTypeID", "AuditEvidenceDate", "CreationUser", "CreationDate", "UpdatedUser", "UpdatedDate");
 			// Rows are sent in batches of 100000. For example, 250000 rows go as 3 batches of
 			// 100000, 100000 and 50000.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#Instance", 100000, m_Reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#Instance", _BulkCopyBatchSize, m_Reader);
 		}
 	}
 }

@@ -306,7 +306,7 @@ namespace GalveTix.Compliance.Database.Impl
 
             IDataReader reader = p_Objects.GetDataReader(new string[] { "InstanceTypePropertyID", "PropertyName", "InstanceTypeID", "CustomPropertyDisplayXMLID" });
             
-            DatabaseLayer.BulkCopy("tempdb.dbo.#InstanceTypeProperty", 100000, reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#InstanceTypeProperty", _BulkCopyBatchSize, reader);
         }
         #endregion
     }

@@ -218,7 +218,7 @@ namespace GalveTix.Compliance.Database.Impl
 			DatabaseLayer.ExecuteFromSQL((DatabaseLayer.GetResult("InstanceUserSchema")["SQL"]).ToString());
 			System.Data.IDataReader v_Source = p_Objects.GetDataReader(
 				new[] { "InstanceID","LicenseUserID","Quantity","AccountStatus","CreationDate","LastLogonDate","DefaultTablespace","TempTablespace","IsManualUser" });
-			DatabaseLayer.BulkCopy("tempdb.dbo.#InstanceUser", 100000, v_Source);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#InstanceUser", _BulkCopyBatchSize, v_Source);
 		} //BuildTempTable
 		#endregion
 	} //InstanceUserTable

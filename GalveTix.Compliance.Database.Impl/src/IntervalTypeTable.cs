@@ -264,7 +264,7 @@ namespace GalveTix.Compliance.Database.Impl
 			IDataReader l_DataReader = p_Objects.GetDataReader( "IntervalTypeID",
 				"ResourceName",
 				"DefaultValue");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#IntervalType", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#IntervalType", _BulkCopyBatchSize, l_DataReader);
 		}
 	}
 }

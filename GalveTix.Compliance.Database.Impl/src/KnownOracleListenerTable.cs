@@ -367,7 +367,7 @@ namespace GalveTix.Compliance.Database.Impl
       DatabaseLayer.ExecuteFromSQL(SQL);
 
       IDataReader reader = p_Objects.GetDataReader("KnownOracleListenerID", "DeviceID", "Port", "Name", "Version", "ManuallyAdded", "DiscoveredRemotely", "DiscoveredLocally", "DiscoveredViaTNSNames");
-      DatabaseLayer.BulkCopy("tempdb.dbo.#KnownOracleListener", 100000, reader);
+      DatabaseLayer.BulkCopy("tempdb.dbo.#KnownOracleListener", _BulkCopyBatchSize, reader);
     }
 
     #endregion

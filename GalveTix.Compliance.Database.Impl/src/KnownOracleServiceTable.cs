@@ -289,7 +289,7 @@ namespace GalveTix.Compliance.Database.Impl
             // Populate the data source from an existing object.
             System.Data.IDataReader ps_Source = p_Objects.GetDataReader(ps_Names);
             // Bulk copy the data to the database.
-            ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).BulkCopy("tempdb.dbo.#KnownOracleService", 100000, ps_Source);
+            ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).BulkCopy("tempdb.dbo.#KnownOracleService", _BulkCopyBatchSize, ps_Source);
         }
 
         public virtual GalveTix.Compliance.Database.API.KnownOracleService GetByServiceName(string p_ServiceName)

@@ -212,7 +212,7 @@ namespace GalveTix.Compliance.Database.Impl
 			IDataReader objectReader = p_Objects.GetDataReader(new String[] {
 			"SoftwareLicenseDefinitionID",
 			"SoftwareRecognitionID"});
-			DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseDefinitionTitle", 100000, objectReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseDefinitionTitle", _BulkCopyBatchSize, objectReader);
 		}		
 		#endregion Protected methods
 

@@ -171,7 +171,7 @@ namespace GalveTix.Compliance.Database.Impl
 			"IsPrimary",
 			"IsBundle",
 			"IsRelatedByEdition"});
-			DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseDefinitionUsageRight", 100000, objectReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseDefinitionUsageRight", _BulkCopyBatchSize, objectReader);
 		}		
 		#endregion Protected methods
 

@@ -172,7 +172,7 @@ namespace GalveTix.Compliance.Database.Impl
 
 			// Bulk copy the data to the temporary table
 			var l_DataReader = p_Objects.GetDataReader("LicenseMeasurementID", "MeasurementCode", "MeasurementTime", "MeasurementEndTime", "Success", "Description", "IsPartial");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseMeasurement", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseMeasurement", _BulkCopyBatchSize, l_DataReader);
 		}
 	}
 }

@@ -226,7 +226,7 @@ namespace GalveTix.Compliance.Database.Impl
 			// the same connection that just created it from the schema SQL; the batch procedures
 			// that follow must also share that connection or they will not see the rows. Rows are
 			// sent in batches of 100000.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseSimulationHWDetails", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseSimulationHWDetails", _BulkCopyBatchSize, l_DataReader);
 		}
 
 	}

@@ -201,7 +201,7 @@ namespace GalveTix.Compliance.Database.Impl
             // maps reader columns to them.
             IDataReader l_Reader = p_Objects.GetDataReader("LicenseSimulationLicenseDetailsID", "OriginalLicenseSimulationLicenseDetailsID", "LicenseSimulationScenarioID", "SoftwareLicenseID", "UnitPrice", "UnitPriceRateID", "LicenseSimulationChangeTypeID");
             // Rows are sent in batches of 100000. For example, 250000 objects go in three batches.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseSimulationLicenseDetails", 100000, l_Reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseSimulationLicenseDetails", _BulkCopyBatchSize, l_Reader);
         }
 
     }

@@ -159,6 +159,6 @@ public class LicenseSimulationResultsTable : GalveTix.Database.Impl.DatabaseTabl
                 "CapacityPointsConsumed", 
                 "PointsCalculated", 
                 "Overridden"});
-        DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseSimulationResults", 100000, Reader);
+        DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseSimulationResults", _BulkCopyBatchSize, Reader);
     }
 }

@@ -212,7 +212,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"LicenseSimulationChangeTypeID",
 				"IsUsed"
 		});
-			DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseSimulationSWDetails", 100000, v_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseSimulationSWDetails", _BulkCopyBatchSize, v_DataReader);
 		}
 	}
 }

@@ -171,7 +171,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
         	DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("LicenseSimulationScenarioSchema")["SQL"].ToString());
             var reader = p_Objects.GetDataReader("LicenseSimulationScenarioID", "OriginalLicenseSimulationScenarioID");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseSimulationScenario", 100000, reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseSimulationScenario", _BulkCopyBatchSize, reader);
         }
 		#endregion
     }

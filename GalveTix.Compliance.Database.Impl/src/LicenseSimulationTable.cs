@@ -195,7 +195,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
         	DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("LicenseSimulationSchema")["SQL"].ToString());
             var reader = p_Objects.GetDataReader("LicenseSimulationID", "LicenseSimulationScenarioID", "LastModified", "ComplianceOperatorID", "DisplayName", "DisplayRateID");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseSimulation", 100000, reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseSimulation", _BulkCopyBatchSize, reader);
         }
 		#endregion
     }

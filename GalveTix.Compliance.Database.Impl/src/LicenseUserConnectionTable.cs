@@ -579,7 +579,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("LicenseUserConnectionSchema")["SQL"].ToString());
             IDataReader reader = p_Objects.GetDataReader("LicenseUserID", "ComplianceConnectionID", "ExternalID");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseUserConnection", 100000, reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseUserConnection", _BulkCopyBatchSize, reader);
         }
 
     }

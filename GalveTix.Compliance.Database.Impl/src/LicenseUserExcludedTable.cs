@@ -192,7 +192,7 @@ namespace GalveTix.Compliance.Database.Impl
 
 			IDataReader LReader = p_Objects.GetDataReader(new string[] {							"LicenseUserExcludedID",							"LicenseUserLogin",							"DefaultQuantity"});
 
-			DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseUserExcluded", 100000, LReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseUserExcluded", _BulkCopyBatchSize, LReader);
 		}
 
 	}

@@ -257,7 +257,7 @@ namespace GalveTix.Compliance.Database.Impl
 			DatabaseLayer.ExecuteFromSQL((DatabaseLayer.GetResult("LicenseUserSchema")["SQL"]).ToString());
 			System.Data.IDataReader v_Source = p_Objects.GetDataReader(
 				new[] { "LicenseUserID","LicenseUserLogin","Description","EmployeeNumber","FirstName","LastName","Email","SAPClientCode","SAPInstallationNumber","CostCenter","LicenseUserTypeID" });
-			DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseUser", 100000, v_Source);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseUser", _BulkCopyBatchSize, v_Source);
 		} //BuildTempTable
 		#endregion
 	} //LicenseUserTable

@@ -246,7 +246,7 @@ namespace GalveTix.Compliance.Database.Impl
       DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("LocaleSchema")["SQL"].ToString());
 
       IDataReader l_DataReader = p_Objects.GetDataReader("LocaleCode", "LangCode3", "CountryCode", "LocaleName", "MSLocaleID");
-      DatabaseLayer.BulkCopy("tempdb.dbo.#Locale", 100000, l_DataReader);
+      DatabaseLayer.BulkCopy("tempdb.dbo.#Locale", _BulkCopyBatchSize, l_DataReader);
     }
 
     #endregion ObjectStore Management

@@ -449,7 +449,7 @@ namespace GalveTix.Compliance.Database.Impl
 																			,"FileContent"
 																			,"FileExtension"
 																			});           
-            DatabaseLayer.BulkCopy("tempdb.dbo.#LogFile", 100000, r);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#LogFile", _BulkCopyBatchSize, r);
 		}
 	}
 }

@@ -198,7 +198,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult(@"MasterConfigurationFileSchema")["SQL"].ToString());
 			IDataReader reader = p_Objects.GetDataReader("MasterConfigurationFileID", "ConfigurationFileTypeID", "Name", "Revision", "XMLFile");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#MasterConfigurationFile", 100000, reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#MasterConfigurationFile", _BulkCopyBatchSize, reader);
 		}
 		#endregion
 	}

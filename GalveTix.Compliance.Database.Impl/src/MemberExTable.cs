@@ -299,7 +299,7 @@ namespace GalveTix.Compliance.Database.Impl
 	    "TargetTypeID",
 	    "TargetID");
 
-    DatabaseLayer.BulkCopy("tempdb.dbo.#MemberEx", 100000, dataReader);
+    DatabaseLayer.BulkCopy("tempdb.dbo.#MemberEx", _BulkCopyBatchSize, dataReader);
   }
   #endregion
 

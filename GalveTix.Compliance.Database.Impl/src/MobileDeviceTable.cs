@@ -251,7 +251,7 @@ namespace GalveTix.Compliance.Database.Impl {
                         "IMEI",
                         "PhoneNo",
                         "EmailAddress"});
-            this.DatabaseLayer.BulkCopy("tempdb.dbo.#MobileDevice", 100000, r);
+            this.DatabaseLayer.BulkCopy("tempdb.dbo.#MobileDevice", _BulkCopyBatchSize, r);
         }
     }
 }

@@ -246,7 +246,7 @@ namespace GalveTix.Compliance.Database.Impl
              });
             IDataReader m_BulkReader = p_Objects.GetDataReader("FileEvidenceMatchCountID", "FileEvidenceID", "ComplianceConnectionID", "MatchedCount", "InstallCount"
                 );
-            DatabaseLayer.BulkCopy("tempdb.dbo.#FileEvidenceMatchCount", 100000, m_BulkReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#FileEvidenceMatchCount", _BulkCopyBatchSize, m_BulkReader);
         }
     }
 }

@@ -268,7 +268,7 @@ namespace GalveTix.Compliance.Database.Impl
             // FileEvidenceID for the ID-keyed update batch, and all unique-key columns for the put
             // and remove batches. Adding a column to the table means adding it here as well.
             IDataReader l_dataReader = p_Objects.GetDataReader("FileEvidenceID", "FileEvidenceFileID", "FileEvidenceCompanyID", "FileEvidencePathID", "FileEvidenceLanguageID", "FileVersion", "ProductName", "ProductVersion", "Description", "FileSize", "OperatorManageStateID", "Ignored");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#NewFileEvidence", 100000, l_dataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#NewFileEvidence", _BulkCopyBatchSize, l_dataReader);
         }
     }
 }

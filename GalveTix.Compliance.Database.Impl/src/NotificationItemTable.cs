@@ -186,7 +186,7 @@ namespace GalveTix.Compliance.Database.Impl
                         "ContractID", 
                         "ComplianceUserID", 
                         "SentDate"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#NotificationItem", 100000, reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#NotificationItem", _BulkCopyBatchSize, reader);
         }
     }
 }

@@ -244,7 +244,7 @@ namespace GalveTix.Compliance.Database.Impl
 		    DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("NotificationTemplateSchema",new DatabaseParameter[]{})["SQL"].ToString(), new DatabaseParameter[]{});
 
 			IDataReader reader = p_Objects.GetDataReader(new string[]{"NotificationTemplateID", "FileName", "Content"});
-	        DatabaseLayer.BulkCopy("tempdb.dbo.#NotificationTemplate", 100000, reader);
+	        DatabaseLayer.BulkCopy("tempdb.dbo.#NotificationTemplate", _BulkCopyBatchSize, reader);
 		}
 
 

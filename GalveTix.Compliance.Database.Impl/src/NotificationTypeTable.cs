@@ -246,7 +246,7 @@ namespace GalveTix.Compliance.Database.Impl
 		    DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("NotificationTypeSchema",new DatabaseParameter[]{})["SQL"].ToString(), new DatabaseParameter[]{});
 
 			IDataReader reader = p_Objects.GetDataReader(new string[]{"NotificationTypeID", "ResourceName", "DefaultValue", "NotificationTemplateID"});
-	        DatabaseLayer.BulkCopy("tempdb.dbo.#NotificationType", 100000, reader);
+	        DatabaseLayer.BulkCopy("tempdb.dbo.#NotificationType", _BulkCopyBatchSize, reader);
 		}
 
 		#endregion Write

@@ -244,7 +244,7 @@ namespace GalveTix.Compliance.Database.Impl
 			IDataReader l_Data = p_Objects.GetDataReader( new string[]
 				{
 					"OperatingSystemID", "OperatingSystemName", "Category", });
-			DatabaseLayer.BulkCopy("tempdb.dbo.#OperatingSystem", 100000, l_Data);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#OperatingSystem", _BulkCopyBatchSize, l_Data);
 		}
 
 

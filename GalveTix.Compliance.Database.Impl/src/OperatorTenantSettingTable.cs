@@ -202,7 +202,7 @@ namespace GalveTix.Compliance.Database.Impl
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("OperatorTenantSettingSchema")["SQL"].ToString());
 
 			IDataReader dataReader = p_Objects.GetDataReader("OperatorTenantSettingID", "ComplianceOperatorID", "SettingNameID", "SettingValue");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#OperatorTenantSetting", 100000, dataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#OperatorTenantSetting", _BulkCopyBatchSize, dataReader);
 		}
 		#endregion // DatabaseTableBase overrides
 	}

@@ -242,7 +242,7 @@ namespace GalveTix.Compliance.Database.Impl
   "InstanceEnvironmentID",
   "InstanceRoleID"
         });
-        DatabaseLayer.BulkCopy("tempdb.dbo.#OracleInstance", 100000, reader);
+        DatabaseLayer.BulkCopy("tempdb.dbo.#OracleInstance", _BulkCopyBatchSize, reader);
     }
     #endregion // Protected Methods
     }//end of class

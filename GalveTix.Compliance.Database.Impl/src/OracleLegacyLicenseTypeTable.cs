@@ -168,7 +168,7 @@ namespace GalveTix.Compliance.Database.Impl
                         "OracleLegacyLicenseTypeID",
                         "OracleLegacyLicenseTypeResourceName",
                         "OracleLegacyLicenseTypeDefaultValue"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#OracleLegacyLicenseType", 100000, l_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#OracleLegacyLicenseType", _BulkCopyBatchSize, l_DataReader);
         }
     }
 }

@@ -568,7 +568,7 @@ DatabaseLayer.CreateParameter("@CreationDate", l_Object.CreationDate, DbType.Dat
             	"ProcessStateID",
             	"CreationDate");
 
-            DatabaseLayer.BulkCopy("tempdb.dbo.#PODetailProcess", 100000, l_Reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#PODetailProcess", _BulkCopyBatchSize, l_Reader);
         }
         #endregion
     }

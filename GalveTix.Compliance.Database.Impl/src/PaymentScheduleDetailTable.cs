@@ -401,7 +401,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("PaymentScheduleDetailSchema")["SQL"].ToString());
 			System.Data.IDataReader lo_Reader = p_Objects.GetDataReader("PaymentScheduleDetailID", "PaymentScheduleID", "PeriodCovered", "PeriodStartDate", "PeriodEndDate", "PaymentScheduleDetailPaymentStatusID", "PaymentDate", "ActualAmount", "ActualAmountRateID", "EstimatedAmount", "EstimatedAmountRateID", "BudgetedAmount", "BudgetedAmountRateID", "Obligated", "Quantity", "UnitPrice", "UnitPriceRateID", "SoftwareAssuranceUnitPrice", "SoftwareAssuranceUnitPriceRateID", "Notes", "PeriodCoveredResourceName", "PeriodCoveredResourceParameters");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#PaymentScheduleDetail", 100000, lo_Reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#PaymentScheduleDetail", _BulkCopyBatchSize, lo_Reader);
 		}
 		#endregion
 	}

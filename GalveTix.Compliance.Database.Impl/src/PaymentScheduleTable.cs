@@ -313,7 +313,7 @@ namespace GalveTix.Compliance.Database.Impl
             });
 
             // Bulk copy the objects into SQL Server
-            DatabaseLayer.BulkCopy("tempdb.dbo.#PaymentSchedule", 100000, dataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#PaymentSchedule", _BulkCopyBatchSize, dataReader);
         }
 
         #endregion

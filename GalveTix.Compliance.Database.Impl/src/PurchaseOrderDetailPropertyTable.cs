@@ -240,7 +240,7 @@ namespace GalveTix.Compliance.Database.Impl
 
 			// Copy the results into the temporary table
 			IDataReader dataReader = p_Objects.GetDataReader("PurchaseOrderDetailPropertyID", "PropertyName", "CustomPropertyDisplayXMLID");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#PurchaseOrderDetailProperty", 100000, dataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#PurchaseOrderDetailProperty", _BulkCopyBatchSize, dataReader);
 		}
 
 		#endregion

@@ -255,7 +255,7 @@ namespace GalveTix.Compliance.Database.Impl
 
 			// Copy the results into the temporary table
 			IDataReader dataReader = p_Objects.GetDataReader("PurchaseOrderDetailPropertyValueID", "PurchaseOrderDetailID", "PurchaseOrderDetailPropertyID", "PropertyValue", "CreationUser", "CreationDate", "UpdatedUser", "UpdatedDate");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#PurchaseOrderDetailPropertyValue", 100000, dataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#PurchaseOrderDetailPropertyValue", _BulkCopyBatchSize, dataReader);
 		}
 
 		#endregion

@@ -981,7 +981,7 @@ namespace GalveTix.Compliance.Database.Impl {
 			IDataReader Reader = p_Objects.GetDataReader(new String[] { "PurchaseOrderDetailID", "PurchaseOrderID", "PurchaseOrderDetailParentID", "ItemDescription", "SequenceNumber", "PartNo", "Quantity", "QuantityPerUnit", "LicenseQuantity", "LicensePartNo", "UnitPrice", "UnitPriceRateID", "SalesTax", "SalesTaxRateID", "TotalPrice", "TotalPriceRateID", "AutoCalculateTotal", "ShippingAndHandling", "ShippingAndHandlingRateID", "InheritPOContractID", "ContractID", "InheritPOShippingDetails", "ShippingDate", "ShippingMethodID", "ShippingLocationID", "MaintenanceOrServiceAgreement", "EffectiveDate", "ExpiryDate", "InheritPOEnterpriseGroups", "LocationID", "BusinessUnitID", "CostCenterID", "CategoryID", "InheritPOProcessDetails", "RequestNo", "RequestDate", "RequestedByID", "AuthorizedByID", "ProcessedByID", "Comments", "InheritPOInvoiceDetails", "InvoiceNo", "InvoiceDate", "OrderedProduct", "CreationUser", "CreationDate", "UpdatedUser", "UpdatedDate", "ExternalID", "PurchaseOrderDetailTypeID", "MSSelectPoolID", "MSSelectPoints", "AutoAcceptRecommendation", "SoftwareSkuID", "PurchaseOrderDetailStatusID", "PublisherID" });
 			// Rows are copied into the session temp table in batches of up to 100000. The batch
 			// procedures that run next read that table.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#PurchaseOrderDetail", 100000, Reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#PurchaseOrderDetail", _BulkCopyBatchSize, Reader);
 		}
 
 		#endregion

@@ -139,7 +139,7 @@ namespace GalveTix.Compliance.Database.Impl
                 "CustomPropertyDisplayXMLID"
             });
 
-            DatabaseLayer.BulkCopy("tempdb.dbo.#PurchaseOrderProperty", 100000, l_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#PurchaseOrderProperty", _BulkCopyBatchSize, l_DataReader);
         }
     }
 }

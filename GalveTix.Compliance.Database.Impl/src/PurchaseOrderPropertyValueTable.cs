@@ -159,7 +159,7 @@ namespace GalveTix.Compliance.Database.Impl
                 "UpdatedDate"
             });
 
-            DatabaseLayer.BulkCopy("tempdb.dbo.#PurchaseOrderPropertyValue", 100000, l_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#PurchaseOrderPropertyValue", _BulkCopyBatchSize, l_DataReader);
         }
     }
 }

@@ -304,7 +304,7 @@ namespace GalveTix.Compliance.Database.Impl
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("PurchaseOrderSchema")["SQL"].ToString());
             IDataReader v_DataReader = p_Objects.GetDataReader(new string[] {
                 "PurchaseOrderID", "PurchaseOrderNo", "ShortDescription", "PurchaseOrderDate", "PurchaseOrderStatusID", "PurchaseOrderTypeID", "InvoiceNo", "InvoiceDate", "TotalPrice", "TotalPriceRateID", "ShippingAndHandling", "ShippingAndHandlingRateID", "SalesTax", "SalesTaxRateID", "AutoCalculateCostFromChildren", "ShippingMethodID", "ShippingLocationID", "ShippingDate", "RequestNo", "RequestDate", "RequestedByID", "AuthorizedByID", "ProcessedByID", "Comments", "VendorID", "ContractID", "LocationID", "BusinessUnitID", "CostCenterID", "CategoryID", "CreationUser", "CreationDate", "UpdatedUser", "UpdatedDate"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#PurchaseOrder", 100000, v_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#PurchaseOrder", _BulkCopyBatchSize, v_DataReader);
         }
     }
 }

@@ -175,7 +175,7 @@ namespace GalveTix.Compliance.Database.Impl
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("PurchaseProgramSchema")["SQL"].ToString());			
 			IDataReader l_DataReader = p_Objects.GetDataReader( new string[] { "PurchaseProgramID",  "Name",  "PublisherName",  "Code", });            
 			
-			DatabaseLayer.BulkCopy("tempdb.dbo.#PurchaseProgram", 100000, (IDataReader)l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#PurchaseProgram", _BulkCopyBatchSize, (IDataReader)l_DataReader);
 		} 
 	}
 }

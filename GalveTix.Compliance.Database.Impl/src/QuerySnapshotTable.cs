@@ -220,7 +220,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("QuerySnapshotSchema", new DatabaseParameter[0])["SQL"].ToString(), new DatabaseParameter[0]);
             IDataReader dr = p_Objects.GetDataReader(new string[] { "QuerySnapshotID", "QueryContext", "ComplianceSavedSearchID", "ComplianceOperatorID", "SnapshotName", "SnapshotSchema", "SnapshotDate", "SnapshotBuildTime", "SnapshotRows" });
-            DatabaseLayer.BulkCopy("tempdb.dbo.#QuerySnapshot", 100000, dr);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#QuerySnapshot", _BulkCopyBatchSize, dr);
         }
         #endregion
     }

@@ -450,7 +450,7 @@ namespace GalveTix.Compliance.Database.Impl {
         protected override void BuildTempTable(DatabaseObjectCollection<ReconcileAccessedSoftwareData> p_Objects) {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("ReconcileAccessedSoftwareDataSchema")["SQL"].ToString());
             IDataReader reader = p_Objects.GetDataReader("AccessedSoftwareID", "ServerComputerID", "AccessingUserID", "ComplianceUserID", "AccessingDeviceID", "ComplianceComputerID", "SoftwareTitleID", "IsUsed", "SoftwareLicenseID", "SoftwareLicenseAllocationID", "IsLicensed", "PointsUsed", "LastUsedDate", "PointsCalculated");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileAccessedSoftwareData", 100000, reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileAccessedSoftwareData", _BulkCopyBatchSize, reader);
         }
     }
 }

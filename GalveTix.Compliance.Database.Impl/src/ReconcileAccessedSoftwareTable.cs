@@ -619,7 +619,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"LastUsedDate", 
 				"PointsCalculated"
 			);
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileAccessedSoftware", 100000, lReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileAccessedSoftware", _BulkCopyBatchSize, lReader);
 		}
 	}
 }

@@ -597,7 +597,7 @@ namespace GalveTix.Compliance.Database.Impl
 			// Insert temp data.
 			IDataReader reader = p_Objects.GetDataReader(new string[] { "InstalledSoftwareID", "ComplianceComputerID", "SoftwareTitleID", "IsUsed", "SoftwareLicenseID", "SoftwareLicenseAllocationID", "IsLicensed", "PointsUsed", "RawPointsUsed", "AccessModeID", "LastUsedDate", "PointsCalculated" });
 			// Rows are sent to the server in batches of 100000 rows.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileInstalledSoftwareData", 100000, reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileInstalledSoftwareData", _BulkCopyBatchSize, reader);
 		}
 	}
 }

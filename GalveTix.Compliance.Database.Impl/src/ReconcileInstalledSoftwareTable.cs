@@ -580,7 +580,7 @@ namespace GalveTix.Compliance.Database.Impl
                 "AccessModeID",
                 "LastUsedDate",
                 "PointsCalculated"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileInstalledSoftware", 100000, reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileInstalledSoftware", _BulkCopyBatchSize, reader);
         }
     }
 }

@@ -381,7 +381,7 @@ namespace GalveTix.Compliance.Database.Impl {
                     "SoftwareTitleID", 
                     "LastUsedDate", 
                     "AccessModeID");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileInstalledSoftwareUsageData", 100000, dataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileInstalledSoftwareUsageData", _BulkCopyBatchSize, dataReader);
         }
     }
 }

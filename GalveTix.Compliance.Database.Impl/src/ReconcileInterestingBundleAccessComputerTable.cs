@@ -162,7 +162,7 @@ namespace GalveTix.Compliance.Database.Impl
                 "SoftwareLicenseID", "AccessingDeviceID", "AccessingUserID", "ComplianceComputerID", "ComplianceUserID", "NumProducts" });
             
             // Bulk Copy the temp table
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileInterestingBundleAccessComputer", 100000, l_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileInterestingBundleAccessComputer", _BulkCopyBatchSize, l_DataReader);
             
         } // End of BuildTempTable method
         #endregion

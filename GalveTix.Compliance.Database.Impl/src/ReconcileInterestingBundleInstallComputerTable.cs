@@ -158,7 +158,7 @@ namespace GalveTix.Compliance.Database.Impl
                 "SoftwareLicenseID", "ComplianceComputerID", "ComplianceUserID", "NumProducts" });
             
             // Bulk Copy the temp table
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileInterestingBundleInstallComputer", 100000, l_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileInterestingBundleInstallComputer", _BulkCopyBatchSize, l_DataReader);
             
         } // End of BuildTempTable method
         #endregion

@@ -154,7 +154,7 @@ namespace GalveTix.Compliance.Database.Impl
                 "SoftwareLicenseID" });
             
             // Bulk Copy the temp table
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileInterestingLicenses", 100000, l_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileInterestingLicenses", _BulkCopyBatchSize, l_DataReader);
             
         } // End of BuildTempTable method
         #endregion

@@ -154,7 +154,7 @@ namespace GalveTix.Compliance.Database.Impl
                 "SoftwareTitleID" });
             
             // Bulk Copy the temp table
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileInterestingTitles", 100000, l_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileInterestingTitles", _BulkCopyBatchSize, l_DataReader);
             
         } // End of BuildTempTable method
         #endregion

@@ -476,7 +476,7 @@ namespace GalveTix.Compliance.Database.Impl
             // A name starting with # is a connection-local temp table in SQL Server. The batch
             // procedure that follows must therefore run on the same connection. Rows are sent in
             // batches of up to 100000.
-            this.DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileSoftwareAccessDeviceLicensePointsConsumedData", 100000, v_DataReader);
+            this.DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileSoftwareAccessDeviceLicensePointsConsumedData", _BulkCopyBatchSize, v_DataReader);
         }
     }
 }

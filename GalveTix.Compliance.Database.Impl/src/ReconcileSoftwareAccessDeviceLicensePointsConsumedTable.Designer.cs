@@ -287,7 +287,7 @@ namespace GalveTix.Compliance.Database.Impl {
             // Build Temporary Table
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("ReconcileSoftwareAccessDeviceLicensePointsConsumedSchema")["SQL"].ToString());
             System.Data.IDataReader data = p_Objects.GetDataReader("AccessingDeviceID", "ComplianceComputerID", "SoftwareLicenseID", "LicensesUsed", "CalculatedConsumption");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileSoftwareAccessDeviceLicensePointsConsumed", 100000, data);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileSoftwareAccessDeviceLicensePointsConsumed", _BulkCopyBatchSize, data);
         }
     }
 }

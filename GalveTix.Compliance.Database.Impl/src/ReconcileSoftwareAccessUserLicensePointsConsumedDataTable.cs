@@ -535,7 +535,7 @@ namespace GalveTix.Compliance.Database.Impl
             // Rows are bulk copied in batches of 100000. For example, 250000 rows are sent as
             // three batches: 100000, 100000 and 50000. The '#' name is a session-scoped SQL Server
             // temp table, so it is visible only on this connection.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileSoftwareAccessUserLicensePointsConsumedData", 100000, objectReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileSoftwareAccessUserLicensePointsConsumedData", _BulkCopyBatchSize, objectReader);
         }
     }
 }

@@ -292,7 +292,7 @@ namespace GalveTix.Compliance.Database.Impl
                         "SoftwareLicenseID",
                         "LicensesUsed",
                         "CalculatedConsumption"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileSoftwareAccessUserLicensePointsConsumed", 100000, l_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileSoftwareAccessUserLicensePointsConsumed", _BulkCopyBatchSize, l_DataReader);
         }
     }
 }

@@ -129,7 +129,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("ReconcileSoftwareLicenseComputerProblemSchema")["SQL"].ToString());
 			IDataReader l_DataReader = p_Objects.GetDataReader("SoftwareLicenseID", "ComplianceComputerID", "SoftwareLicenseComputerProblemTypeID");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileSoftwareLicenseComputerProblem", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileSoftwareLicenseComputerProblem", _BulkCopyBatchSize, l_DataReader);
 		}
 
 	}

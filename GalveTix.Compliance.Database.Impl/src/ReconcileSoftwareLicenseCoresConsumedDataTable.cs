@@ -216,7 +216,7 @@ namespace GalveTix.Compliance.Database.Impl
 														});
 
 			// Push the data reader to SQL Server.
-			DatabaseLayer.BulkCopy(@"tempdb.dbo.#ReconcileSoftwareLicenseCoresConsumedData", 100000, dataReader);
+			DatabaseLayer.BulkCopy(@"tempdb.dbo.#ReconcileSoftwareLicenseCoresConsumedData", _BulkCopyBatchSize, dataReader);
 		}
 
 		#endregion

@@ -226,7 +226,7 @@ namespace GalveTix.Compliance.Database.Impl {
           DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("ReconcileSoftwareLicenseCoresConsumedSchema")["SQL"].ToString());
           
           IDataReader l_DataReader = p_Objects.GetDataReader(new string[] { "ComplianceComputerID","SoftwareLicenseID","CoresConsumed","CalculatedConsumption"});
-          DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileSoftwareLicenseCoresConsumed", 100000, l_DataReader);
+          DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileSoftwareLicenseCoresConsumed", _BulkCopyBatchSize, l_DataReader);
         }
     }
 }

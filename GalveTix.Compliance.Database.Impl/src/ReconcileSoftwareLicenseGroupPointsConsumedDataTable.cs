@@ -632,7 +632,7 @@ namespace GalveTix.Compliance.Database.Impl
 							"LocalNumberCalculated"});
 			// Bulk copies all rows into the session-scoped temporary table, 100000 rows per batch.
 			// The name must match the table that the batch put, update and remove procedures read.
-			this.DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileSoftwareLicenseGroupPointsConsumedData", 100000, dataReader);
+			this.DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileSoftwareLicenseGroupPointsConsumedData", _BulkCopyBatchSize, dataReader);
 		}
 	}
 }

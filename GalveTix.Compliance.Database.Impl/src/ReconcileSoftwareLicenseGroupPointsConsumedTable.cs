@@ -353,7 +353,7 @@ namespace GalveTix.Compliance.Database.Impl {
 						"LocalNumberConsumed",
 						"RolledUpNumberCalculated",
 						"LocalNumberCalculated"});
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileSoftwareLicenseGroupPointsConsumed", 100000, uoReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileSoftwareLicenseGroupPointsConsumed", _BulkCopyBatchSize, uoReader);
 		}
 	}
 }

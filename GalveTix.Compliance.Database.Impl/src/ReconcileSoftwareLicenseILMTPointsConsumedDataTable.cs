@@ -454,7 +454,7 @@ namespace GalveTix.Compliance.Database.Impl
             System.Data.IDataReader reader = p_Objects.GetDataReader("ComplianceComputerID", "SoftwareLicenseID", "CoreCount", "PVUCount", "PeakPVUCount", "ProductCount", "CalculatedConsumption");
             // The '#' prefix marks a temporary table local to the connection, so it has to be
             // filled on the same connection that created it.
-            this.DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileSoftwareLicenseILMTPointsConsumedData", 100000, reader);
+            this.DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileSoftwareLicenseILMTPointsConsumedData", _BulkCopyBatchSize, reader);
         }
 
         #endregion Database Layer Methods

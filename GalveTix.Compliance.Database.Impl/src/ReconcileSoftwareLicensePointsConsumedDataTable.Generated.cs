@@ -478,7 +478,7 @@ using GalveTix.Compliance.Database.Impl;
             IDataReader reader = p_Objects.GetDataReader("ComplianceComputerID", "SoftwareLicenseID", "LicensesConsumed", "CalculatedConsumption", "LicensesUsed");
             // The # name places the table in the current connection's scope, so the batch
             // procedure has to run on that same connection.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileSoftwareLicensePointsConsumedData", 100000, reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileSoftwareLicensePointsConsumedData", _BulkCopyBatchSize, reader);
         }
     }
 }

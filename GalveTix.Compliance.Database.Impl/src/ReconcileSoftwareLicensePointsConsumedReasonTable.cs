@@ -146,7 +146,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
         	DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("ReconcileSoftwareLicensePointsConsumedReasonSchema")["SQL"].ToString());
             IDataReader reader = ((DatabaseObjectCollection)p_Objects).GetDataReader(new string[] {"ComplianceComputerID", "SoftwareLicenseID", "ReasonTypeID"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileSoftwareLicensePointsConsumedReason", 100000, reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileSoftwareLicensePointsConsumedReason", _BulkCopyBatchSize, reader);
 		}
 
         #endregion

@@ -291,7 +291,7 @@ public class ReconcileSoftwareLicensePointsConsumedTable : DatabaseTableBase<Rec
     {
         DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("ReconcileSoftwareLicensePointsConsumedSchema")["SQL"].ToString());
         IDataReader v_Reader = p_Objects.GetDataReader("ComplianceComputerID", "SoftwareLicenseID", "LicensesConsumed", "CalculatedConsumption", "LicensesUsed");
-        DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileSoftwareLicensePointsConsumed", 100000, v_Reader);
+        DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileSoftwareLicensePointsConsumed", _BulkCopyBatchSize, v_Reader);
     }
 }
 }

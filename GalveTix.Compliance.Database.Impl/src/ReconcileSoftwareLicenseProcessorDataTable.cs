@@ -256,7 +256,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL((DatabaseLayer.GetResult("ReconcileSoftwareLicenseProcessorDataSchema"))["SQL"].ToString());
 			IDataReader l_Reader = p_Objects.GetDataReader(new string[] { "ComplianceComputerID", "SoftwareLicenseID", "VMLayerID", "IsHost", "IsCapped", "InstalledCount", "UsedCount", "CapacityCount", "PointsFactor", "InstalledPoints", "UsedPoints", "CapacityPoints", "CalculatedConsumption", "Overridden" });
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileSoftwareLicenseProcessorData", 100000, l_Reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileSoftwareLicenseProcessorData", _BulkCopyBatchSize, l_Reader);
 		}
 	}
 }

@@ -222,7 +222,7 @@ namespace GalveTix.Compliance.Database.Impl
             ((IDatabaseLayer)this.DatabaseLayer).ExecuteFromSQL(((object)(((IDatabaseLayer)this.DatabaseLayer).GetResult("ReconcileSoftwareLicenseProcessorSchema")["SQL"])).ToString());
             // Copy the objects into the newly created table.
             IDataReader v_Reader = ((DatabaseObjectCollection)p_Objects).GetDataReader(new string[] {"ComplianceComputerID", "SoftwareLicenseID", "VMLayerID", "IsHost", "IsCapped", "InstalledCount", "UsedCount", "PointsFactor", "InstalledPoints", "UsedPoints", "CalculatedConsumption", "Overridden"});
-            ((IDatabaseLayer)this.DatabaseLayer).BulkCopy("tempdb.dbo.#ReconcileSoftwareLicenseProcessor", 100000, v_Reader);
+            ((IDatabaseLayer)this.DatabaseLayer).BulkCopy("tempdb.dbo.#ReconcileSoftwareLicenseProcessor", _BulkCopyBatchSize, v_Reader);
         }
     }
 }

@@ -467,7 +467,7 @@ namespace GalveTix.Compliance.Database.Impl
 										"SoftwareLicenseID", "DesktopComputerID", "SecondUseComputerID", "TotalLicenseGrabs", "IsExternalRoamingLink"
 				}
 			);
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileSoftwareLicenseSecondUseMappingData", 100000, insert);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileSoftwareLicenseSecondUseMappingData", _BulkCopyBatchSize, insert);
 		}
 		#endregion
 	}

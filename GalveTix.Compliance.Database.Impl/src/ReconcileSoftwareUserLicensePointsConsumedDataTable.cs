@@ -350,7 +350,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("ReconcileSoftwareUserLicensePointsConsumedDataSchema")["SQL"].ToString());
 			IDataReader l_TempTable = p_Objects.GetDataReader(new string[]{"ComplianceUserID", "SoftwareLicenseID", "LicensesConsumed", "LicensesUsed", "CalculatedConsumption", "LicenseMeasurementID"});
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileSoftwareUserLicensePointsConsumedData", 100000, l_TempTable);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileSoftwareUserLicensePointsConsumedData", _BulkCopyBatchSize, l_TempTable);
 		}
 		#endregion
 	}

@@ -258,7 +258,7 @@ namespace GalveTix.Compliance.Database.Impl {
         protected override void BuildTempTable(DatabaseObjectCollection<ReconcileSoftwareUserLicensePointsConsumed> p_Objects) {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("ReconcileSoftwareUserLicensePointsConsumedSchema")["SQL"].ToString());
             IDataReader v_Reader = p_Objects.GetDataReader(new string[] {"ComplianceUserID", "SoftwareLicenseID", "LicensesConsumed", "LicensesUsed", "LicenseMeasurementID", "CalculatedConsumption"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileSoftwareUserLicensePointsConsumed", 100000, v_Reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileSoftwareUserLicensePointsConsumed", _BulkCopyBatchSize, v_Reader);
         }
     }
 }

@@ -218,7 +218,7 @@ namespace GalveTix.Compliance.Database.Impl
 			// Rows go to the session-local temporary table in batches of 100000. For example,
 			// 250000 objects are sent as batches of 100000, 100000 and 50000. The batch procedure
 			// that follows must run on the same connection, or it will not see the table.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileVirtualMachineLayer", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ReconcileVirtualMachineLayer", _BulkCopyBatchSize, l_DataReader);
 		}
 		
 			#endregion

@@ -142,7 +142,7 @@ namespace GalveTix.Compliance.Database.Impl
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("RegistryEvidenceValueSchema")["SQL"].ToString());
 			
 			IDataReader reader = p_Objects.GetDataReader("RegistryEvidenceValueID", "RegistryValue");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#RegistryEvidenceValue", 100000, reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#RegistryEvidenceValue", _BulkCopyBatchSize, reader);
 		}
 		
 		#endregion

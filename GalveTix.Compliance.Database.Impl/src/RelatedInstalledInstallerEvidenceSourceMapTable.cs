@@ -230,7 +230,7 @@ namespace GalveTix.Compliance.Database.Impl
 			// larger collections go over in several batches.
 			DatabaseLayer.BulkCopy(
 				"tempdb.dbo.#RelatedInstalledInstallerEvidenceSourceMap",
-				100000,
+				_BulkCopyBatchSize,
 				reader);
 		}
 	}

@@ -129,7 +129,7 @@ namespace GalveTix.Compliance.Database.Impl {
                         "ChildAccessModeID",
                         "IsCharged",
                         "ConfidenceLevel"});
-            this.DatabaseLayer.BulkCopy("tempdb.dbo.#RelatedInstalledInstallerEvidence", 100000, local_reader);
+            this.DatabaseLayer.BulkCopy("tempdb.dbo.#RelatedInstalledInstallerEvidence", _BulkCopyBatchSize, local_reader);
         }
     }
 }

@@ -486,7 +486,7 @@ namespace GalveTix.Compliance.Database.Impl
 			// columns by position.
 			reader = p_Objects.GetDataReader(new String[] { "RelatedInstalledSoftwareID", "ParentInstalledSoftwareID", "ChildInstalledSoftwareID", "IsCharged", "ConfidenceLevel"});
 			// The batch size of 100000 limits how many rows go in each bulk copy round trip.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#RelatedInstalledSoftwareData", 100000, reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#RelatedInstalledSoftwareData", _BulkCopyBatchSize, reader);
 		}
 
 		#endregion

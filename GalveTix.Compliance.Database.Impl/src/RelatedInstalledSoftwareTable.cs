@@ -581,7 +581,7 @@ namespace GalveTix.Compliance.Database.Impl
         });
 
             // Insert the database objects into the database.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#RelatedInstalledSoftware", 100000, dataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#RelatedInstalledSoftware", _BulkCopyBatchSize, dataReader);
         }
     }
 

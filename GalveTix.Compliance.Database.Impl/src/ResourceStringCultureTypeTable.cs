@@ -236,7 +236,7 @@ namespace GalveTix.Compliance.Database.Impl
 			l_DBLayer.ExecuteFromSQL(l_DBLayer.GetResult("ResourceStringCultureTypeSchema")["SQL"].ToString());
 
 			IDataReader l_Reader = p_Objects.GetDataReader(new string[]{"ResourceString", "CultureType", "ResourceValue"});
-			l_DBLayer.BulkCopy("tempdb.dbo.#ResourceStringCultureType", 100000, l_Reader);
+			l_DBLayer.BulkCopy("tempdb.dbo.#ResourceStringCultureType", _BulkCopyBatchSize, l_Reader);
 		}
 	}
 }

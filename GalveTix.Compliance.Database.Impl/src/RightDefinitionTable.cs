@@ -162,7 +162,7 @@ namespace GalveTix.Compliance.Database.Impl
                         "TitleResourceString",
                         "MinAccessType",
                         "DisplayIndex"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#RightDefinition", 100000, l_Reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#RightDefinition", _BulkCopyBatchSize, l_Reader);
         }
     }
 }

@@ -412,7 +412,7 @@ namespace GalveTix.Compliance.Database.Impl
             IDataReader lReader;
             lReader = p_Objects.GetDataReader("GroupID", "ResourceID", "ActionClassID", "Denied", "ScopeGroupID");
 
-            DatabaseLayer.BulkCopy("tempdb.dbo.#RoleRight", 100000, lReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#RoleRight", _BulkCopyBatchSize, lReader);
         }
         #endregion
     } // RoleRightTable

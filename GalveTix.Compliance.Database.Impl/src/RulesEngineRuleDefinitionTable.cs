@@ -266,7 +266,7 @@ namespace GalveTix.Compliance.Database.Impl
 			IDataReader l_BulkReader = p_Objects.GetDataReader("RuleDefinitionID", "RuleDefinitionName", "RuleTypeID", "RuleDefinition", "IsActive", "CreationUser", "CreationDate", "UpdatedUser", "UpdatedDate");
 			// 100000 is the batch size for the copy; for example 120,000 definitions are sent as a
 			// batch of 100,000 followed by one of 20,000.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#RulesEngineRuleDefinition", 100000, l_BulkReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#RulesEngineRuleDefinition", _BulkCopyBatchSize, l_BulkReader);
 		}
 	}
 }

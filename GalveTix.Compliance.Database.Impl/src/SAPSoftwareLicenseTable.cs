@@ -235,7 +235,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"Description", 
 			});
 			
-			DatabaseLayer.BulkCopy("tempdb.dbo.#SAPSoftwareLicense", 100000, reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#SAPSoftwareLicense", _BulkCopyBatchSize, reader);
 			
 		}
 

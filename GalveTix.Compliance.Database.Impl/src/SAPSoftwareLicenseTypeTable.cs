@@ -203,7 +203,7 @@ namespace GalveTix.Compliance.Database.Impl
 			//use collection to add all records to DataTable
 			IDataReader _collectionReader = p_Objects.GetDataReader(new string[] {"SAPSoftwareLicenseTypeID","LicenseCode","SAPSpecialVersionID","DescriptionResourceName","DescriptionDefaultValue"});
 			//use SQLBulCopy to add data rows to temp table, ensure the target table name and schema are correct.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#SAPSoftwareLicenseType", 100000, _collectionReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#SAPSoftwareLicenseType", _BulkCopyBatchSize, _collectionReader);
 		}
 
 		#endregion

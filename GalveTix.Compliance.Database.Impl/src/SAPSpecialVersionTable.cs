@@ -173,7 +173,7 @@ namespace GalveTix.Compliance.Database.Impl
 			//use collection to add all records to DataTable
 			IDataReader _collectionReader = p_Objects.GetDataReader(new string[] {"SAPSpecialVersionID","InternalDescription"});
 			//use SQLBulCopy to add data rows to temp table, ensure the target table name and schema are correct.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#SAPSpecialVersion", 100000, _collectionReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#SAPSpecialVersion", _BulkCopyBatchSize, _collectionReader);
 		}
 
 		#endregion

@@ -157,7 +157,7 @@ namespace GalveTix.Compliance.Database.Impl
             DatabaseObject schemaReader = ((GalveTix.Database.API.IDatabaseLayer)DatabaseLayer).GetResult("SecurityTypeSchema");
             ((GalveTix.Database.API.IDatabaseLayer)DatabaseLayer).ExecuteFromSQL(schemaReader["SQL"].ToString());
             IDataReader dataReader = p_Objects.GetDataReader("SecurityTypeID","ResourceName","DefaultValue");
-            ((GalveTix.Database.API.IDatabaseLayer)DatabaseLayer).BulkCopy("tempdb.dbo.#SecurityType", 100000, dataReader);
+            ((GalveTix.Database.API.IDatabaseLayer)DatabaseLayer).BulkCopy("tempdb.dbo.#SecurityType", _BulkCopyBatchSize, dataReader);
         }
     }
 }

@@ -239,7 +239,7 @@ namespace GalveTix.Compliance.Database.Impl {
             IDataReader r = p_Objects.GetDataReader(new string[] {
                         "SerialNumberBlackListID",
                         "SerialNo"});
-            this.DatabaseLayer.BulkCopy("tempdb.dbo.#SerialNumberBlackList", 100000, r);
+            this.DatabaseLayer.BulkCopy("tempdb.dbo.#SerialNumberBlackList", _BulkCopyBatchSize, r);
         }
     }
 }

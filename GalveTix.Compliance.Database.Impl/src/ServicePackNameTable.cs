@@ -230,7 +230,7 @@ namespace GalveTix.Compliance.Database.Impl
 					"ServicePackNameID", 
 						"Name"});
 			// Sends up to 100000 rows per batch to the local temp table.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ServicePackName", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ServicePackName", _BulkCopyBatchSize, l_DataReader);
 		}
 
 		#endregion

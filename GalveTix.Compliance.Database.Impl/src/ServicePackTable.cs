@@ -340,7 +340,7 @@ namespace GalveTix.Compliance.Database.Impl
 				);
 
 			//Bulk copy, or insert all, the data (again use large batch size)
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ServicePack", 100000, l_dataReaderServicePack);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ServicePack", _BulkCopyBatchSize, l_dataReaderServicePack);
 		}
 	}
 }

@@ -283,7 +283,7 @@ namespace GalveTix.Compliance.Database.Impl
 			// BeaconID are copied.
 			System.Data.IDataReader reader = p_Objects.GetDataReader("SessionUID", "BeaconID");
 			
-			this.DatabaseLayer.BulkCopy("tempdb.dbo.#SessionUIDBeacon", 100000, reader);
+			this.DatabaseLayer.BulkCopy("tempdb.dbo.#SessionUIDBeacon", _BulkCopyBatchSize, reader);
 		}
 		
 		

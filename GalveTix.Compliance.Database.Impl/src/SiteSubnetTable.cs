@@ -325,7 +325,7 @@ namespace GalveTix.Compliance.Database.Impl
                 "SiteID", 
                 "AutoPopulated", 
                 "Enabled");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SiteSubnet", 100000, v_Records);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SiteSubnet", _BulkCopyBatchSize, v_Records);
         }
         #endregion
 

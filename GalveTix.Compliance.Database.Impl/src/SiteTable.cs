@@ -340,7 +340,7 @@ namespace GalveTix.Compliance.Database.Impl
             IDataReader reader = p_Objects.GetDataReader(new[]{"SiteID", "Name", "AutoPopulated", "Enabled"});
             // The bulk load writes to the session temp table created just above, so both calls
             // must use the same connection; rows go in batches of 100000.
-            this.DatabaseLayer.BulkCopy("tempdb.dbo.#Site", 100000, reader);
+            this.DatabaseLayer.BulkCopy("tempdb.dbo.#Site", _BulkCopyBatchSize, reader);
         } 
         #endregion
 

@@ -146,7 +146,7 @@ namespace GalveTix.Compliance.Database.Impl
 			IDataReader reader = p_Objects.GetDataReader(new string[] {"AccessingDeviceID", "ComplianceComputerID", "SoftwareLicenseID", "LicensesUsed", "LicenseMeasurementID", "CalculatedConsumption"});
 		
 			// copy records to temp table
-			this.DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareAccessDeviceLicensePointsConsumedData", 100000, reader);
+			this.DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareAccessDeviceLicensePointsConsumedData", _BulkCopyBatchSize, reader);
 		}
 		#endregion Protected Methods
 

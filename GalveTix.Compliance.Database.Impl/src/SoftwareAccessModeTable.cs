@@ -322,7 +322,7 @@ namespace GalveTix.Compliance.Database.Impl
             // The rows go into the session temp table #SoftwareAccessMode that the schema SQL just
             // created, 100000 rows per batch, so it must run after that SQL and on the same
             // connection session for the table to still exist.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareAccessMode", 100000, l_Reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareAccessMode", _BulkCopyBatchSize, l_Reader);
         }
         #endregion
     }

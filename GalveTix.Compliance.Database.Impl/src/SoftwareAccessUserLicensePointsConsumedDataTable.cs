@@ -158,7 +158,7 @@ namespace GalveTix.Compliance.Database.Impl
         protected override void BuildTempTable(DatabaseObjectCollection<GalveTix.Compliance.Database.API.SoftwareAccessUserLicensePointsConsumedData> p_Objects) {
 			DatabaseLayer.ExecuteFromSQL( DatabaseLayer.GetResult( "SoftwareAccessUserLicensePointsConsumedDataSchema", new DatabaseParameter[] {} )["SQL"].ToString(), new DatabaseParameter[] {} );
 			IDataReader lReader = p_Objects.GetDataReader( new string[] { "AccessingUserID", "ComplianceUserID", "SoftwareLicenseID", "LicensesUsed", "LicenseMeasurementID", "CalculatedConsumption" } );
-			DatabaseLayer.BulkCopy( "tempdb.dbo.#SoftwareAccessUserLicensePointsConsumedData", 100000, lReader  );
+			DatabaseLayer.BulkCopy( "tempdb.dbo.#SoftwareAccessUserLicensePointsConsumedData", _BulkCopyBatchSize, lReader  );
         }
 
 

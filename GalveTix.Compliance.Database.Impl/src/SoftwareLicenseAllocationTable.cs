@@ -950,7 +950,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL( DatabaseLayer.GetResult("SoftwareLicenseAllocationSchema")["SQL"].ToString() );
 			IDataReader reader = p_Objects.GetDataReader("SoftwareLicenseAllocationID", "SoftwareLicenseID", "ComplianceComputerID", "ComplianceUserID", "InstanceID", "GroupExID", "LicenseUserID", "AccessingUserID", "SoftwareLicenseAllocationUserTypeID", "NumberAllocated", "NumberUsed", "SoftwareLicenseAllocationStatusID", "SoftwareLicenseKeyID", "SoftwareLicenseExemptionReasonID");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseAllocation", /* batch size */ 100000, reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseAllocation", /* batch size */ _BulkCopyBatchSize, reader);
 		}
         #endregion
 	}

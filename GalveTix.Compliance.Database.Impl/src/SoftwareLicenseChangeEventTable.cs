@@ -452,7 +452,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("SoftwareLicenseChangeEventSchema")["SQL"].ToString());
 			IDataReader l_DataReader = p_Objects.GetDataReader("ComplianceEventID", "SoftwareLicenseID", "SoftwareTitleID", "SoftwareLicenseChangeEventSourceID", "SoftwareLicenseChangeEventReasonID", "SoftwareTitleLicenseReasonID");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseChangeEvent", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseChangeEvent", _BulkCopyBatchSize, l_DataReader);
 		}
 	}
 }

@@ -228,7 +228,7 @@ namespace GalveTix.Compliance.Database.Impl
             IDataReader reader = p_Objects.GetDataReader(dataFields);
             // The # table lives only in the current session, so the bulk copy must use the
             // connection that created it; 100000 is the batch size.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseComputerProblem", 100000, reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseComputerProblem", _BulkCopyBatchSize, reader);
         }
 		#endregion
     }

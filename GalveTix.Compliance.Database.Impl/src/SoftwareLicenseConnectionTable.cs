@@ -138,7 +138,7 @@ namespace GalveTix.Compliance.Database.Impl
                         "SoftwareLicenseID", 
                         "ComplianceConnectionID", 
                         "ExternalLicenseID"});
-            this.DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseConnection", 100000, reader);
+            this.DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseConnection", _BulkCopyBatchSize, reader);
         }
     }
 }

@@ -331,7 +331,7 @@ namespace GalveTix.Compliance.Database.Impl
 						"SoftwareLicenseContractID",
 						"PaymentScheduleID"});
 			// Rows are sent to the server in batches of 100000.
-			this.DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseContractPaymentSchedule", 100000, reader);
+			this.DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseContractPaymentSchedule", _BulkCopyBatchSize, reader);
 		}
 	}
 }

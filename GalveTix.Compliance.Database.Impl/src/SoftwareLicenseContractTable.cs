@@ -225,7 +225,7 @@ namespace GalveTix.Compliance.Database.Impl
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("SoftwareLicenseContractSchema")["SQL"].ToString()
 			);
 			IDataReader __Reader = p_Objects.GetDataReader("SoftwareLicenseContractID", "SoftwareLicenseID", "ContractID");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseContract", 100000, __Reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseContract", _BulkCopyBatchSize, __Reader);
 		}
 		#endregion
 	}

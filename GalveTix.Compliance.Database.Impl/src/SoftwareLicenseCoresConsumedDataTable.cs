@@ -231,7 +231,7 @@ namespace GalveTix.Compliance.Database.Impl
 														});
 
 			// Push the data reader to SQL Server.
-			DatabaseLayer.BulkCopy(@"tempdb.dbo.#SoftwareLicenseCoresConsumedData", 100000, dataReader);
+			DatabaseLayer.BulkCopy(@"tempdb.dbo.#SoftwareLicenseCoresConsumedData", _BulkCopyBatchSize, dataReader);
 		}
 
 		#endregion

@@ -589,7 +589,7 @@ this, "SoftwareLicenseCreationGetBySoftwareLicenseIDSoftwareSkuIDSoftwareLicense
 			DatabaseLayer.ExecuteFromSQL( DatabaseLayer.GetResult("SoftwareLicenseCreationSchema")["SQL"].ToString());
 			IDataReader reader = p_Objects.GetDataReader(new string[] { "SoftwareLicenseCreationID", "SoftwareLicenseID", "SoftwareSkuID", "SoftwareLicenseDefinitionID", "LicenseDefinitionVersion",  }
 				);
-			DatabaseLayer.BulkCopy( @"tempdb.dbo.#SoftwareLicenseCreation", 100000, reader);
+			DatabaseLayer.BulkCopy( @"tempdb.dbo.#SoftwareLicenseCreation", _BulkCopyBatchSize, reader);
 		}
 		#endregion // Section: Implementation.
 	}

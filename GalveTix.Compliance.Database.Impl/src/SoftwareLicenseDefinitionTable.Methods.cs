@@ -402,7 +402,7 @@ namespace GalveTix.Compliance.Database.Impl
             // it. The schema script, this bulk copy and the following batch procedure must
             // therefore share one connection, or the procedure will not see the rows. Rows are
             // sent in batches of 100000, so 250000 objects go over in three batches.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseDefinition", 100000, objectReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseDefinition", _BulkCopyBatchSize, objectReader);
         }
 
         #endregion

@@ -166,7 +166,7 @@ namespace GalveTix.Compliance.Database.Impl
 			// The temp table name matches the schema script run above; the batch procedures read
 			// only from it, so it must be filled before each batch call. Rows go in bulk batches
 			// of 100000.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseExemptionReason", 100000, _Reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseExemptionReason", _BulkCopyBatchSize, _Reader);
 		}
 
 		#endregion

@@ -469,7 +469,7 @@ namespace GalveTix.Compliance.Database.Impl
 			);
 			// Rows are sent in batches of 100000 into the session-local temp table. It exists only
 			// on this connection, so the batch procedure must run on the same one.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseExemptionRole", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseExemptionRole", _BulkCopyBatchSize, l_DataReader);
 		}
 
 		#endregion

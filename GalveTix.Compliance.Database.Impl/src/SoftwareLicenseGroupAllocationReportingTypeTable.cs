@@ -177,7 +177,7 @@ namespace GalveTix.Compliance.Database.Impl
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("SoftwareLicenseGroupAllocationReportingTypeSchema")["SQL"].ToString());
             IDataReader reader = p_Objects.GetDataReader("SoftwareLicenseGroupAllocationReportingTypeID",
 			"ResourceName", "DefaultValue");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseGroupAllocationReportingType", 100000, reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseGroupAllocationReportingType", _BulkCopyBatchSize, reader);
 		}
 	}
 }

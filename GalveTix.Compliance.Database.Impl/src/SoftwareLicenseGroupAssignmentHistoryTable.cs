@@ -270,7 +270,7 @@ namespace GalveTix.Compliance.Database.Impl
 		    object Temp = DatabaseLayer.GetResult("SoftwareLicenseGroupAssignmentHistorySchema")["SQL"];
 		    DatabaseLayer.ExecuteFromSQL(Temp.ToString());
 		    IDataReader Reader = p_Objects.GetDataReader("SoftwareLicenseGroupAssignmentHistoryID", "GroupExID", "FromGroupExID", "FromGroupExPath", "HistoryDate", "SoftwareLicenseID", "UserName", "Comments", "NumberAdded", "Total", "SoftwareLicenseGroupAssignmentHistoryTypeID");
-		    DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseGroupAssignmentHistory", 100000, Reader);
+		    DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseGroupAssignmentHistory", _BulkCopyBatchSize, Reader);
 		}
 	}
 }

@@ -312,7 +312,7 @@ namespace GalveTix.Compliance.Database.Impl
 			// batches of 100000 rows. The #-prefixed name is local to the connection, so the copy
 			// and the following Execute must run on the same open connection or the procedure will
 			// not see the rows.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseGroupBreachStatus", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseGroupBreachStatus", _BulkCopyBatchSize, l_DataReader);
 		}
 		#endregion
 	}

@@ -641,7 +641,7 @@ public  class SoftwareLicenseGroupPointsConsumedDataTable : DatabaseTableBase<So
 	{
 	    DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("SoftwareLicenseGroupPointsConsumedDataSchema")["SQL"].ToString());
         IDataReader dr = p_Objects.GetDataReader("SoftwareLicenseID", "GroupTypeID", "GroupExID", "RolledUpNumberConsumed", "LocalNumberConsumed", "RolledUpNumberUsed", "LocalNumberUsed", "RolledUpNumberPurchased", "LocalNumberPurchased", "LicenseMeasurementID", "RolledUpNumberCalculated", "LocalNumberCalculated");
-        DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseGroupPointsConsumedData", 100000, dr);
+        DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseGroupPointsConsumedData", _BulkCopyBatchSize, dr);
         }
     }
 }

@@ -446,7 +446,7 @@ namespace GalveTix.Compliance.Database.Impl
             DatabaseLayer.ExecuteFromSQL(l_Schemas["SQL"].ToString());
 
             IDataReader l_Reader = p_Objects.GetDataReader("ComplianceComputerID", "SoftwareLicenseID", "CoreCount", "PVUCount", "PeakPVUCount", "LicenseMeasurementID", "CalculatedConsumption");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseILMTPointsConsumedData", 100000, l_Reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseILMTPointsConsumedData", _BulkCopyBatchSize, l_Reader);
         }
         #endregion
     }

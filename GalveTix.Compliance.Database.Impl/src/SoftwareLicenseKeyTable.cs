@@ -427,7 +427,7 @@ namespace GalveTix.Compliance.Database.Impl
 			Reader = p_Objects.GetDataReader( "SoftwareLicenseKeyID", "SoftwareLicenseID", "KeyValue" );
 			// Rows are bulk copied into the session's temporary table in batches of up to 100000
 			// rows.
-			DatabaseLayer.BulkCopy( "tempdb.dbo.#SoftwareLicenseKey", 100000, Reader );
+			DatabaseLayer.BulkCopy( "tempdb.dbo.#SoftwareLicenseKey", _BulkCopyBatchSize, Reader );
 		}
 	}
 }

@@ -518,7 +518,7 @@ DatabaseLayer.CreateParameter("@ResourceName", l_SoftwareLicenseMetricType.Resou
             // This writes into the session-local temp table, which must exist on the same
             // connection as the later batch procedure. The number 100000 is passed to BulkCopy
             // with the reader.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseMetric", 100000, l_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseMetric", _BulkCopyBatchSize, l_DataReader);
         }
 
         #endregion

@@ -269,7 +269,7 @@ namespace GalveTix.Compliance.Database.Impl {
         protected override void BuildTempTable(DatabaseObjectCollection<SoftwareLicensePointsConsumedData> p_Objects) {
             DatabaseLayer.ExecuteFromSQL(this.DatabaseLayer.GetResult("SoftwareLicensePointsConsumedDataSchema", new DatabaseParameter[0])["SQL"].ToString(), new DatabaseParameter[0]);
             IDataReader o = p_Objects.GetDataReader(new string[] { "ComplianceComputerID", "SoftwareLicenseID", "LicensesConsumed", "CalculatedConsumption", "LicensesUsed", "LicenseMeasurementID" });
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicensePointsConsumedData", 100000, o);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicensePointsConsumedData", _BulkCopyBatchSize, o);
         }
     }
 }

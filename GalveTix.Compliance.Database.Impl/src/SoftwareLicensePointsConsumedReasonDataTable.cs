@@ -97,7 +97,7 @@ namespace GalveTix.Compliance.Database.Impl
         	DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("SoftwareLicensePointsConsumedReasonDataSchema")["SQL"].ToString());
             IDataReader reader = ((DatabaseObjectCollection)p_Objects).GetDataReader(new string[] {"ComplianceComputerID", "SoftwareLicenseID", "ReasonTypeID", "LicenseMeasurementID"});
             // Rows are sent in batches of 100000, so 250000 objects go in three batches.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicensePointsConsumedReasonData", 100000, reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicensePointsConsumedReasonData", _BulkCopyBatchSize, reader);
 		}
 
         #endregion

@@ -208,7 +208,7 @@ namespace GalveTix.Compliance.Database.Impl
             IDataReader reader = p_Objects.GetDataReader(dataFields);
             // Must share the connection of the schema SQL run above, since a # table exists only
             // for that session; 100000 is the batch size.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicensePointsConsumedReason", 100000, reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicensePointsConsumedReason", _BulkCopyBatchSize, reader);
         }
 		#endregion
     }

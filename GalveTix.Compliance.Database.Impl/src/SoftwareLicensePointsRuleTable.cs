@@ -224,7 +224,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"MinPurchaseDate",
 				"MaxPurchaseDate",
 			});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicensePointsRule", 100000, dataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicensePointsRule", _BulkCopyBatchSize, dataReader);
         }
     }
 }

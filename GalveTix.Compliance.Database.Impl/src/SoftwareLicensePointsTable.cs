@@ -227,7 +227,7 @@ namespace GalveTix.Compliance.Database.Impl
 		
 			IDataReader reader = p_Objects.GetDataReader(new string[]{"SoftwareLicensePointsID", "SoftwareLicenseID", "ProcessorType", "ComputerModelNo", "MinCores", "MaxCores", "MinProcessors", "MaxProcessors", "MinSockets", "MaxSockets", "MinCoresPerSocket", "MaxCoresPerSocket", "Points"});
 		
-			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicensePoints", 100000, reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicensePoints", _BulkCopyBatchSize, reader);
 		}
 		
 		#endregion

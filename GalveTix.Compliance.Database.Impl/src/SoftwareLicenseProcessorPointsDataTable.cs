@@ -188,7 +188,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"CalculatedConsumption",
 				"Overridden"
 			);
-			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseProcessorPointsData", 100000, l_records);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseProcessorPointsData", _BulkCopyBatchSize, l_records);
 		}
 		#endregion
 

@@ -300,7 +300,7 @@ namespace GalveTix.Compliance.Database.Impl
                                                                        , "UpdatedUser"
                                                                        , "UpdatedDate"});
 
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicensePropertyValue", 100000, l_Reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicensePropertyValue", _BulkCopyBatchSize, l_Reader);
         }
         #endregion
     }

@@ -438,7 +438,7 @@ namespace GalveTix.Compliance.Database.Impl
                                         );
 
             DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicensePurchaseType"
-                                   , 100000
+                                   , _BulkCopyBatchSize
                                    , refIDataReader
                                    );
         } // BuildTempTable()

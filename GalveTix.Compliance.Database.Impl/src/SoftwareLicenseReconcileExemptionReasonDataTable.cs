@@ -233,7 +233,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"SoftwareLicenseExemptionReasonID", 
 				"AccessingUserID", 
 				"LicenseMeasurementID");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseReconcileExemptionReasonData", 100000, bcpReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseReconcileExemptionReasonData", _BulkCopyBatchSize, bcpReader);
 		}
 		#endregion
 

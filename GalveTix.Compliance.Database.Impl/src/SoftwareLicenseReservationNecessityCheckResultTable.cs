@@ -546,7 +546,7 @@ namespace GalveTix.Compliance.Database.Impl
                                                                           "CreationUser", 
                                                                           "CreationDate"
                                                                         });    
-      DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseReservationNecessityCheckResult", 100000, p_DataReader);
+      DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseReservationNecessityCheckResult", _BulkCopyBatchSize, p_DataReader);
     }
   }
 }

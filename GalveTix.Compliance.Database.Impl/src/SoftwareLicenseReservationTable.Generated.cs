@@ -325,7 +325,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"SoftwareLicenseReservationTypeID",
 				"SoftwareLicenseReservationStatusID"
 			);
-			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseReservation", 100000, reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseReservation", _BulkCopyBatchSize, reader);
 		}
 
 		/// <summary>

@@ -297,7 +297,7 @@ namespace GalveTix.Compliance.Database.Impl
             IDataReader v_DataReader = p_Objects.GetDataReader("SoftwareLicenseID", "TagID", "ScopeTagTypeID" );
             
             // Now bulk copy into the table
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseScopeTag", 100000, v_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseScopeTag", _BulkCopyBatchSize, v_DataReader);
         }
 
 

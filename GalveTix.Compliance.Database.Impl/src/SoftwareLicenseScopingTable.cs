@@ -265,7 +265,7 @@ namespace GalveTix.Compliance.Database.Impl
         // A local temporary table exists only on its own connection, so this bulk copy and the
         // following batch procedure must run on the connection that created it. Rows are sent in
         // batches of 100000.
-        DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseScoping", 100000, BulkReader);
+        DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseScoping", _BulkCopyBatchSize, BulkReader);
     }
 }
 }

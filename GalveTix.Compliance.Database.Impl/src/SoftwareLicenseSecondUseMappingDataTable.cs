@@ -509,7 +509,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("SoftwareLicenseSecondUseMappingDataSchema")["SQL"].ToString(), new DatabaseParameter[0]);
 			System.Data.IDataReader l_DataReader = p_Objects.GetDataReader("SoftwareLicenseID", "DesktopComputerID", "SecondUseComputerID", "TotalLicenseGrabs", "IsExternalRoamingLink");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseSecondUseMappingData", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseSecondUseMappingData", _BulkCopyBatchSize, l_DataReader);
 		}
 		
 		#endregion

@@ -482,7 +482,7 @@ namespace GalveTix.Compliance.Database.Impl
              "TotalLicenseGrabs",
              "IsExternalRoamingLink");
 
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseSecondUseMapping",100000, l_Rdr);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseSecondUseMapping",_BulkCopyBatchSize, l_Rdr);
         }
 
         #endregion methods from basetable

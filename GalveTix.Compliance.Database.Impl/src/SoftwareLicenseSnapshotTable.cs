@@ -246,7 +246,7 @@ namespace GalveTix.Compliance.Database.Impl
 								,"LastCalculatedNUPMinimum"
 								,"CalculatedConsumed"
 								);
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseSnapshot", 100000, dataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseSnapshot", _BulkCopyBatchSize, dataReader);
         }
 
     }

@@ -539,7 +539,7 @@ namespace GalveTix.Compliance.Database.Impl
 							"AllowMaintenanceToExpire",
 							"AutoSynchronized",
 							"UseRightsAutoUpdated"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicense", 100000, reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicense", _BulkCopyBatchSize, reader);
         }
     }
 }

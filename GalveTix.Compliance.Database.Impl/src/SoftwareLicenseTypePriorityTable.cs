@@ -310,7 +310,7 @@ namespace GalveTix.Compliance.Database.Impl
                                         );
 
             DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseTypePriority"
-                                   , 100000
+                                   , _BulkCopyBatchSize
                                    , refIDataReader
                                    );
         } // BuildTempTable()

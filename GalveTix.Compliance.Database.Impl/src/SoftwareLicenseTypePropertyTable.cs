@@ -265,7 +265,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL( DatabaseLayer.GetResult("SoftwareLicenseTypePropertySchema")["SQL"].ToString());
 			System.Data.IDataReader rd = p_Objects.GetDataReader("SoftwareLicenseTypePropertyID", "PropertyName", "SoftwareLicenseTypeID", "CustomPropertyDisplayXMLID");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseTypeProperty", 100000, rd);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseTypeProperty", _BulkCopyBatchSize, rd);
 		}
 	}
 }

@@ -232,7 +232,7 @@ namespace GalveTix.Compliance.Database.Impl
 			System.String l_SQL = DatabaseLayer.GetResult("SoftwareLicenseTypeSchema")["SQL"].ToString();
 			DatabaseLayer.ExecuteFromSQL(l_SQL);
 			IDataReader l_Reader = p_Objects.GetDataReader("SoftwareLicenseTypeID", "TypeResourceName", "TypeDefaultValue", "XMLFile", "CustomProcedureName", "DoesLicenseAllowUserAllocations", "DoesLicenseAllowComputerAllocations", "DoesLicenseAllowVirtualApplications", "CanConvertToAndFromType", "ExclusionReasonName", "ExclusionReasonDefault", "IncludeInSQLAssignment", "CalculateCompliance", "ReconcileAsSoftwareLicenseTypeID", "Enabled");
-			DatabaseLayer.BulkCopy("tempdb.dbo." + "#SoftwareLicenseType", 100000, l_Reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo." + "#SoftwareLicenseType", _BulkCopyBatchSize, l_Reader);
 		}
 		#endregion Protected methods
 	}

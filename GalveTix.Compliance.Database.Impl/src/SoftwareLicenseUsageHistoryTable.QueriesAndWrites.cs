@@ -187,7 +187,7 @@ namespace GalveTix.Compliance.Database.Impl
             string tempTableSQL = DatabaseLayer.GetResult("SoftwareLicenseUsageHistorySchema")["SQL"].ToString();
             DatabaseLayer.ExecuteFromSQL(tempTableSQL);
             System.Data.IDataReader objectsReader = p_Objects.GetDataReader(new string [7] { "SoftwareLicenseUsageHistoryID","SnapshotDate","SoftwareLicenseID","NumberPurchased","NumberInstalled","NumberUsedActual","NumberUsedProjected"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseUsageHistory", 100000, objectsReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseUsageHistory", _BulkCopyBatchSize, objectsReader);
         }
     }
 }

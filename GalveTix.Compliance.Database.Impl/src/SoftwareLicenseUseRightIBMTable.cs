@@ -184,7 +184,7 @@ namespace GalveTix.Compliance.Database.Impl
                         "SoftwareLicenseID", 
                         "PVULimitApplies", 
                         "PVULimit"});
-            this.DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseUseRightIBM", 100000, reader);
+            this.DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseUseRightIBM", _BulkCopyBatchSize, reader);
         }
     }
 }

@@ -467,7 +467,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"UpdatedUser",
 				"UpdatedDate"
 			});
-			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseUseRightProposal", 100000, data_reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseUseRightProposal", _BulkCopyBatchSize, data_reader);
 		}
 		#endregion
 	}

@@ -212,7 +212,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("SoftwareLicenseUseRightSchema")["SQL"].ToString());
             IDataReader m_Reader = p_Objects.GetDataReader("SoftwareLicenseUseRightID", "SoftwareLicenseID", "ReassignmentTimeLimitApplies", "ReassignmentTimeLimit", "LicenseMobilityApplies", "NumberOfOSEPerLicense", "NumberOfProcessorsPerOSE", "TotalNumberOfCoresPerVMPerLicense", "NumberOfCoresPerSocket", "ThirdPartyAccessAllowed", "PURLComment", "AllowExternalRoamingUse", "MeasurementDate", "ConsumptionUnit", "TargetOperatingSystemTypeID", "VirtualApplicationAccessMaximumUsagePeriod", "ExemptCALs");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseUseRight", 100000, m_Reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLicenseUseRight", _BulkCopyBatchSize, m_Reader);
         }
     }
 }

@@ -160,7 +160,7 @@ namespace GalveTix.Compliance.Database.Impl
                 "Name",
                 "AvailabilityDate",
                 "EndOfAvailabilityDate");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLifeCycle", 100000, t_View);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareLifeCycle", _BulkCopyBatchSize, t_View);
         }
     }
 }

@@ -89,7 +89,7 @@ DatabaseLayer.CreateParameter("@RETURN_VALUE", DbType.Int32, ParameterDirection.
         {
 	        DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("SoftwareRecognitionSchema")["SQL"].ToString());
 	        IDataReader cols = p_Objects.GetDataReader(new string [] { "SoftwareRecognitionID", "UpdateMode", "LastCollectiveUpdated", "LastLinkUpdated", "LastRecordUpdated", "LastCollectiveChecksum", "LastLinkChecksum", "LastRecordChecksum", "LastCollectiveUpdateResult", "LastLinkUpdateResult", "LastRecordUpdateResult", "RecordAdoptedByARL", "SoftwareTitleID", "ChildSoftwareTitleID", "SoftwareTitleProductID", "SoftwareTitleVersionID", "SoftwareTitleEditionID", "SoftwareTitlePublisherID", "FileEvidenceID", "InstallerEvidenceID", "WMIEvidenceID", "AccessEvidenceID", "RegistryEvidenceID", "SoftwareLicensePointsDefaultID", "SoftwareLicensePointsRuleSetID", "SoftwareLicensePointsRuleID", "TypeOfID" });
-	        DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareRecognition",100000, cols);
+	        DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareRecognition",_BulkCopyBatchSize, cols);
         }
 
     }

@@ -288,7 +288,7 @@ DatabaseLayer.CreateParameter(@"@LookupName", l_SoftwareSKULookup.LookupName, Db
 
 			//--Copy our lookup table into it
 			IDataReader l_DataReader = p_Objects.GetDataReader(new string[] {"SoftwareSKULookupID", "SourceType", "LookupName", "SKU"});
-			DatabaseLayer.BulkCopy(@"tempdb.dbo.#SoftwareSKULookup", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy(@"tempdb.dbo.#SoftwareSKULookup", _BulkCopyBatchSize, l_DataReader);
 	    }
 
         #endregion

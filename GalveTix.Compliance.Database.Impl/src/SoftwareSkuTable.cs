@@ -208,7 +208,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"CreationDate",
 				"UpdatedDate"
 			});
-			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareSku", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareSku", _BulkCopyBatchSize, l_DataReader);
 		}
 	}
 }

@@ -266,7 +266,7 @@ namespace GalveTix.Compliance.Database.Impl {
                         "IsLocal"});
             // The column names here must match the columns the schema SQL creates. 100000 is
             // passed to BulkCopy alongside the target table name.
-            this.DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitleAccessEvidence", 100000, bulkReader);
+            this.DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitleAccessEvidence", _BulkCopyBatchSize, bulkReader);
         }
     }
 }

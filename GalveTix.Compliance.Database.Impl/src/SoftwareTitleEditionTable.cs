@@ -296,7 +296,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("SoftwareTitleEditionSchema")["SQL"].ToString());
             IDataReader dataReader = p_Objects.GetDataReader(new string[] { "SoftwareTitleEditionID", "SoftwareTitleProductID", "EditionName", "EditionWeight", "IsLocal" });
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitleEdition", 100000, dataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitleEdition", _BulkCopyBatchSize, dataReader);
         }
     }
 }

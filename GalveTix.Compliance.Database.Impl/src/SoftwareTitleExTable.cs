@@ -267,7 +267,7 @@ namespace GalveTix.Compliance.Database.Impl
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("SoftwareTitleExSchema")["SQL"].ToString());
 
 			var dr = p_Objects.GetDataReader("SoftwareTitleID", "OperatorManageStateID", "AutoManageLicensePriority", "IsMonitoringSessions", "UsageSessions", "IsMonitoringActiveTime", "UsageActiveTime", "UsagePeriod", "SoftwareTitleActionID", "HasInstalls", "HasCustomEndOfSupportLife", "CustomEndOfSupportLifeDate");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitleEx", 100000, dr);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitleEx", _BulkCopyBatchSize, dr);
 		}
 		#endregion
 	}

@@ -151,7 +151,7 @@ namespace GalveTix.Compliance.Database.Impl {
                         "EvidenceExistenceRuleID",
                         "TrackUsage",
                         "IsLocal"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitleFileEvidence", 100000, localResult);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitleFileEvidence", _BulkCopyBatchSize, localResult);
         }
     }
 }

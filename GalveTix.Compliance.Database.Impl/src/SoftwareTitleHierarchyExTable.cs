@@ -191,7 +191,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("SoftwareTitleHierarchyExSchema")["SQL"].ToString());
 			System.Data.IDataReader d=p_Objects.GetDataReader("ParentSoftwareTitleID", "ChildSoftwareTitleID", "IsMandatory");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitleHierarchyEx", 100000, (System.Data.IDataReader)d);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitleHierarchyEx", _BulkCopyBatchSize, (System.Data.IDataReader)d);
 		}
 
 

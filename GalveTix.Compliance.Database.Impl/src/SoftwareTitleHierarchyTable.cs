@@ -221,7 +221,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("SoftwareTitleHierarchySchema")["SQL"].ToString());
 			System.Data.IDataReader d=p_Objects.GetDataReader("ParentSoftwareTitleID", "ChildSoftwareTitleID", "IsLicensable", "IsMandatory", "RemovalOfChild",  "IsLocal", "IsMandatoryDefault");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitleHierarchy", 100000, (System.Data.IDataReader)d);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitleHierarchy", _BulkCopyBatchSize, (System.Data.IDataReader)d);
 		}
 
 

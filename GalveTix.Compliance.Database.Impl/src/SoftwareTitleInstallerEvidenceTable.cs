@@ -301,7 +301,7 @@ namespace GalveTix.Compliance.Database.Impl
                                                    "InstallerEvidenceID",
                                                    "IsLocal"
                                                  });
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitleInstallerEvidence", 100000, @object);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitleInstallerEvidence", _BulkCopyBatchSize, @object);
         }
     }
 }

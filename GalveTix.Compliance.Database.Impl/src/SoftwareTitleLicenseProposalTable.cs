@@ -575,7 +575,7 @@ namespace GalveTix.Compliance.Database.Impl
                     "UpdatedDate"
                 });
 
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitleLicenseProposal", 100000, l_Reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitleLicenseProposal", _BulkCopyBatchSize, l_Reader);
         }
 
         #endregion

@@ -373,7 +373,7 @@ namespace GalveTix.Compliance.Database.Impl
 										"SoftwareTitleLicenseSchema")["SQL"].ToString());
 
 			IDataReader t_Reader = p_Objects.GetDataReader("SoftwareTitleID", "SoftwareLicenseID", "CompliancePriority", "LicenseKeyValue", "SoftwareTitleLicenseReasonID", "CreationUser", "CreationDate");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitleLicense", 100000, t_Reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitleLicense", _BulkCopyBatchSize, t_Reader);
 		}
 		#endregion
 	}

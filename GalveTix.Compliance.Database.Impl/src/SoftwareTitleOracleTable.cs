@@ -197,7 +197,7 @@ namespace GalveTix.Compliance.Database.Impl
 
             // Bulk copies the rows in batches of 100000. For example, 250000 objects go in three
             // batches: 100000, 100000 and 50000.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitleOracle", 100000, stream);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitleOracle", _BulkCopyBatchSize, stream);
         }
 
         #endregion

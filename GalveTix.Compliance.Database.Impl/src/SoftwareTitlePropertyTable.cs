@@ -214,7 +214,7 @@ namespace GalveTix.Compliance.Database.Impl
             "CustomPropertyDisplayXMLID"});
             // Rows are copied in batches of 100000, so a collection of 250000 objects goes over in
             // three batches (100000, 100000 and 50000).
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitleProperty", 100000, t_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitleProperty", _BulkCopyBatchSize, t_DataReader);
         }
     }
 }

@@ -229,7 +229,7 @@ namespace GalveTix.Compliance.Database.Impl
             "UpdatedDate"});
             // Rows go over in batches of 100000; for example, 120000 values are sent as one batch
             // of 100000 and one of 20000.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitlePropertyValue", 100000, t_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitlePropertyValue", _BulkCopyBatchSize, t_DataReader);
         }
     }
 }

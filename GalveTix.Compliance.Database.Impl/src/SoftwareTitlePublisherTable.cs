@@ -326,7 +326,7 @@ namespace GalveTix.Compliance.Database.Impl
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("SoftwareTitlePublisherSchema")["SQL"].ToString());
 			System.Data.IDataReader dataReader = p_Objects.GetDataReader(new string[] {"SoftwareTitlePublisherID", "PublisherName", "IsLocal", "EOSLUrl"});
 			// Fill the temporary table which is passed to the server-side procedure.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitlePublisher", 100000, dataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitlePublisher", _BulkCopyBatchSize, dataReader);
 		}
 	}
 }

@@ -203,7 +203,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"UsageSessions",
 				"UsageActiveTime"
 			);
-			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitleReconcile", 100000, t_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitleReconcile", _BulkCopyBatchSize, t_DataReader);
 		}
 	}
 }

@@ -183,7 +183,7 @@ namespace GalveTix.Compliance.Database.Impl
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("SoftwareTitleRegistryEvidenceSchema")["SQL"].ToString());
 			
 			IDataReader reader = p_Objects.GetDataReader("SoftwareTitleID", "RegistryEvidenceID");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitleRegistryEvidence", 100000, reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitleRegistryEvidence", _BulkCopyBatchSize, reader);
 		}
 		
 		#endregion

@@ -282,7 +282,7 @@ namespace GalveTix.Compliance.Database.Impl
 				);
 
 			//Bulk copy, or insert all, the data (again use large batch size)
-			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitleVersionServicePack", 100000, l_dataReaderSoftwareTitleVersionServicePack);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitleVersionServicePack", _BulkCopyBatchSize, l_dataReaderSoftwareTitleVersionServicePack);
 		}
 	}
 }

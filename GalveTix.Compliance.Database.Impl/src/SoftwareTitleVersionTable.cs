@@ -345,7 +345,7 @@ namespace GalveTix.Compliance.Database.Impl
 						"VersionName",
 						"VersionWeight",
 						"IsLocal"});
-			this.DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitleVersion", 100000, v_Reader);
+			this.DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitleVersion", _BulkCopyBatchSize, v_Reader);
 		}
 		#endregion
 	}

@@ -296,7 +296,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("SoftwareTitleWMIEvidenceSchema")["SQL"].ToString());
             IDataReader oReader = p_Objects.GetDataReader("SoftwareTitleID", "WMIEvidenceID", "IsLocal");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitleWMIEvidence", 100000, oReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareTitleWMIEvidence", _BulkCopyBatchSize, oReader);
         }
 
         #endregion

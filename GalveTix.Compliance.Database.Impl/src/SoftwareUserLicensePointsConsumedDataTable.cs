@@ -436,7 +436,7 @@ namespace GalveTix.Compliance.Database.Impl
 			global::System.Data.IDataReader l_Reader = p_Objects.GetDataReader(new string[] { "ComplianceUserID", "SoftwareLicenseID", "LicensesConsumed", "CalculatedConsumption", "LicensesUsed", "LicenseMeasurementID" });
 			// Rows are sent in batches of 100000; the column order in the reader must match the
 			// temp table layout returned by the schema query.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareUserLicensePointsConsumedData", 100000, l_Reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareUserLicensePointsConsumedData", _BulkCopyBatchSize, l_Reader);
 			
 		}
 

@@ -317,7 +317,7 @@ namespace GalveTix.Compliance.Database.Impl
 
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("SoftwareUserLicensePointsConsumedSuggestedHistorySchema")["SQL"].ToString());
             IDataReader p_Data = p_Objects.GetDataReader("ComplianceUserID", "SuggestedSoftwareLicenseID", "LicensesConsumed", "LicensesUsed", "LicenseMeasurementID", "LicensesCalculated");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareUserLicensePointsConsumedSuggestedHistory", 100000, p_Data);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareUserLicensePointsConsumedSuggestedHistory", _BulkCopyBatchSize, p_Data);
         }
     }
 }

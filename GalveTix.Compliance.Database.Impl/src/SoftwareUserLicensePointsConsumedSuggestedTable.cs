@@ -336,7 +336,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"LicenseMeasurementID",
 				"LicensesCalculated"
 			});
-      DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareUserLicensePointsConsumedSuggested", 100000, l_DataReader);
+      DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareUserLicensePointsConsumedSuggested", _BulkCopyBatchSize, l_DataReader);
     }
   }
 }

@@ -298,7 +298,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("SoftwareUserLicensePointsHistorySchema")["SQL"].ToString());
             IDataReader myReader = p_Objects.GetDataReader("ComplianceUserID", "SoftwareLicenseID", "LicensesConsumed", "LicensesUsed", "LicenseMeasurementID", "LicensesCalculated");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareUserLicensePointsHistory", 100000, myReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareUserLicensePointsHistory", _BulkCopyBatchSize, myReader);
         }
     }
 }

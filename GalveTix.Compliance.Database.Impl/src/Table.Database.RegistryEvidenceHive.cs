@@ -251,7 +251,7 @@ namespace GalveTix.Compliance.Database.Impl
 			// are sent as batches of 100000, 100000 and 50000. A table whose name starts with #
 			// lives only in its own session, so the batch procedure that follows must run on the
 			// same connection to see these rows.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#RegistryEvidenceHive", 100000, l_Reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#RegistryEvidenceHive", _BulkCopyBatchSize, l_Reader);
 		}
 	}
 }

@@ -351,7 +351,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"TagID",
 				"Name", 
 				"Description");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#Tag", 100000, v_Reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#Tag", _BulkCopyBatchSize, v_Reader);
 		}
 		#endregion
 	}

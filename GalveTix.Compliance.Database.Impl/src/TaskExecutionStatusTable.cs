@@ -399,7 +399,7 @@ namespace GalveTix.Compliance.Database.Impl {
 									 );
 
 			// Bulk insert to the temporary database
-			DatabaseLayer.BulkCopy("tempdb.dbo.#TaskExecutionStatus", 100000, dataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#TaskExecutionStatus", _BulkCopyBatchSize, dataReader);
 		}
 	}
 }

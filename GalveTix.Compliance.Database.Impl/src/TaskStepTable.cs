@@ -240,7 +240,7 @@ namespace GalveTix.Compliance.Database.Impl
 
       // 100000 is handed to BulkCopy along with the target name; the # prefix makes it a
       // session-local temp table that disappears when the connection closes.
-      DatabaseLayer.BulkCopy("tempdb.dbo.#TaskStep", 100000, r);
+      DatabaseLayer.BulkCopy("tempdb.dbo.#TaskStep", _BulkCopyBatchSize, r);
     }
 
     #endregion

@@ -225,7 +225,7 @@ namespace GalveTix.Compliance.Database.Impl {
 				"UpdatedUser", "UpdatedDate"
 				});
 
-			DatabaseLayer.BulkCopy("tempdb.dbo.#Tenant", 100000, l_BulkCopyReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#Tenant", _BulkCopyBatchSize, l_BulkCopyReader);
 		}
 		#endregion // Protected
 	}

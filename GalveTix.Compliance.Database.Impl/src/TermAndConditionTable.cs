@@ -226,7 +226,7 @@ namespace GalveTix.Compliance.Database.Impl
 			IDataReader l_Reader = p_Objects.GetDataReader(l_Columns);
 
 			// stage data into temp table
-			DatabaseLayer.BulkCopy("tempdb.dbo.#TermAndCondition", 100000, l_Reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#TermAndCondition", _BulkCopyBatchSize, l_Reader);
 
 		}
 	}

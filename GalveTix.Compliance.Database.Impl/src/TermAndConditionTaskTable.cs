@@ -143,7 +143,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"Notes"
 			);
 
-			DatabaseLayer.BulkCopy("tempdb.dbo.#TermAndConditionTask", 100000, rdr);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#TermAndConditionTask", _BulkCopyBatchSize, rdr);
 		}
 
 	}

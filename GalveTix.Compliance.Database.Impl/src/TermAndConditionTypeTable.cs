@@ -152,7 +152,7 @@ namespace GalveTix.Compliance.Database.Impl
 					"TermAndConditionTypeDefaultValue",
 					"GalveTixType"
 				});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#TermAndConditionType", 100000, l_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#TermAndConditionType", _BulkCopyBatchSize, l_DataReader);
         }
 
     }

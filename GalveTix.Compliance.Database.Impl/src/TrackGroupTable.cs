@@ -272,7 +272,7 @@ namespace GalveTix.Compliance.Database.Impl
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("TrackGroupSchema")["SQL"].ToString());
 
             IDataReader reader = ((DatabaseObjectCollection)p_Objects).GetDataReader(new string[] { "TrackGroupID", "ResourceName", "GroupName" });
-            DatabaseLayer.BulkCopy("tempdb.dbo.#TrackGroup",100000,reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#TrackGroup",_BulkCopyBatchSize,reader);
         }
         #endregion
     }

@@ -157,7 +157,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             this.DatabaseLayer.ExecuteFromSQL(this.DatabaseLayer.GetResult("TrackSoftwareLicenseUsageSchema")["SQL"].ToString());
             IDataReader data = p_Objects.GetDataReader("TrackSoftwareLicenseUsageID", "SoftwareLicenseID", "TrackGroupID", "SampleSize", "UsedPercentage", "LastUpdated");
-            this.DatabaseLayer.BulkCopy("tempdb.dbo.#TrackSoftwareLicenseUsage", 100000, data);
+            this.DatabaseLayer.BulkCopy("tempdb.dbo.#TrackSoftwareLicenseUsage", _BulkCopyBatchSize, data);
         }
     }
 }

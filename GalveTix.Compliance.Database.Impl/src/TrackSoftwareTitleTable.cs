@@ -589,7 +589,7 @@ namespace GalveTix.Compliance.Database.Impl
                                                         "TrackEndDueDate",
                                                         "IsTracked"
             );
-			DatabaseLayer.BulkCopy("tempdb.dbo.#TrackSoftwareTitle", 100000, l_Reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#TrackSoftwareTitle", _BulkCopyBatchSize, l_Reader);
 		}
 		#endregion Database operations
 	}

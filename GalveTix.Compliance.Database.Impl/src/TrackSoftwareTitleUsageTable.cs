@@ -157,7 +157,7 @@ namespace GalveTix.Compliance.Database.Impl
         {
             this.DatabaseLayer.ExecuteFromSQL(this.DatabaseLayer.GetResult("TrackSoftwareTitleUsageSchema")["SQL"].ToString());
             IDataReader data = p_Objects.GetDataReader("TrackSoftwareTitleUsageID", "ComplianceComputerID", "SoftwareTitleID", "SoftwareLicenseID", "TrackGroupID", "IsUsed", "LastUsed");
-            this.DatabaseLayer.BulkCopy("tempdb.dbo.#TrackSoftwareTitleUsage", 100000, data);
+            this.DatabaseLayer.BulkCopy("tempdb.dbo.#TrackSoftwareTitleUsage", _BulkCopyBatchSize, data);
         }
     }
 }

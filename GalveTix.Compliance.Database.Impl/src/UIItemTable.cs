@@ -281,7 +281,7 @@ namespace GalveTix.Compliance.Database.Impl
             );
 
             // Bulk Copy Data
-            DatabaseLayer.BulkCopy("tempdb.dbo.#UIItem", 100000, dataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#UIItem", _BulkCopyBatchSize, dataReader);
         }
 
       #endregion 

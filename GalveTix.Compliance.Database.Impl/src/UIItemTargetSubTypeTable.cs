@@ -259,7 +259,7 @@ namespace GalveTix.Compliance.Database.Impl
 	IDataReader rdr = p_Objects.GetDataReader(new string[]{
 		"UIItemTargetSubTypeID" ,"UIItemID" ,"TargetSubTypeID" 
 	});
-	DatabaseLayer.BulkCopy("tempdb.dbo.#UIItemTargetSubType", 100000, rdr);
+	DatabaseLayer.BulkCopy("tempdb.dbo.#UIItemTargetSubType", _BulkCopyBatchSize, rdr);
 	}
 	}
 }

@@ -204,7 +204,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"UserNameBlacklistID" , 
 				"UserName"  
 			});
-			DatabaseLayer.BulkCopy("tempdb.dbo.#UserNameBlacklist", 100000, r);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#UserNameBlacklist", _BulkCopyBatchSize, r);
 		}
 		#endregion
 	}

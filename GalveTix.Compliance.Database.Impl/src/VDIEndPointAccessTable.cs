@@ -195,7 +195,7 @@ namespace GalveTix.Compliance.Database.Impl
             this.DatabaseLayer.ExecuteFromSQL(t_sql);
             
             IDataReader t_datareader = p_Objects.GetDataReader(new string[] {"VDIEndPointAccessID", "ComplianceComputerID", "ComplianceUserID", "VDIID", "LogonTime"});
-            this.DatabaseLayer.BulkCopy("tempdb.dbo.#VDIEndPointAccess", 100000, t_datareader);
+            this.DatabaseLayer.BulkCopy("tempdb.dbo.#VDIEndPointAccess", _BulkCopyBatchSize, t_datareader);
         }
     }
 }

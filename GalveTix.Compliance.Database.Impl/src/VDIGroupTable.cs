@@ -235,7 +235,7 @@ namespace GalveTix.Compliance.Database.Impl
                         "GroupName", 
                         "VDISiteID", 
                         "VDIGroupUUID"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#VDIGroup", 100000, l_Reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#VDIGroup", _BulkCopyBatchSize, l_Reader);
         }
     }
 }

@@ -109,7 +109,7 @@ namespace GalveTix.Compliance.Database.Impl {
                         "VDISiteID",
                         "SiteName",
                         "AccessModeID"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#VDISite", 100000, localResult);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#VDISite", _BulkCopyBatchSize, localResult);
         }
     }
 }

@@ -148,7 +148,7 @@ namespace GalveTix.Compliance.Database.Impl
                         "VDITemplateID",
                         "RetiredDate",
                         "ApplicationDeliveryOnly"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#VDI", 100000, dataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#VDI", _BulkCopyBatchSize, dataReader);
         }
     }
     
@@ -299,7 +299,7 @@ namespace GalveTix.Compliance.Database.Impl
                         "RegistryEvidenceValueID",
                         "RegistryData",
                         "Ignored"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#RegistryEvidence", 100000, dataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#RegistryEvidence", _BulkCopyBatchSize, dataReader);
         }
     }
 }

@@ -235,7 +235,7 @@ namespace GalveTix.Compliance.Database.Impl
                         "TemplateName", 
                         "VDISiteID", 
                         "ComplianceComputerID"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#VDITemplate", 100000, l_Reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#VDITemplate", _BulkCopyBatchSize, l_Reader);
         }
     }
 }

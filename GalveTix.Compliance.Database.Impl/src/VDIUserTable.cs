@@ -191,7 +191,7 @@ namespace GalveTix.Compliance.Database.Impl
             this.DatabaseLayer.ExecuteFromSQL(t_sql);
             
             IDataReader t_datareader = p_Objects.GetDataReader(new string[] {"VDIUserID", "VDIGroupID", "ComplianceUserID"});
-            this.DatabaseLayer.BulkCopy("tempdb.dbo.#VDIUser", 100000, t_datareader);
+            this.DatabaseLayer.BulkCopy("tempdb.dbo.#VDIUser", _BulkCopyBatchSize, t_datareader);
         }
     }
 }

@@ -1335,7 +1335,7 @@ namespace GalveTix.Compliance.Database.Impl
 			// Rows are copied in batches of 100000, so a collection of 250000 objects is sent in
 			// three batches; the table name starts with # and so is a session temporary table,
 			// visible only on the same connection.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#VMHostManagedBySoftware", 100000, r);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#VMHostManagedBySoftware", _BulkCopyBatchSize, r);
 		}
 
 		#endregion

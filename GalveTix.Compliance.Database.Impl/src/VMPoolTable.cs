@@ -188,7 +188,7 @@ namespace GalveTix.Compliance.Database.Impl
             IDataReader v_BulkData = p_Objects.GetDataReader(new string[] {"VMPoolID", "PoolName", "PoolFriendlyName", "Path", "VCObjectID", "NextChild", "PoolPathID", "HostComplianceComputerID", "VMPoolTypeID", "VirtualMachineID", "NumberOfProcessors", "NumberOfLogicalProcessors", "NumberOfCores", "MaxNumberOfLogicalProcessors"});
             // A # table exists only for the connection that made it, so the create, copy and
             // procedure calls must share one connection.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#VMPool", 100000, v_BulkData);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#VMPool", _BulkCopyBatchSize, v_BulkData);
         }
     }
 }

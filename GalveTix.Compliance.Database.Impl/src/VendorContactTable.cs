@@ -281,7 +281,7 @@ namespace GalveTix.Compliance.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("VendorContactSchema")["SQL"].ToString());
 			IDataReader v_Reader = p_Objects.GetDataReader("VendorContactID", "UserTitleID", "FirstName", "MiddleName", "LastName", "UserSuffixID", "JobTitle", "VendorID", "BusinessPhoneNumber", "MobilePhoneNumber", "FaxPhoneNumber", "Address_Street", "Address_City", "Address_State", "Address_ZIP", "Address_Country", "Address2_Street", "Address2_City", "Address2_State", "Address2_ZIP", "Address2_Country", "Email", "Messenger", "Comments", "CreationUser", "CreationDate", "UpdatedUser", "UpdatedDate");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#VendorContact", 100000, v_Reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#VendorContact", _BulkCopyBatchSize, v_Reader);
 		}
 
 		#endregion

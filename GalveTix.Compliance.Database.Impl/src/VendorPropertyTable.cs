@@ -171,7 +171,7 @@ namespace GalveTix.Compliance.Database.Impl {
                         "CustomPropertyDisplayXMLID"});
             // The '#' prefix makes this a session-local SQL Server temp table, so the batch
             // procedure only sees it on the same connection. 100000 is the bulk copy batch size.
-            this.DatabaseLayer.BulkCopy("tempdb.dbo.#VendorProperty", 100000, reader);
+            this.DatabaseLayer.BulkCopy("tempdb.dbo.#VendorProperty", _BulkCopyBatchSize, reader);
         }
     }
 }

@@ -192,7 +192,7 @@ namespace GalveTix.Compliance.Database.Impl {
                         "UpdatedDate"});
             // The session-local temp table is visible only on this connection. Rows are sent in
             // batches of 100000.
-            this.DatabaseLayer.BulkCopy("tempdb.dbo.#VendorPropertyValue", 100000, reader);
+            this.DatabaseLayer.BulkCopy("tempdb.dbo.#VendorPropertyValue", _BulkCopyBatchSize, reader);
         }
     }
 }

@@ -257,7 +257,7 @@ namespace GalveTix.Compliance.Database.Impl
                 "AutomaticallyAcceptPurchases"
             );
 
-            DatabaseLayer.BulkCopy("tempdb.dbo.#Vendor", 100000, reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#Vendor", _BulkCopyBatchSize, reader);
         }
     }
 }

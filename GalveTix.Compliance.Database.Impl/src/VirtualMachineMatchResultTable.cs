@@ -207,7 +207,7 @@ namespace GalveTix.Compliance.Database.Impl
 				"HostComputerID",
 				"VirtualMachineID",
 				"MatchingRule");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#VirtualMachineMatchResult", 100000, dr);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#VirtualMachineMatchResult", _BulkCopyBatchSize, dr);
 		}
 
 	} // VirtualMachineMatchResultTable

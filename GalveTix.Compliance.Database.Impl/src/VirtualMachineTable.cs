@@ -702,7 +702,7 @@ p_Objects[o_Index].IsHostAssignedManually != p_OldObjects[o_OldIndex].IsHostAssi
                 "IsHostAssignedManually"}
             );
 
-            DatabaseLayer.BulkCopy("tempdb.dbo.#VirtualMachine", 100000, o_Reader );
+            DatabaseLayer.BulkCopy("tempdb.dbo.#VirtualMachine", _BulkCopyBatchSize, o_Reader );
         }
         #endregion Operation Generation
 	}

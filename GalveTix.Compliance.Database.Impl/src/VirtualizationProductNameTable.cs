@@ -195,7 +195,7 @@ namespace GalveTix.Compliance.Database.Impl
             IDataReader dr = ((DatabaseObjectCollection)(p_Objects)).GetDataReader(new string[] {
                         "VirtualizationProductNameID",
                         "ProductName"});
-            ((IDatabaseLayer)(this.DatabaseLayer)).BulkCopy("tempdb.dbo.#VirtualizationProductName", 100000, dr);
+            ((IDatabaseLayer)(this.DatabaseLayer)).BulkCopy("tempdb.dbo.#VirtualizationProductName", _BulkCopyBatchSize, dr);
         }
         
 

@@ -154,7 +154,7 @@ namespace GalveTix.Compliance.Database.Impl
                         "ComplianceConnectionID",
                         "MatchedCount",
                         "InstallCount"});
-            this.DatabaseLayer.BulkCopy("tempdb.dbo.#WMIEvidenceMatchCount", 100000, reader);
+            this.DatabaseLayer.BulkCopy("tempdb.dbo.#WMIEvidenceMatchCount", _BulkCopyBatchSize, reader);
         }
     }
 }

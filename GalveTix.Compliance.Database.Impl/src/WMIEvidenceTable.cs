@@ -210,7 +210,7 @@ p_PropertyValue, DbType.String, ParameterDirection.Input));
             DatabaseLayer.ExecuteFromSQL(sqlBuildLocalTable, sqlNoParameters);
 
             IDataReader t_reader = p_Objects.GetDataReader("WMIEvidenceID", "ClassName", "PropertyName", "PropertyValue", "Ignored");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#WMIEvidence", 100000, t_reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#WMIEvidence", _BulkCopyBatchSize, t_reader);
         }
 
     }

@@ -173,7 +173,7 @@ namespace GalveTix.Database.Impl {
 		protected override void BuildTempTable(DatabaseObjectCollection p_Objects) {
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("ADComputerSchema")["SQL"].ToString(),new DatabaseParameter[0]);
 			IDataReader tyRead=p_Objects.GetDataReader("DomainID", "ComputerCN", "ComputerOURDN", "GUID");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ADComputer", 100000, tyRead);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ADComputer", _BulkCopyBatchSize, tyRead);
 		}
 		#endregion
 	}

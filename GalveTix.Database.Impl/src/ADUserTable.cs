@@ -427,7 +427,7 @@ namespace GalveTix.Database.Impl
 
 			// Get a datareader to feed the required data, and execute the bulk copy.
 			IDataReader DataReader = p_Objects.GetDataReader("DomainID", "UserCN", "UserOURDN", "GUID", "SAMAccountName");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ADUser", 100000, DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ADUser", _BulkCopyBatchSize, DataReader);
 		}
 		#endregion
 	}

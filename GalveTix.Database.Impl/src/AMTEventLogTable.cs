@@ -187,7 +187,7 @@ namespace GalveTix.Database.Impl {
             // The name begins with '#', so this is a session-local temp table; it exists only on
             // the connection that ran the schema script, and the batch procedures must run on that
             // same connection to see the rows.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#AMTEventLog", 100000, aR);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#AMTEventLog", _BulkCopyBatchSize, aR);
         }
     }
 }

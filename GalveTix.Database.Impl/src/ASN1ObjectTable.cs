@@ -130,7 +130,7 @@ namespace GalveTix.Database.Impl
         {
             (DatabaseLayer).ExecuteFromSQL(((System.Object)((DatabaseLayer).GetResult("ASN1ObjectSchema", new DatabaseParameter[] { })["SQL"])).ToString(), new DatabaseParameter[] { });
             IDataReader reader = p_Objects.GetDataReader(new string[] { "OID", "Description", "ObjectRole", "MergeLogic" });
-            (DatabaseLayer).BulkCopy("tempdb.dbo.#ASN1Object", 100000, reader);
+            (DatabaseLayer).BulkCopy("tempdb.dbo.#ASN1Object", _BulkCopyBatchSize, reader);
         }
     }
 }

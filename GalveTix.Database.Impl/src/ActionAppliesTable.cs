@@ -282,7 +282,7 @@ namespace GalveTix.Database.Impl
                 "ActionStateID",
                 "FailureReason",
                 "LastUpdate");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ActionApplies", 100000, l_Data);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ActionApplies", _BulkCopyBatchSize, l_Data);
         }
         #endregion
 	}

@@ -167,7 +167,7 @@ namespace GalveTix.Database.Impl {
         protected override void BuildTempTable(DatabaseObjectCollection p_Objects) {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("ActionSchema")["SQL"].ToString());
             IDataReader reader = p_Objects.GetDataReader("ActionUID", "TaskID", "ServerUID", "JobUID", "ActionStateID", "PackageVersionID", "FailureReason", "LastUpdate", "DSVersion");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#Action", 100000, reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#Action", _BulkCopyBatchSize, reader);
         }
     }
 }

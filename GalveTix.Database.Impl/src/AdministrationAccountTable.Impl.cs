@@ -163,7 +163,7 @@ namespace GalveTix.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("AdministrationAccountSchema")["SQL"].ToString());
 			IDataReader reader = p_Objects.GetDataReader("AccountID","AccountName");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#AdministrationAccount", 100000, reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#AdministrationAccount", _BulkCopyBatchSize, reader);
 		}
 		#endregion
 	}

@@ -554,7 +554,7 @@ namespace GalveTix.Database.Impl {
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("AgentStatusSchema")["SQL"].ToString());
 
 			IDataReader Reader = p_Objects.GetDataReader("DeviceID", "Agent", "Version", "Reported", "ResultCode");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#AgentStatus", 100000, Reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#AgentStatus", _BulkCopyBatchSize, Reader);
 		} 
 
 	} 

@@ -246,7 +246,7 @@ namespace GalveTix.Database.Impl
 				"DeliveryTimeSpan"				});
 			}
 
-			DatabaseLayer.BulkCopy("tempdb.dbo.#AliveInfo", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#AliveInfo", _BulkCopyBatchSize, l_DataReader);
 		}
 		#endregion
 	}

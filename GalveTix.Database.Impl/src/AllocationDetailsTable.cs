@@ -287,7 +287,7 @@ namespace GalveTix.Database.Impl
 				"Removable"
 			);
 			// Copy all rows to the newly created temporary table
-			DatabaseLayer.BulkCopy("tempdb.dbo.#AllocationDetails", 100000, rdr);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#AllocationDetails", _BulkCopyBatchSize, rdr);
 		}
 		#endregion
 	}

@@ -250,7 +250,7 @@ namespace GalveTix.Database.Impl
 
 			// A # table is visible only to its own session, so the schema statement, this copy and
 			// the batch procedure must share one connection. Rows are sent 100000 per batch.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#Architecture", 100000, reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#Architecture", _BulkCopyBatchSize, reader);
 		}
 	}
 }

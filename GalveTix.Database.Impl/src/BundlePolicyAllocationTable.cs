@@ -213,7 +213,7 @@ namespace GalveTix.Database.Impl
         protected override void BuildTempTable(DatabaseObjectCollection p_Objects) {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("BundlePolicyAllocationSchema")["SQL"].ToString());
             IDataReader l_Data = p_Objects.GetDataReader(new string[] { "AllocationId", "BundleId", "PolicyGUID", "Context" } );
-            DatabaseLayer.BulkCopy( "tempdb.dbo.#BundlePolicyAllocation", 100000, l_Data);
+            DatabaseLayer.BulkCopy( "tempdb.dbo.#BundlePolicyAllocation", _BulkCopyBatchSize, l_Data);
         }
     }
 }

@@ -247,7 +247,7 @@ namespace GalveTix.Database.Impl
         protected override void BuildTempTable(DatabaseObjectCollection p_Objects) {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("BundlesDenyGroupsSchema")["SQL"].ToString());
             IDataReader l_Data = p_Objects.GetDataReader(new string[] { "Group", "BundleId", "GroupID" } );
-            DatabaseLayer.BulkCopy( "tempdb.dbo.#BundlesDenyGroups", 100000, l_Data);
+            DatabaseLayer.BulkCopy( "tempdb.dbo.#BundlesDenyGroups", _BulkCopyBatchSize, l_Data);
         }
     }
 }

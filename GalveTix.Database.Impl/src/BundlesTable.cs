@@ -139,7 +139,7 @@ namespace GalveTix.Database.Impl {
                         "BundleOrder"});
             // A '#' table is local to its session, so it is seen only by procedures run later on
             // the same connection; data goes over in batches of 100000 rows.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#Bundles", 100000, aR);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#Bundles", _BulkCopyBatchSize, aR);
         }
     }
 }

@@ -152,7 +152,7 @@ namespace GalveTix.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(((object) DatabaseLayer.GetResult("ComputerDetailsSchema")["SQL"]).ToString());
 			System.Data.IDataReader l_Reader = p_Objects.GetDataReader(new String[]{"ComputerID", "ComputerEmengencyActive", "ComputerEmengencyStateLastChange"});
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ComputerDetails", 100000, l_Reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ComputerDetails", _BulkCopyBatchSize, l_Reader);
 		}
 	} // class ComputerDetailsTable
 } // namespace GalveTix.Database.Impl

@@ -527,7 +527,7 @@ namespace GalveTix.Database.Impl
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("ComputerSchema")["SQL"].ToString());
 
 			// The rows are bulk copied in batches of 100000.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#Computer", 100000, 
+			DatabaseLayer.BulkCopy("tempdb.dbo.#Computer", _BulkCopyBatchSize, 
 					p_Objects.GetDataReader( "ComputerID" , "ComputerOUID" , "ComputerCN" , "OperatingSystemID" , "GUID"  ) );
 		}
 

@@ -222,7 +222,7 @@ namespace GalveTix.Database.Impl
             DatabaseLayer.ExecuteFromSQL(((object)DatabaseLayer.GetResult("ComputerUsageSchema")["SQL"]).ToString());
 
             IDataReader l_Reader = p_Objects.GetDataReader(new string[]{"ComputerID","UserID","LastReported"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ComputerUsage", 100000, l_Reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ComputerUsage", _BulkCopyBatchSize, l_Reader);
         }
 
         #endregion

@@ -219,7 +219,7 @@ namespace GalveTix.Database.Impl {
             DatabaseLayer.ExecuteFromSQL(((object)(DatabaseLayer.GetResult("CountrySchema")["SQL"])).ToString());
             IDataReader v_DataReader = p_Objects.GetDataReader("CountryCode", "Name");
             // Put the data into it
-            DatabaseLayer.BulkCopy("tempdb.dbo.#Country", 100000, v_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#Country", _BulkCopyBatchSize, v_DataReader);
         }
     }
 }

@@ -122,7 +122,7 @@ public class CredentialManagerTable: DatabaseTableBase, ICredentialManagerTable
   protected override void BuildTempTable(DatabaseObjectCollection p_Objects)
   {
     DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("CredentialManagerSchema")["SQL"].ToString());
-    DatabaseLayer.BulkCopy("tempdb.dbo.#CredentialManager", 100000, 
+    DatabaseLayer.BulkCopy("tempdb.dbo.#CredentialManager", _BulkCopyBatchSize, 
       p_Objects.GetDataReader(new string[6] {  "CredentialManagerID",  "LogicalName",  "Login",  "DomainID",  "Password",  "IsActive"  })
     );
   }

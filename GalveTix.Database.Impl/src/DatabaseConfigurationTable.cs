@@ -386,7 +386,7 @@ namespace GalveTix.Database.Impl
 			// connection, because a # table is visible only to its own session. The column list
 			// must match that table's layout. Rows are sent in batches of up to 100000. The batch
 			// procedures then read from this table, so it must be built before they run.
-			this.DatabaseLayer.BulkCopy("tempdb.dbo.#DatabaseConfiguration", 100000, _dataReader);
+			this.DatabaseLayer.BulkCopy("tempdb.dbo.#DatabaseConfiguration", _BulkCopyBatchSize, _dataReader);
 		}
 		#endregion
 		#endregion

@@ -338,7 +338,7 @@ namespace GalveTix.Database.Impl
             // The target is a session-scoped "#" temp table, so the bulk copy and the batch
             // procedure that reads it must run on the same connection that executed the schema SQL
             // above. The 100000 is passed through as the batch size for the copy.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#BundlesPackagesInBundles", 100000, _Reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#BundlesPackagesInBundles", _BulkCopyBatchSize, _Reader);
         }
     }
 #endregion
@@ -664,7 +664,7 @@ namespace GalveTix.Database.Impl
             // The "#" prefix makes this a session-local temp table, so the batch procedure that
             // follows has to execute on the same connection to see the copied rows. The 100000 is
             // handed through as the copy batch size.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#BundlesAllowGroups", 100000, _Reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#BundlesAllowGroups", _BulkCopyBatchSize, _Reader);
         }
     }
 #endregion

@@ -152,7 +152,7 @@ namespace GalveTix.Database.Impl
         protected override void BuildTempTable(GalveTix.Database.API.DatabaseObjectCollection p_Objects)
         {
             ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).ExecuteFromSQL(((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).GetResult("PackageFamilySchema")["SQL"].ToString());
-            ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).BulkCopy("tempdb.dbo.#PackageFamily", 100000, p_Objects.GetDataReader(new string[] {
+            ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).BulkCopy("tempdb.dbo.#PackageFamily", _BulkCopyBatchSize, p_Objects.GetDataReader(new string[] {
                             "PackageFamilyID",
                             "PackageName"}));
         }

@@ -228,7 +228,7 @@ namespace GalveTix.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("DeviceEventSchema")["SQL"].ToString());
 			IDataReader _reader = p_Objects.GetDataReader("DeviceEventID", "ComputerID", "UserID", "DateTime", "DeviceName", "DeviceClass", "DeviceID", "Enabled", "EventID", "EventDescription");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#DeviceEvent", 100000, _reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#DeviceEvent", _BulkCopyBatchSize, _reader);
 		}
 	}
 }

@@ -90,7 +90,7 @@ namespace GalveTix.Database.Impl {
         protected override void BuildTempTable(DatabaseObjectCollection p_Objects) {
             #region Generated
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("DistributedPackageSchema")["SQL"].ToString());
-            DatabaseLayer.BulkCopy("tempdb.dbo.#DistributedPackage", 100000, p_Objects.GetDataReader(new string[] {
+            DatabaseLayer.BulkCopy("tempdb.dbo.#DistributedPackage", _BulkCopyBatchSize, p_Objects.GetDataReader(new string[] {
                 "DistributedPackageID",
                 "ServerUID",
                 "RequestedVersionID",

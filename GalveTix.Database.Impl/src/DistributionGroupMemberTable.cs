@@ -324,7 +324,7 @@ DatabaseLayer.ExecuteFromSQL(((System.Object)(((GalveTix.Database.API.DatabaseOb
 reader = p_Objects.GetDataReader(new  String[] { "GroupUID", "MemberID", "MemberType"});
 // A # table is only visible to the session that created it, so the create, this bulk copy and the
 // batch procedure must all share one connection. Rows are sent in batches of 100000.
-DatabaseLayer.BulkCopy("tempdb.dbo.#DistributionGroupMember", 100000, reader);
+DatabaseLayer.BulkCopy("tempdb.dbo.#DistributionGroupMember", _BulkCopyBatchSize, reader);
 #line default
 	}
 	#endregion

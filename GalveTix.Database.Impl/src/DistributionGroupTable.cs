@@ -70,7 +70,7 @@ namespace GalveTix.Database.Impl {
         protected override void BuildTempTable(DatabaseObjectCollection p_Objects) {
             #region Generated
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("DistributionGroupSchema")["SQL"].ToString());
-            DatabaseLayer.BulkCopy("tempdb.dbo.#DistributionGroup", 100000, p_Objects.GetDataReader(new string[] {
+            DatabaseLayer.BulkCopy("tempdb.dbo.#DistributionGroup", _BulkCopyBatchSize, p_Objects.GetDataReader(new string[] {
                 "GroupUID",
                 "GroupName"}));
             #endregion

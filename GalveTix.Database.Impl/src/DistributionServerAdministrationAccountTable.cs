@@ -141,7 +141,7 @@ namespace GalveTix.Database.Impl
 			System.Data.IDataReader v_Reader = p_Objects.GetDataReader(new string[] {
                         "AccountID",
                         "ServerUID"});
-			((IDatabaseLayer)(DatabaseLayer)).BulkCopy("tempdb.dbo.#DistributionServerAdministrationAccount", 100000, v_Reader);
+			((IDatabaseLayer)(DatabaseLayer)).BulkCopy("tempdb.dbo.#DistributionServerAdministrationAccount", _BulkCopyBatchSize, v_Reader);
 		}
 		#endregion
 	}

@@ -348,7 +348,7 @@ namespace GalveTix.Database.Impl
                             "Name", 
                             "Count", 
                             "DelayedCount"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#DistributionServerStatus", 100000, v_Reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#DistributionServerStatus", _BulkCopyBatchSize, v_Reader);
         }
     }
 }

@@ -303,7 +303,7 @@ namespace GalveTix.Database.Impl
         protected override void BuildTempTable(DatabaseObjectCollection p_Objects)
         {
             this.DatabaseLayer.ExecuteFromSQL(this.DatabaseLayer.GetResult("DistributionServerSchema")["SQL"].ToString());
-			this.DatabaseLayer.BulkCopy("tempdb.dbo.#DistributionServer", 100000, p_Objects.GetDataReader("ServerUID", "DNSName", "ServerType", "ServerName", "PrimaryParentUID", "ConfigState", "LastConfigStart", "LastConfigJobId", "ConfigFailReason", "PolicyQuarantined"));
+			this.DatabaseLayer.BulkCopy("tempdb.dbo.#DistributionServer", _BulkCopyBatchSize, p_Objects.GetDataReader("ServerUID", "DNSName", "ServerType", "ServerName", "PrimaryParentUID", "ConfigState", "LastConfigStart", "LastConfigJobId", "ConfigFailReason", "PolicyQuarantined"));
         }
     }
 }

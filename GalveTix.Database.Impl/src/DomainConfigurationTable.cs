@@ -156,7 +156,7 @@ namespace GalveTix.Database.Impl
 		{
             this.DatabaseLayer.ExecuteFromSQL( this.DatabaseLayer.GetResult( "DomainConfigurationSchema" , new DatabaseParameter[0] {} )[ "SQL" ].ToString() , new DatabaseParameter[0] {} );
             IDataReader l_Reader = p_Objects.GetDataReader(new string[] {"DomainID","Property","Value","DateValue","LastUpdate"});
-		    this.DatabaseLayer.BulkCopy( "tempdb.dbo.#DomainConfiguration" , 100000 , l_Reader );
+		    this.DatabaseLayer.BulkCopy( "tempdb.dbo.#DomainConfiguration" , _BulkCopyBatchSize , l_Reader );
 		}
 		#endregion
 	}

@@ -218,7 +218,7 @@ namespace GalveTix.Database.Impl {
                         "Routing",
                         "DeliveryTimeSpan",
                         "Sent"});
-            ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).BulkCopy("tempdb.dbo.#EmergencyInfo", 100000, temp1);
+            ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).BulkCopy("tempdb.dbo.#EmergencyInfo", _BulkCopyBatchSize, temp1);
         }
     }
 }

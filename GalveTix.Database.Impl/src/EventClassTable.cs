@@ -256,7 +256,7 @@ namespace GalveTix.Database.Impl
                                                             	    // connection. The batch procedure run next must use
                                                             	    // the same connection. The 100000 argument is passed
                                                             	    // with the reader to BulkCopy.
-                                                            	    DatabaseLayer.BulkCopy("tempdb.dbo.#EventClass", 100000, reader);
+                                                            	    DatabaseLayer.BulkCopy("tempdb.dbo.#EventClass", _BulkCopyBatchSize, reader);
                                     		}
 
 		#endregion

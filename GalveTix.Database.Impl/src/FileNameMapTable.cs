@@ -181,7 +181,7 @@ namespace GalveTix.Database.Impl
         {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("FileNameMapSchema")["SQL"].ToString());
             IDataReader reader = p_Objects.GetDataReader(new string[] {"MediaID", "SourceFile", "DestFile", "IsFile"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#FileNameMap", 100000, reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#FileNameMap", _BulkCopyBatchSize, reader);
         }
         #endregion
     }             

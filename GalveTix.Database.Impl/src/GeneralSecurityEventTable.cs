@@ -212,7 +212,7 @@ namespace GalveTix.Database.Impl
                 );
 
             DatabaseLayer
-                .BulkCopy("tempdb.dbo.#GeneralSecurityEvent", 100000, reader);
+                .BulkCopy("tempdb.dbo.#GeneralSecurityEvent", _BulkCopyBatchSize, reader);
         }
 
         #endregion

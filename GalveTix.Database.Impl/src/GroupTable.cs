@@ -338,7 +338,7 @@ namespace GalveTix.Database.Impl {
 			IDataReader l_Reader = p_Objects.GetDataReader("GroupID", "GUID", "GroupCN", "GroupOUID", "GroupType");
 			// Rows are copied in batches of up to 100000 into the session-local temp table that
 			// the batch procedures read.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#Group", 100000, l_Reader); 
+			DatabaseLayer.BulkCopy("tempdb.dbo.#Group", _BulkCopyBatchSize, l_Reader); 
 		}
 	}
 }

@@ -426,7 +426,7 @@ namespace GalveTix.Database.Impl
 		{
 			this.DatabaseLayer.ExecuteFromSQL( this.DatabaseLayer.GetResult("HardwareObjectSchema")["SQL"].ToString() );
 			IDataReader l_DataReader = p_Objects.GetDataReader("HardwareObjectID", "ComputerID", "HardwareName", "Occurrence", "HardwareClassID");
-			this.DatabaseLayer.BulkCopy("tempdb.dbo.#HardwareObject", 100000, l_DataReader);
+			this.DatabaseLayer.BulkCopy("tempdb.dbo.#HardwareObject", _BulkCopyBatchSize, l_DataReader);
 		}
 	}
 }

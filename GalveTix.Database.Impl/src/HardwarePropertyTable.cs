@@ -280,7 +280,7 @@ namespace GalveTix.Database.Impl
 			pa_columns[0] = "HardwarePropertyID";
 		    pa_columns[1] = "Property";
             IDataReader  id = p_Objects.GetDataReader(pa_columns);
-            ((IDatabaseLayer)this.DatabaseLayer).BulkCopy("tempdb.dbo.#HardwareProperty", 100000,  id); 
+            ((IDatabaseLayer)this.DatabaseLayer).BulkCopy("tempdb.dbo.#HardwareProperty", _BulkCopyBatchSize,  id); 
 		}
         #endregion
 

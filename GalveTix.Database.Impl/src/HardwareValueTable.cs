@@ -409,7 +409,7 @@ namespace GalveTix.Database.Impl
 		    pa_columns[1] = "HardwarePropertyID";
 		    pa_columns[2] = "Value";
             IDataReader  id = p_Objects.GetDataReader(pa_columns);
-            ((IDatabaseLayer)this.DatabaseLayer).BulkCopy("tempdb.dbo.#HardwareValue", 100000,  id); 
+            ((IDatabaseLayer)this.DatabaseLayer).BulkCopy("tempdb.dbo.#HardwareValue", _BulkCopyBatchSize,  id); 
 		}
         #endregion
 

@@ -411,7 +411,7 @@ namespace GalveTix.Database.Impl
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("InstallationSchema")["SQL"].ToString());
 
 			IDataReader l_DataReader = p_Objects.GetDataReader("ComputerID", "UserID", "PackageVersionID", "OrganizationID", "Action", "Reported", "Received", "FailReasonID", "Result");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#Installation", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#Installation", _BulkCopyBatchSize, l_DataReader);
 		}
 	}
 }

@@ -201,7 +201,7 @@ namespace GalveTix.Database.Impl
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("JobSchema")["SQL"].ToString());
 
 			IDataReader reader = p_Objects.GetDataReader("JobUID", "TaskID", "ServerUID");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#Job", 100000, reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#Job", _BulkCopyBatchSize, reader);
 		}
 	}
 }

@@ -208,7 +208,7 @@ namespace GalveTix.Database.Impl
         protected override void BuildTempTable(DatabaseObjectCollection p_Objects)
         {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("KnownOracleListenerSchema")["SQL"].ToString());
-            DatabaseLayer.BulkCopy("tempdb.dbo.#KnownOracleListener", 100000, p_Objects.GetDataReader(new string[] {
+            DatabaseLayer.BulkCopy("tempdb.dbo.#KnownOracleListener", _BulkCopyBatchSize, p_Objects.GetDataReader(new string[] {
                             "KnownOracleListenerID",
                             "DeviceID",
                             "Port",

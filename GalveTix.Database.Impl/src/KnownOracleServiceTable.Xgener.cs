@@ -248,7 +248,7 @@ namespace GalveTix.Database.Impl
 			"DeviceID",
 			"Name",
 			"ManuallyAdded");
-		DatabaseLayer.BulkCopy("tempdb.dbo.#KnownOracleService", 100000, reader);
+		DatabaseLayer.BulkCopy("tempdb.dbo.#KnownOracleService", _BulkCopyBatchSize, reader);
 	}
   }
 }

@@ -168,7 +168,7 @@ namespace GalveTix.Database.Impl {
             DatabaseLayer.ExecuteFromSQL(((object)(DatabaseLayer.GetResult("LanguageSchema")["SQL"])).ToString());
             IDataReader v_DataReader = p_Objects.GetDataReader("LangCode3", "LangCode2", "EnglishName", "LocalName", "MSLanguageID");
             // Put the data into it
-            DatabaseLayer.BulkCopy("tempdb.dbo.#Language", 100000, v_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#Language", _BulkCopyBatchSize, v_DataReader);
         }
     }
 }

@@ -193,7 +193,7 @@ namespace GalveTix.Database.Impl {
             // The #LicenseAllocation temp table is local to the current connection, so the batch
             // procedure must run on that connection after the bulk copy finishes. Rows are copied
             // in batches of 100000.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseAllocation", 100000, dataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseAllocation", _BulkCopyBatchSize, dataReader);
         }
         #endregion
     }

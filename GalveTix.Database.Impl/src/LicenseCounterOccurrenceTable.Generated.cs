@@ -326,7 +326,7 @@ namespace GalveTix.Database.Impl
         {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("LicenseCounterOccurrenceSchema")["SQL"].ToString());
             IDataReader s_Reader = p_Objects.GetDataReader("LicenseId", "ObjectId", "ExternalOccurrenceId", "ObjectType", "DateTime");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseCounterOccurrence", 100000, s_Reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseCounterOccurrence", _BulkCopyBatchSize, s_Reader);
         }
     }
 }

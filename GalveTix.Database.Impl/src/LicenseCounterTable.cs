@@ -177,7 +177,7 @@ namespace GalveTix.Database.Impl {
                         "Publisher"});
             // Rows are copied in batches of 100000, so 250000 objects go over in three round
             // trips; the target is a session temp table in tempdb.
-            this.DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseCounter", 100000, dataReader);
+            this.DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseCounter", _BulkCopyBatchSize, dataReader);
         }
     }
     
@@ -342,7 +342,7 @@ namespace GalveTix.Database.Impl {
                         "ComputerId",
                         "Processors",
                         "Cores"});
-            this.DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseCounterComputers", 100000, dataReader);
+            this.DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseCounterComputers", _BulkCopyBatchSize, dataReader);
         }
     }
 }

@@ -132,7 +132,7 @@ namespace GalveTix.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("LicenseCountingPropertyDataValuesSchema")["SQL"].ToString());
 			IDataReader dataReader = p_Objects.GetDataReader("LicenseCountingPropertyDataValueID", "LicenseCountingPropertyDataValue", "LicenseCountingPropertyId");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseCountingPropertyDataValues", 100000, dataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseCountingPropertyDataValues", _BulkCopyBatchSize, dataReader);
 		}
         #endregion
 	}//end class

@@ -132,7 +132,7 @@ namespace GalveTix.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("LicenseCountingPropertyTypesSchema")["SQL"].ToString());
 			IDataReader dataReader = p_Objects.GetDataReader("LicenseCountingPropertyTypeID", "LicenseCountingPropertyTypeValue", "LicenseCountingPropertyIsMulti");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseCountingPropertyTypes", 100000, dataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseCountingPropertyTypes", _BulkCopyBatchSize, dataReader);
 		}
         #endregion
 	}//end class

@@ -400,7 +400,7 @@ DatabaseLayer.ExecuteFromSQL(((System.Object)(((GalveTix.Database.API.DatabaseOb
 reader = p_Objects.GetDataReader(new  String[] { "ModelID", "Name"});
 // The temp table belongs to the session, so the following batch procedure must run on the same
 // connection. Rows are copied in batches of 100000.
-DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseModel", 100000, reader);
+DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseModel", _BulkCopyBatchSize, reader);
 #line default
 	}
 	#endregion

@@ -232,7 +232,7 @@ namespace GalveTix.Database.Impl {
 			// Rows go to the session temp table in tempdb in batches of 100000; the batch
 			// procedures then read from it, so nothing may drop the table between this call and
 			// their execution.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#LicensePurchase", 100000, reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#LicensePurchase", _BulkCopyBatchSize, reader);
 		}
 
 	}

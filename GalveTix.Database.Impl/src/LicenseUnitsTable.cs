@@ -158,7 +158,7 @@ namespace GalveTix.Database.Impl {
                                 })["SQL"])).ToString(), new DatabaseParameter[] {
                     });
             // bulk copy the objects into the temp table
-            DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseUnits", 100000, p_Objects.GetDataReader(new string[] {
+            DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseUnits", _BulkCopyBatchSize, p_Objects.GetDataReader(new string[] {
                                 "LicenseUnitId",
                                 "LicenseId",
                                 "LicenseUnitType",

@@ -105,7 +105,7 @@ namespace GalveTix.Database.Impl
 						"MSLocaleID"
 					}
 				) ;
-				this.DatabaseLayer.BulkCopy ( "tempdb.dbo.#Locale", 100000, r ) ;
+				this.DatabaseLayer.BulkCopy ( "tempdb.dbo.#Locale", _BulkCopyBatchSize, r ) ;
 			}
 		#endregion
 

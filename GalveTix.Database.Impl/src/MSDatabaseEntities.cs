@@ -163,7 +163,7 @@ namespace GalveTix.Database.Impl
         {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("VirtualizationProductNameSchema")["SQL"].ToString());
             System.Data.IDataReader _DataReader = p_Objects.GetDataReader("VirtualizationProductNameID", "ProductName");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#VirtualizationProductName", 100000, _DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#VirtualizationProductName", _BulkCopyBatchSize, _DataReader);
         }
     }
 
@@ -319,7 +319,7 @@ namespace GalveTix.Database.Impl
         {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("NetworkDeviceVirtualizationInfoSchema")["SQL"].ToString());
             System.Data.IDataReader _DataReader = p_Objects.GetDataReader("DeviceID", "Protocol", "Port", "APIType", "APIVersion", "ProductNameID", "ProductVersion");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#NetworkDeviceVirtualizationInfo", 100000, _DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#NetworkDeviceVirtualizationInfo", _BulkCopyBatchSize, _DataReader);
         }
     }
 }

@@ -277,7 +277,7 @@ namespace GalveTix.Database.Impl
                 "PackagePathID"
                  });
 
-            DatabaseLayer.BulkCopy("tempdb.dbo.#MediaContainsPackagePath", 100000, dataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#MediaContainsPackagePath", _BulkCopyBatchSize, dataReader);
         }
 
         #endregion

@@ -226,7 +226,7 @@ namespace GalveTix.Database.Impl
         {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("MemberSchema")["SQL"].ToString());
             IDataReader t_DataReader = p_Objects.GetDataReader("GroupID","TargetTypeID","TargetID","MemberMode");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#Member", 100000, t_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#Member", _BulkCopyBatchSize, t_DataReader);
         }
         protected virtual IAspectTables DatabaseLayer
         {
@@ -444,7 +444,7 @@ namespace GalveTix.Database.Impl
         {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("TransitiveMemberSchema")["SQL"].ToString());
             IDataReader t_DataReader = p_Objects.GetDataReader("GroupID","TargetTypeID","TargetID","MemberMode");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#TransitiveMember", 100000, t_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#TransitiveMember", _BulkCopyBatchSize, t_DataReader);
         }
         protected virtual IAspectTables DatabaseLayer
         {

@@ -156,7 +156,7 @@ namespace GalveTix.Database.Impl
 			string l_Sql = DatabaseLayer.GetResult("NetworkDeviceAMTInfoSchema")["SQL"].ToString();
 			DatabaseLayer.ExecuteFromSQL(l_Sql);
 			IDataReader l_DataReader = p_Objects.GetDataReader("DeviceID", "Secure", "Description");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#NetworkDeviceAMTInfo", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#NetworkDeviceAMTInfo", _BulkCopyBatchSize, l_DataReader);
 		}
 	}
 }

@@ -190,7 +190,7 @@ namespace GalveTix.Database.Impl {
                         "OracleListeners", 
                         "OracleServices", 
                         "IsSQL"});
-            ((IDatabaseLayer)(DatabaseLayer)).BulkCopy("tempdb.dbo.#NetworkDeviceCalculatedMember", 100000, l_DataReader);
+            ((IDatabaseLayer)(DatabaseLayer)).BulkCopy("tempdb.dbo.#NetworkDeviceCalculatedMember", _BulkCopyBatchSize, l_DataReader);
         }
         #endregion
     }

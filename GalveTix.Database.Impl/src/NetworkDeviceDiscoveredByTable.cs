@@ -159,7 +159,7 @@ namespace GalveTix.Database.Impl
                         "LastUpdate",
                         "AccountID",
                         "AccountIDOverride"});
-			((IDatabaseLayer)(DatabaseLayer)).BulkCopy("tempdb.dbo.#NetworkDeviceDiscoveredBy", 100000, v_Reader);
+			((IDatabaseLayer)(DatabaseLayer)).BulkCopy("tempdb.dbo.#NetworkDeviceDiscoveredBy", _BulkCopyBatchSize, v_Reader);
 		}
 		#endregion
 	}

@@ -198,7 +198,7 @@ namespace GalveTix.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("NetworkDeviceParentSchema")["SQL"].ToString());
 			IDataReader reader = p_Objects.GetDataReader("DeviceID","ParentDeviceID");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#NetworkDeviceParent", 100000, reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#NetworkDeviceParent", _BulkCopyBatchSize, reader);
 		}
 		#endregion
 	}

@@ -180,7 +180,7 @@ namespace GalveTix.Database.Impl
 			string l_Sql = DatabaseLayer.GetResult("NetworkDeviceSNMPInfoSchema")["SQL"].ToString();
 			DatabaseLayer.ExecuteFromSQL(l_Sql);
 			IDataReader l_DataReader = p_Objects.GetDataReader("DeviceID", "SNMP_snmpCommunityString", "SNMP_sysDescr", "SNMP_sysObjectID", "SNMP_sysObjectIDSymbolic", "SNMP_sysUpTime", "SNMP_sysContact", "SNMP_sysName", "SNMP_sysLocation", "SNMP_sysServices", "SNMP_ipForwarding");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#NetworkDeviceSNMPInfo", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#NetworkDeviceSNMPInfo", _BulkCopyBatchSize, l_DataReader);
 		}
 	}
 }

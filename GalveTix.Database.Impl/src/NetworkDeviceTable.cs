@@ -307,7 +307,7 @@ namespace GalveTix.Database.Impl
             // Populate the temporary table        
             GalveTix.Database.API.DatabaseObjectCollection l_Collection = p_Objects;
 	        System.Data.IDataReader l_DataReader = l_Collection.GetDataReader("DeviceID", "DuplicateID", "ComputerID", "DeviceName", "DNSFullName", "NTDomainName", "IPAddress", "IPSubnet", "IPSubnetMask", "PhysicalAddress", "DeviceRole", "OperatingSystem", "OperatingSystemID", "IsManaged", "Description", "SystemDescription", "SystemLocation", "SystemContact", "FirstDiscovered", "LastUpdate", "LastDataSourceName", "LastDataSourceType", "OpenPortsTCP", "OpenPortsUDP", "ScannedOperatingSystem", "ScannedOsType", "ScannedOsVendor", "ScannedOsFamily", "ScannedOsGen", "ScannedMacAddress", "ScannedMacVendor", "SQLDiscoveredBy", "SQLPorts", "SnmpLastScan", "SnmpCurrentScan", "DeviceRoleOverride", "NoOidMatch");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#NetworkDevice", 100000, l_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#NetworkDevice", _BulkCopyBatchSize, l_DataReader);
             
         }
         

@@ -153,7 +153,7 @@ namespace GalveTix.Database.Impl {
                         "BrokerType"});
             // Rows are written in batches of 100000. The batch procedures read this temporary
             // table, so it must be filled before they run.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#NetworkDeviceVDIBrokerInfo", 100000, TempDataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#NetworkDeviceVDIBrokerInfo", _BulkCopyBatchSize, TempDataReader);
         }
     }
 }

@@ -200,7 +200,7 @@ namespace GalveTix.Database.Impl {
             // Rows go into tempdb.dbo.#NetworkDeviceVDIInfo in batches of 100000. The column list
             // above fixes which fields are sent and must match the schema SQL, or the batch
             // procedures read misaligned data.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#NetworkDeviceVDIInfo", 100000, TempDataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#NetworkDeviceVDIInfo", _BulkCopyBatchSize, TempDataReader);
         }
     }
 }

@@ -246,7 +246,7 @@ namespace GalveTix.Database.Impl
 				"AutoPopulated",
 				"Enabled",
 				"DomainID"});
-			DatabaseLayer.BulkCopy("tempdb.dbo.#NetworkLocation", 100000, reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#NetworkLocation", _BulkCopyBatchSize, reader);
 		}
     }
 }

@@ -348,7 +348,7 @@ namespace GalveTix.Database.Impl
 			// The temp table must exist first and be on the same session. Column order must match
 			// the schema SQL, and rows are sent in batches of up to 100000. The ID column is
 			// included so the batch update can match rows by ID.
-			this.DatabaseLayer.BulkCopy("tempdb.dbo.#OperatingSystem", 100000, _dataReader);
+			this.DatabaseLayer.BulkCopy("tempdb.dbo.#OperatingSystem", _BulkCopyBatchSize, _dataReader);
 		}
 		#endregion
 		#endregion

@@ -687,7 +687,7 @@ namespace GalveTix.Database.Impl
 				"DomainID", 
 				"BlockInheritance"
 			});
-			DatabaseLayer.BulkCopy("tempdb.dbo.#Organization", 100000, reader1);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#Organization", _BulkCopyBatchSize, reader1);
 			return;
 		}
 	}

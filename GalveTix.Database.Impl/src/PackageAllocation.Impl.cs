@@ -407,7 +407,7 @@ namespace GalveTix.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL (DatabaseLayer.GetResult ("PackageAllocationSchema") ["SQL"].ToString ());
 			IDataReader reader = p_Objects.GetDataReader ("PolicyGUID", "PackagePathID", "AccessGroupID", "TargetTypeID", "Precedence", "AllocationDetailsID");
-			DatabaseLayer.BulkCopy ("tempdb.dbo.#PackageAllocation", 100000, reader);
+			DatabaseLayer.BulkCopy ("tempdb.dbo.#PackageAllocation", _BulkCopyBatchSize, reader);
 		}
 	}
 }

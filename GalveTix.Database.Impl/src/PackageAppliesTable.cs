@@ -167,7 +167,7 @@ namespace GalveTix.Database.Impl
         {
             this.DatabaseLayer.ExecuteFromSQL(this.DatabaseLayer.GetResult("PackageAppliesSchema")["SQL"].ToString());
             IDataReader dataReader = p_Objects.GetDataReader("TargetTypeID", "TargetOUID", "TargetID", "PackagePathID", "PolicyGUID", "AllocationDetailsID", "Precedence", "PolicyVersion");
-            this.DatabaseLayer.BulkCopy("tempdb.dbo.#PackageApplies", 100000, dataReader);
+            this.DatabaseLayer.BulkCopy("tempdb.dbo.#PackageApplies", _BulkCopyBatchSize, dataReader);
         }
     }
 }

@@ -304,7 +304,7 @@ namespace GalveTix.Database.Impl
 			// A # table lives only in the session that created it, so creating it, copying into it
 			// and the following batch procedure all need to use the same connection. Rows are sent
 			// 100000 at a time.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#PackagePath", 100000, reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#PackagePath", _BulkCopyBatchSize, reader);
 		}
 	}
 }

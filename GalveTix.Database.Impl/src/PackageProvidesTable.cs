@@ -147,7 +147,7 @@ namespace GalveTix.Database.Impl {
             this.DatabaseLayer.ExecuteFromSQL(((object)(this.DatabaseLayer.GetResult("PackageProvidesSchema", new GalveTix.Database.DatabaseParameter[] {
                                 })["SQL"])).ToString(), new GalveTix.Database.DatabaseParameter[] {});
             IDataReader l_dataReader = p_Objects.GetDataReader(new string[] {"PackageProvidesID", "PackageVersionID", "PackageFamilyID", "Version"});
-            this.DatabaseLayer.BulkCopy("tempdb.dbo.#PackageProvides", 100000, l_dataReader);
+            this.DatabaseLayer.BulkCopy("tempdb.dbo.#PackageProvides", _BulkCopyBatchSize, l_dataReader);
         }
 
         #endregion

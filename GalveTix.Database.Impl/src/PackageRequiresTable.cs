@@ -184,7 +184,7 @@ namespace GalveTix.Database.Impl
 			DatabaseLayer . ExecuteFromSQL (((IAspectTables)DatabaseLayer) . GetResult ("PackageRequiresSchema") [ "SQL" ] . ToString ());
 			// Column names here must match the temp table schema and the batch procedures; rows
 			// are sent in batches of 100000.
-			DatabaseLayer . BulkCopy ("tempdb.dbo.#PackageRequires", 100000, p_Objects . GetDataReader ("PackageVersionID", "RequiredType", "RequiredObject", "Strength", "Property", "Value", "Match"));
+			DatabaseLayer . BulkCopy ("tempdb.dbo.#PackageRequires", _BulkCopyBatchSize, p_Objects . GetDataReader ("PackageVersionID", "RequiredType", "RequiredObject", "Strength", "Property", "Value", "Match"));
 		}
 	}
 }

@@ -252,7 +252,7 @@ namespace GalveTix.Database.Impl
 	      "Comments"
 	      });
 
-	  DatabaseLayer.BulkCopy("tempdb.dbo.#PackageVersionInState", 100000, dataReader);
+	  DatabaseLayer.BulkCopy("tempdb.dbo.#PackageVersionInState", _BulkCopyBatchSize, dataReader);
 	}
 
 	#endregion

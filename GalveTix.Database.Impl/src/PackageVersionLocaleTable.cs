@@ -276,7 +276,7 @@ namespace GalveTix.Database.Impl
                 "LocaleCode"
                  });
 
-            DatabaseLayer.BulkCopy("tempdb.dbo.#PackageVersionLocale", 100000, dataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#PackageVersionLocale", _BulkCopyBatchSize, dataReader);
         }
 
         #endregion

@@ -157,7 +157,7 @@ namespace GalveTix.Database.Impl {
             this.DatabaseLayer.ExecuteFromSQL(((object)(this.DatabaseLayer.GetResult("PackageVersionSchema", new GalveTix.Database.DatabaseParameter[] {
                                 })["SQL"])).ToString(), new GalveTix.Database.DatabaseParameter[] {});
             IDataReader l_dataReader = p_Objects.GetDataReader(new string[] {"PackageVersionID", "PackagePathID", "Version", "Update", "PackageFamilyID", "Title", "MD5", "Size", "Category", "IsActive"});
-            this.DatabaseLayer.BulkCopy("tempdb.dbo.#PackageVersion", 100000, l_dataReader);
+            this.DatabaseLayer.BulkCopy("tempdb.dbo.#PackageVersion", _BulkCopyBatchSize, l_dataReader);
         }
 
         #endregion

@@ -314,7 +314,7 @@ namespace GalveTix.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("PolicyAppliesSchema")["SQL"].ToString());
 			IDataReader dataReader = p_Objects.GetDataReader("DomainID", "TargetOUID", "TargetTypeID", "TargetID", "GUID");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#PolicyApplies", 100000, dataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#PolicyApplies", _BulkCopyBatchSize, dataReader);
 		}
 		#endregion
 	}

@@ -356,7 +356,7 @@ namespace GalveTix.Database.Impl
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("PolicySchema", new DatabaseParameter[] {})["SQL"].ToString(), new DatabaseParameter[] {});
 			// Add data using bulk load
 			IDataReader dr = p_Objects.GetDataReader("GUID", "DomainID", "DisplayName", "AccessGroupID", "EnabledForUsers", "EnabledForComputers");
-			((IDatabaseLayer)DatabaseLayer).BulkCopy("tempdb.dbo.#Policy", 100000, dr);
+			((IDatabaseLayer)DatabaseLayer).BulkCopy("tempdb.dbo.#Policy", _BulkCopyBatchSize, dr);
 		}
 	}
 }

@@ -417,7 +417,7 @@ namespace GalveTix.Database.Impl
 		protected override void BuildTempTable(DatabaseObjectCollection p_Objects)
 		{
 			this.DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("PolicyVisibilitySchema")["SQL"].ToString());
-			this.DatabaseLayer.BulkCopy("tempdb.dbo.#PolicyVisibility", 100000, p_Objects.GetDataReader("PolicyGuid", "UserID", "IsHidden"));
+			this.DatabaseLayer.BulkCopy("tempdb.dbo.#PolicyVisibility", _BulkCopyBatchSize, p_Objects.GetDataReader("PolicyGuid", "UserID", "IsHidden"));
 		}
 	}
 }

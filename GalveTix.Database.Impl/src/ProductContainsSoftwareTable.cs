@@ -304,7 +304,7 @@ namespace GalveTix.Database.Impl
 		protected override void BuildTempTable(DatabaseObjectCollection p_Objects)
 		{
 			DatabaseLayer.ExecuteFromSQL(((DatabaseLayer.GetResult("ProductContainsSoftwareSchema"))["SQL"].ToString()));
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ProductContainsSoftware", 100000, p_Objects.GetDataReader(new string[]{"SoftwareProductID", "SoftwareVersionID"}));
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ProductContainsSoftware", _BulkCopyBatchSize, p_Objects.GetDataReader(new string[]{"SoftwareProductID", "SoftwareVersionID"}));
 		}
 
 	}

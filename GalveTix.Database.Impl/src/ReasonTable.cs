@@ -174,7 +174,7 @@ namespace GalveTix.Database.Impl
         {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("ReasonSchema")["SQL"].ToString());
             IDataReader reader = p_Objects.GetDataReader(new string[] {"ReasonID", "ReasonText"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#Reason", 100000, reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#Reason", _BulkCopyBatchSize, reader);
         }
         #endregion
     }             

@@ -383,7 +383,7 @@ namespace GalveTix.Database.Impl
 			// The column names passed to the reader must match the temporary-table schema. The
 			// 100000 is passed to BulkCopy with the target table name; what it controls is decided
 			// inside BulkCopy.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ReportingConfiguration", 100000, p_Objects.GetDataReader(
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ReportingConfiguration", _BulkCopyBatchSize, p_Objects.GetDataReader(
 				"Property"
 				, "Value"
 				, "Created"

@@ -163,7 +163,7 @@ namespace GalveTix.Database.Impl {
                                 })["SQL"])).ToString(), new DatabaseParameter[] {
                     });
             // bulk copy the objects into the temp table
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ReportingGroups", 100000, p_Objects.GetDataReader(new string[] {
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ReportingGroups", _BulkCopyBatchSize, p_Objects.GetDataReader(new string[] {
                                 "ReportingGroupsId",
                                 "Name",
                                 "TabOrder",

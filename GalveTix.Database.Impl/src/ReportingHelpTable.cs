@@ -162,7 +162,7 @@ namespace GalveTix.Database.Impl
         protected override void BuildTempTable(DatabaseObjectCollection p_Objects)
         {
             ((IDatabaseLayer)(this.DatabaseLayer)).ExecuteFromSQL(((object)(((IDatabaseLayer)(this.DatabaseLayer)).GetResult("ReportingHelpSchema")["SQL"])).ToString());
-            ((IDatabaseLayer)(this.DatabaseLayer)).BulkCopy("tempdb.dbo.#ReportingHelp", 100000, p_Objects.GetDataReader(new string[] {
+            ((IDatabaseLayer)(this.DatabaseLayer)).BulkCopy("tempdb.dbo.#ReportingHelp", _BulkCopyBatchSize, p_Objects.GetDataReader(new string[] {
                             ("ReportingHelpID"),
                             ("Report"),
                             ("Class"),

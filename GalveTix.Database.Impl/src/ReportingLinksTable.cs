@@ -249,7 +249,7 @@ namespace GalveTix.Database.Impl
 				"CustomColor"				});
 			}
 
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ReportingLinks", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ReportingLinks", _BulkCopyBatchSize, l_DataReader);
 		}
 		#endregion
 	}

@@ -331,7 +331,7 @@ namespace GalveTix.Database.Impl
 
 			// The ID column is included so the update and delete batches can match rows. The order
 			// and names of these columns must agree with the temporary-table schema.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ReportingMappingOracle", 100000, p_Objects.GetDataReader(
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ReportingMappingOracle", _BulkCopyBatchSize, p_Objects.GetDataReader(
 				"ReportingMappingOracleID"
 				, "DisplayName"
 				, "Version"

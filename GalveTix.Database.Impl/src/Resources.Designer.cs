@@ -300,7 +300,7 @@ namespace GalveTix.Database.Impl {
                     "LicenseCountingPropertyType", "LicenseCountingPropertyOrder", "LicenseCountingPropertyWidth", 
                     "LicenseCountingPropertyRegularExpression", "LicenseCountingPropertyExpressionError", "LicenseCountingPropertyEditable", 
                     "IsActive", "LicenseCountingPropertyBound"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseCountingProperties", 100000, aDataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseCountingProperties", _BulkCopyBatchSize, aDataReader);
         }
     }
 
@@ -578,7 +578,7 @@ namespace GalveTix.Database.Impl {
             IDataReader aDataReader =
                 p_Objects.GetDataReader(new string[] {"LicenseCountingPropertyDataID", "LicenseCountingPropertyID", "LicenseID", 
                     "LicenseCountingPropertyDataValue", "LicenseCountingPropertyDataValueID"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseCountingPropertyData", 100000, aDataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#LicenseCountingPropertyData", _BulkCopyBatchSize, aDataReader);
         }
     }
 }

@@ -637,7 +637,7 @@ namespace GalveTix.Database.Impl
 
 			dataReader = p_Objects.GetDataReader(@"RightID", @"GroupID", @"ResourceID", @"ActionClassID", @"Denied", @"Value");
 
-			DatabaseLayer.BulkCopy(@"tempdb.dbo.#Right", 100000, dataReader);
+			DatabaseLayer.BulkCopy(@"tempdb.dbo.#Right", _BulkCopyBatchSize, dataReader);
 		}
 
 		#endregion

@@ -130,7 +130,7 @@ namespace GalveTix.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(((object) DatabaseLayer.GetResult("RmsCommandListSchema")["SQL"]).ToString());
 			System.Data.IDataReader l_Reader = p_Objects.GetDataReader(new String[]{"RmsCommandListId", "Name", "Description"});
-			DatabaseLayer.BulkCopy("tempdb.dbo.#RmsCommandList", 100000, l_Reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#RmsCommandList", _BulkCopyBatchSize, l_Reader);
 		}
 	} // class RmsCommandListTable
 } // namespace GalveTix.Database.Impl

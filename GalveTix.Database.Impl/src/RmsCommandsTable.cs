@@ -215,7 +215,7 @@ namespace GalveTix.Database.Impl {
                         "Command",
                         "Sent",
                         "Received"});
-            ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).BulkCopy("tempdb.dbo.#RmsCommands", 100000, temp1);
+            ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).BulkCopy("tempdb.dbo.#RmsCommands", _BulkCopyBatchSize, temp1);
         }
     }
 }

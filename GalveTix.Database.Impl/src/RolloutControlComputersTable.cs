@@ -170,7 +170,7 @@ namespace GalveTix.Database.Impl
         {
             DatabaseLayer.ExecuteFromSQL(((IDatabaseLayer)(DatabaseLayer)).GetResult("RolloutControlComputersSchema")["SQL"].ToString());
             IDataReader l_DataReader = p_Objects.GetDataReader("RolloutPlanId", "ComputerID", "Status", "RolloutWaveId", "DistinguishedName", "LastUpdate");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#RolloutControlComputers", 100000, l_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#RolloutControlComputers", _BulkCopyBatchSize, l_DataReader);
         }
     }
 }

@@ -144,7 +144,7 @@ namespace GalveTix.Database.Impl
         protected override void BuildTempTable(DatabaseObjectCollection p_Objects)
         {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("RolloutControlPlanTypeSchema", new DatabaseParameter[0])["SQL"].ToString(), new DatabaseParameter[0]);
-            DatabaseLayer.BulkCopy("tempdb.dbo.#RolloutControlPlanType", 100000, p_Objects.GetDataReader(new string[] {"RolloutControlPlanTypeId", "TypeName"}));
+            DatabaseLayer.BulkCopy("tempdb.dbo.#RolloutControlPlanType", _BulkCopyBatchSize, p_Objects.GetDataReader(new string[] {"RolloutControlPlanTypeId", "TypeName"}));
         }
     }
 }

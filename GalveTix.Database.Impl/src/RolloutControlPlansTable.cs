@@ -124,7 +124,7 @@ namespace GalveTix.Database.Impl {
         protected override void BuildTempTable(GalveTix.Database.API.DatabaseObjectCollection p_Objects) {
             DatabaseLayer.ExecuteFromSQL(((object)(DatabaseLayer.GetResult("RolloutControlPlansSchema", new GalveTix.Database.DatabaseParameter[0])["SQL"])).ToString(), new GalveTix.Database.DatabaseParameter[0]);
             System.Data.IDataReader rdr = p_Objects.GetDataReader(new string[] {"RolloutPlanId", "RolloutName", "IsEnabled", "RolloutTypeTargetTypeId", "RolloutTypeTarget", "RolloutControlPlanTypeId", "EmergencyStop", "RolloutTargetNestedGroups", "OnFailureActionEnabled"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#RolloutControlPlans", 100000, rdr);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#RolloutControlPlans", _BulkCopyBatchSize, rdr);
         }
     }
 }

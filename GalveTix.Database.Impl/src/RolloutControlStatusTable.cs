@@ -110,7 +110,7 @@ namespace GalveTix.Database.Impl {
         protected override void BuildTempTable(GalveTix.Database.API.DatabaseObjectCollection p_Objects) {
             DatabaseLayer.ExecuteFromSQL(((object)(DatabaseLayer.GetResult("RolloutControlStatusSchema", new GalveTix.Database.DatabaseParameter[0])["SQL"])).ToString(), new GalveTix.Database.DatabaseParameter[0]);
             System.Data.IDataReader rdr = p_Objects.GetDataReader(new string[] {"RolloutWaveStatusId", "RolloutWaveStatusName"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#RolloutControlStatus", 100000, rdr);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#RolloutControlStatus", _BulkCopyBatchSize, rdr);
         }
     }
 }

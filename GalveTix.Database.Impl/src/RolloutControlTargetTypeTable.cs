@@ -169,7 +169,7 @@ namespace GalveTix.Database.Impl
         protected override void BuildTempTable(DatabaseObjectCollection p_Objects)
         {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("RolloutControlTargetTypeSchema", new DatabaseParameter[0])["SQL"].ToString(), new DatabaseParameter[0]);
-            DatabaseLayer.BulkCopy("tempdb.dbo.#RolloutControlTargetType", 100000, p_Objects.GetDataReader(new string[] {"RolloutTargetTypeId", "RolloutTargetType"}));
+            DatabaseLayer.BulkCopy("tempdb.dbo.#RolloutControlTargetType", _BulkCopyBatchSize, p_Objects.GetDataReader(new string[] {"RolloutTargetTypeId", "RolloutTargetType"}));
         }
     }
 }

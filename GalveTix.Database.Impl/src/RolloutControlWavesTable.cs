@@ -146,7 +146,7 @@ namespace GalveTix.Database.Impl
         {
             DatabaseLayer.ExecuteFromSQL(((IDatabaseLayer)(DatabaseLayer)).GetResult("RolloutControlWavesSchema")["SQL"].ToString());
             IDataReader l_DataReader = p_Objects.GetDataReader("RolloutWaveId", "RolloutWaveName", "RolloutPlanId", "SuccessRatio", "SuccessThreshold", "FailureRatio", "FailureThreshold", "Completed", "LastUpdate", "ComputersCount", "StartDateTime");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#RolloutControlWaves", 100000, l_DataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#RolloutControlWaves", _BulkCopyBatchSize, l_DataReader);
         }
     }
 

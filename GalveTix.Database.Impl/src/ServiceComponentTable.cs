@@ -191,7 +191,7 @@ namespace GalveTix.Database.Impl
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("ServiceComponentSchema", new DatabaseParameter[0])["SQL"].ToString(), new DatabaseParameter[0]);
 
 			IDataReader reader = p_Objects.GetDataReader("ServiceComponentID", "Name", "Version", "Publisher", "Edition");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ServiceComponent", 100000, reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ServiceComponent", _BulkCopyBatchSize, reader);
 		}
 		#endregion
 	}

@@ -135,7 +135,7 @@ public class ServiceProviderApplicationOracleTable : DatabaseTableBase, IService
 		DatabaseLayer.ExecuteFromSQL(v_SchemaDefinitionSQL.ToString());
 		// Now load in a datareader from the dataset, ensuring that we only load in the fields that the stored procedure expects.
 		IDataReader v_DataReader = p_Objects.GetDataReader(new string[] { "ServiceProviderApplicationOracleID", "ServiceProviderID", "Name", "Users", "ApplicationID" });
-		DatabaseLayer.BulkCopy("tempdb.dbo.#ServiceProviderApplicationOracle", 100000, v_DataReader);
+		DatabaseLayer.BulkCopy("tempdb.dbo.#ServiceProviderApplicationOracle", _BulkCopyBatchSize, v_DataReader);
 	}
 	#endregion
 }

@@ -149,7 +149,7 @@ public class ServiceProviderApplicationUsagePerMonthTable : DatabaseTableBase, I
 		DatabaseLayer.ExecuteFromSQL(v_SchemaDefinitionSQL.ToString());
 		// Now load in a datareader from the dataset, ensuring that we only load in the fields that the stored procedure expects.
 		IDataReader v_DataReader = p_Objects.GetDataReader(new string[] { "ServiceProviderApplicationUsagePerMonthID", "ServiceProviderID", "ServiceProviderApplicationUsageTypeID", "YearMonth", "ItemsUsed" });
-		DatabaseLayer.BulkCopy("tempdb.dbo.#ServiceProviderApplicationUsagePerMonth", 100000, v_DataReader);
+		DatabaseLayer.BulkCopy("tempdb.dbo.#ServiceProviderApplicationUsagePerMonth", _BulkCopyBatchSize, v_DataReader);
 	}
 	#endregion
 }

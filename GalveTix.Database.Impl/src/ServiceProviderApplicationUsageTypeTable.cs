@@ -152,7 +152,7 @@ namespace GalveTix.Database.Impl
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("ServiceProviderApplicationUsageTypeSchema")["SQL"].ToString());
             IDataReader p_Reader = p_Objects.GetDataReader("ServiceProviderApplicationUsageTypeID",
                                                         "Type");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ServiceProviderApplicationUsageType", 100000, p_Reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ServiceProviderApplicationUsageType", _BulkCopyBatchSize, p_Reader);
         }
 
         #endregion

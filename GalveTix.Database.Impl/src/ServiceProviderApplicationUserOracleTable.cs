@@ -190,7 +190,7 @@ namespace GalveTix.Database.Impl
                     "EMail");
             // The reader's column order must match the temp table built from the schema SQL; rows
             // are copied in batches of 100000.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ServiceProviderApplicationUserOracle", 100000, l_Reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ServiceProviderApplicationUserOracle", _BulkCopyBatchSize, l_Reader);
         }
     }
 }

@@ -231,7 +231,7 @@ namespace GalveTix.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("ServiceProviderComponentPropertySchema")["SQL"].ToString());
 			IDataReader l_DataReader = p_Objects.GetDataReader("ServiceProviderComponentPropertyID", "Property");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ServiceProviderComponentProperty", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ServiceProviderComponentProperty", _BulkCopyBatchSize, l_DataReader);
 		}
 
 

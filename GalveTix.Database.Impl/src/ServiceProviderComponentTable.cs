@@ -286,7 +286,7 @@ namespace GalveTix.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("ServiceProviderComponentSchema")["SQL"].ToString());
 			IDataReader l_DataReader = p_Objects.GetDataReader("ServiceProviderID", "ServiceComponentID");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ServiceProviderComponent", 100000, l_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ServiceProviderComponent", _BulkCopyBatchSize, l_DataReader);
 		}
 
 	}

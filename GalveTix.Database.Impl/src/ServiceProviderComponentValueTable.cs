@@ -344,7 +344,7 @@ namespace GalveTix.Database.Impl
 			IDataReader l_Objects = p_Objects.GetDataReader(new string[] {"ServiceProviderID", "ServiceComponentID", "ServiceProviderComponentPropertyID", "Value"});
 			// A name starting with # is a session-local temp table in tempdb, so the bulk copy has
 			// to use the same connection that created it. 100000 is passed as the batch size.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ServiceProviderComponentValue", 100000, l_Objects);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ServiceProviderComponentValue", _BulkCopyBatchSize, l_Objects);
 		}
 }
 }

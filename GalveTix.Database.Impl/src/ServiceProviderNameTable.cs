@@ -151,7 +151,7 @@ namespace GalveTix.Database.Impl {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("ServiceProviderNameSchema")["SQL"].ToString());
             // Rows are sent in batches of up to 100000. The column list, ID then Name, must match
             // the layout the schema SQL creates.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ServiceProviderName", 100000, p_Objects.GetDataReader(new string[] {
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ServiceProviderName", _BulkCopyBatchSize, p_Objects.GetDataReader(new string[] {
                 "ServiceProviderNameID",
                 "Name"}));
         }

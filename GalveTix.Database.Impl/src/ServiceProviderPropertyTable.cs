@@ -232,7 +232,7 @@ namespace GalveTix.Database.Impl
       protected override void BuildTempTable(API.DatabaseObjectCollection p_Objects)
       {
          DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("ServiceProviderPropertySchema")["SQL"].ToString());  // Create temporary table
-         DatabaseLayer.BulkCopy("tempdb.dbo.#ServiceProviderProperty", 100000, p_Objects.GetDataReader("ServiceProviderPropertyID", "Property"));   // Copy objects to table
+         DatabaseLayer.BulkCopy("tempdb.dbo.#ServiceProviderProperty", _BulkCopyBatchSize, p_Objects.GetDataReader("ServiceProviderPropertyID", "Property"));   // Copy objects to table
       }
    }
 }

@@ -344,7 +344,7 @@ namespace GalveTix.Database.Impl
 		protected override void BuildTempTable(DatabaseObjectCollection p_Objects)
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("ServiceProviderSchema", new DatabaseParameter[0])["SQL"].ToString(), new DatabaseParameter[0]);
-			DatabaseLayer.BulkCopy("tempdb.dbo.#ServiceProvider", 100000, p_Objects.GetDataReader("ServiceProviderID", "ComputerID", "ParentServiceProviderID", "ServiceProviderTypeID", "ServiceProviderNameID", "LastInventoryDate", "LastInventoryResult", "LastInventoryError", "CreationDate"));
+			DatabaseLayer.BulkCopy("tempdb.dbo.#ServiceProvider", _BulkCopyBatchSize, p_Objects.GetDataReader("ServiceProviderID", "ComputerID", "ParentServiceProviderID", "ServiceProviderTypeID", "ServiceProviderNameID", "LastInventoryDate", "LastInventoryResult", "LastInventoryError", "CreationDate"));
 		}
 	}
 }

@@ -155,7 +155,7 @@ namespace GalveTix.Database.Impl {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("ServiceProviderTypeSchema")["SQL"].ToString());
             // Rows are sent in batches of up to 100000. The column list, ID then Type, must match
             // the layout the schema SQL creates.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ServiceProviderType", 100000, p_Objects.GetDataReader(new string[] {
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ServiceProviderType", _BulkCopyBatchSize, p_Objects.GetDataReader(new string[] {
                 "ServiceProviderTypeID",
                 "Type"}));
         }

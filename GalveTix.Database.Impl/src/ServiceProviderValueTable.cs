@@ -256,7 +256,7 @@ namespace GalveTix.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(this.DatabaseLayer.GetResult("ServiceProviderValueSchema")["SQL"].ToString());
 			IDataReader reader = p_Objects.GetDataReader("ServiceProviderID",  "ServiceProviderPropertyID",  "Value");
-			this.DatabaseLayer.BulkCopy("tempdb.dbo.#ServiceProviderValue", 100000, reader);
+			this.DatabaseLayer.BulkCopy("tempdb.dbo.#ServiceProviderValue", _BulkCopyBatchSize, reader);
 		}
 	}
 }

@@ -192,7 +192,7 @@ namespace GalveTix.Database.Impl
                                                         "ServiceUserID",
                                                         "DefaultTablespace",
                                                         "TempTablespace");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#ServiceUserOracle", 100000, p_Reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#ServiceUserOracle", _BulkCopyBatchSize, p_Reader);
         }
 
         #endregion

@@ -565,6 +565,6 @@ public class ServiceUserTable : DatabaseTableBase, IServiceUserTable
         IDataReader c_objDataReader = p_Objects.GetDataReader(new string[] { "ServiceUserID", "ServiceProviderID", "Name", "Description", "AccountStatus", "CreationDate", "LastLogonDate" });
 
         // INSERT ALL ROWS INTO TEMPORARY BULK TABLE USING ADO.NET IDataReader
-        DatabaseLayer.BulkCopy("tempdb.dbo.#ServiceUser", 100000, c_objDataReader);
+        DatabaseLayer.BulkCopy("tempdb.dbo.#ServiceUser", _BulkCopyBatchSize, c_objDataReader);
     }
 }

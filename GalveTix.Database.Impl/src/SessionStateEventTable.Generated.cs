@@ -251,7 +251,7 @@ namespace GalveTix.Database.Impl
             // Rows are bulk copied into the session temp table in batches of 100000. The batch
             // procedures that run next can only see it if they use the same connection, because a
             // '#' table is private to that session.
-            DatabaseLayer.BulkCopy(@"tempdb.dbo.#SessionStateEvent", 100000, l_Reader);
+            DatabaseLayer.BulkCopy(@"tempdb.dbo.#SessionStateEvent", _BulkCopyBatchSize, l_Reader);
         }
     }
 }

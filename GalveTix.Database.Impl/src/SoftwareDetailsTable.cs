@@ -284,7 +284,7 @@ namespace GalveTix.Database.Impl {
             // Build the temp table directly from the schema
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("SoftwareDetailsSchema")["SQL"].ToString());
             IDataReader l_Reader = p_Objects.GetDataReader("SoftwareDetailsID", "RawSoftwareName", "RawVersion", "Publisher", "ProductID");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareDetails", 100000, l_Reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareDetails", _BulkCopyBatchSize, l_Reader);
         }
         #endregion
     }

@@ -249,7 +249,7 @@ namespace GalveTix.Database.Impl
             // create temp table
             ((IDatabaseLayer)DatabaseLayer).ExecuteFromSQL(((object)((IDatabaseLayer)DatabaseLayer).GetResult("SoftwareFileNameSchema")["SQL"]).ToString());
             IDataReader l_Reader = p_Objects.GetDataReader(new String[] { "SoftwareFileNameID", "Name" });
-            ((IDatabaseLayer)DatabaseLayer).BulkCopy("tempdb.dbo.#SoftwareFileName", 100000, l_Reader);
+            ((IDatabaseLayer)DatabaseLayer).BulkCopy("tempdb.dbo.#SoftwareFileName", _BulkCopyBatchSize, l_Reader);
         }
     }
 }

@@ -249,7 +249,7 @@ namespace GalveTix.Database.Impl
             // create temp table
             ((IDatabaseLayer)DatabaseLayer).ExecuteFromSQL(((object)((IDatabaseLayer)DatabaseLayer).GetResult("SoftwareFilePathSchema")["SQL"]).ToString());
             IDataReader l_Reader = p_Objects.GetDataReader(new String[] { "SoftwareFilePathID", "Path" });
-            ((IDatabaseLayer)DatabaseLayer).BulkCopy("tempdb.dbo.#SoftwareFilePath", 100000, l_Reader);
+            ((IDatabaseLayer)DatabaseLayer).BulkCopy("tempdb.dbo.#SoftwareFilePath", _BulkCopyBatchSize, l_Reader);
         }
     }
 }

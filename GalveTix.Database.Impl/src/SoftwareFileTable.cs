@@ -401,7 +401,7 @@ namespace GalveTix.Database.Impl {
         /// </summary>
         protected override void BuildTempTable(DatabaseObjectCollection p_Objects) {
             (DatabaseLayer as IDatabaseLayer).ExecuteFromSQL((((IDatabaseLayer)(DatabaseLayer)).GetResult("SoftwareFileSchema")["SQL"]).ToString());
-            (DatabaseLayer as IDatabaseLayer).BulkCopy("tempdb.dbo.#SoftwareFile", 100000, p_Objects.GetDataReader("SoftwareFileID", "ComputerID", "SoftwareID", "SoftwareIsoTagFileID", "Version", "MD5", "Size", "DateTime", "FileVersion", "FileDescription", "Language", "CompanyName", "SoftwareFilePathID", "SoftwareFileNameID"));
+            (DatabaseLayer as IDatabaseLayer).BulkCopy("tempdb.dbo.#SoftwareFile", _BulkCopyBatchSize, p_Objects.GetDataReader("SoftwareFileID", "ComputerID", "SoftwareID", "SoftwareIsoTagFileID", "Version", "MD5", "Size", "DateTime", "FileVersion", "FileDescription", "Language", "CompanyName", "SoftwareFilePathID", "SoftwareFileNameID"));
         }
     }
 }

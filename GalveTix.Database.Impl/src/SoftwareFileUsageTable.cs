@@ -359,7 +359,7 @@ namespace GalveTix.Database.Impl
                                                             	    // 100000 argument is passed to BulkCopy with the
                                                             	    // reader. A batch of 250000 objects would therefore
                                                             	    // go through in three rounds if it is a batch size.
-                                                            	    DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareFileUsage", 100000, reader);
+                                                            	    DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareFileUsage", _BulkCopyBatchSize, reader);
                                     		}
 
 		#endregion

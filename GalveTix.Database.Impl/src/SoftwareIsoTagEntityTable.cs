@@ -223,7 +223,7 @@ DatabaseLayer.CreateParameter("@Name", m_Object.Name, DbType.String, ParameterDi
 "RegID",
 "Name"
 });
-			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareIsoTagEntity", 100000, m_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareIsoTagEntity", _BulkCopyBatchSize, m_DataReader);
 		}
 	}
 }

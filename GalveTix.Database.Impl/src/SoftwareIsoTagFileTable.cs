@@ -303,7 +303,7 @@ namespace GalveTix.Database.Impl
 			// The name starts with #, so this is a session-local temp table; it is only visible to
 			// the batch procedure if both run on the same connection. Rows go in batches of
 			// 100000, so 250000 objects take three batches.
-			DatabaseLayer.BulkCopy( "tempdb.dbo.#SoftwareIsoTagFile", 100000, reader );
+			DatabaseLayer.BulkCopy( "tempdb.dbo.#SoftwareIsoTagFile", _BulkCopyBatchSize, reader );
 		} // BuildTempTable
 
 		#endregion

@@ -241,7 +241,7 @@ DatabaseLayer.CreateParameter("@SoftwareUniqueID", m_Object.SoftwareUniqueID, Db
 "ProductVersionBuild",
 "ProductVersionReview"
 });
-			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareIsoTagSoftwareVersion", 100000, m_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareIsoTagSoftwareVersion", _BulkCopyBatchSize, m_DataReader);
 		}
 	}
 }

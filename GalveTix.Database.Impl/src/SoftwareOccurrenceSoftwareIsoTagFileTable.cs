@@ -207,7 +207,7 @@ namespace GalveTix.Database.Impl
 		protected override void BuildTempTable( DatabaseObjectCollection p_Objects )
 		{
 			DatabaseLayer.ExecuteFromSQL( DatabaseLayer.GetResult( "SoftwareOccurrenceSoftwareIsoTagFileSchema" )["SQL"].ToString() );
-			DatabaseLayer.BulkCopy( "tempdb.dbo.#SoftwareOccurrenceSoftwareIsoTagFile", 100000,
+			DatabaseLayer.BulkCopy( "tempdb.dbo.#SoftwareOccurrenceSoftwareIsoTagFile", _BulkCopyBatchSize,
 				p_Objects.GetDataReader( new string[] { 
 				 "SoftwareOccurrenceSoftwareIsoTagFileID" ,
 				 "SoftwareOccurrenceID" ,

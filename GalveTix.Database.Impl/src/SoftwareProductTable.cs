@@ -297,7 +297,7 @@ namespace GalveTix.Database.Impl {
             // The name starts with #, so this is a session-local temp table; it exists only on the
             // connection that created it, and the following batch procedure must run on that same
             // connection. Rows are copied in batches of 100000.
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareProduct", 100000, dataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareProduct", _BulkCopyBatchSize, dataReader);
         }
         #endregion
     }

@@ -187,7 +187,7 @@ namespace GalveTix.Database.Impl
 		protected override void BuildTempTable( DatabaseObjectCollection p_Objects )
 		{
 			DatabaseLayer.ExecuteFromSQL( DatabaseLayer.GetResult( "SoftwarePropertySchema" )["SQL"].ToString() );
-			DatabaseLayer.BulkCopy( "tempdb.dbo.#SoftwareProperty", 100000,
+			DatabaseLayer.BulkCopy( "tempdb.dbo.#SoftwareProperty", _BulkCopyBatchSize,
 				p_Objects.GetDataReader( new string[] { 
 				 "SoftwarePropertyID" ,
 				 "Property"  } ) );

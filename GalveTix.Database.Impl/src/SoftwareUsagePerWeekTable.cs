@@ -280,7 +280,7 @@ namespace GalveTix.Database.Impl
             DatabaseLayer.ExecuteFromSQL(((object)DatabaseLayer.GetResult("SoftwareUsagePerWeekSchema")["SQL"]).ToString());
 
             IDataReader l_Reader = p_Objects.GetDataReader(new string[]{"SoftwareUsagePerWeekID","ComputerID","UserID","SoftwareID","SoftwareFileUsageID","StartOfWeek","Duration","ActiveTime","Sessions","Days"});
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareUsagePerWeek", 100000, l_Reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareUsagePerWeek", _BulkCopyBatchSize, l_Reader);
         }
 
         #endregion

@@ -402,7 +402,7 @@ namespace GalveTix.Database.Impl
 		{
 			this.DatabaseLayer.ExecuteFromSQL(this.DatabaseLayer.GetResult("SoftwareValueSchema")["SQL"].ToString());
 
-			this.DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareValue", 100000, 
+			this.DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareValue", _BulkCopyBatchSize, 
 				p_Objects.GetDataReader(new string[] {
 				"SoftwareOccurrenceID"
 ,				"SoftwarePropertyID"

@@ -270,7 +270,7 @@ namespace GalveTix.Database.Impl {
             // Build the temp table directly from the schema
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("SoftwareVersionSchema")["SQL"].ToString());
             IDataReader l_Reader = p_Objects.GetDataReader("SoftwareID", "SoftwareName", "Version");
-            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareVersion", 100000, l_Reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#SoftwareVersion", _BulkCopyBatchSize, l_Reader);
         }
         #endregion
     }

@@ -184,7 +184,7 @@ namespace GalveTix.Database.Impl
 				
 
 			// Rows are sent in batches of 100000.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#Subnet", 100000, l_SubnetReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#Subnet", _BulkCopyBatchSize, l_SubnetReader);
         }
 
     }

@@ -224,7 +224,7 @@ namespace GalveTix.Database.Impl
 			// Rows are copied in batches of 100000 into the session temp table; the batch
 			// procedure that follows reads from it, so the table name here must match what those
 			// procedures expect.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#PackageVersionArchitecture", 100000, t_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#PackageVersionArchitecture", _BulkCopyBatchSize, t_DataReader);
 		}
 	}
 }
@@ -430,7 +430,7 @@ namespace GalveTix.Database.Impl
 			});
 			// Loads rows into the session temp table in batches of 100000 for the batch procedures
 			// to read.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#PackageVersionEnvironment", 100000, t_DataReader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#PackageVersionEnvironment", _BulkCopyBatchSize, t_DataReader);
 		}
 	}
 }

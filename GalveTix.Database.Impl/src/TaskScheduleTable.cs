@@ -208,7 +208,7 @@ namespace GalveTix.Database.Impl
 			} );
 
 			// Perform the batch insert
-			DatabaseLayer.BulkCopy("tempdb.dbo.#TaskSchedule", 100000, pr_Reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#TaskSchedule", _BulkCopyBatchSize, pr_Reader);
         }
         #endregion
 	}

@@ -272,7 +272,7 @@ namespace GalveTix.Database.Impl
 			} );
 
 			// Perform the batch insert
-			DatabaseLayer.BulkCopy("tempdb.dbo.#Task", 100000, pr_Reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#Task", _BulkCopyBatchSize, pr_Reader);
         }
         #endregion
 	}

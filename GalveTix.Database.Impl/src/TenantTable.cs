@@ -220,7 +220,7 @@ namespace GalveTix.Database.Impl
 							"UpdatedDate"});
 			// Rows are sent in batches of 100000; a collection of 250000 tenants goes over as
 			// three batches (100000, 100000, 50000).
-			this.DatabaseLayer.BulkCopy("tempdb.dbo.#Tenant", 100000, reader);
+			this.DatabaseLayer.BulkCopy("tempdb.dbo.#Tenant", _BulkCopyBatchSize, reader);
 		}
 	}
 }

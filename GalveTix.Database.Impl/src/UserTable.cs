@@ -303,7 +303,7 @@ namespace GalveTix.Database.Impl
                     "GUID",
                     "SAMAccountName");
 
-            DatabaseLayer.BulkCopy("tempdb.dbo.#User", 100000, reader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#User", _BulkCopyBatchSize, reader);
         }
         
         #endregion

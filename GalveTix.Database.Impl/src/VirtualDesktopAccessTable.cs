@@ -489,7 +489,7 @@ namespace GalveTix.Database.Impl
 			// The temp table is a session-scoped #table in tempdb, so it must be written on the
 			// same connection that created it. 100000 is passed to BulkCopy together with the
 			// reader.
-			DatabaseLayer.BulkCopy( "tempdb.dbo.#VirtualDesktopAccess", 100000, oDataReader );
+			DatabaseLayer.BulkCopy( "tempdb.dbo.#VirtualDesktopAccess", _BulkCopyBatchSize, oDataReader );
 		}
 	}
 }

@@ -225,7 +225,7 @@ namespace GalveTix.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("VirtualDesktopApplicationUsageSchema")["SQL"].ToString());
 			IDataReader l_Reader = p_Objects.GetDataReader("VirtualDesktopApplicationUsageID", "VirtualDesktopAccessID", "Name", "Version", "PackageGUID", "LastLaunchOnSystem", "AccessMode");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#VirtualDesktopApplicationUsage", 100000, l_Reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#VirtualDesktopApplicationUsage", _BulkCopyBatchSize, l_Reader);
 		}
 	}
 }

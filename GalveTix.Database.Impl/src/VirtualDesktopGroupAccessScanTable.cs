@@ -173,7 +173,7 @@ namespace GalveTix.Database.Impl {
         
         protected override void BuildTempTable(DatabaseObjectCollection p_Objects) {
             this.DatabaseLayer.ExecuteFromSQL(this.DatabaseLayer.GetResult("VirtualDesktopGroupAccessScanSchema")["SQL"].ToString());
-            this.DatabaseLayer.BulkCopy("tempdb.dbo.#VirtualDesktopGroupAccessScan", 100000, p_Objects.GetDataReader(new string[] {
+            this.DatabaseLayer.BulkCopy("tempdb.dbo.#VirtualDesktopGroupAccessScan", _BulkCopyBatchSize, p_Objects.GetDataReader(new string[] {
                             "VDIBrokerType",
                             "VDISiteName",
                             "ScanTime"}));

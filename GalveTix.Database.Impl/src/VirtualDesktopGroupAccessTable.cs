@@ -133,7 +133,7 @@ namespace GalveTix.Database.Impl
 		{
 			DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("VirtualDesktopGroupAccessSchema")["SQL"].ToString());
 			IDataReader l_Reader = p_Objects.GetDataReader("VDISiteName", "VDIGroupName", "Sid", "VDIBrokerType");
-			DatabaseLayer.BulkCopy("tempdb.dbo.#VirtualDesktopGroupAccess", 100000, l_Reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#VirtualDesktopGroupAccess", _BulkCopyBatchSize, l_Reader);
 		}
 	}
 }

@@ -164,7 +164,7 @@ namespace GalveTix.Database.Impl
         {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("WakeOnLANDistributionJobSchema")[ "SQL" ].ToString());
             IDataReader lDataReader = p_Objects.GetDataReader(new string[] {"DistJobUID" , "TaskUID" , "ServerUID" , "State" });
-            DatabaseLayer.BulkCopy("tempdb.dbo.#WakeOnLANDistributionJob", 100000, lDataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#WakeOnLANDistributionJob", _BulkCopyBatchSize, lDataReader);
             return;
         }
     }

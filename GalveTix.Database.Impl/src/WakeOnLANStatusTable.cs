@@ -165,7 +165,7 @@ namespace GalveTix.Database.Impl
         {
             DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("WakeOnLANStatusSchema")[ "SQL" ].ToString());
             IDataReader lDataReader = p_Objects.GetDataReader(new string[] {"DistJobUID" , "ComputerID" , "State" });
-            DatabaseLayer.BulkCopy("tempdb.dbo.#WakeOnLANStatus", 100000, lDataReader);
+            DatabaseLayer.BulkCopy("tempdb.dbo.#WakeOnLANStatus", _BulkCopyBatchSize, lDataReader);
             return;
         }
     }

@@ -166,7 +166,7 @@ namespace GalveTix.Database.Impl
                 );
 
             DatabaseLayer
-                .BulkCopy("tempdb.dbo.#WakeOnLANTask", 100000, reader);
+                .BulkCopy("tempdb.dbo.#WakeOnLANTask", _BulkCopyBatchSize, reader);
         }
 
         #endregion

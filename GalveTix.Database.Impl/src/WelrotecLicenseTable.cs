@@ -169,7 +169,7 @@ namespace GalveTix.Database.Impl
 							"LicenseDetails"});
 			// Rows are sent in batches of 100000; 150000 licences go over as two batches (100000
 			// and 50000).
-			this.DatabaseLayer.BulkCopy("tempdb.dbo.#WelrotecLicense", 100000, reader);
+			this.DatabaseLayer.BulkCopy("tempdb.dbo.#WelrotecLicense", _BulkCopyBatchSize, reader);
 		}
 	}
 }

@@ -387,7 +387,7 @@ namespace GalveTix.Database.Impl
 			// Rows go to the session temporary table #InstallationPostponement, in batches of
 			// 100000. The batch procedures read this table afterwards, so the copy and the
 			// procedure must run on the same connection session.
-			this.DatabaseLayer.BulkCopy("tempdb.dbo.#InstallationPostponement", 100000, DataReader);
+			this.DatabaseLayer.BulkCopy("tempdb.dbo.#InstallationPostponement", _BulkCopyBatchSize, DataReader);
 		}
 		#endregion
 	}
@@ -661,7 +661,7 @@ namespace GalveTix.Database.Impl
 			
 			// Batches of 100000 rows go to the session temporary table that the batch procedures
 			// read.
-			this.DatabaseLayer.BulkCopy("tempdb.dbo.#DeviceRole", 100000, DataReader);
+			this.DatabaseLayer.BulkCopy("tempdb.dbo.#DeviceRole", _BulkCopyBatchSize, DataReader);
 		}
 		#endregion
 	}

@@ -288,7 +288,7 @@ namespace Welrotec.Broker.Database.Impl
 			// The "#" name is a session-local temp table. The schema SQL, the bulk copy and the
 			// batch procedure therefore have to run on the same connection, or the batch procedure
 			// will not see the rows. Rows are sent in batches of 100000.
-			DatabaseLayer.BulkCopy("tempdb.dbo.#GlobalSetting", 100000, reader);
+			DatabaseLayer.BulkCopy("tempdb.dbo.#GlobalSetting", _BulkCopyBatchSize, reader);
 		}		
 		#endregion	
 

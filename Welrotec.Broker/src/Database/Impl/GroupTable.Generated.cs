@@ -155,7 +155,7 @@ namespace Welrotec.Broker.Database.Impl
 			IDataReader tempDataReader = p_Objects.GetDataReader(new string[] {
 						"GroupID",
 						"GroupName"});
-			this.DatabaseLayer.BulkCopy("tempdb.dbo.#Group", 100000, tempDataReader);
+			this.DatabaseLayer.BulkCopy("tempdb.dbo.#Group", _BulkCopyBatchSize, tempDataReader);
 		}
 	}
 }

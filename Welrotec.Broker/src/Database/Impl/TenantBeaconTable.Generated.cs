@@ -158,7 +158,7 @@ namespace Welrotec.Broker.Database.Impl
                         "TenantBeaconID",
                         "TenantUID",
                         "BeaconUID"});
-            this.DatabaseLayer.BulkCopy("tempdb.dbo.#TenantBeacon", 100000, tempDataReader);
+            this.DatabaseLayer.BulkCopy("tempdb.dbo.#TenantBeacon", _BulkCopyBatchSize, tempDataReader);
         }
     }
 }
