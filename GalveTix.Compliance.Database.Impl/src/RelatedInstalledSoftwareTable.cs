@@ -533,7 +533,7 @@ namespace GalveTix.Compliance.Database.Impl
         protected override void ResyncObject(RelatedInstalledSoftware p_Object)
         {
             // Cast the object to the datatype.
-            RelatedInstalledSoftware relatedInstalledSoftware = p_Object;
+            RelatedInstalledSoftware relatedInstalledSoftware = (RelatedInstalledSoftware)p_Object;
 
             // Locate the database object.
             DatabaseObject result = DatabaseLayer.GetResult<RelatedInstalledSoftware>(this,
