@@ -129,15 +129,15 @@ namespace GalveTix.Compliance.Database.Impl
         
         protected override int AddObject(DatabaseObject p_Object, bool p_Resync)
         {
-            DatabaseMutex object_Renamed = ((DatabaseMutex)(p_Object));
+            DatabaseMutex mutex = ((DatabaseMutex)(p_Object));
             DatabaseParameter[] parameters = new DatabaseParameter[] {
                     DatabaseLayer.CreateParameter("@RETURN_VALUE", DbType.Int32, ParameterDirection.ReturnValue),
-                    DatabaseLayer.CreateParameter("@Name", object_Renamed.Name, DbType.String, ParameterDirection.Input)};
+                    DatabaseLayer.CreateParameter("@Name", mutex.Name, DbType.String, ParameterDirection.Input)};
             DatabaseLayer.Execute("DatabaseMutexPutByName", parameters);
             int result = ((int)(parameters[0].Value));
             if (p_Resync)
             {
-                this.ResyncObject(object_Renamed);
+                this.ResyncObject(mutex);
             }
             p_Object["DatabaseMutexID"] = result;
             return result;
@@ -155,15 +155,15 @@ namespace GalveTix.Compliance.Database.Impl
         
         protected override int UpdateObject(DatabaseObject p_Object, bool p_Resync)
         {
-            DatabaseMutex object_Renamed = ((DatabaseMutex)(p_Object));
+            DatabaseMutex mutex = ((DatabaseMutex)(p_Object));
             DatabaseParameter[] parameters = new DatabaseParameter[] {
                     DatabaseLayer.CreateParameter("@RETURN_VALUE", DbType.Int32, ParameterDirection.ReturnValue),
-                    DatabaseLayer.CreateParameter("@DatabaseMutexID", object_Renamed.DatabaseMutexID, DbType.Int32, ParameterDirection.Input),
-                    DatabaseLayer.CreateParameter("@Name", object_Renamed.Name, DbType.String, ParameterDirection.Input)};
+                    DatabaseLayer.CreateParameter("@DatabaseMutexID", mutex.DatabaseMutexID, DbType.Int32, ParameterDirection.Input),
+                    DatabaseLayer.CreateParameter("@Name", mutex.Name, DbType.String, ParameterDirection.Input)};
             DatabaseLayer.Execute("DatabaseMutexUpdateByID", parameters);
             if (p_Resync)
             {
-                this.ResyncObject(object_Renamed);
+                this.ResyncObject(mutex);
             }
             return ((int)(parameters[0].Value));
         }
@@ -180,8 +180,8 @@ namespace GalveTix.Compliance.Database.Impl
         
         protected override void DeleteObject(DatabaseObject p_Object)
         {
-            DatabaseMutex object_Renamed = ((DatabaseMutex)(p_Object));
-            DatabaseLayer.Execute("DatabaseMutexRemoveByName", DatabaseLayer.CreateParameter("@Name", object_Renamed.Name, DbType.String, ParameterDirection.Input));
+            DatabaseMutex mutex = ((DatabaseMutex)(p_Object));
+            DatabaseLayer.Execute("DatabaseMutexRemoveByName", DatabaseLayer.CreateParameter("@Name", mutex.Name, DbType.String, ParameterDirection.Input));
         }
         
         protected override void DeleteObjects(DatabaseObjectCollection<DatabaseMutex> p_Objects)
@@ -192,8 +192,8 @@ namespace GalveTix.Compliance.Database.Impl
         
         protected override void ResyncObject(DatabaseMutex p_Object)
         {
-            DatabaseMutex object_Renamed = p_Object;
-            DatabaseObject databaseObject = DatabaseLayer.GetResult(this, "DatabaseMutexGetByName", DatabaseLayer.CreateParameter("@Name", object_Renamed.Name, DbType.String, ParameterDirection.Input));
+            DatabaseMutex mutex = p_Object;
+            DatabaseObject databaseObject = DatabaseLayer.GetResult(this, "DatabaseMutexGetByName", DatabaseLayer.CreateParameter("@Name", mutex.Name, DbType.String, ParameterDirection.Input));
             if (databaseObject == null) return;
             p_Object["DatabaseMutexID"] = databaseObject["DatabaseMutexID"];
             p_Object["Name"] = databaseObject["Name"];

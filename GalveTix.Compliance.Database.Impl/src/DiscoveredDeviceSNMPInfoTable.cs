@@ -615,23 +615,23 @@ namespace GalveTix.Compliance.Database.Impl
         protected override int AddObject(GalveTix.Database.API.DatabaseObject p_Object, bool p_Resync)
         {
             // This cast throws InvalidCastException if any other DatabaseObject type gets here.
-            GalveTix.Compliance.Database.API.DiscoveredDeviceSNMPInfo p_X = ((GalveTix.Compliance.Database.API.DiscoveredDeviceSNMPInfo)(p_Object));
+            GalveTix.Compliance.Database.API.DiscoveredDeviceSNMPInfo snmpInfo = ((GalveTix.Compliance.Database.API.DiscoveredDeviceSNMPInfo)(p_Object));
             // The parameter names must match the PutByDeviceID procedure's parameters. The
             // nullable value-type fields are boxed to object so the conditional can give either
             // null or the value.
             GalveTix.Database.DatabaseParameter[] parameters = new GalveTix.Database.DatabaseParameter[] {
                     ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@RETURN_VALUE", global::System.Data.DbType.Int32, global::System.Data.ParameterDirection.ReturnValue),
-                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@DeviceID", p_X.DeviceID, global::System.Data.DbType.Int32, global::System.Data.ParameterDirection.Input),
-                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_snmpCommunityString", ((p_X.IsSNMP_snmpCommunityStringNull ? null : p_X.SNMP_snmpCommunityString)), global::System.Data.DbType.String, global::System.Data.ParameterDirection.Input),
-                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_sysDescr", ((p_X.IsSNMP_sysDescrNull ? null : p_X.SNMP_sysDescr)), global::System.Data.DbType.String, global::System.Data.ParameterDirection.Input),
-                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_sysObjectID", ((p_X.IsSNMP_sysObjectIDNull ? null : p_X.SNMP_sysObjectID)), global::System.Data.DbType.String, global::System.Data.ParameterDirection.Input),
-                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_sysObjectIDSymbolic", ((p_X.IsSNMP_sysObjectIDSymbolicNull ? null : p_X.SNMP_sysObjectIDSymbolic)), global::System.Data.DbType.String, global::System.Data.ParameterDirection.Input),
-                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_sysUpTime", (p_X.IsSNMP_sysUpTimeNull ? null : ((object)(p_X.SNMP_sysUpTime))), global::System.Data.DbType.Int64, global::System.Data.ParameterDirection.Input),
-                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_sysContact", ((p_X.IsSNMP_sysContactNull ? null : p_X.SNMP_sysContact)), global::System.Data.DbType.String, global::System.Data.ParameterDirection.Input),
-                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_sysName", ((p_X.IsSNMP_sysNameNull ? null : p_X.SNMP_sysName)), global::System.Data.DbType.String, global::System.Data.ParameterDirection.Input),
-                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_sysLocation", ((p_X.IsSNMP_sysLocationNull ? null : p_X.SNMP_sysLocation)), global::System.Data.DbType.String, global::System.Data.ParameterDirection.Input),
-                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_sysServices", (p_X.IsSNMP_sysServicesNull ? null : ((object)(p_X.SNMP_sysServices))), global::System.Data.DbType.Int32, global::System.Data.ParameterDirection.Input),
-                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_ipForwarding", (p_X.IsSNMP_ipForwardingNull ? null : ((object)(p_X.SNMP_ipForwarding))), global::System.Data.DbType.Int32, global::System.Data.ParameterDirection.Input)};
+                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@DeviceID", snmpInfo.DeviceID, global::System.Data.DbType.Int32, global::System.Data.ParameterDirection.Input),
+                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_snmpCommunityString", ((snmpInfo.IsSNMP_snmpCommunityStringNull ? null : snmpInfo.SNMP_snmpCommunityString)), global::System.Data.DbType.String, global::System.Data.ParameterDirection.Input),
+                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_sysDescr", ((snmpInfo.IsSNMP_sysDescrNull ? null : snmpInfo.SNMP_sysDescr)), global::System.Data.DbType.String, global::System.Data.ParameterDirection.Input),
+                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_sysObjectID", ((snmpInfo.IsSNMP_sysObjectIDNull ? null : snmpInfo.SNMP_sysObjectID)), global::System.Data.DbType.String, global::System.Data.ParameterDirection.Input),
+                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_sysObjectIDSymbolic", ((snmpInfo.IsSNMP_sysObjectIDSymbolicNull ? null : snmpInfo.SNMP_sysObjectIDSymbolic)), global::System.Data.DbType.String, global::System.Data.ParameterDirection.Input),
+                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_sysUpTime", (snmpInfo.IsSNMP_sysUpTimeNull ? null : ((object)(snmpInfo.SNMP_sysUpTime))), global::System.Data.DbType.Int64, global::System.Data.ParameterDirection.Input),
+                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_sysContact", ((snmpInfo.IsSNMP_sysContactNull ? null : snmpInfo.SNMP_sysContact)), global::System.Data.DbType.String, global::System.Data.ParameterDirection.Input),
+                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_sysName", ((snmpInfo.IsSNMP_sysNameNull ? null : snmpInfo.SNMP_sysName)), global::System.Data.DbType.String, global::System.Data.ParameterDirection.Input),
+                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_sysLocation", ((snmpInfo.IsSNMP_sysLocationNull ? null : snmpInfo.SNMP_sysLocation)), global::System.Data.DbType.String, global::System.Data.ParameterDirection.Input),
+                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_sysServices", (snmpInfo.IsSNMP_sysServicesNull ? null : ((object)(snmpInfo.SNMP_sysServices))), global::System.Data.DbType.Int32, global::System.Data.ParameterDirection.Input),
+                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_ipForwarding", (snmpInfo.IsSNMP_ipForwardingNull ? null : ((object)(snmpInfo.SNMP_ipForwarding))), global::System.Data.DbType.Int32, global::System.Data.ParameterDirection.Input)};
             ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).Execute("DiscoveredDeviceSNMPInfoPutByDeviceID", parameters);
             // retval is never given any other value, so callers can't use this result to tell
             // success from failure.
@@ -641,7 +641,7 @@ namespace GalveTix.Compliance.Database.Impl
             if (p_Resync)
             {
                 // The resync happens after the write, so it reads the stored row.
-                ResyncObject(p_X);
+                ResyncObject(snmpInfo);
             }
             return retval;
         }
@@ -672,28 +672,28 @@ namespace GalveTix.Compliance.Database.Impl
         /// </summary>
         protected override int UpdateObject(GalveTix.Database.API.DatabaseObject p_Object, bool p_Resync)
         {
-            GalveTix.Compliance.Database.API.DiscoveredDeviceSNMPInfo p_X = ((GalveTix.Compliance.Database.API.DiscoveredDeviceSNMPInfo)(p_Object));
+            GalveTix.Compliance.Database.API.DiscoveredDeviceSNMPInfo snmpInfo = ((GalveTix.Compliance.Database.API.DiscoveredDeviceSNMPInfo)(p_Object));
             // Same parameters and null rules as in AddObject. The two lists have to stay in step.
             GalveTix.Database.DatabaseParameter[] parameters = new GalveTix.Database.DatabaseParameter[] {
                     ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@RETURN_VALUE", global::System.Data.DbType.Int32, global::System.Data.ParameterDirection.ReturnValue),
-                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@DeviceID", p_X.DeviceID, global::System.Data.DbType.Int32, global::System.Data.ParameterDirection.Input),
-                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_snmpCommunityString", ((p_X.IsSNMP_snmpCommunityStringNull ? null : p_X.SNMP_snmpCommunityString)), global::System.Data.DbType.String, global::System.Data.ParameterDirection.Input),
-                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_sysDescr", ((p_X.IsSNMP_sysDescrNull ? null : p_X.SNMP_sysDescr)), global::System.Data.DbType.String, global::System.Data.ParameterDirection.Input),
-                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_sysObjectID", ((p_X.IsSNMP_sysObjectIDNull ? null : p_X.SNMP_sysObjectID)), global::System.Data.DbType.String, global::System.Data.ParameterDirection.Input),
-                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_sysObjectIDSymbolic", ((p_X.IsSNMP_sysObjectIDSymbolicNull ? null : p_X.SNMP_sysObjectIDSymbolic)), global::System.Data.DbType.String, global::System.Data.ParameterDirection.Input),
-                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_sysUpTime", (p_X.IsSNMP_sysUpTimeNull ? null : ((object)(p_X.SNMP_sysUpTime))), global::System.Data.DbType.Int64, global::System.Data.ParameterDirection.Input),
-                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_sysContact", ((p_X.IsSNMP_sysContactNull ? null : p_X.SNMP_sysContact)), global::System.Data.DbType.String, global::System.Data.ParameterDirection.Input),
-                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_sysName", ((p_X.IsSNMP_sysNameNull ? null : p_X.SNMP_sysName)), global::System.Data.DbType.String, global::System.Data.ParameterDirection.Input),
-                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_sysLocation", ((p_X.IsSNMP_sysLocationNull ? null : p_X.SNMP_sysLocation)), global::System.Data.DbType.String, global::System.Data.ParameterDirection.Input),
-                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_sysServices", (p_X.IsSNMP_sysServicesNull ? null : ((object)(p_X.SNMP_sysServices))), global::System.Data.DbType.Int32, global::System.Data.ParameterDirection.Input),
-                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_ipForwarding", (p_X.IsSNMP_ipForwardingNull ? null : ((object)(p_X.SNMP_ipForwarding))), global::System.Data.DbType.Int32, global::System.Data.ParameterDirection.Input)};
+                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@DeviceID", snmpInfo.DeviceID, global::System.Data.DbType.Int32, global::System.Data.ParameterDirection.Input),
+                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_snmpCommunityString", ((snmpInfo.IsSNMP_snmpCommunityStringNull ? null : snmpInfo.SNMP_snmpCommunityString)), global::System.Data.DbType.String, global::System.Data.ParameterDirection.Input),
+                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_sysDescr", ((snmpInfo.IsSNMP_sysDescrNull ? null : snmpInfo.SNMP_sysDescr)), global::System.Data.DbType.String, global::System.Data.ParameterDirection.Input),
+                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_sysObjectID", ((snmpInfo.IsSNMP_sysObjectIDNull ? null : snmpInfo.SNMP_sysObjectID)), global::System.Data.DbType.String, global::System.Data.ParameterDirection.Input),
+                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_sysObjectIDSymbolic", ((snmpInfo.IsSNMP_sysObjectIDSymbolicNull ? null : snmpInfo.SNMP_sysObjectIDSymbolic)), global::System.Data.DbType.String, global::System.Data.ParameterDirection.Input),
+                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_sysUpTime", (snmpInfo.IsSNMP_sysUpTimeNull ? null : ((object)(snmpInfo.SNMP_sysUpTime))), global::System.Data.DbType.Int64, global::System.Data.ParameterDirection.Input),
+                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_sysContact", ((snmpInfo.IsSNMP_sysContactNull ? null : snmpInfo.SNMP_sysContact)), global::System.Data.DbType.String, global::System.Data.ParameterDirection.Input),
+                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_sysName", ((snmpInfo.IsSNMP_sysNameNull ? null : snmpInfo.SNMP_sysName)), global::System.Data.DbType.String, global::System.Data.ParameterDirection.Input),
+                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_sysLocation", ((snmpInfo.IsSNMP_sysLocationNull ? null : snmpInfo.SNMP_sysLocation)), global::System.Data.DbType.String, global::System.Data.ParameterDirection.Input),
+                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_sysServices", (snmpInfo.IsSNMP_sysServicesNull ? null : ((object)(snmpInfo.SNMP_sysServices))), global::System.Data.DbType.Int32, global::System.Data.ParameterDirection.Input),
+                    ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@SNMP_ipForwarding", (snmpInfo.IsSNMP_ipForwardingNull ? null : ((object)(snmpInfo.SNMP_ipForwarding))), global::System.Data.DbType.Int32, global::System.Data.ParameterDirection.Input)};
             ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).Execute("DiscoveredDeviceSNMPInfoUpdateByDeviceID", parameters);
             // Rereads the row only when asked, so without p_Resync the object keeps the values the
             // caller sent.
             if (p_Resync)
             {
                 // Same as AddObject: the read comes after the update.
-                ResyncObject(p_X);
+                ResyncObject(snmpInfo);
             }
             return 0;
         }
@@ -720,9 +720,9 @@ namespace GalveTix.Compliance.Database.Impl
         protected override void DeleteObject(GalveTix.Database.API.DatabaseObject p_Object)
         {
             // The cast throws if p_Object is not a DiscoveredDeviceSNMPInfo.
-            GalveTix.Compliance.Database.API.DiscoveredDeviceSNMPInfo p_X = ((GalveTix.Compliance.Database.API.DiscoveredDeviceSNMPInfo)(p_Object));
+            GalveTix.Compliance.Database.API.DiscoveredDeviceSNMPInfo snmpInfo = ((GalveTix.Compliance.Database.API.DiscoveredDeviceSNMPInfo)(p_Object));
             ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).Execute("DiscoveredDeviceSNMPInfoRemoveByDeviceID", new GalveTix.Database.DatabaseParameter[] {
-                        ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@DeviceID", p_X.DeviceID, global::System.Data.DbType.Int32, global::System.Data.ParameterDirection.Input)});
+                        ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@DeviceID", snmpInfo.DeviceID, global::System.Data.DbType.Int32, global::System.Data.ParameterDirection.Input)});
         }
         
         /// <summary>
@@ -746,10 +746,10 @@ namespace GalveTix.Compliance.Database.Impl
         protected override void ResyncObject(GalveTix.Compliance.Database.API.DiscoveredDeviceSNMPInfo p_Object)
         {
             // This cast repeats the parameter's declared type, so it always succeeds.
-            GalveTix.Compliance.Database.API.DiscoveredDeviceSNMPInfo p_X = p_Object;
+            GalveTix.Compliance.Database.API.DiscoveredDeviceSNMPInfo snmpInfo = ((GalveTix.Compliance.Database.API.DiscoveredDeviceSNMPInfo)(p_Object));
             // The row is read back with the same procedure that GetByDeviceID uses.
             GalveTix.Database.API.DatabaseObject results = ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).GetResult<GalveTix.Compliance.Database.API.DiscoveredDeviceSNMPInfo>(this, "DiscoveredDeviceSNMPInfoGetByDeviceID", new GalveTix.Database.DatabaseParameter[] {
-                        ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@DeviceID", p_X.DeviceID, global::System.Data.DbType.Int32, global::System.Data.ParameterDirection.Input)});
+                        ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@DeviceID", snmpInfo.DeviceID, global::System.Data.DbType.Int32, global::System.Data.ParameterDirection.Input)});
             if (results == null) return;
             // DeviceID is copied back as well, so after a resync the object carries the key
             // exactly as the database returned it.
