@@ -190,12 +190,12 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             // This combines the upgrade-source filter with the type and status exclusions. The
             // flag reflects whether any target survives all of them before the search text is
             // applied.
-            var hasAnyResultsCollectio = DatabaseLayer.Procedures.SoftwareLicenseInfoGetEligibleUpgradedTopLimitedBySearchStringExcludeTypesStatus(string.Empty, p_UpgradeFromLicenseID, p_ExcludedTypeList, p_ExcludedStatusList);
-            p_HasAnyResults = hasAnyResultsCollectio.Count > 0;
+            var hasAnyResultsCollection = DatabaseLayer.Procedures.SoftwareLicenseInfoGetEligibleUpgradedTopLimitedBySearchStringExcludeTypesStatus(string.Empty, p_UpgradeFromLicenseID, p_ExcludedTypeList, p_ExcludedStatusList);
+            p_HasAnyResults = hasAnyResultsCollection.Count > 0;
 
             // As in the other searches, the empty-search branch reuses the first query.
             return string.IsNullOrEmpty(p_SearchString)
-                ? hasAnyResultsCollectio
+                ? hasAnyResultsCollection
                 : DatabaseLayer.Procedures.SoftwareLicenseInfoGetEligibleUpgradedTopLimitedBySearchStringExcludeTypesStatus(p_SearchString, p_UpgradeFromLicenseID, p_ExcludedTypeList, p_ExcludedStatusList);
         }
 

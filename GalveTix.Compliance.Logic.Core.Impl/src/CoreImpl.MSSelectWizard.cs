@@ -66,17 +66,17 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 }
             }
 
-            SoftwareLicensePurchaseOrderDetailInfoCollection otherPoLinesLikeDake = null;
+            SoftwareLicensePurchaseOrderDetailInfoCollection otherPoLinesInDateRange = null;
 
             // The range query is skipped for an empty ID list and an empty collection is used, so
             // the loops below still run.
             if (licIDs.Count > 0)
             {
-                otherPoLinesLikeDake = this.SoftwareLicensePurchaseOrderDetailInfoGetAllByManySoftwareLicenseIDsByDateRange(licIDs.ToArray(), poDetailStart, p_EnrolmentEndDate);
+                otherPoLinesInDateRange = this.SoftwareLicensePurchaseOrderDetailInfoGetAllByManySoftwareLicenseIDsByDateRange(licIDs.ToArray(), poDetailStart, p_EnrolmentEndDate);
             }
             else
             {
-                otherPoLinesLikeDake = new SoftwareLicensePurchaseOrderDetailInfoCollection();
+                otherPoLinesInDateRange = new SoftwareLicensePurchaseOrderDetailInfoCollection();
             }
             foreach (SoftwareLicensePurchaseOrderDetailInfo poLine in candidatePoLines)
             {
@@ -85,7 +85,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 licCount[poLine.SoftwareLicenseID]++;
             }
 
-            foreach (SoftwareLicensePurchaseOrderDetailInfo poLine in otherPoLinesLikeDake)
+            foreach (SoftwareLicensePurchaseOrderDetailInfo poLine in otherPoLinesInDateRange)
             {
                 // This indexer assumes every returned line belongs to a licence in licIDs, which
                 // holds because the query is filtered by those IDs.
@@ -119,7 +119,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             wizardInitInfo.OtherPOLines = new SoftwareLicensePurchaseOrderDetailInfoCollection();
             // The "other" lines come from the same licences but are not already candidates. This
             // check keeps a PO line from showing up in both lists.
-            foreach (SoftwareLicensePurchaseOrderDetailInfo poLine in otherPoLinesLikeDake)
+            foreach (SoftwareLicensePurchaseOrderDetailInfo poLine in otherPoLinesInDateRange)
             {
                 if (!candidatePoIDs.ContainsKey(poLine.PurchaseOrderDetailID))
                 {

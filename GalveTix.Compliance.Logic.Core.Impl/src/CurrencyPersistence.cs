@@ -10,12 +10,12 @@ namespace GalveTix.Compliance.Logic.Core.Impl
     public class CurrencyPersistence
     {
         private IComplianceDatabaseLayer m_DatabaseLayer;
-        private IComplianceCore m_CoreImpt;
+        private IComplianceCore m_ComplianceCore;
 
-        public CurrencyPersistence(IComplianceDatabaseLayer p_DatabaseLayer, IComplianceCore p_CoreImpt)
+        public CurrencyPersistence(IComplianceDatabaseLayer p_DatabaseLayer, IComplianceCore p_ComplianceCore)
         {
             m_DatabaseLayer = p_DatabaseLayer;
-            m_CoreImpt = p_CoreImpt;
+            m_ComplianceCore = p_ComplianceCore;
         }
 
         private IComplianceDatabaseLayer DatabaseLayer
@@ -23,9 +23,9 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             get { return m_DatabaseLayer; }
         }
 
-        private IComplianceCore CoreImpt
+        private IComplianceCore ComplianceCore
         {
-            get { return m_CoreImpt; }
+            get { return m_ComplianceCore; }
         }
 
         public CurrencyRateInfoCollection CurrencyRateInfoGetAll()
@@ -49,8 +49,8 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 CurrencyCollection v_Currencies = DatabaseLayer.Currency.GetAll();
                 CurrencyRateCollection v_Rates = DatabaseLayer.CurrencyRate.GetAll();
                 CurrencyRateSnapshotCollection v_Snapshots = DatabaseLayer.CurrencyRateSnapshot.GetAll();
-                CurrentOperatorPreferences v_Preferences = CoreImpt.CurrentOperatorGetPreferences();
-                ComplianceSetting v_DefaultCurrencySetting = CoreImpt.ComplianceSettingGetForSettingID(CurrencyData.DefaultCurrencyComplianceSettingID);
+                CurrentOperatorPreferences v_Preferences = ComplianceCore.CurrentOperatorGetPreferences();
+                ComplianceSetting v_DefaultCurrencySetting = ComplianceCore.ComplianceSettingGetForSettingID(CurrencyData.DefaultCurrencyComplianceSettingID);
                 v_CurrencyData = new CurrencyData(v_Currencies, v_Rates, v_Snapshots, v_Preferences, v_DefaultCurrencySetting);
                 DatabaseLayer.CommitTransaction();
             }
@@ -238,10 +238,10 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 DatabaseLayer.CurrencyRateSnapshot.SaveAll(p_CurrencyData.SnapshotGetAllByState(DatabaseObject.ModifyStates.Unchanged));
 
                 // save operator preferences
-                CoreImpt.CurrentOperatorSavePreferences(p_CurrencyData.Preferences);
+                ComplianceCore.CurrentOperatorSavePreferences(p_CurrencyData.Preferences);
 
                 // save the default currency setting obj
-                CoreImpt.ComplianceSettingSave(p_CurrencyData.DefaultCurrencySetting);
+                ComplianceCore.ComplianceSettingSave(p_CurrencyData.DefaultCurrencySetting);
 
                 DatabaseLayer.CommitTransaction();
             }

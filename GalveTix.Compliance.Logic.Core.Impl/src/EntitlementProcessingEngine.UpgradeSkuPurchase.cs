@@ -150,18 +150,18 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 							lic => NumMatchingEntGroupTypes(lic, p_AutoPOD)
 						);
 					//then order the list by depth of entitlement group (enterprise group) (how deep in the tree is the match)
-					IQueryable<AutomationAvailableSoftwareLicense> depthicatedCandidates =
+					IQueryable<AutomationAvailableSoftwareLicense> candidatesByGroupDepth =
 						matchingGroups.ThenByDescending
 						(
 							lic => SumEnterpriseGroupDepths(lic, p_AutoPOD)
 						);
 					// Licences whose group IDs are not a prefix of any of the purchase's group IDs
 					// have already been dropped here.
-					List<AutomationAvailableSoftwareLicense> depthfulCandidates = depthicatedCandidates.ToList();
-					if (depthfulCandidates.Count > 0)
+					List<AutomationAvailableSoftwareLicense> rankedCandidates = candidatesByGroupDepth.ToList();
+					if (rankedCandidates.Count > 0)
 					{
-						retVal = depthfulCandidates.First();
-						p_OtherFromCandidates = depthfulCandidates.Count > 1;
+						retVal = rankedCandidates.First();
+						p_OtherFromCandidates = rankedCandidates.Count > 1;
 					}
 					else
 					{
