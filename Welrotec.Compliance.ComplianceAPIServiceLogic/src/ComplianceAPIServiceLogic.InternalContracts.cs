@@ -176,9 +176,9 @@ namespace Welrotec.Compliance.ComplianceAPILogic
 			DatabaseLayer.Procedures.SoftwareLicense_UpdateInheritProperties(new int[] { p_Adapter.ContractID });
 			// These two counters are filled by the call below through out, and their results are
 			// not used here.
-			int foo = 0;
-			int bar = 0;
-			CoreLogic.SoftwareLicenseUpgradeDowngrade_RunByContractID(p_Adapter.ContractID, out foo, out bar);
+			int newAutomaticEvents = 0;
+			int newManualEvents = 0;
+			CoreLogic.SoftwareLicenseUpgradeDowngrade_RunByContractID(p_Adapter.ContractID, out newAutomaticEvents, out newManualEvents);
 		}
 
 		/// <summary>

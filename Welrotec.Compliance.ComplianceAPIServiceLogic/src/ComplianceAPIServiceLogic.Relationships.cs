@@ -788,7 +788,7 @@ namespace Welrotec.Compliance.ComplianceAPILogic
         {
             SetHistoryContext(historyContext);
             int returnValue = 0;
-            LicenseAllocationCollection licenseAllocatioCollection = new LicenseAllocationCollection();
+            LicenseAllocationCollection licenseAllocationCollection = new LicenseAllocationCollection();
             // The delete runs in its own transaction. It reports 1 whether or not any row matched
             // the key fields; only an exception signals failure.
             DatabaseLayer.BeginTransaction();
@@ -796,7 +796,7 @@ namespace Welrotec.Compliance.ComplianceAPILogic
             {
                 // Null computer or user IDs are passed through as given, so which rows match
                 // depends on how the collection treats null keys.
-                licenseAllocatioCollection.DeleteByKeyFields(DatabaseLayer, licenseID, computerID, userID);
+                licenseAllocationCollection.DeleteByKeyFields(DatabaseLayer, licenseID, computerID, userID);
                 returnValue = 1;
                 DatabaseLayer.CommitTransaction();
             }
