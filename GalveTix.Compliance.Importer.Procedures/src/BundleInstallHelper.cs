@@ -90,7 +90,7 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
 		{
 			var result = new SoftwareTitleLicenseRecInfo();
 			var licenseData = DatabaseLayer.Procedures.SoftwareLicenseGetAllPossibleForInstallBundle(GroupAssignmentMode);
-			var pointsDictDict = new List<int>();
+			var pointsLicenseIDs = new List<int>();
 			// DO NOT USE OQL, the query above returns columns that are not in the object below!
 			try
 			{
@@ -111,7 +111,7 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
 						// Only points and Oracle licenses have points rules loaded below.
 						if (licenseInfo.IsOracleLicense || licenseInfo.IsPointsLicense)
 						{
-							pointsDictDict.Add(licenseInfo.SoftwareLicenseID);
+							pointsLicenseIDs.Add(licenseInfo.SoftwareLicenseID);
 						}
 
 						licenseID = licenseInfo.SoftwareLicenseID;
@@ -151,7 +151,7 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
 				result.LicenseGroupAssignments = DatabaseLayer.Procedures.SoftwareLicenseGetGroupAssignmentQuantitiesByManyLicenseIDs(result.LicenseIDs.ToArray());
 			}
 
-			foreach (var licenseID in pointsDictDict)
+			foreach (var licenseID in pointsLicenseIDs)
 			{
 				var rules = DatabaseLayer.Procedures.SoftwareLicensePointsRuleGetByLicenseIDOrdered(licenseID);
 				result.LicensePointsRules.Add(licenseID, rules);

@@ -105,16 +105,16 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix.ILMT
         /// <param name="validTo">The new expiry date.</param>
         private void UpdateDeviceExpiry(int computerResourceID, DateTime validTo)
         {
-            var demanStart = new ComputerDeletionEvent(computerResourceID, validTo);
+            var deletionEvent = new ComputerDeletionEvent(computerResourceID, validTo);
             // Deletions dated on or after the period end are never emitted. Any earlier queued
             // deletion for the same computer is dropped instead.
-            if (demanStart.ChangeDate < _end)
+            if (deletionEvent.ChangeDate < _end)
             {
-                _expiredDevices.Add(demanStart);
+                _expiredDevices.Add(deletionEvent);
             }
             else
             {
-                _expiredDevices.Remove(demanStart);
+                _expiredDevices.Remove(deletionEvent);
             }
         }
 
