@@ -76,9 +76,9 @@ public class WriterDirectory : ImporterDirectoryBase
     {
       Trace.VerboseNode.Write(Logic.Properties.Resources.TraceMsgCreatingWriterFromFile, ProcedureName, aFileName);
       WriterCollection nextSet;
-      using (TextReader tw = new StreamReader(aFileName))
+      using (TextReader reader = new StreamReader(aFileName))
       {
-        nextSet = (WriterCollection)serializer.Deserialize(tw);
+        nextSet = (WriterCollection)serializer.Deserialize(reader);
         // Set after deserialisation, when the collection is filled, so every writer receives it.
         nextSet.FileName = aFileName;
       }
@@ -104,9 +104,9 @@ public class WriterDirectory : ImporterDirectoryBase
     {
       bOK = true;
       // The config path is built with a backslash separator, so DirectoryPath must not end in one.
-      using (TextReader trmp = new StreamReader(DirectoryPath + @"\writer.config"))
+      using (TextReader reader = new StreamReader(DirectoryPath + @"\writer.config"))
       {
-        m_Configuration = (WriterConfig)configurationSerializer.Deserialize(trmp);
+        m_Configuration = (WriterConfig)configurationSerializer.Deserialize(reader);
       }
     }
 
