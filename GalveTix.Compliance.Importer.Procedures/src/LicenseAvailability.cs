@@ -1115,31 +1115,31 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
 
                 // On failure, the reason records the install's groups and the license scopes as
                 // comma lists; empty group ids appear as blanks.
-                string temp1 = string.Format("{0},{1},{2}", (LicenseAvailabilityParam.Installation.LocationID ?? ""), (LicenseAvailabilityParam.Installation.BusinessUnitID ?? ""), (LicenseAvailabilityParam.Installation.CostCenterID ?? ""));
+                string installGroups = string.Format("{0},{1},{2}", (LicenseAvailabilityParam.Installation.LocationID ?? ""), (LicenseAvailabilityParam.Installation.BusinessUnitID ?? ""), (LicenseAvailabilityParam.Installation.CostCenterID ?? ""));
 
                 List<string> scopeList = new List<string>();
                 for (int i = 0; i < LicenseAvailabilityParam.SoftwareLicenseScopes.Count; i++)
                 {
                     scopeList.Add(LicenseAvailabilityParam.SoftwareLicenseScopes[i]);
                 }
-                string temp2 = String.Join(",", scopeList);
+                string licenseScopes = String.Join(",", scopeList);
 
-                if (temp1.Length > 255)
+                if (installGroups.Length > 255)
                 {
-                    int cutIndex = temp1.LastIndexOf(',', 255);
-                    temp1 = temp1.Remove(cutIndex);
+                    int cutIndex = installGroups.LastIndexOf(',', 255);
+                    installGroups = installGroups.Remove(cutIndex);
                 }
-                if (temp2.Length > 255) {
-                    int cutIndex = temp2.LastIndexOf(',', 255);
-                    temp2 = temp2.Remove(cutIndex);
+                if (licenseScopes.Length > 255) {
+                    int cutIndex = licenseScopes.LastIndexOf(',', 255);
+                    licenseScopes = licenseScopes.Remove(cutIndex);
                 }
 
                 AddInstalledSoftwareLicenseAssignmentAttempt(
                     ReconcileInstalledSWLicenseAssignmentFailure.GroupConstraint,
                     null,
                     null,
-                    temp1,
-                    temp2
+                    installGroups,
+                    licenseScopes
                 );
 
                 return false;

@@ -1368,7 +1368,7 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix.Matchers
                     {
                         // "a, b,c" is indexed under "a", "b" and "c". An empty item such as ", a"
                         // adds an entry under the empty string.
-                        string[] values = value2.ToString().Split(',');
+                        string[] values = value2.Split(',');
                         for (int index = 0; index < values.Length; index++)
                         {
                             values[index] = values[index].Trim();
