@@ -319,10 +319,10 @@ namespace EvtaFen.ManagementConsole.Snapins.Devices.ViewModel
             // sorted, which requires the servers to be comparable.
             ArrayList servers = GetChildDistributionServers(Factories.GetNewDistribution().getDistributionHierarchy());
             // Requires at least one server; an empty list throws here.
-            DistributionServerSpecialized tmp2 = (DistributionServerSpecialized)servers[0];
+            DistributionServerSpecialized rootServer = (DistributionServerSpecialized)servers[0];
             servers.RemoveAt(0);
             servers.Sort();
-            servers.Insert(0, tmp2);
+            servers.Insert(0, rootServer);
 
             // The unspecified-server entry always comes first, ahead of the root.
             List<KeyValuePair<Guid, string>> sourceData = (new List<KeyValuePair<Guid, string>>() { new KeyValuePair<Guid, string>(ViewModelDistributionServer.UnspecifiedDistributionServerGuid, "Discovered by any distribution server") });
