@@ -89,28 +89,28 @@ namespace GalveTix.Discovery.Impl
 				new StreamWriter(GalveTix.Implementation.Configuring.ConfApi.Adminconf.ARptrLog.Value + p_LogFileName, false);
 
 			// set up the process to run the polmerge program
-			string ProcessParams = GalveTix.Implementation.Configuring.ConfApi.Adminconf.AETAPInstallDir.Value 
+			string polmergeFile = GalveTix.Implementation.Configuring.ConfApi.Adminconf.AETAPInstallDir.Value 
 				+ "Reporter" + Path.DirectorySeparatorChar
 				+ "polmerge.exe";
-			Process aseMergeProcess = new Process();
-			aseMergeProcess.StartInfo.FileName = ProcessParams;
-			aseMergeProcess.StartInfo.Arguments = "-niv";
-			aseMergeProcess.StartInfo.UseShellExecute = false;
-			aseMergeProcess.StartInfo.CreateNoWindow = true;
-			aseMergeProcess.StartInfo.RedirectStandardOutput = true;
+			Process polmergeProcess = new Process();
+			polmergeProcess.StartInfo.FileName = polmergeFile;
+			polmergeProcess.StartInfo.Arguments = "-niv";
+			polmergeProcess.StartInfo.UseShellExecute = false;
+			polmergeProcess.StartInfo.CreateNoWindow = true;
+			polmergeProcess.StartInfo.RedirectStandardOutput = true;
 
 			// start polmerge.exe and wait for it to finish
-			aseMergeProcess.Start();
+			polmergeProcess.Start();
 			// Output is read to the end before the wait. Waiting first could deadlock once the
 			// redirected output buffer fills.
-			logFile.Write(aseMergeProcess.StandardOutput.ReadToEnd());
+			logFile.Write(polmergeProcess.StandardOutput.ReadToEnd());
 
 			// clean up
 			logFile.Close();
-			aseMergeProcess.WaitForExit();
+			polmergeProcess.WaitForExit();
 
 			// return the exit code to the calling method
-			return aseMergeProcess.ExitCode;
+			return polmergeProcess.ExitCode;
 		}
 
 		/// <summary>
@@ -556,14 +556,14 @@ namespace GalveTix.Discovery.Impl
 			return AddDiscoveredBys(devices.Select(d => d.Device.DeviceID), ref mappidID, ref devicesDiscovered);
 		}
 
-		private int AddDiscoveredBys(IEnumerable<int> deviceIDs, ref ArrayList mappidID, ref NetworkDeviceDiscoveredByCollection devicesDiscovered)
+		private int AddDiscoveredBys(IEnumerable<int> deviceIDs, ref ArrayList discoveredByCounts, ref NetworkDeviceDiscoveredByCollection devicesDiscovered)
 		{
-			if (mappidID == null) mappidID = new ArrayList();
+			if (discoveredByCounts == null) discoveredByCounts = new ArrayList();
 			if (devicesDiscovered == null) devicesDiscovered = new NetworkDeviceDiscoveredByCollection();
 			foreach (int deviceID in deviceIDs)
 			{
 				NetworkDeviceDiscoveredByCollection discoveredBys = ((IDiscoveryTables)DatabaseLayer).NetworkDeviceDiscoveredBy.GetAllByDeviceID(deviceID);
-				mappidID.Add(discoveredBys.Count);
+				discoveredByCounts.Add(discoveredBys.Count);
 				foreach (NetworkDeviceDiscoveredBy discoveredBy in discoveredBys)
 					devicesDiscovered.Add(discoveredBy);
 			}
@@ -749,9 +749,7 @@ namespace GalveTix.Discovery.Impl
 			importingSites.AddRange(p_ImportingClashingSites);
 			importingSites.AddRange(p_ImportingNonClashingSites);
 
-			SiteCollection returnedSites = new SiteCollection();
-			returnedSites = dataSrc.MergeNetworkLocations(importingSites);
-			return returnedSites;
+			return dataSrc.MergeNetworkLocations(importingSites);
 		}
 		
 		/// <summary>
