@@ -186,14 +186,14 @@ namespace GalveTix.Discovery.Impl
 			// Device Role
 			newDevice.DeviceRole = device.DeviceRole;
 			// Map the device role
-			DeviceRoleMapper mapper2 = new DeviceRoleMapper();
+			DeviceRoleMapper roleMapper = new DeviceRoleMapper();
 			// The SNMP record is built a second time here only to feed the role mapper. The caller
 			// still has to build its own copy for storage.
-			mapper2.DoMapping(newDevice, ToNetworkDeviceSNMPInfo(device));
-			inferredMergeLogic = mapper2.MappedMergeLogic;
+			roleMapper.DoMapping(newDevice, ToNetworkDeviceSNMPInfo(device));
+			inferredMergeLogic = roleMapper.MappedMergeLogic;
             // A mapped role replaces the discovered role. Without a match, the role copied from
             // the device two lines up is kept.
-            newDevice.DeviceRole = mapper2.MappedDeviceRole != null ? mapper2.MappedDeviceRole.DeviceRoleID : newDevice.DeviceRole;
+            newDevice.DeviceRole = roleMapper.MappedDeviceRole != null ? roleMapper.MappedDeviceRole.DeviceRoleID : newDevice.DeviceRole;
 
 			// The SNMP sysName overrides the device name only when the merge logic is
 			// ConsiderSysNameFirst and sysName is not blank. This runs after the null flag was set

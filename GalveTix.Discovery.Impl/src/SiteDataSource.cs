@@ -165,7 +165,7 @@ namespace GalveTix.Discovery.Impl
 
             // Looked up once so devices without a valid IP can be paired with the site found under
             // an empty name.
-            Site site1 = allSites.Find("");
+            Site unassignedSite = allSites.Find("");
 
 			DeviceMapper deviceMapper = new DeviceMapper(allSites);
 			TracingHelper.traceLine("Mapping devices to sites");
@@ -184,7 +184,7 @@ namespace GalveTix.Discovery.Impl
 				{	
 					if (siteDN == string.Empty) // include devices with no ip address in unassigned site
 					{
-                        devicesInSite.Add(new NetworkDeviceInformation(nd, site1));
+                        devicesInSite.Add(new NetworkDeviceInformation(nd, unassignedSite));
                     } else {
 						TracingHelper.traceLine("device has invalid IP, it will be ignored");
 					}
