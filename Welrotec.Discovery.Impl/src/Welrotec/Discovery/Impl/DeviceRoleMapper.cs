@@ -22,7 +22,7 @@ namespace Welrotec.Discovery.Impl
 		static DeviceRoleMapper() 
 			{ 
 				m_DiscoveryLogicApi = new DiscoveryImpl();
-				initialiseRoleHasTables();
+				initialiseRoleHashTables();
 		}
 		
 		public DeviceRoleMapper(GalveTix.Compliance.Database.API.DiscoveredDevice nd, GalveTix.Compliance.Database.API.DiscoveredDeviceSNMPInfo DiscoveredDeviceSNMPInfo) 
@@ -37,7 +37,7 @@ namespace Welrotec.Discovery.Impl
 			get { return m_DestinationDeviceRoleID; }
 		}
 
-		private static void initialiseRoleHasTables() 
+		private static void initialiseRoleHashTables() 
 		{
 			// We don't expect the Device Roles and their OIDs tables to be updated, so
 			// these hashtables can be initialised in the constructor.

@@ -819,11 +819,8 @@ namespace Welrotec.Discovery.Impl
             allLocationsToBeMerged.AddRange(p_ImportingClashingSites);
             allLocationsToBeMerged.AddRange(p_ImportingNonClashingSites);
             // Return value will not have anything of substance in it but will make development easier
-            SiteModelCollection collectionToReturn = new SiteModelCollection();
             // Save all the network locations
-            collectionToReturn = ds.MergeNetworkLocations(allLocationsToBeMerged);
-
-            return collectionToReturn;
+            return ds.MergeNetworkLocations(allLocationsToBeMerged);
         }
 
         [WebMethod]
@@ -1244,12 +1241,12 @@ namespace Welrotec.Discovery.Impl
                                 //if any migregated services exist, we need to add them underneath the listener
                                 if (service.ChildServices != null && service.ChildServices.Count > 0)
                                 {
-                                    foreach( Service retroService in service.ChildServices)
+                                    foreach( Service childService in service.ChildServices)
                                     {
                                         // Only process the service if it's not discarded
-                                        if (!OracleService.ServiceShouldBeDiscarded(retroService.Name))
+                                        if (!OracleService.ServiceShouldBeDiscarded(childService.Name))
                                         {
-                                            KnownOracleService knownService = CreateKnownOracleServiceFromService(retroService, tempCounter, tempIdCounter);
+                                            KnownOracleService knownService = CreateKnownOracleServiceFromService(childService, tempCounter, tempIdCounter);
                                             oracleServices.Add(knownService);
                                         }
                                     }
