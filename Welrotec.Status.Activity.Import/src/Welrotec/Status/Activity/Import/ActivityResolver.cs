@@ -21,8 +21,8 @@ namespace Welrotec.Status.Activity.Import
                 XmlSerializer xs = new XmlSerializer(typeof(Activities));
                 // The empty handlers make unknown attributes and elements get skipped without any
                 // logging, so extra fields from newer reports still load.
-                xs.UnknownAttribute += new XmlAttributeEventHandler(xmlDiscovery_UnknownAttribute);
-                xs.UnknownElement += new XmlElementEventHandler(xmlDiscovery_UnknownElement);
+                xs.UnknownAttribute += new XmlAttributeEventHandler(IgnoreUnknownAttribute);
+                xs.UnknownElement += new XmlElementEventHandler(IgnoreUnknownElement);
                 activities = (Activities)xs.Deserialize(dataStream);
             }
             catch (Exception ex)
@@ -33,11 +33,11 @@ namespace Welrotec.Status.Activity.Import
             return activities;
         }
 
-        private static void xmlDiscovery_UnknownElement(object sender, XmlElementEventArgs e)
+        private static void IgnoreUnknownElement(object sender, XmlElementEventArgs e)
         {
         }
 
-        private static void xmlDiscovery_UnknownAttribute(object sender, XmlAttributeEventArgs e)
+        private static void IgnoreUnknownAttribute(object sender, XmlAttributeEventArgs e)
         {
         }
     }
