@@ -87,14 +87,14 @@ namespace GalveTix.Security.Cryptography
 
         private static string GetMachineGuid()
         {
-            RegistryKey publicKey;
+            RegistryKey cryptographyKey;
 
             // Open the cryptography key of the local machine registry
-            publicKey = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Cryptography");
+            cryptographyKey = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Cryptography");
 
             // Get the local machine GUID; if it is not visible, read it from the 64-bit registry view.
             string machineGuid;
-            object value = publicKey.GetValue("MachineGuid");
+            object value = cryptographyKey.GetValue("MachineGuid");
             if (value == null)
             {
                 machineGuid = GetRegistryValue("SOFTWARE\\Microsoft\\Cryptography", "MachineGuid",
@@ -106,7 +106,7 @@ namespace GalveTix.Security.Cryptography
             }
 
             // Close the key
-            publicKey.Close();
+            cryptographyKey.Close();
 
             return machineGuid;
         }
@@ -135,7 +135,7 @@ namespace GalveTix.Security.Cryptography
             try
             {
                 // Anyone can read these entries, regardless of privilege.
-                if (RegOpenKeyEx(new UIntPtr(HKEY_LOCAL_MACHINE), p_KeyName, 0, 0x20019 | (int)p_Options, out hkey) != ERROR_SUCCESS)
+                if (RegOpenKeyEx(new UIntPtr(HKEY_LOCAL_MACHINE), p_KeyName, 0, (int)RegistryRights.ReadKey | (int)p_Options, out hkey) != ERROR_SUCCESS)
                 {
                     throw new Exception(String.Format(GalveTix.Networking.WebService.Properties.Resources.WebProxyBase_CantFindRegistryEntry, "HKEY_LOCAL_MACHINE\\" + p_KeyName + "\\" + p_ValueName));
                 }
