@@ -415,7 +415,7 @@ namespace GalveTix.Discovery.Impl
 				if (p_IPAddress != string.Empty) device.IPAddress = p_IPAddress;
 				if (p_IPSubnetMask != string.Empty) device.IPSubnetMask = p_IPSubnetMask;
 				if (p_PhysicalAddress != string.Empty) device.PhysicalAddress = p_PhysicalAddress;
-				device.DeviceRole = 0;
+				device.DeviceRole = DeviceRole.Predefined.Computer;
 
 				// Add device to correct Computer
 				addevices.BindNewDeviceToComputer(device);
