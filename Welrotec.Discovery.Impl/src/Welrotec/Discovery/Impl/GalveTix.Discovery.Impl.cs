@@ -377,7 +377,7 @@ namespace Welrotec.Discovery.Impl
             if (p_IPAddress != string.Empty) device.IPAddress = p_IPAddress;
             if (p_IPSubnetMask != string.Empty) device.IPSubnetMask = p_IPSubnetMask;
             if (p_PhysicalAddress != string.Empty) device.PhysicalAddress = p_PhysicalAddress;
-            device.DeviceRole = 1; //private workstation
+            device.DeviceRole = DeviceRole.Predefined.Workstation; //private workstation
 
             // The device is freshly built from the default ID, so this keeps the default computer
             // ID unless the DiscoveredDevice constructor sets one.
