@@ -115,7 +115,7 @@ namespace Welrotec.Beacon.Status.Import
                     {
                         alertInfoCollection.Add(new AlertInfo()
                         {
-                            TargetTypeID = 23, //Beacon
+                            TargetTypeID = TargetType.Predefined.Beacon, //Beacon
                             TargetID = targetID,
                             AlertTypeID = 44,
                             FieldName = null
@@ -131,15 +131,15 @@ namespace Welrotec.Beacon.Status.Import
                     {
                         alertInfoCollection.Add(new AlertInfo()
                         {
-                            TargetTypeID = 23, //Beacon
+                            TargetTypeID = TargetType.Predefined.Beacon, //Beacon
                             TargetID = targetID,
-                            AlertTypeID = 45,
+                            AlertTypeID = AlertType.Predefined.BeaconParentNotResolved,
                             FieldName = null
                         });
                     }
                     else
                     {
-                        clearAlertTypes.Add(45);
+                        clearAlertTypes.Add(AlertType.Predefined.BeaconParentNotResolved);
                     }
 
                     // Issues whose type has no alert mapping still get their issue state saved;
@@ -153,7 +153,7 @@ namespace Welrotec.Beacon.Status.Import
                             {
                                 alertInfoCollection.Add(new AlertInfo()
                                 {
-                                    TargetTypeID = 23, //Beacon
+                                    TargetTypeID = TargetType.Predefined.Beacon, //Beacon
                                     TargetID = targetID,
                                     AlertTypeID = alertType,
                                     FieldName = null
@@ -194,7 +194,7 @@ namespace Welrotec.Beacon.Status.Import
                     if (clearAlertTypes.Count > 0)
                     {
                         //Clear resolved server issue alerts
-                        databaseLayer.Procedures.RemoveAlertsByAlertTypeAndTargetIDs(23, new[] {targetID}, clearAlertTypes.ToArray());
+                        databaseLayer.Procedures.RemoveAlertsByAlertTypeAndTargetIDs(TargetType.Predefined.Beacon, new[] {targetID}, clearAlertTypes.ToArray());
                     }
 
                     foreach (AlertInfo alertInfo in alertInfoCollection)
