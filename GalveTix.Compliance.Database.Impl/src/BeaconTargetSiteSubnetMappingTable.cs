@@ -160,7 +160,7 @@ namespace GalveTix.Compliance.Database.Impl
 			try
 			{
 				BeaconTargetSiteSubnetMappingCollection oldobjects = DatabaseLayer.BeaconTargetSiteSubnetMapping.GetAllByBeaconTargetID(p_BeaconTargetID);
-				// bug 49754 no need to do an extra selectall, replacesubset will work with objects_new and objects_old instead of p_objects
+				// no need to do an extra selectall, replacesubset will work with objects_new and objects_old instead of p_objects
 				ReplaceSubset(oldobjects, p_Objects);
 				DatabaseLayer.CommitTransaction();
 				if (!DatabaseLayer.IsTransaction)
@@ -180,7 +180,7 @@ namespace GalveTix.Compliance.Database.Impl
 			try
 			{
 				BeaconTargetSiteSubnetMappingCollection oldobjects = DatabaseLayer.BeaconTargetSiteSubnetMapping.GetAllByBeaconTargetID(p_BeaconTargetID);
-				// bug 49754 no need to do an extra selectall, replacesubset will work with objects_new and objects_old instead of p_objects
+				// no need to do an extra selectall, replacesubset will work with objects_new and objects_old instead of p_objects
 				ReplaceSubset(oldobjects, p_Objects);
 				
 				// BT 43477 OCE B18

@@ -78,7 +78,7 @@ namespace GalveTix.Compliance.Importer.Logic
         void ClearDatabaseLayerContext();
 
         /// <summary>
-        /// (VU#682396) CloseTargetQuietly is used to close the FNMP DB connection 
+        /// CloseTargetQuietly is used to close the FNMP DB connection 
         /// in cases when the task is about to fail and import is cancelled gracefully.
         /// </summary>
 		void CloseTargetQuietly();

@@ -270,7 +270,6 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
                 risla.LicenseAssignmentFailureReasonIDNullable = p_LicenseAssignmentFailureReasonID;
 
                 //These two scenarios are mutually exclusive, so if the New Failure is specified we must remove the Consumed Reason
-                //ref Defect 31205
                 if (p_LicenseAssignmentFailureReasonID.HasValue)
                 {
                     risla.LAConsReasonIDNullable = null;
@@ -291,7 +290,7 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
                 }
 
                 //These two scenarios are mutually exclusive, so if the New Consumption Reason is specified we must remove the Failure Reason
-                //restintentionally added at duplicate code (risla) ref Defect 31422  
+                //restintentionally added at duplicate code (risla)  
                 if (p_LicenseAssignmentConsumptionReasonID.HasValue)
                 {
                     risla.LicenseAssignmentFailureReasonIDNullable = null;
@@ -307,7 +306,6 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
                 risla.LicenseAssignmentFailureReasonIDNullable = p_LicenseAssignmentFailureReasonID;
 
                 //These two scenarios are mutually exclusive, so if the New Failure is specified we must remove the Consumed Reason
-                //ref Defect 31205
                 if (p_LicenseAssignmentFailureReasonID.HasValue)
                 {
                     risla.LAConsReasonIDNullable = null;
@@ -319,7 +317,7 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
                 risla.LAConsReasonIDNullable = p_LicenseAssignmentConsumptionReasonID;
 
                 //These two scenarios are mutually exclusive, so if the New Consumption Reason is specified we must remove the Failure Reason
-                //restintentionally added at duplicate code (risla) ref Defect 31422  
+                //restintentionally added at duplicate code (risla)  
                 if (p_LicenseAssignmentConsumptionReasonID.HasValue)
                 {
                     risla.LicenseAssignmentFailureReasonIDNullable = null;
@@ -334,7 +332,6 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
                 risla.LicenseAssignmentFailureReasonIDNullable = p_LicenseAssignmentFailureReasonID;
 
                 //These two scenarios are mutually exclusive, so if the New Failure is specified we must remove the Consumed Reason
-                //ref Defect 31205
                 if (p_LicenseAssignmentFailureReasonID.HasValue)
                 {
                     risla.LAConsReasonIDNullable = null;
@@ -346,7 +343,7 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
                 risla.LAConsReasonIDNullable = p_LicenseAssignmentConsumptionReasonID;
 
                 //These two scenarios are mutually exclusive, so if the New Consumption Reason is specified we must remove the Failure Reason
-                //restintentionally added at duplicate code (risla) ref Defect 31422  
+                //restintentionally added at duplicate code (risla)  
                 if (p_LicenseAssignmentConsumptionReasonID.HasValue)
                 {
                     risla.LicenseAssignmentFailureReasonIDNullable = null;

@@ -222,7 +222,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                         // different rate ID. The stored rate for that pair then stays as it is.
                         if (v_ModifiedOldRate != null && v_ModifiedOldRate.CurrencyRateID != v_Rate.CurrencyRateID)
                         {
-                            // remove this modified rate as it doesn't get saved properly, see bug 685
+                            // remove this modified rate as it doesn't get saved properly
                             p_CurrencyData.Rates.RemoveAt(i);
                         }
                     }

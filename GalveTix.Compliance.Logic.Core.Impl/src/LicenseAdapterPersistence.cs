@@ -521,7 +521,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             // the adapter holds. Multi-edit leaves it as sent.
             if (!p_PropertyAdapter.IsMultiEdit)
             {
-                // CR 9719 : Software Asset Management: Constrain the program to always install proper authorizations checkbox
+                // Software Asset Management: Constrain the program to always install proper authorizations checkbox
                 if (p_PropertyAdapter.License.LicenseTypeID == 27 ||
                     p_PropertyAdapter.License.LicenseTypeID == 28 ||
                     p_PropertyAdapter.License.LicenseTypeID == 29)
@@ -2122,7 +2122,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 int? p_SoftwareLicenseAllocationID = ((row[c_ColumnName_SoftwareLicenseAllocationID] != System.DBNull.Value) ? (int?)row[c_ColumnName_SoftwareLicenseAllocationID] : default(int?));
                 if (p_SoftwareLicenseAllocationID == null)
                 {
-                    //Bug 14473 - This happens if there is no row available in the database with the given allocation ID.
+                    //This happens if there is no row available in the database with the given allocation ID.
                     //This means that the machine was allocated and then deallocated prior to the GUI already being open.
                     //It is not a problem, just continue...
                     continue;

@@ -833,7 +833,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 					p_SoftwareLicenseDefinitionID.ToString()));
 			}
 			// The definition is stored encoded and is decoded into an XmlDocument here.
-			return XmlDefinitionHelper.CreateFromEncrypted(slTemplate.LicenseDefinition); // TFS 1415 - decode XML
+			return XmlDefinitionHelper.CreateFromEncrypted(slTemplate.LicenseDefinition); // decode XML
 		}
 
 		/// <summary>

@@ -185,7 +185,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
         /// <returns></returns>
         public TemplateApplicationDataSource TemplateApplicationGetAll(string p_SearchText, params int[] p_SoftwareTitleTypeIDs)
         {
-            //Bug 60821: Get all templates covered by currect ULA license
+            //Get all templates covered by currect ULA license
             SoftwareLicenseDefinitionCollection lDefinitions = GetAllLicDefinitionsCoveredByCurrentLicense(2);
 
             // Filter based on p_SoftwareTitleTypeIDs
