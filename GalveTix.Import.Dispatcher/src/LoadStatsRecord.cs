@@ -6,7 +6,7 @@ using System;
 
 namespace GalveTix.Import
 {
-    #region devops2023835
+    #region Load statistics
 
     class LoadStatsRecord : IMonitorable
     {

@@ -10,7 +10,7 @@ using GalveTix.Tracing;
 
 namespace GalveTix.Import
 {
-    #region devops2023835
+    #region Load statistics
 
     class LoadStatsTracker : IMonitoringStatsRecordsProvider
     {

@@ -36,7 +36,7 @@ namespace GalveTix.Inventory.Importer
 
         // SoftwareIDTag settings
         private const string c_SettingName_SoftwareIDTag_EnableSchemaValidation = "SoftwareIDTag_EnableSchemaValidation";
-        // #GD# 860782 M59: ISO tag signature check
+        // ISO tag signature check
         private const string c_SettingName_SoftwareIDTag_EnableSignatureValidation = "SoftwareIDTag_EnableSignatureValidation";
 
         /// <summary>
@@ -119,7 +119,7 @@ namespace GalveTix.Inventory.Importer
                         nsManager.AddNamespace(namespaceKeyReturned, namespaceValReturned);
                     }
 
-                    // #564459 - optional: support for Extended Attributes in iso tag 
+                    // Optional: support for Extended Attributes in iso tag 
                     string namespaceValueFS = InventoryImporterHelper.GetSettingValueOrDefault(c_SettingName_SoftwareIDTag_Namespace_FS, c_Default_SoftwareIDTag_Namespace_FS);
                     string namespaceValReturnedFS = null;
                     string namespaceKeyReturnedFS = null;
@@ -214,7 +214,7 @@ namespace GalveTix.Inventory.Importer
                             @"/{0}software_identification_tag/{0}extended_information/{1}adminstudio_app_catalog_package_id[1]", nspacePrefix, nspacePrefixFS);
                     }
 
-                    // #949414 license_linkage | activation_status | channel_type
+                    // license_linkage | activation_status | channel_type
                     softwareIsoTagInventory.ActivationStatusNullable = GetXpathValueSingle(xpathNavigatorInput, nsManager, 50,
                         @"/{0}software_identification_tag/{0}license_linkage/{0}activation_status[1]", nspacePrefix);
 
@@ -239,7 +239,7 @@ namespace GalveTix.Inventory.Importer
                         throw new SoftwareIsoTagInvalidSchemaException(isoTagSchemaErrorMessage);
                     }
 
-                    // #860782 M59: Verify the signature
+                    // Verify the signature
                     // - It is valid to lookup the entitlement only if we have a valid iso tag with a valid signature
                     // - Capture exception details in if validation fails, so that there is a record on the inventory file data for why entitlement lookup cannot be performed)
                     // - Schema validation success/failure determines where parsing must stop (vs. signature validation that is separate)
@@ -419,7 +419,7 @@ namespace GalveTix.Inventory.Importer
         }
 
         /// <summary>
-        /// 860782: Signature validation
+        /// Signature validation
         ///  - Throws no exception if settings or integrity of the file are faulty (test returns null), or if a fault is detected (error message generated)
         ///  - If a fault is detected, OriginalArpDisplayName should be added to a validation error on the inventory file data (overall svc rule that when no entitlement found errors are recorded).
         ///  - There must not also be an invalid schema: 
@@ -433,7 +433,7 @@ namespace GalveTix.Inventory.Importer
             p_InvalidMessage = null;
             bool? isValidSignature = null;
 
-            // #GD# 860782: skip signature validation if the feature is turned off
+            // Skip signature validation if the feature is turned off
             if (InventoryImporterHelper.GetSettingValueOrDefault(c_SettingName_SoftwareIDTag_EnableSignatureValidation, true))
             {
                 isValidSignature = XmlDigitalSignatureValidator.ValidateXmlSignature(p_IsoTagXml, out p_InvalidMessage);
