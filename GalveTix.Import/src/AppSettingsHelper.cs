@@ -42,17 +42,17 @@ namespace GalveTix.Import
                     }
                 }
             }                                        
-            string foo = ConfigurationSettings.AppSettings[settingName];
-            if (foo != null)
+            string configValue = ConfigurationSettings.AppSettings[settingName];
+            if (configValue != null)
             {
                 try
                 {
-                    specified = int.Parse(foo);
+                    specified = int.Parse(configValue);
                 }
                 catch (Exception ex)
                 {
                     TrcImportCommonTracing.ImportCommon.Trace(
-                        "AppSettingsHelper: Exception parsing '{0}' app setting string value of '{1}' : {2}", settingName, foo, FormattingHelper.formatForTracing(ex));
+                        "AppSettingsHelper: Exception parsing '{0}' app setting string value of '{1}' : {2}", settingName, configValue, FormattingHelper.formatForTracing(ex));
                 }
             }
             TrcImportCommonTracing.ImportCommon.Trace("AppSettingsHelper:  '{0}'={1}", settingName, specified);
@@ -88,11 +88,11 @@ namespace GalveTix.Import
                     specified = (s.ToLower() == "true");
                 }
             }
-            string foo = ConfigurationSettings.AppSettings[settingName];
-            if (foo != null)
+            string configValue = ConfigurationSettings.AppSettings[settingName];
+            if (configValue != null)
             {
                 // Conventional convention to accept "true", any other value is false.
-                specified = (foo.ToLower() == "true");
+                specified = (configValue.ToLower() == "true");
             }
             TrcImportCommonTracing.ImportCommon.Trace("AppSettingsHelper:  '{0}'={1}", settingName, specified);
             return specified;
@@ -113,10 +113,10 @@ namespace GalveTix.Import
                     specified = s_DefaultAppSettings[settingName] as string;
                 }
             }
-            string foo = ConfigurationSettings.AppSettings[settingName];
-            if (foo != null)
+            string configValue = ConfigurationSettings.AppSettings[settingName];
+            if (configValue != null)
             {
-                specified = foo;
+                specified = configValue;
             }
             TrcImportCommonTracing.ImportCommon.Trace("AppSettingsHelper:  '{0}'='{1}'", settingName, specified);
             return specified;
