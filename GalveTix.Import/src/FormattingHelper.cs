@@ -47,8 +47,7 @@ namespace GalveTix.Import
                     result.Append(formatOne(nestedEx)); 
                 }
             }
-            string resultStr = result.ToString();
-            return resultStr;
+            return result.ToString();
         }
 
         /// <summary>
