@@ -182,7 +182,7 @@ namespace GalveTix.Import
                 // Only the value returned to the client changes. The task keeps its real outcome
                 // for monitoring, and a committed item that failed import has already been saved
                 // locally by post-processing.
-                finalResult = 50; // synchronous success
+                finalResult = ImportOutcomeCodes.CONTENT_COMMITTED_OK_TO_SERVERSIDE; // synchronous success
             }
 
             TrcDispatcherTracing.Dispatcher.Trace("Dispatcher done synchronous processing of task (ContextId=[{0}])", processingTask.TaskId);
@@ -270,23 +270,23 @@ namespace GalveTix.Import
         {
             int mode = fenlerenAsyncResult.Task.ProcessingMode;
 
-            if ( mode == 0 ) // synchronous
+            if ( mode == AsyncModeCodes.CALL_SYNCHRONOUSLY ) // synchronous
             {
                 schedCallSynchronously( fenlerenAsyncResult );
             }
-            else if (mode == 1) // system thread pool
+            else if (mode == AsyncModeCodes.QUEUE_IN_SYSTEM_THREADPOOL) // system thread pool
             {
                 schedQueueInSystemThreadPool( fenlerenAsyncResult );
             }
-            else if (mode == 2) // async delegate
+            else if (mode == AsyncModeCodes.USE_ASYNC_DELEGATE_INVOKE) // async delegate
             {
                 schedUseAsyncDelegateInvoke( fenlerenAsyncResult );
             }
-            else if (mode == 3) // new thread
+            else if (mode == AsyncModeCodes.RUN_IN_NEWLY_CREATED_THREAD) // new thread
             {
                 schedRunInNewlyCreatedThread( fenlerenAsyncResult );
             }
-            else if (mode == 4) // custom thread pool
+            else if (mode == AsyncModeCodes.RUN_USING_CUSTOM_THREADPOOL) // custom thread pool
             {
                 schedRunUsingCustomThreadPool( fenlerenAsyncResult );
             }
@@ -318,7 +318,7 @@ namespace GalveTix.Import
 
             if (!ok)
             {
-                doSetOutcomeCodeAndMarkAsCompletedSynchronously(24, fenlerenAsyncResult); // serious exception
+                doSetOutcomeCodeAndMarkAsCompletedSynchronously(ImportOutcomeCodes.FRAMEWORK_REJECTED_BY_WORKLOAD_QUEUE, fenlerenAsyncResult); // serious exception
             }
 
             TrcDispatcherTracing.Scheduling.Trace("Done scheduling task (ContextId=[{0}]) by queueing in system thread pool", fenlerenAsyncResult.Task.TaskId);
@@ -355,7 +355,7 @@ namespace GalveTix.Import
                 TrcDispatcherTracing.Exceptions.Trace("FRAMEWORK EXCEPTION WHEN STARTING NEW THREAD: {0}", FormattingHelper.formatForTracing(e));
                 // Outcome 25 distinguishes a failed thread start from the queueing failure, which
                 // uses 24.
-                doSetOutcomeCodeAndMarkAsCompletedSynchronously(25, fenlerenAsyncResult); // serious exception
+                doSetOutcomeCodeAndMarkAsCompletedSynchronously(ImportOutcomeCodes.FRAMEWORK_EXCEPTION_STARTING_NEW_THREAD, fenlerenAsyncResult); // serious exception
             }
 
             TrcDispatcherTracing.Scheduling.Trace("Done scheduling task (ContextId=[{0}]) by creating a new thread", fenlerenAsyncResult.Task.TaskId);
@@ -382,7 +382,7 @@ namespace GalveTix.Import
 
             if (!ok)
             {
-                doSetOutcomeCodeAndMarkAsCompletedSynchronously(24, fenlerenAsyncResult); // serious exception
+                doSetOutcomeCodeAndMarkAsCompletedSynchronously(ImportOutcomeCodes.FRAMEWORK_REJECTED_BY_WORKLOAD_QUEUE, fenlerenAsyncResult); // serious exception
             }
 
             TrcDispatcherTracing.Scheduling.Trace("Done scheduling task (ContextId=[{0}]) by using a custom thread pool", fenlerenAsyncResult.Task.TaskId);
@@ -508,7 +508,7 @@ namespace GalveTix.Import
             catch (Exception exp)
             {
                 logger.Error(exp, "Failed to run task with impersonation. Context: {0}, result:{1}, user:{2}", fenlerenAsyncResult.Task.TaskId, ImportOutcomeCodes.getCodeDescription(fenlerenAsyncResult.Task.ProcessingOutcome), getCurrentUser());
-                importerResult = 92; // exception when switching identity
+                importerResult = ImportOutcomeCodes.IMPERSONATION_PROBLEM; // exception when switching identity
                 TrcDispatcherTracing.Exceptions.Trace("EXCEPTION when switching identity from user='{0}' to 'base' user='{1}'. (ContextId=[{2}]).  EXCEPTION: {3}",
                     getCurrentUser(), s_BaseIdentity.Name, processingTask.TaskId, FormattingHelper.formatForTracing(exp)); // serious exception information
                 LoggingHelper.NoticeError(exp);
@@ -584,13 +584,13 @@ namespace GalveTix.Import
                         }
                         else
                         {
-                            result = 41; // suspended until environment problem resolved
+                            result = ImportOutcomeCodes.FRAMEWORK_ENVIRONMENT_NOT_READY; // suspended until environment problem resolved
                         }
                     }
                     // too much of the kind
                     else
                     {
-                        result = 23; // suspended until system load decreases
+                        result = ImportOutcomeCodes.FRAMEWORK_REJECTED_BY_WORKLOAD_GOVERNOR; // suspended until system load decreases
                     }
                 }
                 else
@@ -639,7 +639,7 @@ namespace GalveTix.Import
                 }
                 else
                 {
-                    result = 51; // failed committing content to server side
+                    result = ImportOutcomeCodes.CONTENT_PROBLEM_COMMITTING; // failed committing content to server side
                 }
             }
             else if (s_ReceiveFullContentInAdvance) // and not s_CommitContentToServerSideWhenFullyReceived
@@ -656,7 +656,7 @@ namespace GalveTix.Import
                 }
                 else // failed
                 {
-                    result = 52; // failed receiving content
+                    result = ImportOutcomeCodes.CONTENT_PROBLEM_RECEIVING; // failed receiving content
                 }
             }
 
@@ -726,7 +726,7 @@ namespace GalveTix.Import
             }
             else // never got to start actual processing
             {
-                importerResult = 40; // time ran out while waiting for a processing slot
+                importerResult = ImportOutcomeCodes.FRAMEWORK_REJECTED_BY_CONCURRENCY_GOVERNOR; // time ran out while waiting for a processing slot
             }
 
             return importerResult;
@@ -822,7 +822,7 @@ namespace GalveTix.Import
             if (importerPlugin == null)
             {
                 TrcDispatcherTracing.Problems.Trace("FRAMEWORK_PROBLEM_GETTING_IMPORTER_INSTANCE");
-                result = 26; // error getting importer instance
+                result = ImportOutcomeCodes.FRAMEWORK_PROBLEM_GETTING_IMPORTER_INSTANCE; // error getting importer instance
             }
             else
             {
@@ -864,7 +864,7 @@ namespace GalveTix.Import
                             else
                             {
                                 doProceedWithInvocationOfPlugin = false;
-                                result = 53; // failed decompressing content
+                                result = ImportOutcomeCodes.CONTENT_PROBLEM_DECOMPRESSING; // failed decompressing content
                                 TrcDispatcherTracing.Details.Trace("CONTENT could not be DECOMPRESSED! Task (ContextId=[{0}] - '{1}' result=({2}): fileName='{3}' isGzipped={4} srcId='{5}'. User='{6}'.",
                                    taskId, importerPlugin.getImportType(), result, dataItem.FileName, dataItem.IsGzipped, dataItem.SrcId, getCurrentUser());
                             }
@@ -917,7 +917,7 @@ namespace GalveTix.Import
                             else if (!SetTenantUidResult)
                             {
                                 doProceedWithInvocationOfPlugin = false;
-                                result = 5; // cannot set tenant unique id
+                                result = ImportOutcomeCodes.INVALID_TENANT; // cannot set tenant unique id
                                 TrcDispatcherTracing.Details.Trace("The Tenant unique ID is not valid");
                             }
                         }
@@ -954,7 +954,7 @@ namespace GalveTix.Import
                     TrcDispatcherTracing.Exceptions.Trace("UNEXPECTED EXCEPTION OCCURED WHILE RUNNING IMPORTER: {0}", FormattingHelper.formatForTracing(exp)); // serious exception information
                     // 91 covers failures inside the plugin or the decompression and tenant steps,
                     // unlike 26, which covers failure to obtain the plugin.
-                    result = 91; // unexpected exception while running importer
+                    result = ImportOutcomeCodes.UNEXPECTED_EXCEPTION_RUNNING_IMPORTER; // unexpected exception while running importer
                     LoggingHelper.NoticeError(exp);
                 }
                 finally
@@ -1041,12 +1041,12 @@ namespace GalveTix.Import
 
             // These outcomes point at the item itself rather than the environment, so they do not
             // suspend processing. Any other non-zero outcome, including 1, does.
-            bool isOneOfExcludedOutcomes =    (result == 53)
-                                           || (result == 3)
-                                           || (result == 80)
-                                           || (result == 81);
+            bool isOneOfExcludedOutcomes =    (result == ImportOutcomeCodes.CONTENT_PROBLEM_DECOMPRESSING)
+                                           || (result == ImportOutcomeCodes.INVALID_FORMAT)
+                                           || (result == ImportOutcomeCodes.CONCURRENCY_LOCKING_TIMEOUT)
+                                           || (result == ImportOutcomeCodes.CONCURRENCY_CONFLICT);
 
-            if ((result == 1) || (!isOneOfExcludedOutcomes))
+            if ((result == ImportOutcomeCodes.ENVIRONMENTAL_PROBLEM) || (!isOneOfExcludedOutcomes))
             {
                 EnvironmentGoverning.informAboutEnvironmentProblem();
             }
@@ -1072,11 +1072,11 @@ namespace GalveTix.Import
             string fileName = dataItem.FileName;
             string decompressedFileName = Path.GetFileName(fileName);
 
-            bool doBeLessRestrictiveAboutCreatingSecurityStateLogFile;
+            bool willBeRetried;
             // The subdirectory and the retry flag both depend on the outcome and on
             // s_AutoRetryCommittedItems.
-            string subdirWhereToSaveLocallyForFurtherProcessing = ImportOutcomeCodes.determineSubdirWhereToSaveFileLocallyDependingOnOutcome(result, s_AutoRetryCommittedItems, out doBeLessRestrictiveAboutCreatingSecurityStateLogFile);
-            if( doBeLessRestrictiveAboutCreatingSecurityStateLogFile )
+            string subdirWhereToSaveLocallyForFurtherProcessing = ImportOutcomeCodes.determineSubdirWhereToSaveFileLocallyDependingOnOutcome(result, s_AutoRetryCommittedItems, out willBeRetried);
+            if( willBeRetried )
             {
                 srcIdToSave = "TO-RETRY:" + dataItem.SrcId;
             }

@@ -72,7 +72,7 @@ namespace GalveTix.Import
         public void doComplete()
         {
             if (Task.IsCommitedToServerSide)
-                Task.setProcessingOutcome(50);
+                Task.setProcessingOutcome(ImportOutcomeCodes.CONTENT_COMMITTED_OK_TO_SERVERSIDE);
             m_complete = true;
 
             if (m_cb != null)

@@ -201,7 +201,7 @@ namespace GalveTix.Import
             if (result)
             {
                 m_commited_to_serverside = true;
-                setProcessingOutcome(50);
+                setProcessingOutcome(ImportOutcomeCodes.CONTENT_COMMITTED_OK_TO_SERVERSIDE);
             }
 
             return result;
