@@ -319,13 +319,13 @@ namespace GalveTix.InventorySettingsHandler
 		private void ReadInventoryFile(string keyPath)
 		{
 			element =
-			from nm in xElement.Elements("RecognitionRules").Elements("RecognitionRule")
-			where (string)nm.Attribute("Clasification") == SERVER &&
-				  (int)nm.Attribute("Enabled") == 1 &&
-				  (string)nm.Attribute(PLATFORM) == WINDOWS &&
-				  (string)nm.Element("RuleSet").Attribute("Source") == OBJECT &&
-				  nm.Element("RuleSet").Elements("Rule").Attributes("Key").Any(key => key.Value.Equals(keyPath, StringComparison.OrdinalIgnoreCase))
-			select nm;
+			from recognitionRule in xElement.Elements("RecognitionRules").Elements("RecognitionRule")
+			where (string)recognitionRule.Attribute("Clasification") == SERVER &&
+				  (int)recognitionRule.Attribute("Enabled") == 1 &&
+				  (string)recognitionRule.Attribute(PLATFORM) == WINDOWS &&
+				  (string)recognitionRule.Element("RuleSet").Attribute("Source") == OBJECT &&
+				  recognitionRule.Element("RuleSet").Elements("Rule").Attributes("Key").Any(key => key.Value.Equals(keyPath, StringComparison.OrdinalIgnoreCase))
+			select recognitionRule;
 
 
 		}

@@ -45,7 +45,7 @@ namespace GalveTix.InventorySettingsHandler.Helper
 		/// Resolves "Prop" to a property value, or "Prop.key" to an entry in a Hashtable property.
 		/// More than one dot is treated as a plain property name and is usually not found.
 		/// </summary>
-		public static object GetPropertyValue(object propInfor, string property)
+		public static object GetPropertyValue(object packageObject, string property)
 		{
 			if (!string.IsNullOrEmpty(property))
 			{
@@ -57,7 +57,7 @@ namespace GalveTix.InventorySettingsHandler.Helper
 				// string.
 				if (packageProperties.Length == 2)
 				{
-					PropertyInfo pi = propInfor.GetType().GetProperty(packageProperties[0]);
+					PropertyInfo pi = packageObject.GetType().GetProperty(packageProperties[0]);
 					if (pi != null)
 					{
 						PropertyTypeFactory propertyTypeFactory = new PropertyTypeFactory(pi.PropertyType.Name);
@@ -66,14 +66,14 @@ namespace GalveTix.InventorySettingsHandler.Helper
 						{
 							return null;
 						}
-						return pType.GetPropertyValue(propInfor, pi, packageProperties[1]);
+						return pType.GetPropertyValue(packageObject, pi, packageProperties[1]);
 					}
 				}
 				else
 				{
-					if (propInfor.GetType().GetProperty(property) != null)
+					if (packageObject.GetType().GetProperty(property) != null)
 					{
-						return propInfor.GetType().GetProperty(property).GetValue(propInfor, null);
+						return packageObject.GetType().GetProperty(property).GetValue(packageObject, null);
 					}
 					else
 					{
