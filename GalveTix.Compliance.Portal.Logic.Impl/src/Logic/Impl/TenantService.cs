@@ -93,8 +93,8 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 					tenant.UpdatedUser = PropertyAdapterHelper.CurrentDomainUser;
 
 					// tell them who created it.
-					Tenant credstenant = session.GetObjectByKey<Tenant>(tenant.TenantID);
-					tenant.CreationUser = PropertyAdapterHelper.GetCreationUser(credstenant.CreationUser);
+					Tenant storedTenant = session.GetObjectByKey<Tenant>(tenant.TenantID);
+					tenant.CreationUser = PropertyAdapterHelper.GetCreationUser(storedTenant.CreationUser);
 				}
 				else if (tenant == null)
 				{
@@ -128,14 +128,14 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 					tenant.TenantUID = (string) session.ExecuteScalar("SELECT dbo.GenerateTenantUID()");
 				}
 
-				Tenant tenantCredsT = session.GetObjectByKey<Tenant>(tenant.TenantID) ?? new Tenant();
-				XpoSharedService.Instance.XpoTransferProperties(tenant, tenantCredsT);
-				session.Save(tenantCredsT);
+				Tenant persistentTenant = session.GetObjectByKey<Tenant>(tenant.TenantID) ?? new Tenant();
+				XpoSharedService.Instance.XpoTransferProperties(tenant, persistentTenant);
+				session.Save(persistentTenant);
 
-				session.ExecuteSproc("PopulateInitialData_MT", new OperandValue(tenantCredsT.TenantID));
+				session.ExecuteSproc("PopulateInitialData_MT", new OperandValue(persistentTenant.TenantID));
 				session.ExplicitCommitTransaction();
 
-				return tenantCredsT.TenantID;
+				return persistentTenant.TenantID;
 			}
 			catch
 			{
