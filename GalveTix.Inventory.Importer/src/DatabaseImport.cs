@@ -1992,11 +1992,11 @@ namespace GalveTix.Inventory.Importer
                             if (user is ServiceUserOracle)
                             {
                                 GalveTix.Database.API.ServiceUser usr2 = userList.Lookup(sp.ServiceProviderID, user.Name);
-                                GalveTix.Database.API.ServiceUserOracle opcuo = new GalveTix.Database.API.ServiceUserOracle();
-                                opcuo.ServiceUserID = usr2.ServiceUserID;
-                                opcuo.DefaultTablespace = ((ServiceUserOracle)user).DefaultTablespace;
-                                opcuo.TempTablespace = ((ServiceUserOracle)user).TempTablespace;
-                                oracleUsers.Add(opcuo);
+                                GalveTix.Database.API.ServiceUserOracle oracleUser = new GalveTix.Database.API.ServiceUserOracle();
+                                oracleUser.ServiceUserID = usr2.ServiceUserID;
+                                oracleUser.DefaultTablespace = ((ServiceUserOracle)user).DefaultTablespace;
+                                oracleUser.TempTablespace = ((ServiceUserOracle)user).TempTablespace;
+                                oracleUsers.Add(oracleUser);
                             }
                         }
                         TrcInventoryImporter.InventoryImportDatabase.Trace("Database ServiceUserOracle.ApplyAll {0}; {1} records", sp.ServiceProviderID, oracleUsers.Count);
