@@ -31,7 +31,7 @@ namespace SAPReader
 
                     // This must run before any option path is used, so relative paths resolve
                     // against the executable's folder and not the current directory.
-                    EnsurePathsAreObsolute(options);                    
+                    EnsurePathsAreAbsolute(options);                    
                     
                     using (SAPReader app = new SAPReader())
                     {
@@ -124,7 +124,7 @@ namespace SAPReader
         /// <summary>
         /// Only non-blank relative paths are rewritten; rooted and blank values stay as given.
         /// </summary>
-        private static void EnsurePathsAreObsolute(ProgramOptions options)
+        private static void EnsurePathsAreAbsolute(ProgramOptions options)
         {
             string executabledirectory = Path.GetDirectoryName(Application.ExecutablePath);
             if (!string.IsNullOrWhiteSpace(options.SAPRFCFile) && !Path.IsPathRooted(options.SAPRFCFile))

@@ -310,8 +310,8 @@ namespace SAPReader
                     IConnectorService service = ConnectorServiceFactory.Create();
 
                     Console.WriteLine(Properties.Resources.UploadingSAPInventory, Path.GetFileName(file));
-                    int uploadedSystemID = service.ImportSapConsumptionData(sapInventory, tenantUID);
-                    m_UploadedSAPSystemLandscapeIDs.Add(uploadedSystemID);
+                    int uploadedLandscapeID = service.ImportSapConsumptionData(sapInventory, tenantUID);
+                    m_UploadedSAPSystemLandscapeIDs.Add(uploadedLandscapeID);
                     Console.WriteLine(Properties.Resources.SAPInventoryUploadSucceeded);
                 }
                 catch (System.IO.IOException ex)
