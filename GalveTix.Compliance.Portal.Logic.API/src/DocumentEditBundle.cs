@@ -23,7 +23,7 @@ namespace GalveTix.Compliance.Portal.Logic.API
                 {
                     m_DocumentInfo = new DocumentInfo();
 
-                    m_DocumentInfo.DocumentTypeID = 3; // database only, default to weblink for now
+                    m_DocumentInfo.DocumentTypeID = DocumentType.Predefined.DocumentTypeReference; // database only, default to weblink for now
                 }
 
                 return m_DocumentInfo;
@@ -71,7 +71,7 @@ namespace GalveTix.Compliance.Portal.Logic.API
 
                 l_DocumentReference.DocumentID = DocumentInfo.DocumentID;
                 l_DocumentReference.DocumentTypeID = DocumentInfo.DocumentTypeID;
-                l_DocumentReference.DocumentName = (l_DocumentReference.DocumentTypeID == 3)
+                l_DocumentReference.DocumentName = (l_DocumentReference.DocumentTypeID == DocumentType.Predefined.DocumentTypeReference)
                                                         ? null
                                                         : DocumentInfo.DocumentName;
                 l_DocumentReference.FileAttachment = FileAttachmentInfo;
@@ -94,7 +94,7 @@ namespace GalveTix.Compliance.Portal.Logic.API
 
                 // Built only for type 1 documents, from the stored name, content type and size.
                 // Other types get null unless an attachment was set.
-                if (m_FileAttachment == null && (DocumentInfo.DocumentTypeID == 1))
+                if (m_FileAttachment == null && (DocumentInfo.DocumentTypeID == DocumentType.Predefined.DocumentTypeDocument))
                 {
                     m_FileAttachment = new FileAttachmentInfo();
 
@@ -139,7 +139,7 @@ namespace GalveTix.Compliance.Portal.Logic.API
             // The type is set first because the name depends on it: type 3 takes PhysicalLocation,
             // other types take the reference's name.
             DocumentInfo.DocumentTypeID = p_DocReference.DocumentTypeID;
-            DocumentInfo.DocumentName = (DocumentInfo.DocumentTypeID == 3)
+            DocumentInfo.DocumentName = (DocumentInfo.DocumentTypeID == DocumentType.Predefined.DocumentTypeReference)
                                             ? (DocumentInfo.PhysicalLocation ?? string.Empty)
                                             : p_DocReference.DocumentName ?? string.Empty;
             // Goes through the setter, so a null attachment also clears content type and size.

@@ -27,7 +27,7 @@ namespace GalveTix.Compliance.Portal.Logic.API
         {
             // New landscapes start with status ID 1; the status list loaded below has to contain
             // that ID.
-            SAPSystemLandscapeStatusID = 1;
+            SAPSystemLandscapeStatusID = SAPSystemLandscapeStatus.Predefined.SapsystemLandscapeStatusInactive;
 
             SAPSystemLandscapeID = null;
         }

@@ -65,11 +65,11 @@ namespace GalveTix.Compliance.Portal.Logic.API
             string obligationType = string.Empty;
 
             // Type 1 is expiry and type 2 is renewal; any other id gives empty text.
-            if (NotificationTypeID == 1)
+            if (NotificationTypeID == NotificationType.Predefined.NotificationTypeContractExpiry)
             {
                 obligationType = Portal.Logic.API.Properties.LogicResource.Notification_TypeExpiry;
             }
-            else if (NotificationTypeID == 2)
+            else if (NotificationTypeID == NotificationType.Predefined.NotificationTypeContractRenewal)
             {
                 obligationType = Portal.Logic.API.Properties.LogicResource.Notification_TypeRenewal;
             }

@@ -1,4 +1,5 @@
 using System;
+using GalveTix.Compliance.Database.API;
 using GalveTix.Compliance.Portal.Logic.API.Properties;
 
 
@@ -94,42 +95,42 @@ namespace GalveTix.Compliance.Portal.Logic.API
                 {
                     // Repeat interval equal to one day or one week or one month, and EndDate exists.
                     // Will apply for repeating specific values like Every 1 day, Every 1 week, Every 1 month
-                    if (RepeatIntervalTypeID == 1)
+                    if (RepeatIntervalTypeID == IntervalType.Predefined.IntervalTypeDay)
                         text = String.Format(LogicResource.RecurringDate_RepeatDayTo, startDate, endDate);
-                    else if (RepeatIntervalTypeID == 2)
+                    else if (RepeatIntervalTypeID == IntervalType.Predefined.IntervalTypeWeek)
                         text = String.Format(LogicResource.RecurringDate_RepeatWeekTo, dayOfWeek, startDate, endDate);
-                    else if (RepeatIntervalTypeID == 3)
+                    else if (RepeatIntervalTypeID == IntervalType.Predefined.IntervalTypeMonth)
                         text = String.Format(LogicResource.RecurringDate_RepeatMonthTo, startDate, endDate);
                 }
                 else if (EndDate.HasValue == false && RepeatInterval == 1)
                 {
                     // Repeat interval equal to one day or one week or one month, and EndDate is empty.
                     // Will apply for repeating specific values like Every 1 day, Every 1 week, Every 1 month
-                    if (RepeatIntervalTypeID == 1)
+                    if (RepeatIntervalTypeID == IntervalType.Predefined.IntervalTypeDay)
                         text = String.Format(LogicResource.RecurringDate_RepeatDay, startDate);
-                    else if (RepeatIntervalTypeID == 2)
+                    else if (RepeatIntervalTypeID == IntervalType.Predefined.IntervalTypeWeek)
                         text = String.Format(LogicResource.RecurringDate_RepeatWeek, dayOfWeek, startDate);
-                    else if (RepeatIntervalTypeID == 3)
+                    else if (RepeatIntervalTypeID == IntervalType.Predefined.IntervalTypeMonth)
                         text = String.Format(LogicResource.RecurringDate_RepeatMonth, startDate);
                 }
                 else if (EndDate.HasValue)
                 {
                     // Repeat interval equal to any day or any week or any month with different and EndDate has insert value
-                    if (RepeatIntervalTypeID == 1)
+                    if (RepeatIntervalTypeID == IntervalType.Predefined.IntervalTypeDay)
                         text = String.Format(LogicResource.RecurringDate_RepeatDaysTo, repeatInterval, startDate, endDate);
-                    else if (RepeatIntervalTypeID == 2)
+                    else if (RepeatIntervalTypeID == IntervalType.Predefined.IntervalTypeWeek)
                         text = String.Format(LogicResource.RecurringDate_RepeatWeeksTo, repeatInterval, startDate, endDate);
-                    else if (RepeatIntervalTypeID == 3)
+                    else if (RepeatIntervalTypeID == IntervalType.Predefined.IntervalTypeMonth)
                         text = String.Format(LogicResource.RecurringDate_RepeatMonthsTo, repeatInterval, startDate, endDate);
                 }
                 else
                 {
                     // Repeat interval equal to any day or any week or any month with different and EndDate is empty.
-                    if (RepeatIntervalTypeID == 1)
+                    if (RepeatIntervalTypeID == IntervalType.Predefined.IntervalTypeDay)
                         text = String.Format(LogicResource.RecurringDate_RepeatDays, repeatInterval, startDate);
-                    else if (RepeatIntervalTypeID == 2)
+                    else if (RepeatIntervalTypeID == IntervalType.Predefined.IntervalTypeWeek)
                         text = String.Format(LogicResource.RecurringDate_RepeatWeeks, repeatInterval, startDate);
-                    else if (RepeatIntervalTypeID == 3)
+                    else if (RepeatIntervalTypeID == IntervalType.Predefined.IntervalTypeMonth)
                         text = String.Format(LogicResource.RecurringDate_RepeatMonths, repeatInterval, startDate);
                 }
             }

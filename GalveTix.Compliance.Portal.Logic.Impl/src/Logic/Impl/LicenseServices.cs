@@ -172,8 +172,8 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 
     public void LicenseSimulationDeleteRows(IEnumerable<LicenseSimulationDisplayInfo> p_DeletedRows)
     {
-      var deletedHWRows = p_DeletedRows.Where(row => row.LicenseSimulationChangeTypeID != 2);
-      var revertRows = p_DeletedRows.Where(row => row.LicenseSimulationChangeTypeID == 2);
+      var deletedHWRows = p_DeletedRows.Where(row => row.LicenseSimulationChangeTypeID != LicenseSimulationChangeType.Predefined.LicenseSimulationChangeTypeAdded);
+      var revertRows = p_DeletedRows.Where(row => row.LicenseSimulationChangeTypeID == LicenseSimulationChangeType.Predefined.LicenseSimulationChangeTypeAdded);
 
       var deletedHWIDs = deletedHWRows.Where(row => !row.IsLicenseSimulationHWDetailsIDNull)
         .Select(row => row.LicenseSimulationHWDetailsID);
@@ -190,7 +190,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
       LicenseSimulationHWDetails row = new LicenseSimulationHWDetails();
       row.LicenseSimulationRowTypeID = p_RowTypeID;
       row.LicenseSimulationScenarioID = p_LicenseSimulationScenarioID;
-      row.LicenseSimulationChangeTypeID = 2;
+      row.LicenseSimulationChangeTypeID = LicenseSimulationChangeType.Predefined.LicenseSimulationChangeTypeAdded;
       bool topLevelItem = false;
       if (p_InitiatingHWDetailsID == null)
       {
@@ -219,7 +219,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
       row.LicenseSimulationScenarioID = p_LicenseSimulationScenarioID;
       row.SoftwareTitleID = p_NewSoftwareTitleID;
       row.SoftwareLicenseID = p_NewSoftwareLicenseID;
-      row.LicenseSimulationChangeTypeID = 2;
+      row.LicenseSimulationChangeTypeID = LicenseSimulationChangeType.Predefined.LicenseSimulationChangeTypeAdded;
       var title = DatabaseLayer.SoftwareTitle.GetByID(p_NewSoftwareTitleID);
       row.Name = title.FullName;
       DatabaseLayer.LicenseSimulationSWDetails.Save(row);
@@ -285,7 +285,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
       LicenseSimulationLicenseDetails liscDetails = DatabaseLayer.LicenseSimulationLicenseDetails.GetByID(p_LicenseSimulationLicenseDetailsID);
       liscDetails.UnitPrice = p_UnitPrice;
       liscDetails.UnitPriceRateID = p_UnitPriceRateID;
-      liscDetails.LicenseSimulationChangeTypeID = 4;
+      liscDetails.LicenseSimulationChangeTypeID = LicenseSimulationChangeType.Predefined.LicenseSimulationChangeTypeModified;
       DatabaseLayer.LicenseSimulationLicenseDetails.Save(liscDetails);
     }
 
@@ -331,9 +331,9 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 
     protected int GetChangeTypeIDAfterChangeEvent(int p_OriginalChangeTypeID, int p_CurrentChangeID)
     {
-      if (p_OriginalChangeTypeID == 2)
+      if (p_OriginalChangeTypeID == LicenseSimulationChangeType.Predefined.LicenseSimulationChangeTypeAdded)
       {
-        return 2;
+        return LicenseSimulationChangeType.Predefined.LicenseSimulationChangeTypeAdded;
       }
       return p_CurrentChangeID;
     }

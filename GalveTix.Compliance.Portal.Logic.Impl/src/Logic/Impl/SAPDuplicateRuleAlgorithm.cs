@@ -49,7 +49,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl {
       // Builds one algorithm for each row in rule category 3, keyed by AlgorithmName. A duplicate
       // name makes Dictionary.Add throw.
       var t_Algorithms = new Dictionary<string, ISAPDuplicateRuleAlgorithm>();
-      foreach (var t_RuleAlgorithm in p_Session.GetAllObjects<SAPRuleAlgorithm>().Where(alg => alg.SAPRuleCategoryID == 3)) {
+      foreach (var t_RuleAlgorithm in p_Session.GetAllObjects<SAPRuleAlgorithm>().Where(alg => alg.SAPRuleCategoryID == SAPRuleCategory.Predefined.DuplicateUser)) {
         ISAPDuplicateRuleAlgorithm t_Algorithm = null;
         var t_Types = typeof(SAPDuplicateRuleAlgorithm).GetNestedTypes();
         // A nested type's short name is tried first, then a full type name. Either way the type

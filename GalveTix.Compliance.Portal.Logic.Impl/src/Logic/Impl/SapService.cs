@@ -253,7 +253,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 			l_NewSAPRuleSet.IsActive = true;
 			l_NewSAPRuleSet.NumberOfConsumptionMonth = 3;
 			l_NewSAPRuleSet.ConsumptionMonthEndDate = DateTime.MinValue;
-			l_NewSAPRuleSet.SecurityTypeID = 3;
+			l_NewSAPRuleSet.SecurityTypeID = SecurityType.Predefined.SecurityTypeInherit;
 			l_NewSAPRuleSet.CanModify = true;
 			return l_NewSAPRuleSet;
 		}
@@ -796,7 +796,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 			XpoSession xpoSession = Logic.Xpo.CreateSession<Edit_SAPSystemLandscape>();
 			Edit_SAPSystemLandscape l_NewSAPSystemLandscape = new Edit_SAPSystemLandscape(xpoSession);
 			l_NewSAPSystemLandscape.SAPSystemLandscapeStatusID = SAPSystemLandscapeStatusExType.Enabled;
-			l_NewSAPSystemLandscape.SecurityTypeID = 1;
+			l_NewSAPSystemLandscape.SecurityTypeID = SecurityType.Predefined.SecurityTypePublic;
 			l_NewSAPSystemLandscape.CanModify = true;
 
 			GroupExCollection l_Result = DatabaseLayer.Procedures.GetDefaultEnterpriseGroupsForSecurityRights(SecuredResource.CMContracts, SecuredActionClass.Modify, null);
@@ -1606,7 +1606,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 			l_NewSAPSystem.SAPSystemLandscapeID = p_SAPSystemLandscapeID;
 			l_NewSAPSystem.LandscapeName = xpoSession.EnsureObjectByKey<SAPSystemLandscape>(p_SAPSystemLandscapeID).LandscapeName;
 			l_NewSAPSystem.SAPSystemGroupID = p_SAPSystemGroupID;
-			l_NewSAPSystem.SecurityTypeID = 3;
+			l_NewSAPSystem.SecurityTypeID = SecurityType.Predefined.SecurityTypeInherit;
 			l_NewSAPSystem.CanModify = true;
 			if (p_SAPSystemGroupID.HasValue)
 			{
@@ -1948,7 +1948,7 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 		public int LoadSAPObjectSecurityType(int p_TargetTypeID, int p_ObjectID)
 		{
 			XpoSession l_XpoSession = Logic.Xpo.CreateSession();
-			int l_SecurityType = 1;
+			int l_SecurityType = SecurityType.Predefined.SecurityTypePublic;
 			
 			if (p_TargetTypeID == SAPTargetTypeExType.System)
 			{
