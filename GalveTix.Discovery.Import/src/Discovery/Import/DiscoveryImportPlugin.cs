@@ -47,7 +47,7 @@ namespace GalveTix.Discovery.Import
                                string targetFilename, FENLERENLicenseTermCheckResult licenseCheckResult, out ImportProcessingStats stats)
         {
             // Stays -1 when the gatherer returns false; it becomes 0 only on success.
-            int result = -1;
+            int result = ImportOutcomeCodes.UNKNOWN;
             stats = new ImportProcessingStats();
             // Timing statistics are never measured here and are always reported as zero.
             stats.ADtime = 0;
@@ -67,7 +67,7 @@ namespace GalveTix.Discovery.Import
                 discoveryGatherer = new DiscoveryGatherer();
                 if (discoveryGatherer.doGatherStream(streamReader))
                 {
-                    result = 0;
+                    result = ImportOutcomeCodes.OK_SUCCESS;
                 }
             }
             catch (Exception e)

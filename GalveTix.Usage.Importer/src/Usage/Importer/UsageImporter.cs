@@ -64,7 +64,7 @@ namespace GalveTix.Usage.Importer
 		public int Import(string importType, System.IO.Stream inputStream, bool isGzipped, string sourceIdentifier,
 		                  string targetFilename, FENLERENLicenseTermCheckResult licenseTermCheckResult, out ImportProcessingStats stats)
 		{
-			int outcomeCode = -1;
+			int outcomeCode = ImportOutcomeCodes.UNKNOWN;
 			DateTime beginTime = DateTime.Now;
 			stats = new ImportProcessingStats();
 			TrcUsageImporter.UsageImport.Trace("Starting processing of {0}", targetFilename);
@@ -202,7 +202,7 @@ namespace GalveTix.Usage.Importer
 
 				// Close the reader.
 				myXmlReader.Close();
-				outcomeCode = 0;
+				outcomeCode = ImportOutcomeCodes.OK_SUCCESS;
 			}
 			catch (Exception e)
 			{
