@@ -28,9 +28,9 @@ namespace GalveTix.Inventory.Importer
             // all its intervals.
             TimeSpan ts = DateTime.Now - m_Mark;
             // Convert.ToInt32(null) is 0, so a phase's first interval starts from zero.
-            int currenttime = Convert.ToInt32(m_Elapsed[m_Current]);
+            int elapsedSoFar = Convert.ToInt32(m_Elapsed[m_Current]);
             // Convert.ToInt32 rounds half to even, so 2.5 ms adds 2 and 3.5 ms adds 4.
-            m_Elapsed[m_Current] = currenttime + Convert.ToInt32(ts.TotalMilliseconds);
+            m_Elapsed[m_Current] = elapsedSoFar + Convert.ToInt32(ts.TotalMilliseconds);
             m_Current = subComponent;
             m_Mark = DateTime.Now;
         }
@@ -41,8 +41,8 @@ namespace GalveTix.Inventory.Importer
         public void Done()
         {
             TimeSpan ts = DateTime.Now - m_Mark;
-            int currenttime = Convert.ToInt32(m_Elapsed[m_Current]);
-            m_Elapsed[m_Current] = currenttime + Convert.ToInt32(ts.TotalMilliseconds);
+            int elapsedSoFar = Convert.ToInt32(m_Elapsed[m_Current]);
+            m_Elapsed[m_Current] = elapsedSoFar + Convert.ToInt32(ts.TotalMilliseconds);
             // After Done, time until the next Do is charged to the empty name, which ToString
             // leaves out.
             m_Current = string.Empty;
