@@ -13,35 +13,35 @@ namespace GalveTix.Import
 		static CustomThreadPoolUsage()
 		{
 			// default values:
-			int s_InitialSize = 100;
-			int s_MaxSize = 100;
-			string s_Name = "CustomThreadPool";
-			int s_NewThreadTriggerTime = 500;
+			int initialSize = 100;
+			int maxSize = 100;
+			string poolName = "CustomThreadPool";
+			int newThreadTriggerTime = 500;
 			// Default decay time is 5 * 60 * 1000 = 300000 ms, that is five minutes.
-			int s_DynamicThreadDecayTime = 5 * 60 * 1000;
-			ThreadPriority s_ThreadPriority = ThreadPriority.Normal;
-			int s_RequestQueueLimit = -1;
+			int dynamicThreadDecayTime = 5 * 60 * 1000;
+			ThreadPriority threadPriority = ThreadPriority.Normal;
+			int requestQueueLimit = -1;
 
 			// get values from settings:
-			s_InitialSize = AppSettingsHelper.getIntSetting("CustomPoolInitialSize", s_InitialSize);
-			s_MaxSize = AppSettingsHelper.getIntSetting("CustomPoolMaxSize", s_MaxSize);
-			s_NewThreadTriggerTime = AppSettingsHelper.getIntSetting("CustomPoolNewThreadTriggerTime", s_NewThreadTriggerTime);
-			s_DynamicThreadDecayTime = AppSettingsHelper.getIntSetting("CustomPoolDynamicThreadDecayTime", s_DynamicThreadDecayTime);
+			initialSize = AppSettingsHelper.getIntSetting("CustomPoolInitialSize", initialSize);
+			maxSize = AppSettingsHelper.getIntSetting("CustomPoolMaxSize", maxSize);
+			newThreadTriggerTime = AppSettingsHelper.getIntSetting("CustomPoolNewThreadTriggerTime", newThreadTriggerTime);
+			dynamicThreadDecayTime = AppSettingsHelper.getIntSetting("CustomPoolDynamicThreadDecayTime", dynamicThreadDecayTime);
 			// Priority is always Normal and is never read from settings.
-			s_ThreadPriority = ThreadPriority.Normal;		// bad value in config file may cause screwing the thread priority
+			threadPriority = ThreadPriority.Normal;		// bad value in config file may cause screwing the thread priority
 			// Read with the variant that allows negatives so the default of -1 can also be set in
 			// config.
-			s_RequestQueueLimit = AppSettingsHelper.getIntSettingAllowingNegative("CustomPoolRequestQueueLimit", s_RequestQueueLimit);
+			requestQueueLimit = AppSettingsHelper.getIntSettingAllowingNegative("CustomPoolRequestQueueLimit", requestQueueLimit);
 
 			// create and initialize pool
 			s_pool = new CustomThreadPool(
-					s_InitialSize, 
-					s_MaxSize, 
-					s_Name, 
-					s_NewThreadTriggerTime,
-					s_DynamicThreadDecayTime, 
-					s_ThreadPriority,
-					s_RequestQueueLimit
+					initialSize, 
+					maxSize, 
+					poolName, 
+					newThreadTriggerTime,
+					dynamicThreadDecayTime, 
+					threadPriority,
+					requestQueueLimit
                   );
 
 			// start pool threads
