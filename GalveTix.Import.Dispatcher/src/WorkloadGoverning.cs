@@ -35,8 +35,8 @@ namespace GalveTix.Import
                 // multiband table.
                 foreach (string importType in ImportTypeSupport.getSupportedImportTypesList())
                 {
-                    string appName = String.Format("WorkloadMaxLimit-{0}", importType);
-                    int maximum = AppSettingsHelper.getIntSetting(appName, s_WorkloadMaxLimit);
+                    string settingName = String.Format("WorkloadMaxLimit-{0}", importType);
+                    int maximum = AppSettingsHelper.getIntSetting(settingName, s_WorkloadMaxLimit);
                     s_SpecificImportTypeLimits.Add(importType, maximum);
                 }
                 foreach (string importType in  s_SpecificImportTypeLimits.Keys)
