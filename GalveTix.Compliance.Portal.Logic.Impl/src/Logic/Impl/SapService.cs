@@ -2632,14 +2632,14 @@ namespace GalveTix.Compliance.Portal.Logic.Impl
 				SAPSystemLandscape l_SAPSystemLandscape = xpoSession.EnsureObject<SAPSystemLandscape>("LandscapeUID = '" + l_RecommendationSetDbData.LandscapeUID + "'");
 				EnsureSAPSystemLandscapeAccess(xpoSession, l_SAPSystemLandscape.SAPSystemLandscapeID, SecuredResource.SAPLicensePos, p_ActionClassName);
 
-				SelectedData s_SelectedData = xpoSession.ExecuteProcedure("CopySAPRecommendationSet",
+				SelectedData l_SelectedData = xpoSession.ExecuteProcedure("CopySAPRecommendationSet",
 					p_SAPRecommendationSetID,
 					p_SetName,
 					p_SetDescription,
 					p_SAPRecommendationSetStatusID,
 					PropertyAdapterHelper.CurrentDomainUser);
 				
-				int l_SAPRecommendationSetID = (int)s_SelectedData.ResultSet[0].Rows[0].Values[0];
+				int l_SAPRecommendationSetID = (int)l_SelectedData.ResultSet[0].Rows[0].Values[0];
 				SAPRecommendationSet l_SavedRecomendationSet = xpoSession.EnsureObjectByKey<SAPRecommendationSet>(l_SAPRecommendationSetID);
 
 				xpoSession.ExplicitCommitTransaction();
