@@ -34,25 +34,25 @@ namespace GalveTix.Inventory.Importer
 
         private static int GetIDFromDatabase(Package p_Package)
         {
-            SoftwareDetails s_SoftwareDetails = null;
+            SoftwareDetails softwareDetails = null;
             IGalveTixDatabaseLayer dbLayer = _instance.GetDatabaseLayer();
             // Lookup and insert run under one lock. Callers sharing this layer therefore cannot
             // both miss and both save the same row.
             lock (dbLayer)
             {
-                s_SoftwareDetails = dbLayer.SoftwareDetails.GetByRawSoftwareNameRawVersionPublisherProductID(p_Package.RawName, p_Package.RawVersion, p_Package.Publisher, p_Package.ProductID);
-                if (s_SoftwareDetails == null)
+                softwareDetails = dbLayer.SoftwareDetails.GetByRawSoftwareNameRawVersionPublisherProductID(p_Package.RawName, p_Package.RawVersion, p_Package.Publisher, p_Package.ProductID);
+                if (softwareDetails == null)
                 {
                     // Values are cut to 128, 32, 256 and 256 characters before saving.
-                    s_SoftwareDetails = new SoftwareDetails(DatabaseImport.Truncate(p_Package.RawName, 128), DatabaseImport.Truncate(p_Package.RawVersion, 32),
+                    softwareDetails = new SoftwareDetails(DatabaseImport.Truncate(p_Package.RawName, 128), DatabaseImport.Truncate(p_Package.RawVersion, 32),
                                                         DatabaseImport.Truncate(p_Package.Publisher, 256), DatabaseImport.Truncate(p_Package.ProductID, 256));
-                    dbLayer.SoftwareDetails.Save(s_SoftwareDetails);
+                    dbLayer.SoftwareDetails.Save(softwareDetails);
            
                     InventoryImportDatabase.Trace("Database SoftwareDetails.Save Publisher='{0}' ProductID='{1}'", p_Package.Publisher, p_Package.ProductID);
 
                 }
             }
-            return s_SoftwareDetails.SoftwareDetailsID;
+            return softwareDetails.SoftwareDetailsID;
         }
 
         /// <summary>
@@ -83,19 +83,19 @@ namespace GalveTix.Inventory.Importer
 
         private static int GetIDFromDatabase(string p_PackageName)
         {
-            PackageFamily s_PackageFamily = null;
+            PackageFamily packageFamily = null;
             IGalveTixDatabaseLayer dbLayer = _instance.GetDatabaseLayer();
             lock (dbLayer)
             {
-                s_PackageFamily = dbLayer.PackageFamily.GetByPackageName(p_PackageName);
-                if (s_PackageFamily == null)
+                packageFamily = dbLayer.PackageFamily.GetByPackageName(p_PackageName);
+                if (packageFamily == null)
                 {
-                    s_PackageFamily = new PackageFamily(DatabaseImport.Truncate(p_PackageName, 64));
-                    dbLayer.PackageFamily.Save(s_PackageFamily);
+                    packageFamily = new PackageFamily(DatabaseImport.Truncate(p_PackageName, 64));
+                    dbLayer.PackageFamily.Save(packageFamily);
                     InventoryImportDatabase.Trace("Database PackageFamily.Save");
                 }
             }
-            return s_PackageFamily.PackageFamilyID;
+            return packageFamily.PackageFamilyID;
         }
 
         private static MultiGroupConcurrentCache<string, int>
@@ -118,34 +118,34 @@ namespace GalveTix.Inventory.Importer
 
         private static int GetIDFromDatabase(string p_PackageFullName)
         {
-            PackagePath s_PackagePath = null;
+            PackagePath packagePath = null;
             IGalveTixDatabaseLayer dbLayer = _instance.GetDatabaseLayer();
             lock (dbLayer)
             {
-                s_PackagePath = dbLayer.PackagePath.GetByPackageFullName(p_PackageFullName);
-                if (s_PackagePath == null)
+                packagePath = dbLayer.PackagePath.GetByPackageFullName(p_PackageFullName);
+                if (packagePath == null)
                 {
                     int parentPathID = 0;
                     // The folders are added before the path itself so the new row can point to its
                     // parent. 0 comes back when there is no parent.
                     parentPathID = dbLayer.Procedures.PackagePathAddFolders(p_PackageFullName);
-                    s_PackagePath = new PackagePath();
-                    s_PackagePath.PackageFullName = DatabaseImport.Truncate(p_PackageFullName, 256);
-                    s_PackagePath.PackagePathTypeID = 1;
+                    packagePath = new PackagePath();
+                    packagePath.PackageFullName = DatabaseImport.Truncate(p_PackageFullName, 256);
+                    packagePath.PackagePathTypeID = 1;
                     // A zero parent ID is stored as a null ParentPathID, not as 0.
                     if (parentPathID == 0)
                     {
-                        s_PackagePath.IsParentPathIDNull = true;
+                        packagePath.IsParentPathIDNull = true;
                     }
                     else
                     {
-                        s_PackagePath.ParentPathID = parentPathID;
+                        packagePath.ParentPathID = parentPathID;
                     }
-                    dbLayer.PackagePath.Save(s_PackagePath);
+                    dbLayer.PackagePath.Save(packagePath);
                     InventoryImportDatabase.Trace("Database PackagePath.Save '{0}'", p_PackageFullName);
                 }
             }
-            return s_PackagePath.PackagePathID;
+            return packagePath.PackagePathID;
         }
 
         public static void Clear()
@@ -182,7 +182,7 @@ namespace GalveTix.Inventory.Importer
 
         public static PackageVersion Get(int p_PackagePathID, int p_PackageFamilyID, Package p)
         {
-            PackageVersion s_PackageVersion = null;
+            PackageVersion packageVersion = null;
 
             CacheHit = true;
 
@@ -190,13 +190,13 @@ namespace GalveTix.Inventory.Importer
             // version and title instead, and is never created.
             if (p_PackagePathID == 0)
             {
-                s_PackageVersion = GetMatchedPackageVersionByFamilyVersionAndName(p_PackageFamilyID, p);
+                packageVersion = GetMatchedPackageVersionByFamilyVersionAndName(p_PackageFamilyID, p);
             }
             else
             {
-                s_PackageVersion = GetmatchedPackageVersionByPathIDVersionAndUpdate(p_PackagePathID, p);
+                packageVersion = GetmatchedPackageVersionByPathIDVersionAndUpdate(p_PackagePathID, p);
             }
-            return s_PackageVersion;
+            return packageVersion;
         }
 
         private static PackageVersion GetmatchedPackageVersionByPathIDVersionAndUpdate(int p_PackagePathID, Package p)
@@ -216,12 +216,12 @@ namespace GalveTix.Inventory.Importer
         {
             InventoryImportInstallationRepair.Trace("Package path unknown - search for a valid PackageVersion in the cache");
             // Key example: family 5, version "2.1", name "Tool" gives "@@5_2.1_Tool@@".
-            PackageVersion s_PackageVersion = _packageVersionCacheByFamilyIDVersionTitle.GetCache().GetOrAdd(CacheKey(p_PackageFamilyID, p.Version, p.Name),
+            PackageVersion packageVersion = _packageVersionCacheByFamilyIDVersionTitle.GetCache().GetOrAdd(CacheKey(p_PackageFamilyID, p.Version, p.Name),
                                                         e =>
                                                         {
                                                             return GetFromDatabaseByFamilyIDVersionTitle(p_PackageFamilyID, p.Version, p.Name);
                                                         });
-            return s_PackageVersion;
+            return packageVersion;
         }
 
         /// <summary>
@@ -386,21 +386,21 @@ namespace GalveTix.Inventory.Importer
         private static int GetIDFromDatabase(string p_Name)
         {
             CacheHit = false;
-            SoftwareFileName s_SoftwareFileName = null;
+            SoftwareFileName softwareFileName = null;
             IGalveTixDatabaseLayer dbLayer = _instance.GetDatabaseLayer();
             lock (dbLayer)
             {
                 // The name is cut to 400 characters for the lookup.
-                s_SoftwareFileName = dbLayer.SoftwareFileName.GetByName(DatabaseImport.Truncate(p_Name, 400));
-                if (s_SoftwareFileName == null)
+                softwareFileName = dbLayer.SoftwareFileName.GetByName(DatabaseImport.Truncate(p_Name, 400));
+                if (softwareFileName == null)
                 {
-                    s_SoftwareFileName = new SoftwareFileName(p_Name);
-                    dbLayer.SoftwareFileName.Save(s_SoftwareFileName);
+                    softwareFileName = new SoftwareFileName(p_Name);
+                    dbLayer.SoftwareFileName.Save(softwareFileName);
                     InventoryImportDatabase.Trace("Database SoftwareFileName.Save Name='{0}'", p_Name);
                 }
             }
 
-            return s_SoftwareFileName.SoftwareFileNameID;
+            return softwareFileName.SoftwareFileNameID;
         }
 
         /// <summary>
@@ -451,19 +451,19 @@ namespace GalveTix.Inventory.Importer
 
         private static int GetIDFromDatabase(string p_Path)
         {
-            SoftwareFilePath s_SoftwareFilePath = null;
+            SoftwareFilePath softwareFilePath = null;
             IGalveTixDatabaseLayer dbLayer = _instance.GetDatabaseLayer();
             lock (dbLayer)
             {
-                s_SoftwareFilePath = dbLayer.SoftwareFilePath.GetByPath(p_Path);
-                if (s_SoftwareFilePath == null)
+                softwareFilePath = dbLayer.SoftwareFilePath.GetByPath(p_Path);
+                if (softwareFilePath == null)
                 {
-                    s_SoftwareFilePath = new SoftwareFilePath(DatabaseImport.Truncate(p_Path, 400));
-                    dbLayer.SoftwareFilePath.Save(s_SoftwareFilePath);
+                    softwareFilePath = new SoftwareFilePath(DatabaseImport.Truncate(p_Path, 400));
+                    dbLayer.SoftwareFilePath.Save(softwareFilePath);
                     InventoryImportDatabase.Trace("Database SoftwareFilePath.Save Name='{0}'", p_Path);
             }
             }
-            return s_SoftwareFilePath.SoftwareFilePathID;
+            return softwareFilePath.SoftwareFilePathID;
         }
 
         private static string CacheKey(string p_Path)
@@ -505,20 +505,20 @@ namespace GalveTix.Inventory.Importer
         private static int GetIDFromDatabase(string p_Property)
         {
             CacheHit = false;
-            SoftwareProperty s_SoftwareProperty = null;
+            SoftwareProperty softwareProperty = null;
             IGalveTixDatabaseLayer dbLayer = _instance.GetDatabaseLayer();
             lock (dbLayer)
             {
-                s_SoftwareProperty = dbLayer.SoftwareProperty.GetByProperty(p_Property);
-                if (s_SoftwareProperty == null)
+                softwareProperty = dbLayer.SoftwareProperty.GetByProperty(p_Property);
+                if (softwareProperty == null)
                 {
-                    s_SoftwareProperty = new SoftwareProperty(DatabaseImport.Truncate(p_Property, 256));
-                    dbLayer.SoftwareProperty.Save(s_SoftwareProperty);
+                    softwareProperty = new SoftwareProperty(DatabaseImport.Truncate(p_Property, 256));
+                    dbLayer.SoftwareProperty.Save(softwareProperty);
                     InventoryImportDatabase.Trace("Database SoftwareProperty.Save Property='{0}'", p_Property);
                 }
             }
 
-            return s_SoftwareProperty.SoftwarePropertyID;
+            return softwareProperty.SoftwarePropertyID;
         }
 
         public static void Clear()
@@ -547,21 +547,21 @@ namespace GalveTix.Inventory.Importer
 
         private static int GetIDFromDatabase(Package p_Package)
         {
-            SoftwareVersion s_SoftwareVersion = null;
+            SoftwareVersion softwareVersion = null;
             IGalveTixDatabaseLayer dbLayer = _instance.GetDatabaseLayer();
             lock (dbLayer)
             {
-                s_SoftwareVersion = dbLayer.SoftwareVersion.GetBySoftwareNameVersion(p_Package.Name, p_Package.Version);
-                if (s_SoftwareVersion == null)
+                softwareVersion = dbLayer.SoftwareVersion.GetBySoftwareNameVersion(p_Package.Name, p_Package.Version);
+                if (softwareVersion == null)
                 {
                     // Name and version are cut to 128 and 32 characters before saving.
-                    s_SoftwareVersion = new SoftwareVersion(DatabaseImport.Truncate(p_Package.Name, 128), DatabaseImport.Truncate(p_Package.Version, 32));
-                    dbLayer.SoftwareVersion.Save(s_SoftwareVersion);
+                    softwareVersion = new SoftwareVersion(DatabaseImport.Truncate(p_Package.Name, 128), DatabaseImport.Truncate(p_Package.Version, 32));
+                    dbLayer.SoftwareVersion.Save(softwareVersion);
                     InventoryImportDatabase.Trace("Database SoftwareVersion.Save Name='{0}' Version='{1}'", p_Package.Name, p_Package.Version);
 
                 }
             }
-            return s_SoftwareVersion.SoftwareID;
+            return softwareVersion.SoftwareID;
         }
 
         public static void Clear()

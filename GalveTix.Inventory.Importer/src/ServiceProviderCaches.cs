@@ -17,19 +17,19 @@ namespace GalveTix.Inventory.Importer
 
         private static int GetIDFromDatabase(string p_Type)
         {
-            ServiceProviderType s_Type = null;
+            ServiceProviderType serviceProviderType = null;
             IGalveTixDatabaseLayer dbLayer = _instance.GetDatabaseLayer();
             lock (dbLayer)
             {
-                s_Type = dbLayer.ServiceProviderType.GetByType(p_Type);
-                if (s_Type == null)
+                serviceProviderType = dbLayer.ServiceProviderType.GetByType(p_Type);
+                if (serviceProviderType == null)
                 {
-                    s_Type = new ServiceProviderType(DatabaseImport.Truncate(p_Type, ServiceProviderType.MaxLengthOfType));
-                    dbLayer.ServiceProviderType.Save(s_Type);
+                    serviceProviderType = new ServiceProviderType(DatabaseImport.Truncate(p_Type, ServiceProviderType.MaxLengthOfType));
+                    dbLayer.ServiceProviderType.Save(serviceProviderType);
                     InventoryImportDatabase.Trace("Database ServiceProviderType.Save Type='{0}'", p_Type);
                 }
             }
-            return s_Type.ServiceProviderTypeID;
+            return serviceProviderType.ServiceProviderTypeID;
         }
     }
 
@@ -47,19 +47,19 @@ namespace GalveTix.Inventory.Importer
 
         private static int GetIDFromDatabase(string p_Name)
         {
-            ServiceProviderName s_Name = null;
+            ServiceProviderName serviceProviderName = null;
             IGalveTixDatabaseLayer dbLayer = _instance.GetDatabaseLayer();
             lock (dbLayer)
             {
-                s_Name = dbLayer.ServiceProviderName.GetByName(p_Name);
-                if (s_Name == null)
+                serviceProviderName = dbLayer.ServiceProviderName.GetByName(p_Name);
+                if (serviceProviderName == null)
                 {
-                    s_Name = new ServiceProviderName(DatabaseImport.Truncate(p_Name, ServiceProviderName.MaxLengthOfName));
-                    dbLayer.ServiceProviderName.Save(s_Name);
+                    serviceProviderName = new ServiceProviderName(DatabaseImport.Truncate(p_Name, ServiceProviderName.MaxLengthOfName));
+                    dbLayer.ServiceProviderName.Save(serviceProviderName);
                     InventoryImportDatabase.Trace("Database ServiceProviderName.Save Name='{0}'", p_Name);
                 }
             }
-            return s_Name.ServiceProviderNameID;
+            return serviceProviderName.ServiceProviderNameID;
         }
     }
 
@@ -79,20 +79,20 @@ namespace GalveTix.Inventory.Importer
 
         private static int GetIDFromDatabase(Component p_Component)
         {
-            ServiceComponent s_Component = null;
+            ServiceComponent serviceComponent = null;
             IGalveTixDatabaseLayer dbLayer = _instance.GetDatabaseLayer();
             lock (dbLayer)
             {
-                s_Component = dbLayer.ServiceComponent.GetByNameVersionPublisherEdition(p_Component.Name, p_Component.Version, p_Component.Publisher, p_Component.Edition);
-                if (s_Component == null)
+                serviceComponent = dbLayer.ServiceComponent.GetByNameVersionPublisherEdition(p_Component.Name, p_Component.Version, p_Component.Publisher, p_Component.Edition);
+                if (serviceComponent == null)
                 {
-                    s_Component = new ServiceComponent(DatabaseImport.Truncate(p_Component.Name, ServiceComponent.MaxLengthOfName), DatabaseImport.Truncate(p_Component.Version, ServiceComponent.MaxLengthOfVersion),
+                    serviceComponent = new ServiceComponent(DatabaseImport.Truncate(p_Component.Name, ServiceComponent.MaxLengthOfName), DatabaseImport.Truncate(p_Component.Version, ServiceComponent.MaxLengthOfVersion),
                         DatabaseImport.Truncate(p_Component.Publisher, ServiceComponent.MaxLengthOfPublisher), DatabaseImport.Truncate(p_Component.Edition, ServiceComponent.MaxLengthOfEdition));
-                    dbLayer.ServiceComponent.Save(s_Component);
+                    dbLayer.ServiceComponent.Save(serviceComponent);
                     InventoryImportDatabase.Trace("Database ServiceComponent.Save Name='{0}' Version='{1}'", p_Component.Name, p_Component.Version);
                 }
             }
-            return s_Component.ServiceComponentID;
+            return serviceComponent.ServiceComponentID;
         }
     }
 
@@ -110,19 +110,19 @@ namespace GalveTix.Inventory.Importer
 
         private static int GetIDFromDatabase(string p_Property)
         {
-            ServiceProviderComponentProperty s_Property = null;
+            ServiceProviderComponentProperty componentProperty = null;
             IGalveTixDatabaseLayer dbLayer = _instance.GetDatabaseLayer();
             lock (dbLayer)
             {
-                s_Property = dbLayer.ServiceProviderComponentProperty.GetByProperty(p_Property);
-                if (s_Property == null)
+                componentProperty = dbLayer.ServiceProviderComponentProperty.GetByProperty(p_Property);
+                if (componentProperty == null)
                 {
-                    s_Property = new ServiceProviderComponentProperty(DatabaseImport.Truncate(p_Property, ServiceProviderComponentProperty.MaxLengthOfProperty));
-                    dbLayer.ServiceProviderComponentProperty.Save(s_Property);
+                    componentProperty = new ServiceProviderComponentProperty(DatabaseImport.Truncate(p_Property, ServiceProviderComponentProperty.MaxLengthOfProperty));
+                    dbLayer.ServiceProviderComponentProperty.Save(componentProperty);
                     InventoryImportDatabase.Trace("Database ServiceProviderComponentProperty.Save Property='{0}'", p_Property);
                 }
             }
-            return s_Property.ServiceProviderComponentPropertyID;
+            return componentProperty.ServiceProviderComponentPropertyID;
         }
     }
 
@@ -140,19 +140,19 @@ namespace GalveTix.Inventory.Importer
 
         private static int GetIDFromDatabase(string p_Property)
         {
-            ServiceProviderProperty s_Property = null;
+            ServiceProviderProperty serviceProviderProperty = null;
             IGalveTixDatabaseLayer dbLayer = _instance.GetDatabaseLayer();
             lock (dbLayer)
             {
-                s_Property = dbLayer.ServiceProviderProperty.GetByProperty(p_Property);
-                if (s_Property == null)
+                serviceProviderProperty = dbLayer.ServiceProviderProperty.GetByProperty(p_Property);
+                if (serviceProviderProperty == null)
                 {
-                    s_Property = new ServiceProviderProperty(DatabaseImport.Truncate(p_Property, ServiceProviderProperty.MaxLengthOfProperty));
-                    dbLayer.ServiceProviderProperty.Save(s_Property);
+                    serviceProviderProperty = new ServiceProviderProperty(DatabaseImport.Truncate(p_Property, ServiceProviderProperty.MaxLengthOfProperty));
+                    dbLayer.ServiceProviderProperty.Save(serviceProviderProperty);
                     InventoryImportDatabase.Trace("Database ServiceProviderProperty.Save Property='{0}'", p_Property);
                 }
             }
-            return s_Property.ServiceProviderPropertyID;
+            return serviceProviderProperty.ServiceProviderPropertyID;
         }
     }
 
@@ -171,19 +171,19 @@ namespace GalveTix.Inventory.Importer
 
         private static int GetIDFromDatabase(string p_Type)
         {
-            ServiceProviderApplicationUsageType s_Type = null;
+            ServiceProviderApplicationUsageType usageType = null;
             IGalveTixDatabaseLayer dbLayer = _instance.GetDatabaseLayer();
             lock (dbLayer)
             {
-                s_Type = dbLayer.ServiceProviderApplicationUsageType.GetByType(p_Type);
-                if (s_Type == null)
+                usageType = dbLayer.ServiceProviderApplicationUsageType.GetByType(p_Type);
+                if (usageType == null)
                 {
-                    s_Type = new ServiceProviderApplicationUsageType(DatabaseImport.Truncate(p_Type, ServiceProviderApplicationUsageType.MaxLengthOfType));
-                    dbLayer.ServiceProviderApplicationUsageType.Save(s_Type);
+                    usageType = new ServiceProviderApplicationUsageType(DatabaseImport.Truncate(p_Type, ServiceProviderApplicationUsageType.MaxLengthOfType));
+                    dbLayer.ServiceProviderApplicationUsageType.Save(usageType);
                     InventoryImportDatabase.Trace("Database ServiceProviderApplicationUsageType.Save Type='{0}'", p_Type);
                 }
             }
-            return s_Type.ServiceProviderApplicationUsageTypeID;
+            return usageType.ServiceProviderApplicationUsageTypeID;
         }
     }
 }

@@ -27,50 +27,50 @@ namespace GalveTix.Inventory.Importer
 
         private static int GetIDFromDatabase(SoftwareIsoTagInventoryInfo p_Tag)
         {
-            SoftwareIsoTagFile s_File = null;
+            SoftwareIsoTagFile tagFile = null;
             IGalveTixDatabaseLayer dbLayer = _instance.GetDatabaseLayer();
             lock (dbLayer)
             {
-                s_File = dbLayer.SoftwareIsoTagFile.GetByMD5(p_Tag.MD5);
-                if (s_File == null)
+                tagFile = dbLayer.SoftwareIsoTagFile.GetByMD5(p_Tag.MD5);
+                if (tagFile == null)
                 {
-                    s_File = new SoftwareIsoTagFile(p_Tag.MD5);
-                    s_File.TagContent = p_Tag.TagContent;
-                    s_File.IsValidSchema = p_Tag.IsValidSchema;
-                    s_File.IsValidSignatureNullable = p_Tag.IsValidSignatureNullable;
-                    s_File.ParseErrorMessageNullable = p_Tag.ParseErrorMessageNullable;
-                    s_File.EntitlementRequiredIndicatorNullable = p_Tag.EntitlementRequiredIndicatorNullable;
-                    s_File.OriginalArpGuidNullable = p_Tag.OriginalArpGuidNullable;
-                    s_File.OriginalArpPublisherNullable = p_Tag.OriginalArpPublisherNullable;
-                    s_File.OriginalArpDisplayNameNullable = p_Tag.OriginalArpDisplayNameNullable;
-                    s_File.OriginalArpDisplayVersionNullable = p_Tag.OriginalArpDisplayVersionNullable;
-                    s_File.CurrentArpGuidNullable = p_Tag.CurrentArpGuidNullable;
-                    s_File.CurrentArpPublisherNullable = p_Tag.CurrentArpPublisherNullable;
-                    s_File.CurrentArpDisplayNameNullable = p_Tag.CurrentArpDisplayNameNullable;
-                    s_File.CurrentArpDisplayVersionNullable = p_Tag.CurrentArpDisplayVersionNullable;
-                    s_File.AdminStudioAppCatalogIDNullable = p_Tag.AdminStudioAppCatalogIDNullable;
-                    s_File.ActivationStatusNullable = p_Tag.ActivationStatusNullable;
-                    s_File.ChannelTypeNullable = p_Tag.ChannelTypeNullable;
-                    s_File.SerialNumberNullable = p_Tag.SerialNumberNullable;
+                    tagFile = new SoftwareIsoTagFile(p_Tag.MD5);
+                    tagFile.TagContent = p_Tag.TagContent;
+                    tagFile.IsValidSchema = p_Tag.IsValidSchema;
+                    tagFile.IsValidSignatureNullable = p_Tag.IsValidSignatureNullable;
+                    tagFile.ParseErrorMessageNullable = p_Tag.ParseErrorMessageNullable;
+                    tagFile.EntitlementRequiredIndicatorNullable = p_Tag.EntitlementRequiredIndicatorNullable;
+                    tagFile.OriginalArpGuidNullable = p_Tag.OriginalArpGuidNullable;
+                    tagFile.OriginalArpPublisherNullable = p_Tag.OriginalArpPublisherNullable;
+                    tagFile.OriginalArpDisplayNameNullable = p_Tag.OriginalArpDisplayNameNullable;
+                    tagFile.OriginalArpDisplayVersionNullable = p_Tag.OriginalArpDisplayVersionNullable;
+                    tagFile.CurrentArpGuidNullable = p_Tag.CurrentArpGuidNullable;
+                    tagFile.CurrentArpPublisherNullable = p_Tag.CurrentArpPublisherNullable;
+                    tagFile.CurrentArpDisplayNameNullable = p_Tag.CurrentArpDisplayNameNullable;
+                    tagFile.CurrentArpDisplayVersionNullable = p_Tag.CurrentArpDisplayVersionNullable;
+                    tagFile.AdminStudioAppCatalogIDNullable = p_Tag.AdminStudioAppCatalogIDNullable;
+                    tagFile.ActivationStatusNullable = p_Tag.ActivationStatusNullable;
+                    tagFile.ChannelTypeNullable = p_Tag.ChannelTypeNullable;
+                    tagFile.SerialNumberNullable = p_Tag.SerialNumberNullable;
                     if (p_Tag.IsValidSchema)
                     {
-                        s_File.SoftwareCreatorEntityID = GetEntityID(dbLayer, p_Tag.SoftwareCreatorRegIDNullable, p_Tag.SoftwareCreatorNameNullable);
-                        s_File.SoftwareLicensorEntityID = GetEntityID(dbLayer, p_Tag.SoftwareLicensorRegIDNullable, p_Tag.SoftwareLicensorNameNullable);
-                        s_File.TagCreatorEntityID = GetEntityID(dbLayer, p_Tag.TagCreatorRegIDNullable, p_Tag.TagCreatorNameNullable);
-                        SoftwareIsoTagSoftwareVersion version = dbLayer.SoftwareIsoTagSoftwareVersion.GetByTagCreatorEntityIDSoftwareUniqueID(s_File.TagCreatorEntityID, p_Tag.SoftwareIDUniqueIDNullable);
+                        tagFile.SoftwareCreatorEntityID = GetEntityID(dbLayer, p_Tag.SoftwareCreatorRegIDNullable, p_Tag.SoftwareCreatorNameNullable);
+                        tagFile.SoftwareLicensorEntityID = GetEntityID(dbLayer, p_Tag.SoftwareLicensorRegIDNullable, p_Tag.SoftwareLicensorNameNullable);
+                        tagFile.TagCreatorEntityID = GetEntityID(dbLayer, p_Tag.TagCreatorRegIDNullable, p_Tag.TagCreatorNameNullable);
+                        SoftwareIsoTagSoftwareVersion version = dbLayer.SoftwareIsoTagSoftwareVersion.GetByTagCreatorEntityIDSoftwareUniqueID(tagFile.TagCreatorEntityID, p_Tag.SoftwareIDUniqueIDNullable);
                         if (version == null)
                         {
-                            version = new SoftwareIsoTagSoftwareVersion(s_File.TagCreatorEntityID, p_Tag.SoftwareIDUniqueIDNullable, p_Tag.ProductTitleNullable, p_Tag.ProductVersionNameNullable,
+                            version = new SoftwareIsoTagSoftwareVersion(tagFile.TagCreatorEntityID, p_Tag.SoftwareIDUniqueIDNullable, p_Tag.ProductTitleNullable, p_Tag.ProductVersionNameNullable,
                                 p_Tag.ProductVersionMajorNullable.Value, p_Tag.ProductVersionMinorNullable.Value, p_Tag.ProductVersionBuildNullable.Value, p_Tag.ProductVersionReviewNullable.Value);
                             dbLayer.SoftwareIsoTagSoftwareVersion.Save(version);
                         }
-                        s_File.SoftwareIsoTagSoftwareVersionID = version.SoftwareIsoTagSoftwareVersionID;
+                        tagFile.SoftwareIsoTagSoftwareVersionID = version.SoftwareIsoTagSoftwareVersionID;
                     }
-                    dbLayer.SoftwareIsoTagFile.Save(s_File);
+                    dbLayer.SoftwareIsoTagFile.Save(tagFile);
                     InventoryImportDatabase.Trace("Database SoftwareIsoTagFile.Save MD5='{0}'", p_Tag.MD5);
                 }
             }
-            return s_File.SoftwareIsoTagFileID;
+            return tagFile.SoftwareIsoTagFileID;
         }
 
         private static int GetEntityID(IGalveTixDatabaseLayer p_DbLayer, string p_RegID, string p_Name)
