@@ -38,7 +38,7 @@ namespace GalveTix.Inventory.Importer
             }
             set
             {
-				// #646231 - cap this value to the max length identified for this property in ServiceProviderApplicationUsagePerMonth.hbm.xml
+				// Cap this value to the max length identified for this property in ServiceProviderApplicationUsagePerMonth.hbm.xml
                 // 128 is hard-coded, but this same number is repeated numerous times elsewhere already (especially ServiceProviderApplicationUsage)
                 if (value.Length > 128)
                 {

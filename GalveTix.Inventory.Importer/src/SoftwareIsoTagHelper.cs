@@ -19,7 +19,7 @@ namespace GalveTix.Inventory.Importer
     /// </summary>
     public class SoftwareIsoTagHelper
     {
-        // #GD# 879735 - file extention for software id tags, when exported from InstallShield v12+ (previously it was .xml) 
+        // File extention for software id tags, when exported from InstallShield v12+ (previously it was .xml) 
         public const string c_FileExtention_SWIDTAG = ".swidtag";
 
         // Settings that describe the "known" namespaces used in ISO .swidtag files
