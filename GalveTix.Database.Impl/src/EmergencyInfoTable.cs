@@ -23,12 +23,12 @@ namespace GalveTix.Database.Impl {
         /// <param name="p_EmergencyId">Specifies the EmergencyId of the EmergencyInfo to get.</param>
         /// <returns>Returns an instance of EmergencyInfo.</returns>
         public virtual GalveTix.Database.API.EmergencyInfo GetByID(int p_EmergencyId) {
-            GalveTix.Database.API.IAspectTables temp = this.DatabaseLayer;
-            EmergencyInfoTable temp1 = this;
-            string temp2 = "EmergencyInfoGetByID";
-            GalveTix.Database.DatabaseParameter[] temp3 = new GalveTix.Database.DatabaseParameter[1];
-            temp3[0] = ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter(@"@EmergencyId", p_EmergencyId, System.Data.DbType.Int32, System.Data.ParameterDirection.Input);
-            return ((GalveTix.Database.API.EmergencyInfo)(((GalveTix.Database.API.IDatabaseLayer)(temp)).GetResult(temp1, temp2, temp3)));
+            GalveTix.Database.API.IAspectTables databaseLayer = this.DatabaseLayer;
+            EmergencyInfoTable table = this;
+            string procedureName = "EmergencyInfoGetByID";
+            GalveTix.Database.DatabaseParameter[] parameters = new GalveTix.Database.DatabaseParameter[1];
+            parameters[0] = ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter(@"@EmergencyId", p_EmergencyId, System.Data.DbType.Int32, System.Data.ParameterDirection.Input);
+            return ((GalveTix.Database.API.EmergencyInfo)(((GalveTix.Database.API.IDatabaseLayer)(databaseLayer)).GetResult(table, procedureName, parameters)));
         }
         
         /// <summary>
@@ -44,12 +44,12 @@ namespace GalveTix.Database.Impl {
         /// </summary>
         /// <param name="p_EmergencyId">Specifies the EmergencyId of the EmergencyInfo object to remove.</param>
         public virtual void RemoveByID(int p_EmergencyId) {
-            GalveTix.Database.API.IAspectTables temp = this.DatabaseLayer;
-            EmergencyInfoTable temp1 = this;
-            string temp2 = "EmergencyInfoRemoveByID";
-            GalveTix.Database.DatabaseParameter[] temp3 = new GalveTix.Database.DatabaseParameter[1];
-            temp3[0] = ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter(@"@EmergencyId", p_EmergencyId, System.Data.DbType.Int32, System.Data.ParameterDirection.Input);
-            ((GalveTix.Database.API.IDatabaseLayer)(temp)).GetResult(temp1, temp2, temp3);
+            GalveTix.Database.API.IAspectTables databaseLayer = this.DatabaseLayer;
+            EmergencyInfoTable table = this;
+            string procedureName = "EmergencyInfoRemoveByID";
+            GalveTix.Database.DatabaseParameter[] parameters = new GalveTix.Database.DatabaseParameter[1];
+            parameters[0] = ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter(@"@EmergencyId", p_EmergencyId, System.Data.DbType.Int32, System.Data.ParameterDirection.Input);
+            ((GalveTix.Database.API.IDatabaseLayer)(databaseLayer)).GetResult(table, procedureName, parameters);
         }
         
         /// <summary>
@@ -123,19 +123,19 @@ namespace GalveTix.Database.Impl {
         /// <param name="p_Resync">Specifies whether or not to resync the database object after it’s added to the database.</param>
         /// <returns>Returns the identifier the database returned for the new record.</returns>
         protected override int AddObject(DatabaseObject p_Object, bool p_Resync) {
-            EmergencyInfo temp = ((EmergencyInfo)(p_Object));
-            DatabaseParameter[] temp1;
-            DatabaseParameter[] temp2 = new DatabaseParameter[6];
-            temp2[0] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter(@"@RETURN_VALUE", System.Data.DbType.Int32, System.Data.ParameterDirection.ReturnValue);
-            temp2[1] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@ComputerName", ((temp.IsComputerNameNull) ? (null) : (temp.ComputerName)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
-            temp2[2] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Message", ((temp.IsMessageNull) ? (null) : (temp.Message)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
-            temp2[3] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Routing", ((temp.IsRoutingNull) ? (null) : (temp.Routing)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
-            temp2[4] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@DeliveryTimeSpan", ((temp.IsDeliveryTimeSpanNull) ? (null) : (temp.DeliveryTimeSpan)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
-            temp2[5] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Sent", ((temp.IsSentNull) ? (null) : (temp.Sent)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
-            temp1 = temp2;
-            ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).Execute("EmergencyInfoAdd", temp1);
-            p_Object[@"EmergencyId"] = ((int)(temp1[0].Value));
-            return ((int)(temp1[0].Value));
+            EmergencyInfo emergencyInfo = ((EmergencyInfo)(p_Object));
+            DatabaseParameter[] executedParameters;
+            DatabaseParameter[] parameters = new DatabaseParameter[6];
+            parameters[0] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter(@"@RETURN_VALUE", System.Data.DbType.Int32, System.Data.ParameterDirection.ReturnValue);
+            parameters[1] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@ComputerName", ((emergencyInfo.IsComputerNameNull) ? (null) : (emergencyInfo.ComputerName)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
+            parameters[2] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Message", ((emergencyInfo.IsMessageNull) ? (null) : (emergencyInfo.Message)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
+            parameters[3] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Routing", ((emergencyInfo.IsRoutingNull) ? (null) : (emergencyInfo.Routing)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
+            parameters[4] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@DeliveryTimeSpan", ((emergencyInfo.IsDeliveryTimeSpanNull) ? (null) : (emergencyInfo.DeliveryTimeSpan)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
+            parameters[5] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Sent", ((emergencyInfo.IsSentNull) ? (null) : (emergencyInfo.Sent)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
+            executedParameters = parameters;
+            ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).Execute("EmergencyInfoAdd", executedParameters);
+            p_Object[@"EmergencyId"] = ((int)(executedParameters[0].Value));
+            return ((int)(executedParameters[0].Value));
         }
         
         /// <summary>
@@ -155,22 +155,22 @@ namespace GalveTix.Database.Impl {
         /// <param name="p_Resync">Specifies whether or not to resync the database objects after they’re updated in the database.</param>
         /// <returns>Returns the return code from the database.</returns>
         protected override int UpdateObject(DatabaseObject p_Object, bool p_Resync) {
-            EmergencyInfo temp = ((EmergencyInfo)(p_Object));
-            DatabaseParameter[] temp1;
-            DatabaseParameter[] temp2 = new DatabaseParameter[7];
-            temp2[0] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter(@"@RETURN_VALUE", System.Data.DbType.Int32, System.Data.ParameterDirection.ReturnValue);
-            temp2[1] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@EmergencyId", temp.EmergencyId, System.Data.DbType.Int32, System.Data.ParameterDirection.Input);
-            temp2[2] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@ComputerName", ((temp.IsComputerNameNull) ? (null) : (temp.ComputerName)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
-            temp2[3] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Message", ((temp.IsMessageNull) ? (null) : (temp.Message)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
-            temp2[4] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Routing", ((temp.IsRoutingNull) ? (null) : (temp.Routing)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
-            temp2[5] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@DeliveryTimeSpan", ((temp.IsDeliveryTimeSpanNull) ? (null) : (temp.DeliveryTimeSpan)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
-            temp2[6] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Sent", ((temp.IsSentNull) ? (null) : (temp.Sent)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
-            temp1 = temp2;
-            ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).Execute("EmergencyInfoUpdateByID", temp1);
+            EmergencyInfo emergencyInfo = ((EmergencyInfo)(p_Object));
+            DatabaseParameter[] executedParameters;
+            DatabaseParameter[] parameters = new DatabaseParameter[7];
+            parameters[0] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter(@"@RETURN_VALUE", System.Data.DbType.Int32, System.Data.ParameterDirection.ReturnValue);
+            parameters[1] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@EmergencyId", emergencyInfo.EmergencyId, System.Data.DbType.Int32, System.Data.ParameterDirection.Input);
+            parameters[2] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@ComputerName", ((emergencyInfo.IsComputerNameNull) ? (null) : (emergencyInfo.ComputerName)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
+            parameters[3] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Message", ((emergencyInfo.IsMessageNull) ? (null) : (emergencyInfo.Message)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
+            parameters[4] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Routing", ((emergencyInfo.IsRoutingNull) ? (null) : (emergencyInfo.Routing)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
+            parameters[5] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@DeliveryTimeSpan", ((emergencyInfo.IsDeliveryTimeSpanNull) ? (null) : (emergencyInfo.DeliveryTimeSpan)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
+            parameters[6] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Sent", ((emergencyInfo.IsSentNull) ? (null) : (emergencyInfo.Sent)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
+            executedParameters = parameters;
+            ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).Execute("EmergencyInfoUpdateByID", executedParameters);
             if (p_Resync) {
-                this.ResyncObject(temp);
+                this.ResyncObject(emergencyInfo);
             }
-            return ((int)(temp1[0].Value));
+            return ((int)(executedParameters[0].Value));
         }
         
         /// <summary>
@@ -191,12 +191,12 @@ namespace GalveTix.Database.Impl {
         /// </summary>
         /// <param name="p_Object">Specifies the <see cref="DatabaseObject"/> to be deleted from the database.</param>
         protected override void DeleteObject(DatabaseObject p_Object) {
-            EmergencyInfo temp = ((EmergencyInfo)(p_Object));
-            GalveTix.Database.API.IAspectTables temp1 = this.DatabaseLayer;
-            string temp2 = "EmergencyInfoRemoveByID";
-            GalveTix.Database.DatabaseParameter[] temp3 = new GalveTix.Database.DatabaseParameter[1];
-            temp3[0] = ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@EmergencyId", temp.EmergencyId, System.Data.DbType.Int32, System.Data.ParameterDirection.Input);
-            ((GalveTix.Database.API.IDatabaseLayer)(temp1)).Execute(temp2, temp3);
+            EmergencyInfo emergencyInfo = ((EmergencyInfo)(p_Object));
+            GalveTix.Database.API.IAspectTables databaseLayer = this.DatabaseLayer;
+            string procedureName = "EmergencyInfoRemoveByID";
+            GalveTix.Database.DatabaseParameter[] parameters = new GalveTix.Database.DatabaseParameter[1];
+            parameters[0] = ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@EmergencyId", emergencyInfo.EmergencyId, System.Data.DbType.Int32, System.Data.ParameterDirection.Input);
+            ((GalveTix.Database.API.IDatabaseLayer)(databaseLayer)).Execute(procedureName, parameters);
         }
         
         /// <summary>
@@ -210,15 +210,15 @@ namespace GalveTix.Database.Impl {
         
         protected override void BuildTempTable(DatabaseObjectCollection p_Objects) {
             ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).ExecuteFromSQL(((object)(((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).GetResult("EmergencyInfoSchema", new GalveTix.Database.DatabaseParameter[0])["SQL"])).ToString(), new GalveTix.Database.DatabaseParameter[0]);
-            DatabaseObjectCollection temp = p_Objects;
-            IDataReader temp1 = temp.GetDataReader(new string[] {
+            DatabaseObjectCollection objects = p_Objects;
+            IDataReader dataReader = objects.GetDataReader(new string[] {
                         "EmergencyId",
                         "ComputerName",
                         "Message",
                         "Routing",
                         "DeliveryTimeSpan",
                         "Sent"});
-            ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).BulkCopy("tempdb.dbo.#EmergencyInfo", _BulkCopyBatchSize, temp1);
+            ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).BulkCopy("tempdb.dbo.#EmergencyInfo", _BulkCopyBatchSize, dataReader);
         }
     }
 }

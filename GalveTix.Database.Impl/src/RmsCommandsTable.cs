@@ -23,12 +23,12 @@ namespace GalveTix.Database.Impl {
         /// <param name="p_RecordID">Specifies the RecordID of the RmsCommands to get.</param>
         /// <returns>Returns an instance of RmsCommands.</returns>
         public virtual GalveTix.Database.API.RmsCommands GetByRecordID(int p_RecordID) {
-            GalveTix.Database.API.IAspectTables temp = this.DatabaseLayer;
-            RmsCommandsTable temp1 = this;
-            string temp2 = "RmsCommandsGetByRecordID";
-            GalveTix.Database.DatabaseParameter[] temp3 = new GalveTix.Database.DatabaseParameter[1];
-            temp3[0] = ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter(@"@RecordID", p_RecordID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input);
-            return ((GalveTix.Database.API.RmsCommands)(((GalveTix.Database.API.IDatabaseLayer)(temp)).GetResult(temp1, temp2, temp3)));
+            GalveTix.Database.API.IAspectTables databaseLayer = this.DatabaseLayer;
+            RmsCommandsTable table = this;
+            string procedureName = "RmsCommandsGetByRecordID";
+            GalveTix.Database.DatabaseParameter[] parameters = new GalveTix.Database.DatabaseParameter[1];
+            parameters[0] = ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter(@"@RecordID", p_RecordID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input);
+            return ((GalveTix.Database.API.RmsCommands)(((GalveTix.Database.API.IDatabaseLayer)(databaseLayer)).GetResult(table, procedureName, parameters)));
         }
         
         /// <summary>
@@ -44,12 +44,12 @@ namespace GalveTix.Database.Impl {
         /// </summary>
         /// <param name="p_RecordID">Specifies the RecordID of the RmsCommands object to remove.</param>
         public virtual void RemoveByRecordID(int p_RecordID) {
-            GalveTix.Database.API.IAspectTables temp = this.DatabaseLayer;
-            RmsCommandsTable temp1 = this;
-            string temp2 = "RmsCommandsRemoveByRecordID";
-            GalveTix.Database.DatabaseParameter[] temp3 = new GalveTix.Database.DatabaseParameter[1];
-            temp3[0] = ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter(@"@RecordID", p_RecordID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input);
-            ((GalveTix.Database.API.IDatabaseLayer)(temp)).GetResult(temp1, temp2, temp3);
+            GalveTix.Database.API.IAspectTables databaseLayer = this.DatabaseLayer;
+            RmsCommandsTable table = this;
+            string procedureName = "RmsCommandsRemoveByRecordID";
+            GalveTix.Database.DatabaseParameter[] parameters = new GalveTix.Database.DatabaseParameter[1];
+            parameters[0] = ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter(@"@RecordID", p_RecordID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input);
+            ((GalveTix.Database.API.IDatabaseLayer)(databaseLayer)).GetResult(table, procedureName, parameters);
         }
         
         /// <summary>
@@ -123,18 +123,18 @@ namespace GalveTix.Database.Impl {
         /// <param name="p_Resync">Specifies whether or not to resync the database object after it’s added to the database.</param>
         /// <returns>Returns the identifier the database returned for the new record.</returns>
         protected override int AddObject(DatabaseObject p_Object, bool p_Resync) {
-            RmsCommands temp = ((RmsCommands)(p_Object));
-            DatabaseParameter[] temp1;
-            DatabaseParameter[] temp2 = new DatabaseParameter[5];
-            temp2[0] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter(@"@RETURN_VALUE", System.Data.DbType.Int32, System.Data.ParameterDirection.ReturnValue);
-            temp2[1] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@MachineID", ((temp.IsMachineIDNull) ? (null) : (temp.MachineID)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
-            temp2[2] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Command", ((temp.IsCommandNull) ? (null) : (temp.Command)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
-            temp2[3] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Sent", ((temp.IsSentNull) ? (null) : ((object)(temp.Sent))), System.Data.DbType.DateTime, System.Data.ParameterDirection.Input);
-            temp2[4] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Received", ((temp.IsReceivedNull) ? (null) : ((object)(temp.Received))), System.Data.DbType.DateTime, System.Data.ParameterDirection.Input);
-            temp1 = temp2;
-            ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).Execute("RmsCommandsAdd", temp1);
-            p_Object[@"RecordID"] = ((int)(temp1[0].Value));
-            return ((int)(temp1[0].Value));
+            RmsCommands rmsCommands = ((RmsCommands)(p_Object));
+            DatabaseParameter[] executedParameters;
+            DatabaseParameter[] parameters = new DatabaseParameter[5];
+            parameters[0] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter(@"@RETURN_VALUE", System.Data.DbType.Int32, System.Data.ParameterDirection.ReturnValue);
+            parameters[1] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@MachineID", ((rmsCommands.IsMachineIDNull) ? (null) : (rmsCommands.MachineID)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
+            parameters[2] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Command", ((rmsCommands.IsCommandNull) ? (null) : (rmsCommands.Command)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
+            parameters[3] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Sent", ((rmsCommands.IsSentNull) ? (null) : ((object)(rmsCommands.Sent))), System.Data.DbType.DateTime, System.Data.ParameterDirection.Input);
+            parameters[4] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Received", ((rmsCommands.IsReceivedNull) ? (null) : ((object)(rmsCommands.Received))), System.Data.DbType.DateTime, System.Data.ParameterDirection.Input);
+            executedParameters = parameters;
+            ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).Execute("RmsCommandsAdd", executedParameters);
+            p_Object[@"RecordID"] = ((int)(executedParameters[0].Value));
+            return ((int)(executedParameters[0].Value));
         }
         
         /// <summary>
@@ -154,21 +154,21 @@ namespace GalveTix.Database.Impl {
         /// <param name="p_Resync">Specifies whether or not to resync the database objects after they’re updated in the database.</param>
         /// <returns>Returns the return code from the database.</returns>
         protected override int UpdateObject(DatabaseObject p_Object, bool p_Resync) {
-            RmsCommands temp = ((RmsCommands)(p_Object));
-            DatabaseParameter[] temp1;
-            DatabaseParameter[] temp2 = new DatabaseParameter[6];
-            temp2[0] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter(@"@RETURN_VALUE", System.Data.DbType.Int32, System.Data.ParameterDirection.ReturnValue);
-            temp2[1] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@RecordID", temp.RecordID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input);
-            temp2[2] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@MachineID", ((temp.IsMachineIDNull) ? (null) : (temp.MachineID)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
-            temp2[3] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Command", ((temp.IsCommandNull) ? (null) : (temp.Command)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
-            temp2[4] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Sent", ((temp.IsSentNull) ? (null) : ((object)(temp.Sent))), System.Data.DbType.DateTime, System.Data.ParameterDirection.Input);
-            temp2[5] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Received", ((temp.IsReceivedNull) ? (null) : ((object)(temp.Received))), System.Data.DbType.DateTime, System.Data.ParameterDirection.Input);
-            temp1 = temp2;
-            ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).Execute("RmsCommandsUpdateByRecordID", temp1);
+            RmsCommands rmsCommands = ((RmsCommands)(p_Object));
+            DatabaseParameter[] executedParameters;
+            DatabaseParameter[] parameters = new DatabaseParameter[6];
+            parameters[0] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter(@"@RETURN_VALUE", System.Data.DbType.Int32, System.Data.ParameterDirection.ReturnValue);
+            parameters[1] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@RecordID", rmsCommands.RecordID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input);
+            parameters[2] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@MachineID", ((rmsCommands.IsMachineIDNull) ? (null) : (rmsCommands.MachineID)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
+            parameters[3] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Command", ((rmsCommands.IsCommandNull) ? (null) : (rmsCommands.Command)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
+            parameters[4] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Sent", ((rmsCommands.IsSentNull) ? (null) : ((object)(rmsCommands.Sent))), System.Data.DbType.DateTime, System.Data.ParameterDirection.Input);
+            parameters[5] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Received", ((rmsCommands.IsReceivedNull) ? (null) : ((object)(rmsCommands.Received))), System.Data.DbType.DateTime, System.Data.ParameterDirection.Input);
+            executedParameters = parameters;
+            ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).Execute("RmsCommandsUpdateByRecordID", executedParameters);
             if (p_Resync) {
-                this.ResyncObject(temp);
+                this.ResyncObject(rmsCommands);
             }
-            return ((int)(temp1[0].Value));
+            return ((int)(executedParameters[0].Value));
         }
         
         /// <summary>
@@ -189,12 +189,12 @@ namespace GalveTix.Database.Impl {
         /// </summary>
         /// <param name="p_Object">Specifies the <see cref="DatabaseObject"/> to be deleted from the database.</param>
         protected override void DeleteObject(DatabaseObject p_Object) {
-            RmsCommands temp = ((RmsCommands)(p_Object));
-            GalveTix.Database.API.IAspectTables temp1 = this.DatabaseLayer;
-            string temp2 = "RmsCommandsRemoveByRecordID";
-            GalveTix.Database.DatabaseParameter[] temp3 = new GalveTix.Database.DatabaseParameter[1];
-            temp3[0] = ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@RecordID", temp.RecordID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input);
-            ((GalveTix.Database.API.IDatabaseLayer)(temp1)).Execute(temp2, temp3);
+            RmsCommands rmsCommands = ((RmsCommands)(p_Object));
+            GalveTix.Database.API.IAspectTables databaseLayer = this.DatabaseLayer;
+            string procedureName = "RmsCommandsRemoveByRecordID";
+            GalveTix.Database.DatabaseParameter[] parameters = new GalveTix.Database.DatabaseParameter[1];
+            parameters[0] = ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).CreateParameter("@RecordID", rmsCommands.RecordID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input);
+            ((GalveTix.Database.API.IDatabaseLayer)(databaseLayer)).Execute(procedureName, parameters);
         }
         
         /// <summary>
@@ -208,14 +208,14 @@ namespace GalveTix.Database.Impl {
         
         protected override void BuildTempTable(DatabaseObjectCollection p_Objects) {
             ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).ExecuteFromSQL(((object)(((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).GetResult("RmsCommandsSchema", new GalveTix.Database.DatabaseParameter[0])["SQL"])).ToString(), new GalveTix.Database.DatabaseParameter[0]);
-            DatabaseObjectCollection temp = p_Objects;
-            IDataReader temp1 = temp.GetDataReader(new string[] {
+            DatabaseObjectCollection objects = p_Objects;
+            IDataReader dataReader = objects.GetDataReader(new string[] {
                         "RecordID",
                         "MachineID",
                         "Command",
                         "Sent",
                         "Received"});
-            ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).BulkCopy("tempdb.dbo.#RmsCommands", _BulkCopyBatchSize, temp1);
+            ((GalveTix.Database.API.IDatabaseLayer)(this.DatabaseLayer)).BulkCopy("tempdb.dbo.#RmsCommands", _BulkCopyBatchSize, dataReader);
         }
     }
 }
