@@ -76,12 +76,12 @@ namespace GalveTix.Compliance.Database.Impl
         }
         protected override int AddObject(DatabaseObject p_Object, bool p_Resync)
         {
-            SoftwareLicenseUseRightIBM local = ((SoftwareLicenseUseRightIBM)(p_Object));
+            SoftwareLicenseUseRightIBM useRight = ((SoftwareLicenseUseRightIBM)(p_Object));
             DatabaseParameter[] parameters = new DatabaseParameter[] {
                     this.DatabaseLayer.CreateParameter("@RETURN_VALUE", DbType.Int32, ParameterDirection.ReturnValue), 
-                    this.DatabaseLayer.CreateParameter("@SoftwareLicenseID", local.SoftwareLicenseID, DbType.Int32, ParameterDirection.Input), 
-                    this.DatabaseLayer.CreateParameter("@PVULimitApplies", local.PVULimitApplies, DbType.Boolean, ParameterDirection.Input), 
-                    this.DatabaseLayer.CreateParameter("@PVULimit", (local.IsPVULimitNull ? null : (object)local.PVULimit), DbType.Int32, ParameterDirection.Input)};
+                    this.DatabaseLayer.CreateParameter("@SoftwareLicenseID", useRight.SoftwareLicenseID, DbType.Int32, ParameterDirection.Input), 
+                    this.DatabaseLayer.CreateParameter("@PVULimitApplies", useRight.PVULimitApplies, DbType.Boolean, ParameterDirection.Input), 
+                    this.DatabaseLayer.CreateParameter("@PVULimit", (useRight.IsPVULimitNull ? null : (object)useRight.PVULimit), DbType.Int32, ParameterDirection.Input)};
             this.DatabaseLayer.Execute("SoftwareLicenseUseRightIBMPutBySoftwareLicenseID", parameters);
             // The new ID comes from the procedure's return value. Parameter 0 must stay the
             // ReturnValue parameter for this cast to read it.
@@ -90,7 +90,7 @@ namespace GalveTix.Compliance.Database.Impl
             {
                 // Resync looks the record up by SoftwareLicenseID, so it reloads whichever row the
                 // database holds for that licence.
-                this.ResyncObject(local);
+                this.ResyncObject(useRight);
             }
             // The ID is written back after any resync, so the value returned by the procedure wins
             // over whatever the resync read.
@@ -110,17 +110,17 @@ namespace GalveTix.Compliance.Database.Impl
         }
         protected override int UpdateObject(DatabaseObject p_Object, bool p_Resync)
         {
-            SoftwareLicenseUseRightIBM local = ((SoftwareLicenseUseRightIBM)(p_Object));
+            SoftwareLicenseUseRightIBM useRight = ((SoftwareLicenseUseRightIBM)(p_Object));
             DatabaseParameter[] parameters = new DatabaseParameter[] {
                     this.DatabaseLayer.CreateParameter("@RETURN_VALUE", DbType.Int32, ParameterDirection.ReturnValue), 
-                    this.DatabaseLayer.CreateParameter("@SoftwareLicenseUseRightIBMID", local.SoftwareLicenseUseRightIBMID, DbType.Int32, ParameterDirection.Input), 
-                    this.DatabaseLayer.CreateParameter("@SoftwareLicenseID", local.SoftwareLicenseID, DbType.Int32, ParameterDirection.Input), 
-                    this.DatabaseLayer.CreateParameter("@PVULimitApplies", local.PVULimitApplies, DbType.Boolean, ParameterDirection.Input), 
-                    this.DatabaseLayer.CreateParameter("@PVULimit", (local.IsPVULimitNull ? null : (object)local.PVULimit), DbType.Int32, ParameterDirection.Input)};
+                    this.DatabaseLayer.CreateParameter("@SoftwareLicenseUseRightIBMID", useRight.SoftwareLicenseUseRightIBMID, DbType.Int32, ParameterDirection.Input), 
+                    this.DatabaseLayer.CreateParameter("@SoftwareLicenseID", useRight.SoftwareLicenseID, DbType.Int32, ParameterDirection.Input), 
+                    this.DatabaseLayer.CreateParameter("@PVULimitApplies", useRight.PVULimitApplies, DbType.Boolean, ParameterDirection.Input), 
+                    this.DatabaseLayer.CreateParameter("@PVULimit", (useRight.IsPVULimitNull ? null : (object)useRight.PVULimit), DbType.Int32, ParameterDirection.Input)};
             this.DatabaseLayer.Execute("SoftwareLicenseUseRightIBMUpdateByID", parameters);
             if (p_Resync)
             {
-                this.ResyncObject(local);
+                this.ResyncObject(useRight);
             }
             // Returns the update procedure's return value rather than the object's ID.
             return ((int)(parameters[0].Value));
@@ -136,11 +136,11 @@ namespace GalveTix.Compliance.Database.Impl
         }
         protected override void DeleteObject(DatabaseObject p_Object)
         {
-            SoftwareLicenseUseRightIBM local = ((SoftwareLicenseUseRightIBM)(p_Object));
+            SoftwareLicenseUseRightIBM useRight = ((SoftwareLicenseUseRightIBM)(p_Object));
             // This deletes by SoftwareLicenseID, not by SoftwareLicenseUseRightIBMID, so it
             // removes every use-right row for the object's licence.
             this.DatabaseLayer.Execute("SoftwareLicenseUseRightIBMRemoveBySoftwareLicenseID", new DatabaseParameter[] {
-                        this.DatabaseLayer.CreateParameter("@SoftwareLicenseID", local.SoftwareLicenseID, DbType.Int32, ParameterDirection.Input)});
+                        this.DatabaseLayer.CreateParameter("@SoftwareLicenseID", useRight.SoftwareLicenseID, DbType.Int32, ParameterDirection.Input)});
         }
         protected override void DeleteObjects(DatabaseObjectCollection<SoftwareLicenseUseRightIBM> p_Objects)
         {
@@ -149,24 +149,24 @@ namespace GalveTix.Compliance.Database.Impl
         }
         protected override void ResyncObject(SoftwareLicenseUseRightIBM p_Object)
         {
-            SoftwareLicenseUseRightIBM local = p_Object;
+            SoftwareLicenseUseRightIBM useRight = p_Object;
             // If no row exists for the licence, GetResult returns null and the object is left
             // unchanged.
-            DatabaseObject obj2 = this.DatabaseLayer.GetResult<SoftwareLicenseUseRightIBM>(this, "SoftwareLicenseUseRightIBMGetBySoftwareLicenseID", new DatabaseParameter[] {
-                        this.DatabaseLayer.CreateParameter("@SoftwareLicenseID", local.SoftwareLicenseID, DbType.Int32, ParameterDirection.Input)});
-            if (obj2 == null) return;
-            p_Object["SoftwareLicenseUseRightIBMID"] = obj2["SoftwareLicenseUseRightIBMID"];
-            p_Object["SoftwareLicenseID"] = obj2["SoftwareLicenseID"];
-            p_Object["PVULimitApplies"] = obj2["PVULimitApplies"];
-            p_Object["PVULimit"] = obj2["PVULimit"];
+            DatabaseObject storedUseRight = this.DatabaseLayer.GetResult<SoftwareLicenseUseRightIBM>(this, "SoftwareLicenseUseRightIBMGetBySoftwareLicenseID", new DatabaseParameter[] {
+                        this.DatabaseLayer.CreateParameter("@SoftwareLicenseID", useRight.SoftwareLicenseID, DbType.Int32, ParameterDirection.Input)});
+            if (storedUseRight == null) return;
+            p_Object["SoftwareLicenseUseRightIBMID"] = storedUseRight["SoftwareLicenseUseRightIBMID"];
+            p_Object["SoftwareLicenseID"] = storedUseRight["SoftwareLicenseID"];
+            p_Object["PVULimitApplies"] = storedUseRight["PVULimitApplies"];
+            p_Object["PVULimit"] = storedUseRight["PVULimit"];
         }
         protected override void ResyncObjects(DatabaseObjectCollection<SoftwareLicenseUseRightIBM> p_Objects)
         {
             // Runs one lookup per object, so resyncing N objects costs N round trips after the
             // single batch call.
-            foreach (SoftwareLicenseUseRightIBM local in p_Objects)
+            foreach (SoftwareLicenseUseRightIBM useRight in p_Objects)
             {
-                this.ResyncObject(local);
+                this.ResyncObject(useRight);
             }
         }
         /// <summary>

@@ -92,13 +92,13 @@ namespace GalveTix.Compliance.Database.Impl
         protected override void ResyncObject(SoftwareTitleProduct p_Object)
         {
             SoftwareTitleProduct product = p_Object;
-            DatabaseObject obj2 = this.DatabaseLayer.GetResult<SoftwareTitleProduct>(this, "SoftwareTitleProductGetBySoftwareTitlePublisherIDProductName", new DatabaseParameter[] { this.DatabaseLayer.CreateParameter("@SoftwareTitlePublisherID", product.IsSoftwareTitlePublisherIDNull ? null : ((object) product.SoftwareTitlePublisherID), DbType.Int32, ParameterDirection.Input), this.DatabaseLayer.CreateParameter("@ProductName", product.ProductName, DbType.String, ParameterDirection.Input) });
-            if (obj2 == null) return;
-            p_Object["SoftwareTitleProductID"] = obj2["SoftwareTitleProductID"];
-            p_Object["SoftwareTitlePublisherID"] = obj2["SoftwareTitlePublisherID"];
-            p_Object["ProductName"] = obj2["ProductName"];
-            p_Object["IsLocal"] = obj2["IsLocal"];
-            p_Object["IsShared"] = obj2["IsShared"];
+            DatabaseObject storedProduct = this.DatabaseLayer.GetResult<SoftwareTitleProduct>(this, "SoftwareTitleProductGetBySoftwareTitlePublisherIDProductName", new DatabaseParameter[] { this.DatabaseLayer.CreateParameter("@SoftwareTitlePublisherID", product.IsSoftwareTitlePublisherIDNull ? null : ((object) product.SoftwareTitlePublisherID), DbType.Int32, ParameterDirection.Input), this.DatabaseLayer.CreateParameter("@ProductName", product.ProductName, DbType.String, ParameterDirection.Input) });
+            if (storedProduct == null) return;
+            p_Object["SoftwareTitleProductID"] = storedProduct["SoftwareTitleProductID"];
+            p_Object["SoftwareTitlePublisherID"] = storedProduct["SoftwareTitlePublisherID"];
+            p_Object["ProductName"] = storedProduct["ProductName"];
+            p_Object["IsLocal"] = storedProduct["IsLocal"];
+            p_Object["IsShared"] = storedProduct["IsShared"];
         }
 
         protected override void ResyncObjects(DatabaseObjectCollection<SoftwareTitleProduct> p_Objects)
@@ -132,56 +132,56 @@ namespace GalveTix.Compliance.Database.Impl
         public virtual void ReplaceSubset(SoftwareTitleProductCollection p_OldObjects, SoftwareTitleProductCollection p_Objects)
         {
             UpdateToReferences(p_Objects, new Hashtable());
-            int num = 0;
-            int num2 = 0;
-            bool flag = false;
+            int newIndex = 0;
+            int oldIndex = 0;
+            bool tempTableBuilt = false;
             p_Objects.Sort("SoftwareTitlePublisherID, ProductName", true);
             p_OldObjects.Sort("SoftwareTitlePublisherID, ProductName", true);
-            while ((num < p_Objects.Count) && (num2 < p_OldObjects.Count))
+            while ((newIndex < p_Objects.Count) && (oldIndex < p_OldObjects.Count))
             {
-                int num3 = p_Objects[num].CompareTo(p_OldObjects[num2]);
-                if (num3 == 0)
+                int comparison = p_Objects[newIndex].CompareTo(p_OldObjects[oldIndex]);
+                if (comparison == 0)
                 {
-                    if (p_Objects[num].IsLocal != p_OldObjects[num2].IsLocal)
+                    if (p_Objects[newIndex].IsLocal != p_OldObjects[oldIndex].IsLocal)
                     {
-                        DatabaseLayer.Execute("SoftwareTitleProductUpdateBySoftwareTitlePublisherIDProductName", new DatabaseParameter[] { DatabaseLayer.CreateParameter("@SoftwareTitlePublisherID", p_Objects[num].IsSoftwareTitlePublisherIDNull ? null : ((object) p_Objects[num].SoftwareTitlePublisherID), DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter("@ProductName", p_Objects[num].ProductName, DbType.String, ParameterDirection.Input), DatabaseLayer.CreateParameter("@IsLocal", p_Objects[num].IsLocal, DbType.Boolean, ParameterDirection.Input) });
+                        DatabaseLayer.Execute("SoftwareTitleProductUpdateBySoftwareTitlePublisherIDProductName", new DatabaseParameter[] { DatabaseLayer.CreateParameter("@SoftwareTitlePublisherID", p_Objects[newIndex].IsSoftwareTitlePublisherIDNull ? null : ((object) p_Objects[newIndex].SoftwareTitlePublisherID), DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter("@ProductName", p_Objects[newIndex].ProductName, DbType.String, ParameterDirection.Input), DatabaseLayer.CreateParameter("@IsLocal", p_Objects[newIndex].IsLocal, DbType.Boolean, ParameterDirection.Input) });
                     }
-                    p_Objects[num].SoftwareTitleProductID = p_OldObjects[num2].SoftwareTitleProductID;
-                    num++;
-                    num2++;
+                    p_Objects[newIndex].SoftwareTitleProductID = p_OldObjects[oldIndex].SoftwareTitleProductID;
+                    newIndex++;
+                    oldIndex++;
                 }
-                else if (num3 < 0)
+                else if (comparison < 0)
                 {
-                    Save(p_Objects[num]);
-                    num++;
+                    Save(p_Objects[newIndex]);
+                    newIndex++;
                 }
                 else
                 {
-                    if (!flag)
+                    if (!tempTableBuilt)
                     {
                         DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("SoftwareTitleProductSchema", new DatabaseParameter[0])["SQL"].ToString(), new DatabaseParameter[0]);
-                        flag = true;
+                        tempTableBuilt = true;
                     }
-                    DatabaseLayer.Execute("SoftwareTitleProductTempAdd", new DatabaseParameter[] { DatabaseLayer.CreateParameter("@SoftwareTitleProductID", p_OldObjects[num2].SoftwareTitleProductID, DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter("@SoftwareTitlePublisherID", p_OldObjects[num2].IsSoftwareTitlePublisherIDNull ? null : ((object) p_OldObjects[num2].SoftwareTitlePublisherID), DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter("@ProductName", p_OldObjects[num2].ProductName, DbType.String, ParameterDirection.Input), DatabaseLayer.CreateParameter("@IsLocal", p_OldObjects[num2].IsLocal, DbType.Boolean, ParameterDirection.Input) });
-                    num2++;
+                    DatabaseLayer.Execute("SoftwareTitleProductTempAdd", new DatabaseParameter[] { DatabaseLayer.CreateParameter("@SoftwareTitleProductID", p_OldObjects[oldIndex].SoftwareTitleProductID, DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter("@SoftwareTitlePublisherID", p_OldObjects[oldIndex].IsSoftwareTitlePublisherIDNull ? null : ((object) p_OldObjects[oldIndex].SoftwareTitlePublisherID), DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter("@ProductName", p_OldObjects[oldIndex].ProductName, DbType.String, ParameterDirection.Input), DatabaseLayer.CreateParameter("@IsLocal", p_OldObjects[oldIndex].IsLocal, DbType.Boolean, ParameterDirection.Input) });
+                    oldIndex++;
                 }
             }
-            while (num < p_Objects.Count)
+            while (newIndex < p_Objects.Count)
             {
-                Save(p_Objects[num]);
-                num++;
+                Save(p_Objects[newIndex]);
+                newIndex++;
             }
-            while (num2 < p_OldObjects.Count)
+            while (oldIndex < p_OldObjects.Count)
             {
-                if (!flag)
+                if (!tempTableBuilt)
                 {
                     DatabaseLayer.ExecuteFromSQL(DatabaseLayer.GetResult("SoftwareTitleProductSchema", new DatabaseParameter[0])["SQL"].ToString(), new DatabaseParameter[0]);
-                    flag = true;
+                    tempTableBuilt = true;
                 }
-                DatabaseLayer.Execute("SoftwareTitleProductTempAdd", new DatabaseParameter[] { DatabaseLayer.CreateParameter("@SoftwareTitleProductID", p_OldObjects[num2].SoftwareTitleProductID, DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter("@SoftwareTitlePublisherID", p_OldObjects[num2].IsSoftwareTitlePublisherIDNull ? null : ((object) p_OldObjects[num2].SoftwareTitlePublisherID), DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter("@ProductName", p_OldObjects[num2].ProductName, DbType.String, ParameterDirection.Input), DatabaseLayer.CreateParameter("@IsLocal", p_OldObjects[num2].IsLocal, DbType.Boolean, ParameterDirection.Input) });
-                num2++;
+                DatabaseLayer.Execute("SoftwareTitleProductTempAdd", new DatabaseParameter[] { DatabaseLayer.CreateParameter("@SoftwareTitleProductID", p_OldObjects[oldIndex].SoftwareTitleProductID, DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter("@SoftwareTitlePublisherID", p_OldObjects[oldIndex].IsSoftwareTitlePublisherIDNull ? null : ((object) p_OldObjects[oldIndex].SoftwareTitlePublisherID), DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter("@ProductName", p_OldObjects[oldIndex].ProductName, DbType.String, ParameterDirection.Input), DatabaseLayer.CreateParameter("@IsLocal", p_OldObjects[oldIndex].IsLocal, DbType.Boolean, ParameterDirection.Input) });
+                oldIndex++;
             }
-            if (flag)
+            if (tempTableBuilt)
             {
                 DatabaseLayer.Execute("SoftwareTitleProductRemoveBatch", new DatabaseParameter[0]);
             }
@@ -237,13 +237,13 @@ namespace GalveTix.Compliance.Database.Impl
             SoftwareTitleProduct product = (SoftwareTitleProduct) p_Object;
             DatabaseParameter[] parameters = new DatabaseParameter[] { this.DatabaseLayer.CreateParameter("@RETURN_VALUE", DbType.Int32, ParameterDirection.ReturnValue), this.DatabaseLayer.CreateParameter("@SoftwareTitlePublisherID", product.IsSoftwareTitlePublisherIDNull ? null : ((object) product.SoftwareTitlePublisherID), DbType.Int32, ParameterDirection.Input), this.DatabaseLayer.CreateParameter("@ProductName", product.ProductName, DbType.String, ParameterDirection.Input), this.DatabaseLayer.CreateParameter("@IsLocal", product.IsLocal, DbType.Boolean, ParameterDirection.Input) };
             this.DatabaseLayer.Execute("SoftwareTitleProductPutBySoftwareTitlePublisherIDProductName", parameters);
-            int num = (int) parameters[0].Value;
+            int softwareTitleProductID = (int) parameters[0].Value;
             if (p_Resync)
             {
                 this.ResyncObject(product);
             }
-            p_Object["SoftwareTitleProductID"] = num;
-            return num;
+            p_Object["SoftwareTitleProductID"] = softwareTitleProductID;
+            return softwareTitleProductID;
         }
 
         protected override void AddObjects(DatabaseObjectCollection<SoftwareTitleProduct> p_Objects, bool p_Resync)

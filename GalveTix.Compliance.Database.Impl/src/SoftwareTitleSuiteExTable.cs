@@ -72,12 +72,12 @@ namespace GalveTix.Compliance.Database.Impl
             SoftwareTitleSuiteEx suite = (SoftwareTitleSuiteEx)p_Object;
             DatabaseParameter[] parameters = new DatabaseParameter[] { DatabaseLayer.CreateParameter("@RETURN_VALUE", DbType.Int32, ParameterDirection.ReturnValue), DatabaseLayer.CreateParameter("@SoftwareTitleID", suite.SoftwareTitleID, DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter("@MinNumberApps", suite.IsMinNumberAppsNull ? null : ((object) suite.MinNumberApps), DbType.Int32, ParameterDirection.Input) };
             this.DatabaseLayer.Execute("SoftwareTitleSuiteExPutBySoftwareTitleID", parameters);
-            int num = 0;
+            int returnValue = 0;
             if (p_Resync)
             {
                 this.ResyncObject(suite);
             }
-            return num;
+            return returnValue;
         }
 
          protected override void AddObjects(DatabaseObjectCollection<SoftwareTitleSuiteEx> p_Objects, bool p_Resync)
@@ -128,10 +128,10 @@ namespace GalveTix.Compliance.Database.Impl
         protected override void ResyncObject(SoftwareTitleSuiteEx p_Object)
         {
             SoftwareTitleSuiteEx suite = p_Object;
-            DatabaseObject obj2 = this.DatabaseLayer.GetResult<SoftwareTitleSuiteEx>(this, "SoftwareTitleSuiteExGetBySoftwareTitleID", new DatabaseParameter[] { base.DatabaseLayer.CreateParameter("@SoftwareTitleID", suite.SoftwareTitleID, DbType.Int32, ParameterDirection.Input) });
-            if (obj2 == null) return;
-            p_Object["SoftwareTitleID"] = obj2["SoftwareTitleID"];
-            p_Object["MinNumberApps"] = obj2["MinNumberApps"];
+            DatabaseObject storedSuite = this.DatabaseLayer.GetResult<SoftwareTitleSuiteEx>(this, "SoftwareTitleSuiteExGetBySoftwareTitleID", new DatabaseParameter[] { base.DatabaseLayer.CreateParameter("@SoftwareTitleID", suite.SoftwareTitleID, DbType.Int32, ParameterDirection.Input) });
+            if (storedSuite == null) return;
+            p_Object["SoftwareTitleID"] = storedSuite["SoftwareTitleID"];
+            p_Object["MinNumberApps"] = storedSuite["MinNumberApps"];
         }
 
         protected override void ResyncObjects(DatabaseObjectCollection<SoftwareTitleSuiteEx> p_Objects)

@@ -73,12 +73,12 @@ namespace GalveTix.Compliance.Database.Impl
             SoftwareTitleSuite suite = (SoftwareTitleSuite)p_Object;
             DatabaseParameter[] parameters = new DatabaseParameter[] { DatabaseLayer.CreateParameter("@RETURN_VALUE", DbType.Int32, ParameterDirection.ReturnValue), DatabaseLayer.CreateParameter("@SoftwareTitleID", suite.SoftwareTitleID, DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter("@MinNumberApps", suite.MinNumberApps, DbType.Int32, ParameterDirection.Input), DatabaseLayer.CreateParameter("@MinNumberAppsDefault", suite.IsMinNumberAppsDefaultNull ? null : ((object) suite.MinNumberAppsDefault), DbType.Int32, ParameterDirection.Input) };
             this.DatabaseLayer.Execute("SoftwareTitleSuitePutBySoftwareTitleID", parameters);
-            int num = 0;
+            int returnValue = 0;
             if (p_Resync)
             {
                 this.ResyncObject(suite);
             }
-            return num;
+            return returnValue;
         }
 
          protected override void AddObjects(DatabaseObjectCollection<SoftwareTitleSuite> p_Objects, bool p_Resync)
@@ -128,12 +128,12 @@ namespace GalveTix.Compliance.Database.Impl
         protected override void ResyncObject(SoftwareTitleSuite p_Object)
         {
             SoftwareTitleSuite suite = p_Object;
-            DatabaseObject obj2 = this.DatabaseLayer.GetResult<SoftwareTitleSuite>(this, "SoftwareTitleSuiteGetBySoftwareTitleID", new DatabaseParameter[] { base.DatabaseLayer.CreateParameter("@SoftwareTitleID", suite.SoftwareTitleID, DbType.Int32, ParameterDirection.Input) });
-            if (obj2 == null) return;
-            p_Object["SoftwareTitleID"] = obj2["SoftwareTitleID"];
-            p_Object["MinNumberApps"] = obj2["MinNumberApps"];
-            p_Object["MinNumberAppsDefault"] = obj2["MinNumberAppsDefault"];
-            p_Object["IsShared"] = obj2["IsShared"];
+            DatabaseObject storedSuite = this.DatabaseLayer.GetResult<SoftwareTitleSuite>(this, "SoftwareTitleSuiteGetBySoftwareTitleID", new DatabaseParameter[] { base.DatabaseLayer.CreateParameter("@SoftwareTitleID", suite.SoftwareTitleID, DbType.Int32, ParameterDirection.Input) });
+            if (storedSuite == null) return;
+            p_Object["SoftwareTitleID"] = storedSuite["SoftwareTitleID"];
+            p_Object["MinNumberApps"] = storedSuite["MinNumberApps"];
+            p_Object["MinNumberAppsDefault"] = storedSuite["MinNumberAppsDefault"];
+            p_Object["IsShared"] = storedSuite["IsShared"];
         }
 
         protected override void ResyncObjects(DatabaseObjectCollection<SoftwareTitleSuite> p_Objects)
