@@ -24,9 +24,9 @@ namespace GalveTix.Compliance.Database.API
 
         public override void AddRange(ICollection p_Objects)
         {
-            foreach (SiteSubnet obj2 in p_Objects)
+            foreach (SiteSubnet siteSubnet in p_Objects)
             {
-                base.Add(obj2);
+                base.Add(siteSubnet);
             }
         }
 
@@ -97,11 +97,11 @@ namespace GalveTix.Compliance.Database.API
 
         public override void InsertRange(int p_Index, ICollection p_Objects)
         {
-            foreach (SiteSubnet obj2 in p_Objects)
+            foreach (SiteSubnet siteSubnet in p_Objects)
             {
                 // Post-increment keeps the inserted items in the input order, each placed right
                 // after the one before it starting at p_Index.
-                base.Insert(p_Index++, obj2);
+                base.Insert(p_Index++, siteSubnet);
             }
         }
 

@@ -85,23 +85,23 @@ namespace GalveTix.Compliance.Database.API
         public virtual int CompareTo(object p_Object)
         {
             SoftwareLicenseSecondUseMappingData data = p_Object as SoftwareLicenseSecondUseMappingData;
-            int num = 0;
+            int comparison = 0;
             if (data != null)
             {
-                if (num == 0)
+                if (comparison == 0)
                 {
-                    num = this.SoftwareLicenseID.CompareTo(data.SoftwareLicenseID);
+                    comparison = this.SoftwareLicenseID.CompareTo(data.SoftwareLicenseID);
                 }
-                if (num == 0)
+                if (comparison == 0)
                 {
-                    num = this.DesktopComputerID.CompareTo(data.DesktopComputerID);
+                    comparison = this.DesktopComputerID.CompareTo(data.DesktopComputerID);
                 }
-                if (num == 0)
+                if (comparison == 0)
                 {
-                    num = this.SecondUseComputerID.CompareTo(data.SecondUseComputerID);
+                    comparison = this.SecondUseComputerID.CompareTo(data.SecondUseComputerID);
                 }
             }
-            return num;
+            return comparison;
         }
 
         /// <summary>
@@ -113,10 +113,10 @@ namespace GalveTix.Compliance.Database.API
         {
             if (p_Object != null)
             {
-                object obj2 = p_Object as SoftwareLicenseSecondUseMappingData;
-                // obj2 is only checked for null here; the repeated casts rely on that check and
+                object mappingData = p_Object as SoftwareLicenseSecondUseMappingData;
+                // mappingData is only checked for null here; the repeated casts rely on that check and
                 // cannot fail.
-                return ((((obj2 != null) && (base.ModifyState == ((SoftwareLicenseSecondUseMappingData) obj2).ModifyState)) && (this.SoftwareLicenseID == ((SoftwareLicenseSecondUseMappingData) obj2).SoftwareLicenseID)) && ((this.DesktopComputerID == ((SoftwareLicenseSecondUseMappingData) obj2).DesktopComputerID) && (this.SecondUseComputerID == ((SoftwareLicenseSecondUseMappingData) obj2).SecondUseComputerID)));
+                return ((((mappingData != null) && (base.ModifyState == ((SoftwareLicenseSecondUseMappingData) mappingData).ModifyState)) && (this.SoftwareLicenseID == ((SoftwareLicenseSecondUseMappingData) mappingData).SoftwareLicenseID)) && ((this.DesktopComputerID == ((SoftwareLicenseSecondUseMappingData) mappingData).DesktopComputerID) && (this.SecondUseComputerID == ((SoftwareLicenseSecondUseMappingData) mappingData).SecondUseComputerID)));
             }
             return false;
         }
@@ -127,24 +127,24 @@ namespace GalveTix.Compliance.Database.API
         /// </summary>
         public override int GetFieldLength(string p_Field)
         {
-            string str;
-            if ((str = p_Field) != null)
+            string fieldName;
+            if ((fieldName = p_Field) != null)
             {
-                if (!(str == "SoftwareLicenseID"))
+                if (!(fieldName == "SoftwareLicenseID"))
                 {
-                    if (str == "DesktopComputerID")
+                    if (fieldName == "DesktopComputerID")
                     {
                         return 4;
                     }
-                    if (str == "SecondUseComputerID")
+                    if (fieldName == "SecondUseComputerID")
                     {
                         return 4;
                     }
-                    if (str == "TotalLicenseGrabs")
+                    if (fieldName == "TotalLicenseGrabs")
                     {
                         return 4;
                     }
-                    if (str == "IsExternalRoamingLink")
+                    if (fieldName == "IsExternalRoamingLink")
                     {
                         return 1;
                     }
@@ -171,24 +171,24 @@ namespace GalveTix.Compliance.Database.API
 
         public override System.Type GetFieldType(string p_Field)
         {
-            string str;
-            if ((str = p_Field) != null)
+            string fieldName;
+            if ((fieldName = p_Field) != null)
             {
-                if (!(str == "SoftwareLicenseID"))
+                if (!(fieldName == "SoftwareLicenseID"))
                 {
-                    if (str == "DesktopComputerID")
+                    if (fieldName == "DesktopComputerID")
                     {
                         return typeof(int);
                     }
-                    if (str == "SecondUseComputerID")
+                    if (fieldName == "SecondUseComputerID")
                     {
                         return typeof(int);
                     }
-                    if (str == "TotalLicenseGrabs")
+                    if (fieldName == "TotalLicenseGrabs")
                     {
                         return typeof(int);
                     }
-                    if (str == "IsExternalRoamingLink")
+                    if (fieldName == "IsExternalRoamingLink")
                     {
                         return typeof(bool);
                     }
@@ -208,24 +208,24 @@ namespace GalveTix.Compliance.Database.API
         /// </summary>
         public override string GetSqlFieldType(string p_Field)
         {
-            string str;
-            if ((str = p_Field) != null)
+            string fieldName;
+            if ((fieldName = p_Field) != null)
             {
-                if (!(str == "SoftwareLicenseID"))
+                if (!(fieldName == "SoftwareLicenseID"))
                 {
-                    if (str == "DesktopComputerID")
+                    if (fieldName == "DesktopComputerID")
                     {
                         return "autoref";
                     }
-                    if (str == "SecondUseComputerID")
+                    if (fieldName == "SecondUseComputerID")
                     {
                         return "autoref";
                     }
-                    if (str == "TotalLicenseGrabs")
+                    if (fieldName == "TotalLicenseGrabs")
                     {
                         return "int";
                     }
-                    if (str == "IsExternalRoamingLink")
+                    if (fieldName == "IsExternalRoamingLink")
                     {
                         return "bit";
                     }
@@ -240,24 +240,24 @@ namespace GalveTix.Compliance.Database.API
 
         public override bool HasField(string p_Field)
         {
-            string str;
-            if ((str = p_Field) != null)
+            string fieldName;
+            if ((fieldName = p_Field) != null)
             {
-                if (!(str == "SoftwareLicenseID"))
+                if (!(fieldName == "SoftwareLicenseID"))
                 {
-                    if (str == "DesktopComputerID")
+                    if (fieldName == "DesktopComputerID")
                     {
                         return true;
                     }
-                    if (str == "SecondUseComputerID")
+                    if (fieldName == "SecondUseComputerID")
                     {
                         return true;
                     }
-                    if (str == "TotalLicenseGrabs")
+                    if (fieldName == "TotalLicenseGrabs")
                     {
                         return true;
                     }
-                    if (str == "IsExternalRoamingLink")
+                    if (fieldName == "IsExternalRoamingLink")
                     {
                         return true;
                     }
@@ -275,24 +275,24 @@ namespace GalveTix.Compliance.Database.API
         /// </summary>
         public override bool IsFieldNullable(string p_Field)
         {
-            string str;
-            if ((str = p_Field) != null)
+            string fieldName;
+            if ((fieldName = p_Field) != null)
             {
-                if (!(str == "SoftwareLicenseID"))
+                if (!(fieldName == "SoftwareLicenseID"))
                 {
-                    if (str == "DesktopComputerID")
+                    if (fieldName == "DesktopComputerID")
                     {
                         return false;
                     }
-                    if (str == "SecondUseComputerID")
+                    if (fieldName == "SecondUseComputerID")
                     {
                         return false;
                     }
-                    if (str == "TotalLicenseGrabs")
+                    if (fieldName == "TotalLicenseGrabs")
                     {
                         return false;
                     }
-                    if (str == "IsExternalRoamingLink")
+                    if (fieldName == "IsExternalRoamingLink")
                     {
                         return false;
                     }
@@ -452,24 +452,24 @@ namespace GalveTix.Compliance.Database.API
         {
             get
             {
-                string str;
-                if ((str = p_Field) != null)
+                string fieldName;
+                if ((fieldName = p_Field) != null)
                 {
-                    if (!(str == "SoftwareLicenseID"))
+                    if (!(fieldName == "SoftwareLicenseID"))
                     {
-                        if (str == "DesktopComputerID")
+                        if (fieldName == "DesktopComputerID")
                         {
                             return this.DesktopComputerID;
                         }
-                        if (str == "SecondUseComputerID")
+                        if (fieldName == "SecondUseComputerID")
                         {
                             return this.SecondUseComputerID;
                         }
-                        if (str == "TotalLicenseGrabs")
+                        if (fieldName == "TotalLicenseGrabs")
                         {
                             return this.TotalLicenseGrabs;
                         }
-                        if (str == "IsExternalRoamingLink")
+                        if (fieldName == "IsExternalRoamingLink")
                         {
                             return this.IsExternalRoamingLink;
                         }
@@ -487,12 +487,12 @@ namespace GalveTix.Compliance.Database.API
             // applies.
             set
             {
-                string str;
-                if ((str = p_Field) != null)
+                string fieldName;
+                if ((fieldName = p_Field) != null)
                 {
-                    if (!(str == "SoftwareLicenseID"))
+                    if (!(fieldName == "SoftwareLicenseID"))
                     {
-                        if (str == "DesktopComputerID")
+                        if (fieldName == "DesktopComputerID")
                         {
                             if (value == null)
                             {
@@ -501,7 +501,7 @@ namespace GalveTix.Compliance.Database.API
                             this.DesktopComputerID = (int) value;
                             return;
                         }
-                        if (str == "SecondUseComputerID")
+                        if (fieldName == "SecondUseComputerID")
                         {
                             if (value == null)
                             {
@@ -510,7 +510,7 @@ namespace GalveTix.Compliance.Database.API
                             this.SecondUseComputerID = (int) value;
                             return;
                         }
-                        if (str == "TotalLicenseGrabs")
+                        if (fieldName == "TotalLicenseGrabs")
                         {
                             if (value == null)
                             {
@@ -519,7 +519,7 @@ namespace GalveTix.Compliance.Database.API
                             this.TotalLicenseGrabs = (int) value;
                             return;
                         }
-                        if (str == "IsExternalRoamingLink")
+                        if (fieldName == "IsExternalRoamingLink")
                         {
                             if (value == null)
                             {
