@@ -124,7 +124,6 @@ namespace GalveTix.Database.Impl {
         /// <returns>Returns the identifier the database returned for the new record.</returns>
         protected override int AddObject(DatabaseObject p_Object, bool p_Resync) {
             EmergencyInfo emergencyInfo = ((EmergencyInfo)(p_Object));
-            DatabaseParameter[] executedParameters;
             DatabaseParameter[] parameters = new DatabaseParameter[6];
             parameters[0] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter(@"@RETURN_VALUE", System.Data.DbType.Int32, System.Data.ParameterDirection.ReturnValue);
             parameters[1] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@ComputerName", ((emergencyInfo.IsComputerNameNull) ? (null) : (emergencyInfo.ComputerName)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
@@ -132,10 +131,9 @@ namespace GalveTix.Database.Impl {
             parameters[3] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Routing", ((emergencyInfo.IsRoutingNull) ? (null) : (emergencyInfo.Routing)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
             parameters[4] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@DeliveryTimeSpan", ((emergencyInfo.IsDeliveryTimeSpanNull) ? (null) : (emergencyInfo.DeliveryTimeSpan)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
             parameters[5] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Sent", ((emergencyInfo.IsSentNull) ? (null) : (emergencyInfo.Sent)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
-            executedParameters = parameters;
-            ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).Execute("EmergencyInfoAdd", executedParameters);
-            p_Object[@"EmergencyId"] = ((int)(executedParameters[0].Value));
-            return ((int)(executedParameters[0].Value));
+            ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).Execute("EmergencyInfoAdd", parameters);
+            p_Object[@"EmergencyId"] = ((int)(parameters[0].Value));
+            return ((int)(parameters[0].Value));
         }
         
         /// <summary>
@@ -156,7 +154,6 @@ namespace GalveTix.Database.Impl {
         /// <returns>Returns the return code from the database.</returns>
         protected override int UpdateObject(DatabaseObject p_Object, bool p_Resync) {
             EmergencyInfo emergencyInfo = ((EmergencyInfo)(p_Object));
-            DatabaseParameter[] executedParameters;
             DatabaseParameter[] parameters = new DatabaseParameter[7];
             parameters[0] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter(@"@RETURN_VALUE", System.Data.DbType.Int32, System.Data.ParameterDirection.ReturnValue);
             parameters[1] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@EmergencyId", emergencyInfo.EmergencyId, System.Data.DbType.Int32, System.Data.ParameterDirection.Input);
@@ -165,12 +162,11 @@ namespace GalveTix.Database.Impl {
             parameters[4] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Routing", ((emergencyInfo.IsRoutingNull) ? (null) : (emergencyInfo.Routing)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
             parameters[5] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@DeliveryTimeSpan", ((emergencyInfo.IsDeliveryTimeSpanNull) ? (null) : (emergencyInfo.DeliveryTimeSpan)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
             parameters[6] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Sent", ((emergencyInfo.IsSentNull) ? (null) : (emergencyInfo.Sent)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
-            executedParameters = parameters;
-            ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).Execute("EmergencyInfoUpdateByID", executedParameters);
+            ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).Execute("EmergencyInfoUpdateByID", parameters);
             if (p_Resync) {
                 this.ResyncObject(emergencyInfo);
             }
-            return ((int)(executedParameters[0].Value));
+            return ((int)(parameters[0].Value));
         }
         
         /// <summary>

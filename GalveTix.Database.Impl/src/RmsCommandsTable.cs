@@ -124,17 +124,15 @@ namespace GalveTix.Database.Impl {
         /// <returns>Returns the identifier the database returned for the new record.</returns>
         protected override int AddObject(DatabaseObject p_Object, bool p_Resync) {
             RmsCommands rmsCommands = ((RmsCommands)(p_Object));
-            DatabaseParameter[] executedParameters;
             DatabaseParameter[] parameters = new DatabaseParameter[5];
             parameters[0] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter(@"@RETURN_VALUE", System.Data.DbType.Int32, System.Data.ParameterDirection.ReturnValue);
             parameters[1] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@MachineID", ((rmsCommands.IsMachineIDNull) ? (null) : (rmsCommands.MachineID)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
             parameters[2] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Command", ((rmsCommands.IsCommandNull) ? (null) : (rmsCommands.Command)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
             parameters[3] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Sent", ((rmsCommands.IsSentNull) ? (null) : ((object)(rmsCommands.Sent))), System.Data.DbType.DateTime, System.Data.ParameterDirection.Input);
             parameters[4] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Received", ((rmsCommands.IsReceivedNull) ? (null) : ((object)(rmsCommands.Received))), System.Data.DbType.DateTime, System.Data.ParameterDirection.Input);
-            executedParameters = parameters;
-            ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).Execute("RmsCommandsAdd", executedParameters);
-            p_Object[@"RecordID"] = ((int)(executedParameters[0].Value));
-            return ((int)(executedParameters[0].Value));
+            ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).Execute("RmsCommandsAdd", parameters);
+            p_Object[@"RecordID"] = ((int)(parameters[0].Value));
+            return ((int)(parameters[0].Value));
         }
         
         /// <summary>
@@ -155,7 +153,6 @@ namespace GalveTix.Database.Impl {
         /// <returns>Returns the return code from the database.</returns>
         protected override int UpdateObject(DatabaseObject p_Object, bool p_Resync) {
             RmsCommands rmsCommands = ((RmsCommands)(p_Object));
-            DatabaseParameter[] executedParameters;
             DatabaseParameter[] parameters = new DatabaseParameter[6];
             parameters[0] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter(@"@RETURN_VALUE", System.Data.DbType.Int32, System.Data.ParameterDirection.ReturnValue);
             parameters[1] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@RecordID", rmsCommands.RecordID, System.Data.DbType.Int32, System.Data.ParameterDirection.Input);
@@ -163,12 +160,11 @@ namespace GalveTix.Database.Impl {
             parameters[3] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Command", ((rmsCommands.IsCommandNull) ? (null) : (rmsCommands.Command)), System.Data.DbType.String, System.Data.ParameterDirection.Input);
             parameters[4] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Sent", ((rmsCommands.IsSentNull) ? (null) : ((object)(rmsCommands.Sent))), System.Data.DbType.DateTime, System.Data.ParameterDirection.Input);
             parameters[5] = ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).CreateParameter("@Received", ((rmsCommands.IsReceivedNull) ? (null) : ((object)(rmsCommands.Received))), System.Data.DbType.DateTime, System.Data.ParameterDirection.Input);
-            executedParameters = parameters;
-            ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).Execute("RmsCommandsUpdateByRecordID", executedParameters);
+            ((GalveTix.Database.API.IDatabaseLayer)(DatabaseLayer)).Execute("RmsCommandsUpdateByRecordID", parameters);
             if (p_Resync) {
                 this.ResyncObject(rmsCommands);
             }
-            return ((int)(executedParameters[0].Value));
+            return ((int)(parameters[0].Value));
         }
         
         /// <summary>
