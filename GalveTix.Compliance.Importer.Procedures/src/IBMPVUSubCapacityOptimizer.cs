@@ -118,9 +118,9 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix
                         partiallyProcessedHosts.Remove(oldHost);
                         Trace.VerboseNode.Write("partiallyProcessedHosts.Remove2(oldHost)  {0}", HWDetailsByID[oldHost].ComplianceComputerID);
                         unProcessedHosts.Add(oldHost, HWDetailsByID[oldHost].NumCores);
+                        ((IList<int>)p_hostsCappedToHostFullCapacity).Remove(oldHost);
                     }
                     
-                    ((IList<int>)p_hostsCappedToHostFullCapacity).Remove(oldHost);
                     // This VM's old points come off before its entry is removed; the new points
                     // are added at the end of the method.
                     reachedCapacity = reachedCapacity - VMOnHostConsumingNumberOfCores[vm].Item2 * ResultsByHW[oldHost].PointsFactor;
