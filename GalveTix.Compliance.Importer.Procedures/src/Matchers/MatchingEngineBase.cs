@@ -1104,10 +1104,9 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix.Matchers
 
                             if(p_PropertyHash.ContainsKey(origGuidString))
                             {
-                                // This is the hash's own set, not a copy. The UnionWith below
-                                // therefore adds the swapped-order keys into the shared index
-                                // entry itself.
-                                matchingObjects = p_PropertyHash[origGuidString];
+                                // Unioned into the fresh set, so the UnionWith below leaves the
+                                // shared index entry as it is.
+                                matchingObjects.UnionWith(p_PropertyHash[origGuidString]);
                             }
 
                             // When the swapped string equals the original (symmetric bytes),
@@ -1139,9 +1138,9 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix.Matchers
                             // We want to check each possibility
                             if (p_PropertyHash.ContainsKey(value))
                             {
-                                // This aliases the stored set, so the later UnionWith calls grow
-                                // the hash entry for "value" as well.
-                                matchingObjects = p_PropertyHash[value];
+                                // Unioned into the fresh set, so the later UnionWith calls leave
+                                // the hash entry for "value" as it is.
+                                matchingObjects.UnionWith(p_PropertyHash[value]);
                             }
 
                             if (value != valueInHex && p_PropertyHash.ContainsKey(valueInHex))
