@@ -954,8 +954,8 @@ public class Adminconf
     public static ConfVarString ADepLocsCfgFileLocation = new ConfVarString(ADepLocs, null, "CfgFileLocation", null, DefValue.TEMP, null, null, "");
     public static ConfVar AAdministrator = new ConfVar(Aproduct, "Administrator\\CurrentVersion", "Administrator\\5.0", null, DefValue.EXPL);
     /// <summary>
-    /// AccountPassword below is a plain ConfVarString with REG_USR, unlike the ConfVarPassword
-    /// entries under SecurityPatch.
+    /// AccountPassword below is a ConfVarPassword with REG_USR, like the password entries under
+    /// SecurityPatch.
     /// </summary>
     public static ConfVarString AAdministratorRightsDefaultDomain = new ConfVarString(AAdministrator, null, "RightsDefaultDomain", null, DefValue.EXPEX, null, "Exclude", "");
     public static ConfVarString AAdministratorDirectorySystem = new ConfVarString(AAdministrator, null, "DirectorySystem", null, DefValue.EXPEX, null, "Exclude", "AD;FENLEREN");
@@ -965,7 +965,7 @@ public class Adminconf
     /// </summary>
     public static ConfVarBoolean AAdministratorAccountRemembered = new ConfVarBoolean(AAdministrator, null, "AccountRemembered", null, DefValue.REG_USR, null, "Exclude", false);
     public static ConfVarBoolean AAdministratorUseWindowsAuthentication = new ConfVarBoolean(AAdministrator, null, "UseWindowsAuthentication", null, DefValue.REG_USR, null, "Exclude", false);
-    public static ConfVarString AAdministratorAccountPassword = new ConfVarString(AAdministrator, null, "AccountPassword", null, DefValue.REG_USR, null, "Exclude", "");
+    public static ConfVarPassword AAdministratorAccountPassword = new ConfVarPassword(AAdministrator, null, "AccountPassword", null, DefValue.REG_USR, null, "Exclude", "");
     public static ConfVarString AAdministratorAccountName = new ConfVarString(AAdministrator, null, "AccountName", null, DefValue.REG_USR, null, "Exclude", "");
     public static ConfVarString AAdministratorAccessMode = new ConfVarString(AAdministrator, null, "AccessMode", null, DefValue.EXPEX, null, "Exclude", "direct");
     public static ConfVarString AAdministratorLicenseServer = new ConfVarString(AAdministrator, null, "LicenseServer", null, DefValue.EXPEX, null, "Exclude", "");
