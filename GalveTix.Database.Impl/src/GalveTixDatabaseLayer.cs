@@ -38,7 +38,7 @@ namespace GalveTix.Database.Impl
         /// </summary>
         protected static DatabaseConnection GetDatabaseConnection()
         {
-            return new DatabaseConnection((string)GalveTix.Implementation.Configuring.ConfApi.Adminconf.ARptrDbConnStr);
+            return new GalveTixDatabaseConnection((string)GalveTix.Implementation.Configuring.ConfApi.Adminconf.ARptrDbConnStr);
         }       
 		#endregion
 
