@@ -1554,8 +1554,7 @@ namespace GalveTix.Database.Impl
                 parameters[1] = p_VersionNumParam;
             }
 
-            // This runs PolicyPackageInfoGetAll, passing the built filter parameters.
-            return DatabaseLayer.GetResults("PolicyPackageInfoGetAll", parameters);
+            return DatabaseLayer.GetResults("PolicyPackageInfoGetAllByPackageFilterString", parameters);
         }
 
 
