@@ -625,10 +625,10 @@ namespace GalveTix.Compliance.Database.API
       public void MakeNewIfShared()
       {
          if ((this.SoftwareTitleEditionID < 0)
-             && (this.ModifyState == DatabaseObject.ModifyStates.New))
+             && (this.ModifyState == DatabaseObject.ModifyStates.Unchanged))
          {
             this.SoftwareTitleEditionID = 0;
-            this.ModifyState = DatabaseObject.ModifyStates.Unchanged;
+            this.ModifyState = DatabaseObject.ModifyStates.New;
          }
       }
 
