@@ -895,7 +895,8 @@ namespace GalveTix.Compliance.Database.API
         {
             var info = new UserResponsibilityInfo();
             info.ContractID = p_ContractID;
-            info.ComplianceResponsibilityID = 1;
+            info.ComplianceUserID = p_UserInfo.ComplianceUserID;
+            info.UserName = p_UserInfo.UserName;
             return info;
         }
 
