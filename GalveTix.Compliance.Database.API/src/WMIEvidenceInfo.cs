@@ -492,10 +492,10 @@ namespace GalveTix.Compliance.Database.API
 		#region Partial Constructors
 
 		/// <summary>
-		/// Does not call this(), so EvidenceStatusID is not copied and keeps its field default of
-		/// 0, not 2; a null argument throws NullReferenceException.
+		/// Calls this(), so EvidenceStatusID, which the evidence has not, takes the default of 2;
+		/// a null argument throws NullReferenceException.
 		/// </summary>
-		public WMIEvidenceInfo(WMIEvidence p_WMIEvidence)
+		public WMIEvidenceInfo(WMIEvidence p_WMIEvidence) : this()
 		{
 			this.ClassName = p_WMIEvidence.ClassName;
 			this.PropertyName = p_WMIEvidence.PropertyName;
