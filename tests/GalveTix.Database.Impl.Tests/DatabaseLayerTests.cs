@@ -131,6 +131,16 @@ namespace GalveTix.Database.Impl.Tests
         }
 
         [Fact]
+        public void ThePackageFilterQueryRunsItsFilteredProcedure()
+        {
+            Mock<IGalveTixDatabaseLayer> layer = new Mock<IGalveTixDatabaseLayer>();
+
+            new Procedures(layer.Object).PolicyPackageInfoGetAllByPackageFilterString("Office", "2.0");
+
+            layer.Verify(l => l.GetResults("PolicyPackageInfoGetAllByPackageFilterString", It.Is<DatabaseParameter[]>(p => p.Length == 2)), Times.Once());
+        }
+
+        [Fact]
         public void EveryTableTheLayerListsIsRegisteredUnderItsGettersKey()
         {
             IGalveTixDatabaseLayer layer = new GalveTixDatabaseLayer("Data Source=localhost;Initial Catalog=GalveTix;Integrated Security=True");
