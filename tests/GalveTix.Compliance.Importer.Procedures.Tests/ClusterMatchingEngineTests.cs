@@ -66,5 +66,24 @@ namespace GalveTix.Compliance.Importer.Procedures.Tests
 			Assert.Contains(m_SavedMatches, m => m.MatchingRule == "Cluster name");
 			Assert.Equal(2, engine.Results.MatchedToExisting);
 		}
+
+		[Fact]
+		public void ANumericCodeLookupLeavesTheSharedIndexEntryAsItWas()
+		{
+			// Each imported cluster is its own group (by ExternalID). "255" is also looked up as ff and
+			// as 0x255 = 597, so "597" reaches only the existing "255", which the first group takes.
+			File.WriteAllText(Path.Combine(m_XmlFolder + @"\Matcher", "Cluster.xml"),
+				"<Matchers Procedure=\"Cluster\"><Matcher Name=\"Own\" Order=\"1\" ObjectType=\"CompleteImportedObject\"><Rule Property=\"ExternalID\" Method=\"AsIs\" /></Matcher>" +
+				"<Matcher Name=\"Code\" Order=\"2\" ObjectType=\"UnmatchedImportedObject\"><Rule Property=\"ClusterName\" Method=\"AsNumericCodeInDecimalAndHex\" /></Matcher></Matchers>");
+			m_Procedures.Setup(p => p.ImportedClusterForMatchingGetAll()).Returns(new ImportedClusterForMatchingCollection { Imported(1, 10, "255"), Imported(1, 20, "597") });
+			ClusterForMatching decimalCode = new ClusterForMatching { ClusterID = 1 }, hexCode = new ClusterForMatching { ClusterID = 2 };
+			decimalCode["ClusterName"] = "255";
+			hexCode["ClusterName"] = "ff";
+			m_Procedures.Setup(p => p.ClusterForMatchingGetAll()).Returns(new ClusterForMatchingCollection { decimalCode, hexCode });
+
+			new ClusterMatchingEngine(m_XmlFolder, Path.Combine(m_XmlFolder, "none"), m_Layer.Object).Execute();
+
+			Assert.Equal(new[] { "10 -> 1" }, m_SavedMatches.Select(m => m.ExternalID + " -> " + m.ClusterID).ToArray());
+		}
 	}
 }
