@@ -896,7 +896,7 @@ namespace GalveTix.Compliance.Database.API
             var info = new UserResponsibilityInfo();
             info.ContractID = p_ContractID;
             info.ComplianceUserID = p_UserInfo.ComplianceUserID;
-            info.UserName = p_UserInfo.UserName;
+            info.UserName = p_UserInfo.UserName ?? string.Empty;
             return info;
         }
 
