@@ -492,8 +492,8 @@ namespace GalveTix.Compliance.Database.API
 		#region Partial Constructors
 
 		/// <summary>
-		/// Calls this(), so EvidenceStatusID, which the evidence has not, takes the default of 2;
-		/// a null argument throws NullReferenceException.
+		/// Calls this() first, so EvidenceStatusID, which WMIEvidence does not carry, keeps its
+		/// default of 2; a null argument throws NullReferenceException.
 		/// </summary>
 		public WMIEvidenceInfo(WMIEvidence p_WMIEvidence) : this()
 		{
