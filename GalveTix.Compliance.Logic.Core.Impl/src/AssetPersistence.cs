@@ -38,6 +38,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl {
 			}
 			// Every step up to CommitTransaction shares one transaction, so a failure anywhere
 			// undoes the asset, property, licence and managed device changes together.
+			bool committed = false;
 			DatabaseLayer.BeginTransaction();
 			try {
 				AssetCollection p_Assets = null;
@@ -72,9 +73,10 @@ namespace GalveTix.Compliance.Logic.Core.Impl {
 				}
 
 				// The commit comes before the child adapters are saved and the adapter is
-				// reloaded. Work done after this point is outside the transaction and is not
-				// rolled back if it fails.
+				// reloaded. Work done after this point is outside the transaction; a failure in it
+				// still reaches the catch blocks below, which then skip the rollback.
 				DatabaseLayer.CommitTransaction();
+				committed = true;
 
 				// update child property adapters with the same instances used by the 
 				// main property adapter we received to have access to newly saved data
@@ -85,11 +87,13 @@ namespace GalveTix.Compliance.Logic.Core.Impl {
 			} catch (DBConcurrencyException) {
 				// The concurrency exception is rethrown as it is, so callers can tell a
 				// conflicting edit apart from a general save failure.
-				DatabaseLayer.RollbackTransaction();
+				if (!committed)
+					DatabaseLayer.RollbackTransaction();
 				// Rollback and display the original error
 				throw;
 			} catch (Exception e) {
-				DatabaseLayer.RollbackTransaction();
+				if (!committed)
+					DatabaseLayer.RollbackTransaction();
 				// If anything fails, raise a generic error
 				throw new ComplianceException(e, Exceptions.AssetPropertyAdapterSaveFailed, p_PropertyAdapter.ShortDescription ?? string.Empty);
 			}

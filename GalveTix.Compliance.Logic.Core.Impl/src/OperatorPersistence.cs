@@ -160,6 +160,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 			}
 
 			// Start the transaction.
+			bool committed = false;
 			DatabaseLayer.BeginTransaction();
 			try	{
                 // Check for content changed.
@@ -186,9 +187,10 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 				SaveRoles(p_PropertyAdapter, p_OperatorIDs);
 
 				// Child adapters and the refresh run after the commit, so a failure in them still
-				// goes to the rollback below even though the operator and role changes are already
-				// committed.
+				// reaches the catch blocks below, which then skip the rollback of the committed
+				// operator and role changes.
 				DatabaseLayer.CommitTransaction();
+				committed = true;
 
                 // Save child properties.
 				PersistenceHelper.SaveChildPropertyAdapters(p_PropertyAdapter, p_OperatorIDs);
@@ -196,10 +198,12 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                 // Refresh the property adapter.
                 p_PropertyAdapter = GetPropertyAdapter(p_OperatorIDs);
 			} catch (DBConcurrencyException) {
-                DatabaseLayer.RollbackTransaction();
+                if (!committed)
+                    DatabaseLayer.RollbackTransaction();
                 throw;
 			} catch (Exception ex) {
-				DatabaseLayer.RollbackTransaction();
+				if (!committed)
+					DatabaseLayer.RollbackTransaction();
 				// Every other failure, including the duplicate check inside, is wrapped so callers
 				// get a ComplianceException carrying the operator ID.
 				throw new ComplianceException(ex, Compliance.Logic.Core.Impl.Properties.Exceptions.OperatorPropertyAdapterSaveFailed, 
