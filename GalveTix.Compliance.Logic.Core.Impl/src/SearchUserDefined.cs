@@ -474,8 +474,8 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 
                     
 
-                    // Only the first primary-key column is kept for certain. Hidden columns seen
-                    // before it stay in the table, and hidden columns after it are removed.
+                    // Only the first primary-key column is kept whatever its Hidden flag; every other
+                    // hidden column is removed, before or after it.
                     if(mapping.Column.PrimaryKey && HasPK == false)
                     {
                         HasPK = true;
@@ -484,13 +484,10 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                     {
                         if ((bool)mapping.Hidden)
                         {
-                            if (HasPK)
-                            {
-                                // After RemoveAt, the next column moves down to index i, so i is
-                                // decremented to avoid skipping it.
-                                p_ResultTable.Columns.RemoveAt(i);
-                                i--;
-                            }
+                            // After RemoveAt, the next column moves down to index i, so i is
+                            // decremented to avoid skipping it.
+                            p_ResultTable.Columns.RemoveAt(i);
+                            i--;
                         }
                     }
                 }

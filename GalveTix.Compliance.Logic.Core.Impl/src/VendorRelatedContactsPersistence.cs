@@ -1,6 +1,7 @@
 namespace GalveTix.Compliance.Logic.Core.Impl
 {
     using System;
+    using System.Linq;
     using GalveTix.Database.API;
     using GalveTix.Compliance.Database.API;
     using GalveTix.Compliance.Logic.Core.API;
@@ -96,7 +97,7 @@ namespace GalveTix.Compliance.Logic.Core.Impl
             }
             foreach (VendorContactPropertyAdapter adapter in p_PropertyAdapter.VendorContacts.Contacts)
             {
-                // Contacts marked Deleted are left out of the collection passed to SaveAll.
+                // Contacts marked Deleted are left out here; their stored rows are deleted below.
                 if (adapter.VendorContact.ModifyState != DatabaseObject.ModifyStates.Deleted)
                 {
                     // A VendorID of 0 or -1 marks a contact that has not yet been tied to a
@@ -106,6 +107,15 @@ namespace GalveTix.Compliance.Logic.Core.Impl
                         adapter.VendorContact.VendorID = p_PropertyAdapter.VendorID;
                     }
                     items.Add(adapter.VendorContact);
+                }
+            }
+            // A stored contact that the editor deleted or no longer lists is deleted by the save.
+            foreach (VendorContact stored in allByVendorID)
+            {
+                if (!items.Any(item => item.VendorContactID == stored.VendorContactID))
+                {
+                    stored.Delete();
+                    items.Add(stored);
                 }
             }
             DatabaseLayer.VendorContact.SaveAll(items);

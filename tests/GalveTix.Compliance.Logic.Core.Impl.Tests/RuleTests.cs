@@ -1,4 +1,6 @@
 using System;
+using System.Data;
+using System.Linq;
 using GalveTix.Compliance.Database.API;
 using GalveTix.Compliance.Logic.Core.API;
 using GalveTix.Compliance.Logic.Core.API.CustomView;
@@ -39,6 +41,40 @@ namespace GalveTix.Compliance.Logic.Core.Impl.Tests
 			Assert.Contains("@RowLimit", sql);
 			Assert.Equal(new bool?[] { true, false }, new[] { mapping[0].Hidden, mapping[1].Hidden });
 			Assert.Equal("Computers", mapping[1].ParentName);
+		}
+
+		/// <summary>The generic API's post-processing of a saved search's result table.</summary>
+		private class GenericSearch : SearchUserDefined
+		{
+			public GenericSearch(IComplianceDatabaseLayer p_Layer) : base(p_Layer)
+			{
+			}
+
+			public void PostProcess(DataTable p_Table, CustomViewColumnMappingCollection p_Mapping)
+			{
+				GenericAPIPostProcess(1, p_Table, p_Mapping);
+			}
+		}
+
+		[Fact]
+		public void AGenericResultKeepsItsKeyAndShownColumnsOnly()
+		{
+			ComplianceSearchTypeColumn key = new ComplianceSearchTypeColumn("ID", null, null, "ComplianceComputer cc", "cc.ComplianceComputerID", null, null, null, 0, (int)CustomViewFilterType.Number, 1, null, false, true, false, false, null, null, false, null, false, null);
+			ComplianceSearchTypeColumn name = new ComplianceSearchTypeColumn("Name", null, null, "ComplianceComputer cc", "cc.ComputerName", null, null, null, 0, (int)CustomViewFilterType.Text, 1, null, false, false, true, false, null, null, false, null, false, null);
+			CustomViewColumnMappingCollection mapping = new CustomViewColumnMappingCollection
+			{
+				new CustomViewColumnMapping { FieldName = "C1", ParentName = "Computers", Hidden = true, Column = name },
+				new CustomViewColumnMapping { FieldName = "C2", ParentName = "Computers", Hidden = true, Column = key },
+				new CustomViewColumnMapping { FieldName = "C3", ParentName = "Computers", Hidden = false, Column = name },
+				new CustomViewColumnMapping { FieldName = "C4", ParentName = "Computers", Hidden = true, Column = name },
+			};
+			DataTable table = new DataTable();
+			table.Columns.AddRange(new[] { new DataColumn("C1"), new DataColumn("C2"), new DataColumn("C3"), new DataColumn("C4"), new DataColumn("Unmapped") });
+			GalveTix.Compliance.Database.API.IProcedures procedures = InterfaceStub<GalveTix.Compliance.Database.API.IProcedures>.Create((m, a) => new ComplianceTranslationLookupCollection());
+
+			new GenericSearch(InterfaceStub<IComplianceDatabaseLayer>.Create((m, a) => m == "get_Procedures" ? procedures : null)).PostProcess(table, mapping);
+
+			Assert.Equal(new[] { "C2", "C3" }, table.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray());
 		}
 
 		[Fact]
@@ -85,6 +121,30 @@ namespace GalveTix.Compliance.Logic.Core.Impl.Tests
 			Assert.Equal(DatabaseObject.ModifyStates.Modified, evidence[1].ModifyState);
 			Assert.Equal("old.exe", evidence[1].FileName);
 			Assert.Equal(DatabaseObject.ModifyStates.Deleted, evidence[2].ModifyState);
+		}
+
+		[Fact]
+		public void AVendorContactSaveDeletesTheStoredContactsTheEditorDeletedOrDropped()
+		{
+			VendorContactCollection stored = new VendorContactCollection();
+			foreach (int id in new[] { 1, 2, 3 })
+			{
+				stored.Add(new VendorContact(id) { VendorID = 7, ModifyState = DatabaseObject.ModifyStates.Unchanged });
+			}
+			VendorContactCollection saved = null;
+			IVendorContactTable contacts = InterfaceStub<IVendorContactTable>.Create((m, a) =>
+			{
+				saved = m == "SaveAll" ? (VendorContactCollection)a[0] : saved;
+				return m == "GetAllByVendorID" ? stored : null;
+			});
+			VendorRelatedContactsPropertyAdapter adapter = new VendorRelatedContactsPropertyAdapter { VendorID = 7, VendorContacts = new VendorContacts() };
+			adapter.VendorContacts.Contacts.Add(new VendorContactPropertyAdapter { VendorContact = new VendorContact(1) { VendorID = 7, ModifyState = DatabaseObject.ModifyStates.Modified } });
+			adapter.VendorContacts.Contacts.Add(new VendorContactPropertyAdapter { VendorContact = new VendorContact(2) { VendorID = 7, ModifyState = DatabaseObject.ModifyStates.Deleted } });
+			adapter.VendorContacts.Contacts.Add(new VendorContactPropertyAdapter { VendorContact = new VendorContact { FirstName = "New", VendorID = -1 } });
+
+			new VendorRelatedContactsPersistence(InterfaceStub<IComplianceDatabaseLayer>.Create((m, a) => m == "get_VendorContact" ? contacts : null)).SaveRelatedContacts(adapter);
+
+			Assert.Equal(new[] { "1 7 Modified", "0 7 Added", "2 7 Deleted", "3 7 Deleted" }, saved.Select(c => c.VendorContactID + " " + c.VendorID + " " + c.ModifyState).ToArray());
 		}
 
 		[Fact]
