@@ -18,8 +18,8 @@ namespace GalveTix.Compliance.Portal.Logic.API
         /// <returns></returns>
         public static SAPSecurityAccessType? SAPSecurityActionClassToAccessType(SAPSecurityActionClassSet p_ActionClassBundle)
         {
-            // Checks run in order and the first match wins. List alone maps to FullAccess, and any
-            // combination not matched also returns FullAccess, so the result is never null.
+            // Checks run in order and the first match wins. List alone maps to FullAccess, and a
+            // combination that matches no access type returns null.
             if (!p_ActionClassBundle.List && !p_ActionClassBundle.Read && !p_ActionClassBundle.Create && !p_ActionClassBundle.Modify && !p_ActionClassBundle.Transfer && !p_ActionClassBundle.Execute && !p_ActionClassBundle.Delete)
                 return SAPSecurityAccessType.NoAccess;
             if (p_ActionClassBundle.List && !p_ActionClassBundle.Read && !p_ActionClassBundle.Create && !p_ActionClassBundle.Modify && !p_ActionClassBundle.Transfer && !p_ActionClassBundle.Execute && !p_ActionClassBundle.Delete)
@@ -33,7 +33,7 @@ namespace GalveTix.Compliance.Portal.Logic.API
             if ((p_ActionClassBundle.List || p_ActionClassBundle.Read) && (p_ActionClassBundle.Create && p_ActionClassBundle.Modify && p_ActionClassBundle.Transfer && p_ActionClassBundle.Execute && p_ActionClassBundle.Delete))
                 return SAPSecurityAccessType.AdministratorAccess;
 
-            return SAPSecurityAccessType.FullAccess;
+            return null;
         }
 
         /// <summary>

@@ -65,6 +65,13 @@ namespace GalveTix.Compliance.Portal.Logic.Tests
 		}
 
 		[Fact]
+		public void ASAPActionClassSetThatMatchesNoAccessTypeShowsNoAccessType()
+		{
+			Assert.Null(SAPSecurityOperatorLogic.SAPSecurityActionClassToAccessType(new SAPSecurityActionClassSet(true, true, true, false, false, false, false)));
+			Assert.Equal(string.Empty, SAPSecurityActionClassSet.FormatAccess(true, true, true, false, false, false, false));
+		}
+
+		[Fact]
 		public void NotificationEmailsDifferWhenARecipientDiffers()
 		{
 			var first = new NotificationEmail(1, 3, new IDValueInfoCollection { new IDValueInfo(1, "Owner"), new IDValueInfo(2, "Manager") }, 1);
