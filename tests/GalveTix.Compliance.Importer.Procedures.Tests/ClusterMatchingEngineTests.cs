@@ -85,5 +85,21 @@ namespace GalveTix.Compliance.Importer.Procedures.Tests
 
 			Assert.Equal(new[] { "10 -> 1" }, m_SavedMatches.Select(m => m.ExternalID + " -> " + m.ClusterID).ToArray());
 		}
+
+		[Fact]
+		public void ANumericCodeIsNotLookedUpInAFormItDoesNotParseIn()
+		{
+			// "zz" is neither hex nor decimal, so it is looked up only as it is, not as 0.
+			File.WriteAllText(Path.Combine(m_XmlFolder + @"\Matcher", "Cluster.xml"),
+				"<Matchers Procedure=\"Cluster\"><Matcher Name=\"Code\" Order=\"1\" ObjectType=\"CompleteImportedObject\"><Rule Property=\"ClusterName\" Method=\"AsNumericCodeInDecimalAndHex\" /></Matcher></Matchers>");
+			m_Procedures.Setup(p => p.ImportedClusterForMatchingGetAll()).Returns(new ImportedClusterForMatchingCollection { Imported(1, 30, "zz") });
+			ClusterForMatching zeroCode = new ClusterForMatching { ClusterID = 3 };
+			zeroCode["ClusterName"] = "0";
+			m_Procedures.Setup(p => p.ClusterForMatchingGetAll()).Returns(new ClusterForMatchingCollection { zeroCode });
+
+			new ClusterMatchingEngine(m_XmlFolder, Path.Combine(m_XmlFolder, "none"), m_Layer.Object).Execute();
+
+			Assert.Empty(m_SavedMatches);
+		}
 	}
 }

@@ -1125,10 +1125,11 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix.Matchers
                             // This value can be either hex or dec, both may be valid and represent the same number
                             long hexValue = -1, decValue = -1;
                             // Try to convert the number to long values
-                            long.TryParse(value, System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out hexValue);
+                            bool isHex = long.TryParse(value, System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out hexValue);
                             // NumberStyles.None accepts digits only, so a value with a sign,
-                            // spaces or hex letters leaves decValue at 0.
-                            long.TryParse(value, System.Globalization.NumberStyles.None, System.Globalization.CultureInfo.InvariantCulture, out decValue);
+                            // spaces or hex letters is not read as decimal; a form that does not
+                            // parse is not looked up.
+                            bool isDec = long.TryParse(value, System.Globalization.NumberStyles.None, System.Globalization.CultureInfo.InvariantCulture, out decValue);
 
                             // Example: "255" parses as decimal 255, giving "ff", and as hex 0x255,
                             // giving "597". All three of "255", "ff" and "597" are looked up.
@@ -1143,12 +1144,12 @@ namespace GalveTix.Compliance.Importer.Procedures.GalveTix.Matchers
                                 matchingObjects.UnionWith(p_PropertyHash[value]);
                             }
 
-                            if (value != valueInHex && p_PropertyHash.ContainsKey(valueInHex))
+                            if (isDec && value != valueInHex && p_PropertyHash.ContainsKey(valueInHex))
                             {
                                 matchingObjects.UnionWith(p_PropertyHash[valueInHex]);
                             }
 
-                            if (value != valueInDec && p_PropertyHash.ContainsKey(valueInDec))
+                            if (isHex && value != valueInDec && p_PropertyHash.ContainsKey(valueInDec))
                             {
                                 matchingObjects.UnionWith(p_PropertyHash[valueInDec]);
                             }
