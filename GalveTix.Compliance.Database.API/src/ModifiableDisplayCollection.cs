@@ -13,7 +13,8 @@ namespace GalveTix.Compliance.Database.API {
 		/// </summary>
 		private TCollection m_HiddenItems;
 		/// <summary>
-		/// When true, hidden items stay in the visible collection and are only marked deleted.
+		/// When true, Hide removes the item from the visible collection; when false, the visible
+		/// entry stays and only the hidden item is marked deleted.
 		/// </summary>
 		private bool m_MaintainVisibleItems;
 		private TCollection m_VisibleItems;

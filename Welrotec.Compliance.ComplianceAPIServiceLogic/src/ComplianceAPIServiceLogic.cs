@@ -211,7 +211,7 @@ namespace Welrotec.Compliance.ComplianceAPILogic
             p_Asset.AssignedUserID = p_Adapter.AssignedUser != null && p_Adapter.AssignedUser.ComplianceUserID > 0
                 ? p_Adapter.AssignedUser.ComplianceUserID : (int?)null;
 
-            // Throws if WrittenOffValue has no value.
+            // The currency value's amount is nullable, so an asset without one gets null.
             p_Asset.WrittenOffValue = p_Adapter.WrittenOffValue.Value;
         }
 
