@@ -12,12 +12,26 @@ namespace GalveTix.Compliance.Logic.Core.Impl.Tests
 	/// <summary>The rules the jobs rest on: compiling views, MS Select points, evidence saving, multi-edit.</summary>
 	public class RuleTests
 	{
+		/// <summary>The Computers search type's key column (ID).</summary>
+		private static ComplianceSearchTypeColumn KeyColumn()
+		{
+			return new ComplianceSearchTypeColumn("ID", null, null, "ComplianceComputer cc", "cc.ComplianceComputerID", null, null, null, 0, (int)CustomViewFilterType.Number, 1, null, false, true, false, false, null, null, false, null, false, null);
+		}
+
+		/// <summary>The Computers search type's name column (Name).</summary>
+		private static ComplianceSearchTypeColumn NameColumn()
+		{
+			return new ComplianceSearchTypeColumn("Name", null, null, "ComplianceComputer cc", "cc.ComputerName", null, null, null, 0, (int)CustomViewFilterType.Text, 1, null, false, false, true, false, null, null, false, null, false, null);
+		}
+
 		/// <summary>A layer holding one search type (Computers, 1) with a key column and a name column.</summary>
 		private static IComplianceDatabaseLayer SearchMetadata()
 		{
 			ComplianceSearchType computers = new ComplianceSearchType("Computers", null, null, null, null, false) { ComplianceSearchTypeID = 1 };
-			ComplianceSearchTypeColumn key = new ComplianceSearchTypeColumn("ID", null, null, "ComplianceComputer cc", "cc.ComplianceComputerID", null, null, null, 0, (int)CustomViewFilterType.Number, 1, null, false, true, false, false, null, null, false, null, false, null) { ComplianceSearchTypeColumnID = 10 };
-			ComplianceSearchTypeColumn name = new ComplianceSearchTypeColumn("Name", null, null, "ComplianceComputer cc", "cc.ComputerName", null, null, null, 0, (int)CustomViewFilterType.Text, 1, null, false, false, true, false, null, null, false, null, false, null) { ComplianceSearchTypeColumnID = 11 };
+			ComplianceSearchTypeColumn key = KeyColumn();
+			key.ComplianceSearchTypeColumnID = 10;
+			ComplianceSearchTypeColumn name = NameColumn();
+			name.ComplianceSearchTypeColumnID = 11;
 			ComplianceSearchTypeColumnCollection columns = new ComplianceSearchTypeColumnCollection { key, name };
 
 			IComplianceSearchTypeTable types = InterfaceStub<IComplianceSearchTypeTable>.Create((m, a) => m == "GetByID" && (int)a[0] == 1 ? computers : null);
@@ -59,8 +73,8 @@ namespace GalveTix.Compliance.Logic.Core.Impl.Tests
 		[Fact]
 		public void AGenericResultKeepsItsKeyAndShownColumnsOnly()
 		{
-			ComplianceSearchTypeColumn key = new ComplianceSearchTypeColumn("ID", null, null, "ComplianceComputer cc", "cc.ComplianceComputerID", null, null, null, 0, (int)CustomViewFilterType.Number, 1, null, false, true, false, false, null, null, false, null, false, null);
-			ComplianceSearchTypeColumn name = new ComplianceSearchTypeColumn("Name", null, null, "ComplianceComputer cc", "cc.ComputerName", null, null, null, 0, (int)CustomViewFilterType.Text, 1, null, false, false, true, false, null, null, false, null, false, null);
+			ComplianceSearchTypeColumn key = KeyColumn();
+			ComplianceSearchTypeColumn name = NameColumn();
 			CustomViewColumnMappingCollection mapping = new CustomViewColumnMappingCollection
 			{
 				new CustomViewColumnMapping { FieldName = "C1", ParentName = "Computers", Hidden = true, Column = name },
