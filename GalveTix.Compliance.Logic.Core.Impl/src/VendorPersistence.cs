@@ -241,9 +241,12 @@ namespace GalveTix.Compliance.Logic.Core.Impl
 				AssetInfoCollection assetInfos = p_PropertyAdapter.RelatedAssets.GetModified();
 				AssetCollection assets = this.SaveVendorRelatedAssets(p_PropertyAdapter.VendorID, assetInfos);
 
-				// The adapter is handed the pruned collection, so unlinked assets disappear from
-				// it even before the hash is refreshed.
-				p_PropertyAdapter.RelatedAssets = assetInfos;
+				// The unlinked assets are removed from the adapter's collection, so they disappear
+				// from it even before the hash is refreshed; the unmodified assets stay.
+				foreach (AssetInfo unlinked in p_PropertyAdapter.RelatedAssets.GetObjects(DatabaseObject.ModifyStates.Deleted))
+				{
+					p_PropertyAdapter.RelatedAssets.Remove(unlinked);
+				}
 
 				DatabaseLayer.Asset.SaveAll(assets);
 				DatabaseLayer.CommitTransaction();

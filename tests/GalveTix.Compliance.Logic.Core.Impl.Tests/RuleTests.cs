@@ -162,6 +162,22 @@ namespace GalveTix.Compliance.Logic.Core.Impl.Tests
 		}
 
 		[Fact]
+		public void AVendorAssetSaveKeepsTheUnmodifiedAssetsAndDropsOnlyTheUnlinkedOnes()
+		{
+			VendorAssetsPropertyAdapter adapter = new VendorAssetsPropertyAdapter(7) { RelatedAssets = new AssetInfoCollection() };
+			foreach (DatabaseObject.ModifyStates state in new[] { DatabaseObject.ModifyStates.Unchanged, DatabaseObject.ModifyStates.Modified, DatabaseObject.ModifyStates.Deleted })
+			{
+				adapter.RelatedAssets.Add(new AssetInfo((int)state + 1) { ModifyState = state });
+			}
+			IAssetTable assets = InterfaceStub<IAssetTable>.Create((m, a) => m == "GetByID" ? new Asset() : null);
+			GalveTix.Compliance.Database.API.IProcedures procedures = InterfaceStub<GalveTix.Compliance.Database.API.IProcedures>.Create((m, a) => null);
+
+			new VendorPersistence(InterfaceStub<IComplianceDatabaseLayer>.Create((m, a) => m == "get_Asset" ? assets : m == "get_Procedures" ? (object)procedures : null)).SaveAssetsPropertyAdapter(adapter);
+
+			Assert.Equal(new[] { "Unchanged", "Modified" }, adapter.RelatedAssets.Cast<AssetInfo>().Select(i => i.ModifyState.ToString()).ToArray());
+		}
+
+		[Fact]
 		public void AMultiEditShowsOnlyWhatAllRecordsShare()
 		{
 			VendorPropertyAdapter adapter = new VendorPropertyAdapter();
