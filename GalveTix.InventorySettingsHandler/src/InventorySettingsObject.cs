@@ -220,10 +220,9 @@ namespace GalveTix.InventorySettingsHandler
 					}
 					else if (rule.Validator == Validator.XOR)
 					{
-						// XOR passes when all conditions pass or none do. For 3 conditions, 0 or 3
-						// passed gives true and 1 or 2 passed gives false.
-						rule.IsPassed = rule.ListCondition.Where(con => con.IsPassed).Count() != rule.ListCondition.Count()
-							? rule.ListCondition.Where(con => !con.IsPassed).Count() == rule.ListCondition.Count() : true;
+						// XOR passes when exactly one condition passes. For 3 conditions, 1 passed
+						// gives true and 0, 2 or 3 passed gives false.
+						rule.IsPassed = rule.ListCondition.Where(con => con.IsPassed).Count() == 1;
 					}
 				}
 

@@ -106,10 +106,10 @@ namespace GalveTix.InventorySettingsHandler.Tests
         }
 
         [Fact]
-        public void XorRuleFailsWhenOnlySomeOfItsConditionsPass()
+        public void XorRulePassesWhenExactlyOneOfItsConditionsPasses()
         {
-            Assert.Null(new InventorySettingsObject().ProcessInventorySettings(Db("Enterprise", "16"), "Xor"));
-            Assert.NotNull(new InventorySettingsObject().ProcessInventorySettings(Db("Enterprise", "4"), "Xor"));
+            Assert.NotNull(new InventorySettingsObject().ProcessInventorySettings(Db("Enterprise", "16"), "Xor"));
+            Assert.Null(new InventorySettingsObject().ProcessInventorySettings(Db("Enterprise", "4"), "Xor"));
         }
 
         [Fact]
