@@ -91,9 +91,9 @@ namespace GalveTix.Networking.Utils
 			// Marshal the _WIN_TRUST_ACTDATA_CONTEXT_WITH_SUBJECT to unmanaged
 			_WIN_TRUST_ACTDATA_CONTEXT_WITH_SUBJECT lWinTrustData = new _WIN_TRUST_ACTDATA_CONTEXT_WITH_SUBJECT();
 			lWinTrustData.ClientToken = IntPtr.Zero;
-			// SubjectType is never allocated, so the FreeHGlobal on it in the cleanup block
-			// receives IntPtr.Zero.
-			lWinTrustData.SubjectType = IntPtr.Zero; // Have to free later
+			// SubjectType points to the cabinet subject type GUID, which the cleanup block frees.
+			lWinTrustData.SubjectType = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(Guid))); // Have to free later
+			Marshal.StructureToPtr(new Guid("d17c5374-a392-11cf-9df5-00aa00c184e0"), lWinTrustData.SubjectType, false);
 			lWinTrustData.Subject = lSubjectFile.AddrOfPinnedObject();
 
 			try
